@@ -1,0 +1,11 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta(53, 4, 0, "BTree")]
+	public class AIBehaviorTreeDataProviderContext : AutomaticDataProviderContext
+	{
+	}
+}

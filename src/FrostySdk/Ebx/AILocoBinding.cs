@@ -1,0 +1,211 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Binary layout of 15 AntRef fields at 20 bytes each: 15 x 20 = 300, the size declared here.
+	/// Adding, removing or reordering a field changes every later offset and the total size.
+	/// </summary>
+	[EbxClassMeta(41, 4, 300, "BattleAIShared")]
+	[Guid("e4fe2b35-55d4-1ce8-023b-7d29a501b126")]
+	[ArrayGuid("203ccd37-b667-ec3a-2b6a-71ed25593d96")]
+	public class AILocoBinding
+	{
+		/// <summary>
+		/// FieldIndex and the byte offset in EbxFieldMeta must move together. Field n sits at
+		/// offset n x 20, so index 3 sits at 60.
+		/// </summary>
+		[FieldIndex(0)]
+		[EbxFieldMeta(41, 0, null, false, 0)]
+		public AntRef FalseSignal
+		{
+			get => _FalseSignal;
+			set => _FalseSignal = value;
+		}
+
+		[FieldIndex(1)]
+		[EbxFieldMeta(41, 20, null, false, 0)]
+		public AntRef LocoTarget
+		{
+			get => _LocoTarget;
+			set => _LocoTarget = value;
+		}
+
+		[FieldIndex(2)]
+		[EbxFieldMeta(41, 40, null, false, 0)]
+		public AntRef CurrentWaypointType
+		{
+			get => _CurrentWaypointType;
+			set => _CurrentWaypointType = value;
+		}
+
+		[FieldIndex(3)]
+		[EbxFieldMeta(41, 60, null, false, 0)]
+		public AntRef AttentionState
+		{
+			get => _AttentionState;
+			set => _AttentionState = value;
+		}
+
+		[FieldIndex(4)]
+		[EbxFieldMeta(41, 80, null, false, 0)]
+		public AntRef EndPoseEnum
+		{
+			get => _EndPoseEnum;
+			set => _EndPoseEnum = value;
+		}
+
+		[FieldIndex(5)]
+		[EbxFieldMeta(41, 100, null, false, 0)]
+		public AntRef CurrentPoseEnum
+		{
+			get => _CurrentPoseEnum;
+			set => _CurrentPoseEnum = value;
+		}
+
+		[FieldIndex(6)]
+		[EbxFieldMeta(41, 120, null, false, 0)]
+		public AntRef EnterExitPoseEnum
+		{
+			get => _EnterExitPoseEnum;
+			set => _EnterExitPoseEnum = value;
+		}
+
+		[FieldIndex(7)]
+		[EbxFieldMeta(41, 140, null, false, 0)]
+		public AntRef TargetWaypointPosition
+		{
+			get => _TargetWaypointPosition;
+			set => _TargetWaypointPosition = value;
+		}
+
+		[FieldIndex(8)]
+		[EbxFieldMeta(41, 160, null, false, 0)]
+		public AntRef TargetWaypointRadius
+		{
+			get => _TargetWaypointRadius;
+			set => _TargetWaypointRadius = value;
+		}
+
+		[FieldIndex(9)]
+		[EbxFieldMeta(41, 180, null, false, 0)]
+		public AntRef TargetSpeedLevel
+		{
+			get => _TargetSpeedLevel;
+			set => _TargetSpeedLevel = value;
+		}
+
+		[FieldIndex(10)]
+		[EbxFieldMeta(41, 200, null, false, 0)]
+		public AntRef CruiseSpeedLevel
+		{
+			get => _CruiseSpeedLevel;
+			set => _CruiseSpeedLevel = value;
+		}
+
+		[FieldIndex(11)]
+		[EbxFieldMeta(41, 220, null, false, 0)]
+		public AntRef EnableProceduralHeadAim
+		{
+			get => _EnableProceduralHeadAim;
+			set => _EnableProceduralHeadAim = value;
+		}
+
+		[FieldIndex(12)]
+		[EbxFieldMeta(41, 240, null, false, 0)]
+		public AntRef AIAction
+		{
+			get => _AIAction;
+			set => _AIAction = value;
+		}
+
+		[FieldIndex(13)]
+		[EbxFieldMeta(41, 260, null, false, 0)]
+		public AntRef Stopping
+		{
+			get => _Stopping;
+			set => _Stopping = value;
+		}
+
+		[FieldIndex(14)]
+		[EbxFieldMeta(41, 280, null, false, 0)]
+		public AntRef Crouch
+		{
+			get => _Crouch;
+			set => _Crouch = value;
+		}
+
+		public override bool Equals(object obj)
+		{
+			// The type test rejects null and any unrelated type, so the cast below cannot fail.
+			if (obj == null || !(obj is AILocoBinding))
+			{
+				return false;
+			}
+			AILocoBinding aILocoBinding = (AILocoBinding)obj;
+			// Fields are compared in declaration order, and the chain stops at the first field
+			// that differs.
+			return (object)this.FalseSignal == (object)aILocoBinding.FalseSignal && (object)this.LocoTarget == (object)aILocoBinding.LocoTarget && (object)this.CurrentWaypointType == (object)aILocoBinding.CurrentWaypointType && (object)this.AttentionState == (object)aILocoBinding.AttentionState && (object)this.EndPoseEnum == (object)aILocoBinding.EndPoseEnum && (object)this.CurrentPoseEnum == (object)aILocoBinding.CurrentPoseEnum && (object)this.EnterExitPoseEnum == (object)aILocoBinding.EnterExitPoseEnum && (object)this.TargetWaypointPosition == (object)aILocoBinding.TargetWaypointPosition && (object)this.TargetWaypointRadius == (object)aILocoBinding.TargetWaypointRadius && (object)this.TargetSpeedLevel == (object)aILocoBinding.TargetSpeedLevel && (object)this.CruiseSpeedLevel == (object)aILocoBinding.CruiseSpeedLevel && (object)this.EnableProceduralHeadAim == (object)aILocoBinding.EnableProceduralHeadAim && (object)this.AIAction == (object)aILocoBinding.AIAction && (object)this.Stopping == (object)aILocoBinding.Stopping && (object)this.Crouch == (object)aILocoBinding.Crouch;
+		}
+
+		public override int GetHashCode()
+		{
+			// Seed and multiplier are the 32-bit FNV constants: 2166136261 read as a signed int is
+			// -2128831035. Products wrap around in the default unchecked context instead of
+			// throwing.
+			int num = -2128831035;
+			// Each step multiplies and then mixes in one field. Swapping two lines gives different
+			// hash values, so keep the same order as the field declarations.
+			num = (num * 16777619) ^ this.FalseSignal.GetHashCode();
+			num = (num * 16777619) ^ this.LocoTarget.GetHashCode();
+			num = (num * 16777619) ^ this.CurrentWaypointType.GetHashCode();
+			num = (num * 16777619) ^ this.AttentionState.GetHashCode();
+			num = (num * 16777619) ^ this.EndPoseEnum.GetHashCode();
+			num = (num * 16777619) ^ this.CurrentPoseEnum.GetHashCode();
+			num = (num * 16777619) ^ this.EnterExitPoseEnum.GetHashCode();
+			num = (num * 16777619) ^ this.TargetWaypointPosition.GetHashCode();
+			num = (num * 16777619) ^ this.TargetWaypointRadius.GetHashCode();
+			num = (num * 16777619) ^ this.TargetSpeedLevel.GetHashCode();
+			num = (num * 16777619) ^ this.CruiseSpeedLevel.GetHashCode();
+			num = (num * 16777619) ^ this.EnableProceduralHeadAim.GetHashCode();
+			num = (num * 16777619) ^ this.AIAction.GetHashCode();
+			num = (num * 16777619) ^ this.Stopping.GetHashCode();
+			// The last field is folded into the return value rather than into num.
+			return (num * 16777619) ^ this.Crouch.GetHashCode();
+		}
+
+		/// <summary>
+		/// Every backing field starts as its own AntRef, so GetHashCode can call into each field
+		/// without a null check unless a setter stores null.
+		/// </summary>
+		protected AntRef _FalseSignal = new AntRef();
+
+		protected AntRef _LocoTarget = new AntRef();
+
+		protected AntRef _CurrentWaypointType = new AntRef();
+
+		protected AntRef _AttentionState = new AntRef();
+
+		protected AntRef _EndPoseEnum = new AntRef();
+
+		protected AntRef _CurrentPoseEnum = new AntRef();
+
+		protected AntRef _EnterExitPoseEnum = new AntRef();
+
+		protected AntRef _TargetWaypointPosition = new AntRef();
+
+		protected AntRef _TargetWaypointRadius = new AntRef();
+
+		protected AntRef _TargetSpeedLevel = new AntRef();
+
+		protected AntRef _CruiseSpeedLevel = new AntRef();
+
+		protected AntRef _EnableProceduralHeadAim = new AntRef();
+
+		protected AntRef _AIAction = new AntRef();
+
+		protected AntRef _Stopping = new AntRef();
+
+		protected AntRef _Crouch = new AntRef();
+	}
+}

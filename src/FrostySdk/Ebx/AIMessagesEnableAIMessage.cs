@@ -1,0 +1,11 @@
+using FrostySdk.IO;
+using FrostySdk.Attributes;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta(32809, 8, 0, "Contact")]
+	public class AIMessagesEnableAIMessage
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using FrostySdk.IO;
+using FrostySdk.Attributes;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta(53, 8, 16, "Contact")]
+	public class AISettingsData : Asset
+	{
+	}
+}

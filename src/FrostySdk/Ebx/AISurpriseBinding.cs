@@ -1,0 +1,95 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Four 20-byte references at offsets 0, 20, 40 and 60 give the 80-byte class size stated here.
+	/// </summary>
+	[EbxClassMeta(41, 4, 80, "BattleAIShared")]
+	[GuidAttribute("341b30af-219a-13be-ec49-1c486dc42ce5")]
+	[ArrayGuid("e6aeee9f-be5d-8276-1afe-f208dbd9fdcc")]
+	public class AISurpriseBinding
+	{
+		/// <summary>
+		/// Fields start non-null so the comparisons and hashing below never see a null reference
+		/// unless a setter assigns one.
+		/// </summary>
+		protected AntRef _IsSurprised = new AntRef();
+		protected AntRef _SurprisePos = new AntRef();
+		protected AntRef _SurpriseYawRad = new AntRef();
+		protected AntRef _SurpriseYawWorldRad = new AntRef();
+
+		[FieldIndex(0)]
+		[EbxFieldMeta(41, 0, null, false, 0)]
+		public AntRef IsSurprised
+		{
+			get { return _IsSurprised; }
+			set { _IsSurprised = value; }
+		}
+
+		[FieldIndex(1)]
+		[EbxFieldMeta(41, 20, null, false, 0)]
+		public AntRef SurprisePos
+		{
+			get { return _SurprisePos; }
+			set { _SurprisePos = value; }
+		}
+
+		[FieldIndex(2)]
+		[EbxFieldMeta(41, 40, null, false, 0)]
+		public AntRef SurpriseYawRad
+		{
+			get { return _SurpriseYawRad; }
+			set { _SurpriseYawRad = value; }
+		}
+
+		[FieldIndex(3)]
+		[EbxFieldMeta(41, 60, null, false, 0)]
+		public AntRef SurpriseYawWorldRad
+		{
+			get { return _SurpriseYawWorldRad; }
+			set { _SurpriseYawWorldRad = value; }
+		}
+
+		/// <summary>
+		/// Compares all four references with ==. Any field added to the class must be added here
+		/// and in GetHashCode to keep equal objects hashing equally.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is AISurpriseBinding))
+			{
+				return false;
+			}
+
+			AISurpriseBinding val = (AISurpriseBinding)obj;
+
+			return (IsSurprised == val.IsSurprised &&
+					SurprisePos == val.SurprisePos &&
+					SurpriseYawRad == val.SurpriseYawRad &&
+					SurpriseYawWorldRad == val.SurpriseYawWorldRad);
+		}
+
+		/// <summary>
+		/// Same FNV-style combine as the other bindings: offset basis, then multiply by 16777619
+		/// and xor each field hash, wrapping in unchecked arithmetic.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				int hash = (int)2166136261;
+				hash = (hash * 16777619) ^ IsSurprised.GetHashCode();
+				hash = (hash * 16777619) ^ SurprisePos.GetHashCode();
+				hash = (hash * 16777619) ^ SurpriseYawRad.GetHashCode();
+				hash = (hash * 16777619) ^ SurpriseYawWorldRad.GetHashCode();
+
+				return hash;
+			}
+		}
+
+		public AISurpriseBinding()
+		{
+		}
+	}
+}

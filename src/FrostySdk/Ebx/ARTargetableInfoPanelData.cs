@@ -1,0 +1,46 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Wraps one LocalizedStringReference at offset 0, so its size matches that type.
+	/// </summary>
+	[EbxClassMeta(41, 4, 4, "Contact")]
+	public class ARTargetableInfoPanelData
+	{
+		protected LocalizedStringReference _TargetName = new LocalizedStringReference();
+
+		[FieldIndex(0)]
+		[EbxFieldMeta(32809, 0u, null, false, 0)]
+		public LocalizedStringReference TargetName
+		{
+			get
+			{
+				return _TargetName;
+			}
+			set
+			{
+				_TargetName = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is ARTargetableInfoPanelData))
+			{
+				return false;
+			}
+			ARTargetableInfoPanelData ebx = obj as ARTargetableInfoPanelData;
+			// Uses ==, which compares references because LocalizedStringReference does not
+			// overload it, so two separately built but equal names compare unequal here.
+			return TargetName == ebx.TargetName;
+		}
+
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			// Throws if TargetName has been set to null.
+			return (num * 16777619) ^ TargetName.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,15 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// The members are 1 and 2, and 0 has no name.
+	/// </summary>
+	[GuidAttribute("dc3a7fa4-739a-064e-88a2-7b162948850d")]
+	[EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "FootballShared")]
+	public enum AbilityModeType
+	{
+		AbilityModeType_FotF = 1,
+		AbilityModeType_Yard,
+	}
+}

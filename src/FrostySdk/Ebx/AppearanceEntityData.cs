@@ -1,0 +1,17 @@
+using System;
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Appearance component entity data; it adds no fields to GameComponentEntityData.
+    /// </summary>
+    [Guid("78231206-bc21-d757-c2c4-030cdfe1f765")]
+    [EbxClassMeta((ushort)49, (byte)16, (ushort)112, "AppearanceShared")]
+    public class AppearanceEntityData : GameComponentEntityData
+    {
+    }
+}

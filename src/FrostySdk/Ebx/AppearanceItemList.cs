@@ -1,0 +1,16 @@
+using System;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Appearance item list asset; it adds no fields to AssetGatherer.
+    /// </summary>
+    [Guid("a9394ae7-59fe-cfd6-4575-4bb672dc825b")]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "AppearanceShared")]
+    public class AppearanceItemList : AssetGatherer
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Appearance variation blueprint; it adds no fields to Blueprint.
+    /// </summary>
+    [Guid("ee8877d3-28fb-d4bf-f85b-572f73581824")]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "AppearanceShared")]
+    public class AppearanceVariationBlueprint : Blueprint
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx.Reflection;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Application message type that carries no fields.
+    /// </summary>
+    [Guid("a97c73ed-54ff-9acd-21ba-c0ee0dabb6a7")]
+    [EbxClassMeta((ushort)16418, (byte)8, (ushort)0, "App")]
+    public class ApplicationWindowStyleChangedMessage
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using FrostySdk.Ebx;
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx.Reflection;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Runtime entity type that carries no editable fields.
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Frapt")]
+    [Guid("d4b7710a-583c-87da-3c70-ac35b5e9d68e")]
+    public class AptMovieResolveEntity : Entity
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using FrostySdk.Ebx;
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx.Reflection;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Runtime entity type that carries no editable fields.
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Frapt")]
+    [Guid("2b7dd2d5-707d-219a-4056-303861cd5f05")]
+    public class AptRenderTargetEntity : Entity
+    {
+    }
+}

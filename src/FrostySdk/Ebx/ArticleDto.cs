@@ -1,0 +1,288 @@
+using FrostySdk.Attributes;
+using FrostySdk.Interfaces;
+using System.Collections.Generic;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Store article record in the OrbitShared module; the class meta gives a 64-byte layout with
+	/// 8-byte alignment, and the EbxFieldMeta offsets below must stay within it.
+	/// </summary>
+	[EbxClassMeta(41, 8, 64, "OrbitShared")]
+	public class ArticleDto
+	{
+		[EbxFieldMeta(16509, 0, null, false, 0)]
+		[FieldIndex(0)]
+		public CString catalogName
+		{
+			get
+			{
+				return _catalogName;
+			}
+			set
+			{
+				_catalogName = value;
+			}
+		}
+
+		[EbxFieldMeta(16509, 4, null, false, 0)]
+		[FieldIndex(1)]
+		public CString i18nName
+		{
+			get
+			{
+				return _i18nName;
+			}
+			set
+			{
+				_i18nName = value;
+			}
+		}
+
+		[EbxFieldMeta(16509, 8, null, false, 0)]
+		[FieldIndex(2)]
+		public CString i18nDescription
+		{
+			get
+			{
+				return _i18nDescription;
+			}
+			set
+			{
+				_i18nDescription = value;
+			}
+		}
+
+		[EbxFieldMeta(16509, 12, null, false, 0)]
+		[FieldIndex(3)]
+		public CString locName
+		{
+			get
+			{
+				return _locName;
+			}
+			set
+			{
+				_locName = value;
+			}
+		}
+
+		[EbxFieldMeta(16509, 16, null, false, 0)]
+		[FieldIndex(4)]
+		public CString locDescription
+		{
+			get
+			{
+				return _locDescription;
+			}
+			set
+			{
+				_locDescription = value;
+			}
+		}
+
+		/// <summary>
+		/// Array fields carry the element type code in the last argument, here 16509 for strings,
+		/// so each list entry is read as a CString.
+		/// </summary>
+		[EbxFieldMeta(65, 20, null, true, 16509)]
+		[FieldIndex(5)]
+		public List<CString> categories
+		{
+			get
+			{
+				return _categories;
+			}
+			set
+			{
+				_categories = value;
+			}
+		}
+
+		/// <summary>
+		/// Price entries are read inline as ArticlePriceDto structs, each 8 bytes as declared on
+		/// that class.
+		/// </summary>
+		[EbxFieldMeta(65, 24, typeof(ArticlePriceDto), true, 41)]
+		[FieldIndex(6)]
+		public List<ArticlePriceDto> prices
+		{
+			get
+			{
+				return _prices;
+			}
+			set
+			{
+				_prices = value;
+			}
+		}
+
+		[EbxFieldMeta(65, 28, typeof(ArticleLimitDto), true, 32809)]
+		[FieldIndex(7)]
+		public List<ArticleLimitDto> limits
+		{
+			get
+			{
+				return _limits;
+			}
+			set
+			{
+				_limits = value;
+			}
+		}
+
+		[FieldIndex(8)]
+		[EbxFieldMeta(16509, 32, null, false, 0)]
+		public CString itemName
+		{
+			get
+			{
+				return _itemName;
+			}
+			set
+			{
+				_itemName = value;
+			}
+		}
+
+		[EbxFieldMeta(16509, 36, null, false, 0)]
+		[FieldIndex(9)]
+		public CString name
+		{
+			get
+			{
+				return _name;
+			}
+			set
+			{
+				_name = value;
+			}
+		}
+
+		/// <summary>
+		/// Duration structs take 8 bytes each, so visibleDuration follows at offset 48 and
+		/// customAttributes at 56.
+		/// </summary>
+		[FieldIndex(10)]
+		[EbxFieldMeta(41, 40, null, false, 0)]
+		public DurationDto availableDuration
+		{
+			get
+			{
+				return _availableDuration;
+			}
+			set
+			{
+				_availableDuration = value;
+			}
+		}
+
+		[EbxFieldMeta(41, 48, null, false, 0)]
+		[FieldIndex(11)]
+		public DurationDto visibleDuration
+		{
+			get
+			{
+				return _visibleDuration;
+			}
+			set
+			{
+				_visibleDuration = value;
+			}
+		}
+
+		/// <summary>
+		/// Holds a reference to a JsonMap object rather than inline data, so it can be null or
+		/// point to a shared instance.
+		/// </summary>
+		[FieldIndex(12)]
+		[EbxFieldMeta(53, 56, typeof(JsonMap), false, 0)]
+		public PointerRef customAttributes
+		{
+			get
+			{
+				return _customAttributes;
+			}
+			set
+			{
+				_customAttributes = value;
+			}
+		}
+
+		[EbxFieldMeta(49325, 60, null, false, 0)]
+		[FieldIndex(13)]
+		public bool seen
+		{
+			get
+			{
+				return _seen;
+			}
+			set
+			{
+				_seen = value;
+			}
+		}
+
+		protected CString _catalogName = default(CString);
+
+		protected CString _i18nName = default(CString);
+
+		protected CString _i18nDescription = default(CString);
+
+		protected CString _locName = default(CString);
+
+		protected CString _locDescription = default(CString);
+
+		protected List<CString> _categories = new List<CString>();
+
+		protected List<ArticlePriceDto> _prices = new List<ArticlePriceDto>();
+
+		protected List<ArticleLimitDto> _limits = new List<ArticleLimitDto>();
+
+		protected CString _itemName = default(CString);
+
+		protected CString _name = default(CString);
+
+		protected DurationDto _availableDuration = new DurationDto();
+
+		protected DurationDto _visibleDuration = new DurationDto();
+
+		protected PointerRef _customAttributes;
+
+		protected bool _seen;
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is ArticleDto))
+			{
+				return false;
+			}
+			ArticleDto articleDto = (ArticleDto)obj;
+			// CString fields are compared by their string value, but the lists, durations and
+			// customAttributes are compared by reference, so two records with equal contents in
+			// separate lists are not equal.
+			return (string)catalogName == (string)articleDto.catalogName && (string)i18nName == (string)articleDto.i18nName && (string)i18nDescription == (string)articleDto.i18nDescription && (string)locName == (string)articleDto.locName && (string)locDescription == (string)articleDto.locDescription && categories == articleDto.categories && prices == articleDto.prices && limits == articleDto.limits && (string)itemName == (string)articleDto.itemName && (string)name == (string)articleDto.name && (object)availableDuration == (object)articleDto.availableDuration && (object)visibleDuration == (object)articleDto.visibleDuration && customAttributes == (object)articleDto.customAttributes && seen == articleDto.seen;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style mixing: start from the offset basis and, for each field, multiply by
+			// 16777619 then XOR the field hash, with int overflow wrapping silently.
+			int num = -2128831035;
+			num = num * 16777619 ^ ((object)catalogName).GetHashCode();
+			num = num * 16777619 ^ ((object)i18nName).GetHashCode();
+			num = num * 16777619 ^ ((object)i18nDescription).GetHashCode();
+			num = num * 16777619 ^ ((object)locName).GetHashCode();
+			num = num * 16777619 ^ ((object)locDescription).GetHashCode();
+			num = num * 16777619 ^ categories.GetHashCode();
+			num = num * 16777619 ^ prices.GetHashCode();
+			num = num * 16777619 ^ limits.GetHashCode();
+			num = num * 16777619 ^ ((object)itemName).GetHashCode();
+			num = num * 16777619 ^ ((object)name).GetHashCode();
+			num = num * 16777619 ^ availableDuration.GetHashCode();
+			num = num * 16777619 ^ visibleDuration.GetHashCode();
+			num = num * 16777619 ^ ((object)customAttributes).GetHashCode();
+			return num * 16777619 ^ seen.GetHashCode();
+		}
+	}
+}

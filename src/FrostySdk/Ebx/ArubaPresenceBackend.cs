@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+using FrostySdk.Interfaces;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields to PresenceBackend; it only carries its own class meta.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class ArubaPresenceBackend : PresenceBackend
+	{
+	}
+}

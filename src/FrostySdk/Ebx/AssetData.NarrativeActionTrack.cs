@@ -1,0 +1,15 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.Interfaces;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx;
+
+/// <summary>
+/// Declares no fields; everything comes from TimelineTrack.
+/// </summary>
+[EbxClassMeta(0x35, 4, 0, "Conversations")]
+public class NarrativeActionTrack : TimelineTrack
+{
+}

@@ -1,0 +1,16 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Managers.Entries;
+
+namespace FrostySdk.Ebx
+{
+	#region -- RTTI ---
+	// Runtime counterpart of BWAddStatElementData, with no serialized fields.
+	[EbxClassMeta(0x35,4,0,"BWStats")]
+	#endregion
+	public class BWAddStatElementEntity : Entity
+	{
+	}
+}

@@ -1,0 +1,15 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Managers.Entries;
+
+namespace FrostySdk.Ebx
+{
+	#region -- RTTI ---
+	[EbxClassMeta(0x35,8,16,"BWAudio")]
+	#endregion
+	public class BWAudioAssetAction : BWAudioAction
+	{
+	}
+}

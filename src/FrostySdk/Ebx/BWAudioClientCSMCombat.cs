@@ -1,0 +1,16 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Managers.Entries;
+
+namespace FrostySdk.Ebx
+{
+	#region -- RTTI ---
+	// Same empty layout as BWAudioClientCombat, with the guid inherited.
+	[EbxClassMeta(0x35,4,0,"BWAudio")]
+	#endregion
+	public class BWAudioClientCSMCombat : BWAudioClientCombat
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using System.Windows;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+using Frosty.Controls;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Sensing template with no fields of its own.
+	/// </summary>
+	[EbxClassMetaAttribute(0x35, 0x8, 0x10, "BWSense")]
+	public class BWSensingComponentDataTemplate : Template
+	{
+	}
+}

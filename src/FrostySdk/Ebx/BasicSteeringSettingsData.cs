@@ -1,0 +1,88 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.Frostbite;
+using FrostySdk.IO;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Struct-like record with three floats laid out back to back at offsets 0, 4 and 8, so the
+	/// third field ends at byte 12, which matches the size in the class metadata.
+	/// </summary>
+	[EbxClassMeta((ushort)18468, (byte)4, (ushort)12, "CreatureLocoShared")]
+	[Guid("a110dd0e-ba98-9394-f2d2-b13d46824100")]
+	public class BasicSteeringSettingsData
+    {
+		protected float _ResponseTime;
+
+		protected float _MaximumAngleDeflection;
+
+		protected float _ErrorDistance;
+
+		[FieldIndex(0)]
+		[EbxFieldMeta((ushort)24886, 0u, null, false, (ushort)0)]
+		public float ResponseTime
+		{
+			get
+			{
+				return _ResponseTime;
+			}
+			set
+			{
+				_ResponseTime = value;
+			}
+		}
+
+		[FieldIndex(1)]
+		[EbxFieldMeta((ushort)24886, 4u, null, false, (ushort)0)]
+		public float MaximumAngleDeflection
+		{
+			get
+			{
+				return _MaximumAngleDeflection;
+			}
+			set
+			{
+				_MaximumAngleDeflection = value;
+			}
+		}
+
+		[EbxFieldMeta((ushort)24886, 8u, null, false, (ushort)0)]
+		[FieldIndex(2)]
+		public float ErrorDistance
+		{
+			get
+			{
+				return _ErrorDistance;
+			}
+			set
+			{
+				_ErrorDistance = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BasicSteeringSettingsData))
+			{
+				return false;
+			}
+			BasicSteeringSettingsData basicSteeringSettingsData = (BasicSteeringSettingsData)obj;
+			// Compares floats with ==, so NaN never equals itself and 0.0 equals -0.0 even though
+			// their hash codes differ.
+			return ResponseTime == basicSteeringSettingsData.ResponseTime && MaximumAngleDeflection == basicSteeringSettingsData.MaximumAngleDeflection && ErrorDistance == basicSteeringSettingsData.ErrorDistance;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style combine: the seed is the 32-bit FNV offset basis and each step multiplies
+			// by the FNV prime, wrapping silently on overflow.
+			int num = -2128831035;
+			num = (num * 16777619) ^ ResponseTime.GetHashCode();
+			num = (num * 16777619) ^ MaximumAngleDeflection.GetHashCode();
+			return (num * 16777619) ^ ErrorDistance.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,72 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.Frostbite;
+using FrostySdk.IO;
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Hero costs for one game mode. The list sits at offset 0 and the mode string at 4, but the
+	/// editor shows GameMode first because of its field index.
+	/// </summary>
+	[EbxClassMeta((ushort)36, (byte)4, (ushort)8, "WSShared")]
+	[Guid("2d6ed9ed-9161-22e0-d321-cac1387cc88c")]
+	public class BattlepointHeroCostConfig
+    {
+		protected List<BattlepointHeroCostEntry> _BattlepointHeroCostEntries = new List<BattlepointHeroCostEntry>();
+
+		protected CString _GameMode = default(CString);
+
+		[EbxFieldMeta((ushort)72, 0u, typeof(BattlepointHeroCostEntry), true, (ushort)36)]
+		[FieldIndex(1)]
+		public List<BattlepointHeroCostEntry> BattlepointHeroCostEntries
+		{
+			get
+			{
+				return _BattlepointHeroCostEntries;
+			}
+			set
+			{
+				_BattlepointHeroCostEntries = value;
+			}
+		}
+
+		[EbxFieldMeta((ushort)8310, 4u, null, false, (ushort)0)]
+		[FieldIndex(0)]
+		public CString GameMode
+		{
+			get
+			{
+				return _GameMode;
+			}
+			set
+			{
+				_GameMode = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BattlepointHeroCostConfig))
+			{
+				return false;
+			}
+			BattlepointHeroCostConfig battlepointHeroCostConfig = (BattlepointHeroCostConfig)obj;
+			// The entry list is compared by reference, so two configs with equal but separate
+			// lists are not equal.
+			return (object)BattlepointHeroCostEntries == battlepointHeroCostConfig.BattlepointHeroCostEntries && (string)GameMode == (string)battlepointHeroCostConfig.GameMode;
+		}
+
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			// Hashes the list instance rather than its contents, in line with the reference
+			// comparison in Equals.
+			num = (num * 16777619) ^ BattlepointHeroCostEntries.GetHashCode();
+			return (num * 16777619) ^ GameMode.GetHashCode();
+		}
+	}
+}

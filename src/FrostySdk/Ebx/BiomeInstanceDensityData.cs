@@ -1,0 +1,69 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Instances is stored inline over offsets 0 to 15, so CombinationType lands at 16 and the size
+	/// is 20.
+	/// </summary>
+	[EbxClassMeta(41, 4, 20, "AmbienceShared")]
+	[ArrayGuid("44fda05f-925a-5e76-c51f-a3fa88c572c8")]
+	[GuidAttribute("ad10bb63-3c74-1385-697c-47681cb7e99b")]
+	public class BiomeInstanceDensityData
+	{
+		protected InstanceDensityData _Instances = new InstanceDensityData();
+		[FieldIndex(0), EbxFieldMeta(41, 0, null, false, 0)]
+		public InstanceDensityData Instances
+		{
+			get
+			{
+				return _Instances;
+			}
+			set
+			{
+				_Instances = value;
+			}
+		}
+
+		protected BiomeCombinationType _CombinationType = default(BiomeCombinationType);
+		[FieldIndex(1), EbxFieldMeta(24714, 16, null, false, 0)]
+		public BiomeCombinationType CombinationType
+		{
+			get
+			{
+				return _CombinationType;
+			}
+			set
+			{
+				_CombinationType = value;
+			}
+		}
+
+
+		/// <summary>
+		/// Instances is compared with ==, and InstanceDensityData defines no == operator, so this
+		/// is reference equality. Two separately read copies with equal values compare unequal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BiomeInstanceDensityData))
+			{
+				return false;
+			}
+
+			BiomeInstanceDensityData bidd = (BiomeInstanceDensityData)obj;
+			return (Instances == bidd.Instances) &&
+				(CombinationType == bidd.CombinationType);
+		}
+
+		public override int GetHashCode()
+		{
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ Instances.GetHashCode();
+			hash = (hash * 16777619) ^ CombinationType.GetHashCode();
+			return hash;
+		}
+	}
+}

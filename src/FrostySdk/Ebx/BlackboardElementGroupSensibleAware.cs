@@ -1,0 +1,12 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// A runtime element with no serialized fields.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "BWSense")]
+	public class BlackboardElementGroupSensibleAware : BlackboardElement
+	{
+	}
+}

@@ -1,0 +1,29 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds one bool at offset 20, after the inherited key reference, growing the record from 20 to
+	/// 24 bytes.
+	/// </summary>
+	[GuidAttribute("80241715-41f1-9b49-9a81-efa7f4c82f19")]
+	[EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)24, "RacePresentationCommon")]
+	public class BoolPresentationDataCollectorEntityData : PresentationDataCollectorEntityData
+	{
+		protected bool _Value;
+
+		[FieldIndex(3)]
+		[EbxFieldMeta((ushort)24742, 20, null, false, (ushort)0)]
+		public bool Value
+		{
+			get
+			{
+				return _Value;
+			}
+			set
+			{
+				_Value = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Linear is zero, so a tangent left unset reads as linear.
+    /// </summary>
+    [GuidAttribute("43ce94ff-0f62-f5ce-8828-d2dccfa3b5a4")]
+    [TypeInfoGuidAttribute("fbdcf52d-48ec-cbbe-1766-f5cdd3f9f2f9")]
+    [EbxClassMetaAttribute((ushort)0x6085, (byte)4, (ushort)4, "CamCreator3Shared")]
+    [HashAttribute(340860818)]
+    public enum CCTimelineTangentType
+    {
+        CCTimelineTangentType_Linear,
+        CCTimelineTangentType_Custom
+    }
+}

@@ -1,0 +1,16 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// The two notifications take 0 and 1 in declaration order.
+    /// </summary>
+    [GuidAttribute("1c086002-4ce3-00f5-3035-76610fed38fa")]
+    [HashAttribute(-404059534)]
+    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamCreator3Shared")]
+    public enum CamCreatorNotification
+    {
+        CamCreatorNotification_CameraCollectionChanged,
+        CamCreatorNotification_ToggleFocusBox
+    }
+}

@@ -1,0 +1,17 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Warn is zero and so is the default, the mildest response.
+    /// </summary>
+    [GuidAttribute("ee84bbb0-e693-20e2-558b-cde3086e1c1c")]
+    [HashAttribute(1314986603)]
+    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    public enum CameraBreakpointTriggerMode
+    {
+        CameraBreakpointTriggerMode_Warn,
+        CameraBreakpointTriggerMode_PauseGame,
+        CameraBreakpointTriggerMode_BreakDebugger
+    }
+}

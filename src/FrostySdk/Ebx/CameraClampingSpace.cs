@@ -1,0 +1,16 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Absolute is zero, the default clamping space.
+    /// </summary>
+    [GuidAttribute("00374024-5e2d-9f8e-1141-a8542d359402")]
+    [HashAttribute(-1641124486)]
+    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    public enum CameraClampingSpace
+    {
+        CameraClampingSpace_Absolute,
+        CameraClampingSpace_ContextTransform
+    }
+}

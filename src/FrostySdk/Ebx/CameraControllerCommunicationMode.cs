@@ -1,0 +1,17 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// None is zero, so an unset field disables communication.
+    /// </summary>
+    [GuidAttribute("fb70fe7e-f471-a25e-2df5-a24922feea68")]
+    [HashAttribute(-571384595)]
+    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    public enum CameraControllerCommunicationMode
+    {
+        CameraControllerCommunicationMode_None,
+        CameraControllerCommunicationMode_InterRig,
+        CameraControllerCommunicationMode_Custom
+    }
+}

@@ -1,0 +1,18 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Manual is zero, the default exposure mode.
+    /// </summary>
+    [HashAttribute(1016045791)]
+    [EbxClassMetaAttribute((ushort)0x6085, (byte)1, (ushort)4, "CamerasShared")]
+    [GuidAttribute("a81df06e-6276-64a5-f503-0795b77a5ee7")]
+    public enum CameraExposureMode
+    {
+        CameraExposureMode_Manual,
+        CameraExposureMode_ManualEV,
+        CameraExposureMode_AutoExposure,
+        CameraExposureMode_UseVisualEnvironment
+    }
+}

@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+using FrostySdk.Interfaces;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Has no fields and a size of 0, so it only marks the type.
+	/// </summary>
+	[EbxClassMetaAttribute(41, (byte)8, 0, "Contact")]
+	public class ChallengeEventMessage
+	{
+	}
+}

@@ -1,0 +1,72 @@
+using System;
+using FrostySdk.Attributes;
+using Action = System.Action;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Two four-byte fields at offsets 0 and 4 give the declared size of 8.
+	/// </summary>
+	[EbxClassMeta(41, (byte)8, (ushort)8, "OrbitShared")]
+	public class ChallengeXpDto
+	{
+		protected CString _characterClass = default(CString);
+
+		protected int _xp;
+
+		[EbxFieldMeta((ushort)16509, 0u, null, false, 0)]
+		[FieldIndex(0)]
+		public CString characterClass
+		{
+			get
+			{
+				return _characterClass;
+			}
+			set
+			{
+				_characterClass = value;
+			}
+		}
+
+		[EbxFieldMeta((ushort)49405, 4u)]
+		[FieldIndex(1)]
+		public int xp
+		{
+			get
+			{
+				return _xp;
+			}
+			set
+			{
+				_xp = value;
+			}
+		}
+
+		/// <summary>
+		/// Equal only when both characterClass and xp match.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is ChallengeXpDto))
+			{
+				return false;
+			}
+			ChallengeXpDto challengeXpDto = (ChallengeXpDto)obj;
+			if (characterClass == challengeXpDto.characterClass)
+			{
+				return xp == challengeXpDto.xp;
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// Same FNV-style fold as the other records, over the two fields in declaration order.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = (num * 16777619) ^ characterClass.GetHashCode();
+			return (num * 16777619) ^ xp.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using FrostySdk.Attributes;
+using System.Collections.Generic;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Links the challenge UI entries to a persistence table and group. Challenges holds pointers
+	/// to MPChallengesUIIDFilter assets, not inline data.
+	/// </summary>
+	[EbxClassMetaAttribute(41, (byte)8, 16, "Contact")]
+	public class ChallengesPersistenceData
+	{
+		protected List<PointerRef> _Challenges = new List<PointerRef>();
+		protected CString _PersistenceTable = default(CString);
+		protected CString _PersistenceGroup = default(CString);
+		[FieldIndex(0)]
+		[EbxFieldMetaAttribute(65, 0u, typeof(MPChallengesUIIDFilter), true, 53)]
+		public List<PointerRef> Challenges { get => _Challenges; set => _Challenges = value; }
+		[FieldIndex(1)]
+		[EbxFieldMetaAttribute(16509, 4u, null, false, 0)]
+		public CString PersistenceTable { get => _PersistenceTable; set => _PersistenceTable = value; }
+		[FieldIndex(2)]
+		[EbxFieldMetaAttribute(16509, 8u, null, false, 0)]
+		public CString PersistenceGroup { get => _PersistenceGroup; set => _PersistenceGroup = value; }
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is ChallengesPersistenceData))
+				return false;
+			var o = (ChallengesPersistenceData)obj;
+			// Challenges compares by list reference, while the table and group compare by string
+			// value.
+			return Challenges == o.Challenges && (string)PersistenceTable == (string)o.PersistenceTable && (string)PersistenceGroup == (string)o.PersistenceGroup;
+		}
+		public override int GetHashCode()
+		{
+			var hash = -2128831035;
+			// Uses the list's reference hash, to stay consistent with Equals.
+			hash = (hash * 16777619) ^ Challenges.GetHashCode();
+			hash = (hash * 16777619) ^ PersistenceTable.GetHashCode();
+			hash = (hash * 16777619) ^ PersistenceGroup.GetHashCode();
+			return hash;
+		}
+	}
+}

@@ -1,0 +1,71 @@
+using System;
+using FrostySdk.Attributes;
+using Action = System.Action;
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta(41, (byte)8, (ushort)16, "Contact")]
+	public class ChangedStat
+	{
+		protected CString _StatName = default(CString);
+
+		protected StatValue _Value = new StatValue();
+
+		[FieldIndex(0)]
+		[EbxFieldMeta((ushort)16509, 0u, null, false, 0)]
+		public CString StatName
+		{
+			get
+			{
+				return _StatName;
+			}
+			set
+			{
+				_StatName = value;
+			}
+		}
+
+		[EbxFieldMeta((ushort)32809, 4u)]
+		[FieldIndex(1)]
+		public StatValue Value
+		{
+			get
+			{
+				return _Value;
+			}
+			set
+			{
+				_Value = value;
+			}
+		}
+
+		/// <summary>
+		/// Value is compared with ==, which on the StatValue class is reference equality, not the
+		/// field-wise StatValue.Equals.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is ChangedStat))
+			{
+				return false;
+			}
+			ChangedStat changedStat = (ChangedStat)obj;
+			if (StatName == changedStat.StatName)
+			{
+				return Value == changedStat.Value;
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// Value.GetHashCode uses StatValue's field-wise hash, unlike the reference comparison in
+		/// Equals.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = (num * 16777619) ^ StatName.GetHashCode();
+			return (num * 16777619) ^ Value.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using System;
+using FrostySdk.Attributes;
+using Action = System.Action;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields over Entity.
+	/// </summary>
+	[EbxClassMeta(53, (byte)4, (ushort)0, "Contact")]
+	public class CharacterClassDataQueryEntity : Entity
+	{
+	}
+}

@@ -1,0 +1,16 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Adds no fields beyond EntityData. Its 16-byte size matches the base.
+    /// </summary>
+    [EbxClassMeta(53, 8, 16, "Contact")]
+    public class CharacterGearInfoData : EntityData
+    {
+    }
+}

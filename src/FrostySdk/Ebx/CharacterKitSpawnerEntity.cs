@@ -1,0 +1,16 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Entity with no fields, size 0. It exists so its type name resolves when assets are read.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class CharacterKitSpawnerEntity : Entity
+	{
+	}
+}

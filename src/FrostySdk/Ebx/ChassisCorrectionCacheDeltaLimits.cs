@@ -1,0 +1,108 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// This is a value-type record with no base class, so offsets start at 0. Four floats give 16
+	/// bytes.
+	/// </summary>
+	[EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)16, "GameShared")]
+	[GuidAttribute("c871e0b2-518f-d8e9-92d6-0876b0fe1be4")]
+	[ArrayGuidAttribute("9ac719f2-3543-8b14-a93c-d462b4c29ba1")]
+	public class ChassisCorrectionCacheDeltaLimits
+	{
+		protected float _PositionDeltaLimit;
+
+		protected float _SpeedDeltaLimit;
+
+		protected float _AngularSpeedDeltaLimit;
+
+		protected float _OrientationDeltaLimit;
+
+		[FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute((ushort)24886, 0u, null, false, (ushort)0)]
+		public float PositionDeltaLimit
+		{
+			get
+			{
+				return _PositionDeltaLimit;
+			}
+			set
+			{
+				_PositionDeltaLimit = value;
+			}
+		}
+
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((ushort)24886, 4u, null, false, (ushort)0)]
+		public float SpeedDeltaLimit
+		{
+			get
+			{
+				return _SpeedDeltaLimit;
+			}
+			set
+			{
+				_SpeedDeltaLimit = value;
+			}
+		}
+
+		[FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute((ushort)24886, 8u, null, false, (ushort)0)]
+		public float AngularSpeedDeltaLimit
+		{
+			get
+			{
+				return _AngularSpeedDeltaLimit;
+			}
+			set
+			{
+				_AngularSpeedDeltaLimit = value;
+			}
+		}
+
+		[FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute((ushort)24886, 12u, null, false, (ushort)0)]
+		public float OrientationDeltaLimit
+		{
+			get
+			{
+				return _OrientationDeltaLimit;
+			}
+			set
+			{
+				_OrientationDeltaLimit = value;
+			}
+		}
+
+		/// <summary>
+		/// Floats are compared with ==, so a NaN field makes two records unequal, even a record
+		/// compared with itself.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is ChassisCorrectionCacheDeltaLimits chassisCorrectionCacheDeltaLimits))
+			{
+				return false;
+			}
+			if (PositionDeltaLimit == chassisCorrectionCacheDeltaLimits.PositionDeltaLimit && SpeedDeltaLimit == chassisCorrectionCacheDeltaLimits.SpeedDeltaLimit && AngularSpeedDeltaLimit == chassisCorrectionCacheDeltaLimits.AngularSpeedDeltaLimit)
+			{
+				return OrientationDeltaLimit == chassisCorrectionCacheDeltaLimits.OrientationDeltaLimit;
+			}
+			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			// This is FNV-1a style mixing: the FNV offset basis, then multiply by the FNV prime
+			// for each field. Arithmetic wraps silently in an unchecked context.
+			int num = -2128831035;
+			// The fields are combined in the same order Equals compares them. Equal records hash
+			// equally, except for NaN and the ±0 cases, which follow float.GetHashCode.
+			num = num * 16777619 ^ PositionDeltaLimit.GetHashCode();
+			num = num * 16777619 ^ SpeedDeltaLimit.GetHashCode();
+			num = num * 16777619 ^ AngularSpeedDeltaLimit.GetHashCode();
+			return num * 16777619 ^ OrientationDeltaLimit.GetHashCode();
+		}
+	}
+}

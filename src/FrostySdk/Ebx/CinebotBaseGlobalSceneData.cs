@@ -1,0 +1,11 @@
+using FrostySdk.Attributes;
+using FrostySdk.Managers;
+using FrostySdk.Interfaces;
+namespace FrostySdk.Ebx;
+/// <summary>
+/// Adds no fields; it exists as a distinct type in the scene hierarchy.
+/// </summary>
+[EbxClassMeta(53, 4, 8, "Cinebot")]
+public class CinebotBaseGlobalSceneData : CinebotSceneData
+{
+}

@@ -1,0 +1,35 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// The eighteen inputs take 0 to 17 and NUM equals 18, their count. Any new input must go
+	/// before NUM, or the count no longer matches. This list differs from CinebotReactionInput, so
+	/// the same name can have different values in the two enums.
+	/// </summary>
+	[EbxClassMeta(49289, 1, 4, "Cinebot")]
+	public enum CinebotConditionInput
+	{
+		CINEBOT_CONDITION_INPUT_CAMERASLIP,
+		CINEBOT_CONDITION_INPUT_SPEED,
+		CINEBOT_CONDITION_INPUT_ACCEL,
+		CINEBOT_CONDITION_INPUT_VERT_ACCEL,
+		CINEBOT_CONDITION_INPUT_JERK,
+		CINEBOT_CONDITION_INPUT_SLOPE,
+		CINEBOT_CONDITION_INPUT_ROLL,
+		CINEBOT_CONDITION_INPUT_CAR_SLIP,
+		CINEBOT_CONDITION_INPUT_FALL_DISTANCE,
+		CINEBOT_CONDITION_INPUT_ASCEND_DISTANCE,
+		CINEBOT_CONDITION_INPUT_BRAKE,
+		CINEBOT_CONDITION_INPUT_HAND_BRAKE,
+		CINEBOT_CONDITION_INPUT_REVERSE,
+		CINEBOT_CONDITION_INPUT_CARIMPACT,
+		CINEBOT_CONDITION_INPUT_WORLDIMPACT,
+		CINEBOT_CONDITION_INPUT_RPM,
+		CINEBOT_CONDITION_INPUT_BLACKBOARD,
+		CINEBOT_CONDITION_INPUT_BLACKBOARD_VEHICLE,
+		CINEBOT_CONDITION_INPUT_NUM
+	}
+}

@@ -1,0 +1,11 @@
+using FrostySdk.Attributes;
+using FrostySdk.Managers;
+using FrostySdk.Interfaces;
+namespace FrostySdk.Ebx;
+/// <summary>
+/// Yaw variant; it adds no fields to the spline axis override.
+/// </summary>
+[EbxClassMeta(53, 4, 16, "ContactCamera")]
+public class CinebotControllerYawSplineAxisDataOverride : CinebotControllerSplineAxisDataOverride
+{
+}

@@ -1,0 +1,54 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Wraps one parameters object as the request payload.
+    /// </summary>
+    [EbxClassMeta(41, 8, 16, "OrbitShared")]
+    public class ClaimAllMissionRewardsRequestData
+    {
+        protected ClaimAllMissionRewardsQueryParameters _parameters = new ClaimAllMissionRewardsQueryParameters();
+
+        [EbxFieldMeta(41, 0, null, false, 0)]
+        [FieldIndex(0)]
+        public ClaimAllMissionRewardsQueryParameters parameters 
+        { 
+            get
+            {
+                return _parameters;
+            }
+            set
+            {
+                _parameters = value;
+            }
+        }
+
+        /// <summary>
+        /// Compares the parameters by reference, so two requests holding equal but separate
+        /// parameter objects are not equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is ClaimAllMissionRewardsRequestData))
+            {
+                return false;
+            }
+
+            ClaimAllMissionRewardsRequestData other = (ClaimAllMissionRewardsRequestData)obj;
+            return (object)parameters == other.parameters;
+        }
+
+        /// <summary>
+        /// Hashes through the parameters' value hash. Two objects that are not Equals can therefore
+        /// still share a hash.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            hash = (hash * 16777619) ^ parameters.GetHashCode();
+            return hash;
+        }
+    }
+
+}

@@ -1,0 +1,52 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Request wrapper that holds the store claim parameters, created empty by default.
+    /// </summary>
+    [EbxClassMeta(41, 8, 8, "OrbitShared")]
+    public class ClaimAllUnclaimedStoreArticlesRequestData
+    {
+        protected ClaimAllUnclaimedStoreArticlesQueryParameters _parameters = new ClaimAllUnclaimedStoreArticlesQueryParameters();
+
+        [EbxFieldMeta(41, 0, null, false, 0)]
+        [FieldIndex(0)]
+        public ClaimAllUnclaimedStoreArticlesQueryParameters parameters 
+        { 
+            get
+            {
+                return _parameters;
+            }
+            set
+            {
+                _parameters = value;
+            }
+        }
+
+        /// <summary>
+        /// Uses reference equality on parameters, not the value Equals defined on that type.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is ClaimAllUnclaimedStoreArticlesRequestData))
+            {
+                return false;
+            }
+
+            ClaimAllUnclaimedStoreArticlesRequestData other = (ClaimAllUnclaimedStoreArticlesRequestData)obj;
+            return (object)parameters == other.parameters;
+        }
+
+        /// <summary>
+        /// Combines only the parameters' hash, which is value-based even though Equals is not.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            hash = (hash * 16777619) ^ parameters.GetHashCode();
+            return hash;
+        }
+    }
+
+}

@@ -1,0 +1,18 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Size 0 and no fields: any serialized data comes from ClientGameComponent.
+	/// </summary>
+	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "BattleAI")]
+	[GuidAttribute("058056cb-d915-2c97-0bee-7265f291a70e")]
+	[ArrayGuidAttribute("40a3bc0f-3e33-58f1-c2f2-c6212a91f5c4")]
+	public class ClientAIProximityReactionsComponent : ClientGameComponent
+	{
+	}
+
+}

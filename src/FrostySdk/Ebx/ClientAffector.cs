@@ -1,0 +1,18 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Size 0 and no fields: any serialized data comes from Affector.
+	/// </summary>
+	[EbxClassMetaAttribute(signature = 50, alignment = 4, size = 0, flags = 0, typeName = "JalreTo")]
+	[GuidAttribute("e5e78c30-9939-38b8-7ae3-30bb32a8c356")]
+	[ArrayGuidAttribute("b87e7d91-2fbc-d452-921a-ebb5e631c665")]
+	public class ClientAffector : Affector
+	{
+	}
+
+}

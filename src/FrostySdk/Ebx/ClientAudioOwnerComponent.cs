@@ -1,0 +1,16 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Managers.Entries;
+
+namespace FrostySdk.Ebx
+{
+	#region -- RTTI ---
+	// Runtime component with size 0 and alignment 4. It is the base for BWAudioClientComponent.
+	[EbxClassMeta(0x35,4,0,"Audio")]
+	#endregion
+	public class ClientAudioOwnerComponent : Component
+	{
+	}
+}

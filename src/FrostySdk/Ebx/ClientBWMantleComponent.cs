@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// A component that declares no fields.
+    /// </summary>
+    [EbxClassMeta(53, 4, 0, "BWExoticTraversal")]
+    public class ClientBWMantleComponent : ClientGameComponent
+    {
+    }
+
+}

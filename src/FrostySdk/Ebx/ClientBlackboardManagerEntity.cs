@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// An entity with no declared fields.
+    /// </summary>
+    [EbxClassMeta(53, 4, 0, "BWBlackboard")]
+    public class ClientBlackboardManagerEntity : Entity
+    {
+    }
+
+}

@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Derives from ClientCSMTargetComponent and adds no fields.
+    /// </summary>
+    [EbxClassMeta(53, 4, 0, "Contact")]
+    public class ClientMETargetableComponent : ClientCSMTargetComponent
+    {
+    }
+
+}

@@ -1,0 +1,16 @@
+using System.Collections.Concurrent;
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using System.Runtime.CompilerServices;
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Carries no fields of its own; only its type and module tag matter.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Sockets")]
+	public class ClientSocketPlayVFXEntity : Entity
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using System.Collections.Concurrent;
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using System.Runtime.CompilerServices;
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Carries no fields; derives from ClientMEChassisComponent rather than ClientGameComponent
+	/// directly.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class ClientSpaceshipChassisComponent : ClientMEChassisComponent
+	{
+	}
+}

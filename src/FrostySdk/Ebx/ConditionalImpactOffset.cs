@@ -1,0 +1,172 @@
+using FrostySdk.Attributes;
+using FrostySdk;
+using FrostySdk.Ebx;
+using FrostySdk.Ebx.Extensions;
+using FrostySdk.IO;
+
+#pragma warning disable 1591
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Value type record of size 0x18, holding a condition, a socket and four floats, with offsets
+    /// running from 0x0 to 0x14.
+    /// </summary>
+    [EbxClassMeta(0x29, 4, 0x18, "Contact")]
+    public class ConditionalImpactOffset
+    {
+        /// <summary>
+        /// Points at a BoolProvider; an unset reference stays at the PointerRef default.
+        /// </summary>
+        [FieldIndex(0)]
+        [EbxFieldMeta(0x35, 0x0, typeof(BoolProvider), false, 0)]
+        public PointerRef Condition
+        {
+            get
+            {
+                return _Condition; 
+            }
+            set
+            {
+                _Condition = value;
+                
+            }
+        }
+        
+        /// <summary>
+        /// Attribute order differs from its neighbours, but only FieldIndex sets the field order,
+        /// so it stays index 1 at offset 0x4.
+        /// </summary>
+        [EbxFieldMeta(0x8029, 0x4, null, false, 0)]
+        [FieldIndex(1)]
+        public SocketId AttachToSocket
+        {
+            get
+            {
+                return _AttachToSocket; 
+            }
+            set
+            {
+                _AttachToSocket = value;
+                
+            }
+        }
+        
+        [FieldIndex(2)]
+        [EbxFieldMeta(0xC13D, 0x8, null, false, 0)]
+        public float CapsuleLength
+        {
+            get
+            {
+                return _CapsuleLength; 
+            }
+            set
+            {
+                _CapsuleLength = value;
+                
+            }
+        }
+        
+        /// <summary>
+        /// Stored as its own value and not derived from CapsuleLength, so the two can disagree
+        /// unless the editor sets both.
+        /// </summary>
+        [FieldIndex(3)]
+        [EbxFieldMeta(0xC13D, 0xC, null, false, 0)]
+        public float HalfCapsuleLength
+        {
+            get
+            {
+                return _HalfCapsuleLength; 
+            }
+            set
+            {
+                _HalfCapsuleLength = value;
+                
+            }
+        }
+        
+        [EbxFieldMeta(0xC13D, 0x10, null, false, 0)]
+        [FieldIndex(4)]
+        public float CapsuleOffset
+        {
+            get
+            {
+                return _CapsuleOffset; 
+            }
+            set
+            {
+                _CapsuleOffset = value;
+                
+            }
+        }
+        
+        [EbxFieldMeta(0xC13D, 0x14, null, false, 0)]
+        [FieldIndex(5)]
+        public float CapsuleRadius
+        {
+            get
+            {
+                return _CapsuleRadius; 
+            }
+            set
+            {
+                _CapsuleRadius = value;
+                
+            }
+        }
+        
+        /// <summary>
+        /// Equality compares all six fields by value; the floats use ==, so NaN never equals itself
+        /// and 0.0 equals -0.0.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+        if (obj == null || !(obj is ConditionalImpactOffset))
+        {
+            return false;
+        }
+            ConditionalImpactOffset val = (ConditionalImpactOffset)obj;
+            return Condition == val.Condition &&
+                AttachToSocket == val.AttachToSocket &&
+                CapsuleLength == val.CapsuleLength &&
+                HalfCapsuleLength == val.HalfCapsuleLength &&
+                CapsuleOffset == val.CapsuleOffset &&
+                CapsuleRadius == val.CapsuleRadius;
+        }
+
+        /// <summary>
+        /// Hash mixes every field that Equals compares, so equal instances get equal hashes; any
+        /// field added to Equals must also be added here.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // Multiplication is meant to wrap around, so overflow must not throw here.
+            unchecked
+            {
+                const int p = 16777619;
+                // The cast keeps the unsigned starting value's bit pattern as a negative int.
+                int hash = (int)2166136261;
+                hash = (hash * p) ^ Condition.GetHashCode();
+                hash = (hash * p) ^ AttachToSocket.GetHashCode();
+                hash = (hash * p) ^ CapsuleLength.GetHashCode();
+                hash = (hash * p) ^ HalfCapsuleLength.GetHashCode();
+                hash = (hash * p) ^ CapsuleOffset.GetHashCode();
+                hash = (hash * p) ^ CapsuleRadius.GetHashCode();
+                return hash;
+            }
+        }
+
+        #region -- Property Members --
+        protected PointerRef _Condition;
+        protected float _CapsuleLength;
+        protected float _HalfCapsuleLength;
+        protected float _CapsuleOffset;
+        protected float _CapsuleRadius;
+        /// <summary>
+        /// Initialised so the socket is never null when compared or hashed.
+        /// </summary>
+        protected SocketId _AttachToSocket = new SocketId();
+        #endregion
+    }
+}

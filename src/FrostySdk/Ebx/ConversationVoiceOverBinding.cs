@@ -1,0 +1,80 @@
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Binds one language to one voice-over sound wave.
+    /// </summary>
+    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "Conversations")]
+    public class ConversationVoiceOverBinding : DataContainer
+    {
+        protected LanguageFormat _Language;
+        protected PointerRef _VoiceOverAsset;
+
+        /// <summary>
+        /// Transient editor id, never stored, listed first by index -2.
+        /// </summary>
+        [FrostySdk.Attributes.DisplayNameAttribute("Id"), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0), FrostySdk.Attributes.FieldIndexAttribute(-2), FrostySdk.Attributes.IsTransientAttribute, FrostySdk.Attributes.CategoryAttribute("Annotations")]
+        public CString __Id
+        {
+            get
+            {
+                return GetId();
+            }
+            set
+            {
+                __id = value;
+            }
+        }
+
+        [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49289, 8u, (System.Type)null, false, (ushort)0), FrostySdk.Attributes.FieldIndexAttribute(0)]
+        public LanguageFormat Language
+        {
+            get
+            {
+                return _Language;
+            }
+            set
+            {
+                _Language = value;
+            }
+        }
+
+        /// <summary>
+        /// Pointer restricted to SoundWaveAsset; can be null.
+        /// </summary>
+        [FrostySdk.Attributes.FieldIndexAttribute(1), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 12u, typeof(SoundWaveAsset), false, (ushort)0)]
+        public PointerRef VoiceOverAsset
+        {
+            get
+            {
+                return _VoiceOverAsset;
+            }
+            set
+            {
+                _VoiceOverAsset = value;
+            }
+        }
+
+        /// <summary>
+        /// Empty id falls back to "Conversations.ConversationVoiceOverBinding" or the bare class
+        /// name, depending on the module display setting.
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if ((string)__id == "")
+            {
+                if (FrostySdk.Attributes.GlobalAttributes.DisplayModuleInClassId)
+                {
+                    FrostySdk.Attributes.EbxClassMetaAttribute w = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<FrostySdk.Attributes.EbxClassMetaAttribute>((System.Reflection.MemberInfo)GetType());
+                    if ((object)w != null && w.Namespace != "")
+                    {
+                        return (CString)(w.Namespace + "." + GetType().Name);
+                    }
+                }
+                return (CString)GetType().Name;
+            }
+            return __id;
+        }
+
+        protected CString __id = default(CString);
+    }
+}

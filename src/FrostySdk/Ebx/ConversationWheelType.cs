@@ -1,0 +1,27 @@
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Adds only automatic position lists to the base chooser type.
+    /// </summary>
+    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)24, "Conversations")]
+    public class ConversationWheelType : ConversationChooserType
+    {
+        protected System.Collections.Generic.List<PointerRef> _AutomaticPositions = new System.Collections.Generic.List<PointerRef>();
+
+        /// <summary>
+        /// Each entry must point to a ChooserAutomaticPositionList.
+        /// </summary>
+        [FrostySdk.Attributes.FieldIndexAttribute(4), FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 20u, typeof(ChooserAutomaticPositionList), true, (ushort)53)]
+        public System.Collections.Generic.List<PointerRef> AutomaticPositions
+        {
+            get
+            {
+                return _AutomaticPositions;
+            }
+            set
+            {
+                _AutomaticPositions = value;
+            }
+        }
+    }
+}

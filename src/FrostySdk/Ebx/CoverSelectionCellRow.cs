@@ -1,0 +1,47 @@
+using System.Collections.Generic;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	// Type: CoverSelectionCellRow
+	[EbxClassMeta(41, 4, 4, "BWCover")]
+	public class CoverSelectionCellRow
+	{
+		#region -- Properties --
+
+		[EbxFieldMeta(65, 0, null, true, 49405)]
+		[FieldIndex(0)]
+		public List<int> columns { get => _columns; set => _columns = value; }
+
+		#endregion
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is CoverSelectionCellRow))
+				return false;
+
+			CoverSelectionCellRow o = (CoverSelectionCellRow)obj;
+			// Compares the list references, not their contents, so two rows holding identical
+			// integers in separate lists are not equal.
+			return columns == o.columns;
+		}
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				int n = (int)2166136261;
+				// Uses the hash of the list reference, which stays consistent with the reference
+				// comparison in Equals.
+				n = (n * 16777619) ^ columns.GetHashCode();
+				return n;
+			}
+		}
+
+		#region -- Fields --
+
+		protected List<int> _columns = new List<int>();
+
+		#endregion
+	}
+}

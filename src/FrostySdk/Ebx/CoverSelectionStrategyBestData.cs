@@ -1,0 +1,12 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// This class adds no fields, so it keeps the parent's 192-byte size.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)53, 4, 192, "Contact")]
+    public class CoverSelectionStrategyBestData : MECoverSelectionStrategyData
+    {
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// This is a 44-byte struct-like value, embedded inline in its owner rather than referenced.
+	/// </summary>
+	[EbxClassMeta(36, 4, 44, "CreatureLocoShared")]
+	[Guid("d2774457-aee7-188a-8c32-1f64709c0420")]
+	public class CreatureCommonBinding
+	{
+		[EbxFieldMeta(72, 0u, typeof(EarlyOutType), true, 36)]
+		[FieldIndex(2)]
+		public List<EarlyOutType> EarlyOutBranchTypes
+		{
+			get
+			{
+				return _EarlyOutBranchTypes;
+			}
+			set
+			{
+				_EarlyOutBranchTypes = value;
+			}
+		}
+
+		[EbxFieldMeta(36, 4u, null, false, 0)]
+		[FieldIndex(0)]
+		public AntRef WarpAngle
+		{
+			get
+			{
+				return _WarpAngle;
+			}
+			set
+			{
+				_WarpAngle = value;
+			}
+		}
+
+		[EbxFieldMeta(36, 24u, null, false, 0)]
+		[FieldIndex(1)]
+		public AntRef BreakoutEarly
+		{
+			get
+			{
+				return _BreakoutEarly;
+			}
+			set
+			{
+				_BreakoutEarly = value;
+			}
+		}
+
+		protected List<EarlyOutType> _EarlyOutBranchTypes = new List<EarlyOutType>();
+
+		protected AntRef _WarpAngle = new AntRef();
+
+		protected AntRef _BreakoutEarly = new AntRef();
+
+		/// <summary>
+		/// The list is compared by reference. Two bindings with equal but separate
+		/// EarlyOutBranchTypes lists are not equal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is CreatureCommonBinding))
+			{
+				return false;
+			}
+			CreatureCommonBinding value = (CreatureCommonBinding)obj;
+			return EarlyOutBranchTypes == value.EarlyOutBranchTypes && WarpAngle == value.WarpAngle && BreakoutEarly == value.BreakoutEarly;
+		}
+
+		public override int GetHashCode()
+		{
+			// This is the FNV-1a style offset basis and prime. Overflow wraps in the default
+			// unchecked context instead of throwing. A null list or AntRef here throws.
+			int value = -2128831035;
+			value = value * 16777619 ^ EarlyOutBranchTypes.GetHashCode();
+			value = value * 16777619 ^ WarpAngle.GetHashCode();
+			return value * 16777619 ^ BreakoutEarly.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,66 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// This is a value-like struct of 8 bytes: the string reference at 0 and the texture pointer at
+    /// 4.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, 4, 8, "Contact")]
+    public class CreditsInfo
+    {
+        protected LocalizedStringReference _CreditsName = new LocalizedStringReference();
+        protected PointerRef _CreditsTexture;
+
+        [EbxFieldMeta((ushort)32809, 0u, null, false, 0)]
+        [FieldIndex(0)]
+        public LocalizedStringReference CreditsName
+        {
+            get
+            {
+                return _CreditsName;
+            }
+            set
+            {
+                _CreditsName = value;
+            }
+        }
+
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)53, 4u, typeof(TextureAsset), false, 0)]
+        public PointerRef CreditsTexture
+        {
+            get
+            {
+                return _CreditsTexture;
+            }
+            set
+            {
+                _CreditsTexture = value;
+            }
+        }
+
+        /// <summary>
+        /// Equality uses the == operators of LocalizedStringReference and PointerRef, so it is only
+        /// as strict as those operators are.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is CreditsInfo))
+            {
+                return false;
+            }
+            CreditsInfo descriptor = (CreditsInfo)obj;
+            return CreditsName == descriptor.CreditsName && CreditsTexture == descriptor.CreditsTexture;
+        }
+
+        public override int GetHashCode()
+        {
+            // These are the FNV-1a offset basis and prime. The multiply wraps on overflow in the
+            // default unchecked context and never throws.
+            int num = -2128831035;
+            num = num * 16777619 ^ CreditsName.GetHashCode();
+            return num * 16777619 ^ CreditsTexture.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta(24709, 1, 4, "FootballShared")]
+	[Guid("47349439-86b7-44f7-8281-77f1a16ea9a3")]
+	public enum DefMoveTypeEnum
+	{
+		/// <summary>
+		/// NONEVALUE and INVALID both hold 0, so a zeroed field decodes to one name for both.
+		/// </summary>
+		DEFMOVETYPE_NONEVALUE = 0,
+		DEFMOVETYPE_INVALID = 0,
+		DEFMOVETYPE_GENERIC_FINESSE = 1,
+		DEFMOVETYPE_GENERIC_POWER = 2,
+		DEFMOVETYPE_BULLRUSH_POWER = 3,
+		DEFMOVETYPE_HAMMER_POWER = 4,
+		DEFMOVETYPE_SWIM_FINESSE = 5,
+		DEFMOVETYPE_SPIN_FINESSE = 6,
+		DEFMOVETYPE_SWAT = 7,
+		DEFMOVETYPE_SPEEDRUSH = 8,
+		/// <summary>
+		/// MAX is 9, one past SPEEDRUSH.
+		/// </summary>
+		DEFMOVETYPE_MAX = 9
+	}
+}

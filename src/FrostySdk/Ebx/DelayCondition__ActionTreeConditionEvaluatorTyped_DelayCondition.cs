@@ -1,0 +1,18 @@
+using System;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Typed condition evaluator with no extra fields.
+	/// </summary>
+	[EbxClassMeta(49, 8, 0, "Cameras")]
+	[Guid("78f8201d-26f6-a8c8-dfbd-8e9a5c758318")]
+	[Hash(-1955221980)]
+	public class DelayCondition__ActionTreeConditionEvaluatorTyped_DelayCondition : ActionTreeConditionEvaluator	
+	{
+	}
+}

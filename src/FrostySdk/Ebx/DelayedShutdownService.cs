@@ -1,0 +1,18 @@
+using System;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Evaluation service with no fields of its own.
+	/// </summary>
+	[EbxClassMeta(49, 4, 0, "Cameras")]
+	[Guid("a0dbb95a-8796-883e-ee9a-4b4ce1fac3e3")]
+	[Hash(-1781611594)]
+	public class DelayedShutdownService : CameraEvaluationService	
+	{
+	}
+}

@@ -1,0 +1,39 @@
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Holds only a script reference; two instances are equal when they point at the same script.
+	/// </summary>
+	[EbxClassMeta(41, 8, 8, "BWScript")]
+	public class DelegateNoArgs_float
+	{
+		protected PointerRef _TargetScript;
+		[FieldIndex(0)]
+		[EbxFieldMeta(53, 0, typeof(Script), false, 0)]
+		public PointerRef TargetScript{get{return _TargetScript;}set{_TargetScript =value;}}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is DelegateNoArgs_float))
+				return false;
+			DelegateNoArgs_float instance = (DelegateNoArgs_float)obj;
+			return (TargetScript == instance.TargetScript);
+		}
+
+		/// <summary>
+		/// Hash depends on TargetScript alone, matching Equals.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				int hash = (int)2166136261;
+				hash = hash * 16777619 ^ TargetScript.GetHashCode();
+				return hash;
+			}
+		}
+	}
+}

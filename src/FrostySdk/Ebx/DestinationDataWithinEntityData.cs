@@ -1,0 +1,27 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Same layout as the info entity: one DestinationData pointer at offset 12.
+	/// </summary>
+	[EbxClassMeta(53, 4, 16, "Contact")]
+	public class DestinationDataWithinEntityData : EntityData
+	{
+		protected PointerRef _DestinationData;
+
+		[EbxFieldMeta(53, 12u, typeof(DestinationData), false, 0)]
+		[FieldIndex(1)]
+		public PointerRef DestinationData
+		{
+			get
+			{
+				return _DestinationData;
+			}
+			set
+			{
+				_DestinationData = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,83 @@
+using System;
+
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Describes one networked float: where it lives and how it is quantized.
+    /// </summary>
+    [EbxClassMeta(18468, (byte)4, 24, "MotionMachineShared")]
+    [ArrayGuid("2fa03765-9ca5-8114-195f-6173b7aa4c55")]
+    [Guid("b2f0fa04-0a7e-68b8-0b0b-d370cd091771")]
+    public class DiceFloatNetworkDescriptor
+    {
+        public DiceFloatNetworkDescriptor()
+        {
+        }
+
+        /// <summary>
+        /// Offset of the value within the state memory.
+        /// </summary>
+        protected uint _MemoryOffset;
+
+        protected FloatNetworkQuantization _Quantization = new FloatNetworkQuantization();
+
+        [FieldIndex(0)]
+        [EbxFieldMeta(24838, 0, null, false, 0)]
+        public uint MemoryOffset
+        {
+            get
+            {
+                return _MemoryOffset;
+            }
+            set
+            {
+                _MemoryOffset = value;
+            }
+        }
+
+        [FieldIndex(1)]
+        [EbxFieldMeta(18468, 4, null, false, 0)]
+        public FloatNetworkQuantization Quantization
+        {
+            get
+            {
+                return _Quantization;
+            }
+            set
+            {
+                _Quantization = value;
+            }
+        }
+
+        /// <summary>
+        /// Quantization compares by reference, so descriptors match only when they share the same
+        /// quantization object.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+                return false;
+            if (!(obj is DiceFloatNetworkDescriptor))
+                return false;
+            DiceFloatNetworkDescriptor other = (DiceFloatNetworkDescriptor)obj;
+            return MemoryOffset == other.MemoryOffset && Quantization == other.Quantization;
+        }
+
+        /// <summary>
+        /// FNV-1 mixing over both fields. It needs Quantization to be non-null, which the field
+        /// initializer ensures.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            hash = (hash * 16777619) ^ MemoryOffset.GetHashCode();
+            hash = (hash * 16777619) ^ Quantization.GetHashCode();
+            return hash;
+        }
+    }
+}

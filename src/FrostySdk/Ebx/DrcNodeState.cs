@@ -1,0 +1,191 @@
+using System;
+
+namespace FrostySdk.Ebx
+{
+	[Attributes.EbxClassMeta(34, 8, 144, "AudioCore")]
+	[Attributes.Guid("78249ffc-49c4-8dcf-0b6c-e55cb5fd12ef")]
+	public class DrcNodeState {
+		/// <summary>
+		/// Starts as a new instance so that a freshly created state never carries a null kernel
+		/// into hashing or serialization.
+		/// </summary>
+		protected DrcKernelState _KernelState = new DrcKernelState();
+
+		protected float _LookAheadDelay;
+
+		protected AudioSignalFormat _SidechainFormat;
+
+		protected AudioSignalFormat _SignalFormat;
+
+		protected float _MakeupGain;
+
+		protected UInt32 _RemainingDecaySampleCount;
+
+		protected Int32 _LookAheadDelaySamplesMaximum;
+
+		protected float _ReleaseTime;
+
+		protected float _AttackTime;
+
+		protected Int32 _LookAheadDelaySamples;
+
+		protected DrcChannelMode _ChannelMode;
+
+		protected float _Threshold;
+
+		protected DrcLookAheadMode _LookAheadMode;
+
+		protected bool _LookAheadDelayEnabled;
+
+		protected bool _DrcIsOn;
+
+		protected bool _GroupChannels;
+
+		protected bool _SidechainEnabled;
+
+
+		/// <summary>
+		/// Declaration order does not follow FieldIndex or the offsets. Reading and writing go by
+		/// the attributes, so editing one attribute without the others misplaces the field.
+		/// </summary>
+		[Attributes.Hash(-1441218161)]
+		[Attributes.EbxFieldMeta(34, 0, null)]
+		[Attributes.FieldIndex(2)]
+		public DrcKernelState KernelState { get => _KernelState; set => _KernelState = value; }
+
+		[Attributes.Hash(271758925)]
+		[Attributes.EbxFieldMeta(24883, 96, null)]
+		[Attributes.FieldIndex(11)]
+		public float LookAheadDelay { get => _LookAheadDelay; set => _LookAheadDelay = value; }
+
+		[Attributes.Hash(-752067627)]
+		[Attributes.EbxFieldMeta(24709, 100, null)]
+		[Attributes.FieldIndex(1)]
+		public AudioSignalFormat SidechainFormat { get => _SidechainFormat; set => _SidechainFormat = value; }
+
+		[Attributes.Hash(-724887344)]
+		[Attributes.EbxFieldMeta(24709, 104, null)]
+		[Attributes.FieldIndex(0)]
+		public AudioSignalFormat SignalFormat { get => _SignalFormat; set => _SignalFormat = value; }
+
+		[Attributes.Hash(-722604104)]
+		[Attributes.EbxFieldMeta(24883, 108, null)]
+		[Attributes.FieldIndex(8)]
+		public float MakeupGain { get => _MakeupGain; set => _MakeupGain = value; }
+
+		[Attributes.Hash(-684753168)]
+		[Attributes.EbxFieldMeta(24835, 112, null)]
+		[Attributes.FieldIndex(4)]
+		public UInt32 RemainingDecaySampleCount { get => _RemainingDecaySampleCount; set => _RemainingDecaySampleCount = value; }
+
+		[Attributes.Hash(881444551)]
+		[Attributes.EbxFieldMeta(24819, 116, null)]
+		[Attributes.FieldIndex(14)]
+		public Int32 LookAheadDelaySamplesMaximum { get => _LookAheadDelaySamplesMaximum; set => _LookAheadDelaySamplesMaximum = value; }
+
+		[Attributes.Hash(2081107984)]
+		[Attributes.EbxFieldMeta(24883, 120, null)]
+		[Attributes.FieldIndex(7)]
+		public float ReleaseTime { get => _ReleaseTime; set => _ReleaseTime = value; }
+
+		[Attributes.Hash(788486801)]
+		[Attributes.EbxFieldMeta(24883, 124, null)]
+		[Attributes.FieldIndex(6)]
+		public float AttackTime { get => _AttackTime; set => _AttackTime = value; }
+
+		[Attributes.Hash(-1562567623)]
+		[Attributes.EbxFieldMeta(24819, 128, null)]
+		[Attributes.FieldIndex(13)]
+		public Int32 LookAheadDelaySamples { get => _LookAheadDelaySamples; set => _LookAheadDelaySamples = value; }
+
+		[Attributes.Hash(460601577)]
+		[Attributes.EbxFieldMeta(24709, 132, null)]
+		[Attributes.FieldIndex(12)]
+		public DrcChannelMode ChannelMode { get => _ChannelMode; set => _ChannelMode = value; }
+
+		[Attributes.Hash(-1321018490)]
+		[Attributes.EbxFieldMeta(24883, 136, null)]
+		[Attributes.FieldIndex(5)]
+		public float Threshold { get => _Threshold; set => _Threshold = value; }
+
+		[Attributes.Hash(-1718263919)]
+		[Attributes.EbxFieldMeta(24709, 140, null)]
+		[Attributes.FieldIndex(10)]
+		public DrcLookAheadMode LookAheadMode { get => _LookAheadMode; set => _LookAheadMode = value; }
+
+		/// <summary>
+		/// The four bools sit at consecutive byte offsets, 144 to 147, right after the last 4-byte
+		/// field at 140.
+		/// </summary>
+		[Attributes.Hash(891503629)]
+		[Attributes.EbxFieldMeta(24739, 144, null)]
+		[Attributes.FieldIndex(9)]
+		public bool LookAheadDelayEnabled { get => _LookAheadDelayEnabled; set => _LookAheadDelayEnabled = value; }
+
+		[Attributes.Hash(295294779)]
+		[Attributes.EbxFieldMeta(24739, 145, null)]
+		[Attributes.FieldIndex(16)]
+		public bool DrcIsOn { get => _DrcIsOn; set => _DrcIsOn = value; }
+
+		[Attributes.Hash(333606909)]
+		[Attributes.EbxFieldMeta(24739, 146, null)]
+		[Attributes.FieldIndex(15)]
+		public bool GroupChannels { get => _GroupChannels; set => _GroupChannels = value; }
+
+		[Attributes.Hash(-786552853)]
+		[Attributes.EbxFieldMeta(24739, 147, null)]
+		[Attributes.FieldIndex(3)]
+		public bool SidechainEnabled { get => _SidechainEnabled; set => _SidechainEnabled = value; }
+
+		/// <summary>
+		/// Two states are equal only when every field matches. KernelState is compared by
+		/// reference, so two different kernel objects with identical contents still make the states
+		/// unequal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			// A null or a different type is never equal. A subclass instance passes this check and
+			// is compared on these fields only.
+			if (obj == null || !(obj is DrcNodeState))
+				return false;
+
+			var temp = (DrcNodeState)obj;
+			return (object)KernelState == (object)temp.KernelState && LookAheadDelay == temp.LookAheadDelay && SidechainFormat == temp.SidechainFormat && SignalFormat == temp.SignalFormat && MakeupGain == temp.MakeupGain && RemainingDecaySampleCount == temp.RemainingDecaySampleCount && LookAheadDelaySamplesMaximum == temp.LookAheadDelaySamplesMaximum && ReleaseTime == temp.ReleaseTime && AttackTime == temp.AttackTime && LookAheadDelaySamples == temp.LookAheadDelaySamples && ChannelMode == temp.ChannelMode && Threshold == temp.Threshold && LookAheadMode == temp.LookAheadMode && LookAheadDelayEnabled == temp.LookAheadDelayEnabled && DrcIsOn == temp.DrcIsOn && GroupChannels == temp.GroupChannels && SidechainEnabled == temp.SidechainEnabled;
+		}
+
+		public override int GetHashCode()
+		{
+			// The multiplications are expected to overflow. Unchecked lets them wrap around
+			// instead of throwing, even in a build with overflow checking turned on.
+			unchecked
+			{
+				// The seed and multiplier are the 32-bit FNV constants. The cast keeps the bit
+				// pattern of 2166136261, which does not fit in a signed int.
+				var hashCode = (int)2166136261;
+
+				// This throws NullReferenceException if KernelState has been set to null. The
+				// field initializer gives a fresh instance, so a new object does not hit this.
+				hashCode = (hashCode * 16777619) ^ KernelState.GetHashCode();
+				// Each step multiplies and then XORs, so the result depends on field order. Keep
+				// it in step with Equals when fields are added or removed.
+				hashCode = (hashCode * 16777619) ^ LookAheadDelay.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ SidechainFormat.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ SignalFormat.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ MakeupGain.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ RemainingDecaySampleCount.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ LookAheadDelaySamplesMaximum.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ReleaseTime.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ AttackTime.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ LookAheadDelaySamples.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ChannelMode.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ Threshold.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ LookAheadMode.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ LookAheadDelayEnabled.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ DrcIsOn.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ GroupChannels.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ SidechainEnabled.GetHashCode();
+				return hashCode;
+			}
+		}
+	}
+}

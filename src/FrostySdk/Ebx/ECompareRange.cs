@@ -1,0 +1,16 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx.EbxTypes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Implicit values: Inside is 0, Outside is 1.
+    /// </summary>
+    [EbxClassMeta(0xC089, 0x01, 4, "BTree")]
+    public enum ECompareRange : int
+    {
+        Compare_Inside,
+        Compare_Outside,
+    }
+}

@@ -1,0 +1,764 @@
+namespace FrostySdk.Ebx
+{
+  /// <summary>
+  /// Each field's EbxFieldMeta second argument is its byte offset in the serialized record, and
+  /// FieldIndex gives its declared order; offsets rise with the index, so adding, removing or
+  /// reordering properties must keep both in step or reads and writes land on the wrong bytes.
+  /// </summary>
+  [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "EcsInterop")]
+  [FrostySdk.Attributes.GuidAttribute("8099c8b7-ae59-1174-2c1f-28873b998450")]
+  public class EcsSphereLightComponent : FrostySdk.Ebx.EcsComponent
+  {
+    /// <summary>
+    /// Stored at offset 32, the first slot after the EcsComponent base data; every later offset
+    /// assumes this starting point.
+    /// </summary>
+    protected float _SphereRadius;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)32, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(-1785685538)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)0)]
+    public float SphereRadius
+    {
+      get
+      {
+        return this._SphereRadius;
+      }
+      set
+      {
+        this._SphereRadius = value;
+      }
+    }
+    
+    
+    /// <summary>
+    /// The field name is kept exactly as spelled because the Hash attribute identifies the field by
+    /// name; correcting the spelling here alone would break the match.
+    /// </summary>
+    protected bool _OnlyHempishere;
+    [FrostySdk.Attributes.HashAttribute(1508104414)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)36, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)1)]
+    public bool OnlyHempishere
+    {
+      get
+      {
+        return this._OnlyHempishere;
+      }
+      set
+      {
+        this._OnlyHempishere = value;
+      }
+    }
+    /// <summary>
+    /// A pointer reference, not an inline value, so the profile is stored once and shared by
+    /// whatever refers to it; the attribute restricts its target type to IesProfileAsset.
+    /// </summary>
+    protected FrostySdk.Ebx.PointerRef _IESProfile;
+    
+    /// <summary>
+    /// Occupies offsets 40 to 47, which is why the next field starts at 48 rather than directly
+    /// after the bool at 36.
+    /// </summary>
+    [FrostySdk.Attributes.HashAttribute(625904344)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(FrostySdk.Ebx.IesProfileAsset), false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)2)]
+    public FrostySdk.Ebx.PointerRef IESProfile
+    {
+      get
+      {
+        return this._IESProfile;
+      }
+      set
+      {
+        this._IESProfile = value;
+      }
+    }
+    
+    /// <summary>
+    /// The bool at 48 is followed by a float at 52, leaving three bytes of padding to keep the
+    /// float four-byte aligned.
+    /// </summary>
+    protected bool _UseIESProfileAsMask;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)48, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(1984755846)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)3)]
+    public bool UseIESProfileAsMask
+    {
+      get
+      {
+        return this._UseIESProfileAsMask;
+      }
+      set
+      {
+        this._UseIESProfileAsMask = value;
+      }
+    }
+    /// <summary>
+    /// Ends at 56, yet the next field starts at 64, so Color's slot is aligned to sixteen bytes.
+    /// </summary>
+    protected float _IESMultiplier;
+    
+    [FrostySdk.Attributes.HashAttribute(-1466130484)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)4)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)52, (System.Type)null, false, (ushort)0)]
+    public float IESMultiplier
+    {
+      get
+      {
+        return this._IESMultiplier;
+      }
+      set
+      {
+        this._IESMultiplier = value;
+      }
+    }
+    
+    /// <summary>
+    /// Initialized so a freshly built component never hands a null vector to the editor or writer.
+    /// Vec3 fields here take sixteen bytes each, 64 to 80, which is why Intensity sits at 80.
+    /// </summary>
+    protected FrostySdk.Ebx.Vec3 _Color = new FrostySdk.Ebx.Vec3();
+    [FrostySdk.Attributes.FieldIndexAttribute((int)5)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, (uint)64, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(569827558)]
+    public FrostySdk.Ebx.Vec3 Color
+    {
+      get
+      {
+        return this._Color;
+      }
+      set
+      {
+        this._Color = value;
+      }
+    }
+    
+    /// <summary>
+    /// Meaning depends on LightUnit; the same number reads differently under another unit type.
+    /// </summary>
+    protected float _Intensity;
+    [FrostySdk.Attributes.HashAttribute(2106392472)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)6)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)80, (System.Type)null, false, (ushort)0)]
+    public float Intensity
+    {
+      get
+      {
+        return this._Intensity;
+      }
+      set
+      {
+        this._Intensity = value;
+      }
+    }
+    
+    protected float _AttenuationRadius;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)84, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)7)]
+    [FrostySdk.Attributes.HashAttribute(224414036)]
+    public float AttenuationRadius
+    {
+      get
+      {
+        return this._AttenuationRadius;
+      }
+      set
+      {
+        this._AttenuationRadius = value;
+      }
+    }
+    
+    /// <summary>
+    /// A lone bool at 88 padded to 92 so AttenuationOffset stays aligned.
+    /// </summary>
+    protected bool _EmissiveShapeEnable;
+    [FrostySdk.Attributes.FieldIndexAttribute((int)8)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)88, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(397910149)]
+    public bool EmissiveShapeEnable
+    {
+      get
+      {
+        return this._EmissiveShapeEnable;
+      }
+      set
+      {
+        this._EmissiveShapeEnable = value;
+      }
+    }
+    
+    protected float _AttenuationOffset;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)92, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(1061367705)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)9)]
+    public float AttenuationOffset
+    {
+      get
+      {
+        return this._AttenuationOffset;
+      }
+      set
+      {
+        this._AttenuationOffset = value;
+      }
+    }
+    
+    /// <summary>
+    /// Enum fields such as this one take four bytes in the record, here 96 to 100.
+    /// </summary>
+    protected FrostySdk.Ebx.LightUnitType _LightUnit;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)96, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(1434060103)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)10)]
+    public FrostySdk.Ebx.LightUnitType LightUnit
+    {
+      get
+      {
+        return this._LightUnit;
+      }
+      set
+      {
+        this._LightUnit = value;
+      }
+    }
+    
+    /// <summary>
+    /// AffectDiffuse and AffectSpecular are packed as single bytes at 100 and 101; the gap up to
+    /// 112 is padding for the next sixteen-byte-aligned Vec3.
+    /// </summary>
+    protected bool _AffectDiffuse;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)100, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(2110623528)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)11)]
+    public bool AffectDiffuse
+    {
+      get
+      {
+        return this._AffectDiffuse;
+      }
+      set
+      {
+        this._AffectDiffuse = value;
+      }
+    }
+    
+    protected bool _AffectSpecular;
+    [FrostySdk.Attributes.FieldIndexAttribute((int)12)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)101, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(41899055)]
+    public bool AffectSpecular
+    {
+      get
+      {
+        return this._AffectSpecular;
+      }
+      set
+      {
+        this._AffectSpecular = value;
+      }
+    }
+    /// <summary>
+    /// Initialized for the same reason as Color; spans 112 to 128.
+    /// </summary>
+    protected FrostySdk.Ebx.Vec3 _ParticleColorScale = new FrostySdk.Ebx.Vec3();
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, (uint)112, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)13)]
+    [FrostySdk.Attributes.HashAttribute(-1981249326)]
+    public FrostySdk.Ebx.Vec3 ParticleColorScale
+    {
+      get
+      {
+        return this._ParticleColorScale;
+      }
+      set
+      {
+        this._ParticleColorScale = value;
+      }
+    }
+    /// <summary>
+    /// The four QualityScalableEnabled fields sit at 128, 132, 140 and 144, four bytes each, with
+    /// the float at 136 between them.
+    /// </summary>
+    protected FrostySdk.Ebx.QualityScalableEnabled _CastShadows;
+    
+    [FrostySdk.Attributes.HashAttribute(674166838)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)128, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)14)]
+    public FrostySdk.Ebx.QualityScalableEnabled CastShadows
+    {
+      get
+      {
+        return this._CastShadows;
+      }
+      set
+      {
+        this._CastShadows = value;
+      }
+    }
+    
+    protected FrostySdk.Ebx.QualityScalableEnabled _CastVolumetric;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)132, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)15)]
+    [FrostySdk.Attributes.HashAttribute(1922225877)]
+    public FrostySdk.Ebx.QualityScalableEnabled CastVolumetric
+    {
+      get
+      {
+        return this._CastVolumetric;
+      }
+      set
+      {
+        this._CastVolumetric = value;
+      }
+    }
+    
+    protected float _VolumetricScatteringIntensity;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)136, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(-1771919599)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)16)]
+    public float VolumetricScatteringIntensity
+    {
+      get
+      {
+        return this._VolumetricScatteringIntensity;
+      }
+      set
+      {
+        this._VolumetricScatteringIntensity = value;
+      }
+    }
+    
+    /// <summary>
+    /// The matching CastVolumetricShadowsEnable bool at 169 is a separate stored field; the two are
+    /// written independently and nothing here keeps them consistent.
+    /// </summary>
+    protected FrostySdk.Ebx.QualityScalableEnabled _CastVolumetricShadows;
+    [FrostySdk.Attributes.HashAttribute(1549733705)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)17)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)140, (System.Type)null, false, (ushort)0)]
+    public FrostySdk.Ebx.QualityScalableEnabled CastVolumetricShadows
+    {
+      get
+      {
+        return this._CastVolumetricShadows;
+      }
+      set
+      {
+        this._CastVolumetricShadows = value;
+      }
+    }
+    
+    protected FrostySdk.Ebx.QualityScalableEnabled _CastContactShadows;
+    [FrostySdk.Attributes.FieldIndexAttribute((int)18)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)144, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(1123035335)]
+    public FrostySdk.Ebx.QualityScalableEnabled CastContactShadows
+    {
+      get
+      {
+        return this._CastContactShadows;
+      }
+      set
+      {
+        this._CastContactShadows = value;
+      }
+    }
+    
+    protected float _ContactShadowLength;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)148, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(2097681938)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)19)]
+    public float ContactShadowLength
+    {
+      get
+      {
+        return this._ContactShadowLength;
+      }
+      set
+      {
+        this._ContactShadowLength = value;
+      }
+    }
+    
+    /// <summary>
+    /// Four-byte enum at 152; the shadow radii follow at 156 and 160.
+    /// </summary>
+    protected FrostySdk.Ebx.QualityLevel _ShadowResolution;
+    [FrostySdk.Attributes.FieldIndexAttribute((int)20)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24709, (uint)152, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(-1043751131)]
+    public FrostySdk.Ebx.QualityLevel ShadowResolution
+    {
+      get
+      {
+        return this._ShadowResolution;
+      }
+      set
+      {
+        this._ShadowResolution = value;
+      }
+    }
+    
+    /// <summary>
+    /// Near and far radii are stored independently, so nothing here stops near from exceeding far.
+    /// </summary>
+    protected float _ShadowNearRadius;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)156, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)21)]
+    [FrostySdk.Attributes.HashAttribute(-967183544)]
+    public float ShadowNearRadius
+    {
+      get
+      {
+        return this._ShadowNearRadius;
+      }
+      set
+      {
+        this._ShadowNearRadius = value;
+      }
+    }
+    
+    protected float _ShadowFarRadius;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)160, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)22)]
+    [FrostySdk.Attributes.HashAttribute(831984154)]
+    public float ShadowFarRadius
+    {
+      get
+      {
+        return this._ShadowFarRadius;
+      }
+      set
+      {
+        this._ShadowFarRadius = value;
+      }
+    }
+    
+    protected float _ShadowDimmer;
+    [FrostySdk.Attributes.FieldIndexAttribute((int)23)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)164, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(485220384)]
+    public float ShadowDimmer
+    {
+      get
+      {
+        return this._ShadowDimmer;
+      }
+      set
+      {
+        this._ShadowDimmer = value;
+      }
+    }
+    
+    /// <summary>
+    /// Four bools packed at 168 to 171 with no padding between them, then AffectDynamicEnlighten at
+    /// 172.
+    /// </summary>
+    protected bool _CastShadowsEnable;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)168, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(-715415671)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)24)]
+    public bool CastShadowsEnable
+    {
+      get
+      {
+        return this._CastShadowsEnable;
+      }
+      set
+      {
+        this._CastShadowsEnable = value;
+      }
+    }
+    
+    protected bool _CastVolumetricShadowsEnable;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)169, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(-1910442981)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)25)]
+    public bool CastVolumetricShadowsEnable
+    {
+      get
+      {
+        return this._CastVolumetricShadowsEnable;
+      }
+      set
+      {
+        this._CastVolumetricShadowsEnable = value;
+      }
+    }
+    protected bool _CastContactShadowsEnable;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)170, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)26)]
+    [FrostySdk.Attributes.HashAttribute(-421357755)]
+    public bool CastContactShadowsEnable
+    {
+      get
+      {
+        return this._CastContactShadowsEnable;
+      }
+      set
+      {
+        this._CastContactShadowsEnable = value;
+      }
+    }
+    protected bool _AffectRadiosity;
+    [FrostySdk.Attributes.FieldIndexAttribute((int)27)]
+    [FrostySdk.Attributes.HashAttribute(-1874177483)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)171, (System.Type)null, false, (ushort)0)]
+    public bool AffectRadiosity
+    {
+      get
+      {
+        return this._AffectRadiosity;
+      }
+      set
+      {
+        this._AffectRadiosity = value;
+      }
+    }
+    
+    protected bool _AffectDynamicEnlighten;
+    [FrostySdk.Attributes.HashAttribute(-590541514)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)172, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)28)]
+    public bool AffectDynamicEnlighten
+    {
+      get
+      {
+        return this._AffectDynamicEnlighten;
+      }
+      set
+      {
+        this._AffectDynamicEnlighten = value;
+      }
+    }
+    /// <summary>
+    /// Starts at 176, the next sixteen-byte boundary after the bool at 172; initialized so it is
+    /// never null.
+    /// </summary>
+    protected FrostySdk.Ebx.Vec3 _RadiosityColorScale = new FrostySdk.Ebx.Vec3();
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)26658, (uint)176, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)29)]
+    [FrostySdk.Attributes.HashAttribute(1550527633)]
+    public FrostySdk.Ebx.Vec3 RadiosityColorScale
+    {
+      get
+      {
+        return this._RadiosityColorScale;
+      }
+      set
+      {
+        this._RadiosityColorScale = value;
+      }
+    }
+    
+    /// <summary>
+    /// Stored separately from ShadowDimmer at 164; the two are different fields.
+    /// </summary>
+    protected float _Dimmer;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)192, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)30)]
+    [FrostySdk.Attributes.HashAttribute(-1526175126)]
+    public float Dimmer
+    {
+      get
+      {
+        return this._Dimmer;
+      }
+      set
+      {
+        this._Dimmer = value;
+      }
+    }
+    
+    /// <summary>
+    /// The cull and fade pairs, screen area then distance, run in four-byte steps from 196 to 208,
+    /// matching the class size of 208 given in the class attribute as the last slot's start.
+    /// </summary>
+    protected float _CullScreenArea;
+    [FrostySdk.Attributes.HashAttribute(712078869)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)31)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)196, (System.Type)null, false, (ushort)0)]
+    public float CullScreenArea
+    {
+      get
+      {
+        return this._CullScreenArea;
+      }
+      set
+      {
+        this._CullScreenArea = value;
+      }
+    }
+    
+    protected float _FadeScreenArea;
+    [FrostySdk.Attributes.HashAttribute(-1718766099)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)32)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)200, (System.Type)null, false, (ushort)0)]
+    public float FadeScreenArea
+    {
+      get
+      {
+        return this._FadeScreenArea;
+      }
+      set
+      {
+        this._FadeScreenArea = value;
+      }
+    }
+    
+    protected float _CullDistance;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)204, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)33)]
+    [FrostySdk.Attributes.HashAttribute(1532148356)]
+    public float CullDistance
+    {
+      get
+      {
+        return this._CullDistance;
+      }
+      set
+      {
+        this._CullDistance = value;
+      }
+    }
+    
+    protected float _FadeDistance;
+    [FrostySdk.Attributes.HashAttribute(2075755144)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)34)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)208, (System.Type)null, false, (ushort)0)]
+    public float FadeDistance
+    {
+      get
+      {
+        return this._FadeDistance;
+      }
+      set
+      {
+        this._FadeDistance = value;
+      }
+    }
+    
+    /// <summary>
+    /// Shadow cull and fade values mirror the light's own set, at 212 to 224, and are stored
+    /// independently of it.
+    /// </summary>
+    protected float _ShadowCullScreenArea;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)212, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)35)]
+    [FrostySdk.Attributes.HashAttribute(-791053897)]
+    public float ShadowCullScreenArea
+    {
+      get
+      {
+        return this._ShadowCullScreenArea;
+      }
+      set
+      {
+        this._ShadowCullScreenArea = value;
+      }
+    }
+    
+    protected float _ShadowFadeScreenArea;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)216, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(191210067)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)36)]
+    public float ShadowFadeScreenArea
+    {
+      get
+      {
+        return this._ShadowFadeScreenArea;
+      }
+      set
+      {
+        this._ShadowFadeScreenArea = value;
+      }
+    }
+    
+    protected float _ShadowCullDistance;
+    [FrostySdk.Attributes.HashAttribute(-1038315477)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)37)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)220, (System.Type)null, false, (ushort)0)]
+    public float ShadowCullDistance
+    {
+      get
+      {
+        return this._ShadowCullDistance;
+      }
+      set
+      {
+        this._ShadowCullDistance = value;
+      }
+    }
+    
+    protected float _ShadowFadeDistance;
+    [FrostySdk.Attributes.HashAttribute(958139764)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24883, (uint)224, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)38)]
+    public float ShadowFadeDistance
+    {
+      get
+      {
+        return this._ShadowFadeDistance;
+      }
+      set
+      {
+        this._ShadowFadeDistance = value;
+      }
+    }
+    
+    /// <summary>
+    /// Two bools at 228 and 229, then padding to 232 for the uint.
+    /// </summary>
+    protected bool _DirectLightmapEnable;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)228, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(1061374249)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)39)]
+    public bool DirectLightmapEnable
+    {
+      get
+      {
+        return this._DirectLightmapEnable;
+      }
+      set
+      {
+        this._DirectLightmapEnable = value;
+      }
+    }
+    
+    protected bool _ShadowCacheEnable;
+    [FrostySdk.Attributes.HashAttribute(-756242312)]
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24739, (uint)229, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)40)]
+    public bool ShadowCacheEnable
+    {
+      get
+      {
+        return this._ShadowCacheEnable;
+      }
+      set
+      {
+        this._ShadowCacheEnable = value;
+      }
+    }
+    
+    /// <summary>
+    /// Unsigned 32-bit value at 232; as a uint it cannot hold a negative count, and nothing here
+    /// bounds how large it grows.
+    /// </summary>
+    protected uint _ShadowCacheUpdateCounter;
+    [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24835, (uint)232, (System.Type)null, false, (ushort)0)]
+    [FrostySdk.Attributes.HashAttribute(961514744)]
+    [FrostySdk.Attributes.FieldIndexAttribute((int)41)]
+    public uint ShadowCacheUpdateCounter
+    {
+      get
+      {
+        return this._ShadowCacheUpdateCounter;
+      }
+      set
+      {
+        this._ShadowCacheUpdateCounter = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,12 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields of its own.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Cinebot")]
+	public class EffectController : CinebotController
+	{
+	}
+}

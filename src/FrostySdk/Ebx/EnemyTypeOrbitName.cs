@@ -1,0 +1,63 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Offset 4 holds a 4-byte string reference after the int at offset 0.
+	/// </summary>
+	[EbxClassMeta(41, 4, 8, "Contact")]
+	public class EnemyTypeOrbitName
+	{
+		protected int _EnemyTypeID;
+
+		protected CString _OrbitName = new CString();
+
+		[FieldIndex(0)]
+		[EbxFieldMeta(49405, 0u, null, false, 0)]
+		public int EnemyTypeID
+		{
+			get
+			{
+				return _EnemyTypeID;
+			}
+			set
+			{
+				_EnemyTypeID = value;
+			}
+		}
+
+		[FieldIndex(1)]
+		[EbxFieldMeta(16509, 4u, null, false, 0)]
+		public CString OrbitName
+		{
+			get
+			{
+				return _OrbitName;
+			}
+			set
+			{
+				_OrbitName = value;
+			}
+		}
+
+		/// <summary>
+		/// Compares the string contents through a cast, not the CString references.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj is null || (!(obj is EnemyTypeOrbitName p)))
+			{
+				return false;
+			}
+			return EnemyTypeID == p.EnemyTypeID && (string)OrbitName == (string)p.OrbitName;
+		}
+
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = (num * 16777619) ^ EnemyTypeID.GetHashCode();
+			// A null OrbitName, which the setter allows, throws here.
+			return (num * 16777619) ^ OrbitName.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,14 @@
+#pragma warning disable 1591
+
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields to CinebotController.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "ContactCamera")]
+	public class ExtendedController : CinebotController
+	{
+	}
+}

@@ -1,0 +1,44 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx {
+  /// <summary>
+  /// Its field index is 1 although it is declared first; SubWorldData below has index 0.
+  /// </summary>
+  [EbxClassMetaAttribute((ushort)0, (byte)0, (ushort)448, "ClientSettingsShared"), TypeInfoGuidAttribute("00198c3f-8051-4678-5955-21ce39e112c7"), GuidAttribute("21d6ca52-654f-1e90-8c48-e70fd24ab81f")]
+  public class SubWorldReferenceObjectData : ObjectBlueprint {
+    /// <summary>
+    /// The getter's cast throws while _IsLevelVariation is still null.
+    /// </summary>
+    [FieldIndexAttribute(1), HashAttribute(1381982281), EbxFieldMetaAttribute((ushort)1537, 20u, (System.Type)null, false, (ushort)0)] public bool IsLevelVariation {
+      get {
+        return (bool) _IsLevelVariation ;
+      }
+      set {
+        _IsLevelVariation = value;
+      }
+    }
+    public SubWorldReferenceObjectData() {
+    }
+    [FieldIndexAttribute(0), HashAttribute(1303732148), EbxFieldMetaAttribute((ushort)49, 24u, typeof(SubWorldData), false, (ushort)0)] public PointerRef SubWorldData {
+      get {
+        return _SubWorldData;
+      }
+      set {
+        _SubWorldData = value;
+      }
+    }
+    /// <summary>
+    /// Starts as a fresh PointerRef, so SubWorldData is never null on a new object.
+    /// </summary>
+    protected PointerRef _SubWorldData = new PointerRef();
+    protected bool? _IsLevelVariation;
+  }
+  /// <summary>
+  /// Adds no fields of its own.
+  /// </summary>
+  [EbxClassMetaAttribute((ushort)0, (byte)0, (ushort)448, "FootballCoreGameLogicShared"), GuidAttribute("d3311b9e-7289-975d-a650-616b5cd87aad"), TypeInfoGuidAttribute("0019e824-ad01-7abe-4f66-7d932d4840c3")]
+  public class FootballCoreGameLogicGraphAbstractNodeInstanceData : PartitionCommonNonSerializedData {
+    public FootballCoreGameLogicGraphAbstractNodeInstanceData() {
+    }
+  }
+}

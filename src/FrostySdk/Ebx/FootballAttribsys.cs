@@ -1,0 +1,56 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx {
+  /// <summary>
+  /// Attribsys asset with a single nullable float; reading max_diving_distance before it is set
+  /// throws.
+  /// </summary>
+  [EbxClassMetaAttribute((ushort)0, (byte)0, (ushort)320, "FootballAttribsysShared"), TypeInfoGuidAttribute("00199701-0a76-31d6-fce3-00f464ab6695"), GuidAttribute("9e1808b0-d631-760a-d6fc-e300f464ab66")]
+  public class totalcontroldives : AttribsysDataAsset {
+    [FieldIndexAttribute(1), HashAttribute(-1681793307), EbxFieldMetaAttribute((ushort)4, 32u, (System.Type)null, false, (ushort)0)] public float max_diving_distance {
+      get {
+        return (float) _max_diving_distance ;
+      }
+      set {
+        _max_diving_distance = value;
+      }
+    }
+    protected float? _max_diving_distance;
+    public totalcontroldives() {
+    }
+  }
+  /// <summary>
+  /// Unlike totalcontroldives, this class keeps plain ints, so both values read as 0 until they are
+  /// set.
+  /// </summary>
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballAttribsysShared"), TypeInfoGuidAttribute("c1d36cdb-9afd-644a-7fd3-646b26acafe2"), GuidAttribute("397c3f03-6cdb-c1d3-fd9a-4a647fd3646b")]
+  public class totalcontrolpassing : AttribsysDataAsset {
+    /// <summary>
+    /// The two int fields sit 4 apart in the meta attribute (32 and 36), one step per int.
+    /// </summary>
+    [FieldIndexAttribute(1), HashAttribute(821079168), EbxFieldMetaAttribute((ushort)24819, 32u, (System.Type)null, false, (ushort)0)] public int max_leading_passes {
+      get {
+        return _max_leading_passes;
+      }
+      set {
+        _max_leading_passes = value;
+      }
+    }
+    [FieldIndexAttribute(2), HashAttribute(-396780046), EbxFieldMetaAttribute((ushort)24819, 36u, (System.Type)null, false, (ushort)0)] public int min_passes {
+      get {
+        return _min_passes;
+      }
+      set {
+        _min_passes = value;
+      }
+    }
+    /// <summary>
+    /// Plain int, not nullable, so the getter never throws and an unset field cannot be told apart
+    /// from 0.
+    /// </summary>
+    protected int _max_leading_passes;
+    protected int _min_passes;
+    public totalcontrolpassing() {
+    }
+  }
+}

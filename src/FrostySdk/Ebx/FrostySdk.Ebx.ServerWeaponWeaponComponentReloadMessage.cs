@@ -1,0 +1,16 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx {
+    /// <summary>
+    /// Field-less message; changing the GUID breaks mapping of existing assets.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)18468, (byte)8, (ushort)0, "Weapon")]
+    [GuidAttribute("c076fa8a-1153-19b0-bc13-1ecdf916d46e")]
+    public class ServerWeaponWeaponComponentReloadMessage {
+        /// <summary>
+        /// Parameterless constructor required for instantiation.
+        /// </summary>
+        public ServerWeaponWeaponComponentReloadMessage() {
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// The size is 24 bytes: the base layout plus one array slot at offset 16.
+	/// </summary>
+	[EbxClassMeta((ushort)53, (byte)8, (ushort)24, "Contact")]
+	public class GalaxyDataSystemDebug : UIBaseSelectorChildItem
+	{
+		/// <summary>
+		/// An array of pointers whose targets are limited to GalaxyDataStartPointDebug. The list
+		/// starts empty, never null.
+		/// </summary>
+		[EbxFieldMeta((ushort)65, 16u, typeof(GalaxyDataStartPointDebug), true, (ushort)53)]
+		[FieldIndex(3)]
+		public List<PointerRef> StartPoints
+		{
+			get
+			{
+				return _StartPoints;
+			}
+			set
+			{
+				_StartPoints = value;
+			}
+		}
+
+		protected List<PointerRef> _StartPoints = new List<PointerRef>();
+	}
+}

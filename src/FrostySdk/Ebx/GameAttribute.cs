@@ -1,0 +1,69 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Struct-like pair of two 4-byte strings, 8 bytes in all.
+	/// </summary>
+	[EbxClassMeta((ushort)41, (byte)8, (ushort)8, "Contact")]
+	public class GameAttribute
+	{
+		[EbxFieldMeta((ushort)16509, 0u, null, false, (ushort)0)]
+		[FieldIndex(0)]
+		public CString Name
+		{
+			get
+			{
+				return _Name;
+			}
+			set
+			{
+				_Name = value;
+			}
+		}
+
+		[FieldIndex(1)]
+		[EbxFieldMeta((ushort)16509, 4u, null, false, (ushort)0)]
+		public CString Value
+		{
+			get
+			{
+				return _Value;
+			}
+			set
+			{
+				_Value = value;
+			}
+		}
+
+		protected CString _Name = default(CString);
+
+		protected CString _Value = default(CString);
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is GameAttribute))
+			{
+				return false;
+			}
+			GameAttribute gameAttribute = (GameAttribute)obj;
+			// Compares the string values rather than CString instances, so equality is
+			// case-sensitive text matching.
+			if ((string)Name == (string)gameAttribute.Name)
+			{
+				return (string)Value == (string)gameAttribute.Value;
+			}
+			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			int hash = -2128831035;
+			// Hashes the CString values, which must agree with their string content to stay
+			// consistent with Equals.
+			hash = hash * 16777619 ^ Name.GetHashCode();
+			hash = hash * 16777619 ^ Value.GetHashCode();
+			return hash;
+		}
+	}
+}

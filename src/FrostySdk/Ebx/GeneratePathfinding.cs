@@ -1,0 +1,12 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields; the size of 16 comes entirely from TransactionlessOperation.
+	/// </summary>
+	[EbxClassMeta((ushort)53, (byte)8, (ushort)16, "Contact")]
+	public class GeneratePathfinding : TransactionlessOperation
+	{
+	}
+}

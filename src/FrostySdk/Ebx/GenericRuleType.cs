@@ -1,0 +1,16 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx.EbxTypes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Implicit values: Game is 0, Player is 1.
+    /// </summary>
+    [EbxClassMeta(0xC089, 0x04, 4, "Online")]
+    public enum GenericRuleType : int
+    {
+        GenericRuleType_Game,
+        GenericRuleType_Player,
+    }
+}

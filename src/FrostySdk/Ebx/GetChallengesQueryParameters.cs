@@ -1,0 +1,46 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Paging parameters: offset is at byte 0 and count at byte 4, both 32-bit ints.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)8, "OrbitShared")]
+    public class GetChallengesQueryParameters
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)49405, 0u)]
+        public int offset { get => _offset; set => _offset = value; }
+        protected int _offset;
+
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)49405, 4u)]
+        public int count { get => _count; set => _count = value; }
+        protected int _count;
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetChallengesQueryParameters))
+            {
+                return false;
+            }
+            var rhs = (GetChallengesQueryParameters)obj;
+            // Anonymous types compare member by member, so two instances are equal exactly when
+            // both offset and count match.
+            return new {f_0 = offset, f_1 = count}.Equals(new {f_0 = rhs.offset, f_1 = rhs.count});
+        }
+
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            // Fields are folded in declaration order, so swapping offset and count values gives a
+            // different hash.
+            hash = hash * 16777619 ^ offset.GetHashCode();
+            hash = hash * 16777619 ^ count.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

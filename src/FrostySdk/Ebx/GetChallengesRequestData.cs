@@ -1,0 +1,39 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Request wrapper holding the challenge paging parameters at offset 0.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)8, "OrbitShared")]
+    public class GetChallengesRequestData
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)32809, 0u)]
+        public GetChallengesQueryParameters parameters { get => _parameters; set => _parameters = value; }
+        protected GetChallengesQueryParameters _parameters = new GetChallengesQueryParameters();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetChallengesRequestData))
+            {
+                return false;
+            }
+            var rhs = (GetChallengesRequestData)obj;
+            return parameters == rhs.parameters;
+        }
+
+        /// <summary>
+        /// FNV-style hash over the single nested parameters object.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ parameters.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

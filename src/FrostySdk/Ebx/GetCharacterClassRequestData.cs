@@ -1,0 +1,39 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Request wrapper whose only field is the character-class paging parameters.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)8, "OrbitShared")]
+    public class GetCharacterClassRequestData
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)32809, 0u)]
+        public GetCharacterClassQueryParameters parameters { get => _parameters; set => _parameters = value; }
+        protected GetCharacterClassQueryParameters _parameters = new GetCharacterClassQueryParameters();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetCharacterClassRequestData))
+            {
+                return false;
+            }
+            var rhs = (GetCharacterClassRequestData)obj;
+            return parameters == rhs.parameters;
+        }
+
+        /// <summary>
+        /// Hash is the FNV basis multiplied by the prime, then XORed with the parameters hash.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ parameters.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

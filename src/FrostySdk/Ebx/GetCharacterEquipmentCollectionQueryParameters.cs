@@ -1,0 +1,41 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Query keyed by a single character id string at offset 0.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    public class GetCharacterEquipmentCollectionQueryParameters
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)16509, 0u)]
+        public CString characterId { get => _characterId; set => _characterId = value; }
+        protected CString _characterId = new CString();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetCharacterEquipmentCollectionQueryParameters))
+            {
+                return false;
+            }
+            var rhs = (GetCharacterEquipmentCollectionQueryParameters)obj;
+            // The ids are cast to string so the text is compared rather than the CString
+            // instances.
+            return (string)characterId == (string)rhs.characterId;
+        }
+
+        /// <summary>
+        /// Single-field FNV-style hash over the character id.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ characterId.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

@@ -1,0 +1,40 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Request wrapper for the equipment-collection query, with the parameters stored at offset 0.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    public class GetCharacterEquipmentCollectionRequestData
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)41, 0u)]
+        public GetCharacterEquipmentCollectionQueryParameters parameters { get => _parameters; set => _parameters = value; }
+        protected GetCharacterEquipmentCollectionQueryParameters _parameters = new GetCharacterEquipmentCollectionQueryParameters();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetCharacterEquipmentCollectionRequestData))
+            {
+                return false;
+            }
+            var rhs = (GetCharacterEquipmentCollectionRequestData)obj;
+            return parameters == rhs.parameters;
+        }
+
+        /// <summary>
+        /// Hash depends only on the nested parameters object. The constants are the FNV offset
+        /// basis and prime.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ parameters.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

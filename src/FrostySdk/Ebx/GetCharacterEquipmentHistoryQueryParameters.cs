@@ -1,0 +1,38 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Query for equipment history, keyed by one character id string.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    public class GetCharacterEquipmentHistoryQueryParameters
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)16509, 0u)]
+        public CString characterId { get => _characterId; set => _characterId = value; }
+        protected CString _characterId = new CString();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetCharacterEquipmentHistoryQueryParameters))
+            {
+                return false;
+            }
+            var rhs = (GetCharacterEquipmentHistoryQueryParameters)obj;
+            // Compares the ids as strings, so two separate CString objects with the same text are
+            // equal.
+            return (string)characterId == (string)rhs.characterId;
+        }
+
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ characterId.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

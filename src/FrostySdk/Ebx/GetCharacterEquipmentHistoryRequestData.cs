@@ -1,0 +1,39 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Request wrapper holding the equipment-history query parameters at offset 0.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    public class GetCharacterEquipmentHistoryRequestData
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)41, 0u)]
+        public GetCharacterEquipmentHistoryQueryParameters parameters { get => _parameters; set => _parameters = value; }
+        protected GetCharacterEquipmentHistoryQueryParameters _parameters = new GetCharacterEquipmentHistoryQueryParameters();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetCharacterEquipmentHistoryRequestData))
+            {
+                return false;
+            }
+            var rhs = (GetCharacterEquipmentHistoryRequestData)obj;
+            return parameters == rhs.parameters;
+        }
+
+        /// <summary>
+        /// FNV-style fold over the single parameters field.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ parameters.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

@@ -1,0 +1,46 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Paging parameters for the character list: offset is at byte 0 and count at byte 4.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)8, "OrbitShared")]
+    public class GetCharacterListQueryParameters
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)49405, 0u)]
+        public int offset { get => _offset; set => _offset = value; }
+        protected int _offset;
+
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)49405, 4u)]
+        public int count { get => _count; set => _count = value; }
+        protected int _count;
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetCharacterListQueryParameters))
+            {
+                return false;
+            }
+            var rhs = (GetCharacterListQueryParameters)obj;
+            // Both members must match for equality. The anonymous types give member-wise
+            // comparison.
+            return new {f_0 = offset, f_1 = count}.Equals(new {f_0 = rhs.offset, f_1 = rhs.count});
+        }
+
+        public override int GetHashCode()
+        {
+            // Mixes offset first and then count, each step being a multiply by the FNV prime
+            // followed by an XOR.
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ offset.GetHashCode();
+            hash = hash * 16777619 ^ count.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

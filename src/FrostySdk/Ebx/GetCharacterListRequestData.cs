@@ -1,0 +1,39 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Request wrapper holding the character-list paging parameters.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)8, "OrbitShared")]
+    public class GetCharacterListRequestData
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)32809, 0u)]
+        public GetCharacterListQueryParameters parameters { get => _parameters; set => _parameters = value; }
+        protected GetCharacterListQueryParameters _parameters = new GetCharacterListQueryParameters();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetCharacterListRequestData))
+            {
+                return false;
+            }
+            var rhs = (GetCharacterListRequestData)obj;
+            return parameters == rhs.parameters;
+        }
+
+        /// <summary>
+        /// Hash is derived only from the nested parameters object.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ parameters.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

@@ -1,0 +1,37 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Query for a single character, identified by id at offset 0.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    public class GetCharacterQueryParameters
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)16509, 0u)]
+        public CString characterId { get => _characterId; set => _characterId = value; }
+        protected CString _characterId = new CString();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetCharacterQueryParameters))
+            {
+                return false;
+            }
+            var rhs = (GetCharacterQueryParameters)obj;
+            // String cast makes equality depend on the text of the ids.
+            return (string)characterId == (string)rhs.characterId;
+        }
+
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ characterId.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

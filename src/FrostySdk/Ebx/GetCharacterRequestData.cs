@@ -1,0 +1,39 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Request wrapper for the single-character query.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    public class GetCharacterRequestData
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)41, 0u)]
+        public GetCharacterQueryParameters parameters { get => _parameters; set => _parameters = value; }
+        protected GetCharacterQueryParameters _parameters = new GetCharacterQueryParameters();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetCharacterRequestData))
+            {
+                return false;
+            }
+            var rhs = (GetCharacterRequestData)obj;
+            return parameters == rhs.parameters;
+        }
+
+        /// <summary>
+        /// FNV offset basis and prime applied to the one nested field.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ parameters.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

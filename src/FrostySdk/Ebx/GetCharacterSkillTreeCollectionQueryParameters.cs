@@ -1,0 +1,37 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Skill-tree collection query keyed by a character id string.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    public class GetCharacterSkillTreeCollectionQueryParameters
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)16509, 0u)]
+        public CString characterId { get => _characterId; set => _characterId = value; }
+        protected CString _characterId = new CString();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetCharacterSkillTreeCollectionQueryParameters))
+            {
+                return false;
+            }
+            var rhs = (GetCharacterSkillTreeCollectionQueryParameters)obj;
+            // Equal when the two character ids have the same text.
+            return (string)characterId == (string)rhs.characterId;
+        }
+
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ characterId.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

@@ -1,0 +1,39 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Request wrapper for the skill-tree collection query, with the parameters stored at offset 0.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    public class GetCharacterSkillTreeCollectionRequestData
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)41, 0u)]
+        public GetCharacterSkillTreeCollectionQueryParameters parameters { get => _parameters; set => _parameters = value; }
+        protected GetCharacterSkillTreeCollectionQueryParameters _parameters = new GetCharacterSkillTreeCollectionQueryParameters();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetCharacterSkillTreeCollectionRequestData))
+            {
+                return false;
+            }
+            var rhs = (GetCharacterSkillTreeCollectionRequestData)obj;
+            return parameters == rhs.parameters;
+        }
+
+        /// <summary>
+        /// Single-field FNV-style hash over the parameters object.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ parameters.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

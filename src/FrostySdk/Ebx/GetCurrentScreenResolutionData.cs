@@ -1,0 +1,26 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta(53, 4, 16, "Contact")]
+	public class GetCurrentScreenResolutionData : EntityData
+	{
+		protected Realm _Realm;
+		/// <summary>
+		/// Realm is stored at offset 12 after the base entity fields.
+		/// </summary>
+		[FieldIndex(1)]
+		[EbxFieldMeta(49289, 12u)]
+		public Realm Realm
+		{
+			get
+			{
+				return _Realm;
+			}
+			set
+			{
+				_Realm = value;
+			}
+		}
+	}
+}

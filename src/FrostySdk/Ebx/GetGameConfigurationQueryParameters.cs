@@ -1,0 +1,37 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Configuration query keyed by a settings path string at offset 0.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    public class GetGameConfigurationQueryParameters
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)16509, 0u)]
+        public CString settingsPath { get => _settingsPath; set => _settingsPath = value; }
+        protected CString _settingsPath = new CString();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetGameConfigurationQueryParameters))
+            {
+                return false;
+            }
+            var rhs = (GetGameConfigurationQueryParameters)obj;
+            // Paths compare by text after the cast to string.
+            return (string)settingsPath == (string)rhs.settingsPath;
+        }
+
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ settingsPath.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

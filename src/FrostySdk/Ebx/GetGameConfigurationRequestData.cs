@@ -1,0 +1,39 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Request wrapper holding the configuration query parameters.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+    public class GetGameConfigurationRequestData
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)41, 0u)]
+        public GetGameConfigurationQueryParameters parameters { get => _parameters; set => _parameters = value; }
+        protected GetGameConfigurationQueryParameters _parameters = new GetGameConfigurationQueryParameters();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetGameConfigurationRequestData))
+            {
+                return false;
+            }
+            var rhs = (GetGameConfigurationRequestData)obj;
+            return parameters == rhs.parameters;
+        }
+
+        /// <summary>
+        /// Hash covers only the nested parameters object.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ parameters.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

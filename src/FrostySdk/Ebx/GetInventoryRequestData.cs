@@ -1,0 +1,40 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Request wrapper for the inventory query, with the same declared size of 24 as its
+    /// parameters.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)41, (byte)8, (ushort)24, "OrbitShared")]
+    public class GetInventoryRequestData
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)41, 0u)]
+        public GetInventoryQueryParameters parameters { get => _parameters; set => _parameters = value; }
+        protected GetInventoryQueryParameters _parameters = new GetInventoryQueryParameters();
+
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is GetInventoryRequestData))
+            {
+                return false;
+            }
+            var rhs = (GetInventoryRequestData)obj;
+            return parameters == rhs.parameters;
+        }
+
+        /// <summary>
+        /// Hash depends only on the nested inventory parameters.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            
+            hash = hash * 16777619 ^ parameters.GetHashCode();
+            return hash;
+        }
+
+    }
+
+}

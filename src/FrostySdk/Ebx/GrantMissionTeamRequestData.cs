@@ -1,0 +1,55 @@
+#pragma warning disable CS1591
+
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Wraps one set of query parameters for a mission team grant request.
+	/// </summary>
+	[EbxClassMeta(41, 8, 8, "OrbitShared")]
+    public class GrantMissionTeamRequestData
+	{
+        protected GrantMissionTeamQueryParameters _parameters = new GrantMissionTeamQueryParameters();
+
+		[FieldIndex(0)]
+		[EbxFieldMeta(41, 0, null, false, 0)]
+		public GrantMissionTeamQueryParameters parameters
+		{
+			get
+			{
+				return _parameters;
+			}
+			set
+			{
+				_parameters = value;
+			}
+		}
+
+		/// <summary>
+		/// The object casts make this a reference comparison, so equal-valued parameters in two
+		/// instances do not match.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is GrantMissionTeamRequestData))
+			{
+				return false;
+			}
+			GrantMissionTeamRequestData other = (GrantMissionTeamRequestData)obj;
+			return (object)parameters == (object)other.parameters;
+		}
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				int hash = -2128831035;
+				hash = hash * 16777619 ^ parameters.GetHashCode();
+				return hash;
+			}
+		}
+	}
+}
+
+#pragma warning restore CS1591

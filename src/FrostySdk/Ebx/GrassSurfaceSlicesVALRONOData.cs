@@ -1,0 +1,187 @@
+using FrostySdk.Attributes;
+using System;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Element record stored inline in the SlicesVALRONO list. It is 32 bytes long, made of eight uint
+	/// fields at offsets 0 to 28 in steps of 4.
+	/// </summary>
+	[EbxClassMeta((ushort)16418, (byte)4, (ushort)32, "GrassShared")]
+	[TypeInfoGuid("a1d12a19-250c-b508-7f6b-6d2cfdd07a82")]
+	[Guid("4bacf3ca-2a19-a1d1-0c25-08b57f6b6d2c")]
+	public class GrassSurfaceSlicesVALRONOData
+	{
+		protected uint _SlicesXZTextureHeight;
+
+		protected uint _MaxSquareIndex;
+
+		protected uint _SlicesXZTextureWidth;
+
+		protected uint _SlicesYTextureWidthHeight;
+
+		protected uint _SlicesXZTextureMipmapCount;
+
+		protected uint _SliceCountY;
+
+		protected uint _SliceCountXZ;
+
+		protected uint _SlicesYTextureMipmapCount;
+
+		[Hash(-511689605)]
+		[FieldIndex(6)]
+		[EbxFieldMeta((ushort)24835, (uint)0, (Type)null, false, (ushort)0)]
+		public uint SlicesXZTextureHeight
+		{
+			get
+			{
+				return _SlicesXZTextureHeight;
+			}
+			set
+			{
+				_SlicesXZTextureHeight = value;
+			}
+		}
+
+		[FieldIndex(0)]
+		[Hash(-1689663829)]
+		[EbxFieldMeta((ushort)24835, (uint)4, (Type)null, false, (ushort)0)]
+		public uint MaxSquareIndex
+		{
+			get
+			{
+				return _MaxSquareIndex;
+			}
+			set
+			{
+				_MaxSquareIndex = value;
+			}
+		}
+
+		[EbxFieldMeta((ushort)24835, (uint)8, (Type)null, false, (ushort)0)]
+		[Hash(342114684)]
+		[FieldIndex(5)]
+		public uint SlicesXZTextureWidth
+		{
+			get
+			{
+				return _SlicesXZTextureWidth;
+			}
+			set
+			{
+				_SlicesXZTextureWidth = value;
+			}
+		}
+
+		[Hash(1213704391)]
+		[EbxFieldMeta((ushort)24835, (uint)12, (Type)null, false, (ushort)0)]
+		[FieldIndex(3)]
+		public uint SlicesYTextureWidthHeight
+		{
+			get
+			{
+				return _SlicesYTextureWidthHeight;
+			}
+			set
+			{
+				_SlicesYTextureWidthHeight = value;
+			}
+		}
+
+		[FieldIndex(7)]
+		[EbxFieldMeta((ushort)24835, (uint)16, (Type)null, false, (ushort)0)]
+		[Hash(1151258934)]
+		public uint SlicesXZTextureMipmapCount
+		{
+			get
+			{
+				return _SlicesXZTextureMipmapCount;
+			}
+			set
+			{
+				_SlicesXZTextureMipmapCount = value;
+			}
+		}
+
+		[EbxFieldMeta((ushort)24835, (uint)20, (Type)null, false, (ushort)0)]
+		[FieldIndex(1)]
+		[Hash(-1615850948)]
+		public uint SliceCountY
+		{
+			get
+			{
+				return _SliceCountY;
+			}
+			set
+			{
+				_SliceCountY = value;
+			}
+		}
+
+		[FieldIndex(2)]
+		[EbxFieldMeta((ushort)24835, (uint)24, (Type)null, false, (ushort)0)]
+		[Hash(-1455337504)]
+		public uint SliceCountXZ
+		{
+			get
+			{
+				return _SliceCountXZ;
+			}
+			set
+			{
+				_SliceCountXZ = value;
+			}
+		}
+
+		[Hash(2007796992)]
+		[FieldIndex(4)]
+		[EbxFieldMeta((ushort)24835, (uint)28, (Type)null, false, (ushort)0)]
+		public uint SlicesYTextureMipmapCount
+		{
+			get
+			{
+				return _SlicesYTextureMipmapCount;
+			}
+			set
+			{
+				_SlicesYTextureMipmapCount = value;
+			}
+		}
+
+		/// <summary>
+		/// Value equality over all eight fields, so two separately read elements with identical
+		/// numbers compare equal. Any field added later has to be included here and in GetHashCode,
+		/// or equal-looking elements will be treated inconsistently.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			// Null or any other type, including a subclass seen from the other side, yields false
+			// rather than throwing.
+			if (obj == null || !(obj is GrassSurfaceSlicesVALRONOData))
+			{
+				return false;
+			}
+			GrassSurfaceSlicesVALRONOData other = (GrassSurfaceSlicesVALRONOData)obj;
+			return SlicesXZTextureHeight == other.SlicesXZTextureHeight && MaxSquareIndex == other.MaxSquareIndex && SlicesXZTextureWidth == other.SlicesXZTextureWidth && SlicesYTextureWidthHeight == other.SlicesYTextureWidthHeight && SlicesXZTextureMipmapCount == other.SlicesXZTextureMipmapCount && SliceCountY == other.SliceCountY && SliceCountXZ == other.SliceCountXZ && SlicesYTextureMipmapCount == other.SlicesYTextureMipmapCount;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style mixing: start from the offset basis, then for each field multiply by
+			// 16777619 and XOR in the field's hash. Overflow wraps silently, because the project
+			// does not build in checked mode for this arithmetic.
+			int hash = -2128831035;
+			// Fields are mixed in the same order that Equals compares them. Changing the order
+			// changes the hash values but not the equality results.
+			hash = hash * 16777619 ^ SlicesXZTextureHeight.GetHashCode();
+			hash = hash * 16777619 ^ MaxSquareIndex.GetHashCode();
+			hash = hash * 16777619 ^ SlicesXZTextureWidth.GetHashCode();
+			hash = hash * 16777619 ^ SlicesYTextureWidthHeight.GetHashCode();
+			hash = hash * 16777619 ^ SlicesXZTextureMipmapCount.GetHashCode();
+			hash = hash * 16777619 ^ SliceCountY.GetHashCode();
+			hash = hash * 16777619 ^ SliceCountXZ.GetHashCode();
+			hash = hash * 16777619 ^ SlicesYTextureMipmapCount.GetHashCode();
+			return hash;
+		}
+	}
+}

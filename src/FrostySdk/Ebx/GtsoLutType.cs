@@ -1,0 +1,17 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx.EbxTypes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Implicit values 0 to 2; ConeIntersectionMonteCarlo is the default value.
+    /// </summary>
+    [EbxClassMeta(0xC089, 0x01, 4, "Render")]
+    public enum GtsoLutType : int
+    {
+        GtsoLutType_ConeIntersectionMonteCarlo,
+        GtsoLutType_ConeIntersectionMazonka,
+        GtsoLutType_GgxMonteCarlo,
+    }
+}

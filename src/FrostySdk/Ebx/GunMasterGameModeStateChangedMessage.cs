@@ -1,0 +1,14 @@
+using System;
+using FrostySdk.Attributes;
+using System.Windows.Media.Media3D;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Field-less type identified only by its metadata and Guid.
+	/// </summary>
+	[EbxClassMeta(18468, 8, 0, "CasablancaShared"), Guid("45cbd230-1707-5f45-3713-fff7165b5363")]
+	public class GunMasterGameModeStateChangedMessage
+	{
+	}
+}

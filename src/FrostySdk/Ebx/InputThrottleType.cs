@@ -1,0 +1,21 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx.EbxTypes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Implicit values 0 to 6 in declaration order; reordering changes stored axes.
+    /// </summary>
+    [EbxClassMeta(0xC089, 0x01, 4, "Contact")]
+    public enum InputThrottleType : int
+    {
+        ITYaw,
+        ITPitch,
+        ITRoll,
+        ITRollRev,
+        ITThrust,
+        ITStrafeLR,
+        ITStrafeUD,
+    }
+}

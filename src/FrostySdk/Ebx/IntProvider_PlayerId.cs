@@ -1,0 +1,22 @@
+using FrostySdk;
+using FrostySdk.Ebx;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// The size is 12, just enough for the single four-byte pointer at offset 8.
+	/// </summary>
+	[EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)12, "Contact")]
+	public class IntProvider_PlayerId : MEIntegerProvider
+	{
+		protected PointerRef _Who;
+
+		[EbxFieldMetaAttribute((ushort)53, 8u, typeof(EntityProvider), false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef Who { get => _Who; set => _Who = value; }
+
+	}
+}

@@ -1,0 +1,21 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta(53, 4, 12, "Contact")]
+	public class IntegerProvider_RespecCount : IntegerProvider
+	{
+		/// <summary>
+		/// CharacterProvider must point to an EntityProvider, stored as a pointer at offset 8.
+		/// </summary>
+		protected PointerRef _CharacterProvider ;
+		[EbxFieldMeta(53, 8, typeof(EntityProvider), false, 0)]
+		[FieldIndex(0)]
+		public PointerRef CharacterProvider
+		{
+			get => _CharacterProvider;
+			set => _CharacterProvider = value;
+		}
+
+	}
+}

@@ -1,0 +1,12 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Declares no fields and has no base class.
+	/// </summary>
+	[EbxClassMeta(32809, 8, 0, "LocalizedStrings")]
+	public class LocalizationDebugStringIDSwappedMessage
+	{
+	}
+}

@@ -1,0 +1,154 @@
+using System.Collections.Generic;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Singleton entity record, 48 bytes long; IgnoreDistanceChecks is stored last at 44 even
+	/// though it is shown fifth.
+	/// </summary>
+	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)48, "Contact")]
+	public class LocationMarkerManagerEntityData : SingletonEntityData
+	{
+		protected PointerRef _MarkerPropertyMappings;
+		protected float _RegionMessageDelay;
+		protected bool _IgnoreDistanceChecks;
+		/// <summary>
+		/// The pointer is typed as LocationMarkerPropertyMappings, so a reference to any other type
+		/// does not match this field.
+		/// </summary>
+		[FrostySdk.Attributes.FieldIndexAttribute(1)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)53, 12u, typeof(LocationMarkerPropertyMappings), false, (ushort)0)]
+		public PointerRef MarkerPropertyMappings
+		{
+			get
+			{
+				return _MarkerPropertyMappings;
+			}
+			set
+			{
+				_MarkerPropertyMappings = value;
+			}
+		}
+		/// <summary>
+		/// Inline array of JournalStringFormat structs rather than pointers, so the elements live
+		/// inside this record.
+		/// </summary>
+		[FrostySdk.Attributes.FieldIndexAttribute(2)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)65, 16u, typeof(JournalStringFormat), true, (ushort)41)]
+		public List<JournalStringFormat> TaskStringFormatting
+		{
+			get
+			{
+				return _TaskStringFormatting;
+			}
+			set
+			{
+				_TaskStringFormatting = value;
+			}
+		}
+		[FrostySdk.Attributes.FieldIndexAttribute(3)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 20u, (System.Type)null, false, (ushort)0)]
+		public LocalizedStringReference ProgressiveTaskFormatting
+		{
+			get
+			{
+				return _ProgressiveTaskFormatting;
+			}
+			set
+			{
+				_ProgressiveTaskFormatting = value;
+			}
+		}
+		[FrostySdk.Attributes.FieldIndexAttribute(4)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49469, 24u, (System.Type)null, false, (ushort)0)]
+		public float RegionMessageDelay
+		{
+			get
+			{
+				return _RegionMessageDelay;
+			}
+			set
+			{
+				_RegionMessageDelay = value;
+			}
+		}
+		/// <summary>
+		/// The four region strings follow one another at four-byte steps from 28 to 40, matching
+		/// the size of one localized string reference.
+		/// </summary>
+		[FrostySdk.Attributes.FieldIndexAttribute(6)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 28u, (System.Type)null, false, (ushort)0)]
+		public LocalizedStringReference NewRegionTitle
+		{
+			get
+			{
+				return _NewRegionTitle;
+			}
+			set
+			{
+				_NewRegionTitle = value;
+			}
+		}
+		[FrostySdk.Attributes.FieldIndexAttribute(7)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 32u, (System.Type)null, false, (ushort)0)]
+		public LocalizedStringReference NewRegionMessage
+		{
+			get
+			{
+				return _NewRegionMessage;
+			}
+			set
+			{
+				_NewRegionMessage = value;
+			}
+		}
+		[FrostySdk.Attributes.FieldIndexAttribute(8)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 36u, (System.Type)null, false, (ushort)0)]
+		public LocalizedStringReference ExistingRegionTitle
+		{
+			get
+			{
+				return _ExistingRegionTitle;
+			}
+			set
+			{
+				_ExistingRegionTitle = value;
+			}
+		}
+		[FrostySdk.Attributes.FieldIndexAttribute(9)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)32809, 40u, (System.Type)null, false, (ushort)0)]
+		public LocalizedStringReference ExistingRegionMessage
+		{
+			get
+			{
+				return _ExistingRegionMessage;
+			}
+			set
+			{
+				_ExistingRegionMessage = value;
+			}
+		}
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49325, 44u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.FieldIndexAttribute(5)]
+		public bool IgnoreDistanceChecks
+		{
+			get
+			{
+				return _IgnoreDistanceChecks;
+			}
+			set
+			{
+				_IgnoreDistanceChecks = value;
+			}
+		}
+		/// <summary>
+		/// Lists and string references start out created so that reads never see null.
+		/// </summary>
+		protected List<JournalStringFormat> _TaskStringFormatting = new List<JournalStringFormat>();
+		protected LocalizedStringReference _ProgressiveTaskFormatting = new LocalizedStringReference();
+		protected LocalizedStringReference _NewRegionTitle = new LocalizedStringReference();
+		protected LocalizedStringReference _NewRegionMessage = new LocalizedStringReference();
+		protected LocalizedStringReference _ExistingRegionTitle = new LocalizedStringReference();
+		protected LocalizedStringReference _ExistingRegionMessage = new LocalizedStringReference();
+	}
+}

@@ -1,0 +1,12 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Declares no fields of its own.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "BWAudio")]
+	public class LocatorHub : Entity
+	{
+	}
+}

@@ -1,0 +1,24 @@
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Conversation aspect with one unsigned frame count, so it cannot hold a negative value.
+	/// </summary>
+	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, "Conversations")]
+	public class LongStartHiderAspectData : ConversationAspectData
+	{
+		protected uint _FramesToHideOnStart;
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49421, 12u, (System.Type)null, false, (ushort)0)]
+		[FrostySdk.Attributes.FieldIndexAttribute(1)]
+		public uint FramesToHideOnStart
+		{
+			get
+			{
+				return _FramesToHideOnStart;
+			}
+			set
+			{
+				_FramesToHideOnStart = value;
+			}
+		}
+	}
+}

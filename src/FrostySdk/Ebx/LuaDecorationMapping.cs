@@ -1,0 +1,46 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.Frostbite;
+using FrostySdk.IO;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Same layout as LuaCellMapping, except that its list holds LuaMappingPair entries keyed by an
+    /// enum.
+    /// </summary>
+    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)4, "WSShared"), GuidAttribute("0246a4ee-8d67-4e48-12a6-004a3acf21f8") ] 
+    public class LuaDecorationMapping
+    {
+        protected System.Collections.Generic.List<LuaMappingPair> _FieldMappings = new System.Collections.Generic.List<LuaMappingPair>();
+
+        [ EbxFieldMetaAttribute((System.UInt16)72, (System.UInt32)0, typeof(LuaMappingPair), true, (System.UInt16)36), FieldIndex(0) ] public System.Collections.Generic.List<LuaMappingPair> FieldMappings { get => _FieldMappings; set => _FieldMappings = value; }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is LuaDecorationMapping))
+            {
+                return false;
+            }
+            LuaDecorationMapping casted = (LuaDecorationMapping)obj;
+            // Reference comparison of the lists, so mappings are equal only when they share the
+            // same list instance.
+            return (object)_FieldMappings == (object)casted._FieldMappings;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+
+                hash = (hash * (int)16777619) ^ _FieldMappings.GetHashCode();
+                return hash;
+            }
+        }
+
+    } // LuaDecorationMapping
+
+} // FrostySdk.Ebx

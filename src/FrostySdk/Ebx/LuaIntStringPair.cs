@@ -1,0 +1,51 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.Frostbite;
+using FrostySdk.IO;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Size 8: a 4-byte string reference at offset 0, followed by the int at offset 4.
+    /// </summary>
+    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)8, "WSShared"), GuidAttribute("cbc9175c-d0f8-1182-6d51-563fd03a06ab") ] 
+    public class LuaIntStringPair
+    {
+        protected CString _Key;
+
+        protected System.Int32 _Value;
+
+        [ EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)0), FieldIndex(0) ] public CString Key { get => _Key; set => _Key = value; }
+
+        [ EbxFieldMetaAttribute((System.UInt16)24822, (System.UInt32)4, (System.Type)null, false, (System.UInt16)0), FieldIndex(1) ] public System.Int32 Value { get => _Value; set => _Value = value; }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is LuaIntStringPair))
+            {
+                return false;
+            }
+            LuaIntStringPair casted = (LuaIntStringPair)obj;
+            // The strings are compared through their string conversion, so a null key matches only
+            // another null key.
+            return (string)_Key == (string)casted._Key && _Value == casted._Value;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+
+                // A null _Key would throw here, even though Equals accepts a null key.
+                hash = (hash * (int)16777619) ^ _Key.GetHashCode();
+                hash = (hash * (int)16777619) ^ _Value.GetHashCode();
+                return hash;
+            }
+        }
+
+    } // LuaIntStringPair
+
+} // FrostySdk.Ebx

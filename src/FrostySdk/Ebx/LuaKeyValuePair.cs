@@ -1,0 +1,52 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.Frostbite;
+using FrostySdk.IO;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Two string references, at offsets 0 and 4, for a total size of 8.
+    /// </summary>
+    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)8, "WSShared"), GuidAttribute("8c3973a7-978b-5c8c-7e72-5a393d65d8ac") ] 
+    public class LuaKeyValuePair
+    {
+        protected CString _Key;
+
+        protected CString _Value;
+
+        [ EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)0), FieldIndex(0) ] public CString Key { get => _Key; set => _Key = value; }
+
+        [ EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)4), FieldIndex(1) ] public CString Value { get => _Value; set => _Value = value; }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is LuaKeyValuePair))
+            {
+                return false;
+            }
+            LuaKeyValuePair casted = (LuaKeyValuePair)obj;
+            // Compares keys and values through their string form. Two pairs with the same text are
+            // equal.
+            return (string)_Key == (string)casted._Key && (string)_Value == (string)casted._Value;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+
+                // Throws if either string reference is null, so both must be set before the pair
+                // is hashed or used as a dictionary key.
+                hash = (hash * (int)16777619) ^ _Key.GetHashCode();
+                hash = (hash * (int)16777619) ^ _Value.GetHashCode();
+                return hash;
+            }
+        }
+
+    } // LuaKeyValuePair
+
+} // FrostySdk.Ebx

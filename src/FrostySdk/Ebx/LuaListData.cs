@@ -1,0 +1,63 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.Frostbite;
+using FrostySdk.IO;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Name is at offset 12, after the three lists, yet it has FieldIndex 0, so it is shown first
+    /// even though it is stored last.
+    /// </summary>
+    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)16, "WSShared"), GuidAttribute("40760a15-3482-927a-ba4a-3eb2c166a21d") ] 
+    public class LuaListData
+    {
+        protected CString _Name;
+
+        protected System.Collections.Generic.List<LuaIntStringPair> _IntMappings = new System.Collections.Generic.List<LuaIntStringPair>();
+
+        protected System.Collections.Generic.List<LuaKeyValuePair> _StringMappings = new System.Collections.Generic.List<LuaKeyValuePair>();
+
+        protected System.Collections.Generic.List<AwardDemoItem> _EORDataFieldMappings = new System.Collections.Generic.List<AwardDemoItem>();
+
+        [ EbxFieldMetaAttribute((System.UInt16)72, (System.UInt32)0, typeof(LuaIntStringPair), true, (System.UInt16)36), FieldIndex(1) ] public System.Collections.Generic.List<LuaIntStringPair> IntMappings { get => _IntMappings; set => _IntMappings = value; }
+
+        [ EbxFieldMetaAttribute((System.UInt16)72, (System.UInt32)4, typeof(LuaKeyValuePair), true, (System.UInt16)36), FieldIndex(2) ] public System.Collections.Generic.List<LuaKeyValuePair> StringMappings { get => _StringMappings; set => _StringMappings = value; }
+
+        [ EbxFieldMetaAttribute((System.UInt16)72, (System.UInt32)8, typeof(AwardDemoItem), true, (System.UInt16)36), FieldIndex(3) ] public System.Collections.Generic.List<AwardDemoItem> EORDataFieldMappings { get => _EORDataFieldMappings; set => _EORDataFieldMappings = value; }
+
+        [ EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)12), FieldIndex(0) ] public CString Name { get => _Name; set => _Name = value; }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is LuaListData))
+            {
+                return false;
+            }
+            LuaListData casted = (LuaListData)obj;
+            // Equality holds only when all three lists are the same instances and the names match.
+            // Lists with equal contents but separate instances count as different.
+            return (object)_IntMappings == (object)casted._IntMappings && (object)_StringMappings == (object)casted._StringMappings && (object)_EORDataFieldMappings == (object)casted._EORDataFieldMappings && (string)_Name == (string)casted._Name;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+
+                // The hash mixes the list references with the name, in the order Equals checks
+                // them, and it throws if _Name is null.
+                hash = (hash * (int)16777619) ^ _IntMappings.GetHashCode();
+                hash = (hash * (int)16777619) ^ _StringMappings.GetHashCode();
+                hash = (hash * (int)16777619) ^ _EORDataFieldMappings.GetHashCode();
+                hash = (hash * (int)16777619) ^ _Name.GetHashCode();
+                return hash;
+            }
+        }
+
+    } // LuaListData
+
+} // FrostySdk.Ebx

@@ -1,0 +1,50 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.Frostbite;
+using FrostySdk.IO;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// The key is a LuaCellDecoration enum in 4 bytes, followed by a 4-byte string reference.
+    /// </summary>
+    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)8, "WSShared"), GuidAttribute("d1df39bc-e7ec-5e61-a6cd-901409d88c82") ] 
+    public class LuaMappingPair
+    {
+        protected LuaCellDecoration _Key;
+
+        protected CString _Value;
+
+        [ EbxFieldMetaAttribute((System.UInt16)24714, (System.UInt32)0), FieldIndex(0) ] public LuaCellDecoration Key { get => _Key; set => _Key = value; }
+
+        [ EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)4), FieldIndex(1) ] public CString Value { get => _Value; set => _Value = value; }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is LuaMappingPair))
+            {
+                return false;
+            }
+            LuaMappingPair casted = (LuaMappingPair)obj;
+            // Compares the enum keys by value and the strings through their text.
+            return _Key == casted._Key && (string)_Value == (string)casted._Value;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+
+                hash = (hash * (int)16777619) ^ _Key.GetHashCode();
+                // Throws if _Value is null, even though Equals allows it.
+                hash = (hash * (int)16777619) ^ _Value.GetHashCode();
+                return hash;
+            }
+        }
+
+    } // LuaMappingPair
+
+} // FrostySdk.Ebx

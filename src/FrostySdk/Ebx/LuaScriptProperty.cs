@@ -1,0 +1,64 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.Frostbite;
+using FrostySdk.IO;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Holds a name plus a float, an int and a string value at 4-byte steps. All of them are
+    /// stored, whichever one is in use.
+    /// </summary>
+    [ EbxClassMeta((System.UInt16)36, 4, (System.UInt16)16, "WSShared"), GuidAttribute("80bf07b8-49b2-c2fa-9e4d-2620b9a0277b") ] 
+    public class LuaScriptProperty
+    {
+        protected CString _Name;
+
+        protected float _FloatVal;
+
+        protected int _IntVal;
+
+        protected CString _StringVal;
+
+        [ FieldIndex(0), EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)0) ] public CString Name { get => _Name; set => _Name = value; }
+
+        [ FieldIndex(1), EbxFieldMetaAttribute((System.UInt16)24886, (System.UInt32)4) ] public float FloatVal { get => _FloatVal; set => _FloatVal = value; }
+
+        [ FieldIndex(2), EbxFieldMetaAttribute((System.UInt16)24822, (System.UInt32)8) ] public int IntVal { get => _IntVal; set => _IntVal = value; }
+
+        [ FieldIndex(3), EbxFieldMetaAttribute((System.UInt16)8310, (System.UInt32)12) ] public CString StringVal { get => _StringVal; set => _StringVal = value; }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is LuaScriptProperty))
+            {
+                return false;
+            }
+            LuaScriptProperty casted = (LuaScriptProperty)obj;
+            // Floats are compared with ==, so a NaN FloatVal makes a property unequal to itself,
+            // and 0.0 equals -0.0.
+            return (string)_Name == (string)casted._Name && _FloatVal == casted._FloatVal && _IntVal == casted._IntVal && (string)_StringVal == (string)casted._StringVal;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+
+                hash = (hash * (int)16777619) ^ _Name.GetHashCode();
+                // float.GetHashCode gives 0.0 and -0.0 different hashes, even though == treats
+                // them as equal.
+                hash = (hash * (int)16777619) ^ _FloatVal.GetHashCode();
+                hash = (hash * (int)16777619) ^ _IntVal.GetHashCode();
+                // Both CString fields must be non-null here, or hashing throws.
+                hash = (hash * (int)16777619) ^ _StringVal.GetHashCode();
+                return hash;
+            }
+        }
+
+    } // LuaScriptProperty
+
+} // FrostySdk.Ebx

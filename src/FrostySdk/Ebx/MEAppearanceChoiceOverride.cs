@@ -1,0 +1,84 @@
+using FrostySdk;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Attributes;
+using FrostySdk.Resources;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Twelve-byte struct of three ints at offsets 0, 4 and 8.
+	/// </summary>
+	[EbxClassMeta(32809, 4, 12, "Contact")]
+	public class MEAppearanceChoiceOverride
+	{
+		[FieldIndex(0)]
+		[EbxFieldMeta(49405, 0u, null, false, 0)]
+		public int PrimaryId
+		{
+			get
+			{
+				return _PrimaryId;
+			}
+			set
+			{
+				_PrimaryId = value;
+			}
+		}
+		[FieldIndex(1)]
+		[EbxFieldMeta(49405, 4u, null, false, 0)]
+		public int SecondaryId
+		{
+			get
+			{
+				return _SecondaryId;
+			}
+			set
+			{
+				_SecondaryId = value;
+			}
+		}
+		[FieldIndex(2)]
+		[EbxFieldMeta(49405, 8u, null, false, 0)]
+		public int ChoiceId
+		{
+			get
+			{
+				return _ChoiceId;
+			}
+			set
+			{
+				_ChoiceId = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is MEAppearanceChoiceOverride))
+			{
+				return false;
+			}
+
+			MEAppearanceChoiceOverride temp = (MEAppearanceChoiceOverride)obj;
+			// All three ids must match; this must agree with GetHashCode.
+			return PrimaryId == temp.PrimaryId
+				 && SecondaryId == temp.SecondaryId
+				 && ChoiceId == temp.ChoiceId;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style mix in field order; reordering changes the hash values.
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ PrimaryId.GetHashCode();
+			hash = (hash * 16777619) ^ SecondaryId.GetHashCode();
+			hash = (hash * 16777619) ^ ChoiceId.GetHashCode();
+			return hash;
+		}
+
+		protected int _PrimaryId;
+		protected int _SecondaryId;
+		protected int _ChoiceId;
+	}
+}

@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// This adds no fields. The size of 112 comes from the base layout.
+	/// </summary>
+	[EbxClassMeta(53, 16, 112, "Contact")]
+	public class MEAppearanceComponentData : AppearanceComponentData
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// This adds no fields and shares the base's 24-byte layout.
+	/// </summary>
+	[EbxClassMeta(53, 4, 24, "Contact")]
+	public class MEApplyStatusEffectEntityData : MEApplyStatusEffectEntityBaseData
+	{
+	}
+}

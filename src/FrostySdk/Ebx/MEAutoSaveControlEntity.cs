@@ -1,0 +1,17 @@
+using FrostySdk;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Attributes;
+using FrostySdk.Resources;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Entity type with no fields.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class MEAutoSaveControlEntity : Entity
+	{
+	}
+}

@@ -1,0 +1,43 @@
+using System;
+using FrostySdk.Attributes;
+
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk.Managers;
+using FrostySdk;
+
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)28, Namespace = "Contact")]
+	public partial class MEConsumableTypeUIInfo : MEItemAttributeUIInfo
+	{
+		#region -- Fields (Public) --
+		/// <summary>
+		/// Field indices 3 and 4 follow the inherited display name, description and texture.
+		/// </summary>
+		[FieldIndex((Int32)3), EbxFieldMetaAttribute((EbxFieldType)49289, (UInt32)20, null)]
+		public MEConsumableType ConsumableType
+		{
+			get { return _ConsumableType; }
+			set { _ConsumableType = value;}
+		}
+
+		/// <summary>
+		/// Single scale factor for the mesh shown in the UI; its default is zero.
+		/// </summary>
+		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)49469, (UInt32)24, null)]
+		public Single MeshUIScale
+		{
+			get { return _MeshUIScale; }
+			set { _MeshUIScale = value;}
+		}
+		#endregion
+
+		#region -- Fields (Protected) --
+		protected MEConsumableType _ConsumableType;
+		protected Single _MeshUIScale;
+		#endregion
+
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using FrostySdk.Attributes;
+
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk.Managers;
+using FrostySdk;
+
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)16, (EbxFieldType)144, Namespace = "Contact")]
+	public partial class MEConversationComponentData : ConversationComponentData
+	{
+		#region -- Fields (Public) --
+		/// <summary>
+		/// Indices 11 and 12 follow the fields of ConversationComponentData, so they must not clash
+		/// with inherited ones.
+		/// </summary>
+		[FieldIndex((Int32)11), EbxFieldMetaAttribute((EbxFieldType)49405, (UInt32)128, null)]
+		public Int32 WeaponType
+		{
+			get { return _WeaponType; }
+			set { _WeaponType = value;}
+		}
+
+		/// <summary>
+		/// Tells whether the weapon is holstered during the conversation.
+		/// </summary>
+		[FieldIndex((Int32)12), EbxFieldMetaAttribute((EbxFieldType)49325, (UInt32)132, null)]
+		public Boolean WeaponHolstered
+		{
+			get { return _WeaponHolstered; }
+			set { _WeaponHolstered = value;}
+		}
+		#endregion
+
+		#region -- Fields (Protected) --
+		protected Int32 _WeaponType;
+		protected Boolean _WeaponHolstered;
+		#endregion
+
+	}
+}

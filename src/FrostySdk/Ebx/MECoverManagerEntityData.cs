@@ -1,0 +1,35 @@
+using System;
+using FrostySdk.Attributes;
+
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk.Managers;
+using FrostySdk;
+
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)60, Namespace = "Contact")]
+	public partial class MECoverManagerEntityData : CoverManagerEntityData
+	{
+		#region -- Fields (Public) --
+		/// <summary>
+		/// Index 9 comes after the fields of CoverManagerEntityData.
+		/// </summary>
+		[FieldIndex((Int32)9), EbxFieldMetaAttribute((EbxFieldType)41, (UInt32)52, null)]
+		public CoverHeatmap CoverHeatmap
+		{
+			get { return _CoverHeatmap; }
+			set { _CoverHeatmap = value;}
+		}
+		#endregion
+
+		#region -- Fields (Protected) --
+		/// <summary>
+		/// Created up front so the heatmap struct is never null on a new object.
+		/// </summary>
+		protected CoverHeatmap _CoverHeatmap = new CoverHeatmap();
+		#endregion
+
+	}
+}

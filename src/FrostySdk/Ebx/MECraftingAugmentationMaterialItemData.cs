@@ -1,0 +1,64 @@
+using System;
+using System.Collections.Generic;
+using FrostySdk.Attributes;
+
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk.Managers;
+using FrostySdk;
+
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)92, Namespace = "Contact")]
+	public partial class MECraftingAugmentationMaterialItemData : ItemData
+	{
+		#region -- Fields (Public) --
+		[FieldIndex((Int32)23), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)76, typeof(TextureAsset), false, (EbxFieldType)0)]
+		public PointerRef UITexture
+		{
+			get { return _UITexture; }
+			set { _UITexture = value;}
+		}
+
+		/// <summary>
+		/// Field indices are not in offset order: index 25 sits at offset 80 and index 24 at offset
+		/// 88, so keep each index paired with its own offset.
+		/// </summary>
+		[FieldIndex((Int32)25), EbxFieldMetaAttribute((EbxFieldType)65, (UInt32)80, typeof(MEAugmentation), true, (EbxFieldType)53)]
+		public List<PointerRef> Augmentations
+		{
+			get { return _Augmentations; }
+			set { _Augmentations = value;}
+		}
+
+		/// <summary>
+		/// Plain integer; this code does not check its range.
+		/// </summary>
+		[FieldIndex((Int32)26), EbxFieldMetaAttribute((EbxFieldType)49405, (UInt32)84, null)]
+		public Int32 WeaponAugmentType
+		{
+			get { return _WeaponAugmentType; }
+			set { _WeaponAugmentType = value;}
+		}
+
+		/// <summary>
+		/// Index 24, though it is declared last.
+		/// </summary>
+		[FieldIndex((Int32)24), EbxFieldMetaAttribute((EbxFieldType)49325, (UInt32)88, null)]
+		public Boolean IsExclusive
+		{
+			get { return _IsExclusive; }
+			set { _IsExclusive = value;}
+		}
+		#endregion
+
+		#region -- Fields (Protected) --
+		protected PointerRef _UITexture;
+		protected List<PointerRef> _Augmentations = new List<PointerRef>();
+		protected Int32 _WeaponAugmentType;
+		protected Boolean _IsExclusive;
+		#endregion
+
+	}
+}

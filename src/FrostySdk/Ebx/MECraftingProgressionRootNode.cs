@@ -1,0 +1,43 @@
+using System;
+using FrostySdk.Attributes;
+
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk.Managers;
+using FrostySdk;
+
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)36, Namespace = "Contact")]
+	public partial class MECraftingProgressionRootNode : MECraftingProgressionNode
+	{
+		#region -- Fields (Public) --
+		/// <summary>
+		/// Index 5 follows the four fields of MECraftingProgressionNode.
+		/// </summary>
+		[FieldIndex((Int32)5), EbxFieldMetaAttribute((EbxFieldType)49421, (UInt32)28, null)]
+		public UInt32 ResourceItemHash
+		{
+			get { return _ResourceItemHash; }
+			set { _ResourceItemHash = value;}
+		}
+
+		/// <summary>
+		/// The tree starts here; the node it points to links onward through UnlockableNodes.
+		/// </summary>
+		[FieldIndex((Int32)6), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)32, typeof(MECraftingProgressionTreeNode), false, (EbxFieldType)0)]
+		public PointerRef EntryNode
+		{
+			get { return _EntryNode; }
+			set { _EntryNode = value;}
+		}
+		#endregion
+
+		#region -- Fields (Protected) --
+		protected UInt32 _ResourceItemHash;
+		protected PointerRef _EntryNode;
+		#endregion
+
+	}
+}

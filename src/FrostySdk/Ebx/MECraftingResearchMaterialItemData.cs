@@ -1,0 +1,43 @@
+using System;
+using FrostySdk.Attributes;
+
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk.Managers;
+using FrostySdk;
+
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta((EbxFieldType)53, (EbxFieldCategory)4, (EbxFieldType)84, Namespace = "Contact")]
+	public partial class MECraftingResearchMaterialItemData : ItemData
+	{
+		#region -- Fields (Public) --
+		/// <summary>
+		/// Index 23 follows the fields of ItemData.
+		/// </summary>
+		[FieldIndex((Int32)23), EbxFieldMetaAttribute((EbxFieldType)49289, (UInt32)76, null)]
+		public MEResearchMaterialType MaterialType
+		{
+			get { return _MaterialType; }
+			set { _MaterialType = value;}
+		}
+
+		/// <summary>
+		/// Icon for the research material.
+		/// </summary>
+		[FieldIndex((Int32)24), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)80, typeof(TextureAsset), false, (EbxFieldType)0)]
+		public PointerRef UITexture
+		{
+			get { return _UITexture; }
+			set { _UITexture = value;}
+		}
+		#endregion
+
+		#region -- Fields (Protected) --
+		protected MEResearchMaterialType _MaterialType;
+		protected PointerRef _UITexture;
+		#endregion
+
+	}
+}

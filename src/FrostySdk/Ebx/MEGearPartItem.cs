@@ -1,0 +1,11 @@
+using System.Runtime.CompilerServices;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx {
+    /// <summary>
+    /// Adds no fields beyond MEEquipmentItem.
+    /// </summary>
+    [EbxClassMetaAttribute(0x35, 0x04, 0x00, "Contact")]
+    public class MEGearPartItem : MEEquipmentItem {
+    }
+}

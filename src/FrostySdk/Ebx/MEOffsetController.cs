@@ -1,0 +1,17 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields; the metadata gives it a size of zero, so its layout is the base controller's
+	/// alone.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class MEOffsetController : OffsetController
+	{
+	}
+}

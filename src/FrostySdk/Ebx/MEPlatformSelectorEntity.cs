@@ -1,0 +1,16 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields to the base entity type.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class MEPlatformSelectorEntity : Entity
+	{
+	}
+}

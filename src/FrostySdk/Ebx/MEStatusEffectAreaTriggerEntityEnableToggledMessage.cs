@@ -1,0 +1,16 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Interfaces;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Declares no fields and no size, so the toolkit sees this message as having no payload.
+	/// </summary>
+	[EbxClassMeta(32809, 8, 0, "Contact")]
+	public class MEStatusEffectAreaTriggerEntityEnableToggledMessage
+	{
+	}
+}

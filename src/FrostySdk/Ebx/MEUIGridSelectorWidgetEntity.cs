@@ -1,0 +1,15 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Subclass of the grid selector with no added fields.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class MEUIGridSelectorWidgetEntity : UIGridSelectorWidgetEntity
+	{
+	}
+
+}

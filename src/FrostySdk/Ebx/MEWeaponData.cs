@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// No fields of its own beyond MEEquipmentItemData, within a 104-byte size.
+    /// </summary>
+    [EbxClassMeta(53, 4, 104, "Contact")]
+	public class MEWeaponData : MEEquipmentItemData
+	{
+
+	}
+}

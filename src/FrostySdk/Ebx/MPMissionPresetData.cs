@@ -1,0 +1,89 @@
+using System.Runtime.CompilerServices;
+using FrostySdk.Attributes;
+using System.Collections.Generic;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Mission preset value record. It nests level, difficulty and enemy-type records inline and
+	/// keeps a list of modifier records.
+	/// </summary>
+	[EbxClassMeta(41, 8, 104, "Contact")]
+	public class MPMissionPresetData
+	{
+		[EbxFieldMeta(32809, 0, null, false, 0)]
+		[FieldIndex(0)]
+		public LocalizedStringReference MissionDisplayName
+		{
+			get => _MissionDisplayName;
+			set => _MissionDisplayName = value;
+		}
+		/// <summary>
+		/// Each nested record is created eagerly, so reading a sub-field of a new preset does not
+		/// hit null.
+		/// </summary>
+		protected LocalizedStringReference _MissionDisplayName = new LocalizedStringReference();
+
+		[EbxFieldMeta(41, 4, null, false, 0)]
+		[FieldIndex(1)]
+		public MPMissionLevelData LevelData
+		{
+			get => _LevelData;
+			set => _LevelData = value;
+		}
+		protected MPMissionLevelData _LevelData = new MPMissionLevelData();
+
+		[EbxFieldMeta(41, 36, null, false, 0)]
+		[FieldIndex(2)]
+		public MPMissionDifficultySettingData DifficultyData
+		{
+			get => _DifficultyData;
+			set => _DifficultyData = value;
+		}
+		protected MPMissionDifficultySettingData _DifficultyData = new MPMissionDifficultySettingData();
+
+		[EbxFieldMeta(41, 68, null, false, 0)]
+		[FieldIndex(3)]
+		public MPMissionEnemyTypeSettingData EnemyTypeData
+		{
+			get => _EnemyTypeData;
+			set => _EnemyTypeData = value;
+		}
+		protected MPMissionEnemyTypeSettingData _EnemyTypeData = new MPMissionEnemyTypeSettingData();
+
+		[EbxFieldMeta(65, 100, typeof(MPMissionMatchModifierSettingData), true, 41)]
+		[FieldIndex(4)]
+		public List<MPMissionMatchModifierSettingData> ModiferDataList
+		{
+			get => _ModiferDataList;
+			set => _ModiferDataList = value;
+		}
+		/// <summary>
+		/// The list starts empty, never null.
+		/// </summary>
+		protected List<MPMissionMatchModifierSettingData> _ModiferDataList = new List<MPMissionMatchModifierSettingData>();
+
+
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is MPMissionPresetData))
+				return false;
+
+			var rhs = (MPMissionPresetData)obj;
+			// The nested records and the list are compared with ==. For the list this is a
+			// reference comparison.
+			return MissionDisplayName == rhs.MissionDisplayName && LevelData == rhs.LevelData && DifficultyData == rhs.DifficultyData && EnemyTypeData == rhs.EnemyTypeData && ModiferDataList == rhs.ModiferDataList;
+		}
+
+		public override int GetHashCode() {
+			// Uses the same FNV-style mixing as the other value records. The hash calls each
+			// field's GetHashCode, so a field set to null would throw here.
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ MissionDisplayName.GetHashCode();
+			hash = (hash * 16777619) ^ LevelData.GetHashCode();
+			hash = (hash * 16777619) ^ DifficultyData.GetHashCode();
+			hash = (hash * 16777619) ^ EnemyTypeData.GetHashCode();
+			hash = (hash * 16777619) ^ ModiferDataList.GetHashCode();
+			return hash;
+		}
+	}
+}

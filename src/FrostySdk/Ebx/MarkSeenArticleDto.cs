@@ -1,0 +1,45 @@
+using FrostySdk.Attributes;
+using System.Collections.Generic;
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+	public class MarkSeenArticleDto
+	{
+		protected List<CString> _articleNames = new List<CString>();
+
+		[EbxFieldMeta((ushort)65, 0u, null, true, (ushort)16509)]
+		[FieldIndex(0)]
+		public List<CString> articleNames
+		{
+			get
+			{
+				return _articleNames;
+			}
+			set
+			{
+				_articleNames = value;
+			}
+		}
+
+		/// <summary>
+		/// Compares list references, so two objects holding equal but separate lists are not equal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is MarkSeenArticleDto))
+			{
+				return false;
+			}
+			MarkSeenArticleDto markSeenArticleDto = (MarkSeenArticleDto)obj;
+			return articleNames == markSeenArticleDto.articleNames;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style seed and prime applied once to the list's own hash code.
+			int num = -2128831035;
+			return num * 16777619 ^ articleNames.GetHashCode();
+		}
+	}
+}

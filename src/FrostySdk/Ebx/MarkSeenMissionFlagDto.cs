@@ -1,0 +1,45 @@
+using FrostySdk.Attributes;
+using System.Collections.Generic;
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta((ushort)41, (byte)8, (ushort)8, "OrbitShared")]
+	public class MarkSeenMissionFlagDto
+	{
+		protected List<CString> _missionNames = new List<CString>();
+
+		[EbxFieldMeta((ushort)65, 0u, null, true, (ushort)16509)]
+		[FieldIndex(0)]
+		public List<CString> missionNames
+		{
+			get
+			{
+				return _missionNames;
+			}
+			set
+			{
+				_missionNames = value;
+			}
+		}
+
+		/// <summary>
+		/// Compares list references, so separate lists with the same names are never equal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is MarkSeenMissionFlagDto))
+			{
+				return false;
+			}
+			MarkSeenMissionFlagDto markSeenMissionFlagDto = (MarkSeenMissionFlagDto)obj;
+			return missionNames == markSeenMissionFlagDto.missionNames;
+		}
+
+		public override int GetHashCode()
+		{
+			// Hashes the list reference; this throws if missionNames has been set to null.
+			int num = -2128831035;
+			return num * 16777619 ^ missionNames.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,55 @@
+using FrostySdk;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Attributes;
+using FrostySdk.Resources;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Value-compared struct with one string field at offset 0; equality and hashing both depend on
+	/// ItemName alone.
+	/// </summary>
+	[EbxClassMeta(41, 8, 8, "OnlineMatch")]
+	public class MatchStatItem
+	{
+		[FieldIndex(0)]
+		[EbxFieldMeta(16509, 0u, null, false, 0)]
+		public CString ItemName
+		{
+			get
+			{
+				return _ItemName;
+			}
+			set
+			{
+				_ItemName = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is MatchStatItem))
+			{
+				return false;
+			}
+
+			MatchStatItem temp = (MatchStatItem)obj;
+			// Compares as plain strings, so two distinct CString instances holding the same text
+			// are equal.
+			return (string)ItemName == (string)temp.ItemName;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style seed and prime; hash must stay consistent with Equals, so hash only
+			// ItemName.
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ ItemName.GetHashCode();
+			return hash;
+		}
+
+		protected CString _ItemName = default(CString);
+	}
+}

@@ -1,0 +1,17 @@
+using FrostySdk;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Attributes;
+using FrostySdk.Resources;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Fieldless message type; only its metadata matters.
+	/// </summary>
+	[EbxClassMeta(41, 8, 0, "OnlineMatch")]
+	public class MatchStatsStatPayloadMessage
+	{
+	}
+}

@@ -1,0 +1,17 @@
+using FrostySdk;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Attributes;
+using FrostySdk.Resources;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Component with no fields of its own beyond the inherited ones.
+	/// </summary>
+	[EbxClassMeta(53, 16, 96, "CSM")]
+	public class MaterialGridEffectsComponentData : GameComponentData
+	{
+	}
+}

@@ -1,0 +1,100 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Four MeleeTiming values of 8 bytes each at offsets 0, 8, 16 and 24, which gives the 32-byte
+    /// size.
+    /// </summary>
+    [EbxClassMeta(32809, 4, 32, "CasablancaShared")]
+    [Guid("32db3051-9245-a423-e677-2f3f7683c270")]
+    [ArrayGuid("9563bb5a-059b-9158-8be2-cdf94567f313")]
+	public class MeleeModifierDirectionData
+	{
+        [FieldIndex(0), EbxFieldMeta(32809, 0, null, false, 0)]
+        public MeleeTiming Front
+		{
+			get
+			{
+				return _Front;
+			}
+			set
+			{
+				_Front = value;
+			}
+		}
+        [FieldIndex(1), EbxFieldMeta(32809, 8, null, false, 0)]
+        public MeleeTiming Right
+		{
+			get
+			{
+				return _Right;
+			}
+			set
+			{
+				_Right = value;
+			}
+		}
+        [FieldIndex(2), EbxFieldMeta(32809, 16, null, false, 0)]
+        public MeleeTiming Left
+		{
+			get
+			{
+				return _Left;
+			}
+			set
+			{
+				_Left = value;
+			}
+		}
+        [FieldIndex(3), EbxFieldMeta(32809, 24, null, false, 0)]
+        public MeleeTiming Back
+		{
+			get
+			{
+				return _Back;
+			}
+			set
+			{
+				_Back = value;
+			}
+		}
+
+		/// <summary>
+		/// Each direction starts as a fresh instance, so the getters never return null unless a
+		/// setter assigns null.
+		/// </summary>
+		protected MeleeTiming _Front = new MeleeTiming();
+		protected MeleeTiming _Right = new MeleeTiming();
+		protected MeleeTiming _Left = new MeleeTiming();
+		protected MeleeTiming _Back = new MeleeTiming();
+
+		/// <summary>
+		/// Compares the four directions with ==, which for MeleeTiming, a class, is reference
+		/// comparison. Field-wise equality is not reached through this method.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is MeleeModifierDirectionData))
+			{
+				return false;
+			}
+			MeleeModifierDirectionData other = (MeleeModifierDirectionData)obj;
+			return Front == other.Front && Right == other.Right && Left == other.Left && Back == other.Back;
+		}
+
+		/// <summary>
+		/// GetHashCode on each direction throws if a setter has assigned null to it. Mixing order
+		/// matches declaration order.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ Front.GetHashCode();
+			hash = (hash * 16777619) ^ Right.GetHashCode();
+			hash = (hash * 16777619) ^ Left.GetHashCode();
+			hash = (hash * 16777619) ^ Back.GetHashCode();
+			return hash;
+		}
+    }
+}

@@ -1,0 +1,12 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Adds no fields of its own, so its layout is the one its base class declares.
+    /// </summary>
+    [EbxClassMeta(53, 4, 0, "Contact")]
+	public class MeshSpawnerTransformsEntity : Entity{ }
+}

@@ -1,0 +1,65 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Interfaces;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// One string at offset 0 and a JsonMap pointer at 4, in an 8-byte record.
+	/// </summary>
+	[EbxClassMeta(41, 8, 8, "Contact")]
+	public class MessageV3Action
+	{
+		protected CString _type = default(CString);
+
+		protected PointerRef _Data;
+
+		[EbxFieldMeta(16509, 0u, null, false, 0)]
+		[FieldIndex(0)]
+		public CString type
+		{
+			get
+			{
+				return _type;
+			}
+			set
+			{
+				_type = value;
+			}
+		}
+
+		[EbxFieldMeta(53, 4u, typeof(JsonMap), false, 0)]
+		[FieldIndex(1)]
+		public PointerRef Data
+		{
+			get
+			{
+				return _Data;
+			}
+			set
+			{
+				_Data = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is MessageV3Action))
+			{
+				return false;
+			}
+			MessageV3Action messageV3Action = (MessageV3Action)obj;
+			// The type string is compared by contents, Data as an object reference.
+			return (string)type == (string)messageV3Action.type && Data == (object)messageV3Action.Data;
+		}
+
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = (num * 16777619) ^ type.GetHashCode();
+			return (num * 16777619) ^ Data.GetHashCode();
+		}
+	}
+}

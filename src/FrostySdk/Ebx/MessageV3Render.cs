@@ -1,0 +1,122 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Interfaces;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Four string slots of four bytes each at offsets 0 to 12, then the pointer at 16, inside a
+	/// 24-byte record.
+	/// </summary>
+	[EbxClassMeta(41, 8, 24, "Contact")]
+	public class MessageV3Render
+	{
+		protected CString _asset = default(CString);
+
+		protected CString _contentId = default(CString);
+
+		protected CString _text = default(CString);
+
+		protected CString _adUnitId = default(CString);
+
+		protected PointerRef _Data;
+
+		[EbxFieldMeta(16509, 0u, null, false, 0)]
+		[FieldIndex(0)]
+		public CString asset
+		{
+			get
+			{
+				return _asset;
+			}
+			set
+			{
+				_asset = value;
+			}
+		}
+
+		[EbxFieldMeta(16509, 4u, null, false, 0)]
+		[FieldIndex(1)]
+		public CString contentId
+		{
+			get
+			{
+				return _contentId;
+			}
+			set
+			{
+				_contentId = value;
+			}
+		}
+
+		[EbxFieldMeta(16509, 8u, null, false, 0)]
+		[FieldIndex(2)]
+		public CString text
+		{
+			get
+			{
+				return _text;
+			}
+			set
+			{
+				_text = value;
+			}
+		}
+
+		[EbxFieldMeta(16509, 12u, null, false, 0)]
+		[FieldIndex(3)]
+		public CString adUnitId
+		{
+			get
+			{
+				return _adUnitId;
+			}
+			set
+			{
+				_adUnitId = value;
+			}
+		}
+
+		/// <summary>
+		/// The pointer is typed as JsonMap for the toolkit; this property itself does not check
+		/// what it points at.
+		/// </summary>
+		[EbxFieldMeta(53, 16u, typeof(JsonMap), false, 0)]
+		[FieldIndex(4)]
+		public PointerRef Data
+		{
+			get
+			{
+				return _Data;
+			}
+			set
+			{
+				_Data = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is MessageV3Render))
+			{
+				return false;
+			}
+			MessageV3Render messageV3Render = (MessageV3Render)obj;
+			// Strings are cast to string so that their contents are compared, while Data is
+			// compared as an object reference.
+			return (string)asset == (string)messageV3Render.asset && (string)contentId == (string)messageV3Render.contentId && (string)text == (string)messageV3Render.text && (string)adUnitId == (string)messageV3Render.adUnitId && Data == (object)messageV3Render.Data;
+		}
+
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = (num * 16777619) ^ asset.GetHashCode();
+			num = (num * 16777619) ^ contentId.GetHashCode();
+			num = (num * 16777619) ^ text.GetHashCode();
+			num = (num * 16777619) ^ adUnitId.GetHashCode();
+			return (num * 16777619) ^ Data.GetHashCode();
+		}
+	}
+}

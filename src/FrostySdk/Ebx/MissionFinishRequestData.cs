@@ -1,0 +1,43 @@
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Attributes;
+using FrostySdk;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Parameters takes 40 bytes at offset 0 and the name sits at 40; FieldIndex puts the name
+    /// first even though it is stored last.
+    /// </summary>
+    [EbxClassMeta(41, 8, 48, "OrbitShared")]
+    public class MissionFinishRequestData
+    {
+        protected MissionFinishQueryParameters _Parameters = new MissionFinishQueryParameters();
+        protected CString _LiveMissionName = default(CString);
+
+        [EbxFieldMeta(41, 0, null, false, 0)]
+        [FieldIndex(1)]
+        public MissionFinishQueryParameters Parameters { get => _Parameters; set => _Parameters = value; }
+
+        [EbxFieldMeta(16509, 40, null, false, 0)]
+        [FieldIndex(0)]
+        public CString LiveMissionName { get => _LiveMissionName; set => _LiveMissionName = value; }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is MissionFinishRequestData))
+                return false;
+
+            MissionFinishRequestData data = (MissionFinishRequestData)obj;
+            // Parameters compares by instance; the name compares by its text.
+            return Parameters == data.Parameters && LiveMissionName.ToString() == data.LiveMissionName.ToString();
+        }
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            hash = (hash * 16777619) ^ Parameters.GetHashCode();
+            hash = (hash * 16777619) ^ LiveMissionName.GetHashCode();
+            return hash;
+        }
+    }
+}

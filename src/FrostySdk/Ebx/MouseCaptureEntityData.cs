@@ -1,0 +1,16 @@
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Ebx;
+using FrostySdk.Attributes;
+
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields of its own. All data comes from EntityData.
+	/// </summary>
+	[EbxClassMeta(53, 4, 12, "UIWidgetsShared")]
+	public class MouseCaptureEntityData : EntityData
+	{
+	}
+}

@@ -1,0 +1,102 @@
+using FrostySdk.Attributes;
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Four 20-byte AntRef slots at offsets 0, 20, 40 and 60, which gives the size of 80.
+	/// </summary>
+	[GuidAttribute("5d9bb04e-abce-2d23-5f41-78e508b3f70d")]
+	[EbxClassMeta(36, 4, 80, "WSShared")]
+	public class NarrativeSystemBinding
+	{
+		protected AntRef _CharacterNarrativeState = new AntRef();
+
+		protected AntRef _CharacterNarrativePrevState = new AntRef();
+
+		protected AntRef _CharacterInNonCombatMode = new AntRef();
+
+		protected AntRef _CharacterInTransition = new AntRef();
+
+		[EbxFieldMeta(36, 0, null, false, 0)]
+		[FieldIndex(0)]
+		public AntRef CharacterNarrativeState
+		{
+			get
+			{
+				return _CharacterNarrativeState;
+			}
+			set
+			{
+				_CharacterNarrativeState = value;
+			}
+		}
+
+		[FieldIndex(1)]
+		[EbxFieldMeta(36, 20, null, false, 0)]
+		public AntRef CharacterNarrativePrevState
+		{
+			get
+			{
+				return _CharacterNarrativePrevState;
+			}
+			set
+			{
+				_CharacterNarrativePrevState = value;
+			}
+		}
+
+		[EbxFieldMeta(36, 40, null, false, 0)]
+		[FieldIndex(2)]
+		public AntRef CharacterInNonCombatMode
+		{
+			get
+			{
+				return _CharacterInNonCombatMode;
+			}
+			set
+			{
+				_CharacterInNonCombatMode = value;
+			}
+		}
+
+		[EbxFieldMeta(36, 60, null, false, 0)]
+		[FieldIndex(3)]
+		public AntRef CharacterInTransition
+		{
+			get
+			{
+				return _CharacterInTransition;
+			}
+			set
+			{
+				_CharacterInTransition = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is NarrativeSystemBinding))
+			{
+				return false;
+			}
+			NarrativeSystemBinding narrativeSystemBinding = (NarrativeSystemBinding)obj;
+			// Reference comparison on all four fields. Equal contents in distinct instances do not
+			// match.
+			if (object.ReferenceEquals(CharacterNarrativeState, narrativeSystemBinding.CharacterNarrativeState) && object.ReferenceEquals(CharacterNarrativePrevState, narrativeSystemBinding.CharacterNarrativePrevState) && object.ReferenceEquals(CharacterInNonCombatMode, narrativeSystemBinding.CharacterInNonCombatMode))
+			{
+				return object.ReferenceEquals(CharacterInTransition, narrativeSystemBinding.CharacterInTransition);
+			}
+			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			// Same FNV-style fold as the awareness binding. The fields are hashed in declaration
+			// order, so reordering them changes every hash.
+			int num = -2128831035;
+			num = (num * 16777619) ^ CharacterNarrativeState.GetHashCode();
+			num = (num * 16777619) ^ CharacterNarrativePrevState.GetHashCode();
+			num = (num * 16777619) ^ CharacterInNonCombatMode.GetHashCode();
+			return (num * 16777619) ^ CharacterInTransition.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,77 @@
+using FrostySdk.Attributes;
+using System;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Embedded settings struct, used three times in AnimatedDriverEntityData for pitch, yaw and
+    /// roll.
+    /// </summary>
+    [GuidAttribute("673147a0-3ec8-1a5d-9c3d-efa1b2cc622d")]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "ExampleGameplayShared")]
+    public class NormalizeSettings
+    {
+        /// <summary>
+        /// The byte offsets run 0 to 20, four bytes apart, with the bool last. FieldIndex, not
+        /// declaration order, sets the display order.
+        /// </summary>
+        protected float _Velocity;
+        protected float _Upper;
+        protected float _Maximum;
+        protected float _Minimum;
+        protected float _Lower;
+        protected bool _Normalize;
+
+        [FieldIndex(5), Hash(1202961354), EbxFieldMetaAttribute((ushort)24883, 0u, (Type)null, false, (ushort)0)]
+        public float Velocity { get { return _Velocity; } set { _Velocity = value; } }
+
+        [FieldIndex(4), Hash(-1360490445), EbxFieldMetaAttribute((ushort)24883, 4u, (Type)null, false, (ushort)0)]
+        public float Upper { get { return _Upper; } set { _Upper = value; } }
+
+        [FieldIndex(2), Hash(1235976665), EbxFieldMetaAttribute((ushort)24883, 8u, (Type)null, false, (ushort)0)]
+        public float Maximum { get { return _Maximum; } set { _Maximum = value; } }
+
+        [FieldIndex(1), Hash(1984495713), EbxFieldMetaAttribute((ushort)24883, 12u, (Type)null, false, (ushort)0)]
+        public float Minimum { get { return _Minimum; } set { _Minimum = value; } }
+
+        [FieldIndex(3), Hash(1734031722), EbxFieldMetaAttribute((ushort)24883, 16u, (Type)null, false, (ushort)0)]
+        public float Lower { get { return _Lower; } set { _Lower = value; } }
+
+        [FieldIndex(0), Hash(1737434784), EbxFieldMetaAttribute((ushort)24739, 20u, (Type)null, false, (ushort)0)]
+        public bool Normalize { get { return _Normalize; } set { _Normalize = value; } }
+
+        /// <summary>
+        /// Field-by-field exact comparison. A NaN in any float makes two otherwise identical
+        /// settings unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is NormalizeSettings))
+                return false;
+
+            NormalizeSettings temp = (NormalizeSettings)obj;
+            return Velocity == temp.Velocity 
+                && Upper == temp.Upper
+                && Maximum == temp.Maximum
+                && Minimum == temp.Minimum
+                && Lower == temp.Lower
+                && Normalize == temp.Normalize;
+        }
+
+        /// <summary>
+        /// Same FNV-style combine as the other structs here. It must hash exactly the fields that
+        /// Equals compares, or equal values could land in different buckets.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int result = -2128831035;
+            result = result * 16777619 ^ Velocity.GetHashCode();
+            result = result * 16777619 ^ Upper.GetHashCode();
+            result = result * 16777619 ^ Maximum.GetHashCode();
+            result = result * 16777619 ^ Minimum.GetHashCode();
+            result = result * 16777619 ^ Lower.GetHashCode();
+            result = result * 16777619 ^ Normalize.GetHashCode();
+            return result;
+        }
+    }
+}

@@ -1,0 +1,12 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Has no fields; only its class metadata is recorded.
+	/// </summary>
+	[EbxClassMeta(41, 8, 0, "ContactNotifications")]
+	public class NotificationsUberNotificationMessage
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Has no fields of its own beyond Entity.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "WorldRender")]
+	public class OcclusionConfigEntity : Entity
+	{
+	}
+}

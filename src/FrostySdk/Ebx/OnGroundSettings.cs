@@ -1,0 +1,84 @@
+using System;
+using FrostySdk.Attributes;
+using System.Windows.Media.Media3D;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Equals and GetHashCode cover all three fields, in an order different from declaration; order
+	/// only matters for the hash value.
+	/// </summary>
+	[EbxClassMeta(36, 8, 16, "JalreToShared"), Guid("c2a7e59a-eeff-c464-9995-169ee62f58ad"), ArrayGuid("bec08c1a-9906-387d-c7ba-761214194f9b")]
+	public class OnGroundSettings
+	{
+		[EbxFieldMeta(24886, 0), FieldIndex(0)]
+		public float Inertia
+		{
+			get
+			{
+				return this._Inertia;
+			}
+			set
+			{
+				this._Inertia = value;
+			}
+		}
+		
+		/// <summary>
+		/// Offset 12 follows the curve at offset 4, so the bool is laid out after the curve
+		/// although FieldIndex puts it before.
+		/// </summary>
+		[EbxFieldMeta(24742, 12), FieldIndex(1)]
+		public bool UseInertiaOverDistanceCurve
+		{
+			get
+			{
+				return this._UseInertiaOverDistanceCurve;
+			}
+			set
+			{
+				this._UseInertiaOverDistanceCurve = value;
+			}
+		}
+		
+		[EbxFieldMeta(36, 4), FieldIndex(2)]
+		public AudioCurve InertiaOverDistanceCurve
+		{
+			get
+			{
+				return this._InertiaOverDistanceCurve;
+			}
+			set
+			{
+				this._InertiaOverDistanceCurve = value;
+			}
+		}
+		
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is OnGroundSettings))
+			{
+				return false;
+			}
+			OnGroundSettings onGroundSettings = (OnGroundSettings)obj;
+			return this.Inertia == onGroundSettings.Inertia && this.InertiaOverDistanceCurve == onGroundSettings.InertiaOverDistanceCurve && this.UseInertiaOverDistanceCurve == onGroundSettings.UseInertiaOverDistanceCurve;
+		}
+		
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			// Same 16777619 multiply-XOR chain as the other settings structs; a null curve throws
+			// here.
+			num = (num * 16777619 ^ this.Inertia.GetHashCode());
+			num = (num * 16777619 ^ this.InertiaOverDistanceCurve.GetHashCode());
+			return num * 16777619 ^ this.UseInertiaOverDistanceCurve.GetHashCode();
+		}
+		
+		protected float _Inertia;
+		/// <summary>
+		/// Defaulted so hashing and comparison work on a new instance.
+		/// </summary>
+		protected AudioCurve _InertiaOverDistanceCurve = new AudioCurve();
+		protected bool _UseInertiaOverDistanceCurve;
+	}
+}

@@ -1,0 +1,12 @@
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Adds no fields of its own; everything it stores comes from Entity.
+    /// </summary>
+    [FrostySdk.Attributes.GuidAttribute("de0ab890-9052-1652-3797-b28e0598e7ae")]
+    [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballPlayerIndicators")]
+    public class OnScreenTextBoxEntity : FrostySdk.Ebx.Entity
+    {
+    }
+
+}

@@ -1,0 +1,65 @@
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Value type held inline inside the EnumItems list.
+	/// </summary>
+	[FrostySdk.Attributes.EbxClassMeta((ushort)41, (byte)4, (ushort)8, "Contact")]
+	public class OptionDataEnumItem
+	{
+		[FrostySdk.Attributes.FieldIndex(0)]
+		[FrostySdk.Attributes.EbxFieldMeta((ushort)32809, 0u, null, false, (ushort)0)]
+		public LocalizedStringReference DisplayName
+		{
+			get
+			{
+				return _DisplayName;
+			}
+			set
+			{
+				_DisplayName = value;
+			}
+		}
+
+		[FrostySdk.Attributes.FieldIndex(1)]
+		[FrostySdk.Attributes.EbxFieldMeta((ushort)49325, 4u, null, false, (ushort)0)]
+		public bool Default
+		{
+			get
+			{
+				return _Default;
+			}
+			set
+			{
+				_Default = value;
+			}
+		}
+
+		/// <summary>
+		/// Two items are equal only when both DisplayName and Default match, so list diffs treat
+		/// them as values.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is OptionDataEnumItem))
+			{
+				return false;
+			}
+			OptionDataEnumItem optionDataEnumItem = (OptionDataEnumItem)obj;
+			return DisplayName == optionDataEnumItem.DisplayName && Default == optionDataEnumItem.Default;
+		}
+
+		public override int GetHashCode()
+		{
+			// This is the FNV-1a offset basis and prime. The fields are mixed in the same order
+			// that Equals compares them, so equal items hash alike.
+			int num = -2128831035;
+			num = num * 16777619 ^ DisplayName.GetHashCode();
+			// The multiplication can overflow. It wraps, because the default context is unchecked.
+			return num * 16777619 ^ Default.GetHashCode();
+		}
+
+		protected LocalizedStringReference _DisplayName = new LocalizedStringReference();
+
+		protected bool _Default;
+	}
+}

@@ -1,0 +1,10 @@
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields beyond EntityData. It exists so the type can be told apart.
+	/// </summary>
+	[FrostySdk.Attributes.EbxClassMeta((ushort)53, (byte)4, (ushort)12, "Contact")]
+	public class OrbitCacheEntityData : EntityData
+	{
+	}
+}

@@ -1,0 +1,64 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// A value type without DataContainer or an id: it is compared by its two names.
+	/// </summary>
+	[GuidAttribute("c0de305b-5406-42db-fb0b-1ad4382e6115")]
+	[EbxClassMetaAttribute(34, 8, 8, "AnimationMotionSynthesisShared")]
+	public class PTMDebugInfoProviderData
+	{
+		[FieldIndexAttribute(0)][HashAttribute(-486127142)]
+		[EbxFieldMetaAttribute(8307, 0, null, false, 0)]
+		public CString PTMDebugInfoName
+		{
+			get
+			{
+				return _PTMDebugInfoName;
+			}
+			set
+			{
+				_PTMDebugInfoName = value;
+			}
+		}
+		[FieldIndexAttribute(1)][HashAttribute(-638941461)]
+		[EbxFieldMetaAttribute(8307, 8, null, false, 0)]
+		public CString ProviderName
+		{
+			get
+			{
+				return _ProviderName;
+			}
+			set
+			{
+				_ProviderName = value;
+			}
+		}
+		
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PTMDebugInfoProviderData))
+				return false;
+			PTMDebugInfoProviderData t = (PTMDebugInfoProviderData)obj;
+			// Compares by value, so two separate instances with the same names are equal and
+			// collide as dictionary keys.
+			return PTMDebugInfoName == t.PTMDebugInfoName && ProviderName == t.ProviderName;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-1a offset basis and prime; unchecked keeps multiplication overflow from throwing
+			// in checked builds.
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ PTMDebugInfoName.GetHashCode();
+			hash = (hash * 16777619) ^ ProviderName.GetHashCode();
+			return hash;
+		}
+		#region -- Internal Fields --
+		protected CString _PTMDebugInfoName = default(CString);
+		protected CString _ProviderName = default(CString);
+		#endregion
+	}
+}

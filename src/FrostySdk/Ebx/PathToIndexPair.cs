@@ -1,0 +1,72 @@
+using FrostySdk.Attributes;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// A value type record of two uints at offsets 0 and 4, eight bytes in all.
+    /// </summary>
+    [EbxClassMeta(32809, 4, 8, "BundleLoadingShared")]
+    public class PathToIndexPair
+    {
+        #region -- Members --
+
+        protected uint _Key;
+        [FieldIndex(0)]
+        [EbxFieldMeta(49421, 0, null, false, 0)]
+        public uint Key
+        {
+            get => _Key;
+            set => _Key = value;
+        }
+
+        protected uint _Index;
+        [EbxFieldMeta(49421, 4, null, false, 0)]
+        [FieldIndex(1)]
+        public uint Index
+        {
+            get => _Index;
+            set => _Index = value;
+        }
+
+        #endregion
+
+        #region -- Constructors --
+        public PathToIndexPair()
+        {
+            // empty
+        }
+
+        #endregion
+
+        #region -- Methods --
+
+        /// <summary>
+        /// Two pairs are equal only when both Key and Index match; null or another type is never
+        /// equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is PathToIndexPair))
+                return false;
+
+            PathToIndexPair rhs = (PathToIndexPair)obj;
+
+            return Key == rhs.Key && Index == rhs.Index;
+        }
+
+        /// <summary>
+        /// FNV-1a style mixing of both fields, consistent with Equals so equal pairs hash alike.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // The offset basis exceeds int range, so the cast is unchecked.
+            int hash = unchecked((int)2166136261);
+            hash = (hash * 16777619) ^ Key.GetHashCode();
+            hash = (hash * 16777619) ^ Index.GetHashCode();
+            return hash;
+        }
+        #endregion
+
+    } // class 'PathToIndexPair'
+} // namespace 'FrostySdk.Ebx'

@@ -1,0 +1,26 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// No fields of its own; the class attribute places it in the "Contact" namespace.
+    /// </summary>
+    [EbxClassMeta(53, 4, 0, "Contact")]
+    public class PerfOverlayDataSourceProviderEntity : Entity
+    {
+        #region -- Members --
+
+        #endregion
+
+        #region -- Constructors --
+        public PerfOverlayDataSourceProviderEntity()
+        {
+            // empty
+        }
+
+        #endregion
+
+
+
+    } // class 'PerfOverlayDataSourceProviderEntity'
+} // namespace 'FrostySdk.Ebx'

@@ -1,0 +1,110 @@
+using System;
+using System.Collections.Generic;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx {
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AudioCore")]
+    [GuidAttribute("1052fdfe-de13-33f3-59d4-0a37d9b0632a")]
+    public class PlanarOutputNodeState {
+        /// <summary>
+        /// The true flag marks this field as an array, and 24883 gives the element type. The list
+        /// takes offset 0.
+        /// </summary>
+        [FieldIndexAttribute(2)]
+        [HashAttribute(1295273525)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, (Type)null, true, (ushort)24883)]
+        public List<float> DeclickValues {
+            get {
+                return _DeclickValues;
+            }
+            set {
+                _DeclickValues = value;
+            }
+        }
+
+        /// <summary>
+        /// Endpoint is at offset 12 and takes up 4 bytes, so the format at offset 16 ends the
+        /// 16-byte record.
+        /// </summary>
+        [HashAttribute(976261884)]
+        [EbxFieldMetaAttribute((ushort)24835, 8u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public uint UpdateCount {
+            get {
+                return _UpdateCount;
+            }
+            set {
+                _UpdateCount = value;
+            }
+        }
+
+        [FieldIndexAttribute(0)]
+        [HashAttribute(1622785517)]
+        [EbxFieldMetaAttribute((ushort)16418, 12u, (Type)null, false, (ushort)0)]
+        public AudioEndpointHandle Endpoint {
+            get {
+                return _Endpoint;
+            }
+            set {
+                _Endpoint = value;
+            }
+        }
+
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)24709, 16u, (Type)null, false, (ushort)0)]
+        [HashAttribute(29794989)]
+        public AudioSignalFormat OutputFormat {
+            get {
+                return _OutputFormat;
+            }
+            set {
+                _OutputFormat = value;
+            }
+        }
+
+        /// <summary>
+        /// Starts as an empty list, not null, so GetHashCode does not throw on a fresh instance.
+        /// </summary>
+        protected List<float> _DeclickValues = new List<float>();
+
+        protected AudioEndpointHandle _Endpoint = new AudioEndpointHandle();
+
+        protected uint _UpdateCount;
+
+        protected AudioSignalFormat _OutputFormat;
+
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is PlanarOutputNodeState)) {
+                return false;
+            }
+            PlanarOutputNodeState val = obj as PlanarOutputNodeState;
+            // The != here compares list references, not their contents, so two equal lists held as
+            // separate instances are unequal.
+            if (DeclickValues != val.DeclickValues) {
+                return false;
+            }
+            if (UpdateCount != val.UpdateCount) {
+                return false;
+            }
+            // The handle is compared by reference, so an equal handle held as a separate instance
+            // is unequal.
+            if (!ReferenceEquals(Endpoint, val.Endpoint)) {
+                return false;
+            }
+            if (OutputFormat != val.OutputFormat) {
+                return false;
+            }
+            return true;
+        }
+
+        public override int GetHashCode() {
+            // The FNV-1a constants are used as in the other state types. Each member's GetHashCode
+            // throws if that member is null.
+            int num = -2128831035;
+            num = num * 16777619 ^ DeclickValues.GetHashCode();
+            num = num * 16777619 ^ UpdateCount.GetHashCode();
+            num = num * 16777619 ^ Endpoint.GetHashCode();
+            return num * 16777619 ^ OutputFormat.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,185 @@
+using System;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx {
+    /// <summary>
+    /// This is a standalone type with no base class, so its field offsets start at 0.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "WorldBase")]
+    [GuidAttribute("74d24a7f-7e3d-eb57-d238-25d2171bee95")]
+    public class PlanarReflectionComponentState {
+        /// <summary>
+        /// The Vec3 values lie at offsets 0, 16 and 32 and share hashes with the matching fields of
+        /// PlanarReflectionComponentData.
+        /// </summary>
+        [EbxFieldMetaAttribute((ushort)26658, 0u, (Type)null, false, (ushort)0)]
+        [HashAttribute(420737493)]
+        [FieldIndexAttribute(5)]
+        public Vec3 GroundColorReflection {
+            get {
+                return _GroundColorReflection;
+            }
+            set {
+                _GroundColorReflection = value;
+            }
+        }
+
+        [HashAttribute(-150001980)]
+        [EbxFieldMetaAttribute((ushort)26658, 16u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public Vec3 KeyColorReflection {
+            get {
+                return _KeyColorReflection;
+            }
+            set {
+                _KeyColorReflection = value;
+            }
+        }
+
+        [FieldIndexAttribute(4)]
+        [HashAttribute(-731208855)]
+        [EbxFieldMetaAttribute((ushort)26658, 32u, (Type)null, false, (ushort)0)]
+        public Vec3 SkyColorReflection {
+            get {
+                return _SkyColorReflection;
+            }
+            set {
+                _SkyColorReflection = value;
+            }
+        }
+
+        [FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute((ushort)24771, 48u, (Type)null, false, (ushort)0)]
+        [HashAttribute(-1976579720)]
+        public byte FieldFlagOverride0 {
+            get {
+                return _FieldFlagOverride0;
+            }
+            set {
+                _FieldFlagOverride0 = value;
+            }
+        }
+
+        [EbxFieldMetaAttribute((ushort)24739, 49u, (Type)null, false, (ushort)0)]
+        [HashAttribute(1329422151)]
+        [FieldIndexAttribute(0)]
+        public bool TerrainReflectionsEnable {
+            get {
+                return _TerrainReflectionsEnable;
+            }
+            set {
+                _TerrainReflectionsEnable = value;
+            }
+        }
+
+        /// <summary>
+        /// The changed-flags byte at 50 sits between the bool at 49 and the bool at 51, so offsets
+        /// cannot be worked out from declaration order.
+        /// </summary>
+        [EbxFieldMetaAttribute((ushort)24771, 50u, (Type)null, false, (ushort)0)]
+        [HashAttribute(-673607336)]
+        [FieldIndexAttribute(7)]
+        public byte FieldFlagChanged0 {
+            get {
+                return _FieldFlagChanged0;
+            }
+            set {
+                _FieldFlagChanged0 = value;
+            }
+        }
+
+        [FieldIndexAttribute(1)]
+        [HashAttribute(-1812851370)]
+        [EbxFieldMetaAttribute((ushort)24739, 51u, (Type)null, false, (ushort)0)]
+        public bool SkyRenderEnable {
+            get {
+                return _SkyRenderEnable;
+            }
+            set {
+                _SkyRenderEnable = value;
+            }
+        }
+
+        [FieldIndexAttribute(2)]
+        [HashAttribute(-696523634)]
+        [EbxFieldMetaAttribute((ushort)24739, 52u, (Type)null, false, (ushort)0)]
+        public bool OverideOutdoorLightColors {
+            get {
+                return _OverideOutdoorLightColors;
+            }
+            set {
+                _OverideOutdoorLightColors = value;
+            }
+        }
+
+        /// <summary>
+        /// Vec3 members are compared by reference, so two states holding equal but separate Vec3
+        /// instances are not equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is PlanarReflectionComponentState)) {
+                return false;
+            }
+            PlanarReflectionComponentState val = obj as PlanarReflectionComponentState;
+            // A null Vec3 on both sides passes this check, because ReferenceEquals(null, null) is
+            // true.
+            if (!ReferenceEquals(GroundColorReflection, val.GroundColorReflection)) {
+                return false;
+            }
+            if (!ReferenceEquals(KeyColorReflection, val.KeyColorReflection)) {
+                return false;
+            }
+            if (!ReferenceEquals(SkyColorReflection, val.SkyColorReflection)) {
+                return false;
+            }
+            if (FieldFlagOverride0 != val.FieldFlagOverride0) {
+                return false;
+            }
+            if (TerrainReflectionsEnable != val.TerrainReflectionsEnable) {
+                return false;
+            }
+            if (FieldFlagChanged0 != val.FieldFlagChanged0) {
+                return false;
+            }
+            if (SkyRenderEnable != val.SkyRenderEnable) {
+                return false;
+            }
+            if (OverideOutdoorLightColors != val.OverideOutdoorLightColors) {
+                return false;
+            }
+            return true;
+        }
+
+        public override int GetHashCode() {
+            // This is the FNV-1a offset basis, and 16777619 is the FNV prime. Unchecked int
+            // overflow wraps, which is expected here.
+            int num = -2128831035;
+            // Calling GetHashCode on a Vec3 member throws if that member was set to null, even
+            // though Equals accepts null.
+            num = num * 16777619 ^ GroundColorReflection.GetHashCode();
+            num = num * 16777619 ^ KeyColorReflection.GetHashCode();
+            num = num * 16777619 ^ SkyColorReflection.GetHashCode();
+            num = num * 16777619 ^ FieldFlagOverride0.GetHashCode();
+            num = num * 16777619 ^ TerrainReflectionsEnable.GetHashCode();
+            num = num * 16777619 ^ FieldFlagChanged0.GetHashCode();
+            num = num * 16777619 ^ SkyRenderEnable.GetHashCode();
+            return num * 16777619 ^ OverideOutdoorLightColors.GetHashCode();
+        }
+
+        protected Vec3 _GroundColorReflection = new Vec3();
+
+        protected Vec3 _KeyColorReflection = new Vec3();
+
+        protected Vec3 _SkyColorReflection = new Vec3();
+
+        protected byte _FieldFlagOverride0 = (byte)0;
+
+        protected bool _TerrainReflectionsEnable = false;
+
+        protected byte _FieldFlagChanged0 = (byte)0;
+
+        protected bool _SkyRenderEnable = false;
+
+        protected bool _OverideOutdoorLightColors = false;
+    }
+}

@@ -1,0 +1,14 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Has no fields of its own; only the class metadata is declared.
+	/// </summary>
+	[EbxClassMeta(53, 16, 96, "Contact")]
+	public class PlanetSlowdownZoneComponentData : GameComponentData
+	{
+	}
+}

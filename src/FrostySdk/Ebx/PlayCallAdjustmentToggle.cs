@@ -1,0 +1,108 @@
+using System.Collections.Generic;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx {
+    /// <summary>
+    /// A value-style struct; the equality and hash methods below define when two toggles count as
+    /// the same.
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "FootballGameplayShared")]
+    [TypeInfoGuid("30c34567-528e-f85d-2a54-9fc9ab0521af")]
+    [Guid("b7cca56b-4567-30c3-8e52-5df82a549fc9")]
+    public class PlayCallAdjustmentToggle {
+        [FieldIndex(4)]
+        [Hash(83296815)]
+        [EbxFieldMeta((ushort)68, 0u, typeof(PlayCallAdjustmentToggleOption), true, (ushort)34)]
+        public List<PlayCallAdjustmentToggleOption> Options {
+            get {
+                return this._Options;
+            }
+            set {
+                this._Options = value;
+            }
+        }
+
+        [Hash(-1574581789)]
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)8307, 8u, null, false, (ushort)0)]
+        public CString Display {
+            get {
+                return this._Display;
+            }
+            set {
+                this._Display = value;
+            }
+        }
+
+        [FieldIndex(3)]
+        [Hash(1424218900)]
+        [EbxFieldMeta((ushort)24819, 16u, null, false, (ushort)0)]
+        public int Key {
+            get {
+                return this._Key;
+            }
+            set {
+                this._Key = value;
+            }
+        }
+
+        [Hash(1164999213)]
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)24709, 20u, null, false, (ushort)0)]
+        public PlayCallAdjustmentBackend Backend {
+            get {
+                return this._Backend;
+            }
+            set {
+                this._Backend = value;
+            }
+        }
+
+        [FieldIndex(2)]
+        [Hash(-1959356891)]
+        [EbxFieldMeta((ushort)24709, 24u, null, false, (ushort)0)]
+        public PlayCallAdjustmentDisplayType DisplayType {
+            get {
+                return this._DisplayType;
+            }
+            set {
+                this._DisplayType = value;
+            }
+        }
+
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is PlayCallAdjustmentToggle)) {
+                return false;
+            }
+            PlayCallAdjustmentToggle other = (PlayCallAdjustmentToggle)obj;
+            // Options is compared by reference, so two toggles holding equal but separate option
+            // lists are unequal. Display is compared as string text.
+            return (object)this.Options == (object)other.Options && (string)this.Display == (string)other.Display && this.Key == other.Key && this.Backend == other.Backend && this.DisplayType == other.DisplayType;
+        }
+
+        /// <summary>
+        /// FNV-style mixing: start at the offset basis -2128831035 and, for each field, multiply by
+        /// 16777619 and then XOR.
+        /// </summary>
+        public override int GetHashCode() {
+            int num = -2128831035;
+            // Hashes the list reference, which matches the reference comparison in Equals.
+            num = num * 16777619 ^ this.Options.GetHashCode();
+            // Assumes Display is not null; a null CString here would throw.
+            num = num * 16777619 ^ this.Display.GetHashCode();
+            num = num * 16777619 ^ this.Key.GetHashCode();
+            num = num * 16777619 ^ this.Backend.GetHashCode();
+            return num * 16777619 ^ this.DisplayType.GetHashCode();
+        }
+
+        /// <summary>
+        /// Every reference field starts non-null, which keeps the hash code from failing on a fresh
+        /// toggle.
+        /// </summary>
+        protected List<PlayCallAdjustmentToggleOption> _Options = new List<PlayCallAdjustmentToggleOption>();
+        protected CString _Display = new CString();
+        protected int _Key;
+        protected PlayCallAdjustmentBackend _Backend;
+        protected PlayCallAdjustmentDisplayType _DisplayType;
+    }
+}

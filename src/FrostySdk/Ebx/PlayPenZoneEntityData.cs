@@ -1,0 +1,16 @@
+using FrostySdk;
+using FrostySdk.Ebx;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields; the 192-byte layout comes entirely from ZoneEntityData.
+	/// </summary>
+	[EbxClassMeta(53, 16, 192, "Contact")]
+	public class PlayPenZoneEntityData : ZoneEntityData
+	{
+	}
+}

@@ -1,0 +1,423 @@
+using FrostySdk;
+using FrostySdk.Ebx;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Stored as a 440-byte struct with 4-byte alignment. Fields sit 20 bytes apart, from offset 0
+	/// to 420, so the last ends at 440.
+	/// </summary>
+	[EbxClassMeta(41, 4, 440, "Contact")]
+	public class PlayerSystemNavigationBinding
+	{
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PlayerSystemNavigationBinding))
+			{
+				return false;
+			}
+			PlayerSystemNavigationBinding playerSystemNavigationBinding = (PlayerSystemNavigationBinding)obj;
+			// Equality boxes each AntRef and compares with object ==, so two bindings are equal
+			// only when every one of the 22 fields holds the very same AntRef instance; separately
+			// built AntRefs with equal contents do not match.
+			return (object)OnOrbit == (object)playerSystemNavigationBinding.OnOrbit && (object)OrbitLateralRotationSpeedRatio == (object)playerSystemNavigationBinding.OrbitLateralRotationSpeedRatio && (object)OrbitLateralInput == (object)playerSystemNavigationBinding.OrbitLateralInput && (object)OrbitVerticalRotationSpeedRatio == (object)playerSystemNavigationBinding.OrbitVerticalRotationSpeedRatio && (object)OrbitVerticalInput == (object)playerSystemNavigationBinding.OrbitVerticalInput && (object)MaxForwardSpeedRatio == (object)playerSystemNavigationBinding.MaxForwardSpeedRatio && (object)ForwardInput == (object)playerSystemNavigationBinding.ForwardInput && (object)MaxLateralSpeedRatio == (object)playerSystemNavigationBinding.MaxLateralSpeedRatio && (object)LateralInput == (object)playerSystemNavigationBinding.LateralInput && (object)MaxVerticalSpeedRatio == (object)playerSystemNavigationBinding.MaxVerticalSpeedRatio && (object)VerticalInput == (object)playerSystemNavigationBinding.VerticalInput && (object)LateralAimingInput == (object)playerSystemNavigationBinding.LateralAimingInput && (object)VerticalAimingInput == (object)playerSystemNavigationBinding.VerticalAimingInput && (object)ClusterLateralInput == (object)playerSystemNavigationBinding.ClusterLateralInput && (object)ClusterVerticalInput == (object)playerSystemNavigationBinding.ClusterVerticalInput && (object)HasTarget == (object)playerSystemNavigationBinding.HasTarget && (object)TabTargetting == (object)playerSystemNavigationBinding.TabTargetting && (object)Enabled == (object)playerSystemNavigationBinding.Enabled && (object)SelectInCluster == (object)playerSystemNavigationBinding.SelectInCluster && (object)SelectInSystem == (object)playerSystemNavigationBinding.SelectInSystem && (object)BackToCluster == (object)playerSystemNavigationBinding.BackToCluster && (object)ToAerialViewpoint == (object)playerSystemNavigationBinding.ToAerialViewpoint;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style mixing: start from the FNV offset basis as a signed int, then for each
+			// field multiply by the FNV prime and XOR in its hash. Unchecked int overflow wraps,
+			// which is intended.
+			int num = -2128831035;
+			// Fields are folded in the same order as the comparison in Equals; reordering them
+			// changes every hash value produced.
+			num = num * 16777619 ^ OnOrbit.GetHashCode();
+			num = num * 16777619 ^ OrbitLateralRotationSpeedRatio.GetHashCode();
+			num = num * 16777619 ^ OrbitLateralInput.GetHashCode();
+			num = num * 16777619 ^ OrbitVerticalRotationSpeedRatio.GetHashCode();
+			num = num * 16777619 ^ OrbitVerticalInput.GetHashCode();
+			num = num * 16777619 ^ MaxForwardSpeedRatio.GetHashCode();
+			num = num * 16777619 ^ ForwardInput.GetHashCode();
+			num = num * 16777619 ^ MaxLateralSpeedRatio.GetHashCode();
+			num = num * 16777619 ^ LateralInput.GetHashCode();
+			num = num * 16777619 ^ MaxVerticalSpeedRatio.GetHashCode();
+			num = num * 16777619 ^ VerticalInput.GetHashCode();
+			num = num * 16777619 ^ LateralAimingInput.GetHashCode();
+			num = num * 16777619 ^ VerticalAimingInput.GetHashCode();
+			num = num * 16777619 ^ ClusterLateralInput.GetHashCode();
+			num = num * 16777619 ^ ClusterVerticalInput.GetHashCode();
+			num = num * 16777619 ^ HasTarget.GetHashCode();
+			num = num * 16777619 ^ TabTargetting.GetHashCode();
+			num = num * 16777619 ^ Enabled.GetHashCode();
+			num = num * 16777619 ^ SelectInCluster.GetHashCode();
+			num = num * 16777619 ^ SelectInSystem.GetHashCode();
+			num = num * 16777619 ^ BackToCluster.GetHashCode();
+			// The last field is folded into the returned expression rather than assigned, giving
+			// 22 mixing steps in all.
+			return num * 16777619 ^ ToAerialViewpoint.GetHashCode();
+		}
+
+		/// <summary>
+		/// FieldIndex sets the serialization order and EbxFieldMeta gives the byte offset; both
+		/// must stay consistent with the stored layout.
+		/// </summary>
+		[FieldIndex(0)]
+		[EbxFieldMeta(32809, 0, null, false, 0)]
+		public AntRef OnOrbit
+		{
+			get
+			{
+				return _OnOrbit;
+			}
+			set
+			{
+				_OnOrbit = value;
+			}
+		}
+
+		[EbxFieldMeta(32809, 20, null, false, 0)]
+		[FieldIndex(1)]
+		public AntRef OrbitLateralRotationSpeedRatio
+		{
+			get
+			{
+				return _OrbitLateralRotationSpeedRatio;
+			}
+			set
+			{
+				_OrbitLateralRotationSpeedRatio = value;
+			}
+		}
+
+		[FieldIndex(2)]
+		[EbxFieldMeta(32809, 40, null, false, 0)]
+		public AntRef OrbitLateralInput
+		{
+			get
+			{
+				return _OrbitLateralInput;
+			}
+			set
+			{
+				_OrbitLateralInput = value;
+			}
+		}
+
+		[EbxFieldMeta(32809, 60, null, false, 0)]
+		[FieldIndex(3)]
+		public AntRef OrbitVerticalRotationSpeedRatio
+		{
+			get
+			{
+				return _OrbitVerticalRotationSpeedRatio;
+			}
+			set
+			{
+				_OrbitVerticalRotationSpeedRatio = value;
+			}
+		}
+
+		[FieldIndex(4)]
+		[EbxFieldMeta(32809, 80, null, false, 0)]
+		public AntRef OrbitVerticalInput
+		{
+			get
+			{
+				return _OrbitVerticalInput;
+			}
+			set
+			{
+				_OrbitVerticalInput = value;
+			}
+		}
+
+		[EbxFieldMeta(32809, 100, null, false, 0)]
+		[FieldIndex(5)]
+		public AntRef MaxForwardSpeedRatio
+		{
+			get
+			{
+				return _MaxForwardSpeedRatio;
+			}
+			set
+			{
+				_MaxForwardSpeedRatio = value;
+			}
+		}
+
+		[EbxFieldMeta(32809, 120, null, false, 0)]
+		[FieldIndex(6)]
+		public AntRef ForwardInput
+		{
+			get
+			{
+				return _ForwardInput;
+			}
+			set
+			{
+				_ForwardInput = value;
+			}
+		}
+
+		[EbxFieldMeta(32809, 140, null, false, 0)]
+		[FieldIndex(7)]
+		public AntRef MaxLateralSpeedRatio
+		{
+			get
+			{
+				return _MaxLateralSpeedRatio;
+			}
+			set
+			{
+				_MaxLateralSpeedRatio = value;
+			}
+		}
+
+		[FieldIndex(8)]
+		[EbxFieldMeta(32809, 160, null, false, 0)]
+		public AntRef LateralInput
+		{
+			get
+			{
+				return _LateralInput;
+			}
+			set
+			{
+				_LateralInput = value;
+			}
+		}
+
+		[FieldIndex(9)]
+		[EbxFieldMeta(32809, 180, null, false, 0)]
+		public AntRef MaxVerticalSpeedRatio
+		{
+			get
+			{
+				return _MaxVerticalSpeedRatio;
+			}
+			set
+			{
+				_MaxVerticalSpeedRatio = value;
+			}
+		}
+
+		[FieldIndex(10)]
+		[EbxFieldMeta(32809, 200, null, false, 0)]
+		public AntRef VerticalInput
+		{
+			get
+			{
+				return _VerticalInput;
+			}
+			set
+			{
+				_VerticalInput = value;
+			}
+		}
+
+		[FieldIndex(11)]
+		[EbxFieldMeta(32809, 220, null, false, 0)]
+		public AntRef LateralAimingInput
+		{
+			get
+			{
+				return _LateralAimingInput;
+			}
+			set
+			{
+				_LateralAimingInput = value;
+			}
+		}
+
+		[FieldIndex(12)]
+		[EbxFieldMeta(32809, 240, null, false, 0)]
+		public AntRef VerticalAimingInput
+		{
+			get
+			{
+				return _VerticalAimingInput;
+			}
+			set
+			{
+				_VerticalAimingInput = value;
+			}
+		}
+
+		[FieldIndex(13)]
+		[EbxFieldMeta(32809, 260, null, false, 0)]
+		public AntRef ClusterLateralInput
+		{
+			get
+			{
+				return _ClusterLateralInput;
+			}
+			set
+			{
+				_ClusterLateralInput = value;
+			}
+		}
+
+		[FieldIndex(14)]
+		[EbxFieldMeta(32809, 280, null, false, 0)]
+		public AntRef ClusterVerticalInput
+		{
+			get
+			{
+				return _ClusterVerticalInput;
+			}
+			set
+			{
+				_ClusterVerticalInput = value;
+			}
+		}
+
+		[FieldIndex(15)]
+		[EbxFieldMeta(32809, 300, null, false, 0)]
+		public AntRef HasTarget
+		{
+			get
+			{
+				return _HasTarget;
+			}
+			set
+			{
+				_HasTarget = value;
+			}
+		}
+
+		[FieldIndex(16)]
+		[EbxFieldMeta(32809, 320, null, false, 0)]
+		public AntRef TabTargetting
+		{
+			get
+			{
+				return _TabTargetting;
+			}
+			set
+			{
+				_TabTargetting = value;
+			}
+		}
+
+		[EbxFieldMeta(32809, 340, null, false, 0)]
+		[FieldIndex(17)]
+		public AntRef Enabled
+		{
+			get
+			{
+				return _Enabled;
+			}
+			set
+			{
+				_Enabled = value;
+			}
+		}
+
+		[EbxFieldMeta(32809, 360, null, false, 0)]
+		[FieldIndex(18)]
+		public AntRef SelectInCluster
+		{
+			get
+			{
+				return _SelectInCluster;
+			}
+			set
+			{
+				_SelectInCluster = value;
+			}
+		}
+
+		[FieldIndex(19)]
+		[EbxFieldMeta(32809, 380, null, false, 0)]
+		public AntRef SelectInSystem
+		{
+			get
+			{
+				return _SelectInSystem;
+			}
+			set
+			{
+				_SelectInSystem = value;
+			}
+		}
+
+		[FieldIndex(20)]
+		[EbxFieldMeta(32809, 400, null, false, 0)]
+		public AntRef BackToCluster
+		{
+			get
+			{
+				return _BackToCluster;
+			}
+			set
+			{
+				_BackToCluster = value;
+			}
+		}
+
+		[EbxFieldMeta(32809, 420, null, false, 0)]
+		[FieldIndex(21)]
+		public AntRef ToAerialViewpoint
+		{
+			get
+			{
+				return _ToAerialViewpoint;
+			}
+			set
+			{
+				_ToAerialViewpoint = value;
+			}
+		}
+
+		/// <summary>
+		/// Every backing field starts as a fresh AntRef, so a new binding never holds null
+		/// references, but two new bindings are not equal under Equals.
+		/// </summary>
+		protected AntRef _OnOrbit = new AntRef();
+
+		protected AntRef _OrbitLateralRotationSpeedRatio = new AntRef();
+
+		protected AntRef _OrbitLateralInput = new AntRef();
+
+		protected AntRef _OrbitVerticalRotationSpeedRatio = new AntRef();
+
+		protected AntRef _OrbitVerticalInput = new AntRef();
+
+		protected AntRef _MaxForwardSpeedRatio = new AntRef();
+
+		protected AntRef _ForwardInput = new AntRef();
+
+		protected AntRef _MaxLateralSpeedRatio = new AntRef();
+
+		protected AntRef _LateralInput = new AntRef();
+
+		protected AntRef _MaxVerticalSpeedRatio = new AntRef();
+
+		protected AntRef _VerticalInput = new AntRef();
+
+		protected AntRef _LateralAimingInput = new AntRef();
+
+		protected AntRef _VerticalAimingInput = new AntRef();
+
+		protected AntRef _ClusterLateralInput = new AntRef();
+
+		protected AntRef _ClusterVerticalInput = new AntRef();
+
+		protected AntRef _HasTarget = new AntRef();
+
+		protected AntRef _TabTargetting = new AntRef();
+
+		protected AntRef _Enabled = new AntRef();
+
+		protected AntRef _SelectInCluster = new AntRef();
+
+		protected AntRef _SelectInSystem = new AntRef();
+
+		protected AntRef _BackToCluster = new AntRef();
+
+		protected AntRef _ToAerialViewpoint = new AntRef();
+	}
+}

@@ -1,0 +1,17 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// <para>Namespace: Contact</para>
+	/// <para>DATA SIZE: 0x0 (0)</para>
+	/// <para>Alignment: 4</para>
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class PlayerSystemNavigationComponent : ClientGameComponent
+	{
+	}
+}

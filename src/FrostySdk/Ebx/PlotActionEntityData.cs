@@ -1,0 +1,32 @@
+using System;
+using FrostySdk;
+using FrostySdk.Ebx;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// The action reference starts at offset 12, directly after the inherited fields.
+	/// </summary>
+	[EbxClassMeta(53, 4, 36, "Plot")]
+	public class PlotActionEntityData : EntityData
+	{
+		[EbxFieldMeta(41, 12, null, false, 0)]
+		[FieldIndex(1)]
+		public PlotActionReference Action
+		{
+			get
+			{
+				return _Action;
+			}
+			set
+			{
+				_Action = value;
+			}
+		}
+
+		protected PlotActionReference _Action = new PlotActionReference();
+	}
+}

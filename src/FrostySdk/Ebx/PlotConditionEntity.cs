@@ -1,0 +1,18 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Inherits from <see cref="PropagatablePlotEntity">PropagatablePlotEntity</see>
+	/// <para>Namespace: Plot</para>
+	/// <para>DATA SIZE: 0x0 (0)</para>
+	/// <para>Alignment: 4</para>
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Plot")]
+	public class PlotConditionEntity : PropagatablePlotEntity
+	{
+	}
+}

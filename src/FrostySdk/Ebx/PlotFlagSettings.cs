@@ -1,0 +1,85 @@
+using FrostySdk.Attributes;
+
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// 28 bytes: a 16-byte flag reference at 0, the 8-byte telemetry block at 16, and the bool at
+	/// 24. FieldIndex, not offset, gives the order.
+	/// </summary>
+	[EbxClassMeta(41, 4, 28, "Contact")]
+	public class PlotFlagSettings
+	{
+		[EbxFieldMeta(41, 16u, null, false, 0), FieldIndex(2)]
+		public PlotFlagTelemetrySettings TelemetrySettings
+		{
+			get
+			{
+				return _TelemetrySettings;
+			}
+			set
+			{
+				_TelemetrySettings = value;
+			}
+		}
+
+		[EbxFieldMeta(32809, 0u, null, false, 0), FieldIndex(0)]
+		public PlotFlagReference PlotFlag
+		{
+			get
+			{
+				return _PlotFlag;
+			}
+			set
+			{
+				_PlotFlag = value;
+			}
+		}
+
+		[EbxFieldMeta(49325, 24u, null, false, 0), FieldIndex(1)]
+		public bool LogTelemetry
+		{
+			get
+			{
+				return _LogTelemetry;
+			}
+			set
+			{
+				_LogTelemetry = value;
+			}
+		}
+
+		/// <summary>
+		/// Both reference fields are compared with ==, so this equality depends on how those types
+		/// define that operator.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PlotFlagSettings))
+			{
+				return false;
+			}
+
+			PlotFlagSettings plotFlagSettings = (PlotFlagSettings)obj;
+			return (_PlotFlag == plotFlagSettings._PlotFlag) && (_TelemetrySettings == plotFlagSettings._TelemetrySettings) && LogTelemetry == plotFlagSettings.LogTelemetry;
+		}
+
+		/// <summary>
+		/// Same FNV mixing over the three fields that Equals compares, keeping hashes consistent
+		/// with equality.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = num * 16777619 ^ _PlotFlag.GetHashCode();
+			num = num * 16777619 ^ _TelemetrySettings.GetHashCode();
+			return num * 16777619 ^ LogTelemetry.GetHashCode();
+		}
+
+		protected PlotFlagReference _PlotFlag = new PlotFlagReference();
+
+		protected PlotFlagTelemetrySettings _TelemetrySettings = new PlotFlagTelemetrySettings();
+
+		protected bool _LogTelemetry;
+	}
+}

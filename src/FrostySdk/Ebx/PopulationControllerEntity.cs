@@ -1,0 +1,14 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Entity with no fields of its own; only class metadata is declared.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "BWCommon")]
+	public class PopulationControllerEntity : Entity
+	{
+	}
+}

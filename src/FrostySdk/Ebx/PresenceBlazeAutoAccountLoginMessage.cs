@@ -1,0 +1,14 @@
+using System;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Message with no fields, only metadata for lookup.
+    /// </summary>
+    [EbxClassMeta((ushort)36, (byte)8, (ushort)0, "Online")]
+    [Guid("80c1e2ef-c8e2-01ef-71c4-c7505f76967f")]
+    public class PresenceBlazeAutoAccountLoginMessage
+    {
+    }
+}

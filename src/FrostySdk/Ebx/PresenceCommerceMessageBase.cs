@@ -1,0 +1,14 @@
+using System;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Message base with no fields, only metadata for lookup.
+    /// </summary>
+    [EbxClassMeta((ushort)18468, (byte)255, (ushort)0, "Online")]
+    [Guid("19b91cc0-48e2-1d77-1caa-892404d4bebb")]
+    public class PresenceCommerceMessageBase
+    {
+    }
+}

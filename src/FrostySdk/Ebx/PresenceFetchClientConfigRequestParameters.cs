@@ -1,0 +1,14 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields to PresenceRequestParameters; only class metadata is declared.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class PresenceFetchClientConfigRequestParameters : PresenceRequestParameters
+	{
+	}
+}

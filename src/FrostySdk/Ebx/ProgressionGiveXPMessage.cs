@@ -1,0 +1,17 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	#region -- EBX --
+	/// <summary>
+	/// Carries no fields; only its class attribute describes it.
+	/// </summary>
+	[EbxClassMeta(32809, 8, 0, "Contact")]
+	public class ProgressionGiveXPMessage
+	{
+		public ProgressionGiveXPMessage()
+		{
+		}
+	}
+	#endregion
+}

@@ -1,0 +1,48 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.Resources;
+
+namespace FrostySdk.Ebx
+{
+	[TypeInfoGuidAttribute("323a2c9a-0eff-f174-145d-a4e65027da43")]
+	[EbxClassMeta(0x22, 0x08, 0x08, "ScenarioClientShared")]
+	[GuidAttribute("d85eeace-2c9a-323a-ff0e-74f1145da4e6")]
+	public class PrologueAvatarElement
+	{
+
+		protected CString _Filename;
+
+		[FieldIndex(0)]
+		[Hash(759097984)]
+		[EbxFieldMeta(0x2073, 0x00, null, false, 0)]
+		public CString Filename { get => _Filename; set => _Filename = value; }
+
+		/// <summary>
+		/// Value equality over Filename only. Two elements whose names cast to the same string are
+		/// equal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PrologueAvatarElement))
+				return false;
+
+			PrologueAvatarElement _type = obj as PrologueAvatarElement;
+			// Both sides are cast to string so the comparison is by text, not by CString
+			// reference.
+			if ((string)Filename != (string)_type.Filename) return false;
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-1a offset basis 2166136261 and prime 16777619. unchecked lets the basis wrap to
+			// a negative int instead of failing to compile.
+			int hash = unchecked((int)2166136261);
+			// Filename.GetHashCode() throws if Filename is null. Equals tolerates a null that
+			// casts cleanly, so a default-constructed element can compare but not hash.
+			hash = (hash * 16777619) ^ Filename.GetHashCode();
+
+			return hash;
+		}
+	}
+}

@@ -1,0 +1,42 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.Resources;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Third single-Filename element type with identical equality and hash behaviour. Keep all
+	/// three consistent if one changes.
+	/// </summary>
+	[TypeInfoGuidAttribute("aeae8d90-f0b3-040f-a186-232aa7a32e4b")]
+	[EbxClassMeta(0x22, 0x08, 0x08, "ScenarioClientShared")]
+	[GuidAttribute("7403f2eb-8d90-aeae-b3f0-0f04a186232a")]
+	public class PrologueSetupInfoElement
+	{
+
+		protected CString _Filename;
+
+		[FieldIndex(0)]
+		[Hash(759097984)]
+		[EbxFieldMeta(0x2073, 0x00, null, false, 0)]
+		public CString Filename { get => _Filename; set => _Filename = value; }
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PrologueSetupInfoElement))
+				return false;
+
+			PrologueSetupInfoElement _type = obj as PrologueSetupInfoElement;
+			if ((string)Filename != (string)_type.Filename) return false;
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ Filename.GetHashCode();
+
+			return hash;
+		}
+	}
+}

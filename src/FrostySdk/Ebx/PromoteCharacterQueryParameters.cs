@@ -1,0 +1,50 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	#region -- EBX --
+	/// <summary>
+	/// Request parameters holding a single string field.
+	/// </summary>
+	[EbxClassMeta(41, 8, 8, "OrbitShared")]
+	public class PromoteCharacterQueryParameters
+	{
+		[EbxFieldMeta(16509, 0, null, false, 0)]
+		[FieldIndex(0)]
+		public CString characterId
+		{
+			get { return _characterId; }
+			set
+			{
+				_characterId = value;
+			}
+		}
+
+		protected CString _characterId = default(CString);
+
+		/// <summary>
+		/// Compares by string content through the CString cast rather than by the wrapper instance.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PromoteCharacterQueryParameters)) return false;
+			PromoteCharacterQueryParameters classObject = (PromoteCharacterQueryParameters)obj;
+			if ((string)characterId != (string)classObject.characterId) return false;
+			return true;
+		}
+
+		/// <summary>
+		/// FNV-style seed and multiplier, the same scheme the other data classes use.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ characterId.GetHashCode();
+			return hash;
+		}
+
+
+	}
+	#endregion
+}

@@ -1,0 +1,52 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	#region -- EBX --
+	/// <summary>
+	/// Wraps the query parameters for a promote-character request.
+	/// </summary>
+	[EbxClassMeta(41, 8, 8, "OrbitShared")]
+	public class PromoteCharacterRequestData
+	{
+		[EbxFieldMeta(41, 0, null, false, 0)]
+		[FieldIndex(0)]
+		public PromoteCharacterQueryParameters parameters
+		{
+			get { return _parameters; }
+			set
+			{
+				_parameters = value;
+			}
+		}
+
+		/// <summary>
+		/// Starts with a parameters instance, so a new request never begins with a null parameters
+		/// field.
+		/// </summary>
+		protected PromoteCharacterQueryParameters _parameters = new PromoteCharacterQueryParameters();
+
+		/// <summary>
+		/// The parameters are compared by reference, since that class defines no == operator;
+		/// copies with the same content are unequal here.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PromoteCharacterRequestData)) return false;
+			PromoteCharacterRequestData classObject = (PromoteCharacterRequestData)obj;
+			if (parameters != classObject.parameters) return false;
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ parameters.GetHashCode();
+			return hash;
+		}
+
+
+	}
+	#endregion
+}

@@ -1,0 +1,112 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Animation binding made of five AntRef fields spaced 20 bytes apart, at offsets 0, 20, 40, 60
+    /// and 80.
+    /// </summary>
+    [EbxClassMeta((ushort)41, (byte)4, (ushort)100, "CasablancaShared")]
+    [GuidAttribute("6c222f7c-4a3e-aa3c-38c4-fd7f787a6abd")]
+    [ArrayGuid("23a56a32-83c5-9c7d-78b9-3813aa0052e8")]
+    public class PronePoseAdjustBinding
+    {
+        /// <summary>
+        /// Each AntRef is created up front, so the getters return an object even before anything is
+        /// read in.
+        /// </summary>
+        protected AntRef _RaycastUpdated = new AntRef();
+
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)41, 0u, null, false, (ushort)0)]
+        public AntRef RaycastUpdated
+        {
+            get { return _RaycastUpdated; }
+            set { _RaycastUpdated = value; }
+        }
+
+        protected AntRef _ProneLegDistanceFromGround = new AntRef();
+
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)41, 20u, null, false, (ushort)0)]
+        public AntRef ProneLegDistanceFromGround
+        {
+            get { return _ProneLegDistanceFromGround; }
+            set { _ProneLegDistanceFromGround = value; }
+        }
+
+        protected AntRef _ProneLegRaycastDirection = new AntRef();
+
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)41, 40u, null, false, (ushort)0)]
+        public AntRef ProneLegRaycastDirection
+        {
+            get { return _ProneLegRaycastDirection; }
+            set { _ProneLegRaycastDirection = value; }
+        }
+
+        protected AntRef _ProneLegAngle = new AntRef();
+
+        [FieldIndex(3)]
+        [EbxFieldMeta((ushort)41, 60u, null, false, (ushort)0)]
+        public AntRef ProneLegAngle
+        {
+            get { return _ProneLegAngle; }
+            set { _ProneLegAngle = value; }
+        }
+
+        protected AntRef _ProneOnBack = new AntRef();
+
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)41, 80u, null, false, (ushort)0)]
+        public AntRef ProneOnBack
+        {
+            get { return _ProneOnBack; }
+            set { _ProneOnBack = value; }
+        }
+
+        /// <summary>
+        /// Each field is compared by reference, so two bindings count as equal only when they hold
+        /// the very same AntRef instances. A null or foreign-type argument gives false.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+                return false;
+
+            if (!(obj is PronePoseAdjustBinding))
+                return false;
+
+            PronePoseAdjustBinding binding = (PronePoseAdjustBinding)obj;
+
+            return
+                ReferenceEquals(RaycastUpdated, binding.RaycastUpdated) &&
+                ReferenceEquals(ProneLegDistanceFromGround, binding.ProneLegDistanceFromGround) &&
+                ReferenceEquals(ProneLegRaycastDirection, binding.ProneLegRaycastDirection) &&
+                ReferenceEquals(ProneLegAngle, binding.ProneLegAngle) &&
+                ReferenceEquals(ProneOnBack, binding.ProneOnBack);
+        }
+
+        /// <summary>
+        /// Folds each AntRef's own GetHashCode in FNV style. A field set to null through its setter
+        /// makes this throw.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                // Same FNV basis and prime as GrenadeTokenList, applied to five fields in
+                // declaration order.
+                int result = (int)2166136261;
+
+                result = (result * 16777619) ^ RaycastUpdated.GetHashCode();
+                result = (result * 16777619) ^ ProneLegDistanceFromGround.GetHashCode();
+                result = (result * 16777619) ^ ProneLegRaycastDirection.GetHashCode();
+                result = (result * 16777619) ^ ProneLegAngle.GetHashCode();
+                result = (result * 16777619) ^ ProneOnBack.GetHashCode();
+
+                return result;
+            }
+        }
+    }
+}

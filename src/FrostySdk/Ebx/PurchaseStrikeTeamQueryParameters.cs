@@ -1,0 +1,47 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	#region -- EBX --
+	/// <summary>
+	/// Request parameters holding only a currency name.
+	/// </summary>
+	[EbxClassMeta(41, 8, 8, "OrbitShared")]
+	public class PurchaseStrikeTeamQueryParameters
+	{
+		[EbxFieldMeta(16509, 0, null, false, 0)]
+		[FieldIndex(0)]
+		public CString CurrencyName
+		{
+			get { return _CurrencyName; }
+			set
+			{
+				_CurrencyName = value;
+			}
+		}
+
+		protected CString _CurrencyName = default(CString);
+
+		/// <summary>
+		/// Compares by string content through the CString cast.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PurchaseStrikeTeamQueryParameters)) return false;
+			PurchaseStrikeTeamQueryParameters classObject = (PurchaseStrikeTeamQueryParameters)obj;
+			if ((string)CurrencyName != (string)classObject.CurrencyName) return false;
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ CurrencyName.GetHashCode();
+			return hash;
+		}
+
+
+	}
+	#endregion
+}

@@ -1,0 +1,51 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	#region -- EBX --
+	/// <summary>
+	/// Wraps the query parameters for a purchase request.
+	/// </summary>
+	[EbxClassMeta(41, 8, 8, "OrbitShared")]
+	public class PurchaseStrikeTeamRequestData
+	{
+		[EbxFieldMeta(41, 0, null, false, 0)]
+		[FieldIndex(0)]
+		public PurchaseStrikeTeamQueryParameters parameters
+		{
+			get { return _parameters; }
+			set
+			{
+				_parameters = value;
+			}
+		}
+
+		/// <summary>
+		/// Starts with a parameters instance, so a new request has no null parameters.
+		/// </summary>
+		protected PurchaseStrikeTeamQueryParameters _parameters = new PurchaseStrikeTeamQueryParameters();
+
+		/// <summary>
+		/// Reference comparison of the parameters, so equal content in separate instances does not
+		/// make two requests equal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PurchaseStrikeTeamRequestData)) return false;
+			PurchaseStrikeTeamRequestData classObject = (PurchaseStrikeTeamRequestData)obj;
+			if (parameters != classObject.parameters) return false;
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			int hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ parameters.GetHashCode();
+			return hash;
+		}
+
+
+	}
+	#endregion
+}

@@ -1,0 +1,47 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// A value type that wraps a single RecallStrikeTeamQueryParameters at offset 0.
+    /// </summary>
+    [EbxClassMeta(41, 8, 8, "OrbitShared")]
+    public class RecallStrikeTeamRequestData
+    {
+        [EbxFieldMeta(41, 0, null, false, 0)]
+        [FieldIndex(0)]
+        public RecallStrikeTeamQueryParameters parameters
+        {
+            get => _parameters;
+            set => _parameters = value;
+        }
+
+        /// <summary>
+        /// The == on line 728 does not call the overridden Equals, so it compares references.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is RecallStrikeTeamRequestData))
+                return false;
+
+            RecallStrikeTeamRequestData rhs = (RecallStrikeTeamRequestData)obj;
+            return parameters == rhs.parameters;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int offsetBasis = (int)2166136261;
+                // Calls GetHashCode on parameters, so parameters must not be null; the field
+                // starts out as a new instance.
+                offsetBasis = offsetBasis * 16777619 ^ parameters.GetHashCode();
+
+                return offsetBasis;
+            }
+        }
+
+        protected RecallStrikeTeamQueryParameters _parameters = new RecallStrikeTeamQueryParameters();
+    }
+}

@@ -1,0 +1,156 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Values are implicit and run from 0, so a member's position is its stored value; inserting
+    /// one shifts all later formats.
+    /// </summary>
+    [EbxClassMeta(24709, 0, 4, "RenderBase")]
+    [GuidAttribute("ed9c3543-14d7-79a0-370f-6dba30085c44")]
+    [TypeInfoGuidAttribute("79a014d7-0f37-ba6d-3008-5c449fed08c7")]
+    public enum RenderFormat
+    {
+        /// <summary>
+        /// Zero is the unknown format, so a zeroed field reads as unknown rather than as a real
+        /// format.
+        /// </summary>
+        RenderFormat_Unknown,
+        RenderFormat_R4G4_UNORM,
+        RenderFormat_R4G4B4A4_UNORM,
+        RenderFormat_R5G6B5_UNORM,
+        RenderFormat_B5G6R5_UNORM,
+        RenderFormat_R5G5B5A1_UNORM,
+        RenderFormat_R8_UNORM,
+        RenderFormat_R8_SNORM,
+        RenderFormat_R8_SRGB,
+        RenderFormat_R8_UINT,
+        RenderFormat_R8_SINT,
+        RenderFormat_R8G8_UNORM,
+        RenderFormat_R8G8_SNORM,
+        RenderFormat_R8G8_SRGB,
+        RenderFormat_R8G8_UINT,
+        RenderFormat_R8G8_SINT,
+        RenderFormat_R8G8B8_UNORM,
+        RenderFormat_R8G8B8_SRGB,
+        RenderFormat_R8G8B8A8_UNORM,
+        RenderFormat_R8G8B8A8_SNORM,
+        RenderFormat_R8G8B8A8_SRGB,
+        RenderFormat_R8G8B8A8_UINT,
+        RenderFormat_R8G8B8A8_SINT,
+        RenderFormat_B8G8R8A8_UNORM,
+        RenderFormat_B8G8R8A8_SRGB,
+        RenderFormat_R10G11B11_FLOAT,
+        RenderFormat_R11G11B10_FLOAT,
+        RenderFormat_R10G10B10A2_UNORM,
+        RenderFormat_R10G10B10A2_UINT,
+        RenderFormat_R9G9B9E5_FLOAT,
+        RenderFormat_R16_FLOAT,
+        RenderFormat_R16_UNORM,
+        RenderFormat_R16_SNORM,
+        RenderFormat_R16_UINT,
+        RenderFormat_R16_SINT,
+        RenderFormat_R16G16_FLOAT,
+        RenderFormat_R16G16_UNORM,
+        RenderFormat_R16G16_SNORM,
+        RenderFormat_R16G16_UINT,
+        RenderFormat_R16G16_SINT,
+        RenderFormat_R16G16B16A16_FLOAT,
+        RenderFormat_R16G16B16A16_UNORM,
+        RenderFormat_R16G16B16A16_SNORM,
+        RenderFormat_R16G16B16A16_UINT,
+        RenderFormat_R16G16B16A16_SINT,
+        RenderFormat_R32_FLOAT,
+        RenderFormat_R32_UINT,
+        RenderFormat_R32_SINT,
+        RenderFormat_R32G32_FLOAT,
+        RenderFormat_R32G32_UINT,
+        RenderFormat_R32G32_SINT,
+        RenderFormat_R32G32B32A32_FLOAT,
+        RenderFormat_R32G32B32A32_UINT,
+        RenderFormat_R32G32B32A32_SINT,
+        /// <summary>
+        /// Block-compressed formats begin here, after the uncompressed ones, and mostly come in
+        /// UNORM and SRGB pairs.
+        /// </summary>
+        RenderFormat_BC1_UNORM,
+        RenderFormat_BC1_SRGB,
+        RenderFormat_BC1A_UNORM,
+        RenderFormat_BC1A_SRGB,
+        RenderFormat_BC2_UNORM,
+        RenderFormat_BC2_SRGB,
+        RenderFormat_BC3_UNORM,
+        RenderFormat_BC3_SRGB,
+        RenderFormat_BC4_UNORM,
+        RenderFormat_BC5_UNORM,
+        RenderFormat_BC6U_FLOAT,
+        RenderFormat_BC6S_FLOAT,
+        RenderFormat_BC7_UNORM,
+        RenderFormat_BC7_SRGB,
+        RenderFormat_ETC1_UNORM,
+        RenderFormat_ETC1_SRGB,
+        RenderFormat_ETC2RGB_UNORM,
+        RenderFormat_ETC2RGB_SRGB,
+        RenderFormat_ETC2RGBA_UNORM,
+        RenderFormat_ETC2RGBA_SRGB,
+        RenderFormat_ETC2RGBA1_UNORM,
+        RenderFormat_ETC2RGBA1_SRGB,
+        RenderFormat_EAC_R11_UNORM,
+        RenderFormat_EAC_R11_SNORM,
+        RenderFormat_EAC_RG11_UNORM,
+        RenderFormat_EAC_RG11_SNORM,
+        RenderFormat_PVRTC1_4BPP_RGBA_UNORM,
+        RenderFormat_PVRTC1_4BPP_RGBA_SRGB,
+        RenderFormat_PVRTC1_4BPP_RGB_UNORM,
+        RenderFormat_PVRTC1_4BPP_RGB_SRGB,
+        RenderFormat_PVRTC1_2BPP_RGBA_UNORM,
+        RenderFormat_PVRTC1_2BPP_RGBA_SRGB,
+        RenderFormat_PVRTC1_2BPP_RGB_UNORM,
+        RenderFormat_PVRTC1_2BPP_RGB_SRGB,
+        RenderFormat_PVRTC2_4BPP_UNORM,
+        RenderFormat_PVRTC2_4BPP_SRGB,
+        RenderFormat_PVRTC2_2BPP_UNORM,
+        RenderFormat_PVRTC2_2BPP_SRGB,
+        RenderFormat_ASTC_4x4_UNORM,
+        RenderFormat_ASTC_4x4_SRGB,
+        RenderFormat_ASTC_5x4_UNORM,
+        RenderFormat_ASTC_5x4_SRGB,
+        RenderFormat_ASTC_5x5_UNORM,
+        RenderFormat_ASTC_5x5_SRGB,
+        RenderFormat_ASTC_6x5_UNORM,
+        RenderFormat_ASTC_6x5_SRGB,
+        RenderFormat_ASTC_6x6_UNORM,
+        RenderFormat_ASTC_6x6_SRGB,
+        RenderFormat_ASTC_8x5_UNORM,
+        RenderFormat_ASTC_8x5_SRGB,
+        RenderFormat_ASTC_8x6_UNORM,
+        RenderFormat_ASTC_8x6_SRGB,
+        RenderFormat_ASTC_8x8_UNORM,
+        RenderFormat_ASTC_8x8_SRGB,
+        RenderFormat_ASTC_10x5_UNORM,
+        RenderFormat_ASTC_10x5_SRGB,
+        RenderFormat_ASTC_10x6_UNORM,
+        RenderFormat_ASTC_10x6_SRGB,
+        RenderFormat_ASTC_10x8_UNORM,
+        RenderFormat_ASTC_10x8_SRGB,
+        RenderFormat_ASTC_10x10_UNORM,
+        RenderFormat_ASTC_10x10_SRGB,
+        RenderFormat_ASTC_12x10_UNORM,
+        RenderFormat_ASTC_12x10_SRGB,
+        RenderFormat_ASTC_12x12_UNORM,
+        RenderFormat_ASTC_12x12_SRGB,
+        /// <summary>
+        /// Depth and stencil formats come last, before the count.
+        /// </summary>
+        RenderFormat_D24_UNORM_S8_UINT,
+        RenderFormat_D24_FLOAT_S8_UINT,
+        RenderFormat_D32_FLOAT_S8_UINT,
+        RenderFormat_D16_UNORM,
+        RenderFormat_D24_UNORM,
+        RenderFormat_D32_FLOAT,
+        /// <summary>
+        /// Equals the number of real formats, for use as a bound only.
+        /// </summary>
+        RenderFormatCount
+    }
+}

@@ -1,0 +1,100 @@
+using System;
+using FrostySdk.Attributes;
+
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk.Managers;
+using FrostySdk;
+
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta((EbxFieldType)41, (EbxFieldCategory)4, (EbxFieldType)32, Namespace = "Contact")]
+	public partial class ResearchNexusLevelRequirement
+	{
+		#region -- Fields (Public) --
+		[FieldIndex((Int32)0), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)0, null)]
+		public PlotFlagReference NexusLevelPlotFlag
+		{
+			get { return _NexusLevelPlotFlag; }
+			set { _NexusLevelPlotFlag = value;}
+		}
+
+		[FieldIndex((Int32)1), EbxFieldMetaAttribute((EbxFieldType)49405, (UInt32)16, null)]
+		public Int32 Level
+		{
+			get { return _Level; }
+			set { _Level = value;}
+		}
+
+		[FieldIndex((Int32)2), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)20, null)]
+		public LocalizedStringReference DisplayName
+		{
+			get { return _DisplayName; }
+			set { _DisplayName = value;}
+		}
+
+		[FieldIndex((Int32)3), EbxFieldMetaAttribute((EbxFieldType)32809, (UInt32)24, null)]
+		public LocalizedStringReference Description
+		{
+			get { return _Description; }
+			set { _Description = value;}
+		}
+
+		[FieldIndex((Int32)4), EbxFieldMetaAttribute((EbxFieldType)53, (UInt32)28, typeof(TextureAsset), false, (EbxFieldType)0)]
+		public PointerRef NexusIcon
+		{
+			get { return _NexusIcon; }
+			set { _NexusIcon = value;}
+		}
+		#endregion
+
+		#region -- Fields (Protected) --
+		protected PlotFlagReference _NexusLevelPlotFlag = new PlotFlagReference();
+		protected Int32 _Level;
+		protected LocalizedStringReference _DisplayName = new LocalizedStringReference();
+		protected LocalizedStringReference _Description = new LocalizedStringReference();
+		protected PointerRef _NexusIcon;
+		#endregion
+		#region -- Internal Methods (Overrides) --
+		/// <summary>
+		/// Value equality over all five fields; null or any other type gives false.
+		/// </summary>
+		public override Boolean Equals(Object obj)
+		{
+			if ((obj == null || !(obj is ResearchNexusLevelRequirement)))
+				return false;
+
+			ResearchNexusLevelRequirement Other = (ResearchNexusLevelRequirement)obj;
+			// Uses == on each field; whether that compares values or references depends on each
+			// field's type.
+			return (NexusLevelPlotFlag == Other.NexusLevelPlotFlag && Level == Other.Level && DisplayName == Other.DisplayName && Description == Other.Description && NexusIcon == Other.NexusIcon);
+		}
+
+		/// <summary>
+		/// FNV-style mix: start with the offset basis, then multiply by the prime and XOR in each
+		/// field's hash. Changing the field order changes the result.
+		/// </summary>
+		public override Int32 GetHashCode()
+		{
+			Int32 FNV32Init = unchecked((Int32)0x811c9dc5);
+			Int32 FNV32Prime = 0x01000193;
+
+			// unchecked lets the multiplication wrap around on overflow instead of throwing.
+			unchecked
+			{
+				Int32 Result = FNV32Init;
+				Result = (Result * FNV32Prime) ^ NexusLevelPlotFlag.GetHashCode();
+				Result = (Result * FNV32Prime) ^ Level.GetHashCode();
+				Result = (Result * FNV32Prime) ^ DisplayName.GetHashCode();
+				Result = (Result * FNV32Prime) ^ Description.GetHashCode();
+				// NexusIcon is a struct-like PointerRef, so it is hashed directly with no null
+				// check.
+				Result = (Result * FNV32Prime) ^ NexusIcon.GetHashCode();
+				return Result;
+			}
+
+		}
+		#endregion
+	}
+}

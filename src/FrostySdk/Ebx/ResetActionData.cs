@@ -1,0 +1,14 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Action data type with no fields of its own; only its class metadata is carried.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "ContactCamera")]
+	public class ResetActionData : ActionData
+	{
+	}
+}

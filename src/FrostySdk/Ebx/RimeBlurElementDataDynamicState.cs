@@ -1,0 +1,69 @@
+using System;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Runtime state holding only the base layout and one change flag, at offset 192.
+	/// </summary>
+	[FrostySdk.Attributes.GuidAttribute("4174bba5-bb1b-9e59-36d1-4960ae7a84f8")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)208, "RimeElements")]
+	public class RimeBlurElementDataDynamicState
+	{
+		[FrostySdk.Attributes.FieldIndexAttribute(0)]
+		[FrostySdk.Attributes.HashAttribute(-27271206)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		public FrostySdk.Ebx.RimeBaseLayoutData BaseLayoutData
+		{
+			get
+			{
+				return this._BaseLayoutData;
+			}
+			set
+			{
+				this._BaseLayoutData = value;
+			}
+		}
+
+		[FrostySdk.Attributes.FieldIndexAttribute(1)]
+		[FrostySdk.Attributes.HashAttribute(-673607336)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24771, 192u, null, false, (ushort)0)]
+		public System.Byte FieldFlagChanged0
+		{
+			get
+			{
+				return this._FieldFlagChanged0;
+			}
+			set
+			{
+				this._FieldFlagChanged0 = value;
+			}
+		}
+
+		/// <summary>
+		/// BaseLayoutData is compared with ==, so it is reference equality unless that type
+		/// overloads the operator.
+		/// </summary>
+		public override Boolean Equals(Object obj)
+		{
+			if (obj == null) return false;
+			if (!(obj is FrostySdk.Ebx.RimeBlurElementDataDynamicState)) return false;
+			FrostySdk.Ebx.RimeBlurElementDataDynamicState casted = (FrostySdk.Ebx.RimeBlurElementDataDynamicState)(obj);
+			return (BaseLayoutData == casted.BaseLayoutData && FieldFlagChanged0 == casted.FieldFlagChanged0);
+		}
+
+		/// <summary>
+		/// Hash mixing uses the same two fields and order as Equals. A null BaseLayoutData throws
+		/// here.
+		/// </summary>
+		public override Int32 GetHashCode()
+		{
+			Int32 hash = (Int32)(-2128831035);
+			hash = unchecked((hash * 16777619) ^ BaseLayoutData.GetHashCode());
+			hash = unchecked((hash * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			return hash;
+		}
+
+		protected FrostySdk.Ebx.RimeBaseLayoutData _BaseLayoutData = new FrostySdk.Ebx.RimeBaseLayoutData();
+		protected System.Byte _FieldFlagChanged0;
+	}
+}

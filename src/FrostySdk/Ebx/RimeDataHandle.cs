@@ -1,0 +1,11 @@
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Handle type with no fields shown.
+	/// </summary>
+	[FrostySdk.Attributes.GuidAttribute("aa1bfbc8-e953-d4d6-5e38-0f0090256c61")]
+	[FrostySdk.Attributes.EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "Rime")]
+	public class RimeDataHandle
+	{
+	}
+}

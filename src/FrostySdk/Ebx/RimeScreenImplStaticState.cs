@@ -1,0 +1,324 @@
+using FrostySdk.Attributes;
+
+
+namespace FrostySdk.Ebx
+{
+	#pragma warning disable CS1591
+	#pragma warning disable CS1723
+	
+	
+	/// <summary>
+	/// guid:                       a1df54b8-3689-0b0c-28b5-e385e37d00f2
+	/// original size:              64 bytes
+	/// alignment:                  8
+	/// </summary>
+	[GuidAttribute("a1df54b8-3689-0b0c-28b5-e385e37d00f2")]
+	[EbxClassMetaAttribute((ushort)(34), (byte)8, (ushort)(64), (string)("Rime"))]
+	public class RimeScreenImplStaticState
+	{
+		/// <summary>
+		/// Handle and settings fields start as fresh instances so the hash code calls below never
+		/// meet null on a newly constructed object.
+		/// </summary>
+		protected RimeScreenSamplerSettings _ScreenSamplerSettings = new RimeScreenSamplerSettings();
+		protected RenderViewHandle _RenderViewHandle = new RenderViewHandle();
+		protected RimeDataHandle _RootWidget = new RimeDataHandle();
+		/// <summary>
+		/// PointerRef fields are left at their default value and are not constructed here.
+		/// </summary>
+		protected PointerRef _RenderTarget;
+		protected PointerRef _ScreenData;
+		protected uint _FieldFlagChanged0;
+		protected RimeScreenProjectionMode _ProjectionMode;
+		protected float _FieldOfView;
+		protected int _UpdateOrder;
+		protected RimeScreenRenderingPass _RenderPass;
+		protected LocalPlayerViewId _ViewId;
+		protected LocalPlayerId _LocalPlayerId;
+		protected float _ZPlane;
+		protected ushort _Compartment;
+		protected bool _UseGameViewProjection;
+		protected bool _CreateRenderTargetStencil;
+		protected bool _ValidateAllowEarlyStart;
+		protected bool _CenterScreen;
+
+		/// <summary>
+		/// The type argument names the asset class the reference is expected to point at, here a
+		/// texture asset.
+		/// </summary>
+		[HashAttribute(-1784481096)]
+		[FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute((ushort)(49), (uint)0, (System.Type)(typeof(FrostySdk.Ebx.TextureBaseAsset)), (bool)(false), (ushort)(0))]
+		public PointerRef RenderTarget { 
+			get {
+				return _RenderTarget;
+			}
+			set {
+				_RenderTarget = value;
+			}
+		}
+		/// <summary>
+		/// Offsets 0 and 8 hold the two 8-byte references, so ScreenSamplerSettings begins at 16.
+		/// </summary>
+		[EbxFieldMetaAttribute((ushort)(49), (uint)8, (System.Type)(typeof(FrostySdk.Ebx.RimeScreenData)), (bool)(false), (ushort)(0))]
+		[HashAttribute(916858545)]
+		[FieldIndexAttribute(13)]
+		public PointerRef ScreenData { 
+			get {
+				return _ScreenData;
+			}
+			set {
+				_ScreenData = value;
+			}
+		}
+		[FieldIndexAttribute(16)]
+		[HashAttribute(-171565188)]
+		[EbxFieldMetaAttribute((ushort)(16418), (uint)16, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public RimeScreenSamplerSettings ScreenSamplerSettings { 
+			get {
+				return _ScreenSamplerSettings;
+			}
+			set {
+				_ScreenSamplerSettings = value;
+			}
+		}
+		/// <summary>
+		/// A uint here, while the dynamic state uses ushort and other classes a byte, for a field
+		/// of the same name and hash; widths are per class and must match each layout.
+		/// </summary>
+		[EbxFieldMetaAttribute((ushort)(24835), (uint)32, (System.Type)(null), (bool)(false), (ushort)(0))]
+		[FieldIndexAttribute(17)]
+		[HashAttribute(-673607336)]
+		public uint FieldFlagChanged0 { 
+			get {
+				return _FieldFlagChanged0;
+			}
+			set {
+				_FieldFlagChanged0 = value;
+			}
+		}
+		
+		[FieldIndexAttribute(11)]
+		[EbxFieldMetaAttribute((ushort)(24709), (uint)36, (System.Type)(null), (bool)(false), (ushort)(0))]
+		[HashAttribute(-1430526474)]
+		public RimeScreenProjectionMode ProjectionMode { 
+			get {
+				return _ProjectionMode;
+			}
+			set {
+				_ProjectionMode = value;
+			}
+		}
+		
+		[EbxFieldMetaAttribute((ushort)(24883), (uint)40, (System.Type)(null), (bool)(false), (ushort)(0))]
+		[FieldIndexAttribute(2)]
+		[HashAttribute(-192706002)]
+		public float FieldOfView { 
+			get {
+				return _FieldOfView;
+			}
+			set {
+				_FieldOfView = value;
+			}
+		}
+		
+		[HashAttribute(800424544)]
+		[EbxFieldMetaAttribute((ushort)(24819), (uint)44, (System.Type)(null), (bool)(false), (ushort)(0))]
+		[FieldIndexAttribute(9)]
+		public int UpdateOrder { 
+			get {
+				return _UpdateOrder;
+			}
+			set {
+				_UpdateOrder = value;
+			}
+		}
+		
+		[EbxFieldMetaAttribute((ushort)(24709), (uint)48, (System.Type)(null), (bool)(false), (ushort)(0))]
+		[HashAttribute(-1947384466)]
+		[FieldIndexAttribute(8)]
+		public RimeScreenRenderingPass RenderPass { 
+			get {
+				return _RenderPass;
+			}
+			set {
+				_RenderPass = value;
+			}
+		}
+		[FieldIndexAttribute(15)]
+		[HashAttribute(7956500)]
+		[EbxFieldMetaAttribute((ushort)(24709), (uint)52, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public LocalPlayerViewId ViewId { 
+			get {
+				return _ViewId;
+			}
+			set {
+				_ViewId = value;
+			}
+		}
+		
+		[EbxFieldMetaAttribute((ushort)(24709), (uint)56, (System.Type)(null), (bool)(false), (ushort)(0))]
+		[HashAttribute(1869848348)]
+		[FieldIndexAttribute(14)]
+		public LocalPlayerId LocalPlayerId { 
+			get {
+				return _LocalPlayerId;
+			}
+			set {
+				_LocalPlayerId = value;
+			}
+		}
+		[FieldIndexAttribute(3)]
+		[HashAttribute(-590356208)]
+		[EbxFieldMetaAttribute((ushort)(24883), (uint)60, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public float ZPlane { 
+			get {
+				return _ZPlane;
+			}
+			set {
+				_ZPlane = value;
+			}
+		}
+		
+		/// <summary>
+		/// The ushort at 64 and the four bools at 66 to 69 run past the 64-byte size in the class
+		/// header, so size and offsets here cannot both be trusted as a bound.
+		/// </summary>
+		[HashAttribute(2001440860)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((ushort)(24803), (uint)64, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public ushort Compartment { 
+			get {
+				return _Compartment;
+			}
+			set {
+				_Compartment = value;
+			}
+		}
+		
+		[FieldIndexAttribute(12)]
+		[HashAttribute(20855424)]
+		[EbxFieldMetaAttribute((ushort)(24739), (uint)66, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public bool UseGameViewProjection { 
+			get {
+				return _UseGameViewProjection;
+			}
+			set {
+				_UseGameViewProjection = value;
+			}
+		}
+		
+		[HashAttribute(-107801676)]
+		[FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute((ushort)(24739), (uint)67, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public bool CreateRenderTargetStencil { 
+			get {
+				return _CreateRenderTargetStencil;
+			}
+			set {
+				_CreateRenderTargetStencil = value;
+			}
+		}
+		
+		[HashAttribute(-183988616)]
+		[FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute((ushort)(24739), (uint)68, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public bool ValidateAllowEarlyStart { 
+			get {
+				return _ValidateAllowEarlyStart;
+			}
+			set {
+				_ValidateAllowEarlyStart = value;
+			}
+		}
+		
+		[FieldIndexAttribute(10)]
+		[HashAttribute(-855436315)]
+		[EbxFieldMetaAttribute((ushort)(24739), (uint)69, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public bool CenterScreen { 
+			get {
+				return _CenterScreen;
+			}
+			set {
+				_CenterScreen = value;
+			}
+		}
+		
+		/// <summary>
+		/// Starts at offset 70, an odd spot for an embedded structure, and RootWidget follows six
+		/// bytes later at 76.
+		/// </summary>
+		[EbxFieldMetaAttribute((ushort)(34), (uint)70, (System.Type)(null), (bool)(false), (ushort)(0))]
+		[FieldIndexAttribute(0)]
+		[HashAttribute(1347461606)]
+		public RenderViewHandle RenderViewHandle { 
+			get {
+				return _RenderViewHandle;
+			}
+			set {
+				_RenderViewHandle = value;
+			}
+		}
+		[FieldIndexAttribute(7)]
+		[HashAttribute(-867020742)]
+		[EbxFieldMetaAttribute((ushort)(34), (uint)76, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public RimeDataHandle RootWidget { 
+			get {
+				return _RootWidget;
+			}
+			set {
+				_RootWidget = value;
+			}
+		}
+
+
+		public RimeScreenImplStaticState()
+		{
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is RimeScreenImplStaticState))
+			{
+				return false;
+			}
+
+			var b = (RimeScreenImplStaticState)obj;
+			// RenderTarget and ScreenData go through PointerRef's own == against an object
+			// operand, while the embedded structures are compared by reference only.
+			return (RenderTarget == (object)b.RenderTarget) && (ScreenData == (object)b.ScreenData) && ((object)ScreenSamplerSettings == (object)b.ScreenSamplerSettings) && (FieldFlagChanged0 == b.FieldFlagChanged0) && (ProjectionMode == b.ProjectionMode) && FieldOfView == b.FieldOfView && UpdateOrder == b.UpdateOrder && (RenderPass == b.RenderPass) && (ViewId == b.ViewId) && (LocalPlayerId == b.LocalPlayerId) && ZPlane == b.ZPlane && Compartment == b.Compartment && UseGameViewProjection == b.UseGameViewProjection && CreateRenderTargetStencil == b.CreateRenderTargetStencil && ValidateAllowEarlyStart == b.ValidateAllowEarlyStart && CenterScreen == b.CenterScreen && ((object)RenderViewHandle == (object)b.RenderViewHandle) && ((object)RootWidget == (object)b.RootWidget);
+		}
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				const int p = 16777619;
+				int hash = (int)2166136261;
+
+				// Hashing dereferences each member, so a property set to null throws here instead
+				// of yielding a hash.
+				hash = (hash * p) ^ RenderTarget.GetHashCode();
+				hash = (hash * p) ^ ScreenData.GetHashCode();
+				hash = (hash * p) ^ ScreenSamplerSettings.GetHashCode();
+				hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * p) ^ ProjectionMode.GetHashCode();
+				hash = (hash * p) ^ FieldOfView.GetHashCode();
+				hash = (hash * p) ^ UpdateOrder.GetHashCode();
+				hash = (hash * p) ^ RenderPass.GetHashCode();
+				hash = (hash * p) ^ ViewId.GetHashCode();
+				hash = (hash * p) ^ LocalPlayerId.GetHashCode();
+				hash = (hash * p) ^ ZPlane.GetHashCode();
+				hash = (hash * p) ^ Compartment.GetHashCode();
+				hash = (hash * p) ^ UseGameViewProjection.GetHashCode();
+				hash = (hash * p) ^ CreateRenderTargetStencil.GetHashCode();
+				hash = (hash * p) ^ ValidateAllowEarlyStart.GetHashCode();
+				hash = (hash * p) ^ CenterScreen.GetHashCode();
+				hash = (hash * p) ^ RenderViewHandle.GetHashCode();
+				hash = (hash * p) ^ RootWidget.GetHashCode();
+
+				return hash;
+			}
+		}
+	}
+}

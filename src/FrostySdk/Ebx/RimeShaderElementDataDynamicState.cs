@@ -1,0 +1,117 @@
+using FrostySdk.Attributes;
+
+
+namespace FrostySdk.Ebx
+{
+	#pragma warning disable CS1591
+	#pragma warning disable CS1723
+	
+	
+	/// <summary>
+	/// guid:                       c6eaa327-2a86-ab63-45bd-f49c99fcdb1c
+	/// original size:              240 bytes
+	/// alignment:                  16
+	/// </summary>
+	[GuidAttribute("c6eaa327-2a86-ab63-45bd-f49c99fcdb1c")]
+	[EbxClassMetaAttribute((ushort)(34), (byte)16, (ushort)(240), (string)("RimeElements"))]
+	public class RimeShaderElementDataDynamicState
+	{
+		/// <summary>
+		/// BaseLayoutData fills offsets 0 to 191 and needs the 16-byte alignment of this class;
+		/// Shader follows at 192.
+		/// </summary>
+		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();
+		protected SurfaceShaderInstanceDataStruct _Shader = new SurfaceShaderInstanceDataStruct();
+		protected ShaderParameterBlockHandle _ShaderParameterBlock = new ShaderParameterBlockHandle();
+		protected byte _FieldFlagChanged0;
+
+		[HashAttribute(-27271206)]
+		[EbxFieldMetaAttribute((ushort)(16418), (uint)0, (System.Type)(null), (bool)(false), (ushort)(0))]
+		[FieldIndexAttribute(0)]
+		public RimeBaseLayoutData BaseLayoutData { 
+			get {
+				return _BaseLayoutData;
+			}
+			set {
+				_BaseLayoutData = value;
+			}
+		}
+		[HashAttribute(-101486922)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((ushort)(34), (uint)192, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public SurfaceShaderInstanceDataStruct Shader { 
+			get {
+				return _Shader;
+			}
+			set {
+				_Shader = value;
+			}
+		}
+		/// <summary>
+		/// Offsets 248 and 250 lie past the 240-byte size in the header, so the flag byte and the
+		/// handle after it are placed by these offsets, not by that size.
+		/// </summary>
+		[HashAttribute(-673607336)]
+		[FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute((ushort)(24771), (uint)248, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public byte FieldFlagChanged0 { 
+			get {
+				return _FieldFlagChanged0;
+			}
+			set {
+				_FieldFlagChanged0 = value;
+			}
+		}
+		
+		/// <summary>
+		/// The handle starts at 250, leaving one byte of padding after the flag at 248.
+		/// </summary>
+		[HashAttribute(1945411361)]
+		[FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute((ushort)(34), (uint)250, (System.Type)(null), (bool)(false), (ushort)(0))]
+		public ShaderParameterBlockHandle ShaderParameterBlock { 
+			get {
+				return _ShaderParameterBlock;
+			}
+			set {
+				_ShaderParameterBlock = value;
+			}
+		}
+
+
+		public RimeShaderElementDataDynamicState()
+		{
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is RimeShaderElementDataDynamicState))
+			{
+				return false;
+			}
+
+			var b = (RimeShaderElementDataDynamicState)obj;
+			// All three embedded structures use reference equality; only the flag byte is compared
+			// by value.
+			return ((object)BaseLayoutData == (object)b.BaseLayoutData) && ((object)Shader == (object)b.Shader) && (FieldFlagChanged0 == b.FieldFlagChanged0) && ((object)ShaderParameterBlock == (object)b.ShaderParameterBlock);
+		}
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				const int p = 16777619;
+				int hash = (int)2166136261;
+
+				// Hashing calls through each embedded structure, so replacing one with null throws
+				// here.
+				hash = (hash * p) ^ BaseLayoutData.GetHashCode();
+				hash = (hash * p) ^ Shader.GetHashCode();
+				hash = (hash * p) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * p) ^ ShaderParameterBlock.GetHashCode();
+
+				return hash;
+			}
+		}
+	}
+}

@@ -1,0 +1,14 @@
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Base for DebugRotationController; declares no fields of its own.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "ContactCamera")]
+	public class RotationController : ModifierController
+	{
+	}
+}

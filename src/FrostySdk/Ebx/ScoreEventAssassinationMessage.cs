@@ -1,0 +1,15 @@
+#pragma warning disable CS1591
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// No fields; only its class metadata is declared.
+	/// </summary>
+	[EbxClassMeta(32809, 8, 0, "Contact")]
+	public class ScoreEventAssassinationMessage
+	{
+	}
+}

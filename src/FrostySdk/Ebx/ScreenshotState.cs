@@ -1,0 +1,626 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Record type for the screenshot and frame-sequence capture settings. It has 33 properties,
+    /// and Equals and GetHashCode each list every one of them. A property missed in either method
+    /// makes equal objects disagree or hash differently.
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)112, "RenderBase")]
+    [Guid("2da6b345-f25e-671c-e23f-ec4b95ab2470")]
+    public class ScreenshotState
+    {
+        /// <summary>
+        /// CString fields start as default(CString). They are compared through their string
+        /// conversion in Equals and hashed through CString.GetHashCode.
+        /// </summary>
+        protected CString _ExplicitFileName = default(CString);
+        protected CString _RenderLayers = default(CString);
+        protected CString _GpuCaptureName = default(CString);
+        protected int _Width;
+        protected uint _FieldFlagChanged0;
+        protected ScreenshotFrameNamingMode _FrameNamingMode;
+        protected int _StartingYPos;
+        protected int _ScaleHeight;
+        protected int _StartingXPos;
+        protected int _SequenceLength;
+        protected int _SequenceIndex;
+        protected int _RepeatFrames;
+        protected ScreenshotLayerMode _LayerMode;
+        protected int _AntiAliasMultiplier;
+        protected int _ScaleWidth;
+        protected uint _Quality;
+        protected ScreenshotFormat _Format;
+        protected uint _ByFrame;
+        protected int _Height;
+        protected int _ResolutionMultiplier;
+        protected int _CaptureEveryNFrames;
+        protected uint _FramePadding;
+        protected int _PngCompressionLevel;
+        protected int _DelayFrames;
+        protected bool _Overwrite;
+        protected bool _SurroundCapture;
+        protected bool _DebugRenderingTextQueueEnable;
+        protected bool _UseNativeFileSystem;
+        protected bool _UniqueSessionNames;
+        protected bool _AlphaEnable;
+        protected bool _UploadToJuice;
+        protected bool _ResetCounter;
+        protected bool _DebugRenderingEnable;
+
+        /// <summary>
+        /// FieldIndex values here run 0 to 32 in an order unrelated to the declaration order or to
+        /// the second EbxFieldMeta argument. Keep each attribute with its own property when moving
+        /// code.
+        /// </summary>
+        [FieldIndex(0)]
+        [Hash(-183776587)]
+        [EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
+        public CString ExplicitFileName
+        {
+            get
+            {
+                return _ExplicitFileName;
+            }
+            set
+            {
+                _ExplicitFileName = value;
+            }
+        }
+
+        [FieldIndex(3)]
+        [Hash(-1707930266)]
+        [EbxFieldMeta((ushort)8307, 8u, null, false, (ushort)0)]
+        public CString RenderLayers
+        {
+            get
+            {
+                return _RenderLayers;
+            }
+            set
+            {
+                _RenderLayers = value;
+            }
+        }
+
+        [FieldIndex(13)]
+        [Hash(1240032770)]
+        [EbxFieldMeta((ushort)8307, 16u, null, false, (ushort)0)]
+        public CString GpuCaptureName
+        {
+            get
+            {
+                return _GpuCaptureName;
+            }
+            set
+            {
+                _GpuCaptureName = value;
+            }
+        }
+
+        [FieldIndex(16)]
+        [Hash(-323082323)]
+        [EbxFieldMeta((ushort)24819, 24u, null, false, (ushort)0)]
+        public int Width
+        {
+            get
+            {
+                return _Width;
+            }
+            set
+            {
+                _Width = value;
+            }
+        }
+
+        /// <summary>
+        /// Shares its Hash value with FieldFlagChanged0 in ScreenshotDynamicState, but is a uint
+        /// here and a byte there.
+        /// </summary>
+        [FieldIndex(32)]
+        [Hash(-673607336)]
+        [EbxFieldMeta((ushort)24835, 28u, null, false, (ushort)0)]
+        public uint FieldFlagChanged0
+        {
+            get
+            {
+                return _FieldFlagChanged0;
+            }
+            set
+            {
+                _FieldFlagChanged0 = value;
+            }
+        }
+
+        /// <summary>
+        /// Enum-typed properties share one EbxFieldMeta first argument (24709), just as all int
+        /// ones share 24819, uint ones 24835, bool ones 24739 and CString ones 8307.
+        /// </summary>
+        [FieldIndex(4)]
+        [Hash(1552149516)]
+        [EbxFieldMeta((ushort)24709, 32u, null, false, (ushort)0)]
+        public ScreenshotFrameNamingMode FrameNamingMode
+        {
+            get
+            {
+                return _FrameNamingMode;
+            }
+            set
+            {
+                _FrameNamingMode = value;
+            }
+        }
+
+        [FieldIndex(15)]
+        [Hash(798445545)]
+        [EbxFieldMeta((ushort)24819, 36u, null, false, (ushort)0)]
+        public int StartingYPos
+        {
+            get
+            {
+                return _StartingYPos;
+            }
+            set
+            {
+                _StartingYPos = value;
+            }
+        }
+
+        [FieldIndex(24)]
+        [Hash(-1542629324)]
+        [EbxFieldMeta((ushort)24819, 40u, null, false, (ushort)0)]
+        public int ScaleHeight
+        {
+            get
+            {
+                return _ScaleHeight;
+            }
+            set
+            {
+                _ScaleHeight = value;
+            }
+        }
+
+        [FieldIndex(14)]
+        [Hash(-892160293)]
+        [EbxFieldMeta((ushort)24819, 44u, null, false, (ushort)0)]
+        public int StartingXPos
+        {
+            get
+            {
+                return _StartingXPos;
+            }
+            set
+            {
+                _StartingXPos = value;
+            }
+        }
+
+        [FieldIndex(30)]
+        [Hash(1821451382)]
+        [EbxFieldMeta((ushort)24819, 48u, null, false, (ushort)0)]
+        public int SequenceLength
+        {
+            get
+            {
+                return _SequenceLength;
+            }
+            set
+            {
+                _SequenceLength = value;
+            }
+        }
+
+        [FieldIndex(29)]
+        [Hash(1460236670)]
+        [EbxFieldMeta((ushort)24819, 52u, null, false, (ushort)0)]
+        public int SequenceIndex
+        {
+            get
+            {
+                return _SequenceIndex;
+            }
+            set
+            {
+                _SequenceIndex = value;
+            }
+        }
+
+        [FieldIndex(18)]
+        [Hash(-1330144536)]
+        [EbxFieldMeta((ushort)24819, 56u, null, false, (ushort)0)]
+        public int RepeatFrames
+        {
+            get
+            {
+                return _RepeatFrames;
+            }
+            set
+            {
+                _RepeatFrames = value;
+            }
+        }
+
+        [FieldIndex(2)]
+        [Hash(1549566203)]
+        [EbxFieldMeta((ushort)24709, 60u, null, false, (ushort)0)]
+        public ScreenshotLayerMode LayerMode
+        {
+            get
+            {
+                return _LayerMode;
+            }
+            set
+            {
+                _LayerMode = value;
+            }
+        }
+
+        [FieldIndex(5)]
+        [Hash(1136952110)]
+        [EbxFieldMeta((ushort)24819, 64u, null, false, (ushort)0)]
+        public int AntiAliasMultiplier
+        {
+            get
+            {
+                return _AntiAliasMultiplier;
+            }
+            set
+            {
+                _AntiAliasMultiplier = value;
+            }
+        }
+
+        [FieldIndex(23)]
+        [Hash(1283847274)]
+        [EbxFieldMeta((ushort)24819, 68u, null, false, (ushort)0)]
+        public int ScaleWidth
+        {
+            get
+            {
+                return _ScaleWidth;
+            }
+            set
+            {
+                _ScaleWidth = value;
+            }
+        }
+
+        [FieldIndex(25)]
+        [Hash(-861411051)]
+        [EbxFieldMeta((ushort)24835, 72u, null, false, (ushort)0)]
+        public uint Quality
+        {
+            get
+            {
+                return _Quality;
+            }
+            set
+            {
+                _Quality = value;
+            }
+        }
+
+        [FieldIndex(1)]
+        [Hash(1197401159)]
+        [EbxFieldMeta((ushort)24709, 76u, null, false, (ushort)0)]
+        public ScreenshotFormat Format
+        {
+            get
+            {
+                return _Format;
+            }
+            set
+            {
+                _Format = value;
+            }
+        }
+
+        [FieldIndex(27)]
+        [Hash(378144587)]
+        [EbxFieldMeta((ushort)24835, 80u, null, false, (ushort)0)]
+        public uint ByFrame
+        {
+            get
+            {
+                return _ByFrame;
+            }
+            set
+            {
+                _ByFrame = value;
+            }
+        }
+
+        [FieldIndex(17)]
+        [Hash(-180015182)]
+        [EbxFieldMeta((ushort)24819, 84u, null, false, (ushort)0)]
+        public int Height
+        {
+            get
+            {
+                return _Height;
+            }
+            set
+            {
+                _Height = value;
+            }
+        }
+
+        [FieldIndex(6)]
+        [Hash(1982562922)]
+        [EbxFieldMeta((ushort)24819, 88u, null, false, (ushort)0)]
+        public int ResolutionMultiplier
+        {
+            get
+            {
+                return _ResolutionMultiplier;
+            }
+            set
+            {
+                _ResolutionMultiplier = value;
+            }
+        }
+
+        [FieldIndex(31)]
+        [Hash(93216592)]
+        [EbxFieldMeta((ushort)24819, 92u, null, false, (ushort)0)]
+        public int CaptureEveryNFrames
+        {
+            get
+            {
+                return _CaptureEveryNFrames;
+            }
+            set
+            {
+                _CaptureEveryNFrames = value;
+            }
+        }
+
+        [FieldIndex(26)]
+        [Hash(566005943)]
+        [EbxFieldMeta((ushort)24835, 96u, null, false, (ushort)0)]
+        public uint FramePadding
+        {
+            get
+            {
+                return _FramePadding;
+            }
+            set
+            {
+                _FramePadding = value;
+            }
+        }
+
+        [FieldIndex(7)]
+        [Hash(-1180252013)]
+        [EbxFieldMeta((ushort)24819, 100u, null, false, (ushort)0)]
+        public int PngCompressionLevel
+        {
+            get
+            {
+                return _PngCompressionLevel;
+            }
+            set
+            {
+                _PngCompressionLevel = value;
+            }
+        }
+
+        [FieldIndex(19)]
+        [Hash(-843819154)]
+        [EbxFieldMeta((ushort)24819, 104u, null, false, (ushort)0)]
+        public int DelayFrames
+        {
+            get
+            {
+                return _DelayFrames;
+            }
+            set
+            {
+                _DelayFrames = value;
+            }
+        }
+
+        [FieldIndex(21)]
+        [Hash(-2044546581)]
+        [EbxFieldMeta((ushort)24739, 108u, null, false, (ushort)0)]
+        public bool Overwrite
+        {
+            get
+            {
+                return _Overwrite;
+            }
+            set
+            {
+                _Overwrite = value;
+            }
+        }
+
+        [FieldIndex(9)]
+        [Hash(-1248521432)]
+        [EbxFieldMeta((ushort)24739, 109u, null, false, (ushort)0)]
+        public bool SurroundCapture
+        {
+            get
+            {
+                return _SurroundCapture;
+            }
+            set
+            {
+                _SurroundCapture = value;
+            }
+        }
+
+        [FieldIndex(12)]
+        [Hash(80653071)]
+        [EbxFieldMeta((ushort)24739, 110u, null, false, (ushort)0)]
+        public bool DebugRenderingTextQueueEnable
+        {
+            get
+            {
+                return _DebugRenderingTextQueueEnable;
+            }
+            set
+            {
+                _DebugRenderingTextQueueEnable = value;
+            }
+        }
+
+        [FieldIndex(10)]
+        [Hash(1308898936)]
+        [EbxFieldMeta((ushort)24739, 111u, null, false, (ushort)0)]
+        public bool UseNativeFileSystem
+        {
+            get
+            {
+                return _UseNativeFileSystem;
+            }
+            set
+            {
+                _UseNativeFileSystem = value;
+            }
+        }
+
+        [FieldIndex(22)]
+        [Hash(-304626780)]
+        [EbxFieldMeta((ushort)24739, 112u, null, false, (ushort)0)]
+        public bool UniqueSessionNames
+        {
+            get
+            {
+                return _UniqueSessionNames;
+            }
+            set
+            {
+                _UniqueSessionNames = value;
+            }
+        }
+
+        [FieldIndex(8)]
+        [Hash(-234296858)]
+        [EbxFieldMeta((ushort)24739, 113u, null, false, (ushort)0)]
+        public bool AlphaEnable
+        {
+            get
+            {
+                return _AlphaEnable;
+            }
+            set
+            {
+                _AlphaEnable = value;
+            }
+        }
+
+        [FieldIndex(20)]
+        [Hash(1207205691)]
+        [EbxFieldMeta((ushort)24739, 114u, null, false, (ushort)0)]
+        public bool UploadToJuice
+        {
+            get
+            {
+                return _UploadToJuice;
+            }
+            set
+            {
+                _UploadToJuice = value;
+            }
+        }
+
+        [FieldIndex(28)]
+        [Hash(1497895786)]
+        [EbxFieldMeta((ushort)24739, 115u, null, false, (ushort)0)]
+        public bool ResetCounter
+        {
+            get
+            {
+                return _ResetCounter;
+            }
+            set
+            {
+                _ResetCounter = value;
+            }
+        }
+
+        [FieldIndex(11)]
+        [Hash(-1952438717)]
+        [EbxFieldMeta((ushort)24739, 116u, null, false, (ushort)0)]
+        public bool DebugRenderingEnable
+        {
+            get
+            {
+                return _DebugRenderingEnable;
+            }
+            set
+            {
+                _DebugRenderingEnable = value;
+            }
+        }
+
+        /// <summary>
+        /// Returns false for null or a non-ScreenshotState. The string fields are compared as
+        /// strings after casting from CString, and every other field is compared with ==.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is ScreenshotState))
+            {
+                return false;
+            }
+            ScreenshotState obj2 = (ScreenshotState)obj;
+            // The chain short-circuits at the first mismatch. DebugRenderingEnable is checked
+            // last, in the return below.
+            if ((string)ExplicitFileName == (string)obj2.ExplicitFileName && (string)RenderLayers == (string)obj2.RenderLayers && (string)GpuCaptureName == (string)obj2.GpuCaptureName && Width == obj2.Width && FieldFlagChanged0 == obj2.FieldFlagChanged0 && FrameNamingMode == obj2.FrameNamingMode && StartingYPos == obj2.StartingYPos && ScaleHeight == obj2.ScaleHeight && StartingXPos == obj2.StartingXPos && SequenceLength == obj2.SequenceLength && SequenceIndex == obj2.SequenceIndex && RepeatFrames == obj2.RepeatFrames && LayerMode == obj2.LayerMode && AntiAliasMultiplier == obj2.AntiAliasMultiplier && ScaleWidth == obj2.ScaleWidth && Quality == obj2.Quality && Format == obj2.Format && ByFrame == obj2.ByFrame && Height == obj2.Height && ResolutionMultiplier == obj2.ResolutionMultiplier && CaptureEveryNFrames == obj2.CaptureEveryNFrames && FramePadding == obj2.FramePadding && PngCompressionLevel == obj2.PngCompressionLevel && DelayFrames == obj2.DelayFrames && Overwrite == obj2.Overwrite && SurroundCapture == obj2.SurroundCapture && DebugRenderingTextQueueEnable == obj2.DebugRenderingTextQueueEnable && UseNativeFileSystem == obj2.UseNativeFileSystem && UniqueSessionNames == obj2.UniqueSessionNames && AlphaEnable == obj2.AlphaEnable && UploadToJuice == obj2.UploadToJuice && ResetCounter == obj2.ResetCounter)
+            {
+                return DebugRenderingEnable == obj2.DebugRenderingEnable;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Same FNV-style mix as ScreenshotDynamicState: offset basis -2128831035, prime 16777619,
+        /// wrapping unchecked arithmetic.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int num = -2128831035;
+            // The CString values are hashed directly, while Equals compares their string casts.
+            num = (num * 16777619 ^ ExplicitFileName.GetHashCode());
+            num = (num * 16777619 ^ RenderLayers.GetHashCode());
+            num = (num * 16777619 ^ GpuCaptureName.GetHashCode());
+            num = (num * 16777619 ^ Width.GetHashCode());
+            num = (num * 16777619 ^ FieldFlagChanged0.GetHashCode());
+            // Enum values are boxed before hashing, so the hash follows the underlying enum value.
+            num = (num * 16777619 ^ ((object)FrameNamingMode).GetHashCode());
+            num = (num * 16777619 ^ StartingYPos.GetHashCode());
+            num = (num * 16777619 ^ ScaleHeight.GetHashCode());
+            num = (num * 16777619 ^ StartingXPos.GetHashCode());
+            num = (num * 16777619 ^ SequenceLength.GetHashCode());
+            num = (num * 16777619 ^ SequenceIndex.GetHashCode());
+            num = (num * 16777619 ^ RepeatFrames.GetHashCode());
+            num = (num * 16777619 ^ ((object)LayerMode).GetHashCode());
+            num = (num * 16777619 ^ AntiAliasMultiplier.GetHashCode());
+            num = (num * 16777619 ^ ScaleWidth.GetHashCode());
+            num = (num * 16777619 ^ Quality.GetHashCode());
+            num = (num * 16777619 ^ ((object)Format).GetHashCode());
+            num = (num * 16777619 ^ ByFrame.GetHashCode());
+            num = (num * 16777619 ^ Height.GetHashCode());
+            num = (num * 16777619 ^ ResolutionMultiplier.GetHashCode());
+            num = (num * 16777619 ^ CaptureEveryNFrames.GetHashCode());
+            num = (num * 16777619 ^ FramePadding.GetHashCode());
+            num = (num * 16777619 ^ PngCompressionLevel.GetHashCode());
+            num = (num * 16777619 ^ DelayFrames.GetHashCode());
+            num = (num * 16777619 ^ Overwrite.GetHashCode());
+            num = (num * 16777619 ^ SurroundCapture.GetHashCode());
+            num = (num * 16777619 ^ DebugRenderingTextQueueEnable.GetHashCode());
+            num = (num * 16777619 ^ UseNativeFileSystem.GetHashCode());
+            num = (num * 16777619 ^ UniqueSessionNames.GetHashCode());
+            num = (num * 16777619 ^ AlphaEnable.GetHashCode());
+            num = (num * 16777619 ^ UploadToJuice.GetHashCode());
+            num = (num * 16777619 ^ ResetCounter.GetHashCode());
+            // Field order here sets the resulting value. Reordering changes the hashes but not
+            // equality.
+            return num * 16777619 ^ DebugRenderingEnable.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,45 @@
+#pragma warning disable CS1591
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Wraps one parameters struct at offset 0.
+	/// </summary>
+	[EbxClassMeta(41, 8, 8, "OrbitShared")]
+	public class SendStrikeTeamMissionRequestData
+	{
+		protected SendStrikeTeamMissionQueryParameters _parameters = new SendStrikeTeamMissionQueryParameters();
+
+		[FieldIndex(0)]
+		[EbxFieldMeta(41, 0, null, false, 0)]
+		public SendStrikeTeamMissionQueryParameters parameters
+		{
+			get { return _parameters; }
+			set { _parameters = value; }
+		}
+
+		/// <summary>
+		/// Uses == on the wrapped parameters, which compares references, not the overridden Equals.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SendStrikeTeamMissionRequestData))
+			{
+				return false;
+			}
+			SendStrikeTeamMissionRequestData inst = (SendStrikeTeamMissionRequestData)obj;
+			return (this.parameters == inst.parameters);
+		}
+
+		public override int GetHashCode()
+		{
+			int result = unchecked((int)2166136261);
+			result = (result * 16777619) ^ parameters.GetHashCode();
+			return result;
+		}
+	}
+}

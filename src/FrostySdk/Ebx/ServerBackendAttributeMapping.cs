@@ -1,0 +1,63 @@
+namespace FrostySdk.Ebx
+{
+    // Referenced type : FrostySdk.Attributes.FieldIndexAttribute
+    // Referenced type : FrostySdk.Attributes.EbxFieldMetaAttribute
+    // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
+    using FrostySdk.Attributes;
+    
+    // Referenced type : FrostySdk.Ebx.ServerBackendAttribute
+    using FrostySdk.Ebx;
+    
+    [EbxClassMetaAttribute((ushort)41, (byte)4, (ushort)12, (string)"Online")]
+    public partial class ServerBackendAttributeMapping
+    {
+        /// <summary>
+        /// Fields are laid out at offsets 0, 4 and 8 within a 12-byte structure; changing the order
+        /// or offsets breaks reading and writing of existing records.
+        /// </summary>
+        [FieldIndex(0)]
+        [EbxFieldMetaAttribute((ushort)49289, 0u, null, false, (ushort)0)]
+        public ServerBackendAttribute Attribute { get { return this._Attribute; } set { this._Attribute = value; } }
+        [FieldIndex(1)]
+        [EbxFieldMetaAttribute((ushort)16509, 4u, null, false, (ushort)0)]
+        public CString Setting { get { return this._Setting; } set { this._Setting = value; } }
+        [FieldIndex(2)]
+        [EbxFieldMetaAttribute((ushort)16509, 8u, null, false, (ushort)0)]
+        public CString DefaultValue { get { return this._DefaultValue; } set { this._DefaultValue = value; } }
+
+        /// <summary>
+        /// Value equality over all three fields; the strings are compared by their converted string
+        /// value rather than by CString identity.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is ServerBackendAttributeMapping))
+            {
+                return false;
+            }
+            ServerBackendAttributeMapping rhs = (ServerBackendAttributeMapping)obj;
+            // Any single differing field makes the two mappings unequal.
+            if (Attribute != rhs.Attribute || (string)Setting != (string)rhs.Setting || (string)DefaultValue != (string)rhs.DefaultValue)
+            {
+                return false;
+            }
+            return true;
+        }
+        
+        /// <summary>
+        /// FNV-style hash combining the same three fields that Equals compares, so equal mappings
+        /// produce equal hashes.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int num = -2128831035;
+            num = num * 16777619 ^ Attribute.GetHashCode();
+            num = num * 16777619 ^ Setting.GetHashCode();
+            return num = num * 16777619 ^ DefaultValue.GetHashCode();
+        }
+        
+        protected  ServerBackendAttribute _Attribute;
+        protected  CString _Setting = default(CString);
+        protected  CString _DefaultValue = default(CString);
+    }
+}

@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Declares no fields of its own; all editable data comes from Entity.
+    /// </summary>
+    [GuidAttribute("f4881c7e-4953-ff88-3c20-93cd4ba16bcb")]
+    [EbxClassMetaAttribute((ushort)50, (byte)4, (ushort)0, "WS")]
+    public class ServerNarrativeNPCControllerEntity : Entity
+    {
+    }
+}

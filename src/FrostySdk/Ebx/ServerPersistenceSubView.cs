@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Adds no fields; its layout is exactly that of ServerSubView.
+    /// </summary>
+    [GuidAttribute("62b5f7a9-49c7-4cba-0efd-fab6fb4601aa")]
+    [EbxClassMetaAttribute((ushort)50, (byte)8, (ushort)0, "WS")]
+    public class ServerPersistenceSubView : ServerSubView
+    {
+    }
+}

@@ -1,0 +1,28 @@
+namespace FrostySdk.Ebx
+{
+    // Referenced type : FrostySdk.Attributes.FieldIndexAttribute
+    // Referenced type : FrostySdk.Attributes.EbxFieldMetaAttribute
+    // Referenced type : FrostySdk.Ebx.BehaviorTreeData
+    using FrostySdk.Ebx;
+    
+    // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
+    using FrostySdk.Attributes;
+    
+    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, (string)"BTree")]
+    public partial class SetBehaviorTreeEntityData : EntityData
+    {
+        /// <summary>
+        /// Pointer to a BehaviorTreeData record stored at offset 12; a fresh PointerRef stands for
+        /// no target.
+        /// </summary>
+        [FieldIndex(1)]
+        [EbxFieldMetaAttribute((ushort)53, 12u, typeof(BehaviorTreeData), false, (ushort)0)]
+        public PointerRef BehaviorTree { get { return this._BehaviorTree; } set { this._BehaviorTree = value; } }
+
+        
+        /// <summary>
+        /// Initialised to an empty PointerRef so the property is never null before load.
+        /// </summary>
+        protected  PointerRef _BehaviorTree = new PointerRef();
+    }
+}

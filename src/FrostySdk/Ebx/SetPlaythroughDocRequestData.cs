@@ -1,0 +1,67 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Size 16 holds the 8-byte parameters struct at offset 0 and the pointer at offset 8.
+	/// </summary>
+	[EbxClassMeta(41, 8, 16, "OrbitShared")]
+	public class SetPlaythroughDocRequestData
+	{
+		protected SetPlaythroughDocQueryParameters _parameters = new SetPlaythroughDocQueryParameters();
+		protected PointerRef _payload = new PointerRef();
+		[EbxFieldMeta(41, 0u, null, false, 0)]
+		[FieldIndex(0)]
+		public SetPlaythroughDocQueryParameters parameters
+		{
+			get
+			{
+				return _parameters;
+			}
+			set
+			{
+				_parameters = value;
+			}
+		}
+		[EbxFieldMeta(53, 8u, typeof(CharStorageDataDto), false, 0)]
+		[FieldIndex(1)]
+		public PointerRef payload
+		{
+			get
+			{
+				return _payload;
+			}
+			set
+			{
+				_payload = value;
+			}
+		}
+		/// <summary>
+		/// The == here is whatever the field types define. Changing either field type can change
+		/// what counts as equal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SetPlaythroughDocRequestData))
+			{
+				return false;
+			}
+			SetPlaythroughDocRequestData val = (SetPlaythroughDocRequestData)obj;
+			if (parameters == val.parameters)
+			{
+				return payload == val.payload;
+			}
+			return false;
+		}
+		public override int GetHashCode()
+		{
+			// Same hash mixing as the parameters struct, so equal field hashes give equal results.
+			int num = -2128831035;
+			num = ((num * 16777619) ^ parameters.GetHashCode());
+			return ((num * 16777619) ^ payload.GetHashCode());
+		}
+	}
+}

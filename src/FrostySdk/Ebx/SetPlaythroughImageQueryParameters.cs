@@ -1,0 +1,65 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Same layout and equality as SetPlaythroughDocQueryParameters, with image in place of name.
+	/// </summary>
+	[EbxClassMeta(41, 8, 8, "OrbitShared")]
+	public class SetPlaythroughImageQueryParameters
+	{
+		protected CString _playthroughId = new CString();
+		protected CString _image = new CString();
+		[EbxFieldMeta(16509, 0u, null, false, 0)]
+		[FieldIndex(0)]
+		public CString playthroughId
+		{
+			get
+			{
+				return _playthroughId;
+			}
+			set
+			{
+				_playthroughId = value;
+			}
+		}
+		[EbxFieldMeta(16509, 4u, null, false, 0)]
+		[FieldIndex(1)]
+		public CString image
+		{
+			get
+			{
+				return _image;
+			}
+			set
+			{
+				_image = value;
+			}
+		}
+		/// <summary>
+		/// Compares by string text, so separate CString instances with the same content are equal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SetPlaythroughImageQueryParameters))
+			{
+				return false;
+			}
+			SetPlaythroughImageQueryParameters val = (SetPlaythroughImageQueryParameters)obj;
+			if ((string)playthroughId == (string)val.playthroughId)
+			{
+				return (string)image == (string)val.image;
+			}
+			return false;
+		}
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = ((num * 16777619) ^ playthroughId.GetHashCode());
+			return ((num * 16777619) ^ image.GetHashCode());
+		}
+	}
+}

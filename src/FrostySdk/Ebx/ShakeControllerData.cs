@@ -1,0 +1,25 @@
+namespace FrostySdk.Ebx
+{
+    // Referenced type : FrostySdk.Attributes.FieldIndexAttribute
+    // Referenced type : FrostySdk.Attributes.EbxFieldMetaAttribute
+    // Referenced type : FrostySdk.Ebx.ShakeData
+    using FrostySdk.Ebx;
+    
+    // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
+    using FrostySdk.Attributes;
+    
+    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)28, (string)"ContactCamera")]
+    public partial class ShakeControllerData : ModifierControllerData
+    {
+        /// <summary>
+        /// Field index 4 continues after the three fields of ModifierControllerData; the pointer
+        /// sits at offset 24 of 28.
+        /// </summary>
+        [FieldIndex(4)]
+        [EbxFieldMetaAttribute((ushort)53, 24u, typeof(ShakeData), false, (ushort)0)]
+        public PointerRef Shake { get { return this._Shake; } set { this._Shake = value; } }
+
+
+        protected  PointerRef _Shake = new PointerRef();
+    }
+}

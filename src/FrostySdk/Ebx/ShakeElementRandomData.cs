@@ -1,0 +1,29 @@
+namespace FrostySdk.Ebx
+{
+    // Referenced type : FrostySdk.Attributes.FieldIndexAttribute
+    // Referenced type : FrostySdk.Attributes.EbxFieldMetaAttribute
+    // Referenced type : FrostySdk.Ebx.ShakeElementData
+    using FrostySdk.Ebx;
+    
+    // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
+    using FrostySdk.Attributes;
+    
+    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, (string)"ContactCamera")]
+    public partial class ShakeElementRandomData : ShakeElementBaseData
+    {
+        /// <summary>
+        /// Two pointers to ShakeElementData records at offsets 8 and 12; no ordering between
+        /// minimum and maximum is enforced here.
+        /// </summary>
+        [FieldIndex(0)]
+        [EbxFieldMetaAttribute((ushort)53, 8u, typeof(ShakeElementData), false, (ushort)0)]
+        public PointerRef MinimumBoundData { get { return this._MinimumBoundData; } set { this._MinimumBoundData = value; } }
+        [EbxFieldMetaAttribute((ushort)53, 12u, typeof(ShakeElementData), false, (ushort)0)]
+        [FieldIndex(1)]
+        public PointerRef MaximumBoundData { get { return this._MaximumBoundData; } set { this._MaximumBoundData = value; } }
+
+        
+        protected  PointerRef _MinimumBoundData = new PointerRef();
+        protected  PointerRef _MaximumBoundData = new PointerRef();
+    }
+}

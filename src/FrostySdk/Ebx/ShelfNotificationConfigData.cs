@@ -1,0 +1,21 @@
+namespace FrostySdk.Ebx
+{
+    // Referenced type : FrostySdk.Attributes.FieldIndexAttribute
+    // Referenced type : FrostySdk.Attributes.EbxFieldMetaAttribute
+    // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
+    using FrostySdk.Attributes;
+    
+    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)16, (string)"ContactNotifications")]
+    public partial class ShelfNotificationConfigData : NotificationConfigData
+    {
+        /// <summary>
+        /// Only added field; its offset of 12 follows NotificationConfigData.
+        /// </summary>
+        [FieldIndex(1)]
+        [EbxFieldMetaAttribute((ushort)16509, 12u, null, false, (ushort)0)]
+        public CString IconTextureID { get { return this._IconTextureID; } set { this._IconTextureID = value; } }
+
+
+        protected  CString _IconTextureID = default(CString);
+    }
+}

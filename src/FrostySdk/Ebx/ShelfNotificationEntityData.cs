@@ -1,0 +1,29 @@
+namespace FrostySdk.Ebx
+{
+    // Referenced type : FrostySdk.Attributes.FieldIndexAttribute
+    // Referenced type : FrostySdk.Attributes.EbxFieldMetaAttribute
+    // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
+    using FrostySdk.Attributes;
+    
+    // Referenced type : FrostySdk.Ebx.Realm
+    using FrostySdk.Ebx;
+    
+    [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)32, (string)"ContactNotifications")]
+    public partial class ShelfNotificationEntityData : NotificationEntityBaseData
+    {
+        /// <summary>
+        /// Field indices 4 and 5 follow the base's fields; the offsets 24 and 28 fill the 32-byte
+        /// record.
+        /// </summary>
+        [FieldIndex(4)]
+        [EbxFieldMetaAttribute((ushort)49289, 24u, null, false, (ushort)0)]
+        public Realm Realm { get { return this._Realm; } set { this._Realm = value; } }
+        [FieldIndex(5)]
+        [EbxFieldMetaAttribute((ushort)16509, 28u, null, false, (ushort)0)]
+        public CString ShelfDataID { get { return this._ShelfDataID; } set { this._ShelfDataID = value; } }
+
+
+        protected  Realm _Realm;
+        protected  CString _ShelfDataID = default(CString);
+    }
+}

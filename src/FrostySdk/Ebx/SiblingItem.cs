@@ -1,0 +1,51 @@
+namespace FrostySdk.Ebx
+{
+    // Referenced type : FrostySdk.Attributes.FieldIndexAttribute
+    // Referenced type : FrostySdk.Attributes.EbxFieldMetaAttribute
+    // Referenced type : FrostySdk.Attributes.EbxClassMetaAttribute
+    using FrostySdk.Attributes;
+    
+    [EbxClassMetaAttribute((ushort)41, (byte)4, (ushort)8, (string)"Contact")]
+    public partial class SiblingItem
+    {
+        /// <summary>
+        /// Two uints at offsets 0 and 4 make this an 8-byte inline struct.
+        /// </summary>
+        [EbxFieldMetaAttribute((ushort)49421, 0u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public uint MaleId { get { return this._MaleId; } set { this._MaleId = value; } }
+        [EbxFieldMetaAttribute((ushort)49421, 4u, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public uint FemaleId { get { return this._FemaleId; } set { this._FemaleId = value; } }
+
+        /// <summary>
+        /// Equal only when both ids match.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SiblingItem))
+            {
+                return false;
+            }
+            SiblingItem rhs = (SiblingItem)obj;
+            if (MaleId != rhs.MaleId || FemaleId != rhs.FemaleId)
+            {
+                return false;
+            }
+            return true;
+        }
+        
+        /// <summary>
+        /// FNV-style hash combining the two ids that Equals compares.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int num = -2128831035;
+            num = num * 16777619 ^ MaleId.GetHashCode();
+            return num = num * 16777619 ^ FemaleId.GetHashCode();
+        }
+        
+        protected  uint _MaleId = 0u;
+        protected  uint _FemaleId = 0u;
+    }
+}

@@ -1,0 +1,33 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx {
+  /// <summary>
+  /// Emitter record with two nullable fields; both getters throw until their fields hold a value.
+  /// </summary>
+  [EbxClassMetaAttribute((ushort)0, (byte)0, (ushort)448, "WorldSim"), TypeInfoGuidAttribute("001995dd-2330-46ee-f83e-83a4b45e60a3"), GuidAttribute("5b6bbccc-dd59-59f8-ad9b-99ffbffe465f")]
+  public class SimpleSoundEmitterEntityData : GameEntityData {
+    [FieldIndexAttribute(2), HashAttribute(345885625), EbxFieldMetaAttribute((ushort)24883, 32u, (System.Type)null, false, (ushort)0)] public float GeometricRadius {
+      get {
+        return (float) _GeometricRadius ;
+      }
+      set {
+        _GeometricRadius = value;
+      }
+    }
+    /// <summary>
+    /// The getter's cast throws InvalidOperationException while the backing uint? is null.
+    /// </summary>
+    [FieldIndexAttribute(3), HashAttribute(854936798), EbxFieldMetaAttribute((ushort)24835, 48u, (System.Type)null, false, (ushort)0)] public uint FieldFlagOverride0 {
+      get {
+        return (uint) _FieldFlagOverride0 ;
+      }
+      set {
+        _FieldFlagOverride0 = value;
+      }
+    }
+    protected float? _GeometricRadius;
+    protected uint? _FieldFlagOverride0;
+    public SimpleSoundEmitterEntityData() {
+    }
+  }
+}

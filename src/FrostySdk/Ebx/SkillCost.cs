@@ -1,0 +1,48 @@
+using FrostySdk.Ebx;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Stored size is 4 bytes, holding only the int at offset 0.
+	/// </summary>
+	[EbxClassMeta(32809, 4, 4, "Contact")]
+	public class SkillCost
+	{
+		public SkillCost()
+		{
+		}
+
+		protected int _Cost;
+		[EbxFieldMeta(49405, 0, null, false, 0)]
+		[FieldIndex(0)]
+		public int Cost
+		{
+			get { return _Cost; }
+			set { _Cost = value; }
+		}
+
+		/// <summary>
+		/// Two costs are equal when their Cost values match, so this compares by value.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SkillCost))
+				return false;
+
+			SkillCost ss = (SkillCost)obj;
+			return (Cost == ss.Cost);
+		}
+		
+		public override int GetHashCode()
+		{
+			// This is the FNV-1 offset basis. The unchecked cast wraps it to -2128831035, because
+			// 2166136261 exceeds int.MaxValue.
+			int hash = unchecked((int)2166136261);
+			// Multiplying by the FNV prime is allowed to overflow and wrap. Instances with equal
+			// Cost always get the same hash.
+			hash = (hash * 16777619) ^ Cost.GetHashCode();
+			return hash;
+		}
+	}
+}

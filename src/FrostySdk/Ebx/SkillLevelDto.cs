@@ -1,0 +1,46 @@
+using FrostySdk.Attributes;
+using System.Runtime.CompilerServices;
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// This class is 8 bytes long and holds only the cost reference at offset 0.
+	/// </summary>
+	[EbxClassMeta(41, 8, 8, "OrbitShared")]
+	public class SkillLevelDto
+	{
+		public SkillLevelDto()
+		{
+		}
+		[EbxFieldMeta(53, 0u, typeof(JsonMap), false, 0)]
+		[FieldIndex(0)]
+		public PointerRef cost
+		{
+			get
+			{
+				return this._cost;
+			}
+			set
+			{
+				this._cost = value;
+			}
+		}
+		/// <summary>
+		/// Equality depends only on cost, and the hash uses the same single field.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SkillLevelDto))
+			{
+				return false;
+			}
+			SkillLevelDto obj1 = (SkillLevelDto)obj;
+			return this.cost == obj1.cost;
+		}
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			return num * 16777619 ^ this.cost.GetHashCode();
+		}
+		protected PointerRef _cost;
+	}
+}

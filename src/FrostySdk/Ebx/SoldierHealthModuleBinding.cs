@@ -1,0 +1,553 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using System;
+
+namespace FrostySdk.Ebx
+{	
+	/// <summary>
+	/// The third meta value, 620, is the record size: 31 references at a 20-byte stride end at 600
+	/// + 20 = 620. Adding or removing a field means updating both the size and every later offset.
+	/// </summary>
+	[EbxClassMetaAttribute(41, 4, 620, "SoldierShared")]
+	[ArrayGuid("51A39DED-50B7-8CDB-86E8-EC598801D868"), Guid("884603E7-4786-F2A4-2A0D-6F2B47E08E85")]
+	public class SoldierHealthModuleBinding
+	{
+		/// <summary>
+		/// Offsets advance by 20 per field (0, 20, 40 ...), so each AntRef occupies 20 bytes in the
+		/// file layout; an inserted field shifts every following offset.
+		/// </summary>
+		[FieldIndexAttribute(0), EbxFieldMetaAttribute(41, 0u)]
+		public AntRef HeadShot
+		{
+			get
+			{
+				return _HeadShot;
+			}
+			set
+			{
+				_HeadShot = value;
+			}
+		}
+
+		[FieldIndexAttribute(1), EbxFieldMetaAttribute(41, 20u)]
+		public AntRef LeftArmHit
+		{
+			get
+			{
+				return _LeftArmHit;
+			}
+			set
+			{
+				_LeftArmHit = value;
+			}
+		}
+
+		[FieldIndexAttribute(2), EbxFieldMetaAttribute(41, 40u)]
+		public AntRef RightArmHit
+		{
+			get
+			{
+				return _RightArmHit;
+			}
+			set
+			{
+				_RightArmHit = value;
+			}
+		}
+
+		[FieldIndexAttribute(3), EbxFieldMetaAttribute(41, 60u)]
+		public AntRef LeftLegHit
+		{
+			get
+			{
+				return _LeftLegHit;
+			}
+			set
+			{
+				_LeftLegHit = value;
+			}
+		}
+
+		[FieldIndexAttribute(4), EbxFieldMetaAttribute(41, 80u)]
+		public AntRef RightLegHit
+		{
+			get
+			{
+				return _RightLegHit;
+			}
+			set
+			{
+				_RightLegHit = value;
+			}
+		}
+
+		[FieldIndexAttribute(5), EbxFieldMetaAttribute(41, 100u)]
+		public AntRef OnGround
+		{
+			get
+			{
+				return _OnGround;
+			}
+			set
+			{
+				_OnGround = value;
+			}
+		}
+
+		[FieldIndexAttribute(6), EbxFieldMetaAttribute(41, 120u)]
+		public AntRef DeathAnimationTriggered
+		{
+			get
+			{
+				return _DeathAnimationTriggered;
+			}
+			set
+			{
+				_DeathAnimationTriggered = value;
+			}
+		}
+
+		[FieldIndexAttribute(7), EbxFieldMetaAttribute(41, 140u)]
+		public AntRef RandomAnimationIndex
+		{
+			get
+			{
+				return _RandomAnimationIndex;
+			}
+			set
+			{
+				_RandomAnimationIndex = value;
+			}
+		}
+
+		[FieldIndexAttribute(8), EbxFieldMetaAttribute(41, 160u)]
+		public AntRef Sprinting
+		{
+			get
+			{
+				return _Sprinting;
+			}
+			set
+			{
+				_Sprinting = value;
+			}
+		}
+
+		[FieldIndexAttribute(9), EbxFieldMetaAttribute(41, 180u)]
+		public AntRef HitLeft
+		{
+			get
+			{
+				return _HitLeft;
+			}
+			set
+			{
+				_HitLeft = value;
+			}
+		}
+
+		[FieldIndexAttribute(10), EbxFieldMetaAttribute(41, 200u)]
+		public AntRef HitRight
+		{
+			get
+			{
+				return _HitRight;
+			}
+			set
+			{
+				_HitRight = value;
+			}
+		}
+
+		[FieldIndexAttribute(11), EbxFieldMetaAttribute(41, 220u)]
+		public AntRef HitFront
+		{
+			get
+			{
+				return _HitFront;
+			}
+			set
+			{
+				_HitFront = value;
+			}
+		}
+
+		[FieldIndexAttribute(12), EbxFieldMetaAttribute(41, 240u)]
+		public AntRef HitBack
+		{
+			get
+			{
+				return _HitBack;
+			}
+			set
+			{
+				_HitBack = value;
+			}
+		}
+
+		[FieldIndexAttribute(13), EbxFieldMetaAttribute(41, 260u)]
+		public AntRef DeathHitDirection
+		{
+			get
+			{
+				return _DeathHitDirection;
+			}
+			set
+			{
+				_DeathHitDirection = value;
+			}
+		}
+
+		[FieldIndexAttribute(14), EbxFieldMetaAttribute(41, 280u)]
+		public AntRef HitReactionWeaponType
+		{
+			get
+			{
+				return _HitReactionWeaponType;
+			}
+			set
+			{
+				_HitReactionWeaponType = value;
+			}
+		}
+
+		[FieldIndexAttribute(15), EbxFieldMetaAttribute(41, 300u)]
+		public AntRef Explosion
+		{
+			get
+			{
+				return _Explosion;
+			}
+			set
+			{
+				_Explosion = value;
+			}
+		}
+
+		[FieldIndexAttribute(16), EbxFieldMetaAttribute(41, 320u)]
+		public AntRef Dead
+		{
+			get
+			{
+				return _Dead;
+			}
+			set
+			{
+				_Dead = value;
+			}
+		}
+
+		[FieldIndexAttribute(17), EbxFieldMetaAttribute(41, 340u)]
+		public AntRef DeathType
+		{
+			get
+			{
+				return _DeathType;
+			}
+			set
+			{
+				_DeathType = value;
+			}
+		}
+
+		[FieldIndexAttribute(18), EbxFieldMetaAttribute(41, 360u)]
+		public AntRef DeathDamageType
+		{
+			get
+			{
+				return _DeathDamageType;
+			}
+			set
+			{
+				_DeathDamageType = value;
+			}
+		}
+
+		[FieldIndexAttribute(19), EbxFieldMetaAttribute(41, 380u)]
+		public AntRef Revived
+		{
+			get
+			{
+				return _Revived;
+			}
+			set
+			{
+				_Revived = value;
+			}
+		}
+
+		[FieldIndexAttribute(20), EbxFieldMetaAttribute(41, 400u)]
+		public AntRef RandomValue
+		{
+			get
+			{
+				return _RandomValue;
+			}
+			set
+			{
+				_RandomValue = value;
+			}
+		}
+
+		[FieldIndexAttribute(21), EbxFieldMetaAttribute(41, 420u)]
+		public AntRef Pose
+		{
+			get
+			{
+				return _Pose;
+			}
+			set
+			{
+				_Pose = value;
+			}
+		}
+
+		[FieldIndexAttribute(22), EbxFieldMetaAttribute(41, 440u)]
+		public AntRef RightSpeed
+		{
+			get
+			{
+				return _RightSpeed;
+			}
+			set
+			{
+				_RightSpeed = value;
+			}
+		}
+
+		[FieldIndexAttribute(23), EbxFieldMetaAttribute(41, 460u)]
+		public AntRef ForwardSpeed
+		{
+			get
+			{
+				return _ForwardSpeed;
+			}
+			set
+			{
+				_ForwardSpeed = value;
+			}
+		}
+
+		[FieldIndexAttribute(24), EbxFieldMetaAttribute(41, 480u)]
+		public AntRef CriticallyHit
+		{
+			get
+			{
+				return _CriticallyHit;
+			}
+			set
+			{
+				_CriticallyHit = value;
+			}
+		}
+
+		[FieldIndexAttribute(25), EbxFieldMetaAttribute(41, 500u)]
+		public AntRef Health
+		{
+			get
+			{
+				return _Health;
+			}
+			set
+			{
+				_Health = value;
+			}
+		}
+
+		[FieldIndexAttribute(26), EbxFieldMetaAttribute(41, 520u)]
+		public AntRef ForceDeathAnimationFromCulledState
+		{
+			get
+			{
+				return _ForceDeathAnimationFromCulledState;
+			}
+			set
+			{
+				_ForceDeathAnimationFromCulledState = value;
+			}
+		}
+
+		[FieldIndexAttribute(27), EbxFieldMetaAttribute(41, 540u)]
+		public AntRef DamageDealt
+		{
+			get
+			{
+				return _DamageDealt;
+			}
+			set
+			{
+				_DamageDealt = value;
+			}
+		}
+
+		[FieldIndexAttribute(28), EbxFieldMetaAttribute(41, 560u)]
+		public AntRef ManDownTimer
+		{
+			get
+			{
+				return _ManDownTimer;
+			}
+			set
+			{
+				_ManDownTimer = value;
+			}
+		}
+
+		[FieldIndexAttribute(29), EbxFieldMetaAttribute(41, 580u)]
+		public AntRef TimeAsDead
+		{
+			get
+			{
+				return _TimeAsDead;
+			}
+			set
+			{
+				_TimeAsDead = value;
+			}
+		}
+
+		[FieldIndexAttribute(30), EbxFieldMetaAttribute(41, 600u)]
+		public AntRef HasBledOut
+		{
+			get
+			{
+				return _HasBledOut;
+			}
+			set
+			{
+				_HasBledOut = value;
+			}
+		}
+
+
+		/// <summary>
+		/// Value equality over all 31 references; a subclass instance passes the type check and
+		/// compares by these fields only.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SoldierHealthModuleBinding))
+				return false;
+			
+			SoldierHealthModuleBinding o = (SoldierHealthModuleBinding)obj;
+			
+			// Uses AntRef's == operator, so equality follows whatever that operator defines. Any
+			// new field must be added here and in GetHashCode together, or equal records could
+			// hash differently.
+			return HeadShot == o.HeadShot && LeftArmHit == o.LeftArmHit && RightArmHit == o.RightArmHit && LeftLegHit == o.LeftLegHit && RightLegHit == o.RightLegHit && OnGround == o.OnGround && DeathAnimationTriggered == o.DeathAnimationTriggered && RandomAnimationIndex == o.RandomAnimationIndex && Sprinting == o.Sprinting && HitLeft == o.HitLeft && HitRight == o.HitRight && HitFront == o.HitFront && HitBack == o.HitBack && DeathHitDirection == o.DeathHitDirection && HitReactionWeaponType == o.HitReactionWeaponType && Explosion == o.Explosion && Dead == o.Dead && DeathType == o.DeathType && DeathDamageType == o.DeathDamageType && Revived == o.Revived && RandomValue == o.RandomValue && Pose == o.Pose && RightSpeed == o.RightSpeed && ForwardSpeed == o.ForwardSpeed && CriticallyHit == o.CriticallyHit && Health == o.Health && ForceDeathAnimationFromCulledState == o.ForceDeathAnimationFromCulledState && DamageDealt == o.DamageDealt && ManDownTimer == o.ManDownTimer && TimeAsDead == o.TimeAsDead && HasBledOut == o.HasBledOut;
+		}
+
+		/// <summary>
+		/// FNV-1a style combine: start from the 32-bit offset basis and, per field, multiply by the
+		/// FNV prime then XOR the field hash. Field order matters, so swapping two fields with
+		/// different hashes changes the result.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			// unchecked is needed because the constant exceeds int.MaxValue; the cast reinterprets
+			// its bits as a negative int.
+			int hash = unchecked((int)2166136261);
+			// The multiply overflows freely; this relies on the project not compiling with checked
+			// arithmetic, otherwise it would throw OverflowException.
+			hash = (hash * 16777619) ^ HeadShot.GetHashCode();
+			hash = (hash * 16777619) ^ LeftArmHit.GetHashCode();
+			hash = (hash * 16777619) ^ RightArmHit.GetHashCode();
+			hash = (hash * 16777619) ^ LeftLegHit.GetHashCode();
+			hash = (hash * 16777619) ^ RightLegHit.GetHashCode();
+			hash = (hash * 16777619) ^ OnGround.GetHashCode();
+			hash = (hash * 16777619) ^ DeathAnimationTriggered.GetHashCode();
+			hash = (hash * 16777619) ^ RandomAnimationIndex.GetHashCode();
+			hash = (hash * 16777619) ^ Sprinting.GetHashCode();
+			hash = (hash * 16777619) ^ HitLeft.GetHashCode();
+			hash = (hash * 16777619) ^ HitRight.GetHashCode();
+			hash = (hash * 16777619) ^ HitFront.GetHashCode();
+			hash = (hash * 16777619) ^ HitBack.GetHashCode();
+			hash = (hash * 16777619) ^ DeathHitDirection.GetHashCode();
+			hash = (hash * 16777619) ^ HitReactionWeaponType.GetHashCode();
+			hash = (hash * 16777619) ^ Explosion.GetHashCode();
+			hash = (hash * 16777619) ^ Dead.GetHashCode();
+			hash = (hash * 16777619) ^ DeathType.GetHashCode();
+			hash = (hash * 16777619) ^ DeathDamageType.GetHashCode();
+			hash = (hash * 16777619) ^ Revived.GetHashCode();
+			hash = (hash * 16777619) ^ RandomValue.GetHashCode();
+			hash = (hash * 16777619) ^ Pose.GetHashCode();
+			hash = (hash * 16777619) ^ RightSpeed.GetHashCode();
+			hash = (hash * 16777619) ^ ForwardSpeed.GetHashCode();
+			hash = (hash * 16777619) ^ CriticallyHit.GetHashCode();
+			hash = (hash * 16777619) ^ Health.GetHashCode();
+			hash = (hash * 16777619) ^ ForceDeathAnimationFromCulledState.GetHashCode();
+			hash = (hash * 16777619) ^ DamageDealt.GetHashCode();
+			hash = (hash * 16777619) ^ ManDownTimer.GetHashCode();
+			hash = (hash * 16777619) ^ TimeAsDead.GetHashCode();
+			hash = (hash * 16777619) ^ HasBledOut.GetHashCode();
+			return hash;
+		}
+		
+		/// <summary>
+		/// Each reference starts as a new instance, so a fresh record never holds null and
+		/// Equals/GetHashCode can call through without null checks.
+		/// </summary>
+		protected AntRef _HeadShot = new AntRef();
+
+		protected AntRef _LeftArmHit = new AntRef();
+
+		protected AntRef _RightArmHit = new AntRef();
+
+		protected AntRef _LeftLegHit = new AntRef();
+
+		protected AntRef _RightLegHit = new AntRef();
+
+		protected AntRef _OnGround = new AntRef();
+
+		protected AntRef _DeathAnimationTriggered = new AntRef();
+
+		protected AntRef _RandomAnimationIndex = new AntRef();
+
+		protected AntRef _Sprinting = new AntRef();
+
+		protected AntRef _HitLeft = new AntRef();
+
+		protected AntRef _HitRight = new AntRef();
+
+		protected AntRef _HitFront = new AntRef();
+
+		protected AntRef _HitBack = new AntRef();
+
+		protected AntRef _DeathHitDirection = new AntRef();
+
+		protected AntRef _HitReactionWeaponType = new AntRef();
+
+		protected AntRef _Explosion = new AntRef();
+
+		protected AntRef _Dead = new AntRef();
+
+		protected AntRef _DeathType = new AntRef();
+
+		protected AntRef _DeathDamageType = new AntRef();
+
+		protected AntRef _Revived = new AntRef();
+
+		protected AntRef _RandomValue = new AntRef();
+
+		protected AntRef _Pose = new AntRef();
+
+		protected AntRef _RightSpeed = new AntRef();
+
+		protected AntRef _ForwardSpeed = new AntRef();
+
+		protected AntRef _CriticallyHit = new AntRef();
+
+		protected AntRef _Health = new AntRef();
+
+		protected AntRef _ForceDeathAnimationFromCulledState = new AntRef();
+
+		protected AntRef _DamageDealt = new AntRef();
+
+		protected AntRef _ManDownTimer = new AntRef();
+
+		protected AntRef _TimeAsDead = new AntRef();
+
+		protected AntRef _HasBledOut = new AntRef();
+	}
+}

@@ -1,0 +1,138 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// A plain value type with no base class; its six AntRef fields sit 20 bytes apart, from offset
+	/// 0 to 100, inside the declared size of 120.
+	/// </summary>
+	[FrostySdk.Attributes.GuidAttribute("c9990427-2305-f1ee-d09c-cca779810451")]
+	[ArrayGuidAttribute("4970ba60-3e1c-7ed3-5586-672fa9f75629")]
+	[EbxClassMeta(41, 4, 120, "CasablancaShared")]
+	public class SoldierSkiingBinding
+	{
+		protected AntRef _Activated = new AntRef();
+		protected AntRef _IsSkiing = new AntRef();
+		protected AntRef _Turn = new AntRef();
+		protected AntRef _PushOffTurn = new AntRef();
+		protected AntRef _PushOffStart = new AntRef();
+		protected AntRef _PushOff = new AntRef();
+
+		[FieldIndex(0)]
+		[EbxFieldMeta(41, 0, null, false, 0)]
+		public AntRef Activated
+		{
+			get
+			{
+				return _Activated;
+			}
+			set
+			{
+				_Activated = value;
+			}
+		}
+
+		[FieldIndex(1)]
+		[EbxFieldMeta(41, 20, null, false, 0)]
+		public AntRef IsSkiing
+		{
+			get
+			{
+				return _IsSkiing;
+			}
+			set
+			{
+				_IsSkiing = value;
+			}
+		}
+
+		[FieldIndex(2)]
+		[EbxFieldMeta(41, 40, null, false, 0)]
+		public AntRef Turn
+		{
+			get
+			{
+				return _Turn;
+			}
+			set
+			{
+				_Turn = value;
+			}
+		}
+
+		[FieldIndex(3)]
+		[EbxFieldMeta(41, 60, null, false, 0)]
+		public AntRef PushOffTurn
+		{
+			get
+			{
+				return _PushOffTurn;
+			}
+			set
+			{
+				_PushOffTurn = value;
+			}
+		}
+
+		[FieldIndex(4)]
+		[EbxFieldMeta(41, 80, null, false, 0)]
+		public AntRef PushOffStart
+		{
+			get
+			{
+				return _PushOffStart;
+			}
+			set
+			{
+				_PushOffStart = value;
+			}
+		}
+
+		[FieldIndex(5)]
+		[EbxFieldMeta(41, 100, null, false, 0)]
+		public AntRef PushOff
+		{
+			get
+			{
+				return _PushOff;
+			}
+			set
+			{
+				_PushOff = value;
+			}
+		}
+
+		/// <summary>
+		/// Compares fields by reference, so two bindings holding distinct but equal AntRef objects
+		/// are not equal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SoldierSkiingBinding))
+			{
+				return false;
+			}
+			SoldierSkiingBinding soldierSkiingBinding = (SoldierSkiingBinding)obj;
+			return ReferenceEquals(Activated, soldierSkiingBinding.Activated) && ReferenceEquals(IsSkiing, soldierSkiingBinding.IsSkiing) && ReferenceEquals(Turn, soldierSkiingBinding.Turn) && ReferenceEquals(PushOffTurn, soldierSkiingBinding.PushOffTurn) && ReferenceEquals(PushOffStart, soldierSkiingBinding.PushOffStart) && ReferenceEquals(PushOff, soldierSkiingBinding.PushOff);
+		}
+
+		/// <summary>
+		/// Mixes each field hash in the style of FNV-1a, multiplying by 16777619 after an offset
+		/// basis of -2128831035; overflow wraps silently unless checked arithmetic is on. Hashes
+		/// use the AntRef values while Equals uses references, so equal hashes do not imply
+		/// equality.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = (num * 16777619) ^ Activated.GetHashCode();
+			num = (num * 16777619) ^ IsSkiing.GetHashCode();
+			num = (num * 16777619) ^ Turn.GetHashCode();
+			num = (num * 16777619) ^ PushOffTurn.GetHashCode();
+			num = (num * 16777619) ^ PushOffStart.GetHashCode();
+			return (num * 16777619) ^ PushOff.GetHashCode();
+		}
+	}
+}

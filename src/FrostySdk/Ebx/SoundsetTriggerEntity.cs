@@ -1,0 +1,13 @@
+using Frosty;
+using Frosty.Ebx;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Entity type with no stored fields of its own.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Conversations")]
+	public class SoundsetTriggerEntity : Entity
+	{ }
+}

@@ -1,0 +1,13 @@
+using Frosty;
+using Frosty.Ebx;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Message type with no fields, aligned to 16.
+	/// </summary>
+	[EbxClassMeta(32809, 16, 0, "Contact")]
+	public class SpaceGalaxyEntryPointTransformMessage
+	{ }
+}

@@ -1,0 +1,98 @@
+using Frosty;
+using Frosty.Ebx;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Inline value record of 16 bytes made of four 4-byte fields at offsets 0, 4, 8 and 12.
+	/// </summary>
+	[EbxClassMeta(41, 8, 16, "Contact")]
+	public class SpaceMiningMaterial
+	{
+		[EbxFieldMeta(53, 0, typeof(ItemData), false, 0)]
+		[FieldIndex(0)]
+		public PointerRef Item
+		{
+			get
+			{
+				return _Item;
+			}
+			set
+			{
+				_Item = value;
+			}
+		}
+
+		[EbxFieldMeta(49405, 4, null, false, 0)]
+		[FieldIndex(1)]
+		public int ReserveSize
+		{
+			get
+			{
+				return _ReserveSize;
+			}
+			set
+			{
+				_ReserveSize = value;
+			}
+		}
+
+		[EbxFieldMeta(49469, 8, null, false, 0)]
+		[FieldIndex(2)]
+		public float MaterialsPerSecond
+		{
+			get
+			{
+				return _MaterialsPerSecond;
+			}
+			set
+			{
+				_MaterialsPerSecond = value;
+			}
+		}
+
+		[EbxFieldMeta(49405, 12, null, false, 0)]
+		[FieldIndex(3)]
+		public int OverlapPreviousMaterialBy
+		{
+			get
+			{
+				return _OverlapPreviousMaterialBy;
+			}
+			set
+			{
+				_OverlapPreviousMaterialBy = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SpaceMiningMaterial)) return false;
+			var val = (SpaceMiningMaterial)obj;
+			// Float fields are compared with ==, so a NaN rate never equals itself and such
+			// records never match.
+			return ((Item == val.Item) && ReserveSize == val.ReserveSize && MaterialsPerSecond == val.MaterialsPerSecond && OverlapPreviousMaterialBy == val.OverlapPreviousMaterialBy);
+		}
+
+		// FNV Hash
+		public override int GetHashCode()
+		{
+			// Same FNV-style mixing as the other value records; changing the field order changes
+			// the hash.
+			int hash = unchecked((int)2166136261);
+
+			hash = hash * 16777619 ^ Item.GetHashCode();
+			hash = hash * 16777619 ^ ReserveSize.GetHashCode();
+			hash = hash * 16777619 ^ MaterialsPerSecond.GetHashCode();
+			hash = hash * 16777619 ^ OverlapPreviousMaterialBy.GetHashCode();
+
+			return hash;
+		}
+
+		protected PointerRef _Item;
+		protected int _ReserveSize;
+		protected float _MaterialsPerSecond;
+		protected int _OverlapPreviousMaterialBy;
+	}
+}

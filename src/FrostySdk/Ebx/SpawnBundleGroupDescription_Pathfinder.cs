@@ -1,0 +1,30 @@
+using FrostySdk.Attributes;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace FrostySdk.Ebx
+{
+	[EbxClassMeta(53, 4, 16, "Contact")]
+	public class SpawnBundleGroupDescription_Pathfinder : SpawnBundleGroupDescription
+	{
+		protected List<PointerRef> _Tags = new List<PointerRef>();
+
+		/// <summary>
+		/// Array at offset 12. Its elements point to SpawnBundleTag_Pathfinder objects, and the
+		/// list starts empty rather than null.
+		/// </summary>
+		[EbxFieldMeta(65, 12u, typeof(SpawnBundleTag_Pathfinder), true, 53)]
+		[FieldIndex(1)]
+		public List<PointerRef> Tags
+		{
+			get
+			{
+				return _Tags;
+			}
+			set
+			{
+				_Tags = value;
+			}
+		}
+	}
+}

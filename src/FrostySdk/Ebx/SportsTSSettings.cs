@@ -1,0 +1,97 @@
+using System;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	[TypeInfoGuid("7a26abbf-acd1-5fc6-4de3-ebf890376afa")]
+	[EbxClassMeta((ushort)34, (byte)8, (ushort)24, "PostPoseExtension")]
+	[GuidAttribute("52ec125a-abbf-7a26-d1ac-c65f4de3ebf8")]
+	public class SportsTSSettings
+	{
+		/// <summary>
+		/// This holds a reference to a MeshValronoGroup rather than an inline copy. It takes 8 bytes at
+		/// offset 0, and the inline RigamateGraphValronoParam follows at 8.
+		/// </summary>
+		[FieldIndex(1)]
+		[EbxFieldMeta((ushort)49, 0u, typeof(MeshValronoGroup), false, (ushort)0)]
+		[Hash(1922360896)]
+		public PointerRef ValronoGroupOverride
+		{
+			get
+			{
+				return _ValronoGroupOverride;
+			}
+			set
+			{
+				_ValronoGroupOverride = value;
+			}
+		}
+
+		[FieldIndex(2)]
+		[Hash(1526097402)]
+		[EbxFieldMeta((ushort)34, 8u, (Type)null, false, (ushort)0)]
+		public RigamateGraphValronoParam RigamateValronoGroup
+		{
+			get
+			{
+				return _RigamateValronoGroup;
+			}
+			set
+			{
+				_RigamateValronoGroup = value;
+			}
+		}
+
+		[Hash(-909531754)]
+		[EbxFieldMeta((ushort)24739, 24u, (Type)null, false, (ushort)0)]
+		[FieldIndex(0)]
+		public bool UseCustomValronoDetermination
+		{
+			get
+			{
+				return _UseCustomValronoDetermination;
+			}
+			set
+			{
+				_UseCustomValronoDetermination = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SportsTSSettings))
+			{
+				return false;
+			}
+			SportsTSSettings sportsTSSettings = (SportsTSSettings)obj;
+			// The cast to object forces reference equality on ValronoGroupOverride, which bypasses any
+			// == overload on PointerRef. RigamateValronoGroup uses == on a class with no overload
+			// shown, so it is compared by reference too, not by value.
+			if (ValronoGroupOverride == (object)sportsTSSettings.ValronoGroupOverride && RigamateValronoGroup == sportsTSSettings.RigamateValronoGroup)
+			{
+				return UseCustomValronoDetermination == sportsTSSettings.UseCustomValronoDetermination;
+			}
+			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = num * 16777619 ^ ValronoGroupOverride.GetHashCode();
+			// This throws if RigamateValronoGroup has been set to null. The field initialiser avoids
+			// that only for new instances.
+			num = num * 16777619 ^ RigamateValronoGroup.GetHashCode();
+			return num * 16777619 ^ UseCustomValronoDetermination.GetHashCode();
+		}
+
+		protected PointerRef _ValronoGroupOverride;
+
+		/// <summary>
+		/// The initialiser keeps the nested thresholds non-null, so the hash and the editor always
+		/// have an object to read.
+		/// </summary>
+		protected RigamateGraphValronoParam _RigamateValronoGroup = new RigamateGraphValronoParam();
+
+		protected bool _UseCustomValronoDetermination;
+	}
+}

@@ -1,0 +1,91 @@
+using System;
+using FrostySdk.Attributes;
+using Action = System.Action;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Three four-byte floats at offsets 0, 4 and 8 make up the declared 12 bytes.
+	/// </summary>
+	[EbxClassMeta(32809, (byte)4, (ushort)12, "Contact")]
+	public class StatValue
+	{
+		protected float _CurrentValue;
+
+		protected float _ReferenceValue;
+
+		protected float _OriginalValue;
+
+		[EbxFieldMeta((ushort)49469, 0u)]
+		[FieldIndex(0)]
+		public float CurrentValue
+		{
+			get
+			{
+				return _CurrentValue;
+			}
+			set
+			{
+				_CurrentValue = value;
+			}
+		}
+
+		[FieldIndex(1)]
+		[EbxFieldMeta((ushort)49469, 4u)]
+		public float ReferenceValue
+		{
+			get
+			{
+				return _ReferenceValue;
+			}
+			set
+			{
+				_ReferenceValue = value;
+			}
+		}
+
+		[EbxFieldMeta((ushort)49469, 8u)]
+		[FieldIndex(2)]
+		public float OriginalValue
+		{
+			get
+			{
+				return _OriginalValue;
+			}
+			set
+			{
+				_OriginalValue = value;
+			}
+		}
+
+		/// <summary>
+		/// Float == treats NaN as unequal to itself, so a value holding NaN is not equal even to a
+		/// field-for-field copy of itself.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is StatValue))
+			{
+				return false;
+			}
+			StatValue statValue = (StatValue)obj;
+			if (CurrentValue == statValue.CurrentValue && ReferenceValue == statValue.ReferenceValue)
+			{
+				return OriginalValue == statValue.OriginalValue;
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// float.GetHashCode hashes the bit pattern, so 0.0 and -0.0 can hash differently while ==
+		/// still calls them equal.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = (num * 16777619) ^ CurrentValue.GetHashCode();
+			num = (num * 16777619) ^ ReferenceValue.GetHashCode();
+			return (num * 16777619) ^ OriginalValue.GetHashCode();
+		}
+	}
+}

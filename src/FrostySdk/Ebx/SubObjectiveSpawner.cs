@@ -1,0 +1,37 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	#region Enums
+	#endregion
+
+	#region Boxed Value Classes
+	#endregion
+
+	#region Classes
+	/// <summary>
+	/// Runtime entity type with no fields of its own.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class SubObjectiveSpawner: Entity
+	{
+		#region -- Properties --
+		#endregion
+
+		#region -- Members --
+		#endregion
+
+		#region -- Methods --
+		#endregion
+		#region Constructors
+		#endregion
+		#region DFCustomMethodStart
+		#region DFInsertCustomMethodStart
+		#endregion
+		#endregion
+	}
+	#endregion
+	#region Interfaces
+	#endregion
+
+}

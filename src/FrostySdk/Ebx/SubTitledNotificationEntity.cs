@@ -1,0 +1,16 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+using FrostySdk.Interfaces;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// No fields of its own; its layout is whatever the base type declares.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "ContactNotifications")]
+	public class SubTitledNotificationEntity : NotificationEntityBase
+	{
+	}
+}

@@ -1,0 +1,12 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Flag-style weight with no own fields; it scores by whether the target was hit.
+	/// </summary>
+	[EbxClassMeta(53,4,20,"Contact")]
+	public class TargetingTargetFinderIsHitWeightData : TargetingTargetFinderWeightData
+	{
+	}
+}

@@ -1,0 +1,57 @@
+using System;
+using FrostySdk.Attributes;
+using FrostySdk.Interfaces;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Struct of 16 bytes: a long at offset 0, then two strings at 8 and 12.
+    /// </summary>
+    [EbxClassMeta(41, 8, 16, "Contact")]
+    public class TelemetryTeamChatPlayer
+    {
+        [FieldIndex(0)]
+        [EbxFieldMeta(49453, 0, null, false, 0)]
+        public long persona_id
+        {
+            get { return _persona_id; }
+            set { _persona_id = value; }
+        }
+        protected long _persona_id;
+        [EbxFieldMeta(16509, 8, null, false, 0)]
+        [FieldIndex(1)]
+        public CString muted
+        {
+            get { return _muted; }
+            set { _muted = value; }
+        }
+        protected CString _muted = default(CString);
+        [EbxFieldMeta(16509, 12, null, false, 0)]
+        [FieldIndex(2)]
+        public CString microphone
+        {
+            get { return _microphone; }
+            set { _microphone = value; }
+        }
+        protected CString _microphone = default(CString);
+        public override bool Equals(Object obj)
+        {
+            if (obj == null || !(obj is TelemetryTeamChatPlayer)) return false;
+            TelemetryTeamChatPlayer b = (TelemetryTeamChatPlayer)obj;
+            // The persona id is compared as ulong, which gives the same result as a long compare
+            // because the cast keeps every bit.
+            return ((ulong)persona_id == (ulong)b.persona_id && (string)muted == (string)b.muted && (string)microphone == (string)b.microphone);
+        }
+        public override int GetHashCode()
+        {
+            int hash = -2128831035;
+            hash = hash * 16777619 ^ persona_id.GetHashCode();
+            // The hash relies on CString's own hash, so a CString field must hash consistently
+            // with the string comparison used in Equals.
+            hash = hash * 16777619 ^ muted.GetHashCode();
+            hash = hash * 16777619 ^ microphone.GetHashCode();
+            return hash;
+        }
+    }
+}

@@ -1,0 +1,618 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx {
+  /// <summary>
+  /// Tonemap and exposure settings. Its value fields are plain, not nullable, so unset numbers read
+  /// as 0, false or the enum's zero value instead of throwing.
+  /// </summary>
+  [GuidAttribute("5b6bbccc-9701-0019-f89c-993d5959dd50"), TypeInfoGuidAttribute("00199701-9cf8-3d99-5959-dd505c27de30"), EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)448, "WorldSim")]
+  public class TonemapComponentData : VisualEnvironmentComponentData {
+    /// <summary>
+    /// The meta attribute's second value grows by 16 for each Vec3 property, from 128 here to 256
+    /// for CamAABBmax.
+    /// </summary>
+    [FieldIndexAttribute(47), HashAttribute(-1004103901), EbxFieldMetaAttribute((ushort)34, 128u, (System.Type)null, false, (ushort)0)] public Vec3 Gaussian1Color {
+      get {
+        return _Gaussian1Color;
+      }
+      set {
+        _Gaussian1Color = value;
+      }
+    }
+    [FieldIndexAttribute(55), HashAttribute(-89225556), EbxFieldMetaAttribute((ushort)34, 144u, (System.Type)null, false, (ushort)0)] public Vec3 Gaussian5Color {
+      get {
+        return _Gaussian5Color;
+      }
+      set {
+        _Gaussian5Color = value;
+      }
+    }
+    /// <summary>
+    /// CamTarget, CamAABBmin and CamAABBmax share this Vec3 layout with the Gaussian colours.
+    /// </summary>
+    [FieldIndexAttribute(33), HashAttribute(-512752355), EbxFieldMetaAttribute((ushort)34, 160u, (System.Type)null, false, (ushort)0)] public Vec3 CamTarget {
+      get {
+        return _CamTarget;
+      }
+      set {
+        _CamTarget = value;
+      }
+    }
+    [FieldIndexAttribute(35), HashAttribute(1013127600), EbxFieldMetaAttribute((ushort)34, 176u, (System.Type)null, false, (ushort)0)] public Vec3 CamAABBmin {
+      get {
+        return _CamAABBmin;
+      }
+      set {
+        _CamAABBmin = value;
+      }
+    }
+    [FieldIndexAttribute(51), HashAttribute(-1143215322), EbxFieldMetaAttribute((ushort)34, 192u, (System.Type)null, false, (ushort)0)] public Vec3 Gaussian3Color {
+      get {
+        return _Gaussian3Color;
+      }
+      set {
+        _Gaussian3Color = value;
+      }
+    }
+    [FieldIndexAttribute(49), HashAttribute(628877900), EbxFieldMetaAttribute((ushort)34, 208u, (System.Type)null, false, (ushort)0)] public Vec3 Gaussian2Color {
+      get {
+        return _Gaussian2Color;
+      }
+      set {
+        _Gaussian2Color = value;
+      }
+    }
+    [FieldIndexAttribute(53), HashAttribute(-12442555), EbxFieldMetaAttribute((ushort)34, 224u, (System.Type)null, false, (ushort)0)] public Vec3 Gaussian4Color {
+      get {
+        return _Gaussian4Color;
+      }
+      set {
+        _Gaussian4Color = value;
+      }
+    }
+    [FieldIndexAttribute(44), HashAttribute(-637815776), EbxFieldMetaAttribute((ushort)34, 240u, (System.Type)null, false, (ushort)0)] public Vec3 BloomScale {
+      get {
+        return _BloomScale;
+      }
+      set {
+        _BloomScale = value;
+      }
+    }
+    [FieldIndexAttribute(34), HashAttribute(-590961772), EbxFieldMetaAttribute((ushort)34, 256u, (System.Type)null, false, (ushort)0)] public Vec3 CamAABBmax {
+      get {
+        return _CamAABBmax;
+      }
+      set {
+        _CamAABBmax = value;
+      }
+    }
+    /// <summary>
+    /// Each Vec3 starts as a new instance, so the Vec3 getters never return null on a fresh object.
+    /// </summary>
+    protected Vec3 _Gaussian1Color = new Vec3();
+    protected Vec3 _Gaussian5Color = new Vec3();
+    protected Vec3 _CamTarget = new Vec3();
+    protected Vec3 _CamAABBmin = new Vec3();
+    protected Vec3 _Gaussian3Color = new Vec3();
+    protected Vec3 _Gaussian2Color = new Vec3();
+    protected Vec3 _Gaussian4Color = new Vec3();
+    protected Vec3 _BloomScale = new Vec3();
+    protected Vec3 _CamAABBmax = new Vec3();
+    /// <summary>
+    /// The meta value 272 comes right after the last Vec3 at 256 plus 16.
+    /// </summary>
+    [FieldIndexAttribute(63), HashAttribute(-1791000323), EbxFieldMetaAttribute((ushort)49, 272u, typeof(TextureBaseAsset), false, (ushort)0)] public PointerRef FFTKernelTexture {
+      get {
+        return _FFTKernelTexture;
+      }
+      set {
+        _FFTKernelTexture = value;
+      }
+    }
+    /// <summary>
+    /// From here the meta value grows by 4 for each float, enum and uint: 280, 284, 288 and so on.
+    /// </summary>
+    [FieldIndexAttribute(19), HashAttribute(398754649), EbxFieldMetaAttribute((ushort)24883, 280u, (System.Type)null, false, (ushort)0)] public float AutoExposureHigherThreshold {
+      get {
+        return (float) _AutoExposureHigherThreshold ;
+      }
+      set {
+        _AutoExposureHigherThreshold = value;
+      }
+    }
+    /// <summary>
+    /// The stored value is the enum itself, so the cast in the getter cannot fail.
+    /// </summary>
+    [FieldIndexAttribute(18), HashAttribute(583859621), EbxFieldMetaAttribute((ushort)24709, 284u, (System.Type)null, false, (ushort)0)] public AutoExposureMethod AutoExposureMethod {
+      get {
+        return (AutoExposureMethod) _AutoExposureMethod ;
+      }
+      set {
+        _AutoExposureMethod = value;
+      }
+    }
+    /// <summary>
+    /// EV, MinEV and MaxEV are separate fields. Nothing in this class keeps MinEV at or below
+    /// MaxEV, or EV between them.
+    /// </summary>
+    [FieldIndexAttribute(7), HashAttribute(-491613821), EbxFieldMetaAttribute((ushort)24883, 288u, (System.Type)null, false, (ushort)0)] public float EV {
+      get {
+        return (float) _EV ;
+      }
+      set {
+        _EV = value;
+      }
+    }
+    /// <summary>
+    /// Shares the same 4-step pattern: 292 follows EV's 288.
+    /// </summary>
+    [FieldIndexAttribute(24), HashAttribute(-2071042901), EbxFieldMetaAttribute((ushort)24883, 292u, (System.Type)null, false, (ushort)0)] public float MaxEV {
+      get {
+        return (float) _MaxEV ;
+      }
+      set {
+        _MaxEV = value;
+      }
+    }
+    [FieldIndexAttribute(9), HashAttribute(1037771539), EbxFieldMetaAttribute((ushort)24883, 296u, (System.Type)null, false, (ushort)0)] public float AutoExposureDarkestExclude {
+      get {
+        return (float) _AutoExposureDarkestExclude ;
+      }
+      set {
+        _AutoExposureDarkestExclude = value;
+      }
+    }
+    [FieldIndexAttribute(20), HashAttribute(1927079741), EbxFieldMetaAttribute((ushort)24883, 300u, (System.Type)null, false, (ushort)0)] public float AutoExposureLowerThreshold {
+      get {
+        return (float) _AutoExposureLowerThreshold ;
+      }
+      set {
+        _AutoExposureLowerThreshold = value;
+      }
+    }
+    [FieldIndexAttribute(57), HashAttribute(-1930710353), EbxFieldMetaAttribute((ushort)24883, 304u, (System.Type)null, false, (ushort)0)] public float FFTThreshold {
+      get {
+        return (float) _FFTThreshold ;
+      }
+      set {
+        _FFTThreshold = value;
+      }
+    }
+    [FieldIndexAttribute(46), HashAttribute(-2053880899), EbxFieldMetaAttribute((ushort)24883, 308u, (System.Type)null, false, (ushort)0)] public float GaussianSharpness {
+      get {
+        return (float) _GaussianSharpness ;
+      }
+      set {
+        _GaussianSharpness = value;
+      }
+    }
+    [FieldIndexAttribute(11), HashAttribute(2026509501), EbxFieldMetaAttribute((ushort)24883, 312u, (System.Type)null, false, (ushort)0)] public float DarkAdaptationTime {
+      get {
+        return (float) _DarkAdaptationTime ;
+      }
+      set {
+        _DarkAdaptationTime = value;
+      }
+    }
+    [FieldIndexAttribute(59), HashAttribute(-480805237), EbxFieldMetaAttribute((ushort)24883, 316u, (System.Type)null, false, (ushort)0)] public float FFTKernelScale {
+      get {
+        return (float) _FFTKernelScale ;
+      }
+      set {
+        _FFTKernelScale = value;
+      }
+    }
+    [FieldIndexAttribute(54), HashAttribute(2000706839), EbxFieldMetaAttribute((ushort)24883, 320u, (System.Type)null, false, (ushort)0)] public float Gaussian4Weight {
+      get {
+        return (float) _Gaussian4Weight ;
+      }
+      set {
+        _Gaussian4Weight = value;
+      }
+    }
+    [FieldIndexAttribute(45), HashAttribute(1989872591), EbxFieldMetaAttribute((ushort)24709, 324u, (System.Type)null, false, (ushort)0)] public BloomMethod BloomMethod {
+      get {
+        return (BloomMethod) _BloomMethod ;
+      }
+      set {
+        _BloomMethod = value;
+      }
+    }
+    [FieldIndexAttribute(26), HashAttribute(-474977474), EbxFieldMetaAttribute((ushort)24883, 328u, (System.Type)null, false, (ushort)0)] public float ExplicitFallbackEV {
+      get {
+        return (float) _ExplicitFallbackEV ;
+      }
+      set {
+        _ExplicitFallbackEV = value;
+      }
+    }
+    /// <summary>
+    /// A uint placed among the floats, still 4 wide (332, then 336 for the next property).
+    /// </summary>
+    [FieldIndexAttribute(67), HashAttribute(-1976579720), EbxFieldMetaAttribute((ushort)24835, 332u, (System.Type)null, false, (ushort)0)] public uint FieldFlagOverride0 {
+      get {
+        return (uint) _FieldFlagOverride0 ;
+      }
+      set {
+        _FieldFlagOverride0 = value;
+      }
+    }
+    [FieldIndexAttribute(14), HashAttribute(1116610263), EbxFieldMetaAttribute((ushort)24883, 336u, (System.Type)null, false, (ushort)0)] public float AutoExposureWeightedLumMaxPixelLum {
+      get {
+        return (float) _AutoExposureWeightedLumMaxPixelLum ;
+      }
+      set {
+        _AutoExposureWeightedLumMaxPixelLum = value;
+      }
+    }
+    /// <summary>
+    /// Setting this does not check it against MaxEV or EV.
+    /// </summary>
+    [FieldIndexAttribute(23), HashAttribute(401063750), EbxFieldMetaAttribute((ushort)24883, 340u, (System.Type)null, false, (ushort)0)] public float MinEV {
+      get {
+        return (float) _MinEV ;
+      }
+      set {
+        _MinEV = value;
+      }
+    }
+    [FieldIndexAttribute(60), HashAttribute(1080988042), EbxFieldMetaAttribute((ushort)24883, 344u, (System.Type)null, false, (ushort)0)] public float FFTKernelRotation {
+      get {
+        return (float) _FFTKernelRotation ;
+      }
+      set {
+        _FFTKernelRotation = value;
+      }
+    }
+    [FieldIndexAttribute(8), HashAttribute(-210915155), EbxFieldMetaAttribute((ushort)24883, 348u, (System.Type)null, false, (ushort)0)] public float ExposureCompensation {
+      get {
+        return (float) _ExposureCompensation ;
+      }
+      set {
+        _ExposureCompensation = value;
+      }
+    }
+    [FieldIndexAttribute(15), HashAttribute(277714839), EbxFieldMetaAttribute((ushort)24883, 352u, (System.Type)null, false, (ushort)0)] public float AutoExposureWeightedLumMinPixelLum {
+      get {
+        return (float) _AutoExposureWeightedLumMinPixelLum ;
+      }
+      set {
+        _AutoExposureWeightedLumMinPixelLum = value;
+      }
+    }
+    [FieldIndexAttribute(40), HashAttribute(-797107103), EbxFieldMetaAttribute((ushort)24883, 356u, (System.Type)null, false, (ushort)0)] public float SubSpotMeterScale {
+      get {
+        return (float) _SubSpotMeterScale ;
+      }
+      set {
+        _SubSpotMeterScale = value;
+      }
+    }
+    [FieldIndexAttribute(39), HashAttribute(511010214), EbxFieldMetaAttribute((ushort)24883, 360u, (System.Type)null, false, (ushort)0)] public float SubSpotMeterOffsetY {
+      get {
+        return (float) _SubSpotMeterOffsetY ;
+      }
+      set {
+        _SubSpotMeterOffsetY = value;
+      }
+    }
+    [FieldIndexAttribute(62), HashAttribute(-1589210434), EbxFieldMetaAttribute((ushort)24883, 364u, (System.Type)null, false, (ushort)0)] public float FFTSpikeScaleLimit {
+      get {
+        return (float) _FFTSpikeScaleLimit ;
+      }
+      set {
+        _FFTSpikeScaleLimit = value;
+      }
+    }
+    [FieldIndexAttribute(12), HashAttribute(1747244196), EbxFieldMetaAttribute((ushort)24883, 368u, (System.Type)null, false, (ushort)0)] public float LightAdaptationTime {
+      get {
+        return (float) _LightAdaptationTime ;
+      }
+      set {
+        _LightAdaptationTime = value;
+      }
+    }
+    [FieldIndexAttribute(48), HashAttribute(2098197933), EbxFieldMetaAttribute((ushort)24883, 372u, (System.Type)null, false, (ushort)0)] public float Gaussian1Weight {
+      get {
+        return (float) _Gaussian1Weight ;
+      }
+      set {
+        _Gaussian1Weight = value;
+      }
+    }
+    [FieldIndexAttribute(42), HashAttribute(-19821529), EbxFieldMetaAttribute((ushort)24883, 376u, (System.Type)null, false, (ushort)0)] public float SpotMeterOffsetX {
+      get {
+        return (float) _SpotMeterOffsetX ;
+      }
+      set {
+        _SpotMeterOffsetX = value;
+      }
+    }
+    [FieldIndexAttribute(56), HashAttribute(-457627237), EbxFieldMetaAttribute((ushort)24883, 380u, (System.Type)null, false, (ushort)0)] public float Gaussian5Weight {
+      get {
+        return (float) _Gaussian5Weight ;
+      }
+      set {
+        _Gaussian5Weight = value;
+      }
+    }
+    [FieldIndexAttribute(36), HashAttribute(296759790), EbxFieldMetaAttribute((ushort)24883, 384u, (System.Type)null, false, (ushort)0)] public float SubLerpScaleBegin {
+      get {
+        return (float) _SubLerpScaleBegin ;
+      }
+      set {
+        _SubLerpScaleBegin = value;
+      }
+    }
+    [FieldIndexAttribute(31), HashAttribute(-2103948954), EbxFieldMetaAttribute((ushort)24883, 388u, (System.Type)null, false, (ushort)0)] public float minScale {
+      get {
+        return (float) _minScale ;
+      }
+      set {
+        _minScale = value;
+      }
+    }
+    [FieldIndexAttribute(41), HashAttribute(1658928317), EbxFieldMetaAttribute((ushort)24883, 392u, (System.Type)null, false, (ushort)0)] public float SpotMeterScale {
+      get {
+        return (float) _SpotMeterScale ;
+      }
+      set {
+        _SpotMeterScale = value;
+      }
+    }
+    [FieldIndexAttribute(13), HashAttribute(1115297051), EbxFieldMetaAttribute((ushort)24883, 396u, (System.Type)null, false, (ushort)0)] public float AutoExposureLumMaskPassWeight {
+      get {
+        return (float) _AutoExposureLumMaskPassWeight ;
+      }
+      set {
+        _AutoExposureLumMaskPassWeight = value;
+      }
+    }
+    [FieldIndexAttribute(65), HashAttribute(-1512975654), EbxFieldMetaAttribute((ushort)24883, 400u, (System.Type)null, false, (ushort)0)] public float ChromostereopsisScale {
+      get {
+        return (float) _ChromostereopsisScale ;
+      }
+      set {
+        _ChromostereopsisScale = value;
+      }
+    }
+    [FieldIndexAttribute(52), HashAttribute(-13133050), EbxFieldMetaAttribute((ushort)24883, 404u, (System.Type)null, false, (ushort)0)] public float Gaussian3Weight {
+      get {
+        return (float) _Gaussian3Weight ;
+      }
+      set {
+        _Gaussian3Weight = value;
+      }
+    }
+    [FieldIndexAttribute(10), HashAttribute(729377115), EbxFieldMetaAttribute((ushort)24883, 408u, (System.Type)null, false, (ushort)0)] public float AutoExposureBrightestExclude {
+      get {
+        return (float) _AutoExposureBrightestExclude ;
+      }
+      set {
+        _AutoExposureBrightestExclude = value;
+      }
+    }
+    [FieldIndexAttribute(38), HashAttribute(1051423157), EbxFieldMetaAttribute((ushort)24883, 412u, (System.Type)null, false, (ushort)0)] public float SubSpotMeterOffsetX {
+      get {
+        return (float) _SubSpotMeterOffsetX ;
+      }
+      set {
+        _SubSpotMeterOffsetX = value;
+      }
+    }
+    [FieldIndexAttribute(37), HashAttribute(1657080376), EbxFieldMetaAttribute((ushort)24883, 416u, (System.Type)null, false, (ushort)0)] public float SubLerpScaleEnd {
+      get {
+        return (float) _SubLerpScaleEnd ;
+      }
+      set {
+        _SubLerpScaleEnd = value;
+      }
+    }
+    [FieldIndexAttribute(32), HashAttribute(-1768333704), EbxFieldMetaAttribute((ushort)24883, 420u, (System.Type)null, false, (ushort)0)] public float ScaleModifier {
+      get {
+        return (float) _ScaleModifier ;
+      }
+      set {
+        _ScaleModifier = value;
+      }
+    }
+    [FieldIndexAttribute(50), HashAttribute(344188281), EbxFieldMetaAttribute((ushort)24883, 424u, (System.Type)null, false, (ushort)0)] public float Gaussian2Weight {
+      get {
+        return (float) _Gaussian2Weight ;
+      }
+      set {
+        _Gaussian2Weight = value;
+      }
+    }
+    /// <summary>
+    /// The second flag override; its index 68 follows FieldFlagOverride0's 67.
+    /// </summary>
+    [FieldIndexAttribute(68), HashAttribute(1997907402), EbxFieldMetaAttribute((ushort)24835, 428u, (System.Type)null, false, (ushort)0)] public uint FieldFlagOverride1 {
+      get {
+        return (uint) _FieldFlagOverride1 ;
+      }
+      set {
+        _FieldFlagOverride1 = value;
+      }
+    }
+    [FieldIndexAttribute(66), HashAttribute(2018280537), EbxFieldMetaAttribute((ushort)24883, 432u, (System.Type)null, false, (ushort)0)] public float ChromostereopsisOffset {
+      get {
+        return (float) _ChromostereopsisOffset ;
+      }
+      set {
+        _ChromostereopsisOffset = value;
+      }
+    }
+    [FieldIndexAttribute(30), HashAttribute(-1651223591), EbxFieldMetaAttribute((ushort)24883, 436u, (System.Type)null, false, (ushort)0)] public float AabbWorldSpaceScale {
+      get {
+        return (float) _AabbWorldSpaceScale ;
+      }
+      set {
+        _AabbWorldSpaceScale = value;
+      }
+    }
+    [FieldIndexAttribute(58), HashAttribute(-669082007), EbxFieldMetaAttribute((ushort)24883, 440u, (System.Type)null, false, (ushort)0)] public float FFTCutoff {
+      get {
+        return (float) _FFTCutoff ;
+      }
+      set {
+        _FFTCutoff = value;
+      }
+    }
+    [FieldIndexAttribute(43), HashAttribute(776578048), EbxFieldMetaAttribute((ushort)24883, 444u, (System.Type)null, false, (ushort)0)] public float SpotMeterOffsetY {
+      get {
+        return (float) _SpotMeterOffsetY ;
+      }
+      set {
+        _SpotMeterOffsetY = value;
+      }
+    }
+    /// <summary>
+    /// The bool properties are 1 apart in the meta attribute (448 to 457), one step per bool.
+    /// </summary>
+    [FieldIndexAttribute(28), HashAttribute(-781294655), EbxFieldMetaAttribute((ushort)24739, 448u, (System.Type)null, false, (ushort)0)] public bool UseVisualStateForAutoExposure {
+      get {
+        return (bool) _UseVisualStateForAutoExposure ;
+      }
+      set {
+        _UseVisualStateForAutoExposure = value;
+      }
+    }
+    [FieldIndexAttribute(25), HashAttribute(1799323154), EbxFieldMetaAttribute((ushort)24739, 449u, (System.Type)null, false, (ushort)0)] public bool ExplicitFallbackEVEnable {
+      get {
+        return (bool) _ExplicitFallbackEVEnable ;
+      }
+      set {
+        _ExplicitFallbackEVEnable = value;
+      }
+    }
+    [FieldIndexAttribute(61), HashAttribute(913867104), EbxFieldMetaAttribute((ushort)24739, 450u, (System.Type)null, false, (ushort)0)] public bool FFTSpikeScaleLimitEnable {
+      get {
+        return (bool) _FFTSpikeScaleLimitEnable ;
+      }
+      set {
+        _FFTSpikeScaleLimitEnable = value;
+      }
+    }
+    [FieldIndexAttribute(16), HashAttribute(74472994), EbxFieldMetaAttribute((ushort)24739, 451u, (System.Type)null, false, (ushort)0)] public bool AutomaticExposure {
+      get {
+        return (bool) _AutomaticExposure ;
+      }
+      set {
+        _AutomaticExposure = value;
+      }
+    }
+    [FieldIndexAttribute(17), HashAttribute(885860878), EbxFieldMetaAttribute((ushort)24739, 452u, (System.Type)null, false, (ushort)0)] public bool SmoothAdaptationOnCameraCut {
+      get {
+        return (bool) _SmoothAdaptationOnCameraCut ;
+      }
+      set {
+        _SmoothAdaptationOnCameraCut = value;
+      }
+    }
+    /// <summary>
+    /// Only a stored flag here; this class never clamps EV against MinEV and MaxEV.
+    /// </summary>
+    [FieldIndexAttribute(22), HashAttribute(-2020566791), EbxFieldMetaAttribute((ushort)24739, 453u, (System.Type)null, false, (ushort)0)] public bool ClampEV {
+      get {
+        return (bool) _ClampEV ;
+      }
+      set {
+        _ClampEV = value;
+      }
+    }
+    [FieldIndexAttribute(27), HashAttribute(-1117124173), EbxFieldMetaAttribute((ushort)24739, 454u, (System.Type)null, false, (ushort)0)] public bool IgnorePhysicalCamera {
+      get {
+        return (bool) _IgnorePhysicalCamera ;
+      }
+      set {
+        _IgnorePhysicalCamera = value;
+      }
+    }
+    [FieldIndexAttribute(64), HashAttribute(1333124721), EbxFieldMetaAttribute((ushort)24739, 455u, (System.Type)null, false, (ushort)0)] public bool ChromostereopsisEnable {
+      get {
+        return (bool) _ChromostereopsisEnable ;
+      }
+      set {
+        _ChromostereopsisEnable = value;
+      }
+    }
+    [FieldIndexAttribute(21), HashAttribute(-808209792), EbxFieldMetaAttribute((ushort)24739, 456u, (System.Type)null, false, (ushort)0)] public bool PostExposure {
+      get {
+        return (bool) _PostExposure ;
+      }
+      set {
+        _PostExposure = value;
+      }
+    }
+    [FieldIndexAttribute(29), HashAttribute(48155235), EbxFieldMetaAttribute((ushort)24739, 457u, (System.Type)null, false, (ushort)0)] public bool UseSubScaleWhenFullScreen {
+      get {
+        return (bool) _UseSubScaleWhenFullScreen ;
+      }
+      set {
+        _UseSubScaleWhenFullScreen = value;
+      }
+    }
+    /// <summary>
+    /// Unlike _DataBus and _SubWorldData elsewhere, this field has no initializer, so it holds the
+    /// type's default value until it is assigned.
+    /// </summary>
+    protected PointerRef _FFTKernelTexture;
+    /// <summary>
+    /// Plain value fields: default to 0 or false, and the getters' casts are conversions of the
+    /// same type, so they never throw.
+    /// </summary>
+    protected float _AutoExposureHigherThreshold;
+    protected AutoExposureMethod _AutoExposureMethod;
+    protected float _EV;
+    protected float _MaxEV;
+    protected float _AutoExposureDarkestExclude;
+    protected float _AutoExposureLowerThreshold;
+    protected float _FFTThreshold;
+    protected float _GaussianSharpness;
+    protected float _DarkAdaptationTime;
+    protected float _FFTKernelScale;
+    protected float _Gaussian4Weight;
+    protected BloomMethod _BloomMethod;
+    protected float _ExplicitFallbackEV;
+    protected uint _FieldFlagOverride0;
+    protected float _AutoExposureWeightedLumMaxPixelLum;
+    protected float _MinEV;
+    protected float _FFTKernelRotation;
+    protected float _ExposureCompensation;
+    protected float _AutoExposureWeightedLumMinPixelLum;
+    protected float _SubSpotMeterScale;
+    protected float _SubSpotMeterOffsetY;
+    protected float _FFTSpikeScaleLimit;
+    protected float _LightAdaptationTime;
+    protected float _Gaussian1Weight;
+    protected float _SpotMeterOffsetX;
+    protected float _Gaussian5Weight;
+    protected float _SubLerpScaleBegin;
+    protected float _minScale;
+    protected float _SpotMeterScale;
+    protected float _AutoExposureLumMaskPassWeight;
+    protected float _ChromostereopsisScale;
+    protected float _Gaussian3Weight;
+    protected float _AutoExposureBrightestExclude;
+    protected float _SubSpotMeterOffsetX;
+    protected float _SubLerpScaleEnd;
+    protected float _ScaleModifier;
+    protected float _Gaussian2Weight;
+    protected uint _FieldFlagOverride1;
+    protected float _ChromostereopsisOffset;
+    protected float _AabbWorldSpaceScale;
+    protected float _FFTCutoff;
+    protected float _SpotMeterOffsetY;
+    protected bool _UseVisualStateForAutoExposure;
+    protected bool _ExplicitFallbackEVEnable;
+    protected bool _FFTSpikeScaleLimitEnable;
+    protected bool _AutomaticExposure;
+    protected bool _SmoothAdaptationOnCameraCut;
+    protected bool _ClampEV;
+    protected bool _IgnorePhysicalCamera;
+    protected bool _ChromostereopsisEnable;
+    protected bool _PostExposure;
+    protected bool _UseSubScaleWhenFullScreen;
+  }
+}

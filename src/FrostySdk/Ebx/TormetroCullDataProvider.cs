@@ -1,0 +1,19 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Interfaces;
+using FrostySdk.Ebx;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// An entity type with no fields of its own. Its identity rests entirely on the hash, meta and
+	/// GUID attributes.
+	/// </summary>
+	[Hash(-146676024)]
+	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroBroadcasting")]
+	[GuidAttribute("a0736e78-d682-042b-3bc3-ec81af8ff6de")]
+	public class TormetroCullDataProvider : Entity
+	{
+	}
+}

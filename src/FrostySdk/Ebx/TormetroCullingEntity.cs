@@ -1,0 +1,17 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Interfaces;
+using FrostySdk.Ebx;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Carries no fields of its own. The attributes alone identify this entity type.
+	/// </summary>
+	[Hash(-1241154641)]
+	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+	[GuidAttribute("e9b7f604-b792-8056-ccb5-b5ad74057600")]
+    public class TormetroCullingEntity : Entity
+	{
+	}
+}

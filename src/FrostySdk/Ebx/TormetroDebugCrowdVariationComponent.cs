@@ -1,0 +1,20 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Interfaces;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// An empty subclass of CrowdVariationComponent. Only its identifying attributes distinguish
+	/// it.
+	/// </summary>
+	[Hash(-708206290)]
+	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+	[GuidAttribute("63872a50-e15a-37ce-625c-c593abc7f546")]
+	public class TormetroDebugCrowdVariationComponent : CrowdVariationComponent
+	{
+	}
+}

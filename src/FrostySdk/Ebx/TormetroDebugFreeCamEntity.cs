@@ -1,0 +1,18 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Interfaces;
+using FrostySdk.Ebx;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// A runtime entity type with no fields. Its settings live in TormetroDebugFreeCamEntityData.
+	/// </summary>
+	[Hash(257241163)]
+	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroCameraSystem")]
+	[GuidAttribute("4adca82f-950e-8d8a-2286-90f9e35f7790")]
+	public class TormetroDebugFreeCamEntity : Entity
+	{
+	}
+}

@@ -1,0 +1,19 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Interfaces;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds nothing to its base. Its hash, meta and GUID identify it when assets are read.
+	/// </summary>
+	[Hash(-463816976)]
+	[EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+	[GuidAttribute("f6feaacd-7666-ccc3-2f39-3b5698f752ab")]
+	public class TormetroPlayerSpawnerEntity : TormetroPlayerSpawnerEntityBase
+	{
+	}
+}

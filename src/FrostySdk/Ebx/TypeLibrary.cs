@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using FrostySdk.Attributes;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Maps type hashes to runtime classes, sizes and metadata. Initialize must run first: before
+    /// it, every table is null and each lookup throws NullReferenceException.
+    /// </summary>
+    public sealed class TypeLibrary
+    {
+        private static bool hasInitialized = false;
+        private static Dictionary<uint, Type> typeTable = null;
+        private static Dictionary<string, uint> nameTable = null;
+        private static Dictionary<uint, uint> typeSizes = null;
+        private static Dictionary<uint, ushort> metaTable = null;
+
+        static TypeLibrary()
+        {
+        }
+
+        /// <summary>
+        /// Builds the tables once from this assembly's own types; later calls return at once. A
+        /// type carrying GuidAttribute but no EbxClassMetaAttribute gets a class entry only, so its
+        /// name, size and meta lookups return 0.
+        /// </summary>
+        public static void Initialize() {
+            if (hasInitialized)
+                return;
+
+            typeTable = new Dictionary<uint, Type>();
+            nameTable = new Dictionary<string, uint>();
+            typeSizes = new Dictionary<uint, uint>();
+            metaTable = new Dictionary<uint, ushort>();
+
+            foreach (Type currentType in Assembly.GetExecutingAssembly().GetTypes()) {
+                EbxClassMetaAttribute classMeta = currentType.GetCustomAttribute<EbxClassMetaAttribute>();
+                GuidAttribute typeGuid = currentType.GetCustomAttribute<GuidAttribute>();
+
+                if (typeGuid != null)
+                {
+                    // The key is the FNV-1 hash of the GUID's string form, so it depends on
+                    // Guid.ToString's default format. Two types with the same GUID, or two metas
+                    // with the same Name, make Add throw and stop initialisation partway.
+                    uint hash = Fnv1.HashString(typeGuid.GetGuid().ToString());
+                    typeTable.Add(hash, currentType);
+                    if (classMeta != null)
+                    {
+                        nameTable.Add(classMeta.Name, hash);
+                        typeSizes.Add(hash, classMeta.Size);
+                        metaTable.Add(hash, classMeta.MgrHash);
+                    }
+                }
+            }
+            // Set only after the scan completes, so a throw leaves this false and the next call
+            // starts again with fresh tables.
+            hasInitialized = true;
+        }
+
+        public static uint GetTypeHash(string name) {
+            if (nameTable.ContainsKey(name))
+                return nameTable[name];
+            // An unknown name returns 0, which callers can't tell apart from a real hash of 0.
+            return 0;
+        }
+
+        public static Type GetType(uint nameHash) {
+            if (typeTable.ContainsKey(nameHash))
+                return typeTable[nameHash];
+            return null;
+        }
+
+        public static uint GetTypeSize(uint nameHash) {
+            if (typeSizes.ContainsKey(nameHash))
+                return typeSizes[nameHash];
+            return 0;
+        }
+
+        public static ushort GetMetaTable(uint nameHash) {
+            if (metaTable.ContainsKey(nameHash))
+                return metaTable[nameHash];
+            return 0;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Empty subclass of Entity; carries only the class meta record.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "UIWidgets")]
+	public class UIChildItemInterfaceEntity : Entity
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Size 16 with 8-byte alignment, declared with no fields of its own.
+	/// </summary>
+	[EbxClassMeta(53, 8, 16, "Contact")]
+	public class UIDamageIndicatorInterfaceDescData : UIChildItemInterfaceDescriptorBaseData
+	{
+	}
+}

@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields; inherits its layout from UIChildItemSpawnerWidgetEntity.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class UIDamageIndicatorWidgetEntity : UIChildItemSpawnerWidgetEntity
+	{
+	}
+}

@@ -1,0 +1,50 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Single-float config; the class meta gives a 4-byte instance with 4-byte alignment holding
+	/// only this alpha.
+	/// </summary>
+	[GuidAttribute("494934a8-524a-4041-b045-4f6f2964ddab")]
+	[ArrayGuidAttribute("17100345-f032-3a95-c723-68c12245e79b")]
+	[EbxClassMetaAttribute((ushort)32809, (byte)4, (ushort)4, "CasablancaShared")]
+	public class UIDeployConfiguration
+	{
+		protected float _NonimportanceAlpha;
+
+		[FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute((ushort)24886, 0u, null, false, (ushort)0)]
+		public float NonimportanceAlpha
+		{
+			get
+			{
+				return _NonimportanceAlpha;
+			}
+			set
+			{
+				_NonimportanceAlpha = value;
+			}
+		}
+
+		/// <summary>
+		/// Equality is the plain float comparison, so a NaN alpha makes an instance unequal to
+		/// itself.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is UIDeployConfiguration))
+			{
+				return false;
+			}
+			return NonimportanceAlpha == ((UIDeployConfiguration)obj).NonimportanceAlpha;
+		}
+
+		public override int GetHashCode()
+		{
+			// Same FNV-style seed and prime as the other EBX types, applied to the one field.
+			int num = -2128831035;
+			return (num * 16777619) ^ NonimportanceAlpha.GetHashCode();
+		}
+	}
+}

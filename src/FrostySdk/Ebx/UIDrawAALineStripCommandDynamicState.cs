@@ -1,0 +1,203 @@
+using FrostySdk.Attributes;
+using FrostySdk.Interfaces;
+using System;
+using System.Collections.Generic;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Line strip state: two lists followed by a float, a flag byte and three bools packed at
+	/// offsets 20 to 23.
+	/// </summary>
+	[EbxClassMeta(34, 8, 16, "LegacyUIClient")]
+	[Guid("14c98bc3-55c2-29d7-f9b7-02ba1c1e0cc2")]
+	public class UIDrawAALineStripCommandDynamicState
+	{
+		/// <summary>
+		/// Vertices and NonPremultipliedColors are separate lists, and nothing here enforces that
+		/// they have the same length.
+		/// </summary>
+		protected List<Vec2> _Vertices = new List<Vec2>();
+
+		protected List<Vec4> _NonPremultipliedColors = new List<Vec4>();
+
+		protected float _Width;
+
+		protected byte _FieldFlagChanged0;
+
+		protected bool _FillRight;
+
+		protected bool _Closed;
+
+		protected bool _FillLeft;
+
+		[EbxFieldMeta(68, 0u, typeof(Vec2), true, 26658)]
+		[FieldIndex(0)]
+		[Hash(201744712)]
+		public List<Vec2> Vertices
+		{
+			get
+			{
+				return _Vertices;
+			}
+			set
+			{
+				_Vertices = value;
+			}
+		}
+
+		[FieldIndex(1)]
+		[Hash(-540998938)]
+		[EbxFieldMeta(68, 8u, typeof(Vec4), true, 26658)]
+		public List<Vec4> NonPremultipliedColors
+		{
+			get
+			{
+				return _NonPremultipliedColors;
+			}
+			set
+			{
+				_NonPremultipliedColors = value;
+			}
+		}
+
+		[EbxFieldMeta(24883, 16u, null, false, 0)]
+		[Hash(-323082323)]
+		[FieldIndex(2)]
+		public float Width
+		{
+			get
+			{
+				return _Width;
+			}
+			set
+			{
+				_Width = value;
+			}
+		}
+
+		[Hash(-673607336)]
+		[EbxFieldMeta(24771, 20u, null, false, 0)]
+		[FieldIndex(6)]
+		public byte FieldFlagChanged0
+		{
+			get
+			{
+				return _FieldFlagChanged0;
+			}
+			set
+			{
+				_FieldFlagChanged0 = value;
+			}
+		}
+
+		[EbxFieldMeta(24739, 21u, null, false, 0)]
+		[Hash(-1681040374)]
+		[FieldIndex(5)]
+		public bool FillRight
+		{
+			get
+			{
+				return _FillRight;
+			}
+			set
+			{
+				_FillRight = value;
+			}
+		}
+
+		[Hash(-1312159623)]
+		[EbxFieldMeta(24739, 22u, null, false, 0)]
+		[FieldIndex(3)]
+		public bool Closed
+		{
+			get
+			{
+				return _Closed;
+			}
+			set
+			{
+				_Closed = value;
+			}
+		}
+
+		[FieldIndex(4)]
+		[Hash(-548338718)]
+		[EbxFieldMeta(24739, 23u, null, false, 0)]
+		public bool FillLeft
+		{
+			get
+			{
+				return _FillLeft;
+			}
+			set
+			{
+				_FillLeft = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is UIDrawAALineStripCommandDynamicState))
+			{
+				return false;
+			}
+			UIDrawAALineStripCommandDynamicState o = (UIDrawAALineStripCommandDynamicState)obj;
+			// List<T> has no equality operator, so this compares list references. Two lists with
+			// identical contents but different instances are unequal.
+			List<Vec2> vertices = Vertices;
+			if (vertices != o.Vertices)
+			{
+				return false;
+			}
+			List<Vec4> nonPremultipliedColors = NonPremultipliedColors;
+			if (nonPremultipliedColors != o.NonPremultipliedColors)
+			{
+				return false;
+			}
+			float width = Width;
+			if (width != o.Width)
+			{
+				return false;
+			}
+			byte fieldFlagChanged = FieldFlagChanged0;
+			byte fieldFlagChanged2 = o.FieldFlagChanged0;
+			if (fieldFlagChanged != fieldFlagChanged2)
+			{
+				return false;
+			}
+			bool fillRight = FillRight;
+			if (fillRight != o.FillRight)
+			{
+				return false;
+			}
+			bool closed = Closed;
+			if (closed != o.Closed)
+			{
+				return false;
+			}
+			bool fillLeft = FillLeft;
+			if (fillLeft == o.FillLeft)
+			{
+				return true;
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// List.GetHashCode is reference-based, which matches the reference comparison in Equals.
+		/// If a list property is set to null, this method throws NullReferenceException.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = (int)(((long)num * 16777619L) ^ (long)Vertices.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)NonPremultipliedColors.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)Width.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)FillRight.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)Closed.GetHashCode());
+			return (int)(((long)num * 16777619L) ^ (long)FillLeft.GetHashCode());
+		}
+	}
+}

@@ -1,0 +1,255 @@
+using FrostySdk.Attributes;
+using FrostySdk.Interfaces;
+using System;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// The embedded UIGradientRectParams takes offsets 0 to 79, the four Vec4 fields follow at 80
+	/// to 143, then two flag bytes and two texture handles at 146 and 150, all inside 160.
+	/// </summary>
+	[EbxClassMeta(34, 16, 160, "LegacyUIClient")]
+	[Guid("5b441b52-352f-a248-7cee-867adf4796d0")]
+	public class UIDrawAdvancedRectCommandDynamicState
+	{
+		/// <summary>
+		/// Initialized to a fresh instance, so GetHashCode does not throw unless the property is
+		/// later set to null.
+		/// </summary>
+		protected UIGradientRectParams _GradientParams = new UIGradientRectParams();
+
+		protected Vec4 _UvRect2 = new Vec4();
+
+		protected Vec4 _Rect = new Vec4();
+
+		protected Vec4 _UvRect1 = new Vec4();
+
+		protected Vec4 _NonPremultipliedColor = new Vec4();
+
+		protected byte _FieldFlagTeleported0;
+
+		protected byte _FieldFlagChanged0;
+
+		/// <summary>
+		/// Both texture handles start as distinct new instances, so two freshly built states
+		/// already differ under Equals.
+		/// </summary>
+		protected TextureResourceHandle _Texture1 = new TextureResourceHandle();
+
+		protected TextureResourceHandle _Texture2 = new TextureResourceHandle();
+
+		[EbxFieldMeta(16418, 0u, null, false, 0)]
+		[Hash(1930496300)]
+		[FieldIndex(6)]
+		public UIGradientRectParams GradientParams
+		{
+			get
+			{
+				return _GradientParams;
+			}
+			set
+			{
+				_GradientParams = value;
+			}
+		}
+
+		[FieldIndex(3)]
+		[EbxFieldMeta(26658, 80u, null, false, 0)]
+		[Hash(-17986222)]
+		public Vec4 UvRect2
+		{
+			get
+			{
+				return _UvRect2;
+			}
+			set
+			{
+				_UvRect2 = value;
+			}
+		}
+
+		[FieldIndex(4)]
+		[EbxFieldMeta(26658, 96u, null, false, 0)]
+		[Hash(-1314335424)]
+		public Vec4 Rect
+		{
+			get
+			{
+				return _Rect;
+			}
+			set
+			{
+				_Rect = value;
+			}
+		}
+
+		[FieldIndex(1)]
+		[EbxFieldMeta(26658, 112u, null, false, 0)]
+		[Hash(-898519264)]
+		public Vec4 UvRect1
+		{
+			get
+			{
+				return _UvRect1;
+			}
+			set
+			{
+				_UvRect1 = value;
+			}
+		}
+
+		[FieldIndex(5)]
+		[EbxFieldMeta(26658, 128u, null, false, 0)]
+		[Hash(-327667977)]
+		public Vec4 NonPremultipliedColor
+		{
+			get
+			{
+				return _NonPremultipliedColor;
+			}
+			set
+			{
+				_NonPremultipliedColor = value;
+			}
+		}
+
+		[Hash(1609923610)]
+		[EbxFieldMeta(24771, 144u, null, false, 0)]
+		[FieldIndex(7)]
+		public byte FieldFlagTeleported0
+		{
+			get
+			{
+				return _FieldFlagTeleported0;
+			}
+			set
+			{
+				_FieldFlagTeleported0 = value;
+			}
+		}
+
+		[Hash(-673607336)]
+		[FieldIndex(8)]
+		[EbxFieldMeta(24771, 145u, null, false, 0)]
+		public byte FieldFlagChanged0
+		{
+			get
+			{
+				return _FieldFlagChanged0;
+			}
+			set
+			{
+				_FieldFlagChanged0 = value;
+			}
+		}
+
+		[Hash(-984694835)]
+		[EbxFieldMeta(34, 146u, null, false, 0)]
+		[FieldIndex(0)]
+		public TextureResourceHandle Texture1
+		{
+			get
+			{
+				return _Texture1;
+			}
+			set
+			{
+				_Texture1 = value;
+			}
+		}
+
+		[FieldIndex(2)]
+		[Hash(-43154955)]
+		[EbxFieldMeta(34, 150u, null, false, 0)]
+		public TextureResourceHandle Texture2
+		{
+			get
+			{
+				return _Texture2;
+			}
+			set
+			{
+				_Texture2 = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is UIDrawAdvancedRectCommandDynamicState))
+			{
+				return false;
+			}
+			UIDrawAdvancedRectCommandDynamicState o = (UIDrawAdvancedRectCommandDynamicState)obj;
+			// GradientParams uses the != operator on a class with no operator overload, so this is
+			// a reference comparison. UIGradientRectParams.Equals is not consulted here.
+			UIGradientRectParams gradientParams = GradientParams;
+			if (gradientParams != o.GradientParams)
+			{
+				return false;
+			}
+			Vec4 uvRect = UvRect2;
+			if ((object)uvRect != (object)o.UvRect2)
+			{
+				return false;
+			}
+			Vec4 rect = Rect;
+			if ((object)rect != (object)o.Rect)
+			{
+				return false;
+			}
+			Vec4 uvRect2 = UvRect1;
+			if ((object)uvRect2 != (object)o.UvRect1)
+			{
+				return false;
+			}
+			Vec4 nonPremultipliedColor = NonPremultipliedColor;
+			if ((object)nonPremultipliedColor != (object)o.NonPremultipliedColor)
+			{
+				return false;
+			}
+			byte fieldFlagTeleported = FieldFlagTeleported0;
+			byte fieldFlagTeleported2 = o.FieldFlagTeleported0;
+			if (fieldFlagTeleported != fieldFlagTeleported2)
+			{
+				return false;
+			}
+			byte fieldFlagChanged = FieldFlagChanged0;
+			byte fieldFlagChanged2 = o.FieldFlagChanged0;
+			if (fieldFlagChanged != fieldFlagChanged2)
+			{
+				return false;
+			}
+			// The object casts make the texture checks reference comparisons regardless of
+			// TextureResourceHandle's own equality.
+			TextureResourceHandle texture = Texture1;
+			if ((object)texture != (object)o.Texture1)
+			{
+				return false;
+			}
+			TextureResourceHandle texture2 = Texture2;
+			if ((object)texture2 == (object)o.Texture2)
+			{
+				return true;
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// GradientParams.GetHashCode runs its own member-wise mixing, while Equals compares it by
+		/// reference. Equal objects still hash equally, because the same instance hashes the same.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = (int)(((long)num * 16777619L) ^ (long)GradientParams.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)UvRect2.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)Rect.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)UvRect1.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)NonPremultipliedColor.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)FieldFlagTeleported0.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)FieldFlagChanged0.GetHashCode());
+			num = (int)(((long)num * 16777619L) ^ (long)Texture1.GetHashCode());
+			return (int)(((long)num * 16777619L) ^ (long)Texture2.GetHashCode());
+		}
+	}
+}

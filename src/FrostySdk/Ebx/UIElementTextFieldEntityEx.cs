@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields; inherits its layout from UIWidgetsTextFieldEntity.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class UIElementTextFieldEntityEx : UIWidgetsTextFieldEntity
+	{
+	}
+}

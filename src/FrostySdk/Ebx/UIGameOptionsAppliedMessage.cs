@@ -1,0 +1,13 @@
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Message type declared with size 0 and no fields.
+	/// </summary>
+	[EbxClassMeta(32809, 8, 0, "Contact")]
+	public class UIGameOptionsAppliedMessage
+	{
+	}
+}

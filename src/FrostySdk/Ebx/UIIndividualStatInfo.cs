@@ -1,0 +1,122 @@
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Value-like display settings for one stat, embedded inline in larger records rather than
+	/// referenced.
+	/// </summary>
+	[FrostySdk.Attributes.EbxClassMetaAttribute(41u, 4, 20u, "Contact")]
+	public class UIIndividualStatInfo
+	{
+		protected FrostySdk.Ebx.LocalizedStringReference _StatName = new FrostySdk.Ebx.LocalizedStringReference();
+
+		protected FrostySdk.PointerRef _StatIcon;
+
+		protected float _MaxValue;
+
+		protected float _MultiplicationFactor;
+
+		protected bool _InvertPositive;
+
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(32809u, 0u)]
+		[FrostySdk.Attributes.FieldIndexAttribute(0)]
+		public FrostySdk.Ebx.LocalizedStringReference StatName
+		{
+			get
+			{
+				return _StatName;
+			}
+			set
+			{
+				_StatName = value;
+			}
+		}
+
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(53u, 4u, typeof(FrostySdk.Ebx.TextureAsset))]
+		[FrostySdk.Attributes.FieldIndexAttribute(1)]
+		public FrostySdk.PointerRef StatIcon
+		{
+			get
+			{
+				return _StatIcon;
+			}
+			set
+			{
+				_StatIcon = value;
+			}
+		}
+
+		[FrostySdk.Attributes.FieldIndexAttribute(2)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469u, 8u)]
+		public float MaxValue
+		{
+			get
+			{
+				return _MaxValue;
+			}
+			set
+			{
+				_MaxValue = value;
+			}
+		}
+
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49469u, 12u)]
+		[FrostySdk.Attributes.FieldIndexAttribute(3)]
+		public float MultiplicationFactor
+		{
+			get
+			{
+				return _MultiplicationFactor;
+			}
+			set
+			{
+				_MultiplicationFactor = value;
+			}
+		}
+
+		[FrostySdk.Attributes.FieldIndexAttribute(4)]
+		[FrostySdk.Attributes.EbxFieldMetaAttribute(49325u, 16u)]
+		public bool InvertPositive
+		{
+			get
+			{
+				return _InvertPositive;
+			}
+			set
+			{
+				_InvertPositive = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is FrostySdk.Ebx.UIIndividualStatInfo))
+			{
+				return false;
+			}
+			FrostySdk.Ebx.UIIndividualStatInfo obj2 = (FrostySdk.Ebx.UIIndividualStatInfo)obj;
+			// StatName is compared by reference after the object casts, so two separately created
+			// but equal string references do not count as equal; StatIcon goes through PointerRef
+			// equality.
+			if ((object)StatName == (object)obj2.StatName && StatIcon == (object)obj2.StatIcon && MaxValue == obj2.MaxValue && MultiplicationFactor == obj2.MultiplicationFactor)
+			{
+				return InvertPositive == obj2.InvertPositive;
+			}
+			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-1a style mixing: start from the offset basis and for each field multiply by the
+			// FNV prime, then XOR in the field hash.
+			int num = -2128831035;
+			// The multiply is done in long and truncated to int, so the wraparound is explicit
+			// rather than relying on an unchecked context.
+			num = (int)((long)num * 16777619) ^ ((object)StatName).GetHashCode();
+			num = (int)((long)num * 16777619) ^ ((object)StatIcon).GetHashCode();
+			num = (int)((long)num * 16777619) ^ MaxValue.GetHashCode();
+			num = (int)((long)num * 16777619) ^ MultiplicationFactor.GetHashCode();
+			// Keeps the same field order as Equals so equal values hash the same.
+			return (int)((long)num * 16777619) ^ InvertPositive.GetHashCode();
+		}
+	}
+}

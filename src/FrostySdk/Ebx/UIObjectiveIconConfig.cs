@@ -1,0 +1,198 @@
+using System;
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// Ebx struct descriptor for the game's objective marker display settings. The attributes tie
+    /// this class to its serialized layout, so field offsets and indices below must stay consistent
+    /// with them.
+    /// </summary>
+    [EbxClassMeta(EbxFieldType.Struct, 88, 32809, "CasablancaShared")]
+    [Guid("c6ae3e8d-eb80-5e9a-3283-8e89c5c7421f")]
+    [ArrayGuid("1c138c9c-9f06-e4fd-4e4e-2db68a14dc3a")]
+    public class UIObjectiveIconConfig
+    {
+		protected float _TextAlpha;
+		/// <summary>
+		/// Offsets step by 4 because each float is 4 bytes. For example, index 1 is at offset 4 and
+		/// index 5 is at offset 20. A new field must get an offset that does not overlap these.
+		/// </summary>
+		[FieldIndex(0)][EbxFieldMeta(EbxFieldType.Float, 0, 24886, "CasablancaShared")]
+		public float TextAlpha { get => _TextAlpha; set => _TextAlpha = value; }
+
+		protected float _DistanceOffsetY;
+		[FieldIndex(1)][EbxFieldMeta(EbxFieldType.Float, 4, 24886, "CasablancaShared")]
+		public float DistanceOffsetY { get => _DistanceOffsetY; set => _DistanceOffsetY = value; }
+
+		protected float _LabelOffsetY;
+		[FieldIndex(2)][EbxFieldMeta(EbxFieldType.Float, 8, 24886, "CasablancaShared")]
+		public float LabelOffsetY { get => _LabelOffsetY; set => _LabelOffsetY = value; }
+
+		protected float _HealthOffsetY;
+		[FieldIndex(3)][EbxFieldMeta(EbxFieldType.Float, 12, 24886, "CasablancaShared")]
+		public float HealthOffsetY { get => _HealthOffsetY; set => _HealthOffsetY = value; }
+
+		protected float _HealthIconOffsetY;
+		[FieldIndex(4)][EbxFieldMeta(EbxFieldType.Float, 16, 24886, "CasablancaShared")]
+		public float HealthIconOffsetY { get => _HealthIconOffsetY; set => _HealthIconOffsetY = value; }
+
+		protected float _HealthTextPadding;
+		[FieldIndex(5)][EbxFieldMeta(EbxFieldType.Float, 20, 24886, "CasablancaShared")]
+		public float HealthTextPadding { get => _HealthTextPadding; set => _HealthTextPadding = value; }
+
+		/// <summary>
+		/// FieldIndex jumps from 5 to 7 here because index 6 belongs to HealthNeutralTextColor. Its
+		/// offset of 24 still follows HealthTextPadding at 20 with no gap.
+		/// </summary>
+		protected float _StageIconOffsetY;
+		[FieldIndex(7)][EbxFieldMeta(EbxFieldType.Float, 24, 24886, "CasablancaShared")]
+		public float StageIconOffsetY { get => _StageIconOffsetY; set => _StageIconOffsetY = value; }
+
+		protected float _LookAtFadeInStep;
+		[FieldIndex(8)][EbxFieldMeta(EbxFieldType.Float, 28, 24886, "CasablancaShared")]
+		public float LookAtFadeInStep { get => _LookAtFadeInStep; set => _LookAtFadeInStep = value; }
+
+		protected float _LookAtFadeOutStep;
+		[FieldIndex(9)][EbxFieldMeta(EbxFieldType.Float, 32, 24886, "CasablancaShared")]
+		public float LookAtFadeOutStep { get => _LookAtFadeOutStep; set => _LookAtFadeOutStep = value; }
+
+		protected float _LookAtGradientFadeInStep;
+		[FieldIndex(10)][EbxFieldMeta(EbxFieldType.Float, 36, 24886, "CasablancaShared")]
+		public float LookAtGradientFadeInStep { get => _LookAtGradientFadeInStep; set => _LookAtGradientFadeInStep = value; }
+
+		protected float _LookAtGradientFadeOutStep;
+		[FieldIndex(11)][EbxFieldMeta(EbxFieldType.Float, 40, 24886, "CasablancaShared")]
+		public float LookAtGradientFadeOutStep { get => _LookAtGradientFadeOutStep; set => _LookAtGradientFadeOutStep = value; }
+
+		protected float _LabelAndDistanceGradientOpacity;
+		[FieldIndex(12)][EbxFieldMeta(EbxFieldType.Float, 44, 24886, "CasablancaShared")]
+		public float LabelAndDistanceGradientOpacity { get => _LabelAndDistanceGradientOpacity; set => _LabelAndDistanceGradientOpacity = value; }
+
+		protected float _LabelAndDistanceGradientOffset;
+		[FieldIndex(13)][EbxFieldMeta(EbxFieldType.Float, 48, 24886, "CasablancaShared")]
+		public float LabelAndDistanceGradientOffset { get => _LabelAndDistanceGradientOffset; set => _LabelAndDistanceGradientOffset = value; }
+
+		/// <summary>
+		/// Vec2 is initialised so that a new config never holds a null size and Equals and
+		/// GetHashCode can read it directly. It takes 8 bytes, offsets 52 to 59, which is why
+		/// CapturePulseRate starts at 60.
+		/// </summary>
+		protected Vec2 _LabelAndDistanceGradientSize = new Vec2();
+		[FieldIndex(14)][EbxFieldMeta(EbxFieldType.Struct, 52, 53289, "CasablancaShared")]
+		public Vec2 LabelAndDistanceGradientSize { get => _LabelAndDistanceGradientSize; set => _LabelAndDistanceGradientSize = value; }
+
+		protected float _CapturePulseRate;
+		[FieldIndex(15)][EbxFieldMeta(EbxFieldType.Float, 60, 24886, "CasablancaShared")]
+		public float CapturePulseRate { get => _CapturePulseRate; set => _CapturePulseRate = value; }
+
+		protected float _CapturePulseStrength;
+		[FieldIndex(16)][EbxFieldMeta(EbxFieldType.Float, 64, 24886, "CasablancaShared")]
+		public float CapturePulseStrength { get => _CapturePulseStrength; set => _CapturePulseStrength = value; }
+
+		protected float _CapturePulseAlphaModifier;
+		[FieldIndex(17)][EbxFieldMeta(EbxFieldType.Float, 68, 24886, "CasablancaShared")]
+		public float CapturePulseAlphaModifier { get => _CapturePulseAlphaModifier; set => _CapturePulseAlphaModifier = value; }
+
+		protected float _NoSquadOrderAlpha;
+		[FieldIndex(18)][EbxFieldMeta(EbxFieldType.Float, 72, 24886, "CasablancaShared")]
+		public float NoSquadOrderAlpha { get => _NoSquadOrderAlpha; set => _NoSquadOrderAlpha = value; }
+
+		protected float _IconGradientOpacity;
+		[FieldIndex(19)][EbxFieldMeta(EbxFieldType.Float, 76, 24886, "CasablancaShared")]
+		public float IconGradientOpacity { get => _IconGradientOpacity; set => _IconGradientOpacity = value; }
+
+		protected float _IconGradientScale;
+		[FieldIndex(20)][EbxFieldMeta(EbxFieldType.Float, 80, 24886, "CasablancaShared")]
+		public float IconGradientScale { get => _IconGradientScale; set => _IconGradientScale = value; }
+
+		/// <summary>
+		/// Declared last because its byte offset, 84, follows all the floats, but its FieldIndex is
+		/// 6. FieldIndex follows logical field order, not declaration or byte order, so do not
+		/// renumber it to match its position.
+		/// </summary>
+		protected bool _HealthNeutralTextColor;
+		[FieldIndex(6)][EbxFieldMeta(EbxFieldType.Boolean, 84, 24742, "CasablancaShared")]
+		public bool HealthNeutralTextColor { get => _HealthNeutralTextColor; set => _HealthNeutralTextColor = value; }
+
+
+        /// <summary>
+        /// Value equality over every serialized field, so asset tools can detect whether an edit
+        /// changed anything. A subclass instance passes the type check and is compared on these
+        /// fields only.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is UIObjectiveIconConfig))
+                return false;
+            UIObjectiveIconConfig local = (UIObjectiveIconConfig)obj;
+
+			// Floats use ==, so NaN never equals itself and a config holding NaN is unequal even
+			// to itself, while 0.0 and -0.0 compare equal. Keep this list in step with the fields
+			// and with GetHashCode.
+			return this.TextAlpha == local.TextAlpha
+				&& this.DistanceOffsetY == local.DistanceOffsetY
+				&& this.LabelOffsetY == local.LabelOffsetY
+				&& this.HealthOffsetY == local.HealthOffsetY
+				&& this.HealthIconOffsetY == local.HealthIconOffsetY
+				&& this.HealthTextPadding == local.HealthTextPadding
+				&& this.StageIconOffsetY == local.StageIconOffsetY
+				&& this.LookAtFadeInStep == local.LookAtFadeInStep
+				&& this.LookAtFadeOutStep == local.LookAtFadeOutStep
+				&& this.LookAtGradientFadeInStep == local.LookAtGradientFadeInStep
+				&& this.LookAtGradientFadeOutStep == local.LookAtGradientFadeOutStep
+				&& this.LabelAndDistanceGradientOpacity == local.LabelAndDistanceGradientOpacity
+				&& this.LabelAndDistanceGradientOffset == local.LabelAndDistanceGradientOffset
+				&& this.LabelAndDistanceGradientSize == local.LabelAndDistanceGradientSize
+				&& this.CapturePulseRate == local.CapturePulseRate
+				&& this.CapturePulseStrength == local.CapturePulseStrength
+				&& this.CapturePulseAlphaModifier == local.CapturePulseAlphaModifier
+				&& this.NoSquadOrderAlpha == local.NoSquadOrderAlpha
+				&& this.IconGradientOpacity == local.IconGradientOpacity
+				&& this.IconGradientScale == local.IconGradientScale
+				&& this.HealthNeutralTextColor == local.HealthNeutralTextColor;
+        }
+
+        public override int GetHashCode()
+        {
+            // The FNV-style multiply overflows on purpose. unchecked keeps it from throwing if the
+            // project builds with overflow checking on.
+            unchecked
+            {
+                // 2166136261 is above int.MaxValue, so the cast wraps it to a negative int with
+                // the same bits. The cast needs unchecked as well.
+                int hash = (int)2166136261;
+
+                // Fields are mixed in a fixed order, so reordering these lines changes every hash.
+                // Any field compared in Equals must also be hashed here, or equal objects could
+                // produce different hashes.
+                hash = (hash * 16777619) ^ TextAlpha.GetHashCode();
+                hash = (hash * 16777619) ^ DistanceOffsetY.GetHashCode();
+                hash = (hash * 16777619) ^ LabelOffsetY.GetHashCode();
+                hash = (hash * 16777619) ^ HealthOffsetY.GetHashCode();
+                hash = (hash * 16777619) ^ HealthIconOffsetY.GetHashCode();
+                hash = (hash * 16777619) ^ HealthTextPadding.GetHashCode();
+                hash = (hash * 16777619) ^ StageIconOffsetY.GetHashCode();
+                hash = (hash * 16777619) ^ LookAtFadeInStep.GetHashCode();
+                hash = (hash * 16777619) ^ LookAtFadeOutStep.GetHashCode();
+                hash = (hash * 16777619) ^ LookAtGradientFadeInStep.GetHashCode();
+                hash = (hash * 16777619) ^ LookAtGradientFadeOutStep.GetHashCode();
+                hash = (hash * 16777619) ^ LabelAndDistanceGradientOpacity.GetHashCode();
+                hash = (hash * 16777619) ^ LabelAndDistanceGradientOffset.GetHashCode();
+                hash = (hash * 16777619) ^ LabelAndDistanceGradientSize.GetHashCode();
+                hash = (hash * 16777619) ^ CapturePulseRate.GetHashCode();
+                hash = (hash * 16777619) ^ CapturePulseStrength.GetHashCode();
+                hash = (hash * 16777619) ^ CapturePulseAlphaModifier.GetHashCode();
+                hash = (hash * 16777619) ^ NoSquadOrderAlpha.GetHashCode();
+                hash = (hash * 16777619) ^ IconGradientOpacity.GetHashCode();
+                hash = (hash * 16777619) ^ IconGradientScale.GetHashCode();
+                hash = (hash * 16777619) ^ HealthNeutralTextColor.GetHashCode();
+                return hash;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,16 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Entity marker type with no fields of its own; the attribute supplies the class metadata the
+	/// asset editor needs to recognise it.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "UIWidgets")]
+	public class UISimpleListDataProviderEntity : Entity
+	{
+	}
+}

@@ -1,0 +1,15 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Message type with no fields, described only by its class metadata.
+	/// </summary>
+	[EbxClassMeta(32809, 8, 0, "Contact")]
+	public class UIStateFullScreenModeMessage
+	{
+	}
+}

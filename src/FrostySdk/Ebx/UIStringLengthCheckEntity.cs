@@ -1,0 +1,15 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Entity type with no editable fields.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "Contact")]
+	public class UIStringLengthCheckEntity : Entity
+	{
+	}
+}

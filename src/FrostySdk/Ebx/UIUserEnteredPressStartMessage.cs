@@ -1,0 +1,15 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Message type with no fields, in the "UI" module.
+	/// </summary>
+	[EbxClassMeta(32809, 8, 0, "UI")]
+	public class UIUserEnteredPressStartMessage
+	{
+	}
+}

@@ -1,0 +1,15 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Declares no fields of its own.
+	/// </summary>
+	[EbxClassMeta(53, 4, 0, "UIWidgets")]
+	public class UIWidgetsArtEntity : UIWidgetsElementEntity
+	{
+	}
+}

@@ -1,0 +1,15 @@
+using FrostySdk.Attributes;
+using FrostySdk.Ebx;
+using FrostySdk.IO;
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields to UIInputEntityData.
+	/// </summary>
+	[EbxClassMeta(53, 8, 16, "UIWidgetsShared")]
+	public class UIWidgetsInputEntityData : UIInputEntityData
+	{
+	}
+}

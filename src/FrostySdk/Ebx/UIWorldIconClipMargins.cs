@@ -1,0 +1,76 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+using FrostySdk.Ebx;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Four floats at 4-byte steps give a 16-byte record with 4-byte alignment. Fields go in the
+	/// order Left, Top, Right, Bottom.
+	/// </summary>
+	[EbxClassMeta(0x8029, 4, 16, "CasablancaShared")]
+	[GuidAttribute("50a59dce-5e2d-0716-1b31-9dbe191638d5")]
+	[ArrayGuidAttribute("725c193b-9f4e-7029-2bab-f0ee6d88417f")]
+	public class UIWorldIconClipMargins
+	{
+		[FieldIndex(0), EbxFieldMeta(0x6136, 0, null, false, 0)]
+		public float Left { get => _Left; set => _Left = value; }
+		protected float _Left;
+		[FieldIndex(1), EbxFieldMeta(0x6136, 4, null, false, 0)]
+		public float Top { get => _Top; set => _Top = value; }
+		protected float _Top;
+		[FieldIndex(2), EbxFieldMeta(0x6136, 8, null, false, 0)]
+		public float Right { get => _Right; set => _Right = value; }
+		protected float _Right;
+		[FieldIndex(3), EbxFieldMeta(0x6136, 12, null, false, 0)]
+		public float Bottom { get => _Bottom; set => _Bottom = value; }
+		protected float _Bottom;
+		/// <summary>
+		/// Two margin sets are equal only when all four sides match exactly with float ==. Values
+		/// that look equal but differ by rounding error compare as unequal, and a NaN side makes
+		/// the set unequal even to itself.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is UIWorldIconClipMargins))
+			{
+				return false;
+			}
+			UIWorldIconClipMargins worldIconClipMargins = (UIWorldIconClipMargins)obj;
+			float left = Left;
+			float left2 = worldIconClipMargins.Left;
+			if (left != left2)
+			{
+				return false;
+			}
+			float top = Top;
+			float top2 = worldIconClipMargins.Top;
+			if (top != top2)
+			{
+				return false;
+			}
+			float right = Right;
+			float right2 = worldIconClipMargins.Right;
+			if (right != right2)
+			{
+				return false;
+			}
+			float bottom = Bottom;
+			float bottom2 = worldIconClipMargins.Bottom;
+			return bottom == bottom2;
+		}
+		/// <summary>
+		/// The order of the sides matters to the hash: swapping Left and Right changes the result
+		/// even though the same four values are present.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = (num * 16777619 ^ _Left.GetHashCode());
+			num = (num * 16777619 ^ _Top.GetHashCode());
+			num = (num * 16777619 ^ _Right.GetHashCode());
+			return num * 16777619 ^ _Bottom.GetHashCode();
+		}
+	}
+}

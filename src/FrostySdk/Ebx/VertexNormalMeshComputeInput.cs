@@ -1,0 +1,21 @@
+using FrostySdk;
+using FrostySdk.Attributes;
+using FrostySdk.IO;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// The trailing Count member equals the number of inputs, 2, and is not an input itself.
+	/// </summary>
+	[GuidAttribute("9a7e0eaf-a004-314c-f336-161e661d342d")]
+	[EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "Render")]
+	public enum VertexNormalMeshComputeInput
+	{
+		VertexNormalMeshComputeInput_FaceNormals,
+		VertexNormalMeshComputeInput_Adjacency,
+		/// <summary>
+		/// It must stay last to keep matching the number of members before it.
+		/// </summary>
+		VertexNormalMeshComputeInputCount
+	}
+}

@@ -1,0 +1,65 @@
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx;
+
+/// <summary>
+/// The voice line item follows the shared 8-byte item layout: a string reference at offset 0 and an
+/// int scrap value at offset 4.
+/// </summary>
+[GuidAttribute("f321877a-d1bd-6b2c-7b02-f8aac7357805")]
+[EbxClassMetaAttribute((ushort)36, (byte)8, (ushort)8, "WSShared")]
+public class WSPersistenceCatalogBundleVoiceLineItem
+{
+    protected CString _Item = default(CString);
+
+    protected int _ScrapValue;
+
+    [FieldIndex(0)]
+    [EbxFieldMeta((ushort)8310, 0u)]
+    public CString Item
+    {
+        get
+        {
+            return _Item;
+        }
+        set
+        {
+            _Item = value;
+        }
+    }
+
+    [FieldIndex(1)]
+    [EbxFieldMeta((ushort)24822, 4u)]
+    public int ScrapValue
+    {
+        get
+        {
+            return _ScrapValue;
+        }
+        set
+        {
+            _ScrapValue = value;
+        }
+    }
+
+    public override bool Equals(object obj)
+    {
+        if (obj == null || !(obj is WSPersistenceCatalogBundleVoiceLineItem))
+        {
+            return false;
+        }
+        WSPersistenceCatalogBundleVoiceLineItem wSPersistenceCatalogBundleVoiceLineItem = (WSPersistenceCatalogBundleVoiceLineItem)obj;
+        // Compares Item and ScrapValue by value. The type check above rejects other item classes
+        // with identical fields.
+        return Item == wSPersistenceCatalogBundleVoiceLineItem.Item && ScrapValue == wSPersistenceCatalogBundleVoiceLineItem.ScrapValue;
+    }
+
+    public override int GetHashCode()
+    {
+        // FNV-style fold of Item, then ScrapValue. The field order is part of the resulting hash
+        // value.
+        int num = -2128831035;
+        num = (int)(((uint)num * 16777619u) ^ (uint)Item.GetHashCode());
+        return (int)(((uint)num * 16777619u) ^ (uint)ScrapValue.GetHashCode());
+    }
+}

@@ -1,0 +1,168 @@
+using System;
+
+
+
+
+
+
+using Frosty.Hash;
+
+using FrostySdk;
+
+using FrostySdk.Attributes;
+
+using FrostySdk.Ebx;
+
+using FrostySdk.IO;
+
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// A struct-like value record with no base class. Equals and GetHashCode are overridden so two
+    /// records with the same field values compare equal.
+    /// </summary>
+    [EbxClassMeta((ushort)36, (byte)8, (ushort)40, "WSShared")]
+    [Guid("bf733d61-b334-6241-4b41-2e0bf2ff44a6")]
+    public class WSPersistenceCatalogCurrency
+    {
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)18468, 0u, null, false, (ushort)0)]
+        public WSPersistenceCatalogCurrencyBalance Balance
+        {
+            get
+            {
+                return _Balance;
+            }
+            set
+            {
+                _Balance = (WSPersistenceCatalogCurrencyBalance)value;
+            }
+        }
+
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)18468, 12u, null, false, (ushort)0)]
+        public WSPersistenceCatalogCurrencySupport Support
+        {
+            get
+            {
+                return _Support;
+            }
+            set
+            {
+                _Support = (WSPersistenceCatalogCurrencySupport)value;
+            }
+        }
+
+        /// <summary>
+        /// Both nested records start as fresh instances, so Balance and Support are never null on a
+        /// new object.
+        /// </summary>
+        protected WSPersistenceCatalogCurrencyBalance _Balance = new WSPersistenceCatalogCurrencyBalance();
+
+        protected WSPersistenceCatalogCurrencySupport _Support = new WSPersistenceCatalogCurrencySupport();
+
+        [EbxFieldMeta((ushort)24714, 24u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public VirtualCurrency Currency
+        {
+            get
+            {
+                return _Currency;
+            }
+            set
+            {
+                _Currency = (VirtualCurrency)value;
+            }
+        }
+
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)8310, 28u, null, false, (ushort)0)]
+        public CString Name
+        {
+            get
+            {
+                return _Name;
+            }
+            set
+            {
+                _Name = (CString)value;
+            }
+        }
+
+        [EbxFieldMeta((ushort)8310, 32u, null, false, (ushort)0)]
+        [FieldIndex(3)]
+        public CString Description
+        {
+            get
+            {
+                return _Description;
+            }
+            set
+            {
+                _Description = (CString)value;
+            }
+        }
+
+        /// <summary>
+        /// default(CString) is used unchanged; Equals compares it through a string cast.
+        /// </summary>
+        protected CString _Name = default(CString);
+
+        protected CString _Description = default(CString);
+
+        [EbxFieldMeta((ushort)24742, 36u, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public bool Premium
+        {
+            get
+            {
+                return _Premium;
+            }
+            set
+            {
+                _Premium = (bool)value;
+            }
+        }
+
+        protected VirtualCurrency _Currency;
+
+        protected bool _Premium;
+
+
+        /// <summary>
+        /// Returns false for null or any other type. Name and Description are compared as strings,
+        /// so two CString values with equal text match.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is WSPersistenceCatalogCurrency)) return false;
+            WSPersistenceCatalogCurrency val = (WSPersistenceCatalogCurrency)obj;
+            // Balance and Support use the == operator of their own types.
+            return Balance == val.Balance && Support == val.Support && Currency == val.Currency && (string)Name == (string)val.Name && (string)Description == (string)val.Description && Premium == val.Premium;
+        }
+
+        /// <summary>
+        /// This is an FNV-1a style fold. The start value -2128831035 is the 32-bit offset basis
+        /// 2166136261 read as a signed int, and 16777619 is the FNV prime.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // unchecked lets the multiply wrap instead of throwing in a checked build.
+            unchecked
+            {
+                int num = -2128831035;
+                // Each field is boxed and its own GetHashCode is used. Keep the fields here in
+                // step with Equals, or equal records may hash differently.
+                num = num * 16777619 ^ ((object)Balance).GetHashCode();
+                num = num * 16777619 ^ ((object)Support).GetHashCode();
+                num = num * 16777619 ^ ((object)Currency).GetHashCode();
+                num = num * 16777619 ^ ((object)Name).GetHashCode();
+                num = num * 16777619 ^ ((object)Description).GetHashCode();
+                num = num * 16777619 ^ ((object)Premium).GetHashCode();
+                return num;
+            }
+        }
+    }
+}

@@ -1,0 +1,67 @@
+using System;
+
+
+using System.Collections.Generic;
+
+
+
+
+using Frosty.Hash;
+
+using FrostySdk;
+
+using FrostySdk.Attributes;
+
+using FrostySdk.Ebx;
+
+using FrostySdk.IO;
+
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// A token category. Unlocks holds value records, each with its own crafting info.
+    /// </summary>
+    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "WSShared")]
+    [Guid("b33f2a45-32fc-6f00-d58d-ddbb8ba49c21")]
+    public class WSPersistenceCatalogTokenCategory : WSPersistenceCatalogAbilityCategoryBase
+    {
+        [EbxFieldMeta((ushort)72, 16u, typeof(WSPersistenceTokenUnlockData), true, (ushort)36)]
+        [FieldIndex(4)]
+        public List<WSPersistenceTokenUnlockData> Unlocks
+        {
+            get
+            {
+                return _Unlocks;
+            }
+            set
+            {
+                _Unlocks = value;
+            }
+        }
+
+        /// <summary>
+        /// Starts empty, not null. Replacing it through the setter may store null.
+        /// </summary>
+        protected List<WSPersistenceTokenUnlockData> _Unlocks = new List<WSPersistenceTokenUnlockData>();
+
+
+        [EbxFieldMeta((ushort)8310, 20u, null, false, (ushort)0)]
+        [FieldIndex(3)]
+        public CString Prefix
+        {
+            get
+            {
+                return _Prefix;
+            }
+            set
+            {
+                _Prefix = (CString)value;
+            }
+        }
+
+        protected CString _Prefix = default(CString);
+
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+
+
+using System.Collections.Generic;
+
+
+
+
+using Frosty.Hash;
+
+using FrostySdk;
+
+using FrostySdk.Attributes;
+
+using FrostySdk.Ebx;
+
+using FrostySdk.IO;
+
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// A value record for one emote entry. It holds a name, an emote reference, a class and
+    /// crafting-pack references.
+    /// </summary>
+    [EbxClassMeta((ushort)36, (byte)8, (ushort)16, "WSShared")]
+    [Guid("1b0455f7-1294-1af9-a816-3b1d494b53ac")]
+    public class WSPersistenceEmoteData
+    {
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)50, 0u, typeof(EmoteAsset), false, (ushort)0)]
+        public PointerRef Emote
+        {
+            get
+            {
+                return _Emote;
+            }
+            set
+            {
+                _Emote = (PointerRef)value;
+            }
+        }
+
+        protected PointerRef _Emote;
+
+        /// <summary>
+        /// Starts empty, not null. Each element is a PointerRef typed as
+        /// WSPersistenceCatalogCraftingInfoPack.
+        /// </summary>
+        protected List<PointerRef> _CraftingInfo = new List<PointerRef>();
+
+        [FieldIndex(3)]
+        [EbxFieldMeta((ushort)72, 4u, typeof(WSPersistenceCatalogCraftingInfoPack), true, (ushort)50)]
+        public List<PointerRef> CraftingInfo
+        {
+            get
+            {
+                return _CraftingInfo;
+            }
+            set
+            {
+                _CraftingInfo = value;
+            }
+        }
+
+
+        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public CString Name
+        {
+            get
+            {
+                return _Name;
+            }
+            set
+            {
+                _Name = (CString)value;
+            }
+        }
+
+        protected CString _Name = default(CString);
+
+        protected WSClass _CharacterClass;
+
+
+        [EbxFieldMeta((ushort)24714, 12u, null, false, (ushort)0)]
+        [FieldIndex(2)]
+        public WSClass CharacterClass
+        {
+            get
+            {
+                return _CharacterClass;
+            }
+            set
+            {
+                _CharacterClass = (WSClass)value;
+            }
+        }
+
+
+        /// <summary>
+        /// CraftingInfo is compared by list reference, so copies with equal contents do not match.
+        /// Name is compared as text.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is WSPersistenceEmoteData)) return false;
+            WSPersistenceEmoteData val = (WSPersistenceEmoteData)obj;
+            return Emote == val.Emote && CraftingInfo == val.CraftingInfo && (string)Name == (string)val.Name && CharacterClass == val.CharacterClass;
+        }
+
+        /// <summary>
+        /// FNV-style fold over the same four fields Equals uses. Keep the two in step when adding a
+        /// field.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int num = -2128831035;
+                num = num * 16777619 ^ ((object)Emote).GetHashCode();
+                // Hashes the list reference, which agrees with the reference comparison in Equals.
+                num = num * 16777619 ^ ((object)CraftingInfo).GetHashCode();
+                num = num * 16777619 ^ ((object)Name).GetHashCode();
+                num = num * 16777619 ^ ((object)CharacterClass).GetHashCode();
+                return num;
+            }
+        }
+    }
+}

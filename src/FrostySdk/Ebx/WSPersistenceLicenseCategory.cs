@@ -1,0 +1,66 @@
+using System;
+
+
+using System.Collections.Generic;
+
+
+
+
+using Frosty.Hash;
+
+using FrostySdk;
+
+using FrostySdk.Attributes;
+
+using FrostySdk.Ebx;
+
+using FrostySdk.IO;
+
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// A licence asset. The License string names it, and Unlocks lists UnlockAssetBase references.
+    /// </summary>
+    [EbxClassMeta((ushort)50, (byte)8, (ushort)24, "WSShared")]
+    [Guid("42494d90-f31e-8206-a167-72a32e2c2e49")]
+    public class WSPersistenceLicenseCategory : Asset
+    {
+        [EbxFieldMeta((ushort)8310, 12u, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public CString License
+        {
+            get
+            {
+                return _License;
+            }
+            set
+            {
+                _License = (CString)value;
+            }
+        }
+
+        protected CString _License = default(CString);
+
+        /// <summary>
+        /// Starts empty, not null, so a freshly built licence has no unlocks.
+        /// </summary>
+        protected List<PointerRef> _Unlocks = new List<PointerRef>();
+
+        [EbxFieldMeta((ushort)72, 16u, typeof(UnlockAssetBase), true, (ushort)50)]
+        [FieldIndex(2)]
+        public List<PointerRef> Unlocks
+        {
+            get
+            {
+                return _Unlocks;
+            }
+            set
+            {
+                _Unlocks = value;
+            }
+        }
+
+    }
+}

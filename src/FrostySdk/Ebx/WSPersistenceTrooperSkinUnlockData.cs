@@ -1,0 +1,151 @@
+using System;
+
+
+using System.Collections.Generic;
+
+
+
+
+using Frosty.Hash;
+
+using FrostySdk;
+
+using FrostySdk.Attributes;
+
+using FrostySdk.Ebx;
+
+using FrostySdk.IO;
+
+using FrostySdk.Managers;
+
+namespace FrostySdk.Ebx
+{
+    /// <summary>
+    /// A value record for one skin entry. It holds a name, a skin reference, crafting packs, a
+    /// class and a CatalogTags string.
+    /// </summary>
+    [EbxClassMeta((ushort)36, (byte)8, (ushort)24, "WSShared")]
+    [Guid("ab837b6c-f89a-8677-f21b-5b4a5942fd8d")]
+    public class WSPersistenceTrooperSkinUnlockData
+    {
+        [EbxFieldMeta((ushort)50, 0u, typeof(VisualUnlockSkinAsset), false, (ushort)0)]
+        [FieldIndex(1)]
+        public PointerRef TrooperSkin
+        {
+            get
+            {
+                return _TrooperSkin;
+            }
+            set
+            {
+                _TrooperSkin = (PointerRef)value;
+            }
+        }
+
+        protected PointerRef _TrooperSkin;
+
+        /// <summary>
+        /// Starts empty, not null. Each element targets WSPersistenceCatalogCraftingInfoPack.
+        /// </summary>
+        protected List<PointerRef> _CraftingInfo = new List<PointerRef>();
+
+        [FieldIndex(3)]
+        [EbxFieldMeta((ushort)72, 4u, typeof(WSPersistenceCatalogCraftingInfoPack), true, (ushort)50)]
+        public List<PointerRef> CraftingInfo
+        {
+            get
+            {
+                return _CraftingInfo;
+            }
+            set
+            {
+                _CraftingInfo = value;
+            }
+        }
+
+
+        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public CString Name
+        {
+            get
+            {
+                return _Name;
+            }
+            set
+            {
+                _Name = (CString)value;
+            }
+        }
+
+        protected CString _Name = default(CString);
+
+        protected WSClass _CharacterClass;
+
+
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)24714, 12u, null, false, (ushort)0)]
+        public WSClass CharacterClass
+        {
+            get
+            {
+                return _CharacterClass;
+            }
+            set
+            {
+                _CharacterClass = (WSClass)value;
+            }
+        }
+
+        /// <summary>
+        /// CatalogTags is a single CString. Any splitting into separate tags happens outside this
+        /// class.
+        /// </summary>
+        protected CString _CatalogTags = default(CString);
+
+        [EbxFieldMeta((ushort)8310, 16u, null, false, (ushort)0)]
+        [FieldIndex(4)]
+        public CString CatalogTags
+        {
+            get
+            {
+                return _CatalogTags;
+            }
+            set
+            {
+                _CatalogTags = (CString)value;
+            }
+        }
+
+
+        /// <summary>
+        /// Compares five fields. Name and CatalogTags are compared as text, and CraftingInfo by
+        /// list reference, so two records with equal but separate lists differ.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is WSPersistenceTrooperSkinUnlockData)) return false;
+            WSPersistenceTrooperSkinUnlockData val = (WSPersistenceTrooperSkinUnlockData)obj;
+            return TrooperSkin == val.TrooperSkin && CraftingInfo == val.CraftingInfo && (string)Name == (string)val.Name && CharacterClass == val.CharacterClass && (string)CatalogTags == (string)val.CatalogTags;
+        }
+
+        /// <summary>
+        /// The hash covers the same five fields in the same order as Equals. Adding a field to one
+        /// without the other would break hash lookups.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int num = -2128831035;
+                num = num * 16777619 ^ ((object)TrooperSkin).GetHashCode();
+                // Hashes the list reference, not its contents, in line with Equals.
+                num = num * 16777619 ^ ((object)CraftingInfo).GetHashCode();
+                num = num * 16777619 ^ ((object)Name).GetHashCode();
+                num = num * 16777619 ^ ((object)CharacterClass).GetHashCode();
+                num = num * 16777619 ^ ((object)CatalogTags).GetHashCode();
+                return num;
+            }
+        }
+    }
+}

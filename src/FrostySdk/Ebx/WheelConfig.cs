@@ -1,0 +1,79 @@
+using System;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Layout record for one wheel, 0x70 bytes with 16-byte alignment, embedding a
+	/// WheelFrictionConfig by value at 0x10.
+	/// </summary>
+	[GuidAttribute("070a95ef-7aaf-6ff0-46aa-76ba341b354b")]
+	[ArrayGuidAttribute("b40454e2-1bc4-451f-c3ea-d4ae1d1dd849")]
+	[EbxClassMetaAttribute((ushort)0x4024, (byte)0x10, (ushort)0x70, "MotionMachineShared")]
+	public  class WheelConfig
+	{
+		/// <summary>
+		/// FieldIndex order differs from offset order: InitialPosition lies first in memory at 0x00
+		/// but is index 5, so the two numberings are independent and both must be kept.
+		/// </summary>
+		[EbxFieldMetaAttribute((ushort)0x6824, (uint)0x00, (Type)(null), (bool)false, (ushort)0x0000)]
+		[FieldIndex(5)]
+		public Vec3 InitialPosition { get { return _InitialPosition; } set { _InitialPosition = value; } }
+		protected Vec3 _InitialPosition = new Vec3();
+		[EbxFieldMetaAttribute((ushort)0x4824, (uint)0x10, (Type)(null), (bool)false, (ushort)0x0000)]
+		[FieldIndex(0)]
+		public WheelFrictionConfig FrictionConfig { get { return _FrictionConfig; } set { _FrictionConfig = value; } }
+		/// <summary>
+		/// FrictionConfig spans 0x10 to 0x58, which matches that class's 0x48 size, so Radius and
+		/// the following floats start right after it.
+		/// </summary>
+		protected WheelFrictionConfig _FrictionConfig = new WheelFrictionConfig();
+		[EbxFieldMetaAttribute((ushort)0x4024, (uint)0x58, (Type)(null), (bool)false, (ushort)0x0000)]
+		[FieldIndex(1)]
+		public MaterialDecl CollisionMaterialPair { get { return _CollisionMaterialPair; } set { _CollisionMaterialPair = value; } }
+		protected MaterialDecl _CollisionMaterialPair = new MaterialDecl();
+		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x5C, (Type)(null), (bool)false, (ushort)0x0000)]
+		[FieldIndex(2)]
+		public float Radius { get { return _Radius; } set { _Radius = value; } }
+		protected float _Radius;
+		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x60, (Type)(null), (bool)false, (ushort)0x0000)]
+		[FieldIndex(3)]
+		public float Inertia { get { return _Inertia; } set { _Inertia = value; } }
+		protected float _Inertia;
+		[EbxFieldMetaAttribute((ushort)0x6136, (uint)0x64, (Type)(null), (bool)false, (ushort)0x0000)]
+		[FieldIndex(4)]
+		public float Resistance { get { return _Resistance; } set { _Resistance = value; } }
+		protected float _Resistance;
+
+		/// <summary>
+		/// Nested members are compared with ==, which is a reference comparison unless their types
+		/// overload the operator, so two distinct but identical WheelFrictionConfig instances may
+		/// compare unequal here.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is WheelConfig))
+			{
+				return false;
+			}
+			WheelConfig value = (WheelConfig)obj;
+			return (InitialPosition == value.InitialPosition && FrictionConfig == value.FrictionConfig && CollisionMaterialPair == value.CollisionMaterialPair && Radius == value.Radius && Inertia == value.Inertia && Resistance == value.Resistance);
+		}
+
+		/// <summary>
+		/// Calls GetHashCode on each reference member, so setting FrictionConfig,
+		/// CollisionMaterialPair or InitialPosition to null makes this throw.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ (InitialPosition.GetHashCode());
+			hash = (hash * 16777619) ^ (FrictionConfig.GetHashCode());
+			hash = (hash * 16777619) ^ (CollisionMaterialPair.GetHashCode());
+			hash = (hash * 16777619) ^ (Radius.GetHashCode());
+			hash = (hash * 16777619) ^ (Inertia.GetHashCode());
+			hash = (hash * 16777619) ^ (Resistance.GetHashCode());
+			return hash;
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using FrostySdk.Attributes;
+
+namespace FrostySdk.Ebx
+{
+	/// <summary>
+	/// Wraps an array of WheelContact; the true flag on the field meta marks it as an array whose
+	/// element type code is 0x4024.
+	/// </summary>
+	[GuidAttribute("446a4025-7631-cdcd-fb9e-f80c1a1ac463")]
+	[ArrayGuidAttribute("779af1ba-8da0-cba6-d964-0f11009841ac")]
+	[EbxClassMetaAttribute((ushort)0x0024, (byte)0x08, (ushort)0x08, "MotionMachineShared")]
+	public  class WheelContacts
+	{
+		[EbxFieldMetaAttribute((ushort)0x0048, (uint)0x00, typeof(WheelContact), (bool)true, (ushort)0x4024)]
+		[FieldIndex(0)]
+		public List<WheelContact> Contacts { get { return _Contacts; } set { _Contacts = value; } }
+		protected List<WheelContact> _Contacts = new List<WheelContact>();
+
+		/// <summary>
+		/// Compares the list references only, so two lists with the same contacts are unequal
+		/// unless they are the same instance.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is WheelContacts))
+			{
+				return false;
+			}
+			WheelContacts value = (WheelContacts)obj;
+			return (Contacts == value.Contacts);
+		}
+
+		/// <summary>
+		/// Hashes the list reference rather than its elements, and throws if Contacts was set to
+		/// null.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int hash = -2128831035;
+			hash = (hash * 16777619) ^ (Contacts.GetHashCode());
+			return hash;
+		}
+	}
+}

@@ -1,0 +1,194 @@
+using System.Collections.Generic;
+using FrostySdk.Attributes;
+
+namespace FrostySdk
+{
+	namespace Ebx
+	{
+		/// <summary>
+		/// Struct-like record of 32 bytes. The two arrays, type code 68 with element type code
+		/// 24709, sit at offsets 0 and 8, ahead of the scalars at 16 and up.
+		/// </summary>
+		[HashAttribute(589053762)]
+		[EbxClassMeta((ushort)34, (byte)8, (ushort)32, "TORMETROGameplayGuiShared")]
+		[GuidAttribute("5a93423e-7124-ed5e-dc48-593d925a3efd")]
+		public class StartGameProperties
+		{
+			protected GameIndex _GameIndex;
+
+			protected TORMETROGameplayGameType _GameType;
+
+			protected bool _IsSmallSided;
+
+			protected bool _AllowWalls;
+
+			protected List<PitchSize> _PitchSizes = new List<PitchSize>();
+
+			protected List<NetSize> _NetSizes = new List<NetSize>();
+
+			protected CString _JuegoName = default(CString);
+
+			protected CString _Name = default(CString);
+
+			[EbxFieldMeta((ushort)24709, 16u, null, false, (ushort)0)]
+			[FieldIndex(0)]
+			[HashAttribute(1180613748)]
+			public GameIndex GameIndex
+			{
+				get
+				{
+					return _GameIndex;
+				}
+				set
+				{
+					_GameIndex = value;
+				}
+			}
+
+			[EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
+			[FieldIndex(1)]
+			[HashAttribute(1311829619)]
+			public CString Name
+			{
+				get
+				{
+					return _Name;
+				}
+				set
+				{
+					_Name = value;
+				}
+			}
+
+			[HashAttribute(-712189124)]
+			[FieldIndex(2)]
+			[EbxFieldMeta((ushort)24709, 40u, null, false, (ushort)0)]
+			public TORMETROGameplayGameType GameType
+			{
+				get
+				{
+					return _GameType;
+				}
+				set
+				{
+					_GameType = value;
+				}
+			}
+
+			[FieldIndex(3)]
+			[HashAttribute(1188941570)]
+			[EbxFieldMeta((ushort)24739, 44u, null, false, (ushort)0)]
+			public bool IsSmallSided
+			{
+				get
+				{
+					return _IsSmallSided;
+				}
+				set
+				{
+					_IsSmallSided = value;
+				}
+			}
+
+			[FieldIndex(4)]
+			[EbxFieldMeta((ushort)24739, 45u, null, false, (ushort)0)]
+			[HashAttribute(1073167284)]
+			public bool AllowWalls
+			{
+				get
+				{
+					return _AllowWalls;
+				}
+				set
+				{
+					_AllowWalls = value;
+				}
+			}
+
+			/// <summary>
+			/// Element type and the array flag tell the serializer to read a list of PitchSize
+			/// enums. FieldIndex 6 places it after JuegoName (5), even though its offset comes
+			/// first.
+			/// </summary>
+			[EbxFieldMeta((ushort)68, 0u, typeof(PitchSize), true, (ushort)24709)]
+			[HashAttribute(1663639402)]
+			[FieldIndex(6)]
+			public List<PitchSize> PitchSizes
+			{
+				get
+				{
+					return _PitchSizes;
+				}
+				set
+				{
+					_PitchSizes = value;
+				}
+			}
+
+			[FieldIndex(7)]
+			[HashAttribute(1396768262)]
+			[EbxFieldMeta((ushort)68, 8u, typeof(NetSize), true, (ushort)24709)]
+			public List<NetSize> NetSizes
+			{
+				get
+				{
+					return _NetSizes;
+				}
+				set
+				{
+					_NetSizes = value;
+				}
+			}
+
+			[HashAttribute(1546936314)]
+			[EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+			[FieldIndex(5)]
+			public CString JuegoName
+			{
+				get
+				{
+					return _JuegoName;
+				}
+				set
+				{
+					_JuegoName = value;
+				}
+			}
+
+			/// <summary>
+			/// The lists are compared by reference, so two instances holding equal but separate
+			/// lists are unequal. Names are compared by string contents.
+			/// </summary>
+			public override bool Equals(object obj)
+			{
+				if (obj == null || !(obj is StartGameProperties))
+				{
+					return false;
+				}
+				StartGameProperties startGameProperties = (StartGameProperties)obj;
+				if (PitchSizes == startGameProperties.PitchSizes && NetSizes == startGameProperties.NetSizes && GameIndex == startGameProperties.GameIndex && (string)JuegoName == (string)startGameProperties.JuegoName && (string)Name == (string)startGameProperties.Name && GameType == startGameProperties.GameType && IsSmallSided == startGameProperties.IsSmallSided)
+				{
+					return AllowWalls == startGameProperties.AllowWalls;
+				}
+				return false;
+			}
+
+			/// <summary>
+			/// Hashing the lists uses their reference hash, which is consistent with the reference
+			/// comparison in Equals. The string fields hash through CString.
+			/// </summary>
+			public override int GetHashCode()
+			{
+				int num = -2128831035;
+				num = num * 16777619 ^ PitchSizes.GetHashCode();
+				num = num * 16777619 ^ NetSizes.GetHashCode();
+				num = num * 16777619 ^ GameIndex.GetHashCode();
+				num = num * 16777619 ^ JuegoName.GetHashCode();
+				num = num * 16777619 ^ Name.GetHashCode();
+				num = num * 16777619 ^ GameType.GetHashCode();
+				num = num * 16777619 ^ IsSmallSided.GetHashCode();
+				return num * 16777619 ^ AllowWalls.GetHashCode();
+			}
+		}
+	}
+}

@@ -1,0 +1,47 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The list field is flagged as an array whose element type code matches the float fields
+    /// elsewhere.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
+    [global::GuidAttribute("1a403f44-deb5-6731-cc47-f7958aef9325")]
+    [global::HashAttribute(-1177382137)]
+    public class AIValronoDef {
+        [global::HashAttribute(-1217269919)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, (System.Type)null, true, (ushort)16691)]
+        [global::FieldIndexAttribute(0)]
+        public System.Collections.Generic.List<float> ValronoDistances {
+            get {
+                return _ValronoDistances;
+            }
+            set {
+                _ValronoDistances = value;
+            }
+        }
+        public override bool Equals(object obj) {
+            if (object.ReferenceEquals(this, obj)) {
+                return true;
+            }
+            if (obj == null || !(obj is AIValronoDef)) {
+                return false;
+            }
+            AIValronoDef d = (AIValronoDef)obj;
+            // == on the list compares references, so two defs with identical distances in separate
+            // lists are not equal.
+            return ((this.ValronoDistances == d.ValronoDistances));
+        }
+        public override int GetHashCode() {
+            unchecked {
+                const int p = 16777619;
+                int hash = (int)2166136261;
+                // The hash comes from the list object, not its contents; a null list throws here.
+                hash = (hash * p) ^ this.ValronoDistances.GetHashCode();
+                return hash;
+            }
+        }
+        /// <summary>
+        /// Starts with an empty list rather than null so hashing works before any value is set.
+        /// </summary>
+        protected System.Collections.Generic.List<float> _ValronoDistances = new System.Collections.Generic.List<float>();
+    }
+}

@@ -1,0 +1,57 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Layout metadata for this node; the third value (40) is taken here as the record size, and
+    /// each field's offset below must fall inside it.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
+    [global::GuidAttribute("d521adf1-386f-7006-e927-098f10f1c95e")]
+    [global::HashAttribute(-1413030559)]
+    public class ATCompareEnumerationCondition : ATConditionNode {
+        /// <summary>
+        /// Stored field order differs from both the offset order and the field-index order, so
+        /// matching goes by the attributes, not by declaration order.
+        /// </summary>
+        protected Sdk.PointerRef _TestValue;
+        protected Sdk.PointerRef _Value;
+        protected ATComparator _Comparator;
+        [global::HashAttribute(-358308747)]
+        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATEnumerationInput), false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public Sdk.PointerRef TestValue {
+            get {
+                return _TestValue;
+            }
+            set {
+                _TestValue = value;
+            }
+        }
+        [global::HashAttribute(883009459)]
+        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATEnumerationInput), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public Sdk.PointerRef Value {
+            get {
+                return _Value;
+            }
+            set {
+                _Value = value;
+            }
+        }
+        /// <summary>
+        /// Comparator holds an enum value inline at offset 56, so it has no target type, unlike the
+        /// two pointer fields.
+        /// </summary>
+        [global::HashAttribute(2119026586)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public ATComparator Comparator {
+            get {
+                return _Comparator;
+            }
+            set {
+                _Comparator = value;
+            }
+        }
+        public ATCompareEnumerationCondition() {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Adds no fields; only its type marks a direction output.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "ActionTreeShared")]
+    [global::GuidAttribute("91f2bcd9-df80-c163-6da0-3d81814f1ffb")]
+    [global::HashAttribute(1501145502)]
+    public class ATDirectionOutput : ATVectorOutput {
+        public ATDirectionOutput() {
+        }
+    }
+}

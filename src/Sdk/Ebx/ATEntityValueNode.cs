@@ -1,0 +1,24 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Value-node variant; its base leaves Entity at offset 32.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+    [global::GuidAttribute("58ce5b75-01cd-faac-0ac6-fbd45bdf8ee1")]
+    [global::HashAttribute(1868770372)]
+    public class ATEntityValueNode : ATValueNode {
+        protected Sdk.PointerRef _Entity;
+        [global::HashAttribute(-95375946)]
+        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATEntityInput), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Sdk.PointerRef Entity {
+            get {
+                return _Entity;
+            }
+            set {
+                _Entity = value;
+            }
+        }
+        public ATEntityValueNode() {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [global::GuidAttribute("1fd45769-348f-f302-43d7-ba348de6a75d")]
+    [global::HashAttribute(695174931)]
+    public enum ATVectorComponent : int {
+        /// <summary>
+        /// Magnitude is 0 and X, Y, Z are 1 to 3, not 0 to 2.
+        /// </summary>
+        Vec_Magnitude = 0,
+        Vec_X = 1,
+        Vec_Y = 2,
+        Vec_Z = 3,
+        Vec_XZ_Magnitude = 4,
+    }
+}

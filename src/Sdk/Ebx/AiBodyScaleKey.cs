@@ -1,0 +1,62 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Value type for lookups: two keys are equal when body type and sex match, and the hash
+    /// follows the same two fields, so it suits dictionary keys.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPCommonShared")]
+    [global::GuidAttribute("66dd4ae7-16da-1831-c714-b8e1340bb530")]
+    [global::HashAttribute(-902699028)]
+    public class AiBodyScaleKey {
+        protected int _BodyType;
+        protected bool _IsFemale;
+        /// <summary>
+        /// The metadata offset is the field's byte position in the asset record: BodyType sits at 0
+        /// and IsFemale at 4.
+        /// </summary>
+        [global::HashAttribute(-379896518)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public int BodyType {
+            get {
+                return _BodyType;
+            }
+            set {
+                _BodyType = value;
+            }
+        }
+        [global::HashAttribute(1682978180)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 4u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool IsFemale {
+            get {
+                return _IsFemale;
+            }
+            set {
+                _IsFemale = value;
+            }
+        }
+        public override bool Equals(object obj) {
+            if (object.ReferenceEquals(this, obj)) {
+                return true;
+            }
+            if (obj == null || !(obj is AiBodyScaleKey)) {
+                return false;
+            }
+            AiBodyScaleKey d = (AiBodyScaleKey)obj;
+            return ((this.BodyType.Equals(d.BodyType) && this.IsFemale.Equals(d.IsFemale)));
+        }
+        /// <summary>
+        /// FNV-1a style mixing in unchecked arithmetic, so overflow wraps instead of throwing; the
+        /// field order here changes the result.
+        /// </summary>
+        public override int GetHashCode() {
+            unchecked {
+                const int p = 16777619;
+                int hash = (int)2166136261;
+                hash = (hash * p) ^ this.BodyType.GetHashCode();
+                hash = (hash * p) ^ this.IsFemale.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Holds separate offense and defense settings, stored at offsets 0 and 8 of a 16-byte record.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "TormetroGPBaseShared")]
+    [global::GuidAttribute("8cb16f3d-251d-3d34-4e44-fd15c95bcefb")]
+    [global::HashAttribute(-1982441658)]
+    public class AiDifficultyData {
+        [global::HashAttribute(-1527958063)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public AiDifficultySettingsData Offense {
+            get {
+                return _Offense;
+            }
+            set {
+                _Offense = value;
+            }
+        }
+        [global::HashAttribute(-1475166157)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public AiDifficultySettingsData Defense {
+            get {
+                return _Defense;
+            }
+            set {
+                _Defense = value;
+            }
+        }
+        public override bool Equals(object obj) {
+            if (object.ReferenceEquals(this, obj)) {
+                return true;
+            }
+            if (obj == null || !(obj is AiDifficultyData)) {
+                return false;
+            }
+            AiDifficultyData d = (AiDifficultyData)obj;
+            // Compares with ==, which for these classes is reference identity, not the field-wise
+            // Equals of the settings type.
+            return ((this.Offense == d.Offense && this.Defense == d.Defense));
+        }
+        public override int GetHashCode() {
+            unchecked {
+                const int p = 16777619;
+                int hash = (int)2166136261;
+                // Uses the settings' field-based hash while Equals compares references; a null
+                // Offense or Defense throws here.
+                hash = (hash * p) ^ this.Offense.GetHashCode();
+                hash = (hash * p) ^ this.Defense.GetHashCode();
+                return hash;
+            }
+        }
+        /// <summary>
+        /// Both members start as fresh instances so a new object never hashes a null.
+        /// </summary>
+        protected AiDifficultySettingsData _Offense = new AiDifficultySettingsData();
+        protected AiDifficultySettingsData _Defense = new AiDifficultySettingsData();
+    }
+}

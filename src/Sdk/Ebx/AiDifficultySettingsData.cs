@@ -1,0 +1,73 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Field index and byte offset differ here: CompetitorMode is index 1 at offset 5,
+    /// PlayerBasedDifficulty index 2 at offset 4. Keep both attributes when reordering.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPBaseShared")]
+    [global::GuidAttribute("43ff361e-f236-8093-2681-a5991ac62862")]
+    [global::HashAttribute(-1887904948)]
+    public class AiDifficultySettingsData {
+        protected GameDifficulty _Difficulty;
+        protected bool _PlayerBasedDifficulty;
+        protected bool _CompetitorMode;
+        [global::HashAttribute(1671882651)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public GameDifficulty Difficulty {
+            get {
+                return _Difficulty;
+            }
+            set {
+                _Difficulty = value;
+            }
+        }
+        [global::HashAttribute(1413170028)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 4u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public bool PlayerBasedDifficulty {
+            get {
+                return _PlayerBasedDifficulty;
+            }
+            set {
+                _PlayerBasedDifficulty = value;
+            }
+        }
+        [global::HashAttribute(-1304565131)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 5u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool CompetitorMode {
+            get {
+                return _CompetitorMode;
+            }
+            set {
+                _CompetitorMode = value;
+            }
+        }
+        /// <summary>
+        /// Equality covers all three fields; keep GetHashCode over the same set so equal objects
+        /// hash alike.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (object.ReferenceEquals(this, obj)) {
+                return true;
+            }
+            if (obj == null || !(obj is AiDifficultySettingsData)) {
+                return false;
+            }
+            AiDifficultySettingsData d = (AiDifficultySettingsData)obj;
+            return ((this.Difficulty.Equals(d.Difficulty) && this.PlayerBasedDifficulty.Equals(d.PlayerBasedDifficulty) && this.CompetitorMode.Equals(d.CompetitorMode)));
+        }
+        public override int GetHashCode() {
+            unchecked {
+                const int p = 16777619;
+                int hash = (int)2166136261;
+                // Each step multiplies by the FNV prime and then XORs in the field hash;
+                // wraparound is intended under unchecked.
+                hash = (hash * p) ^ this.Difficulty.GetHashCode();
+                hash = (hash * p) ^ this.PlayerBasedDifficulty.GetHashCode();
+                hash = (hash * p) ^ this.CompetitorMode.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Single float in feet. Equals has no reference shortcut, but the field compare gives the same
+    /// result for the same object unless Feet is NaN.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [global::GuidAttribute("06cdc93c-219e-989b-05c6-4c8e8c9ee410")]
+    [global::HashAttribute(-1468448683)]
+    public class AiDistanceData {
+        protected float _Feet;
+        [global::HashAttribute(822750511)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float Feet {
+            get {
+                return _Feet;
+            }
+            set {
+                _Feet = value;
+            }
+        }
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is AiDistanceData)) {
+                return false;
+            }
+            AiDistanceData d = (AiDistanceData)obj;
+            // Float == treats NaN as unequal to itself, so an instance holding NaN is not equal
+            // even to itself, while its hash stays stable.
+            return ((this.Feet == d.Feet));
+        }
+        public override int GetHashCode() {
+            unchecked {
+                const int p = 16777619;
+                int hash = (int)2166136261;
+                hash = (hash * p) ^ this.Feet.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

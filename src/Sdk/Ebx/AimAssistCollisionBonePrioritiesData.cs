@@ -1,0 +1,70 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Index order is Start, Mid, End, but byte order is End at 0, Start at 4, Mid at 8; the reader
+    /// relies on both attributes, not on declaration order.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "ExampleGameplayShared")]
+    [global::GuidAttribute("dc7e4e8d-6f3a-ab6c-1813-66de1c854644")]
+    [global::HashAttribute(1446942954)]
+    public class AimAssistCollisionBonePrioritiesData {
+        protected int _EndPriority;
+        protected int _StartPriority;
+        protected int _MidPriority;
+        [global::HashAttribute(842816981)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int EndPriority {
+            get {
+                return _EndPriority;
+            }
+            set {
+                _EndPriority = value;
+            }
+        }
+        [global::HashAttribute(371451813)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 4u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public int StartPriority {
+            get {
+                return _StartPriority;
+            }
+            set {
+                _StartPriority = value;
+            }
+        }
+        [global::HashAttribute(-1497315384)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int MidPriority {
+            get {
+                return _MidPriority;
+            }
+            set {
+                _MidPriority = value;
+            }
+        }
+        public override bool Equals(object obj) {
+            if (object.ReferenceEquals(this, obj)) {
+                return true;
+            }
+            if (obj == null || !(obj is AimAssistCollisionBonePrioritiesData)) {
+                return false;
+            }
+            AimAssistCollisionBonePrioritiesData d = (AimAssistCollisionBonePrioritiesData)obj;
+            // Field-wise equality; GetHashCode mixes the same three ints in the same listed order.
+            return ((this.EndPriority.Equals(d.EndPriority) && this.StartPriority.Equals(d.StartPriority) && this.MidPriority.Equals(d.MidPriority)));
+        }
+        public override int GetHashCode() {
+            unchecked {
+                const int p = 16777619;
+                int hash = (int)2166136261;
+                // Hash order follows declaration (End, Start, Mid), not field index; changing it
+                // changes every stored hash value.
+                hash = (hash * p) ^ this.EndPriority.GetHashCode();
+                hash = (hash * p) ^ this.StartPriority.GetHashCode();
+                hash = (hash * p) ^ this.MidPriority.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,104 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The two nested priority records take 12 bytes each at offsets 0 and 12, and the three floats
+    /// follow at 24, 28 and 32, for 36 bytes in all.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)36, "ExampleGameplayShared")]
+    [global::GuidAttribute("0ed1c6b1-c147-5989-6af3-b08bf7f45e5c")]
+    [global::HashAttribute(1789439916)]
+    public class AimAssistCollisionBoneSnapAimData {
+        protected float _Bounding_LengthScale;
+        protected float _Bounding_RadiusScale;
+        protected float _Point_LengthScale;
+        /// <summary>
+        /// Field index 4 although it is stored first in the record.
+        /// </summary>
+        [global::HashAttribute(867710206)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public AimAssistCollisionBonePrioritiesData Point_Priorities_BoneUnderReticle {
+            get {
+                return _Point_Priorities_BoneUnderReticle;
+            }
+            set {
+                _Point_Priorities_BoneUnderReticle = value;
+            }
+        }
+        [global::HashAttribute(94293109)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 12u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public AimAssistCollisionBonePrioritiesData Point_Priorities {
+            get {
+                return _Point_Priorities;
+            }
+            set {
+                _Point_Priorities = value;
+            }
+        }
+        [global::HashAttribute(1923668282)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float Bounding_LengthScale {
+            get {
+                return _Bounding_LengthScale;
+            }
+            set {
+                _Bounding_LengthScale = value;
+            }
+        }
+        [global::HashAttribute(350423062)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float Bounding_RadiusScale {
+            get {
+                return _Bounding_RadiusScale;
+            }
+            set {
+                _Bounding_RadiusScale = value;
+            }
+        }
+        [global::HashAttribute(206870517)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float Point_LengthScale {
+            get {
+                return _Point_LengthScale;
+            }
+            set {
+                _Point_LengthScale = value;
+            }
+        }
+        /// <summary>
+        /// No reference shortcut as in sibling types; the nested records are compared with ==,
+        /// which is by reference, so copies with equal values are unequal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is AimAssistCollisionBoneSnapAimData)) {
+                return false;
+            }
+            AimAssistCollisionBoneSnapAimData d = (AimAssistCollisionBoneSnapAimData)obj;
+            // The float compares follow IEEE rules: NaN never matches, while 0.0 and -0.0 match.
+            return ((this.Point_Priorities_BoneUnderReticle == d.Point_Priorities_BoneUnderReticle && this.Point_Priorities == d.Point_Priorities && this.Bounding_LengthScale == d.Bounding_LengthScale && this.Bounding_RadiusScale == d.Bounding_RadiusScale && this.Point_LengthScale == d.Point_LengthScale));
+        }
+        public override int GetHashCode() {
+            unchecked {
+                const int p = 16777619;
+                int hash = (int)2166136261;
+                // The nested records hash by their field values, so equal hashes do not imply
+                // Equals here; a null nested record throws.
+                hash = (hash * p) ^ this.Point_Priorities_BoneUnderReticle.GetHashCode();
+                hash = (hash * p) ^ this.Point_Priorities.GetHashCode();
+                hash = (hash * p) ^ this.Bounding_LengthScale.GetHashCode();
+                hash = (hash * p) ^ this.Bounding_RadiusScale.GetHashCode();
+                hash = (hash * p) ^ this.Point_LengthScale.GetHashCode();
+                return hash;
+            }
+        }
+        /// <summary>
+        /// Both nested records are created up front so hashing never meets a null before they are
+        /// assigned.
+        /// </summary>
+        protected AimAssistCollisionBonePrioritiesData _Point_Priorities_BoneUnderReticle = new AimAssistCollisionBonePrioritiesData();
+        protected AimAssistCollisionBonePrioritiesData _Point_Priorities = new AimAssistCollisionBonePrioritiesData();
+    }
+}

@@ -1,0 +1,13 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Timeline track type with no fields of its own; everything comes from
+    /// TemplatedProxyEntityTrack.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TimelineCustomTracks")]
+    [global::GuidAttribute("825e8d23-75a2-c258-c2f1-7165603d0139")]
+    [global::HashAttribute(-386500815)]
+    public class AnimatableProxyTrackBase : global::Sdk.Ebx.TemplatedProxyEntityTrack {
+        public AnimatableProxyTrackBase() {
+        }
+    }
+}

@@ -1,0 +1,299 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Value-type-style struct (meta flag 34) that is compared field by field; the field indices do
+    /// not follow declaration order, since Level is 0 and the description is 3.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
+    [global::GuidAttribute("ed02ed22-244c-fd99-d99d-6410f7b6d778")]
+    [global::HashAttribute(270223502)]
+    public class AnimationUnlockCriteria {
+        protected global::Sdk.CString _UnlockMethodDescription;
+        protected uint _Level;
+        [global::HashAttribute(-1473941265)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.CString UnlockMethodDescription {
+            get {
+                return _UnlockMethodDescription;
+            }
+            set {
+                _UnlockMethodDescription = value;
+            }
+        }
+        /// <summary>
+        /// Marked as an array of Rating structs stored at offset 8; the list is created at
+        /// construction, so it is never null by default.
+        /// </summary>
+        [global::HashAttribute(-1281470380)]
+        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.Rating), true, (ushort)34)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.Rating> Ratings {
+            get {
+                return _Ratings;
+            }
+            set {
+                _Ratings = value;
+            }
+        }
+        /// <summary>
+        /// Holds pointer references whose element type is recorded in the metadata as Ability.
+        /// </summary>
+        [global::HashAttribute(-1407784459)]
+        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.Ability), true, (ushort)49)]
+        [global::FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<global::Sdk.PointerRef> EquippedAbilities {
+            get {
+                return _EquippedAbilities;
+            }
+            set {
+                _EquippedAbilities = value;
+            }
+        }
+        [global::HashAttribute(-1883113265)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 24u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public uint Level {
+            get {
+                return _Level;
+            }
+            set {
+                _Level = value;
+            }
+        }
+        /// <summary>
+        /// The lists are compared by reference, not by content, so two criteria whose Ratings lists
+        /// are separate but hold equal items count as unequal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is global::Sdk.Ebx.AnimationUnlockCriteria)) {
+                return false;
+            }
+            global::Sdk.Ebx.AnimationUnlockCriteria a = (global::Sdk.Ebx.AnimationUnlockCriteria)obj;
+            return (string)UnlockMethodDescription == (string)a.UnlockMethodDescription && (object)Ratings == (object)a.Ratings && (object)EquippedAbilities == (object)a.EquippedAbilities && Level == a.Level;
+        }
+        public override int GetHashCode() {
+            // Uses FNV-style mixing: it starts from the 32-bit FNV offset basis times the prime
+            // 16777619, then XORs in and multiplies by the prime for each field, with overflow
+            // wrapping. A null UnlockMethodDescription throws here.
+            return (((unchecked(-2128831035 * 16777619) ^ UnlockMethodDescription.GetHashCode()) * 16777619 ^ ((object)Ratings).GetHashCode()) * 16777619 ^ ((object)EquippedAbilities).GetHashCode()) * 16777619 ^ Level.GetHashCode();
+        }
+        /// <summary>
+        /// These initializers run before the constructor body, so a new instance always starts with
+        /// empty lists.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.Rating> _Ratings = new global::System.Collections.Generic.List<global::Sdk.Ebx.Rating>();
+        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _EquippedAbilities = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        public AnimationUnlockCriteria() {
+        }
+    }
+
+    /// <summary>
+    /// Pairs a tier group name at offset 0 with its index at offset 8, which fits the declared
+    /// size.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [global::GuidAttribute("94496040-bd46-7f64-dcf2-7bcc4f3e54bc")]
+    [global::HashAttribute(-1041404435)]
+    public class TierGroupDefinition {
+        protected global::Sdk.CString _TierGroupName;
+        protected uint _TierGroupIndex;
+        [global::HashAttribute(-706932076)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.CString TierGroupName {
+            get {
+                return _TierGroupName;
+            }
+            set {
+                _TierGroupName = value;
+            }
+        }
+        [global::HashAttribute(324875807)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 8u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint TierGroupIndex {
+            get {
+                return _TierGroupIndex;
+            }
+            set {
+                _TierGroupIndex = value;
+            }
+        }
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is global::Sdk.Ebx.TierGroupDefinition)) {
+                return false;
+            }
+            global::Sdk.Ebx.TierGroupDefinition a = (global::Sdk.Ebx.TierGroupDefinition)obj;
+            return (string)TierGroupName == (string)a.TierGroupName && TierGroupIndex == a.TierGroupIndex;
+        }
+        public override int GetHashCode() {
+            // Uses the same FNV-style mixing as the other structs; the name's hash is taken
+            // directly, so a null name throws.
+            return (unchecked(-2128831035 * 16777619) ^ TierGroupName.GetHashCode()) * 16777619 ^ TierGroupIndex.GetHashCode();
+        }
+    }
+
+    /// <summary>
+    /// Four-byte struct that holds a single enum; its flags (16418) differ from the eight-byte
+    /// structs.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FootballShared")]
+    [global::GuidAttribute("da94d7ca-5f51-4e6c-4776-2df291362ad2")]
+    [global::HashAttribute(349531640)]
+    public class AnimationGameplayModifiers {
+        protected global::Sdk.Ebx.AnimationPassingStyle _PassingStyle;
+        [global::HashAttribute(803162665)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.Ebx.AnimationPassingStyle PassingStyle {
+            get {
+                return _PassingStyle;
+            }
+            set {
+                _PassingStyle = value;
+            }
+        }
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is global::Sdk.Ebx.AnimationGameplayModifiers)) {
+                return false;
+            }
+            global::Sdk.Ebx.AnimationGameplayModifiers a = (global::Sdk.Ebx.AnimationGameplayModifiers)obj;
+            return PassingStyle == a.PassingStyle;
+        }
+        public override int GetHashCode() {
+            return unchecked(-2128831035 * 16777619) ^ PassingStyle.GetHashCode();
+        }
+    }
+
+    /// <summary>
+    /// Marketplace item whose own fields begin at offset 160, after MarketplaceItemData; the
+    /// declared 160 is the base size that these offsets build on.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)160, "FootballShared")]
+    [global::GuidAttribute("b3481263-406c-373d-c419-4c94750cd019")]
+    [global::HashAttribute(927237292)]
+    public class Animation : global::Sdk.Ebx.MarketplaceItemData {
+        /// <summary>
+        /// The struct members are created eagerly so their getters never return null on a new
+        /// instance.
+        /// </summary>
+        protected global::Sdk.Ebx.AnimationUnlockCriteria _UnlockCriteria = new global::Sdk.Ebx.AnimationUnlockCriteria();
+        protected global::Sdk.Ebx.TierGroupDefinition _TierGroupDefinition = new global::Sdk.Ebx.TierGroupDefinition();
+        protected global::Sdk.PointerRef _Icon;
+        protected global::Sdk.CString _AnimationName;
+        protected global::Sdk.CString _AnimationDescription;
+        protected global::Sdk.PointerRef _Image;
+        protected global::Sdk.Ebx.PlatformGens _ValidPlatforms;
+        protected global::Sdk.Ebx.AnimationType _AnimationType;
+        protected global::Sdk.Ebx.AnimationGameplayModifiers _GameplayModifiers = new global::Sdk.Ebx.AnimationGameplayModifiers();
+        [global::HashAttribute(-752850979)]
+        [global::EbxFieldMetaAttribute((ushort)34, 160u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(25)]
+        public global::Sdk.Ebx.AnimationUnlockCriteria UnlockCriteria {
+            get {
+                return _UnlockCriteria;
+            }
+            set {
+                _UnlockCriteria = value;
+            }
+        }
+        /// <summary>
+        /// The field hash is the same as the hash on the TierGroupDefinition class, because the
+        /// field and the type share a name.
+        /// </summary>
+        [global::HashAttribute(-1041404435)]
+        [global::EbxFieldMetaAttribute((ushort)34, 192u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(27)]
+        public global::Sdk.Ebx.TierGroupDefinition TierGroupDefinition {
+            get {
+                return _TierGroupDefinition;
+            }
+            set {
+                _TierGroupDefinition = value;
+            }
+        }
+        /// <summary>
+        /// Icon and Image both point to CalririoItemSwappableImage, at offsets 208 and 232.
+        /// </summary>
+        [global::HashAttribute(1164686261)]
+        [global::EbxFieldMetaAttribute((ushort)49, 208u, typeof(global::Sdk.Ebx.CalririoItemSwappableImage), false, (ushort)0)]
+        [global::FieldIndexAttribute(22)]
+        public global::Sdk.PointerRef Icon {
+            get {
+                return _Icon;
+            }
+            set {
+                _Icon = value;
+            }
+        }
+        [global::HashAttribute(879497178)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 216u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public global::Sdk.CString AnimationName {
+            get {
+                return _AnimationName;
+            }
+            set {
+                _AnimationName = value;
+            }
+        }
+        [global::HashAttribute(-915226481)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 224u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(20)]
+        public global::Sdk.CString AnimationDescription {
+            get {
+                return _AnimationDescription;
+            }
+            set {
+                _AnimationDescription = value;
+            }
+        }
+        [global::HashAttribute(-1194160807)]
+        [global::EbxFieldMetaAttribute((ushort)49, 232u, typeof(global::Sdk.Ebx.CalririoItemSwappableImage), false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public global::Sdk.PointerRef Image {
+            get {
+                return _Image;
+            }
+            set {
+                _Image = value;
+            }
+        }
+        [global::HashAttribute(641158758)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 240u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(26)]
+        public global::Sdk.Ebx.PlatformGens ValidPlatforms {
+            get {
+                return _ValidPlatforms;
+            }
+            set {
+                _ValidPlatforms = value;
+            }
+        }
+        [global::HashAttribute(31134923)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 244u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(23)]
+        public global::Sdk.Ebx.AnimationType AnimationType {
+            get {
+                return _AnimationType;
+            }
+            set {
+                _AnimationType = value;
+            }
+        }
+        /// <summary>
+        /// Embedded four-byte struct at offset 248, the last field of the layout.
+        /// </summary>
+        [global::HashAttribute(1619170993)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 248u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(24)]
+        public global::Sdk.Ebx.AnimationGameplayModifiers GameplayModifiers {
+            get {
+                return _GameplayModifiers;
+            }
+            set {
+                _GameplayModifiers = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,67 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [global::GuidAttribute("170f7f97-e6ab-e525-cd0d-bd58c93242ee")]
+    [global::HashAttribute(-512324204)]
+    public class AnimationBankEntity : global::Sdk.Ebx.Entity {
+        public AnimationBankEntity() {
+        }
+    }
+
+    /// <summary>
+    /// Data for the animation bank; it holds two AntRef structs of 16 bytes each at offsets 32 and
+    /// 48.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballMatchLifeShared")]
+    [global::GuidAttribute("1b24399e-d2fb-ba01-2af6-6e718ec47555")]
+    [global::HashAttribute(145075208)]
+    public class AnimationBankEntityData : global::Sdk.Ebx.EntityData {
+        /// <summary>
+        /// Created eagerly so that both references exist even before anything is loaded into them.
+        /// </summary>
+        protected global::Sdk.Ebx.AntRef _MasterAssetList = new global::Sdk.Ebx.AntRef();
+        protected global::Sdk.Ebx.AntRef _ProxyPointerGameState = new global::Sdk.Ebx.AntRef();
+        [global::HashAttribute(-368690003)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.AntRef MasterAssetList {
+            get {
+                return _MasterAssetList;
+            }
+            set {
+                _MasterAssetList = value;
+            }
+        }
+        [global::HashAttribute(-780983462)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 48u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.Ebx.AntRef ProxyPointerGameState {
+            get {
+                return _ProxyPointerGameState;
+            }
+            set {
+                _ProxyPointerGameState = value;
+            }
+        }
+        public AnimationBankEntityData() {
+        }
+    }
+
+    /// <summary>
+    /// Runtime resolver with no fields; its data class adds nothing beyond EntityData.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [global::GuidAttribute("d12d886d-f957-3156-8b00-a3d192120c2c")]
+    [global::HashAttribute(-1289826839)]
+    public class AnimationBankPointerGameStateProxyResolver : global::Sdk.Ebx.Entity {
+        public AnimationBankPointerGameStateProxyResolver() {
+        }
+    }
+
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballMatchLifeShared")]
+    [global::GuidAttribute("c0b60d4d-5cbe-737e-369f-2b05014d1514")]
+    [global::HashAttribute(-1671564392)]
+    public class AnimationBankPointerGameStateProxyResolverData : global::Sdk.Ebx.EntityData {
+        public AnimationBankPointerGameStateProxyResolverData() {
+        }
+    }
+}

@@ -1,0 +1,11 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// An empty message type that only registers its identity.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "AnimationBase")]
+    [global::GuidAttribute("d98ff34f-db4c-0572-4d93-20e9e545fdf4")]
+    [global::HashAttribute(1514384954)]
+    public class AnimationBaseResourceSystemUnregisterCompartmentEventMessage
+    {
+    }
+}

@@ -1,0 +1,49 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Extends the owner handle with two 16-byte GUIDs at offsets 24 and 40.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "GameplaySim")]
+    [global::GuidAttribute("5396ce87-2cb4-af9a-52da-cd014a994510")]
+    [global::HashAttribute(-49483375)]
+    public class AnimationEntityHandleData : AnimatableOwnerHandleData
+    {
+        /// <summary>
+        /// Identifies the partition, while InstanceGuid identifies the instance within it.
+        /// </summary>
+        protected global::System.Guid _PartitionGuid;
+        protected global::System.Guid _InstanceGuid;
+
+        [global::HashAttribute(1906814920)]
+        [global::EbxFieldMetaAttribute((ushort)16723, 24u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Guid PartitionGuid
+        {
+            get
+            {
+                return _PartitionGuid;
+            }
+
+            set
+            {
+                _PartitionGuid = value;
+            }
+        }
+
+        [global::HashAttribute(-447415041)]
+        [global::EbxFieldMetaAttribute((ushort)16723, 40u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Guid InstanceGuid
+        {
+            get
+            {
+                return _InstanceGuid;
+            }
+
+            set
+            {
+                _InstanceGuid = value;
+            }
+        }
+
+    }
+}

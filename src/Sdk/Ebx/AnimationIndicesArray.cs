@@ -1,0 +1,75 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Keeps its own copy of the Id fallback logic instead of inheriting it from
+    /// AnimatableOwnerHandleData.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Swarm")]
+    [global::GuidAttribute("d93d6aef-0cfd-2ea1-054f-12c97885492a")]
+    [global::HashAttribute(-1462834120)]
+    public class AnimationIndicesArray : DataContainer
+    {
+        /// <summary>
+        /// Starts as an empty list rather than null, so callers can add to it straight away.
+        /// </summary>
+        protected global::System.Collections.Generic.List<ushort> _AnimIndices = new global::System.Collections.Generic.List<ushort>();
+        protected CString __id;
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id
+        {
+            get
+            {
+                return GetId();
+            }
+
+            set
+            {
+                __id = value;
+            }
+        }
+
+        /// <summary>
+        /// Is marked as an array field whose element type is 16611, matching the ushort list.
+        /// </summary>
+        [global::HashAttribute(314870194)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, (System.Type)null, true, (ushort)16611)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<ushort> AnimIndices
+        {
+            get
+            {
+                return _AnimIndices;
+            }
+
+            set
+            {
+                _AnimIndices = value;
+            }
+        }
+
+        /// <summary>
+        /// An empty __id resolves to "Swarm.AnimationIndicesArray" when module display is on, or to
+        /// "AnimationIndicesArray" when it is off.
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if ((string)__id == "")
+            {
+                if (global::GlobalAttributes.DisplayModuleInClassId)
+                {
+                    global::EbxClassMetaAttribute classAttribute = (global::EbxClassMetaAttribute)global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    if (classAttribute != null && classAttribute.Namespace != "")
+                    {
+                        return classAttribute.Namespace + "." + GetType().Name;
+                    }
+                }
+                return GetType().Name;
+            }
+            return __id;
+        }
+
+    }
+}

@@ -1,0 +1,115 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Binding holding four AntRef fields, each 8 bytes wide at offsets 0, 8, 16 and 24, which
+    /// fills the 32-byte size declared here.
+    /// </summary>
+    [EbxClassMetaAttribute(((ushort)(34)), ((byte)(8)), ((ushort)(32)), "ExampleGameplayShared")]
+    [GuidAttribute("51da714d-7840-c768-c73a-b977f7cb3f18")]
+    [HashAttribute(1407900597)]
+    public class AntDynamicAvoidanceBinding {
+        
+        protected AntRef _Speed = new AntRef();
+        
+        protected AntRef _TimeUntilCollision = new AntRef();
+        
+        protected AntRef _DistanceUntilCollision = new AntRef();
+        
+        protected AntRef _NormalizedVelocity = new AntRef();
+        
+        /// <summary>
+        /// Byte offsets in the field metadata follow declaration order, but FieldIndex does not:
+        /// Speed sits first in memory yet carries index 3. Keep both values when reordering
+        /// members.
+        /// </summary>
+        [HashAttribute(-1584036869)]
+        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(0)), null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(3)]
+        public AntRef Speed {
+            get {
+                return _Speed;
+            }
+            set {
+                _Speed = value;
+            }
+        }
+        
+        [HashAttribute(474117439)]
+        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(0)]
+        public AntRef TimeUntilCollision {
+            get {
+                return _TimeUntilCollision;
+            }
+            set {
+                _TimeUntilCollision = value;
+            }
+        }
+        
+        [HashAttribute(1681486903)]
+        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(16)), null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
+        public AntRef DistanceUntilCollision {
+            get {
+                return _DistanceUntilCollision;
+            }
+            set {
+                _DistanceUntilCollision = value;
+            }
+        }
+        
+        [HashAttribute(-792935214)]
+        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(24)), null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(2)]
+        public AntRef NormalizedVelocity {
+            get {
+                return _NormalizedVelocity;
+            }
+            set {
+                _NormalizedVelocity = value;
+            }
+        }
+        
+        /// <summary>
+        /// Equality compares all four references with !=, so the result depends on how AntRef
+        /// defines that operator; a null argument or another type gives false.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if ((obj == null)) {
+                return false;
+            }
+            if (!(obj is AntDynamicAvoidanceBinding)) {
+                return false;
+            }
+            AntDynamicAvoidanceBinding inst = ((AntDynamicAvoidanceBinding)(obj));
+            if ((false || (Speed != inst.Speed))) {
+                return false;
+            }
+            if ((false || (TimeUntilCollision != inst.TimeUntilCollision))) {
+                return false;
+            }
+            if ((false || (DistanceUntilCollision != inst.DistanceUntilCollision))) {
+                return false;
+            }
+            if ((false || (NormalizedVelocity != inst.NormalizedVelocity))) {
+                return false;
+            }
+            return true;
+        }
+        
+        /// <summary>
+        /// FNV-style combine: start at 2166136261, multiply by 16777619, then xor in each field's
+        /// hash, in field order. Unchecked lets the multiply wrap rather than throw, and reordering
+        /// the lines changes every hash value.
+        /// </summary>
+        public override int GetHashCode() {
+            unchecked {
+                int hash = ((int)(2166136261));
+                hash = ((hash * 16777619) ^ Speed.GetHashCode());
+                hash = ((hash * 16777619) ^ TimeUntilCollision.GetHashCode());
+                hash = ((hash * 16777619) ^ DistanceUntilCollision.GetHashCode());
+                hash = ((hash * 16777619) ^ NormalizedVelocity.GetHashCode());
+                return hash;
+            }
+        }
+    }
+}

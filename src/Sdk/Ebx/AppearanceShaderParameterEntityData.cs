@@ -1,0 +1,167 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AppearanceShared")]
+	[global::GuidAttribute("4bf799d6-b52e-0e6b-4493-3834404e953d")]
+	[global::TypeInfoGuidAttribute("0e6bb52e-9344-3438-404e-953d3e9fa975")]
+	[global::HashAttribute(2103776471)]
+	public class AppearanceShaderParameterEntityData
+		: global::Sdk.Ebx.EntityData
+	{
+		/// <summary>
+		/// The four hash lists and Parameters are initialized to empty lists, so readers can add to
+		/// them without a null check unless a setter stores null.
+		/// </summary>
+		protected global::System.Collections.Generic.List<uint> _ValueNameHashes = new global::System.Collections.Generic.List<uint>();
+
+		[global::HashAttribute(1660664924)]
+		[global::EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16643)]
+		[global::FieldIndexAttribute(8)]
+		public global::System.Collections.Generic.List<uint> ValueNameHashes
+		{
+			get
+			{
+				return _ValueNameHashes;
+			}
+			set
+			{
+				_ValueNameHashes = value;
+			}
+		}
+		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Parameters = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+
+		/// <summary>
+		/// Each entry points to an AppearanceShaderParameter; the field metadata marks it as an
+		/// array, unlike the single ItemAsset and Slot references.
+		/// </summary>
+		[global::HashAttribute(471115663)]
+		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.AppearanceShaderParameter), true, (ushort)48)]
+		[global::FieldIndexAttribute(4)]
+		public global::System.Collections.Generic.List<global::Sdk.PointerRef> Parameters
+		{
+			get
+			{
+				return _Parameters;
+			}
+			set
+			{
+				_Parameters = value;
+			}
+		}
+		protected global::Sdk.PointerRef _ItemAsset;
+
+		[global::HashAttribute(-1944953774)]
+		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.AppearanceItemData), false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public global::Sdk.PointerRef ItemAsset
+		{
+			get
+			{
+				return _ItemAsset;
+			}
+			set
+			{
+				_ItemAsset = value;
+			}
+		}
+		protected global::System.Collections.Generic.List<uint> _ParameterNameHashes = new global::System.Collections.Generic.List<uint>();
+
+		[global::HashAttribute(1099146404)]
+		[global::EbxFieldMetaAttribute((ushort)68, 56u, (System.Type)null, true, (ushort)16643)]
+		[global::FieldIndexAttribute(7)]
+		public global::System.Collections.Generic.List<uint> ParameterNameHashes
+		{
+			get
+			{
+				return _ParameterNameHashes;
+			}
+			set
+			{
+				_ParameterNameHashes = value;
+			}
+		}
+		protected global::System.Collections.Generic.List<uint> _ValueIndexHashes = new global::System.Collections.Generic.List<uint>();
+
+		[global::HashAttribute(813167733)]
+		[global::EbxFieldMetaAttribute((ushort)68, 64u, (System.Type)null, true, (ushort)16643)]
+		[global::FieldIndexAttribute(9)]
+		public global::System.Collections.Generic.List<uint> ValueIndexHashes
+		{
+			get
+			{
+				return _ValueIndexHashes;
+			}
+			set
+			{
+				_ValueIndexHashes = value;
+			}
+		}
+		protected CString _ItemName;
+
+		[global::HashAttribute(-930322669)]
+		[global::EbxFieldMetaAttribute((ushort)115, 72u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public CString ItemName
+		{
+			get
+			{
+				return _ItemName;
+			}
+			set
+			{
+				_ItemName = value;
+			}
+		}
+		protected global::Sdk.PointerRef _Slot;
+
+		[global::HashAttribute(1203776178)]
+		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.AppearanceSlot), false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public global::Sdk.PointerRef Slot
+		{
+			get
+			{
+				return _Slot;
+			}
+			set
+			{
+				_Slot = value;
+			}
+		}
+		protected global::System.Collections.Generic.List<uint> _MaterialNameHashes = new global::System.Collections.Generic.List<uint>();
+
+		[global::HashAttribute(-311780813)]
+		[global::EbxFieldMetaAttribute((ushort)68, 88u, (System.Type)null, true, (ushort)16643)]
+		[global::FieldIndexAttribute(6)]
+		public global::System.Collections.Generic.List<uint> MaterialNameHashes
+		{
+			get
+			{
+				return _MaterialNameHashes;
+			}
+			set
+			{
+				_MaterialNameHashes = value;
+			}
+		}
+		/// <summary>
+		/// At offset 96 this flag follows MaterialNameHashes at 88; field index order (5) differs
+		/// from layout order, so neither can be inferred from the other.
+		/// </summary>
+		protected bool _UseSecondaryLane;
+
+		[global::HashAttribute(1870459276)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public bool UseSecondaryLane
+		{
+			get
+			{
+				return _UseSecondaryLane;
+			}
+			set
+			{
+				_UseSecondaryLane = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,67 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FraptShared")]
+	[global::GuidAttribute("be5b43fd-f5e2-1691-b41c-a0b8d4d22f05")]
+	[global::TypeInfoGuidAttribute("1691f5e2-1cb4-b8a0-d4d2-2f05d9d7ab67")]
+	[global::HashAttribute(-1085372188)]
+	public class AptExternalTextureEntityData
+		: global::Sdk.Ebx.EntityData
+	{
+		/// <summary>
+		/// TextureId comes first at offset 32, the first slot after the base entity data, and the
+		/// texture reference follows at 40.
+		/// </summary>
+		protected CString _TextureId;
+
+		[global::HashAttribute(98448636)]
+		[global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CString TextureId
+		{
+			get
+			{
+				return _TextureId;
+			}
+			set
+			{
+				_TextureId = value;
+			}
+		}
+		protected global::Sdk.PointerRef _Texture;
+
+		[global::HashAttribute(-1942493112)]
+		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public global::Sdk.PointerRef Texture
+		{
+			get
+			{
+				return _Texture;
+			}
+			set
+			{
+				_Texture = value;
+			}
+		}
+		/// <summary>
+		/// Single-byte bool at 48; the class size in the metadata is 32, which a later reader must
+		/// not confuse with these offsets.
+		/// </summary>
+		protected bool _AutoActivate;
+
+		[global::HashAttribute(-1377713726)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool AutoActivate
+		{
+			get
+			{
+				return _AutoActivate;
+			}
+			set
+			{
+				_AutoActivate = value;
+			}
+		}
+	}
+}

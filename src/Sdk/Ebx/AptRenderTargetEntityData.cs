@@ -1,0 +1,185 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FraptShared")]
+	[global::GuidAttribute("97233ef4-dbfc-e16a-3c7b-4c80c47f7eaa")]
+	[global::TypeInfoGuidAttribute("e16adbfc-7b3c-804c-c47f-7eaa8c7fa009")]
+	[global::HashAttribute(141764554)]
+	public class AptRenderTargetEntityData
+		: global::Sdk.Ebx.EntityData
+	{
+		/// <summary>
+		/// Field index 10 while laid out first at offset 32: serialized order and memory layout are
+		/// independent here.
+		/// </summary>
+		protected global::Sdk.PointerRef _RenderTextureAsset;
+
+		[global::HashAttribute(-1531002848)]
+		[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public global::Sdk.PointerRef RenderTextureAsset
+		{
+			get
+			{
+				return _RenderTextureAsset;
+			}
+			set
+			{
+				_RenderTextureAsset = value;
+			}
+		}
+		protected CString _RenderTargetName;
+
+		[global::HashAttribute(1226448498)]
+		[global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public CString RenderTargetName
+		{
+			get
+			{
+				return _RenderTargetName;
+			}
+			set
+			{
+				_RenderTargetName = value;
+			}
+		}
+		/// <summary>
+		/// The four ints sit packed at 48, 52, 56 and 60, four bytes apart, before the bools.
+		/// </summary>
+		protected int _MaxMips;
+
+		[global::HashAttribute(-1519220901)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public int MaxMips
+		{
+			get
+			{
+				return _MaxMips;
+			}
+			set
+			{
+				_MaxMips = value;
+			}
+		}
+		/// <summary>
+		/// Width and height are plain ints with no range check in this type; any value, zero or
+		/// negative included, is stored as given.
+		/// </summary>
+		protected int _RenderTargetWidth;
+
+		[global::HashAttribute(-1764539929)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public int RenderTargetWidth
+		{
+			get
+			{
+				return _RenderTargetWidth;
+			}
+			set
+			{
+				_RenderTargetWidth = value;
+			}
+		}
+		protected int _RenderTargetHeight;
+
+		[global::HashAttribute(51133467)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public int RenderTargetHeight
+		{
+			get
+			{
+				return _RenderTargetHeight;
+			}
+			set
+			{
+				_RenderTargetHeight = value;
+			}
+		}
+		protected int _AptLevel;
+
+		[global::HashAttribute(-2124070310)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 60u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public int AptLevel
+		{
+			get
+			{
+				return _AptLevel;
+			}
+			set
+			{
+				_AptLevel = value;
+			}
+		}
+		/// <summary>
+		/// The four bools occupy consecutive bytes 64 to 67, one byte each.
+		/// </summary>
+		protected bool _UseCustomRenderTarget;
+
+		[global::HashAttribute(-2134987418)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 64u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public bool UseCustomRenderTarget
+		{
+			get
+			{
+				return _UseCustomRenderTarget;
+			}
+			set
+			{
+				_UseCustomRenderTarget = value;
+			}
+		}
+		protected bool _UseSecondaryLane;
+
+		[global::HashAttribute(1870459276)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 65u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public bool UseSecondaryLane
+		{
+			get
+			{
+				return _UseSecondaryLane;
+			}
+			set
+			{
+				_UseSecondaryLane = value;
+			}
+		}
+		protected bool _AutoActivate;
+
+		[global::HashAttribute(-1377713726)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 66u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public bool AutoActivate
+		{
+			get
+			{
+				return _AutoActivate;
+			}
+			set
+			{
+				_AutoActivate = value;
+			}
+		}
+		protected bool _EnableDepthBuffer;
+
+		[global::HashAttribute(-166727421)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 67u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public bool EnableDepthBuffer
+		{
+			get
+			{
+				return _EnableDepthBuffer;
+			}
+			set
+			{
+				_EnableDepthBuffer = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,83 @@
+#pragma warning disable CS1591
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Compared by value over all eight fields, including the change-flag byte. Equals and
+    /// GetHashCode must list the same fields.
+    /// </summary>
+    [EbxClassMeta(0x22, 8, 32, "Frapt")]
+    [Guid("25a4ef1c-c429-1e68-0b22-be20ab92c9e3")]
+    [HashAttribute(-358746188)]
+    public class AptRenderTargetStaticState
+    {
+        protected Sdk.PointerRef _TargetTexture;
+        protected CString _Name;
+        protected int _Width;
+        protected uint _AptLevelMask;
+        protected int _Height;
+        protected int _MaxMips;
+        protected bool _EnableDepthBuffer;
+        protected byte _FieldFlagChanged0;
+        public override bool Equals(object obj)
+        {
+            if (obj == null)
+            {
+                return false;
+            }
+            AptRenderTargetStaticState d = obj as AptRenderTargetStaticState;
+            if (d == null)
+            {
+                return false;
+            }
+            // Width, Height and MaxMips are signed ints and are compared as stored; nothing here
+            // checks their range.
+            return TargetTexture == d.TargetTexture && Name == d.Name && Width == d.Width && AptLevelMask == d.AptLevelMask && Height == d.Height && MaxMips == d.MaxMips && EnableDepthBuffer == d.EnableDepthBuffer && FieldFlagChanged0 == d.FieldFlagChanged0;
+        }
+        public override int GetHashCode()
+        {
+            // Eight terms mixed in declaration order; adding a field means extending both this and
+            // Equals in the same position.
+            return (((((((unchecked((int)2166136261 * 16777619) ^ TargetTexture.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ Width.GetHashCode()) * 16777619 ^ AptLevelMask.GetHashCode()) * 16777619 ^ Height.GetHashCode()) * 16777619 ^ MaxMips.GetHashCode()) * 16777619 ^ EnableDepthBuffer.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+        }
+        [FieldIndex(6)]
+        [EbxFieldMeta(0x31, 0, typeof(TextureBaseAsset), false, 0)]
+        [Hash(-1380236405)]
+        public Sdk.PointerRef TargetTexture { get => _TargetTexture; set => _TargetTexture = (Sdk.PointerRef)value; }
+        [FieldIndex(4)]
+        [EbxFieldMeta(0x73, 8, null, false, 0)]
+        [Hash(1311829619)]
+        public CString Name { get => _Name; set => _Name = (CString)value; }
+        /// <summary>
+        /// Width sits at 16 and Height at 24, with AptLevelMask between them at 20, so the layout
+        /// is not grouped by meaning.
+        /// </summary>
+        [FieldIndex(0)]
+        [EbxFieldMeta(0x40F3, 16, null, false, 0)]
+        [Hash(218186221)]
+        public int Width { get => _Width; set => _Width = (int)value; }
+        [FieldIndex(5)]
+        [EbxFieldMeta(0x4103, 20, null, false, 0)]
+        [Hash(1972542354)]
+        public uint AptLevelMask { get => _AptLevelMask; set => _AptLevelMask = (uint)value; }
+        [FieldIndex(1)]
+        [EbxFieldMeta(0x40F3, 24, null, false, 0)]
+        [Hash(62218918)]
+        public int Height { get => _Height; set => _Height = (int)value; }
+        [FieldIndex(2)]
+        [EbxFieldMeta(0x40F3, 28, null, false, 0)]
+        [Hash(-1519220901)]
+        public int MaxMips { get => _MaxMips; set => _MaxMips = (int)value; }
+        /// <summary>
+        /// The bool at offset 32 and the flag byte at 33 each take one byte.
+        /// </summary>
+        [FieldIndex(3)]
+        [EbxFieldMeta(0x40A3, 32, null, false, 0)]
+        [Hash(-166727421)]
+        public bool EnableDepthBuffer { get => _EnableDepthBuffer; set => _EnableDepthBuffer = (bool)value; }
+        [FieldIndex(7)]
+        [EbxFieldMeta(0x40C3, 33, null, false, 0)]
+        [Hash(20281195)]
+        public byte FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = (byte)value; }
+    }
+}
+#pragma warning restore CS1591

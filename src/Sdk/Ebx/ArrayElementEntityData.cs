@@ -1,0 +1,123 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+	[global::GuidAttribute("64c6d47e-4a24-3218-6670-8f0e6dc6987b")]
+	[global::TypeInfoGuidAttribute("32184a24-7066-0e8f-6dc6-987bc79cf47a")]
+	[global::HashAttribute(-1293516675)]
+	public class ArrayElementEntityData
+		: global::Sdk.Ebx.EntityData
+	{
+		/// <summary>
+		/// Same TypeRef default as in ArrayBuilderEntityData, so the element type is never null on
+		/// a fresh instance.
+		/// </summary>
+		protected TypeRef _DataType = new TypeRef();
+
+		[global::HashAttribute(1671678851)]
+		[global::EbxFieldMetaAttribute((ushort)403, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public TypeRef DataType
+		{
+			get
+			{
+				return _DataType;
+			}
+			set
+			{
+				_DataType = value;
+			}
+		}
+		/// <summary>
+		/// A plain int with no bounds check here; the range it must fall in is not enforced by this
+		/// type.
+		/// </summary>
+		protected int _Index;
+
+		[global::HashAttribute(-403637590)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public int Index
+		{
+			get
+			{
+				return _Index;
+			}
+			set
+			{
+				_Index = value;
+			}
+		}
+		/// <summary>
+		/// Realm here sits at 44, four bytes earlier than in ArrayBuilderEntityData, because only
+		/// one int precedes it.
+		/// </summary>
+		protected Realm _Realm;
+
+		[global::HashAttribute(1006414986)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public Realm Realm
+		{
+			get
+			{
+				return _Realm;
+			}
+			set
+			{
+				_Realm = value;
+			}
+		}
+		/// <summary>
+		/// The three bools take bytes 48 to 50; the refresh flags keep the same field indices 3 and
+		/// 4 as in the builder even though their offsets differ.
+		/// </summary>
+		protected bool _UseLegacyPropertyWrapperInput;
+
+		[global::HashAttribute(2036446462)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public bool UseLegacyPropertyWrapperInput
+		{
+			get
+			{
+				return _UseLegacyPropertyWrapperInput;
+			}
+			set
+			{
+				_UseLegacyPropertyWrapperInput = value;
+			}
+		}
+		protected bool _RefreshOnInit;
+
+		[global::HashAttribute(1293080139)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool RefreshOnInit
+		{
+			get
+			{
+				return _RefreshOnInit;
+			}
+			set
+			{
+				_RefreshOnInit = value;
+			}
+		}
+		protected bool _RefreshOnPropertyChanged;
+
+		[global::HashAttribute(839537443)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 50u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public bool RefreshOnPropertyChanged
+		{
+			get
+			{
+				return _RefreshOnPropertyChanged;
+			}
+			set
+			{
+				_RefreshOnPropertyChanged = value;
+			}
+		}
+	}
+}

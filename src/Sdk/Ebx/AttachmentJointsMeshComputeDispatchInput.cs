@@ -1,0 +1,16 @@
+namespace Sdk.Ebx {
+
+    [global::GuidAttribute("070f9433-5274-798e-7f7b-a252923f8b3c")]
+    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Render")]
+    [global::HashAttribute(0x0830F0CF)]
+    public enum AttachmentJointsMeshComputeDispatchInput: int {
+        AttachmentJointsMeshComputeDispatchInput_AnimatedPositions = 0,
+        AttachmentJointsMeshComputeDispatchInput_MeshPositions = 1,
+        AttachmentJointsMeshComputeDispatchInput_AttachmentJoints = 2,
+        /// <summary>
+        /// This is the count of inputs 0 to 2, not an input itself.
+        /// </summary>
+        AttachmentJointsMeshComputeDispatchInputCount = 3,
+    }
+
+}

@@ -1,0 +1,79 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Five curve references occupy 0x28 to 0x48 in 8-byte steps, and FieldIndex runs from 2 to 6
+    /// in an order unrelated to their offsets.
+    /// </summary>
+    [global::EbxClassMetaAttribute(0x30, 0x8, 0x30, "TormetroGPAttribulatorShared")]
+    [global::GuidAttribute("ffd5bbbf-fca8-73d1-3cb9-ca021ee8f9b0")]
+    [global::TypeInfoGuidAttribute("73d1fca8-b93c-02ca-1ee8-f9b0fb4caca3")]
+    [global::HashAttribute(-1451301542)]
+    public class AttribSchema_gp_cpuai_kickdelay : AttribSchema {
+        
+        #region Field Declaration
+        /// <summary>
+        /// Pass delay probability uses two end curves, one for minimum and one for maximum skill,
+        /// plus a skill mapping curve, so a change to one end can leave the other unchanged.
+        /// </summary>
+        protected global::Sdk.PointerRef _passDelayProbabilitySkillMapping;
+        protected global::Sdk.PointerRef _passDelayProbabilityMinSkill;
+        protected global::Sdk.PointerRef _passDelayDifficultyMod;
+        protected global::Sdk.PointerRef _passDelayMax;
+        protected global::Sdk.PointerRef _passDelayProbabilityMaxSkill;
+        #endregion
+        
+        #region Property Declaration
+        [global::HashAttribute(428380038)][global::EbxFieldMetaAttribute(0x31, 0x28, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(6)]
+        public global::Sdk.PointerRef passDelayProbabilitySkillMapping {
+            get {
+                return _passDelayProbabilitySkillMapping;
+            }
+            set {
+                _passDelayProbabilitySkillMapping = value;
+            }
+        }
+        
+        [global::HashAttribute(944989774)][global::EbxFieldMetaAttribute(0x31, 0x30, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(5)]
+        public global::Sdk.PointerRef passDelayProbabilityMinSkill {
+            get {
+                return _passDelayProbabilityMinSkill;
+            }
+            set {
+                _passDelayProbabilityMinSkill = value;
+            }
+        }
+        
+        [global::HashAttribute(1120885588)][global::EbxFieldMetaAttribute(0x31, 0x38, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(2)]
+        public global::Sdk.PointerRef passDelayDifficultyMod {
+            get {
+                return _passDelayDifficultyMod;
+            }
+            set {
+                _passDelayDifficultyMod = value;
+            }
+        }
+        
+        [global::HashAttribute(-2011180648)][global::EbxFieldMetaAttribute(0x31, 0x40, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(3)]
+        public global::Sdk.PointerRef passDelayMax {
+            get {
+                return _passDelayMax;
+            }
+            set {
+                _passDelayMax = value;
+            }
+        }
+        
+        [global::HashAttribute(1479537369)][global::EbxFieldMetaAttribute(0x31, 0x48, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(4)]
+        public global::Sdk.PointerRef passDelayProbabilityMaxSkill {
+            get {
+                return _passDelayProbabilityMaxSkill;
+            }
+            set {
+                _passDelayProbabilityMaxSkill = value;
+            }
+        }
+        #endregion
+        
+        #region Data Fields
+        #endregion
+    }
+}

@@ -1,0 +1,230 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Menu timing values, mostly counted in ticks as the names say. The setters store the values
+	/// as given, so zero or negative counts are not rejected here.
+	/// </summary>
+	[global::EbxClassMeta((ushort)48, (byte)8, (ushort)72, "TormetroGPAttribulatorShared")]
+	[global::Guid("10ab33c2-4167-3994-bb93-5226ef6a07bf")]
+	[global::TypeInfoGuid("39944167-93bb-2652-ef6a-07bf8c7a1e58")]
+	[global::Hash(-1306638350)]
+	public class AttribSchema_gp_dpad_menu : global::Sdk.Ebx.AttribSchema
+	{
+		/// <summary>
+		/// The EbxFieldMeta layout numbers for the int fields step by 4, from 40 through 80. The
+		/// two bool fields that follow use 84 and 85, one apart.
+		/// </summary>
+		[global::Hash(1103587430)]
+		[global::EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0)]
+		[global::FieldIndex(12)]
+		public int Dpad_TicksToWaitForComms
+		{
+			get
+			{
+				return _Dpad_TicksToWaitForComms;
+			}
+			set
+			{
+				_Dpad_TicksToWaitForComms = value;
+			}
+		}
+		[global::Hash(-1401935577)]
+		[global::EbxFieldMeta((ushort)16627, 44u, null, false, (ushort)0)]
+		[global::FieldIndex(2)]
+		public int Dpad_TicksToStayInState
+		{
+			get
+			{
+				return _Dpad_TicksToStayInState;
+			}
+			set
+			{
+				_Dpad_TicksToStayInState = value;
+			}
+		}
+		[global::Hash(-1855985297)]
+		[global::EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
+		[global::FieldIndex(7)]
+		public int Dpad_TacticsExecutionDelay
+		{
+			get
+			{
+				return _Dpad_TacticsExecutionDelay;
+			}
+			set
+			{
+				_Dpad_TacticsExecutionDelay = value;
+			}
+		}
+		/// <summary>
+		/// Paired with Dpad_TacticsExecutionDelay; each delay is a separate stored value, so
+		/// changing one does not affect the other.
+		/// </summary>
+		[global::Hash(-1026676683)]
+		[global::EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
+		[global::FieldIndex(8)]
+		public int Dpad_TacticsExecutionDelayInSetplay
+		{
+			get
+			{
+				return _Dpad_TacticsExecutionDelayInSetplay;
+			}
+			set
+			{
+				_Dpad_TacticsExecutionDelayInSetplay = value;
+			}
+		}
+		[global::Hash(-568655873)]
+		[global::EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+		[global::FieldIndex(3)]
+		public int Dpad_TicksToStayInStateAfterExecution
+		{
+			get
+			{
+				return _Dpad_TicksToStayInStateAfterExecution;
+			}
+			set
+			{
+				_Dpad_TicksToStayInStateAfterExecution = value;
+			}
+		}
+		[global::Hash(-2026512580)]
+		[global::EbxFieldMeta((ushort)16627, 60u, null, false, (ushort)0)]
+		[global::FieldIndex(5)]
+		public int Dpad_MentalityExecutionDelay
+		{
+			get
+			{
+				return _Dpad_MentalityExecutionDelay;
+			}
+			set
+			{
+				_Dpad_MentalityExecutionDelay = value;
+			}
+		}
+		[global::Hash(1810917613)]
+		[global::EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
+		[global::FieldIndex(11)]
+		public int Dpad_TicksToWaitNotificationAfterKickOff
+		{
+			get
+			{
+				return _Dpad_TicksToWaitNotificationAfterKickOff;
+			}
+			set
+			{
+				_Dpad_TicksToWaitNotificationAfterKickOff = value;
+			}
+		}
+		[global::Hash(2032676588)]
+		[global::EbxFieldMeta((ushort)16627, 68u, null, false, (ushort)0)]
+		[global::FieldIndex(10)]
+		public int Dpad_TicksToWaitDPadMenuAfterKickOff
+		{
+			get
+			{
+				return _Dpad_TicksToWaitDPadMenuAfterKickOff;
+			}
+			set
+			{
+				_Dpad_TicksToWaitDPadMenuAfterKickOff = value;
+			}
+		}
+		[global::Hash(-1142250868)]
+		[global::EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
+		[global::FieldIndex(4)]
+		public int Dpad_TicksToDebounceDPad
+		{
+			get
+			{
+				return _Dpad_TicksToDebounceDPad;
+			}
+			set
+			{
+				_Dpad_TicksToDebounceDPad = value;
+			}
+		}
+		/// <summary>
+		/// Paired with Dpad_MentalityExecutionDelay; each is stored and edited independently.
+		/// </summary>
+		[global::Hash(539716687)]
+		[global::EbxFieldMeta((ushort)16627, 76u, null, false, (ushort)0)]
+		[global::FieldIndex(6)]
+		public int Dpad_MentalityExecutionDelayInSetplay
+		{
+			get
+			{
+				return _Dpad_MentalityExecutionDelayInSetplay;
+			}
+			set
+			{
+				_Dpad_MentalityExecutionDelayInSetplay = value;
+			}
+		}
+		[global::Hash(1844694392)]
+		[global::EbxFieldMeta((ushort)16627, 80u, null, false, (ushort)0)]
+		[global::FieldIndex(9)]
+		public int Dpad_SuggestionNotificationDisplayLength
+		{
+			get
+			{
+				return _Dpad_SuggestionNotificationDisplayLength;
+			}
+			set
+			{
+				_Dpad_SuggestionNotificationDisplayLength = value;
+			}
+		}
+		/// <summary>
+		/// The bool fields carry a different type code in EbxFieldMeta (16547) than the ints
+		/// (16627). Changing the C# type without updating that code would misdescribe the stored
+		/// field.
+		/// </summary>
+		[global::Hash(-1914680742)]
+		[global::EbxFieldMeta((ushort)16547, 84u, null, false, (ushort)0)]
+		[global::FieldIndex(13)]
+		public bool Dpad_CommsEnabled
+		{
+			get
+			{
+				return _Dpad_CommsEnabled;
+			}
+			set
+			{
+				_Dpad_CommsEnabled = value;
+			}
+		}
+		[global::Hash(1540051128)]
+		[global::EbxFieldMeta((ushort)16547, 85u, null, false, (ushort)0)]
+		[global::FieldIndex(14)]
+		public bool Dpad_CommsReactionsEnabled
+		{
+			get
+			{
+				return _Dpad_CommsReactionsEnabled;
+			}
+			set
+			{
+				_Dpad_CommsReactionsEnabled = value;
+			}
+		}
+
+		/// <summary>
+		/// Plain backing fields; the ints start at 0 and the bools at false until a value is
+		/// assigned or read.
+		/// </summary>
+		protected int _Dpad_TicksToWaitForComms;
+		protected int _Dpad_TicksToStayInState;
+		protected int _Dpad_TacticsExecutionDelay;
+		protected int _Dpad_TacticsExecutionDelayInSetplay;
+		protected int _Dpad_TicksToStayInStateAfterExecution;
+		protected int _Dpad_MentalityExecutionDelay;
+		protected int _Dpad_TicksToWaitNotificationAfterKickOff;
+		protected int _Dpad_TicksToWaitDPadMenuAfterKickOff;
+		protected int _Dpad_TicksToDebounceDPad;
+		protected int _Dpad_MentalityExecutionDelayInSetplay;
+		protected int _Dpad_SuggestionNotificationDisplayLength;
+		protected bool _Dpad_CommsEnabled;
+		protected bool _Dpad_CommsReactionsEnabled;
+	}
+}

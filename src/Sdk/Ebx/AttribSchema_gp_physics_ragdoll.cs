@@ -1,0 +1,582 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Layout metadata for the ragdoll tuning record. Field offsets start at 40: the pointer field
+	/// takes 40 to 47, then the 4-byte floats run from 48 to 200, and the bool sits at 204. Adding,
+	/// removing or resizing a field means shifting every later offset to match.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)192, "TormetroGPAttribulatorShared")]
+	[global::GuidAttribute("323364d6-43c5-add4-8755-9f7dec4047d1")]
+	[global::TypeInfoGuidAttribute("add443c5-5587-7d9f-ec40-47d1efee9db8")]
+	[global::HashAttribute(687335919)]
+	public class AttribSchema_gp_physics_ragdoll : AttribSchema {
+		/// <summary>
+		/// This is the only pointer-typed field here, so its type code 49 differs from the float
+		/// code 16691. It reserves 8 bytes (40 to 47), which is why the first float starts at 48
+		/// and not 44.
+		/// </summary>
+		[global::HashAttribute(1411675134)]
+		[global::EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::FloatCurve), false, (ushort)0)]
+		[global::FieldIndexAttribute(36)]
+		public global::Sdk.PointerRef Stumble_WPAngleThreshold {
+			get {
+				return this._Stumble_WPAngleThreshold;
+			}
+			set {
+				this._Stumble_WPAngleThreshold = value;
+			}
+		}
+		
+		/// <summary>
+		/// Type code 16691 marks a 4-byte float field. Each one advances the offset by 4, so this
+		/// one at 48 is followed by the next at 52.
+		/// </summary>
+		[global::HashAttribute(-2094072525)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)48, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(39)]
+		public float Fall_MinForwardBalanceAngleSpeedFeetPerTick {
+			get {
+				return this._Fall_MinForwardBalanceAngleSpeedFeetPerTick;
+			}
+			set {
+				this._Fall_MinForwardBalanceAngleSpeedFeetPerTick = value;
+			}
+		}
+		
+		[global::HashAttribute(1383123875)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)52, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(23)]
+		public float Stumble_InAirDeltaLinearMomentumThreshold {
+			get {
+				return this._Stumble_InAirDeltaLinearMomentumThreshold;
+			}
+			set {
+				this._Stumble_InAirDeltaLinearMomentumThreshold = value;
+			}
+		}
+		
+		/// <summary>
+		/// The Min/Max StrengthFactor pairs for each contact context are scattered across offsets.
+		/// For example, this Max is at 56 and its Min is at 192, so edits must be made per field
+		/// and not by position.
+		/// </summary>
+		[global::HashAttribute(-861512441)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)56, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public float Stumble_ContactForce_Opponent_ShoulderChallenge_MaxStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_ShoulderChallenge_MaxStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_ShoulderChallenge_MaxStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(-627668540)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)60, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(25)]
+		public float Fall_InAirDeltaLinearMomentumThreshold {
+			get {
+				return this._Fall_InAirDeltaLinearMomentumThreshold;
+			}
+			set {
+				this._Fall_InAirDeltaLinearMomentumThreshold = value;
+			}
+		}
+		
+		/// <summary>
+		/// Index 2 is the lowest FieldIndex in this record, and the context strength factors follow
+		/// from index 3 upward. The inherited AttribSchema members are not shown and may occupy the
+		/// lower indices.
+		/// </summary>
+		[global::HashAttribute(-934371959)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)64, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float Stumble_ContactForce_BaseMagnitude {
+			get {
+				return this._Stumble_ContactForce_BaseMagnitude;
+			}
+			set {
+				this._Stumble_ContactForce_BaseMagnitude = value;
+			}
+		}
+		
+		[global::HashAttribute(-1018296652)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)68, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public float Stumble_ContactForce_ProtectBallOneOff_MinStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_ProtectBallOneOff_MinStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_ProtectBallOneOff_MinStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(1770660691)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)72, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public float Stumble_ContactForce_Opponent_StepIn_MaxStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_StepIn_MaxStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_StepIn_MaxStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(117285609)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)76, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public float Stumble_ContactForce_StepIn_MaxStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_StepIn_MaxStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_StepIn_MaxStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(-34559137)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)80, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(29)]
+		public float Muscle_BodyPartVelCompLevelMinStrength {
+			get {
+				return this._Muscle_BodyPartVelCompLevelMinStrength;
+			}
+			set {
+				this._Muscle_BodyPartVelCompLevelMinStrength = value;
+			}
+		}
+		
+		[global::HashAttribute(-614388828)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)84, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float Stumble_ContactForce_DefaultContext_MaxStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_DefaultContext_MaxStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_DefaultContext_MaxStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(258656807)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)88, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(30)]
+		public float Muscle_BodyPartVelCompLevelMaxStrength {
+			get {
+				return this._Muscle_BodyPartVelCompLevelMaxStrength;
+			}
+			set {
+				this._Muscle_BodyPartVelCompLevelMaxStrength = value;
+			}
+		}
+		
+		[global::HashAttribute(-1432400191)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)92, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(34)]
+		public float Muscle_PlantedLegVelCompBlend {
+			get {
+				return this._Muscle_PlantedLegVelCompBlend;
+			}
+			set {
+				this._Muscle_PlantedLegVelCompBlend = value;
+			}
+		}
+		
+		/// <summary>
+		/// Despite the Ticks suffix, this value is stored as a float like the other fields, so
+		/// fractional tick counts are kept unchanged.
+		/// </summary>
+		[global::HashAttribute(1701029235)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)96, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(41)]
+		public float Fall_MaxTimeAfterStumbleWhereForwardnessIsConsideredTicks {
+			get {
+				return this._Fall_MaxTimeAfterStumbleWhereForwardnessIsConsideredTicks;
+			}
+			set {
+				this._Fall_MaxTimeAfterStumbleWhereForwardnessIsConsideredTicks = value;
+			}
+		}
+		
+		[global::HashAttribute(-187169987)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)100, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(22)]
+		public float Stumble_ContactForce_Opponent_TrapDispossess_MaxStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_TrapDispossess_MaxStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_TrapDispossess_MaxStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(1848368453)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)104, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public float Stumble_ContactForce_ShoulderChallenge_MaxStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_ShoulderChallenge_MaxStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_ShoulderChallenge_MaxStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(2027355288)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)108, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public float Stumble_ContactForce_Opponent_ProtectBallOneOff_MinStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_ProtectBallOneOff_MinStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_ProtectBallOneOff_MinStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(1714836843)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)112, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(31)]
+		public float Muscle_PlantedFootDriveTension {
+			get {
+				return this._Muscle_PlantedFootDriveTension;
+			}
+			set {
+				this._Muscle_PlantedFootDriveTension = value;
+			}
+		}
+		
+		[global::HashAttribute(-779033872)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)116, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public float Stumble_ContactForce_StepIn_MinStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_StepIn_MinStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_StepIn_MinStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(-85752159)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)120, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(19)]
+		public float Stumble_ContactForce_Opponent_TackleDispossess_MinStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_TackleDispossess_MinStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_TackleDispossess_MinStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(1479390581)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)124, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(21)]
+		public float Stumble_ContactForce_Opponent_TrapDispossess_MinStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_TrapDispossess_MinStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_TrapDispossess_MinStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(-1800650127)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)128, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float Stumble_ContactForce_ShoulderChallenge_MinStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_ShoulderChallenge_MinStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_ShoulderChallenge_MinStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(-1752885666)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)132, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public float Stumble_ContactForce_ProtectBallOneOff_MaxStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_ProtectBallOneOff_MaxStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_ProtectBallOneOff_MaxStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(1176289024)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)136, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(18)]
+		public float Stumble_ContactForce_Opponent_StandTackle_MaxStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_StandTackle_MaxStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_StandTackle_MaxStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(1871539028)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)140, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(27)]
+		public float Muscle_BodyTrajectoryTensionMinStrength {
+			get {
+				return this._Muscle_BodyTrajectoryTensionMinStrength;
+			}
+			set {
+				this._Muscle_BodyTrajectoryTensionMinStrength = value;
+			}
+		}
+		
+		[global::HashAttribute(956765748)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)144, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(33)]
+		public float Muscle_PlantedFootVelCompLevel {
+			get {
+				return this._Muscle_PlantedFootVelCompLevel;
+			}
+			set {
+				this._Muscle_PlantedFootVelCompLevel = value;
+			}
+		}
+		
+		[global::HashAttribute(-98555815)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)148, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float Stumble_ContactForce_DefaultContext_MinStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_DefaultContext_MinStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_DefaultContext_MinStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(1424435419)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)152, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(32)]
+		public float Muscle_PlantedFootVelCompBlend {
+			get {
+				return this._Muscle_PlantedFootVelCompBlend;
+			}
+			set {
+				this._Muscle_PlantedFootVelCompBlend = value;
+			}
+		}
+		
+		[global::HashAttribute(-1641610026)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)156, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public float Stumble_ContactForce_Opponent_StepIn_MinStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_StepIn_MinStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_StepIn_MinStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(-1720634843)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)160, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(20)]
+		public float Stumble_ContactForce_Opponent_TackleDispossess_MaxStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_TackleDispossess_MaxStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_TackleDispossess_MaxStrengthFactor = value;
+			}
+		}
+		
+		/// <summary>
+		/// Pairs with Fall_MinForwardBalanceAngleDegrees at offset 184. The value is in degrees per
+		/// its name, and no conversion happens in this class.
+		/// </summary>
+		[global::HashAttribute(932562892)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)164, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(37)]
+		public float Fall_MaxForwardBalanceAngleDegrees {
+			get {
+				return this._Fall_MaxForwardBalanceAngleDegrees;
+			}
+			set {
+				this._Fall_MaxForwardBalanceAngleDegrees = value;
+			}
+		}
+		
+		[global::HashAttribute(270730224)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)168, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(28)]
+		public float Muscle_BodyTrajectoryTensionMaxStrength {
+			get {
+				return this._Muscle_BodyTrajectoryTensionMaxStrength;
+			}
+			set {
+				this._Muscle_BodyTrajectoryTensionMaxStrength = value;
+			}
+		}
+		
+		[global::HashAttribute(352975538)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)172, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(24)]
+		public float Stumble_InAirDeltaAngularMomentumThreshold {
+			get {
+				return this._Stumble_InAirDeltaAngularMomentumThreshold;
+			}
+			set {
+				this._Stumble_InAirDeltaAngularMomentumThreshold = value;
+			}
+		}
+		
+		[global::HashAttribute(1098801301)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)176, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(40)]
+		public float Fall_MaxForwardBalanceAngleSpeedFeetPerTick {
+			get {
+				return this._Fall_MaxForwardBalanceAngleSpeedFeetPerTick;
+			}
+			set {
+				this._Fall_MaxForwardBalanceAngleSpeedFeetPerTick = value;
+			}
+		}
+		
+		[global::HashAttribute(913055177)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)180, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(17)]
+		public float Stumble_ContactForce_Opponent_StandTackle_MinStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_StandTackle_MinStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_StandTackle_MinStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(-1537329232)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)184, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(38)]
+		public float Fall_MinForwardBalanceAngleDegrees {
+			get {
+				return this._Fall_MinForwardBalanceAngleDegrees;
+			}
+			set {
+				this._Fall_MinForwardBalanceAngleDegrees = value;
+			}
+		}
+		
+		[global::HashAttribute(409132249)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)188, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(35)]
+		public float Muscle_LegVelCompBlendWhileShielding {
+			get {
+				return this._Muscle_LegVelCompBlendWhileShielding;
+			}
+			set {
+				this._Muscle_LegVelCompBlendWhileShielding = value;
+			}
+		}
+		
+		[global::HashAttribute(-750383208)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)192, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public float Stumble_ContactForce_Opponent_ShoulderChallenge_MinStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_ShoulderChallenge_MinStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_ShoulderChallenge_MinStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(-282994849)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)196, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(16)]
+		public float Stumble_ContactForce_Opponent_ProtectBallOneOff_MaxStrengthFactor {
+			get {
+				return this._Stumble_ContactForce_Opponent_ProtectBallOneOff_MaxStrengthFactor;
+			}
+			set {
+				this._Stumble_ContactForce_Opponent_ProtectBallOneOff_MaxStrengthFactor = value;
+			}
+		}
+		
+		[global::HashAttribute(1517250121)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)200, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(26)]
+		public float Fall_InAirDeltaAngularMomentumThreshold {
+			get {
+				return this._Fall_InAirDeltaAngularMomentumThreshold;
+			}
+			set {
+				this._Fall_InAirDeltaAngularMomentumThreshold = value;
+			}
+		}
+		
+		/// <summary>
+		/// Type code 16547 differs from the float code because this is a bool. At offset 204 it is
+		/// the last field, directly after the float at 200.
+		/// </summary>
+		[global::HashAttribute(-272896942)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)204, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(42)]
+		public bool Stumble_Fall_EnableAuthenticReactions {
+			get {
+				return this._Stumble_Fall_EnableAuthenticReactions;
+			}
+			set {
+				this._Stumble_Fall_EnableAuthenticReactions = value;
+			}
+		}
+		
+		/// <summary>
+		/// The backing fields are protected, so subclasses can write them directly and bypass the
+		/// property setters. Their declaration order mirrors the offset order in the attributes
+		/// above.
+		/// </summary>
+		protected global::Sdk.PointerRef _Stumble_WPAngleThreshold;
+		protected float _Fall_MinForwardBalanceAngleSpeedFeetPerTick;
+		protected float _Stumble_InAirDeltaLinearMomentumThreshold;
+		protected float _Stumble_ContactForce_Opponent_ShoulderChallenge_MaxStrengthFactor;
+		protected float _Fall_InAirDeltaLinearMomentumThreshold;
+		protected float _Stumble_ContactForce_BaseMagnitude;
+		protected float _Stumble_ContactForce_ProtectBallOneOff_MinStrengthFactor;
+		protected float _Stumble_ContactForce_Opponent_StepIn_MaxStrengthFactor;
+		protected float _Stumble_ContactForce_StepIn_MaxStrengthFactor;
+		protected float _Muscle_BodyPartVelCompLevelMinStrength;
+		protected float _Stumble_ContactForce_DefaultContext_MaxStrengthFactor;
+		protected float _Muscle_BodyPartVelCompLevelMaxStrength;
+		protected float _Muscle_PlantedLegVelCompBlend;
+		protected float _Fall_MaxTimeAfterStumbleWhereForwardnessIsConsideredTicks;
+		protected float _Stumble_ContactForce_Opponent_TrapDispossess_MaxStrengthFactor;
+		protected float _Stumble_ContactForce_ShoulderChallenge_MaxStrengthFactor;
+		protected float _Stumble_ContactForce_Opponent_ProtectBallOneOff_MinStrengthFactor;
+		protected float _Muscle_PlantedFootDriveTension;
+		protected float _Stumble_ContactForce_StepIn_MinStrengthFactor;
+		protected float _Stumble_ContactForce_Opponent_TackleDispossess_MinStrengthFactor;
+		protected float _Stumble_ContactForce_Opponent_TrapDispossess_MinStrengthFactor;
+		protected float _Stumble_ContactForce_ShoulderChallenge_MinStrengthFactor;
+		protected float _Stumble_ContactForce_ProtectBallOneOff_MaxStrengthFactor;
+		protected float _Stumble_ContactForce_Opponent_StandTackle_MaxStrengthFactor;
+		protected float _Muscle_BodyTrajectoryTensionMinStrength;
+		protected float _Muscle_PlantedFootVelCompLevel;
+		protected float _Stumble_ContactForce_DefaultContext_MinStrengthFactor;
+		protected float _Muscle_PlantedFootVelCompBlend;
+		protected float _Stumble_ContactForce_Opponent_StepIn_MinStrengthFactor;
+		protected float _Stumble_ContactForce_Opponent_TackleDispossess_MaxStrengthFactor;
+		protected float _Fall_MaxForwardBalanceAngleDegrees;
+		protected float _Muscle_BodyTrajectoryTensionMaxStrength;
+		protected float _Stumble_InAirDeltaAngularMomentumThreshold;
+		protected float _Fall_MaxForwardBalanceAngleSpeedFeetPerTick;
+		protected float _Stumble_ContactForce_Opponent_StandTackle_MinStrengthFactor;
+		protected float _Fall_MinForwardBalanceAngleDegrees;
+		protected float _Muscle_LegVelCompBlendWhileShielding;
+		protected float _Stumble_ContactForce_Opponent_ShoulderChallenge_MinStrengthFactor;
+		protected float _Stumble_ContactForce_Opponent_ProtectBallOneOff_MaxStrengthFactor;
+		protected float _Fall_InAirDeltaAngularMomentumThreshold;
+		protected bool _Stumble_Fall_EnableAuthenticReactions;
+	}
+}

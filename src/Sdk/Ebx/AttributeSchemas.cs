@@ -1,0 +1,759 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Schema for the player-attribute conversion table. It holds a single list of floats and adds
+    /// no members beyond those of AttribSchema.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
+	[global::GuidAttribute("9d5aa3dc-e0f0-2607-e64d-ef93ba1b78d4")]
+	[global::TypeInfoGuidAttribute("2607e0f0-4de6-93ef-ba1b-78d48ec07bf5")]
+	[global::HashAttribute(-97322453)]
+	public class AttribSchema_pm_playerattribute_attributes : global::Sdk.Ebx.AttribSchema
+	{
+		/// <summary>
+		/// The fourth metadata argument is true here and false on every int field in the settings
+		/// schema, matching that this is the only list-typed member shown.
+		/// </summary>
+		[global::HashAttribute(-1993089792)]
+		[global::EbxFieldMetaAttribute((ushort)68, 40u, (global::System.Type)null, true, (ushort)16691)]
+		[global::FieldIndexAttribute(2)]
+		public global::System.Collections.Generic.List<float> ATTR_GeneralConvertTbl
+		{
+			get
+			{
+				return _ATTR_GeneralConvertTbl;
+			}
+			set
+			{
+				_ATTR_GeneralConvertTbl = value;
+			}
+		}
+		 /// <summary>
+		 /// Starts as an empty list rather than null, so a freshly built record can be read or
+		 /// appended to at once. An empty table is a valid state here.
+		 /// </summary>
+		 protected global::System.Collections.Generic.List<float> _ATTR_GeneralConvertTbl = new global::System.Collections.Generic.List<float>();
+	}
+
+    /// <summary>
+    /// Human (User) and computer (Cpu) simulation settings. Almost every knob comes as a User/Cpu
+    /// pair. All members are plain ints with no range checks, so negatives and any other int pass
+    /// through unchanged.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)208, "TormetroGPAttribulatorShared")]
+	[global::GuidAttribute("b211c83a-f6f8-df71-3f66-719dff3eeae3")]
+	[global::TypeInfoGuidAttribute("df71f6f8-663f-9d71-ff3e-eae39bffc4cd")]
+	[global::HashAttribute(208105476)]
+	public class AttribSchema_pm_simmodesettings : global::Sdk.Ebx.AttribSchema
+	{
+		/// <summary>
+		/// Every backing field starts at default(int), which is 0. A record whose values are never
+		/// set reads 0 for every setting.
+		/// </summary>
+		protected int _SimModeHeaderShotErrorUser = default(int);
+		protected int _SimModeHeaderPassErrorCpu = default(int);
+		protected int _SimModeHeaderShotErrorCpu = default(int);
+		protected int _SimModeRunFrequencyCpu = default(int);
+		protected int _SimModeTrapErrorCpu = default(int);
+		protected int _SimModeHeaderPassErrorUser = default(int);
+		protected int _SimModeInjuryFrequencyCpu = default(int);
+		protected int _SimModeAccelerationUser = default(int);
+		protected int _SimModeVersion = default(int);
+		protected int _SimModeTrapErrorUser = default(int);
+		protected int _SimModeBallDeflectionErrorUser = default(int);
+		protected int _SimModeGkAbilityCpu = default(int);
+		protected int _SimModeFullbackPositioningCpu = default(int);
+		protected int _SimModePosLineWidthCpu = default(int);
+		protected int _SimModePosLineHeightCpu = default(int);
+		protected int _SimModeSprintSpeedUser = default(int);
+		protected int _SimModePassSpeedCpu = default(int);
+		protected int _SimModeFullbackPositioningUser = default(int);
+		protected int _SimModeMarkingUser = default(int);
+		protected int _SimModeTackleErrorCpu = default(int);
+		protected int _SimModeShotErrorCpu = default(int);
+		protected int _SimModeInterceptTrapErrorCpu = default(int);
+		protected int _SimModeShotSpeedUser = default(int);
+		protected int _SimModeShotErrorUser = default(int);
+		protected int _SimModeInjuryFrequencyUser = default(int);
+		protected int _SimModePosLineWidthUser = default(int);
+		protected int _SimModeAccelerationCpu = default(int);
+		protected int _SimModePassErrorCpu = default(int);
+		protected int _SimModePosLineLengthCpu = default(int);
+		protected int _SimModeInjurySeverityCpu = default(int);
+		protected int _SimModePowerBarCpu = default(int);
+		protected int _SimModeSprintSpeedCpu = default(int);
+		protected int _SimModeGkAbilityUser = default(int);
+		protected int _SimModeShotSpeedCpu = default(int);
+		protected int _SimModePosLineLengthUser = default(int);
+		protected int _SimModeMarkingCpu = default(int);
+		protected int _SimModeInjurySeverityUser = default(int);
+		protected int _SimModePosLineHeightUser = default(int);
+		protected int _SimModeTackleErrorUser = default(int);
+		protected int _SimModeBallDeflectionErrorCpu = default(int);
+		protected int _SimModeInterceptTrapErrorUser = default(int);
+		protected int _SimModePowerBarUser = default(int);
+		protected int _SimModePassErrorUser = default(int);
+		protected int _SimModePassSpeedUser = default(int);
+		protected int _SimModeRunFrequencyUser = default(int);
+		/// <summary>
+		/// The second metadata argument rises by 4 from property to property, starting at 40. That
+		/// step is the size of an int. A new int field would break the pattern unless it took the
+		/// next free step.
+		/// </summary>
+		[global::HashAttribute(674344553)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 40u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public int SimModeHeaderShotErrorUser
+		{
+			// The accessors only read and write the backing field. Any value limits must be
+			// enforced by whoever consumes these settings.
+			get
+			{
+				return _SimModeHeaderShotErrorUser;
+			}
+			set
+			{
+				_SimModeHeaderShotErrorUser = value;
+			}
+		}
+		[global::HashAttribute(370397482)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 44u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public int SimModeHeaderPassErrorCpu
+		{
+			get
+			{
+				return _SimModeHeaderPassErrorCpu;
+			}
+			set
+			{
+				_SimModeHeaderPassErrorCpu = value;
+			}
+		}
+		[global::HashAttribute(1468036368)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 48u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public int SimModeHeaderShotErrorCpu
+		{
+			get
+			{
+				return _SimModeHeaderShotErrorCpu;
+			}
+			set
+			{
+				_SimModeHeaderShotErrorCpu = value;
+			}
+		}
+		[global::HashAttribute(323702337)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 52u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(27)]
+		public int SimModeRunFrequencyCpu
+		{
+			get
+			{
+				return _SimModeRunFrequencyCpu;
+			}
+			set
+			{
+				_SimModeRunFrequencyCpu = value;
+			}
+		}
+		[global::HashAttribute(639153668)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 56u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(39)]
+		public int SimModeTrapErrorCpu
+		{
+			get
+			{
+				return _SimModeTrapErrorCpu;
+			}
+			set
+			{
+				_SimModeTrapErrorCpu = value;
+			}
+		}
+		[global::HashAttribute(-1794678743)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 60u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public int SimModeHeaderPassErrorUser
+		{
+			get
+			{
+				return _SimModeHeaderPassErrorUser;
+			}
+			set
+			{
+				_SimModeHeaderPassErrorUser = value;
+			}
+		}
+		[global::HashAttribute(555308319)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(33)]
+		public int SimModeInjuryFrequencyCpu
+		{
+			get
+			{
+				return _SimModeInjuryFrequencyCpu;
+			}
+			set
+			{
+				_SimModeInjuryFrequencyCpu = value;
+			}
+		}
+		[global::HashAttribute(668706574)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 68u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public int SimModeAccelerationUser
+		{
+			get
+			{
+				return _SimModeAccelerationUser;
+			}
+			set
+			{
+				_SimModeAccelerationUser = value;
+			}
+		}
+		/// <summary>
+		/// SimModeVersion has index 2, the lowest index in this class, although it sits ninth in
+		/// declaration order.
+		/// </summary>
+		[global::HashAttribute(-1781473559)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 72u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public int SimModeVersion
+		{
+			get
+			{
+				return _SimModeVersion;
+			}
+			set
+			{
+				_SimModeVersion = value;
+			}
+		}
+		[global::HashAttribute(1999023827)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 76u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(40)]
+		public int SimModeTrapErrorUser
+		{
+			get
+			{
+				return _SimModeTrapErrorUser;
+			}
+			set
+			{
+				_SimModeTrapErrorUser = value;
+			}
+		}
+		/// <summary>
+		/// The BallDeflectionError pair holds the two highest indices, 45 and 46. The User entry
+		/// takes 46 and the Cpu entry takes 45.
+		/// </summary>
+		[global::HashAttribute(1350116500)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 80u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(46)]
+		public int SimModeBallDeflectionErrorUser
+		{
+			get
+			{
+				return _SimModeBallDeflectionErrorUser;
+			}
+			set
+			{
+				_SimModeBallDeflectionErrorUser = value;
+			}
+		}
+		[global::HashAttribute(-1984499404)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 84u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(35)]
+		public int SimModeGkAbilityCpu
+		{
+			get
+			{
+				return _SimModeGkAbilityCpu;
+			}
+			set
+			{
+				_SimModeGkAbilityCpu = value;
+			}
+		}
+		[global::HashAttribute(-1086734645)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 88u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(29)]
+		public int SimModeFullbackPositioningCpu
+		{
+			get
+			{
+				return _SimModeFullbackPositioningCpu;
+			}
+			set
+			{
+				_SimModeFullbackPositioningCpu = value;
+			}
+		}
+		[global::HashAttribute(1715436137)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 92u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(23)]
+		public int SimModePosLineWidthCpu
+		{
+			get
+			{
+				return _SimModePosLineWidthCpu;
+			}
+			set
+			{
+				_SimModePosLineWidthCpu = value;
+			}
+		}
+		[global::HashAttribute(-2143681422)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 96u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(25)]
+		public int SimModePosLineHeightCpu
+		{
+			get
+			{
+				return _SimModePosLineHeightCpu;
+			}
+			set
+			{
+				_SimModePosLineHeightCpu = value;
+			}
+		}
+		[global::HashAttribute(-1029737818)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 100u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public int SimModeSprintSpeedUser
+		{
+			get
+			{
+				return _SimModeSprintSpeedUser;
+			}
+			set
+			{
+				_SimModeSprintSpeedUser = value;
+			}
+		}
+		/// <summary>
+		/// Within each pair the Cpu index is usually one below the User index, as with PassSpeed at
+		/// 17 and 18. Some pairs break this. SprintSpeed is Cpu 3 and User 4, but Acceleration is
+		/// User 6 and Cpu 5, and HeaderShotError is User 10 and Cpu 9. Check the index per property
+		/// rather than assuming an order.
+		/// </summary>
+		[global::HashAttribute(1140708272)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 104u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(17)]
+		public int SimModePassSpeedCpu
+		{
+			get
+			{
+				return _SimModePassSpeedCpu;
+			}
+			set
+			{
+				_SimModePassSpeedCpu = value;
+			}
+		}
+		[global::HashAttribute(303503220)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 108u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(30)]
+		public int SimModeFullbackPositioningUser
+		{
+			get
+			{
+				return _SimModeFullbackPositioningUser;
+			}
+			set
+			{
+				_SimModeFullbackPositioningUser = value;
+			}
+		}
+		[global::HashAttribute(1050169080)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 112u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(20)]
+		public int SimModeMarkingUser
+		{
+			get
+			{
+				return _SimModeMarkingUser;
+			}
+			set
+			{
+				_SimModeMarkingUser = value;
+			}
+		}
+		[global::HashAttribute(-471095548)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 116u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(43)]
+		public int SimModeTackleErrorCpu
+		{
+			get
+			{
+				return _SimModeTackleErrorCpu;
+			}
+			set
+			{
+				_SimModeTackleErrorCpu = value;
+			}
+		}
+		[global::HashAttribute(-1676694203)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 120u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public int SimModeShotErrorCpu
+		{
+			get
+			{
+				return _SimModeShotErrorCpu;
+			}
+			set
+			{
+				_SimModeShotErrorCpu = value;
+			}
+		}
+		[global::HashAttribute(-395771655)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 124u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(41)]
+		public int SimModeInterceptTrapErrorCpu
+		{
+			get
+			{
+				return _SimModeInterceptTrapErrorCpu;
+			}
+			set
+			{
+				_SimModeInterceptTrapErrorCpu = value;
+			}
+		}
+		[global::HashAttribute(-2037421274)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 128u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(16)]
+		public int SimModeShotSpeedUser
+		{
+			get
+			{
+				return _SimModeShotSpeedUser;
+			}
+			set
+			{
+				_SimModeShotSpeedUser = value;
+			}
+		}
+		[global::HashAttribute(-490109537)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 132u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public int SimModeShotErrorUser
+		{
+			get
+			{
+				return _SimModeShotErrorUser;
+			}
+			set
+			{
+				_SimModeShotErrorUser = value;
+			}
+		}
+		[global::HashAttribute(-1120486731)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 136u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(34)]
+		public int SimModeInjuryFrequencyUser
+		{
+			get
+			{
+				return _SimModeInjuryFrequencyUser;
+			}
+			set
+			{
+				_SimModeInjuryFrequencyUser = value;
+			}
+		}
+		[global::HashAttribute(-1946410633)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 140u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(24)]
+		public int SimModePosLineWidthUser
+		{
+			get
+			{
+				return _SimModePosLineWidthUser;
+			}
+			set
+			{
+				_SimModePosLineWidthUser = value;
+			}
+		}
+		[global::HashAttribute(252079370)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 144u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public int SimModeAccelerationCpu
+		{
+			get
+			{
+				return _SimModeAccelerationCpu;
+			}
+			set
+			{
+				_SimModeAccelerationCpu = value;
+			}
+		}
+		[global::HashAttribute(-1543264761)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 148u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public int SimModePassErrorCpu
+		{
+			get
+			{
+				return _SimModePassErrorCpu;
+			}
+			set
+			{
+				_SimModePassErrorCpu = value;
+			}
+		}
+		[global::HashAttribute(-239633033)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 152u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(21)]
+		public int SimModePosLineLengthCpu
+		{
+			get
+			{
+				return _SimModePosLineLengthCpu;
+			}
+			set
+			{
+				_SimModePosLineLengthCpu = value;
+			}
+		}
+		[global::HashAttribute(838147027)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 156u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(31)]
+		public int SimModeInjurySeverityCpu
+		{
+			get
+			{
+				return _SimModeInjurySeverityCpu;
+			}
+			set
+			{
+				_SimModeInjurySeverityCpu = value;
+			}
+		}
+		[global::HashAttribute(826055684)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 160u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(37)]
+		public int SimModePowerBarCpu
+		{
+			get
+			{
+				return _SimModePowerBarCpu;
+			}
+			set
+			{
+				_SimModePowerBarCpu = value;
+			}
+		}
+		[global::HashAttribute(-1837804536)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 164u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public int SimModeSprintSpeedCpu
+		{
+			get
+			{
+				return _SimModeSprintSpeedCpu;
+			}
+			set
+			{
+				_SimModeSprintSpeedCpu = value;
+			}
+		}
+		[global::HashAttribute(2081845983)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 168u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(36)]
+		public int SimModeGkAbilityUser
+		{
+			get
+			{
+				return _SimModeGkAbilityUser;
+			}
+			set
+			{
+				_SimModeGkAbilityUser = value;
+			}
+		}
+		[global::HashAttribute(23881549)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 172u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public int SimModeShotSpeedCpu
+		{
+			get
+			{
+				return _SimModeShotSpeedCpu;
+			}
+			set
+			{
+				_SimModeShotSpeedCpu = value;
+			}
+		}
+		[global::HashAttribute(-234370014)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 176u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(22)]
+		public int SimModePosLineLengthUser
+		{
+			get
+			{
+				return _SimModePosLineLengthUser;
+			}
+			set
+			{
+				_SimModePosLineLengthUser = value;
+			}
+		}
+		[global::HashAttribute(-1887581141)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 180u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(19)]
+		public int SimModeMarkingCpu
+		{
+			get
+			{
+				return _SimModeMarkingCpu;
+			}
+			set
+			{
+				_SimModeMarkingCpu = value;
+			}
+		}
+		[global::HashAttribute(-844178648)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 184u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(32)]
+		public int SimModeInjurySeverityUser
+		{
+			get
+			{
+				return _SimModeInjurySeverityUser;
+			}
+			set
+			{
+				_SimModeInjurySeverityUser = value;
+			}
+		}
+		[global::HashAttribute(833159553)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 188u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(26)]
+		public int SimModePosLineHeightUser
+		{
+			get
+			{
+				return _SimModePosLineHeightUser;
+			}
+			set
+			{
+				_SimModePosLineHeightUser = value;
+			}
+		}
+		[global::HashAttribute(-1606023935)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 192u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(44)]
+		public int SimModeTackleErrorUser
+		{
+			get
+			{
+				return _SimModeTackleErrorUser;
+			}
+			set
+			{
+				_SimModeTackleErrorUser = value;
+			}
+		}
+		[global::HashAttribute(616175696)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 196u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(45)]
+		public int SimModeBallDeflectionErrorCpu
+		{
+			get
+			{
+				return _SimModeBallDeflectionErrorCpu;
+			}
+			set
+			{
+				_SimModeBallDeflectionErrorCpu = value;
+			}
+		}
+		[global::HashAttribute(-1811149593)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 200u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(42)]
+		public int SimModeInterceptTrapErrorUser
+		{
+			get
+			{
+				return _SimModeInterceptTrapErrorUser;
+			}
+			set
+			{
+				_SimModeInterceptTrapErrorUser = value;
+			}
+		}
+		[global::HashAttribute(2015390691)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 204u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(38)]
+		public int SimModePowerBarUser
+		{
+			get
+			{
+				return _SimModePowerBarUser;
+			}
+			set
+			{
+				_SimModePowerBarUser = value;
+			}
+		}
+		/// <summary>
+		/// Offset 208 is the same number as the third class metadata argument, yet two more int
+		/// fields follow at 212 and 216.
+		/// </summary>
+		[global::HashAttribute(2009715248)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 208u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public int SimModePassErrorUser
+		{
+			get
+			{
+				return _SimModePassErrorUser;
+			}
+			set
+			{
+				_SimModePassErrorUser = value;
+			}
+		}
+		[global::HashAttribute(197737963)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 212u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(18)]
+		public int SimModePassSpeedUser
+		{
+			get
+			{
+				return _SimModePassSpeedUser;
+			}
+			set
+			{
+				_SimModePassSpeedUser = value;
+			}
+		}
+		/// <summary>
+		/// The final field sits at offset 216, so the int data runs from 40 through 219.
+		/// </summary>
+		[global::HashAttribute(314798094)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 216u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(28)]
+		public int SimModeRunFrequencyUser
+		{
+			get
+			{
+				return _SimModeRunFrequencyUser;
+			}
+			set
+			{
+				_SimModeRunFrequencyUser = value;
+			}
+		}
+	}
+}

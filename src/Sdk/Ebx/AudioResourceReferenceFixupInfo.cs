@@ -1,0 +1,78 @@
+using System.Runtime.CompilerServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Pairs an object reference with an offset; equality and hashing use both fields.
+    /// </summary>
+    [global::GuidAttribute("f65481b9-43ac-13a6-582f-3b9a5eb1bc32")]
+    [global::TypeInfoGuidAttribute("13a643ac-2f58-9a3b-5eb1-bc32b57115bb")]
+    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AudioBase")]
+    [global::HashAttribute(1375702394)]
+    public class AudioResourceReferenceFixupInfo
+    {
+        protected Sdk.PointerRef _Object;
+
+        protected uint _Offset;
+
+        [global::FieldIndexAttribute(0)]
+        [global::HashAttribute(-140973031)]
+        [global::EbxFieldMetaAttribute(49, 0u, typeof(DataContainer), false, 0)]
+        public Sdk.PointerRef Object
+        {
+            get
+            {
+                return _Object;
+            }
+            set
+            {
+                _Object = value;
+            }
+        }
+
+        [global::FieldIndexAttribute(1)]
+        [global::HashAttribute(-1081845765)]
+        [global::EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
+        public uint Offset
+        {
+            get
+            {
+                return _Offset;
+            }
+            set
+            {
+                _Offset = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is AudioResourceReferenceFixupInfo))
+            {
+                return false;
+            }
+
+            AudioResourceReferenceFixupInfo other = (AudioResourceReferenceFixupInfo)obj;
+            // The cast to object makes == a reference comparison, so any == overload on PointerRef
+            // is not used.
+            return Object == (object)other.Object && Offset == other.Offset;
+        }
+
+        /// <summary>
+        /// FNV-style mixing from offset basis 2166136261 and multiplier 16777619; unchecked lets
+        /// the multiply wrap instead of throwing on overflow.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+                // Object must hash consistently with the reference comparison in Equals, or equal
+                // instances could land in different buckets.
+                hash = (hash * 16777619) ^ Object.GetHashCode();
+                hash = (hash * 16777619) ^ Offset.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using System.Runtime.CompilerServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Binds a slew function to one snapshot parameter by index.
+    /// </summary>
+    [global::GuidAttribute("64281f4c-dfef-567e-b08b-236476970617")]
+    [global::TypeInfoGuidAttribute("567edfef-8bb0-6423-7697-0617f745fa2c")]
+    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "AudioCore")]
+    [global::HashAttribute(1562277544)]
+    public class AudioSnapshotCustomSlewFunction
+    {
+        /// <summary>
+        /// Initialized so a new instance has a SlewFunction, which GetHashCode dereferences.
+        /// </summary>
+        protected AudioSnapshotSlewFunction _SlewFunction = new AudioSnapshotSlewFunction();
+
+        protected uint _ParameterIndex;
+
+        /// <summary>
+        /// Field index 1 is stored at offset 0, before ParameterIndex (index 0, offset 8).
+        /// </summary>
+        [global::FieldIndexAttribute(1)]
+        [global::HashAttribute(-1225243257)]
+        [global::EbxFieldMetaAttribute(32, 0u, null, false, 0)]
+        public AudioSnapshotSlewFunction SlewFunction
+        {
+            get
+            {
+                return _SlewFunction;
+            }
+            set
+            {
+                _SlewFunction = value;
+            }
+        }
+
+        [global::HashAttribute(-1041554890)]
+        [global::EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public uint ParameterIndex
+        {
+            get
+            {
+                return _ParameterIndex;
+            }
+            set
+            {
+                _ParameterIndex = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is AudioSnapshotCustomSlewFunction))
+            {
+                return false;
+            }
+
+            AudioSnapshotCustomSlewFunction other = (AudioSnapshotCustomSlewFunction)obj;
+            // Two instances are equal only if they share the same SlewFunction object. Separate
+            // objects with identical contents compare unequal.
+            return ReferenceEquals(SlewFunction, other.SlewFunction) && ParameterIndex == other.ParameterIndex;
+        }
+
+        /// <summary>
+        /// Throws if SlewFunction has been set to null. Mixing is unchecked, so the 32-bit product
+        /// wraps.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ SlewFunction.GetHashCode();
+                hash = (hash * 16777619) ^ ParameterIndex.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,87 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// One entry of a snapshot's parameter set: default value, type reference, slew function and unit.
+/// </summary>
+[EbxClassMeta(32, 8, 40, "AudioCore")]
+[Guid("e7d8a9d9-a766-315f-ad8f-5da930df88bf")]
+[TypeInfoGuid("315fa766-8fad-a95d-30df-88bf6d49f1a7")]
+[HashAttribute(-1143708047)]
+public class AudioSnapshotParameter
+{
+    protected AudioGraphUnit _Unit;
+
+    [HashAttribute(-1191034173)]
+    [EbxFieldMeta(419, 0u, null, false, 0x0000)]
+    [FieldIndex(3)]
+    public BoxedValueRef DefaultValue
+    {
+        get { return _DefaultValue; }
+        set { _DefaultValue = value; }
+    }
+
+    [HashAttribute(-825318136)]
+    [EbxFieldMeta(403, 16u, null, false, 0x0000)]
+    [FieldIndex(0)]
+    public TypeRef ParameterTypeRef
+    {
+        get { return _ParameterTypeRef; }
+        set { _ParameterTypeRef = value; }
+    }
+
+    [HashAttribute(-1225243257)]
+    [EbxFieldMeta(32, 24u, null, false, 0x0000)]
+    [FieldIndex(2)]
+    public AudioSnapshotSlewFunction SlewFunction
+    {
+        get { return _SlewFunction; }
+        set { _SlewFunction = value; }
+    }
+
+    [HashAttribute(680241811)]
+    [EbxFieldMeta(16517, 32u, null, false, 0x0000)]
+    [FieldIndex(1)]
+    public AudioGraphUnit Unit
+    {
+        get { return _Unit; }
+        set { _Unit = value; }
+    }
+
+    public override bool Equals(object obj)
+    {
+        if (obj == null || !(obj is AudioSnapshotParameter))
+        {
+            return false;
+        }
+
+        AudioSnapshotParameter _other = (AudioSnapshotParameter)obj;
+        if ((object)DefaultValue != (object)_other.DefaultValue) return false;
+        if ((object)ParameterTypeRef != (object)_other.ParameterTypeRef) return false;
+        if ((object)SlewFunction != (object)_other.SlewFunction) return false;
+        if (Unit != _other.Unit) return false;
+        return true;
+    }
+    
+    public override int GetHashCode()
+    {
+        // 2166136261 exceeds int.MaxValue, so unchecked reinterprets it as -2128831035. With
+        // 16777619 these are the 32-bit FNV offset basis and prime.
+        int hash = unchecked((int)2166136261);
+        // Multiplying by 16777619 overflows int on nearly every step. Unchecked makes it wrap
+        // instead of throwing in a checked build.
+        unchecked
+        {
+            // Members are folded in sequence, so reordering these lines changes every hash. Every
+            // member compared in Equals is mixed in here, keeping equal objects on equal hashes.
+            hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
+            hash = (hash * 16777619) ^ ParameterTypeRef.GetHashCode();
+            hash = (hash * 16777619) ^ SlewFunction.GetHashCode();
+            hash = (hash * 16777619) ^ Unit.GetHashCode();
+            return hash;
+        }
+    }
+
+    protected BoxedValueRef _DefaultValue = new BoxedValueRef();
+    protected TypeRef _ParameterTypeRef = new TypeRef();
+    protected AudioSnapshotSlewFunction _SlewFunction = new AudioSnapshotSlewFunction();
+}

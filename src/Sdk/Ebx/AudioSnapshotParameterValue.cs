@@ -1,0 +1,81 @@
+using System.Runtime.CompilerServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Assigns a boxed value to one snapshot parameter by index.
+    /// </summary>
+    [global::GuidAttribute("bdb18884-9b8a-3ec5-132b-7b40a12affd3")]
+    [global::TypeInfoGuidAttribute("3ec59b8a-2b13-407b-a12a-ffd34c445693")]
+    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "AudioCore")]
+    [global::HashAttribute(-2006297777)]
+    public class AudioSnapshotParameterValue
+    {
+        /// <summary>
+        /// Initialized because both Equals and GetHashCode dereference BoxedValue through its
+        /// property.
+        /// </summary>
+        protected BoxedValueRef _BoxedValue = new BoxedValueRef();
+
+        protected uint _ParameterIndex;
+
+        [global::FieldIndexAttribute(1)]
+        [global::HashAttribute(-109131998)]
+        [global::EbxFieldMetaAttribute(419, 0u, null, false, 0)]
+        public BoxedValueRef BoxedValue
+        {
+            get
+            {
+                return _BoxedValue;
+            }
+            set
+            {
+                _BoxedValue = value;
+            }
+        }
+
+        /// <summary>
+        /// Field index 0 but offset 16; BoxedValue (index 1) occupies offset 0.
+        /// </summary>
+        [global::FieldIndexAttribute(0)]
+        [global::HashAttribute(-1041554890)]
+        [global::EbxFieldMetaAttribute(16643, 16u, null, false, 0)]
+        public uint ParameterIndex
+        {
+            get
+            {
+                return _ParameterIndex;
+            }
+            set
+            {
+                _ParameterIndex = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is AudioSnapshotParameterValue))
+            {
+                return false;
+            }
+
+            AudioSnapshotParameterValue other = (AudioSnapshotParameterValue)obj;
+            // BoxedValue is compared by reference, so copies holding the same value are unequal.
+            return ReferenceEquals(BoxedValue, other.BoxedValue) && ParameterIndex == other.ParameterIndex;
+        }
+
+        /// <summary>
+        /// Same wrapping FNV-style mix as the other records; BoxedValue must be non-null here.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ BoxedValue.GetHashCode();
+                hash = (hash * 16777619) ^ ParameterIndex.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

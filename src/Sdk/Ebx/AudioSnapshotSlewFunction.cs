@@ -1,0 +1,60 @@
+using System.Runtime.CompilerServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Wraps a single TypeRef that selects the slew method type.
+    /// </summary>
+    [global::GuidAttribute("9da8905c-f67a-a8f8-53a1-453a219354b8")]
+    [global::TypeInfoGuidAttribute("a8f8f67a-a153-3a45-2193-54b8c2e2e067")]
+    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AudioCore")]
+    [global::HashAttribute(1321958270)]
+    public class AudioSnapshotSlewFunction
+    {
+        /// <summary>
+        /// Initialized so MethodType starts non-null, which GetHashCode requires.
+        /// </summary>
+        protected TypeRef _MethodType = new TypeRef();
+
+        [global::FieldIndexAttribute(0)]
+        [global::HashAttribute(-18883196)]
+        [global::EbxFieldMetaAttribute(403, 0u, null, false, 0)]
+        public TypeRef MethodType
+        {
+            get
+            {
+                return _MethodType;
+            }
+            set
+            {
+                _MethodType = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is AudioSnapshotSlewFunction))
+            {
+                return false;
+            }
+
+            AudioSnapshotSlewFunction other = (AudioSnapshotSlewFunction)obj;
+            // Equality rests on MethodType being the same TypeRef object, not an equal one.
+            return ReferenceEquals(MethodType, other.MethodType);
+        }
+
+        /// <summary>
+        /// Single-field FNV-style hash: basis 2166136261, multiplied by 16777619 with wraparound,
+        /// then XORed with the MethodType hash.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ MethodType.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

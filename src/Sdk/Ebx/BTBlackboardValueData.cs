@@ -1,0 +1,49 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Embedded value type of 144 bytes with 16-byte alignment that wraps a single nested structure
+    /// at offset 0.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)144, "BTree")]
+    [global::GuidAttribute("ae02f672-b322-e891-bd30-7015c41e6920")]
+    [global::HashAttribute(300518597)]
+    public class BTBlackboardValueData {
+    	protected BlackboardValueData _ValueData = new BlackboardValueData();
+
+        [global::HashAttribute(-1739971822)]
+        [global::FieldIndexAttribute(0)]
+        [global::EbxFieldMetaAttribute((ushort)34, 0u)]
+        public BlackboardValueData ValueData {
+            get {
+                return _ValueData;
+            }
+            set {
+                _ValueData = value;
+            }
+        }    
+        /// <summary>
+        /// Compares ValueData by reference only. Two wrappers holding separate but equal ValueData
+        /// objects are therefore not equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is BTBlackboardValueData))
+                return false;
+            BTBlackboardValueData o = (BTBlackboardValueData)obj;
+            return 
+                ((object)ValueData == (object)o.ValueData);
+        }
+    
+        /// <summary>
+        /// Relies on the hash of ValueData, and throws if ValueData has been set to null.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ ValueData.GetHashCode();
+                return hash;
+            }
+        }    
+    }
+}

@@ -1,0 +1,48 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Embedded value type of 48 bytes that wraps one binding structure at offset 0.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "BTree")]
+    [global::GuidAttribute("f175d915-259d-9b0a-f113-509054e720cd")]
+    [global::HashAttribute(-135385703)]
+    public class BTBlackboardVarBindingData {
+    	protected BlackboardVariableBindingData _VariableBindingData = new BlackboardVariableBindingData();
+
+        [global::HashAttribute(1903798233)]
+        [global::FieldIndexAttribute(0)]
+        [global::EbxFieldMetaAttribute((ushort)34, 0u)]
+        public BlackboardVariableBindingData VariableBindingData {
+            get {
+                return _VariableBindingData;
+            }
+            set {
+                _VariableBindingData = value;
+            }
+        }    
+        /// <summary>
+        /// Reference comparison of the wrapped binding. Equal content held in distinct objects
+        /// compares unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is BTBlackboardVarBindingData))
+                return false;
+            BTBlackboardVarBindingData o = (BTBlackboardVarBindingData)obj;
+            return 
+                ((object)VariableBindingData == (object)o.VariableBindingData);
+        }
+    
+        /// <summary>
+        /// Throws when VariableBindingData is null, whereas Equals tolerates null on both sides.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ VariableBindingData.GetHashCode();
+                return hash;
+            }
+        }    
+    }
+}

@@ -1,0 +1,43 @@
+using System.Reflection;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Base data object in the BTree module with no serialized fields, only the transient Id.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "BTree")]
+    [global::GuidAttribute("20b072ca-a8c7-52ce-fb0d-3d574e0dbbb1")]
+    [global::HashAttribute(-1257531158)]
+    public class BTChooseFunc : DataContainer {
+    	protected CString __id;
+
+        [global::FieldIndexAttribute(-2)]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u)]
+        [global::DisplayNameAttribute("Id")]
+        [global::IsTransientAttribute]
+        [global::CategoryAttribute("Annotations")]
+        public CString __Id {
+            get {
+                return GetId();
+            }
+            set {
+                __id = value;
+            }
+        }            
+        /// <summary>
+        /// For this class the fallback Id is "BTree.BTChooseFunc" or "BTChooseFunc", and subclasses
+        /// report their own type name.
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if ((string)__id == "")
+            {
+                var dafault = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId && dafault != null && dafault.Namespace != "")             
+                    return dafault.Namespace + "." + GetType().Name;
+                else
+                    return GetType().Name;
+            }
+            return this.__id;
+        }
+    }
+}

@@ -1,0 +1,179 @@
+using System.Reflection;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Base data for behaviour tree nodes, 40 bytes in size. Field indices are not in offset order,
+    /// and the index values are what order the fields, so they must stay unique across subclasses,
+    /// which continue from index 9.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "BTree")]
+    [global::GuidAttribute("fadac178-bd10-4ebb-8128-e4064beba2a6")]
+    [global::HashAttribute(1441411518)]
+    public class BTNodeData : DataContainer {    
+    	protected CString __id;
+
+        /// <summary>
+        /// Transient display Id, kept apart from serialized data by its field index of -2.
+        /// </summary>
+        [global::FieldIndexAttribute(-2)]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u)]
+        [global::DisplayNameAttribute("Id")]
+        [global::IsTransientAttribute]
+        [global::CategoryAttribute("Annotations")]
+        public CString __Id {
+            get {
+                return GetId();
+            }
+            set {
+                __id = value;
+            }
+        }
+    	protected CString _Title;
+    
+        [global::HashAttribute(-840889572)]
+        [global::FieldIndexAttribute(0)]
+        [global::EbxFieldMetaAttribute((ushort)115, 24u)]
+        public CString Title {
+            get {
+                return _Title;
+            }
+            set {
+                _Title = value;
+            }
+        }
+    	/// <summary>
+    	/// An array of 4-byte ints at offset 32, which per the name holds indices of child nodes.
+    	/// </summary>
+    	protected System.Collections.Generic.List<int> _ChildIndices = new System.Collections.Generic.List<int>();
+
+        [global::HashAttribute(1245165111)]
+        [global::FieldIndexAttribute(6)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16627)]
+        public System.Collections.Generic.List<int> ChildIndices {
+            get {
+                return _ChildIndices;
+            }
+            set {
+                _ChildIndices = value;
+            }
+        }
+    	/// <summary>
+    	/// An array of embedded structures of type 34, not pointers.
+    	/// </summary>
+    	protected System.Collections.Generic.List<BtreeNodeOutputEventEntry> _ExposedEvents = new System.Collections.Generic.List<BtreeNodeOutputEventEntry>();
+
+        [global::HashAttribute(-1145349779)]
+        [global::FieldIndexAttribute(8)]
+        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(BtreeNodeOutputEventEntry), true, (ushort)34)]
+        public System.Collections.Generic.List<BtreeNodeOutputEventEntry> ExposedEvents {
+            get {
+                return _ExposedEvents;
+            }
+            set {
+                _ExposedEvents = value;
+            }
+        }
+    	/// <summary>
+    	/// Three 4-byte enums sit at 48, 52 and 56, followed by three 1-byte bools at 60, 61 and
+    	/// 62.
+    	/// </summary>
+    	protected BreakOnRunType _BreakOnNodeRun;
+    
+        [global::HashAttribute(-1450914996)]
+        [global::FieldIndexAttribute(7)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 48u)]
+        public BreakOnRunType BreakOnNodeRun {
+            get {
+                return _BreakOnNodeRun;
+            }
+            set {
+                _BreakOnNodeRun = value;
+            }
+        }
+    	protected DisabledNodeStatus _ReturnedStatusForDisabled;
+    
+        [global::HashAttribute(757422600)]
+        [global::FieldIndexAttribute(4)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 52u)]
+        public DisabledNodeStatus ReturnedStatusForDisabled {
+            get {
+                return _ReturnedStatusForDisabled;
+            }
+            set {
+                _ReturnedStatusForDisabled = value;
+            }
+        }
+    	protected ENodeType _NodeType;
+    
+        [global::HashAttribute(-1027583693)]
+        [global::FieldIndexAttribute(5)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 56u)]
+        public ENodeType NodeType {
+            get {
+                return _NodeType;
+            }
+            set {
+                _NodeType = value;
+            }
+        }
+    	/// <summary>
+    	/// The bool offsets are single bytes packed together. Adding a field here needs new offsets
+    	/// computed past 62.
+    	/// </summary>
+    	protected bool _LockRecursiveEnable;
+    
+        [global::HashAttribute(807165239)]
+        [global::FieldIndexAttribute(3)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 60u)]
+        public bool LockRecursiveEnable {
+            get {
+                return _LockRecursiveEnable;
+            }
+            set {
+                _LockRecursiveEnable = value;
+            }
+        }
+    	protected bool _Enabled;
+    
+        [global::HashAttribute(-1377775483)]
+        [global::FieldIndexAttribute(1)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 61u)]
+        public bool Enabled {
+            get {
+                return _Enabled;
+            }
+            set {
+                _Enabled = value;
+            }
+        }
+    	protected bool _Injectable;
+    
+        [global::HashAttribute(-547991132)]
+        [global::FieldIndexAttribute(2)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 62u)]
+        public bool Injectable {
+            get {
+                return _Injectable;
+            }
+            set {
+                _Injectable = value;
+            }
+        }
+        /// <summary>
+        /// An empty Id falls back to the module-qualified or bare runtime type name, so each node
+        /// subclass shows its own class name.
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if ((string)__id == "")
+            {
+                var dafault = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId && dafault != null && dafault.Namespace != "")             
+                    return dafault.Namespace + "." + GetType().Name;
+                else
+                    return GetType().Name;
+            }
+            return this.__id;
+        }    
+    }
+}

@@ -1,0 +1,14 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Type: Class
+    /// <br/>Alignment: 8
+    /// <br/>Flags: 49
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "BTree")]
+    [global::GuidAttribute("c9595119-fe58-4315-db3d-fcbbde310bff")]
+    [global::HashAttribute(214141863)]
+    public class BT_RunUntil : global::Sdk.Ebx.BTNodeDataWithChildren
+    {
+    }
+}

@@ -1,0 +1,76 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "BTree")]
+	[global::GuidAttribute("3ce24727-c20a-bc9a-75db-9480454dfb93")]
+	[global::HashAttribute(181582362)]
+	public  partial class BTreeAgentHandle
+	{
+		[global::HashAttribute(-969773703)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public  uint agentId
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._agentId;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._agentId = value;
+			}
+		}
+		
+		/// <summary>
+		/// Declared second but holds field index 0, so declaration order is not index order here.
+		/// </summary>
+		[global::HashAttribute(-1466118836)]
+		[global::EbxFieldMetaAttribute((ushort)16611, 4u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public  ushort behaviorTreeId
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._behaviorTreeId;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._behaviorTreeId = value;
+			}
+		}
+		
+		/// <summary>
+		/// Compares the same two fields that GetHashCode mixes, so a new field must go into both.
+		/// The is check rejects null and also accepts subclasses.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerStepThrough]
+		public  override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BTreeAgentHandle))
+				return false;
+			
+			BTreeAgentHandle o = (BTreeAgentHandle)obj;
+			return agentId == o.agentId &&
+				behaviorTreeId == o.behaviorTreeId;
+		}
+		
+		[global::System.Diagnostics.DebuggerStepThrough]
+		public  override int GetHashCode()
+		{
+			const int p = 16777619;
+			// 2166136261 does not fit in an int, so unchecked is needed, and the value becomes
+			// -2128831035.
+			int hash = unchecked((int)2166136261);
+			hash = (hash * p) ^ agentId.GetHashCode();
+			hash = (hash * p) ^ behaviorTreeId.GetHashCode();
+			return hash;
+		}
+		
+		protected  uint _agentId;
+		
+		protected  ushort _behaviorTreeId;
+	}
+}

@@ -1,0 +1,31 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
+	[global::GuidAttribute("11828e63-af45-ec29-f63a-4ff4ed6b009a")]
+	[global::HashAttribute(1735817412)]
+	public  partial class BTreeEcsComponent : EcsComponent
+	{
+		/// <summary>
+		/// The reference is typed to BehaviorTreeData. It has the same field hash, 71507535, as
+		/// BTreeInjectionEcsComponent.BehaviorTreeAsset.
+		/// </summary>
+		[global::HashAttribute(71507535)]
+		[global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.BehaviorTreeData), false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public  global::Sdk.PointerRef BehaviorTreeAsset
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._BehaviorTreeAsset;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._BehaviorTreeAsset = value;
+			}
+		}
+		
+		protected  global::Sdk.PointerRef _BehaviorTreeAsset;
+	}
+}

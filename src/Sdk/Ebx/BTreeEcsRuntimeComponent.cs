@@ -1,0 +1,9 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "BTree")]
+	[global::GuidAttribute("60b9c0b5-bf1a-cd2b-c8b4-affff1a032b0")]
+	[global::HashAttribute(1036770492)]
+	public  partial class BTreeEcsRuntimeComponent : EcsComponent
+	{
+	}
+}

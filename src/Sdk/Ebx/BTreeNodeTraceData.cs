@@ -1,0 +1,169 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "BTree")]
+	[global::GuidAttribute("5c8a87e4-1b74-1fe2-c232-e3d61e1454c9")]
+	[global::HashAttribute(1475308534)]
+	public  partial class BTreeNodeTraceData
+	{
+		/// <summary>
+		/// Field indices run NodeId 0, NodeTraceId 1, ChildrenNodesIds 2, NodeKey 3, NodeTitle 4,
+		/// NodeType 5, which is not the declaration order.
+		/// </summary>
+		[global::HashAttribute(527360657)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public  CString NodeTitle
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._NodeTitle;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._NodeTitle = value;
+			}
+		}
+		
+		/// <summary>
+		/// Starts as an empty list, and the getter returns the live list. Its element code 16611 is
+		/// the same code the ushort fields here use.
+		/// </summary>
+		[global::HashAttribute(-1466741419)]
+		[global::EbxFieldMetaAttribute((ushort)68, 8u, null, true, (ushort)16611)]
+		[global::FieldIndexAttribute(2)]
+		public  global::System.Collections.Generic.List<ushort> ChildrenNodesIds
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._ChildrenNodesIds;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._ChildrenNodesIds = value;
+			}
+		}
+		
+		/// <summary>
+		/// This is a uint, while BTreeResultMapping.NodeId, with the same field hash -1526156454,
+		/// is a ushort.
+		/// </summary>
+		[global::HashAttribute(-1526156454)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 16u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public  uint NodeId
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._NodeId;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._NodeId = value;
+			}
+		}
+		
+		[global::HashAttribute(1071916886)]
+		[global::EbxFieldMetaAttribute((ushort)16611, 20u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public  ushort NodeTraceId
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._NodeTraceId;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._NodeTraceId = value;
+			}
+		}
+		
+		[global::HashAttribute(1949224953)]
+		[global::EbxFieldMetaAttribute((ushort)16611, 22u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public  ushort NodeKey
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._NodeKey;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._NodeKey = value;
+			}
+		}
+		
+		[global::HashAttribute(-1027583693)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 24u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public  byte NodeType
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._NodeType;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._NodeType = value;
+			}
+		}
+		
+		/// <summary>
+		/// All six fields are compared here, and the same six go into GetHashCode in the same
+		/// order. Keep both in step when fields change.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerStepThrough]
+		public  override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BTreeNodeTraceData))
+				return false;
+			
+			BTreeNodeTraceData o = (BTreeNodeTraceData)obj;
+			return NodeTitle == o.NodeTitle &&
+				ChildrenNodesIds == o.ChildrenNodesIds &&
+				NodeId == o.NodeId &&
+				NodeTraceId == o.NodeTraceId &&
+				NodeKey == o.NodeKey &&
+				NodeType == o.NodeType;
+		}
+		
+		[global::System.Diagnostics.DebuggerStepThrough]
+		public  override int GetHashCode()
+		{
+			const int p = 16777619;
+			// unchecked turns the offset basis 2166136261 into -2128831035, because it exceeds
+			// int.MaxValue.
+			int hash = unchecked((int)2166136261);
+			hash = (hash * p) ^ NodeTitle.GetHashCode();
+			hash = (hash * p) ^ ChildrenNodesIds.GetHashCode();
+			hash = (hash * p) ^ NodeId.GetHashCode();
+			hash = (hash * p) ^ NodeTraceId.GetHashCode();
+			hash = (hash * p) ^ NodeKey.GetHashCode();
+			hash = (hash * p) ^ NodeType.GetHashCode();
+			return hash;
+		}
+		
+		protected  CString _NodeTitle;
+		
+		protected  global::System.Collections.Generic.List<ushort> _ChildrenNodesIds = new global::System.Collections.Generic.List<ushort>();
+		
+		protected  uint _NodeId;
+		
+		protected  ushort _NodeTraceId;
+		
+		protected  ushort _NodeKey;
+		
+		protected  byte _NodeType;
+	}
+}

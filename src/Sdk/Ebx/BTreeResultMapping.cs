@@ -1,0 +1,73 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)2, (ushort)4, "BTree")]
+	[global::GuidAttribute("7b8d0fd1-ee43-8a37-f7d9-9592f971c9f9")]
+	[global::HashAttribute(553965697)]
+	public  partial class BTreeResultMapping
+	{
+		/// <summary>
+		/// Shares field hash -1526156454 with BTreeNodeTraceData.NodeId, but is a ushort rather
+		/// than a uint.
+		/// </summary>
+		[global::HashAttribute(-1526156454)]
+		[global::EbxFieldMetaAttribute((ushort)16611, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public  ushort NodeId
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._NodeId;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._NodeId = value;
+			}
+		}
+		
+		[global::HashAttribute(-2045679269)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 2u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public  byte Result
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._Result;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._Result = value;
+			}
+		}
+		
+		[global::System.Diagnostics.DebuggerStepThrough]
+		public  override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BTreeResultMapping))
+				return false;
+			
+			BTreeResultMapping o = (BTreeResultMapping)obj;
+			return NodeId == o.NodeId &&
+				Result == o.Result;
+		}
+		
+		[global::System.Diagnostics.DebuggerStepThrough]
+		public  override int GetHashCode()
+		{
+			// With NodeId 1, the basis times 16777619 wraps to 84696351. XOR with 1 gives
+			// 84696350, and then Result is mixed in the same way.
+			const int p = 16777619;
+			int hash = unchecked((int)2166136261);
+			hash = (hash * p) ^ NodeId.GetHashCode();
+			hash = (hash * p) ^ Result.GetHashCode();
+			return hash;
+		}
+		
+		protected  ushort _NodeId;
+		
+		protected  byte _Result;
+	}
+}

@@ -1,0 +1,78 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "BTree")]
+	[global::GuidAttribute("4f557b11-ea43-9333-b004-f5b1ccdb9355")]
+	[global::HashAttribute(-255735217)]
+	public  partial class BTreeTraceData
+	{
+		/// <summary>
+		/// Starts empty, so it is not null by default, though the setter accepts null. Element code
+		/// 16418 is BTreeResultMapping's class code.
+		/// </summary>
+		[global::HashAttribute(-1131802327)]
+		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.BTreeResultMapping), true, (ushort)16418)]
+		[global::FieldIndexAttribute(0)]
+		public  global::System.Collections.Generic.List<BTreeResultMapping> Results
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._Results;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._Results = value;
+			}
+		}
+		
+		/// <summary>
+		/// Field index 1 here, while BTreeStructureTraceData keeps TreeEntryId at 0.
+		/// </summary>
+		[global::HashAttribute(-339996703)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public  uint TreeEntryId
+		{
+			[global::System.Diagnostics.DebuggerStepThrough]
+			get
+			{
+				return this._TreeEntryId;
+			}
+			[global::System.Diagnostics.DebuggerStepThrough]
+			set
+			{
+				this._TreeEntryId = value;
+			}
+		}
+		
+		/// <summary>
+		/// Compares Results and TreeEntryId, the two fields GetHashCode mixes, so any change must
+		/// be made in both.
+		/// </summary>
+		[global::System.Diagnostics.DebuggerStepThrough]
+		public  override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BTreeTraceData))
+				return false;
+			
+			BTreeTraceData o = (BTreeTraceData)obj;
+			return Results == o.Results &&
+				TreeEntryId == o.TreeEntryId;
+		}
+		
+		[global::System.Diagnostics.DebuggerStepThrough]
+		public  override int GetHashCode()
+		{
+			const int p = 16777619;
+			int hash = unchecked((int)2166136261);
+			hash = (hash * p) ^ Results.GetHashCode();
+			hash = (hash * p) ^ TreeEntryId.GetHashCode();
+			return hash;
+		}
+		
+		protected  global::System.Collections.Generic.List<BTreeResultMapping> _Results = new global::System.Collections.Generic.List<BTreeResultMapping>();
+		
+		protected  uint _TreeEntryId;
+	}
+}

@@ -1,0 +1,53 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Value-like struct: equality compares both fields rather than references.
+  /// </summary>
+  [
+  global::EbxClassMetaAttribute(16418,16,48,"TormetroIndicatorSystemShared"),
+  global::GuidAttribute("2a30192f-00e3-9886-4f75-1cda42ae171b"),
+  global::HashAttribute(1399894084)
+  ]
+  public class BallContactHighlightWidgetData {
+    /// <summary>
+    /// Both fields start as fresh instances, so a new object never holds null.
+    /// </summary>
+    protected Vec3 _BallPosition = new Vec3();
+    protected CommonWidgetData _CommonWidgetData = new CommonWidgetData();
+
+    [
+    global::HashAttribute(-76022792),
+    global::EbxFieldMetaAttribute((ushort)16418,0,null,false,(ushort)0),
+    FieldIndexAttribute(1)
+    ]
+    public Vec3 BallPosition { get {return _BallPosition;} set {_BallPosition = value;} }
+
+    [
+    global::HashAttribute(-554451280),
+    global::EbxFieldMetaAttribute((ushort)16418,16,null,false,(ushort)0),
+    FieldIndexAttribute(0)
+    ]
+    public CommonWidgetData CommonWidgetData { get {return _CommonWidgetData;} set {_CommonWidgetData = value;} }
+
+    public override bool Equals(object obj) {
+      if (obj == null || !(obj is BallContactHighlightWidgetData)) {
+        return false;
+      }
+      BallContactHighlightWidgetData v = (BallContactHighlightWidgetData)obj;
+      // Uses == on Vec3 and CommonWidgetData, so the result depends on whether those types
+      // overload it.
+      return this.BallPosition == v.BallPosition &&
+        this.CommonWidgetData == v.CommonWidgetData;
+    }
+
+    /// <summary>
+    /// FNV-style mix: offset basis times prime, XOR position hash, times prime, XOR widget hash;
+    /// unchecked wraps on overflow.
+    /// </summary>
+    public override int GetHashCode() {
+      return ((unchecked((int)2166136261 * 16777619)) ^ this.BallPosition.GetHashCode()) * 16777619 ^ this.CommonWidgetData.GetHashCode();
+    }
+
+    public BallContactHighlightWidgetData() {
+    }
+  }
+}

@@ -1,0 +1,151 @@
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Generated descriptor for an editor-visible data container; the four list fields are kept in
+    /// separate lists, so Values, Labels, Images and Colors are not forced to the same length by
+    /// this class.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [global::GuidAttribute("7e4efa66-1b5c-ca60-2dc9-834e292a6b38")]
+    [global::HashAttribute(-1626479832)]
+    public class BaseListItemInfo : global::DataContainer
+    {
+        protected global::CString @__id;
+        protected global::System.Collections.Generic.List<float> _Values = new global::System.Collections.Generic.List<float>();
+        protected global::System.Collections.Generic.List<global::CString> _Labels = new global::System.Collections.Generic.List<global::CString>();
+        protected global::System.Collections.Generic.List<Sdk.PointerRef> _Images = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<global::Vec3> _Colors = new global::System.Collections.Generic.List<global::Vec3>();
+        protected bool _IsVisible = false;
+        /// <summary>
+        /// Transient and placed in the Annotations category with index -2, so the editor lists the
+        /// Id apart from the serialized fields, which are numbered from 0.
+        /// </summary>
+        [global::IsTransientAttribute()]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public global::CString __Id
+        {
+            get
+            {
+                // The getter goes through GetId, so an unset id still reads back as a name derived
+                // from the type.
+                return GetId();
+            }
+
+            set
+            {
+                this.@__id = value;
+            }
+        }
+
+        /// <summary>
+        /// Field index 3 puts Values after Labels, Images and Colors in editor order, although its
+        /// offset of 24 comes first.
+        /// </summary>
+        [global::HashAttribute(1922034604)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, (global::System.Type)null, true, (ushort)24883)]
+        [global::FieldIndexAttribute(3)]
+        public global::System.Collections.Generic.List<float> Values
+        {
+            get
+            {
+                return _Values;
+            }
+            set
+            {
+                _Values = value;
+            }
+        }
+
+        [global::HashAttribute(-1876168313)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, (global::System.Type)null, true, (ushort)8307)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<global::CString> Labels
+        {
+            get
+            {
+                return _Labels;
+            }
+            set
+            {
+                _Labels = value;
+            }
+        }
+
+        /// <summary>
+        /// Each entry is a pointer reference whose target type is SwappableImageInfo.
+        /// </summary>
+        [global::HashAttribute(-1926218657)]
+        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(SwappableImageInfo), true, (ushort)49)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<Sdk.PointerRef> Images
+        {
+            get
+            {
+                return _Images;
+            }
+            set
+            {
+                _Images = value;
+            }
+        }
+
+        [global::HashAttribute(-1873659173)]
+        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(Vec3), true, (ushort)26658)]
+        [global::FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<global::Vec3> Colors
+        {
+            get
+            {
+                return _Colors;
+            }
+            set
+            {
+                _Colors = value;
+            }
+        }
+
+        [global::HashAttribute(1767847886)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 56u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public bool IsVisible
+        {
+            get
+            {
+                return _IsVisible;
+            }
+            set
+            {
+                _IsVisible = value;
+            }
+        }
+
+        /// <summary>
+        /// Falls back to a type-derived name only when the stored id equals "". With module display
+        /// on and a non-empty class namespace, the result is "FootballShared.BaseListItemInfo".
+        /// Otherwise it is "BaseListItemInfo".
+        /// </summary>
+        protected virtual global::CString GetId()
+        {
+            if (this.@__id == "")
+            {
+                if (global::GlobalAttributes.DisplayModuleInClassId)
+                {
+                    global::EbxClassMetaAttribute ebxclass = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    // The attribute may be absent from a subclass, so it is checked for null
+                    // before its namespace is read.
+                    if ((object)ebxclass != null && ebxclass.Namespace != "")
+                    {
+                        return (global::CString)(ebxclass.Namespace + "." + GetType().Name);
+                    }
+                }
+                return (global::CString)(GetType().Name);
+            }
+            return @__id;
+        }
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using YamlDotNet.Serialization;
+
+using Sdk;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+	//  C# representation of the TypeInfo for Type BezierSplineDecalDataPoint
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "TerrainBase")]
+	[global::GuidAttribute("d0b15cf7-3114-a87a-e503-cdd459a50067")]
+	[global::HashAttribute((int)726057280)]
+	public class BezierSplineDecalDataPoint
+	{
+		/// <summary>
+		/// The two Vec4 masks come first at offsets 0 and 16 because they need 16-byte alignment.
+		/// The 4-byte scalars then pack from offset 32.
+		/// </summary>
+		protected Vec4 _UserMaskRight = new Vec4();
+		[global::HashAttribute((int)-1230092885)]
+		[global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 16
+		[global::FieldIndexAttribute(6)]
+		public Vec4 UserMaskRight
+		{
+			get => _UserMaskRight;
+			set => _UserMaskRight = value;
+		}
+
+		protected Vec4 _UserMaskLeft = new Vec4();
+		[global::HashAttribute((int)1225412109)]
+		[global::EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)] //field offset: 16, type category: Primitive, flags: 0, alignment: 16
+		[global::FieldIndexAttribute(5)]
+		public Vec4 UserMaskLeft
+		{
+			get => _UserMaskLeft;
+			set => _UserMaskLeft = value;
+		}
+
+		/// <summary>
+		/// Lambda has FieldIndex 0 even though it sits at offset 32. Any writer that walks fields
+		/// by index must not assume index order matches offset order.
+		/// </summary>
+		protected float _Lambda;
+		[global::HashAttribute((int)1152767624)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 0
+		[global::FieldIndexAttribute(0)]
+		public float Lambda
+		{
+			get => _Lambda;
+			set => _Lambda = value;
+		}
+
+		protected float _Right;
+		[global::HashAttribute((int)519993196)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)] //field offset: 36, type category: Primitive, flags: 0, alignment: 0
+		[global::FieldIndexAttribute(3)]
+		public float Right
+		{
+			get => _Right;
+			set => _Right = value;
+		}
+
+		/// <summary>
+		/// This enum sits at offset 40, between the Right float at 36 and the Left float at 44.
+		/// Each member takes 4 bytes.
+		/// </summary>
+		protected SplineDecalDataPointCombineMode _WidthCombine;
+		[global::HashAttribute((int)1821383717)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)] //field offset: 40, type category: Primitive, flags: 0, alignment: 0
+		[global::FieldIndexAttribute(1)]
+		public SplineDecalDataPointCombineMode WidthCombine
+		{
+			get => _WidthCombine;
+			set => _WidthCombine = value;
+		}
+
+		protected float _Left;
+		[global::HashAttribute((int)1728903584)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)44, null, false, (ushort)0)] //field offset: 44, type category: Primitive, flags: 0, alignment: 0
+		[global::FieldIndexAttribute(2)]
+		public float Left
+		{
+			get => _Left;
+			set => _Left = value;
+		}
+
+		/// <summary>
+		/// The last member ends at offset 52. The declared size of 64 leaves padding up to the
+		/// 16-byte class alignment.
+		/// </summary>
+		protected SplineDecalDataPointCombineMode _UserMaskCombine;
+		[global::HashAttribute((int)793853033)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)] //field offset: 48, type category: Primitive, flags: 0, alignment: 0
+		[global::FieldIndexAttribute(4)]
+		public SplineDecalDataPointCombineMode UserMaskCombine
+		{
+			get => _UserMaskCombine;
+			set => _UserMaskCombine = value;
+		}
+
+		/// <summary>
+		/// Every listed member must match, combining the two masks with the scalar and enum
+		/// members. The floats use ==, so NaN never equals itself and 0.0 equals -0.0.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BezierSplineDecalDataPoint))
+				return false;
+			BezierSplineDecalDataPoint c = (BezierSplineDecalDataPoint)obj;
+			return ReferenceEquals(UserMaskRight, c.UserMaskRight) && ReferenceEquals(UserMaskLeft, c.UserMaskLeft) && Lambda == c.Lambda && Right == c.Right && WidthCombine == c.WidthCombine && Left == c.Left && UserMaskCombine == c.UserMaskCombine;
+		}
+
+		/// <summary>
+		/// Members go through the same multiply-and-XOR chain in declaration order. Seven members
+		/// give seven rounds after the seed.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return ((((((unchecked((int)2166136261 * 16777619) ^ UserMaskRight.GetHashCode()) * 16777619 ^ UserMaskLeft.GetHashCode()) * 16777619 ^ Lambda.GetHashCode()) * 16777619 ^ Right.GetHashCode()) * 16777619 ^ WidthCombine.GetHashCode()) * 16777619 ^ Left.GetHashCode()) * 16777619 ^ UserMaskCombine.GetHashCode();
+		}
+
+	}
+
+}

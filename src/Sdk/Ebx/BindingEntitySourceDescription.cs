@@ -1,0 +1,74 @@
+using global::System;
+using global::System.Collections.Generic;
+using global::System.ComponentModel.DataAnnotations;
+using global::System.IO;
+using global::System.Runtime.CompilerServices;
+using global::Sdk;
+
+namespace Sdk.Ebx
+{
+	// Namespace: Sdk.Ebx
+	[global::EbxClassMetaAttribute(0x22, 0x8, 0x8, "BindingEngineShared")]
+	[global::GuidAttribute("5dd965d4-369f-b753-6b8e-0882cbfe967d")]
+	[global::HashAttribute(1234226221)]
+	public class BindingEntitySourceDescription
+	{
+		// Namespace: Sdk.Ebx
+		protected  CString _Expression;
+
+		[global::HashAttribute(457993325)]
+		[global::EbxFieldMetaAttribute(0x73, 0x0, null, false, 0x0)]
+		[global::FieldIndexAttribute(1)]
+		public  CString Expression
+		{
+			get
+			{
+				return _Expression;
+			}
+			set
+			{
+				_Expression = value;
+			}
+		}
+
+		// Namespace: Sdk.Ebx
+		protected  BindingEntityObjectType _ObjectType;
+
+		[global::HashAttribute(1087024564)]
+		[global::EbxFieldMetaAttribute(0x4085, 0x8, null, false, 0x0)]
+		[global::FieldIndexAttribute(0)]
+		public  BindingEntityObjectType ObjectType
+		{
+			get
+			{
+				return _ObjectType;
+			}
+			set
+			{
+				_ObjectType = value;
+			}
+		}
+
+		// Namespace: Sdk.Ebx
+		public override bool Equals(object obj)
+		{
+			if (obj == null || ! (obj is BindingEntitySourceDescription))
+				return false;
+			
+			BindingEntitySourceDescription o;
+			o = (BindingEntitySourceDescription) obj;
+			// Two descriptions are equal only when both the expression text and the object type
+			// match. Reference identity is not used.
+			return (string) Expression == (string) o.Expression && ObjectType == o.ObjectType;
+		}
+
+		// Namespace: Sdk.Ebx
+		public override int GetHashCode()
+		{
+			// FNV-1a style mixing starts from the offset basis -2128831035 (2166136261 as
+			// unsigned) with prime 16777619. unchecked covers only the first product, so the outer
+			// multiplications wrap only while the project compiles unchecked.
+			return (unchecked(-2128831035 * 16777619) ^ Expression.GetHashCode()) * 16777619 ^ ObjectType.GetHashCode();
+		}
+	}
+}

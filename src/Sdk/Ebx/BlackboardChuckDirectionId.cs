@@ -1,0 +1,17 @@
+namespace Sdk.Ebx
+{
+    [global::EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [global::Guid("3acad5ec-a6f1-e335-25c4-2405ce4a7791")]
+    [global::TypeInfoGuidAttribute("e335a6f1-c425-0524-ce4a-77917a651281")]
+    [global::HashAttribute(unchecked((int)(-1821094151)))]
+    public enum BlackboardChuckDirectionId : int
+    {
+        /// <summary>
+        /// The two valid IDs come from different prefixes (Chuck and InitialMove) but share this
+        /// enum's value space.
+        /// </summary>
+        InvalidBlackboardChuckDirectionId = -1,
+        Chuck_ChuckDirection = 0,
+        InitialMove_ReleaseDirection = 1,
+    }
+}

@@ -1,0 +1,17 @@
+namespace Sdk.Ebx
+{
+    [global::EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [global::Guid("fe3beeb2-d01b-4590-3067-b67f5e499cbc")]
+    [global::TypeInfoGuidAttribute("4590d01b-6730-7fb6-5e49-9cbceac82699")]
+    [global::HashAttribute(unchecked((int)(1741080111)))]
+    public enum BlackboardLeverageId : int
+    {
+        /// <summary>
+        /// -1 marks an unset ID. The three valid IDs come from the Coverage and ManCoverage groups.
+        /// </summary>
+        InvalidBlackboardLeverageId = -1,
+        Coverage_LeverageCushion = 0,
+        Coverage_LockonShading = 1,
+        ManCoverage_ShadingTechnique = 2,
+    }
+}

@@ -1,0 +1,17 @@
+namespace Sdk.Ebx
+{
+    [global::EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [global::Guid("37b47301-8621-0fa1-5648-2fab669676aa")]
+    [global::TypeInfoGuidAttribute("0fa18621-4856-ab2f-6696-76aa3043af10")]
+    [global::HashAttribute(unchecked((int)(753558201)))]
+    public enum BlackboardReceiverSide : int
+    {
+        /// <summary>
+        /// -1 marks an unset ID. The two valid IDs are the receiver's side (0) and the opposite
+        /// side (1).
+        /// </summary>
+        InvalidBlackboardReceiverSide = -1,
+        ZoneCoverage_ReceiverSide = 0,
+        ZoneCoverage_ReceiverOppositeSide = 1,
+    }
+}

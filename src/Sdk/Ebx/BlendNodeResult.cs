@@ -1,0 +1,136 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value type holding a blend node's name, field and range. Equality and hashing compare all
+    /// five fields.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "FootballCharacterExtensionShared")]
+    [global::GuidAttribute("1bb851f4-635e-f96e-58da-299b09563a2b")]
+    [global::HashAttribute(423370430)]
+    public class BlendNodeResult
+    {
+        protected global::CString _NodeName;
+        protected global::CString _FieldName;
+        protected float _MaximumValue;
+        protected float _MinimumValue;
+        protected float _Value;
+
+        [global::HashAttribute(-1087510229)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::CString NodeName
+        {
+            get
+            {
+                return _NodeName;
+            }
+            set
+            {
+                _NodeName = value;
+            }
+        }
+
+        [global::HashAttribute(-1613398896)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 8u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::CString FieldName
+        {
+            get
+            {
+                return _FieldName;
+            }
+            set
+            {
+                _FieldName = value;
+            }
+        }
+
+        /// <summary>
+        /// Field indices run Value, MinimumValue, MaximumValue, which is the reverse of the offset
+        /// order 16, 20, 24.
+        /// </summary>
+        [global::HashAttribute(-1268108717)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 16u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float MaximumValue
+        {
+            get
+            {
+                return _MaximumValue;
+            }
+            set
+            {
+                _MaximumValue = value;
+            }
+        }
+
+        [global::HashAttribute(-191726940)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 20u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float MinimumValue
+        {
+            get
+            {
+                return _MinimumValue;
+            }
+            set
+            {
+                _MinimumValue = value;
+            }
+        }
+
+        [global::HashAttribute(154159519)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 24u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float Value
+        {
+            get
+            {
+                return _Value;
+            }
+            set
+            {
+                _Value = value;
+            }
+        }
+
+        /// <summary>
+        /// Names are compared as strings, and floats with ==, so a NaN Value makes an instance
+        /// unequal even to itself.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is BlendNodeResult))
+            {
+                return false;
+            }
+            BlendNodeResult o = (BlendNodeResult)obj;
+            return ((string)NodeName == (string)o.NodeName)
+                && ((string)FieldName == (string)o.FieldName)
+                && (MaximumValue == o.MaximumValue)
+                && (MinimumValue == o.MinimumValue)
+                && (Value == o.Value);
+        }
+
+        /// <summary>
+        /// FNV-style combine: it starts from the offset basis and, for each field, multiplies by
+        /// the prime and then XORs the field's hash. Unchecked lets the multiply wrap instead of
+        /// throwing.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                var hash = (int)2166136261;
+                // This calls GetHashCode on NodeName and FieldName directly, whereas Equals casts
+                // them to string before comparing.
+                hash = (hash * 16777619) ^ NodeName.GetHashCode();
+                hash = (hash * 16777619) ^ FieldName.GetHashCode();
+                hash = (hash * 16777619) ^ MaximumValue.GetHashCode();
+                hash = (hash * 16777619) ^ MinimumValue.GetHashCode();
+                hash = (hash * 16777619) ^ Value.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

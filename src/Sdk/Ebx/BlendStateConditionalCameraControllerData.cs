@@ -1,0 +1,83 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// OnMatchingBlendState (index 3) and OnDifferentBlendState (index 4) point to other camera
+/// controller data, giving one branch per outcome.
+/// </summary>
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+[GuidAttribute("69c3deea-7485-0c75-b665-054d9a553772")]
+[HashAttribute(-414371577)]
+public class BlendStateConditionalCameraControllerData : CameraControllerData
+{
+    [HashAttribute(1375264508)]
+    [EbxFieldMetaAttribute((ushort)49, 32u, typeof(CameraControllerData), false, (ushort)0)]
+    [FieldIndexAttribute(4)]
+    public Sdk.PointerRef OnDifferentBlendState
+    {
+        get
+        {
+            return _OnDifferentBlendState;
+        }
+        
+        set
+        {
+            _OnDifferentBlendState = value;
+        }
+    }
+
+    [HashAttribute(-825507690)]
+    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(CameraControllerData), false, (ushort)0)]
+    [FieldIndexAttribute(3)]
+    public Sdk.PointerRef OnMatchingBlendState
+    {
+        get
+        {
+            return _OnMatchingBlendState;
+        }
+        
+        set
+        {
+            _OnMatchingBlendState = value;
+        }
+    }
+
+    /// <summary>
+    /// The two bools sit in adjacent bytes 48 and 49 within the 32-byte-after-base layout.
+    /// </summary>
+    [HashAttribute(-270843321)]
+    [EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
+    public bool IfBlendIsFull
+    {
+        get
+        {
+            return _IfBlendIsFull;
+        }
+        
+        set
+        {
+            _IfBlendIsFull = value;
+        }
+    }
+
+    [HashAttribute(721811735)]
+    [EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
+    public bool IfBlendIsFinished
+    {
+        get
+        {
+            return _IfBlendIsFinished;
+        }
+        
+        set
+        {
+            _IfBlendIsFinished = value;
+        }
+    }
+
+    protected Sdk.PointerRef _OnDifferentBlendState;
+    protected Sdk.PointerRef _OnMatchingBlendState;
+    protected bool _IfBlendIsFull;
+    protected bool _IfBlendIsFinished;
+}

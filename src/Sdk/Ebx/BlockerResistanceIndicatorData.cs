@@ -1,0 +1,100 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Extends the indicator with four resistance-bar enums and a display flag, laid out at offsets
+    /// 48 to 64, after the base fields.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballPlayerIndicatorsShared")]
+    [global::GuidAttribute("fc17621b-c648-a025-20de-323d78d4022b")]
+    [global::HashAttribute(1491892210)]
+    public class BlockerResistanceIndicatorData : global::Sdk.Ebx.CalririoIndicatorData
+    {
+        protected Sdk.Ebx.BlockerResistanceBarsEnum _LeftResistance;
+        protected Sdk.Ebx.BlockerResistanceBarsEnum _MaxRightResistance;
+        protected Sdk.Ebx.BlockerResistanceBarsEnum _MaxLeftResistance;
+        protected Sdk.Ebx.BlockerResistanceBarsEnum _RightResistance;
+        protected bool _IsDisplayMinimal = false;
+
+        /// <summary>
+        /// Indices 5 to 9 continue after the base's 0 to 4. LeftResistance takes index 8 despite
+        /// having the lowest offset.
+        /// </summary>
+        [global::HashAttribute(-1680326392)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 48u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public Sdk.Ebx.BlockerResistanceBarsEnum LeftResistance
+        {
+            get
+            {
+                return _LeftResistance;
+            }
+            set
+            {
+                _LeftResistance = value;
+            }
+        }
+
+        [global::HashAttribute(1090216280)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 52u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public Sdk.Ebx.BlockerResistanceBarsEnum MaxRightResistance
+        {
+            get
+            {
+                return _MaxRightResistance;
+            }
+            set
+            {
+                _MaxRightResistance = value;
+            }
+        }
+
+        [global::HashAttribute(264878172)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 56u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public Sdk.Ebx.BlockerResistanceBarsEnum MaxLeftResistance
+        {
+            get
+            {
+                return _MaxLeftResistance;
+            }
+            set
+            {
+                _MaxLeftResistance = value;
+            }
+        }
+
+        [global::HashAttribute(-57868527)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 60u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public Sdk.Ebx.BlockerResistanceBarsEnum RightResistance
+        {
+            get
+            {
+                return _RightResistance;
+            }
+            set
+            {
+                _RightResistance = value;
+            }
+        }
+
+        /// <summary>
+        /// The one-byte flag sits at offset 64, after the four 4-byte enums at 48, 52, 56 and 60.
+        /// </summary>
+        [global::HashAttribute(-327714742)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 64u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public bool IsDisplayMinimal
+        {
+            get
+            {
+                return _IsDisplayMinimal;
+            }
+            set
+            {
+                _IsDisplayMinimal = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,89 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// A 12-byte value: float at 0, enum at 4, bool at 8, padded to 4-byte alignment.
+/// </summary>
+[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "TormetroGPAiPositioningShared")]
+[GuidAttribute("80e737df-48e4-0dfa-9966-f638b39f1791")]
+[HashAttribute(1345028934)]
+public class BlueLockTaskScoringData
+{
+    [HashAttribute(-776080449)]
+    [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
+    public float ScoreAdjustment
+    {
+        get
+        {
+            return _ScoreAdjustment;
+        }
+        
+        set
+        {
+            _ScoreAdjustment = value;
+        }
+    }
+
+    [HashAttribute(341666052)]
+    [EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
+    public BlueLockTaskRuntimeEnum Task
+    {
+        get
+        {
+            return _Task;
+        }
+        
+        set
+        {
+            _Task = value;
+        }
+    }
+
+    [HashAttribute(-1377775483)]
+    [EbxFieldMetaAttribute((ushort)16547, 8u, null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
+    public bool Enabled
+    {
+        get
+        {
+            return _Enabled;
+        }
+        
+        set
+        {
+            _Enabled = value;
+        }
+    }
+
+    /// <summary>
+    /// Inherited from [Object]
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+        if (obj == null || !(obj is BlueLockTaskScoringData))
+        {
+            return false;
+        }
+        
+        BlueLockTaskScoringData d = (BlueLockTaskScoringData)obj;
+        // The float compares with ==, so NaN adjustments never equal each other, while the hash of
+        // NaN still matches itself.
+        return 
+            (ScoreAdjustment == d.ScoreAdjustment) && 
+            (Task == d.Task) && 
+            (Enabled == d.Enabled);
+    }
+
+    /// <summary>
+    /// Inherited from [Object]
+    /// </summary>
+    public override int GetHashCode()
+    {
+        return ((unchecked(-2128831035 * 16777619) ^ ScoreAdjustment.GetHashCode()) * 16777619 ^ Task.GetHashCode()) * 16777619 ^ Enabled.GetHashCode();
+    }
+
+    protected float _ScoreAdjustment;
+    protected BlueLockTaskRuntimeEnum _Task;
+    protected bool _Enabled;
+}

@@ -1,0 +1,77 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Pairs a body type with its list of attribute weights.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [global::GuidAttribute("651ce181-2aa0-e642-7618-e97ac93c8a27")]
+    [global::HashAttribute(-1264493786)]
+    public class BodyTypeAttributeWeights
+    {
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.AttributeWeights> _AttributeWeights = new System.Collections.Generic.List<Sdk.Ebx.AttributeWeights>();
+        protected Sdk.Ebx.AvatarBodyType _BodyType;
+
+        [global::HashAttribute(-2062974658)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(Sdk.Ebx.AttributeWeights), true, (ushort)16418)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.AttributeWeights> AttributeWeights
+        {
+            get
+            {
+                return _AttributeWeights;
+            }
+            set
+            {
+                _AttributeWeights = value;
+            }
+        }
+
+        [global::HashAttribute(-65796468)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 8u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.Ebx.AvatarBodyType BodyType
+        {
+            get
+            {
+                return _BodyType;
+            }
+            set
+            {
+                _BodyType = value;
+            }
+        }
+
+        /// <summary>
+        /// The list is compared by reference, so two instances holding separate lists with equal
+        /// contents are not equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is BodyTypeAttributeWeights))
+            {
+                return false;
+            }
+            BodyTypeAttributeWeights o = (BodyTypeAttributeWeights)obj;
+            return (AttributeWeights == o.AttributeWeights) && (BodyType == o.BodyType);
+        }
+
+        /// <summary>
+        /// Hashes the list's own identity hash, which matches the reference comparison used in
+        /// Equals.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                var hash = (int)2166136261;
+                // Replacing the list through the setter changes this hash, so an instance stored
+                // in a hashed collection should not have its list swapped.
+                hash = (hash * 16777619) ^ AttributeWeights.GetHashCode();
+                hash = (hash * 16777619) ^ BodyType.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Pairs a body type with its list of ratings.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [global::GuidAttribute("d81c942b-cf06-92e5-a473-555317bd3412")]
+    [global::HashAttribute(-1806799093)]
+    public class BodyTypeRatings
+    {
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.Rating> _Ratings = new System.Collections.Generic.List<Sdk.Ebx.Rating>();
+        protected Sdk.Ebx.AvatarBodyType _BodyType;
+
+        [global::HashAttribute(-1281470380)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(Sdk.Ebx.Rating), true, (ushort)34)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.Rating> Ratings
+        {
+            get
+            {
+                return _Ratings;
+            }
+            set
+            {
+                _Ratings = value;
+            }
+        }
+
+        [global::HashAttribute(-65796468)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 8u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.Ebx.AvatarBodyType BodyType
+        {
+            get
+            {
+                return _BodyType;
+            }
+            set
+            {
+                _BodyType = value;
+            }
+        }
+
+        /// <summary>
+        /// Ratings is compared by reference, so copies with equal entries compare unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is BodyTypeRatings))
+            {
+                return false;
+            }
+            BodyTypeRatings o = (BodyTypeRatings)obj;
+            return (Ratings == o.Ratings) && (BodyType == o.BodyType);
+        }
+
+        /// <summary>
+        /// The same FNV-style combine as its sibling types. Swapping the Ratings list changes the
+        /// result.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                var hash = (int)2166136261;
+                hash = (hash * 16777619) ^ Ratings.GetHashCode();
+                hash = (hash * 16777619) ^ BodyType.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

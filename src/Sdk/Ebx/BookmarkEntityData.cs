@@ -1,0 +1,96 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Settings for a bookmark entity. All four flags default to false.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [global::GuidAttribute("26c4ec5a-f559-95ee-2318-90ef4bb174f2")]
+    [global::HashAttribute(1571256450)]
+    public class BookmarkEntityData : global::EntityData
+    {
+        protected global::CString _BookmarkName;
+        protected bool _Memory = false;
+        protected bool _DumpMeshes = false;
+        protected bool _DumpTextures = false;
+        protected bool _FbBookmark = false;
+
+        [global::HashAttribute(-1800873267)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::CString BookmarkName
+        {
+            get
+            {
+                return _BookmarkName;
+            }
+            set
+            {
+                _BookmarkName = value;
+            }
+        }
+
+        /// <summary>
+        /// The four flags each take one byte at offsets 40 to 43, but their field indices order
+        /// them Memory, FbBookmark, DumpMeshes, DumpTextures.
+        /// </summary>
+        [global::HashAttribute(-1694096596)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 40u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public bool DumpTextures
+        {
+            get
+            {
+                return _DumpTextures;
+            }
+            set
+            {
+                _DumpTextures = value;
+            }
+        }
+
+        [global::HashAttribute(1127037482)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 41u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public bool DumpMeshes
+        {
+            get
+            {
+                return _DumpMeshes;
+            }
+            set
+            {
+                _DumpMeshes = value;
+            }
+        }
+
+        [global::HashAttribute(-808019265)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 42u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public bool Memory
+        {
+            get
+            {
+                return _Memory;
+            }
+            set
+            {
+                _Memory = value;
+            }
+        }
+
+        [global::HashAttribute(106044317)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 43u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool FbBookmark
+        {
+            get
+            {
+                return _FbBookmark;
+            }
+            set
+            {
+                _FbBookmark = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Stored as an int, so the number of each member has to stay fixed.
+	/// </summary>
+	[global::GuidAttribute("13482364-cbb4-1557-38b9-f56f8ef89396")]
+	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "CamerasShared")]
+	[global::HashAttribute(1163384632)]
+	public enum BoomArmDegreesOfFreedom : int
+	{
+		/// <summary>
+		/// Yaw and pitch alone are 0 and 1, and the combined case is 2, not a bit flag.
+		/// </summary>
+		BoomArmDOF_Yaw = 0,
+		BoomArmDOF_Pitch = 1,
+		BoomArmDOF_YawPitch = 2,
+	}
+}

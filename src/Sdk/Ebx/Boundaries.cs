@@ -1,0 +1,57 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value type holding a list of float boundary values; it is embedded by BoundariesVector.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AnimationMotionSynthesis")]
+    [global::GuidAttribute("a98aff6c-7e7d-ea0f-882e-2dfa318b08a3")]
+    [global::TypeInfoGuidAttribute("ea0f7e7d-2e88-fa2d-318b-08a32a1b778a")]
+    [global::HashAttribute(350839134)]
+    public class Boundaries
+    {
+        /// <summary>
+        /// Offset 0, because the list is this struct's only member.
+        /// </summary>
+        [global::HashAttribute(-1993161060)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, (global::System.Type)null, true, (ushort)16691)]
+        [global::FieldIndexAttribute(0)]
+        public System.Collections.Generic.List<float> Values
+        {
+            get
+            {
+                return _Values;
+            }
+            set
+            {
+                _Values = value;
+            }
+        }
+
+        /// <summary>
+        /// Compares the Values lists by reference, not item by item.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is global::Sdk.Ebx.Boundaries))
+            {
+                return false;
+            }
+
+            global::Sdk.Ebx.Boundaries data = (global::Sdk.Ebx.Boundaries)obj;
+            return this.Values == data.Values;
+        }
+
+        /// <summary>
+        /// Mixes a fixed seed with the list's own hash code; throws if Values has been set to null.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                return (-2128831035 * 16777619) ^ Values.GetHashCode();
+            }
+        }
+
+        protected System.Collections.Generic.List<float> _Values = new System.Collections.Generic.List<float>();
+    }
+}

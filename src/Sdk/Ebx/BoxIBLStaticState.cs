@@ -1,0 +1,254 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "WorldBase")]
+	[global::GuidAttribute("c4bff9ee-71cd-15ee-9645-b43fe0aab226")]
+	[global::HashAttribute(-726092877)]
+	public class BoxIBLStaticState
+	{
+		/// <summary>
+		/// The two PointerRef fields sit at offsets 16 and 24, right after the 16-byte Vec3 at
+		/// offset 0.
+		/// </summary>
+		protected Sdk.PointerRef _BakedTexture;
+		protected Sdk.PointerRef _StaticIblGroup;
+		protected System.Guid _Guid;
+		protected float _InfluenceExpandDistance;
+		protected LocalIBLMode _Mode;
+		protected uint _RenderPriority;
+		protected float _UpdatePriorityBias;
+		protected uint _FieldFlagChanged0;
+		protected float _CaptureDistance;
+		protected float _InfluenceFadeDistance;
+		protected float _CaptureFadeDistance;
+		protected ushort _ObjectLayers;
+		protected ushort _StaticIblGroupPriority;
+		protected bool _CaptureGBuffer;
+		protected bool _CaptureIndirectLighting;
+		protected bool _CaptureFog;
+		protected bool _CaptureSkyMask;
+		protected bool _DoNotUpdateBakedTexture;
+		protected bool _UseProxyReprojection;
+		protected bool _CaptureSky;
+		protected bool _UpdateWhenMoving;
+		protected bool _AllowEnergyIncreaseInNormalization;
+		/// <summary>
+		/// Initialized so that Equals and GetHashCode can read LocalOffset on a new instance
+		/// without it being null.
+		/// </summary>
+		protected Vec3 _LocalOffset = new Vec3();
+		/// <summary>
+		/// TransformSpace is likewise initialized, since Equals and GetHashCode read it on every
+		/// instance.
+		/// </summary>
+		protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
+
+		/// <summary>
+		/// Field order here follows byte offset, not FieldIndex; the index attribute decides the
+		/// serialized field order, so reordering these properties changes nothing on disk, but
+		/// editing an index or offset does.
+		/// </summary>
+		[global::HashAttribute(-1487121637)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public Vec3 LocalOffset { get => _LocalOffset; set => _LocalOffset = value; }
+
+		[global::HashAttribute(1529941012)]
+		[global::EbxFieldMetaAttribute((ushort)49, (uint)16, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(21)]
+		public Sdk.PointerRef BakedTexture { get => _BakedTexture; set => _BakedTexture = value; }
+
+		[global::HashAttribute(-1698625425)]
+		[global::EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(global::Sdk.Ebx.PbrReflectionVolumeEntityGroup), false, (ushort)0)]
+		[global::FieldIndexAttribute(18)]
+		public Sdk.PointerRef StaticIblGroup { get => _StaticIblGroup; set => _StaticIblGroup = value; }
+
+		[global::HashAttribute(-411641986)]
+		[global::EbxFieldMetaAttribute((ushort)16723, (uint)32, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public System.Guid Guid { get => _Guid; set => _Guid = value; }
+
+		[global::HashAttribute(1438807820)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)48, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public float InfluenceExpandDistance { get => _InfluenceExpandDistance; set => _InfluenceExpandDistance = value; }
+
+		[global::HashAttribute(-742115394)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)52, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public LocalIBLMode Mode { get => _Mode; set => _Mode = value; }
+
+		[global::HashAttribute(1244775765)]
+		[global::EbxFieldMetaAttribute((ushort)16643, (uint)56, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public uint RenderPriority { get => _RenderPriority; set => _RenderPriority = value; }
+
+		[global::HashAttribute(-903817631)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)60, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public float UpdatePriorityBias { get => _UpdatePriorityBias; set => _UpdatePriorityBias = value; }
+
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16643, (uint)64, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(23)]
+		public uint FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
+
+		[global::HashAttribute(-496711533)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)68, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float CaptureDistance { get => _CaptureDistance; set => _CaptureDistance = value; }
+
+		[global::HashAttribute(-670306575)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)72, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public float InfluenceFadeDistance { get => _InfluenceFadeDistance; set => _InfluenceFadeDistance = value; }
+
+		[global::HashAttribute(-2059187817)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)76, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float CaptureFadeDistance { get => _CaptureFadeDistance; set => _CaptureFadeDistance = value; }
+
+		/// <summary>
+		/// ObjectLayers and StaticIblGroupPriority are two-byte values at offsets 80 and 82, and
+		/// the nine flags that follow each take one byte, from 84 to 92.
+		/// </summary>
+		[global::HashAttribute(-1566111378)]
+		[global::EbxFieldMetaAttribute((ushort)16611, (uint)80, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(22)]
+		public ushort ObjectLayers { get => _ObjectLayers; set => _ObjectLayers = value; }
+
+		[global::HashAttribute(-1731456877)]
+		[global::EbxFieldMetaAttribute((ushort)16611, (uint)82, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(19)]
+		public ushort StaticIblGroupPriority { get => _StaticIblGroupPriority; set => _StaticIblGroupPriority = value; }
+
+		[global::HashAttribute(-1431731201)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)84, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(16)]
+		public bool CaptureGBuffer { get => _CaptureGBuffer; set => _CaptureGBuffer = value; }
+
+		[global::HashAttribute(-40559937)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)85, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(17)]
+		public bool CaptureIndirectLighting { get => _CaptureIndirectLighting; set => _CaptureIndirectLighting = value; }
+
+		[global::HashAttribute(1648842316)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)86, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public bool CaptureFog { get => _CaptureFog; set => _CaptureFog = value; }
+
+		[global::HashAttribute(146663501)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)87, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public bool CaptureSkyMask { get => _CaptureSkyMask; set => _CaptureSkyMask = value; }
+
+		[global::HashAttribute(1408327002)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)88, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(20)]
+		public bool DoNotUpdateBakedTexture { get => _DoNotUpdateBakedTexture; set => _DoNotUpdateBakedTexture = value; }
+
+		[global::HashAttribute(-274563178)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)89, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public bool UseProxyReprojection { get => _UseProxyReprojection; set => _UseProxyReprojection = value; }
+
+		[global::HashAttribute(-1318742772)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)90, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public bool CaptureSky { get => _CaptureSky; set => _CaptureSky = value; }
+
+		[global::HashAttribute(538083383)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)91, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public bool UpdateWhenMoving { get => _UpdateWhenMoving; set => _UpdateWhenMoving = value; }
+
+		[global::HashAttribute(-203572070)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)92, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public bool AllowEnergyIncreaseInNormalization { get => _AllowEnergyIncreaseInNormalization; set => _AllowEnergyIncreaseInNormalization = value; }
+
+		/// <summary>
+		/// TransformSpace sits at offset 96, which is the size recorded in the class meta, even
+		/// though its field index is 1.
+		/// </summary>
+		[global::HashAttribute(55499087)]
+		[global::EbxFieldMetaAttribute((ushort)34, (uint)96, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public TransformSpaceHandle TransformSpace { get => _TransformSpace; set => _TransformSpace = value; }
+
+		/// <summary>
+		/// Two states are equal only when every serialized property matches. Float fields use ==,
+		/// so a NaN value makes a state unequal to itself.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			// Null or any other type is never equal. A subclass instance passes the is check and
+			// is compared only on these fields.
+			if (obj == null || !(obj is BoxIBLStaticState))
+            {
+				return false;
+            }
+			BoxIBLStaticState d = (BoxIBLStaticState)obj;
+			return LocalOffset == d.LocalOffset
+				&& BakedTexture == d.BakedTexture
+				&& StaticIblGroup == d.StaticIblGroup
+				&& Guid == d.Guid
+				&& InfluenceExpandDistance == d.InfluenceExpandDistance
+				&& Mode == d.Mode
+				&& RenderPriority == d.RenderPriority
+				&& UpdatePriorityBias == d.UpdatePriorityBias
+				&& FieldFlagChanged0 == d.FieldFlagChanged0
+				&& CaptureDistance == d.CaptureDistance
+				&& InfluenceFadeDistance == d.InfluenceFadeDistance
+				&& CaptureFadeDistance == d.CaptureFadeDistance
+				&& ObjectLayers == d.ObjectLayers
+				&& StaticIblGroupPriority == d.StaticIblGroupPriority
+				&& CaptureGBuffer == d.CaptureGBuffer
+				&& CaptureIndirectLighting == d.CaptureIndirectLighting
+				&& CaptureFog == d.CaptureFog
+				&& CaptureSkyMask == d.CaptureSkyMask
+				&& DoNotUpdateBakedTexture == d.DoNotUpdateBakedTexture
+				&& UseProxyReprojection == d.UseProxyReprojection
+				&& CaptureSky == d.CaptureSky
+				&& UpdateWhenMoving == d.UpdateWhenMoving
+				&& AllowEnergyIncreaseInNormalization == d.AllowEnergyIncreaseInNormalization
+				&& TransformSpace == d.TransformSpace
+				;
+		}
+
+		/// <summary>
+		/// This is an FNV-style fold: each step multiplies by 16777619 and XORs in the next field's
+		/// hash. The fields are taken in the same order as in Equals, so equal states give equal
+		/// hashes.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			// The fold wraps on overflow, which keeps the result within int. Any property added to
+			// Equals must also be added here.
+			return (((((((((((((((((((((((
+				unchecked(-2128831035 * 16777619) ^ LocalOffset.GetHashCode()
+				) * 16777619 ^ BakedTexture.GetHashCode()
+				) * 16777619 ^ StaticIblGroup.GetHashCode()
+				) * 16777619 ^ Guid.GetHashCode()
+				) * 16777619 ^ InfluenceExpandDistance.GetHashCode()
+				) * 16777619 ^ Mode.GetHashCode()
+				) * 16777619 ^ RenderPriority.GetHashCode()
+				) * 16777619 ^ UpdatePriorityBias.GetHashCode()
+				) * 16777619 ^ FieldFlagChanged0.GetHashCode()
+				) * 16777619 ^ CaptureDistance.GetHashCode()
+				) * 16777619 ^ InfluenceFadeDistance.GetHashCode()
+				) * 16777619 ^ CaptureFadeDistance.GetHashCode()
+				) * 16777619 ^ ObjectLayers.GetHashCode()
+				) * 16777619 ^ StaticIblGroupPriority.GetHashCode()
+				) * 16777619 ^ CaptureGBuffer.GetHashCode()
+				) * 16777619 ^ CaptureIndirectLighting.GetHashCode()
+				) * 16777619 ^ CaptureFog.GetHashCode()
+				) * 16777619 ^ CaptureSkyMask.GetHashCode()
+				) * 16777619 ^ DoNotUpdateBakedTexture.GetHashCode()
+				) * 16777619 ^ UseProxyReprojection.GetHashCode()
+				) * 16777619 ^ CaptureSky.GetHashCode()
+				) * 16777619 ^ UpdateWhenMoving.GetHashCode()
+				) * 16777619 ^ AllowEnergyIncreaseInNormalization.GetHashCode()
+				) * 16777619 ^ TransformSpace.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,42 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
+	[global::GuidAttribute("5e216dd1-ba13-3982-2043-9183f42961a0")]
+	[global::HashAttribute(-330860245)]
+	public class BoxOfficeEnumStringParameterKeyframe
+	{
+		protected CString _Value;
+		protected float _Time;
+
+		[global::HashAttribute(883009459)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CString Value { get => _Value; set => _Value = value; }
+
+		[global::HashAttribute(-147690574)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)8, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float Time { get => _Time; set => _Time = value; }
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BoxOfficeEnumStringParameterKeyframe))
+            {
+				return false;
+            }
+			BoxOfficeEnumStringParameterKeyframe d = (BoxOfficeEnumStringParameterKeyframe)obj;
+			// A keyframe is equal by value only when both its string Value and its Time match.
+			return Value == d.Value
+				&& Time == d.Time
+				;
+		}
+
+		public override int GetHashCode()
+		{
+			// The string is hashed first and the time second, so swapping the two would change
+			// every stored hash. Value must not be null here.
+			return (unchecked(-2128831035 * 16777619) ^ Value.GetHashCode()
+				) * 16777619 ^ Time.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,90 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Asset that holds the event mappings and the output value and event names they refer to.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "IgniteAudioShared")]
+    [global::GuidAttribute("cf918b21-7405-8cf4-c4d8-2302f424f61c")]
+    [global::TypeInfoGuidAttribute("8cf47405-d8c4-0223-f424-f61c5603b2a0")]
+    [global::HashAttribute(-806704232)]
+    public class BoxOfficeEventToEntityEventTable : Asset
+    {
+        /// <summary>
+        /// Pointers to BoxOfficeEventMapping objects; each mapping names its outputs by string.
+        /// </summary>
+        [global::HashAttribute(1980099135)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventMapping), true, (ushort)48)]
+        [global::FieldIndexAttribute(4)]
+        public System.Collections.Generic.List<global::Sdk.PointerRef> BoxOfficeEventMappings
+        {
+            get
+            {
+                return _BoxOfficeEventMappings;
+            }
+            set
+            {
+                _BoxOfficeEventMappings = value;
+            }
+        }
+
+        /// <summary>
+        /// Both output name lists are CString lists with element type 115.
+        /// </summary>
+        [global::HashAttribute(-807285660)]
+        [global::EbxFieldMetaAttribute((ushort)68, 40u, (global::System.Type)null, true, (ushort)115)]
+        [global::FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<CString> OutputValueNames
+        {
+            get
+            {
+                return _OutputValueNames;
+            }
+            set
+            {
+                _OutputValueNames = value;
+            }
+        }
+
+        [global::HashAttribute(-1938685874)]
+        [global::EbxFieldMetaAttribute((ushort)68, 48u, (global::System.Type)null, true, (ushort)115)]
+        [global::FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<CString> OutputEventNames
+        {
+            get
+            {
+                return _OutputEventNames;
+            }
+            set
+            {
+                _OutputEventNames = value;
+            }
+        }
+
+        /// <summary>
+        /// Pointers to OutputValueSetting objects, kept separate from the names in
+        /// OutputValueNames.
+        /// </summary>
+        [global::HashAttribute(-1595028290)]
+        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.OutputValueSetting), true, (ushort)48)]
+        [global::FieldIndexAttribute(3)]
+        public System.Collections.Generic.List<global::Sdk.PointerRef> OutputValueSettings
+        {
+            get
+            {
+                return _OutputValueSettings;
+            }
+            set
+            {
+                _OutputValueSettings = value;
+            }
+        }
+
+        /// <summary>
+        /// Every list starts empty rather than null, so a new table can be filled directly.
+        /// </summary>
+        protected System.Collections.Generic.List<global::Sdk.PointerRef> _BoxOfficeEventMappings = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected System.Collections.Generic.List<CString> _OutputValueNames = new System.Collections.Generic.List<CString>();
+        protected System.Collections.Generic.List<CString> _OutputEventNames = new System.Collections.Generic.List<CString>();
+        protected System.Collections.Generic.List<global::Sdk.PointerRef> _OutputValueSettings = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+    }
+}

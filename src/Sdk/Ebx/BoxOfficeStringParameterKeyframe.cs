@@ -1,0 +1,45 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// This record has the same layout as the enum keyframe: the string at offset 0 and the time at
+	/// offset 8.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
+	[global::GuidAttribute("e31f2f32-6ab3-a03a-95b6-6a195789ad48")]
+	[global::HashAttribute(900842879)]
+	public class BoxOfficeStringParameterKeyframe
+	{
+		protected CString _Value;
+		protected float _Time;
+
+		[global::HashAttribute(883009459)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CString Value { get => _Value; set => _Value = value; }
+
+		[global::HashAttribute(-147690574)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)8, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float Time { get => _Time; set => _Time = value; }
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BoxOfficeStringParameterKeyframe))
+            {
+				return false;
+            }
+			BoxOfficeStringParameterKeyframe d = (BoxOfficeStringParameterKeyframe)obj;
+			// Two keyframes are equal only when both their value and their time match.
+			return Value == d.Value
+				&& Time == d.Time
+				;
+		}
+
+		public override int GetHashCode()
+		{
+			// The string is hashed before the time. Value must not be null when this is called.
+			return (unchecked(-2128831035 * 16777619) ^ Value.GetHashCode()
+				) * 16777619 ^ Time.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,18 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Stored as an int.
+	/// </summary>
+	[global::GuidAttribute("72279c6f-bcc4-4b66-8de1-bce938eb882b")]
+	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "BTree")]
+	[global::HashAttribute(1906550796)]
+	public enum BreakOnRunType : int
+	{
+		/// <summary>
+		/// Zero means None, so a field that was never set does not break.
+		/// </summary>
+		BreakOnRunType_None = 0,
+		BreakOnRunType_Once = 1,
+		BreakOnRunType_Always = 2,
+	}
+}

@@ -1,0 +1,14 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Type: Class
+    /// <br/>Alignment: 16
+    /// <br/>Flags: 49
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "GameShared")]
+    [global::GuidAttribute("5aff60ac-a2ea-13d2-b1fa-79b629770bbb")]
+    [global::HashAttribute(1269020885)]
+    public class BreakableModelHealthComponentData : global::Sdk.Ebx.GameHealthComponentData
+    {
+    }
+}

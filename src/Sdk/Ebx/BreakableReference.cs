@@ -1,0 +1,38 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// This wrapper holds one pointer to a DataContainer. Its equality and hash depend only on that
+	/// pointer.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Reflection")]
+	[global::GuidAttribute("b737bf66-24b2-0bb6-3118-34aece303898")]
+	[global::HashAttribute(1718101536)]
+	public class BreakableReference
+	{
+		protected Sdk.PointerRef _ResolvedReference;
+
+		[global::HashAttribute(1034747618)]
+		[global::EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public Sdk.PointerRef ResolvedReference { get => _ResolvedReference; set => _ResolvedReference = value; }
+
+		public override bool Equals(object obj)
+		{
+			// Null or any other type is never equal to this reference.
+			if (obj == null || !(obj is BreakableReference))
+            {
+				return false;
+            }
+			BreakableReference d = (BreakableReference)obj;
+			return ResolvedReference == d.ResolvedReference
+				;
+		}
+
+		public override int GetHashCode()
+		{
+			// The fold runs over a single field, so the hash is the seed step XORed with the
+			// pointer's hash.
+			return unchecked(-2128831035 * 16777619) ^ ResolvedReference.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,65 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Embedded value type with two string fields at offsets 0 and 8, and an 8-byte alignment.
+    /// Equality and hashing cover both fields, so two instances with the same text compare equal.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
+    [global::GuidAttribute("ec60f92a-58a9-6eb1-b991-e03a67124779")]
+    [global::HashAttribute(-2048510330)]
+    public class BridgeLink {
+    	protected CString _Name;
+    
+        [global::HashAttribute(1311829619)]
+        [global::FieldIndexAttribute(0)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u)]
+        public CString Name {
+            get {
+                return _Name;
+            }
+            set {
+                _Name = value;
+            }
+        }
+    	protected CString _LinkType;
+    
+        [global::HashAttribute(1948572828)]
+        [global::FieldIndexAttribute(1)]
+        [global::EbxFieldMetaAttribute((ushort)115, 8u)]
+        public CString LinkType {
+            get {
+                return _LinkType;
+            }
+            set {
+                _LinkType = value;
+            }
+        }    
+        /// <summary>
+        /// Compares the fields by string content rather than by CString reference, so separately
+        /// loaded copies still match.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is BridgeLink))
+                return false;
+            BridgeLink o = (BridgeLink)obj;
+            return 
+                ((string)Name == (string)o.Name) &&
+                ((string)LinkType == (string)o.LinkType);
+        }
+    
+        /// <summary>
+        /// FNV-style mixing over the fields in declaration order. Changing that order changes the
+        /// hash values but not equality.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ Name.GetHashCode();
+                hash = (hash * 16777619) ^ LinkType.GetHashCode();
+                return hash;
+            }
+        }    
+    }
+}

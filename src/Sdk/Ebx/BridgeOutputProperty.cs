@@ -1,0 +1,81 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Value type of 16 bytes. The declaration order here differs from the field index order, which
+    /// puts Name at 0, PropertyType at 1 and DefaultValue at 2, while the offsets follow
+    /// declaration order.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "IgniteAudioShared")]
+    [global::GuidAttribute("66513635-c1b4-0e8f-31e3-64c9b31c8184")]
+    [global::HashAttribute(-203792803)]
+    public class BridgeOutputProperty {
+    	protected CString _DefaultValue;
+    
+        [global::HashAttribute(-1191034173)]
+        [global::FieldIndexAttribute(2)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u)]
+        public CString DefaultValue {
+            get {
+                return _DefaultValue;
+            }
+            set {
+                _DefaultValue = value;
+            }
+        }
+    	protected CString _Name;
+    
+        [global::HashAttribute(1311829619)]
+        [global::FieldIndexAttribute(0)]
+        [global::EbxFieldMetaAttribute((ushort)115, 8u)]
+        public CString Name {
+            get {
+                return _Name;
+            }
+            set {
+                _Name = value;
+            }
+        }
+    	protected BridgePropertyType _PropertyType;
+    
+        [global::HashAttribute(-589142311)]
+        [global::FieldIndexAttribute(1)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 16u)]
+        public BridgePropertyType PropertyType {
+            get {
+                return _PropertyType;
+            }
+            set {
+                _PropertyType = value;
+            }
+        }    
+        /// <summary>
+        /// All three fields must match. The strings are compared by content and PropertyType by
+        /// enum value.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if(obj == null || !(obj is BridgeOutputProperty))
+                return false;
+            BridgeOutputProperty o = (BridgeOutputProperty)obj;
+            return 
+                ((string)DefaultValue == (string)o.DefaultValue) &&
+                ((string)Name == (string)o.Name) &&
+                (PropertyType == o.PropertyType);
+        }
+    
+        /// <summary>
+        /// Mixes the fields in declaration order, not field index order. Any field added to Equals
+        /// must also be added here to keep equal objects hashing alike.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ DefaultValue.GetHashCode();
+                hash = (hash * 16777619) ^ Name.GetHashCode();
+                hash = (hash * 16777619) ^ PropertyType.GetHashCode();
+                return hash;
+            }
+        }    
+    }
+}

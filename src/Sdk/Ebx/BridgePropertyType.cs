@@ -1,0 +1,19 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Stored as an int.
+	/// </summary>
+	[global::GuidAttribute("c85642ce-b909-6bb8-376e-e575a16ebe0f")]
+	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "IgniteAudioShared")]
+	[global::HashAttribute(-937997309)]
+	public enum BridgePropertyType : int
+	{
+		BridgePropertyType_Int = 0,
+		BridgePropertyType_Float = 1,
+		BridgePropertyType_String = 2,
+		/// <summary>
+		/// Count equals the number of real types, three, so it is not a property type itself.
+		/// </summary>
+		BridgePropertyType_Count = 3,
+	}
+}

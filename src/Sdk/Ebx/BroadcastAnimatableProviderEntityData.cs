@@ -1,0 +1,39 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Its fields continue after the base data, starting at field index 1 and offset 32.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroCameraSystemShared")]
+    [global::GuidAttribute("e6a10615-734b-dea4-ce47-336f16056a03")]
+    [global::HashAttribute(1854810442)]
+    public class BroadcastAnimatableProviderEntityData : EntityData {
+    	protected TormetroAnimatableType _AnimatableType;
+    
+        [global::HashAttribute(381922681)]
+        [global::FieldIndexAttribute(1)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 32u)]
+        public TormetroAnimatableType AnimatableType {
+            get {
+                return _AnimatableType;
+            }
+            set {
+                _AnimatableType = value;
+            }
+        }
+    	/// <summary>
+    	/// The member name is kept as written because the name hash above is tied to it.
+    	/// </summary>
+    	protected int _AniamtableId;
+    
+        [global::HashAttribute(950088359)]
+        [global::FieldIndexAttribute(2)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 36u)]
+        public int AniamtableId {
+            get {
+                return _AniamtableId;
+            }
+            set {
+                _AniamtableId = value;
+            }
+        }    
+    }
+}

@@ -1,0 +1,77 @@
+using System.Reflection;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Top-level data object. It carries a transient Id used for display, along with two 4-byte
+    /// ints at offsets 24 and 28.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("c3111038-2240-95ed-d5ef-3b8daae02a4a")]
+    [global::HashAttribute(1117940743)]
+    public class BroadcastStoryInfo : DataContainer {    
+    	protected CString __id;
+
+        /// <summary>
+        /// Field index -2 and the transient flag keep this annotation apart from the serialized
+        /// fields.
+        /// </summary>
+        [global::FieldIndexAttribute(-2)]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u)]
+        [global::DisplayNameAttribute("Id")]
+        [global::IsTransientAttribute]
+        [global::CategoryAttribute("Annotations")]
+        public CString __Id {
+            // The getter falls back to a type-derived name, so reading never returns an empty Id.
+            get {
+                return GetId();
+            }
+            set {
+                __id = value;
+            }
+        }
+    	protected int _StoryId;
+    
+        [global::HashAttribute(522521153)]
+        [global::FieldIndexAttribute(0)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 24u)]
+        public int StoryId {
+            get {
+                return _StoryId;
+            }
+            set {
+                _StoryId = value;
+            }
+        }
+    	protected int _StoryHeat;
+    
+        [global::HashAttribute(-490383737)]
+        [global::FieldIndexAttribute(1)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 28u)]
+        public int StoryHeat {
+            get {
+                return _StoryHeat;
+            }
+            set {
+                _StoryHeat = value;
+            }
+        }
+        /// <summary>
+        /// An empty Id gives way to "Namespace.TypeName" when module display is enabled and a
+        /// namespace is set, and otherwise to the bare type name. For this class that yields
+        /// "TormetroBroadcastingShared.BroadcastStoryInfo". A null attribute falls through to the bare
+        /// name.
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if ((string)__id == "")
+            {
+                var dafault = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId && dafault != null && dafault.Namespace != "")             
+                    return dafault.Namespace + "." + GetType().Name;
+                else
+                    return GetType().Name;
+            }
+            return this.__id;
+        }    
+    }
+}

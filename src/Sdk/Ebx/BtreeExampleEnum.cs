@@ -1,0 +1,18 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Stored as an int.
+	/// </summary>
+	[global::GuidAttribute("8368d2da-ed64-7dd8-fcdf-83292eeb2342")]
+	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "BTree")]
+	[global::HashAttribute(-360960365)]
+	public enum BtreeExampleEnum : int
+	{
+		/// <summary>
+		/// Zero is NONE, with START and END after it.
+		/// </summary>
+		TEST_NONE = 0,
+		TEST_START = 1,
+		TEST_END = 2,
+	}
+}

@@ -1,0 +1,152 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Field offsets in this class start at 224, so the base type's layout occupies the bytes
+    /// before them; FieldIndex order differs from declaration order.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)248, "RuntimeGeneratedTexturesShared")]
+    [global::GuidAttribute("d6e1c609-6741-cf57-0c89-d3f3f096c2f3")]
+    [global::HashAttribute(-1508170942)]
+    public class BuildIndirectTextEntityData : GeneratedTextureEntityAbstractData {
+        protected Sdk.PointerRef _ArrayFont;
+        protected CString _Text;
+        protected int _TextId;
+        protected float _ScaleAtMin;
+        protected float _MinTextCoverage;
+        protected int _TextureId;
+        protected float _TargetScale;
+        protected float _MaxTextCoverage;
+        protected int _KerningGap;
+        protected int _FieldWidth;
+
+        /// <summary>
+        /// Offset 224 with an 8-byte slot before Text at 232, matching a pointer-sized reference.
+        /// </summary>
+        [global::HashAttribute(1398656630)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)224, typeof(global::Sdk.Ebx.ArrayFontAsset))]
+        [global::FieldIndexAttribute(14)]
+        public Sdk.PointerRef ArrayFont {
+            get {
+                return this._ArrayFont;
+            }
+            set {
+                this._ArrayFont = value;
+            }
+        }
+
+        /// <summary>
+        /// Offsets below advance by 4 for each int or float, e.g. TextId at 240, ScaleAtMin at 244,
+        /// ending with FieldWidth at 268.
+        /// </summary>
+        [global::HashAttribute(1105271190)]
+        [global::EbxFieldMetaAttribute((ushort)115, (uint)232)]
+        [global::FieldIndexAttribute(11)]
+        public CString Text {
+            get {
+                return this._Text;
+            }
+            set {
+                this._Text = value;
+            }
+        }
+
+        /// <summary>
+        /// FieldIndex values here run from 10 to 19 and are not in declaration order, so reordering
+        /// properties does not change serialized indices.
+        /// </summary>
+        [global::HashAttribute(-298806526)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)240)]
+        [global::FieldIndexAttribute(10)]
+        public int TextId {
+            get {
+                return this._TextId;
+            }
+            set {
+                this._TextId = value;
+            }
+        }
+
+        [global::HashAttribute(-462653179)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)244)]
+        [global::FieldIndexAttribute(18)]
+        public float ScaleAtMin {
+            get {
+                return this._ScaleAtMin;
+            }
+            set {
+                this._ScaleAtMin = value;
+            }
+        }
+
+        [global::HashAttribute(-965241329)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)248)]
+        [global::FieldIndexAttribute(17)]
+        public float MinTextCoverage {
+            get {
+                return this._MinTextCoverage;
+            }
+            set {
+                this._MinTextCoverage = value;
+            }
+        }
+
+        [global::HashAttribute(98448636)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)252)]
+        [global::FieldIndexAttribute(12)]
+        public int TextureId {
+            get {
+                return this._TextureId;
+            }
+            set {
+                this._TextureId = value;
+            }
+        }
+
+        [global::HashAttribute(194917294)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)256)]
+        [global::FieldIndexAttribute(19)]
+        public float TargetScale {
+            get {
+                return this._TargetScale;
+            }
+            set {
+                this._TargetScale = value;
+            }
+        }
+
+        [global::HashAttribute(-413712266)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)260)]
+        [global::FieldIndexAttribute(16)]
+        public float MaxTextCoverage {
+            get {
+                return this._MaxTextCoverage;
+            }
+            set {
+                this._MaxTextCoverage = value;
+            }
+        }
+
+        [global::HashAttribute(-1936830069)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)264)]
+        [global::FieldIndexAttribute(13)]
+        public int KerningGap {
+            get {
+                return this._KerningGap;
+            }
+            set {
+                this._KerningGap = value;
+            }
+        }
+
+        [global::HashAttribute(1621537040)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)268)]
+        [global::FieldIndexAttribute(15)]
+        public int FieldWidth {
+            get {
+                return this._FieldWidth;
+            }
+            set {
+                this._FieldWidth = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,127 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The class size is 24 while Indices sits at offset 0 and FieldFlagChanged0 at 24, so the
+    /// declared size and field offsets must stay consistent with the engine layout.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "RuntimeGeneratedTextures")]
+    [global::GuidAttribute("6182eb0e-785b-121f-5628-7feb058a1b8c")]
+    [global::HashAttribute(-407016860)]
+    public class BuildIndirectTextEntry {
+        protected int _Y;
+        protected int _Id;
+        protected int _X;
+        protected int _TextWidth;
+        protected byte _FieldFlagChanged0;
+
+        /// <summary>
+        /// Array field with element type code 16627, the same code used for the int fields, so
+        /// Indices holds ints.
+        /// </summary>
+        [global::HashAttribute(81797143)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16627)]
+        [global::FieldIndexAttribute(4)]
+        public System.Collections.Generic.List<int> Indices {
+            get {
+                return this._Indices;
+            }
+            set {
+                this._Indices = value;
+            }
+        }
+
+        [global::HashAttribute(1847424879)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)8)]
+        [global::FieldIndexAttribute(2)]
+        public int Y {
+            get {
+                return this._Y;
+            }
+            set {
+                this._Y = value;
+            }
+        }
+
+        [global::HashAttribute(1663446398)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)12)]
+        [global::FieldIndexAttribute(0)]
+        public int Id {
+            get {
+                return this._Id;
+            }
+            set {
+                this._Id = value;
+            }
+        }
+
+        [global::HashAttribute(-1551432223)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)16)]
+        [global::FieldIndexAttribute(1)]
+        public int X {
+            get {
+                return this._X;
+            }
+            set {
+                this._X = value;
+            }
+        }
+
+        [global::HashAttribute(436303289)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)20)]
+        [global::FieldIndexAttribute(3)]
+        public int TextWidth {
+            get {
+                return this._TextWidth;
+            }
+            set {
+                this._TextWidth = value;
+            }
+        }
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, (uint)24)]
+        [global::FieldIndexAttribute(5)]
+        public byte FieldFlagChanged0 {
+            get {
+                return this._FieldFlagChanged0;
+            }
+            set {
+                this._FieldFlagChanged0 = value;
+            }
+        }
+
+        protected global::System.Collections.Generic.List<int> _Indices = new global::System.Collections.Generic.List<int>();
+
+        /// <summary>
+        /// Indices is compared by reference, so two entries with equal contents but separate lists
+        /// are not equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is BuildIndirectTextEntry)) {
+                return false;
+            }
+
+            var o0 = (BuildIndirectTextEntry)obj;
+            return (object)this.Indices == (object)o0.Indices && this.Y == o0.Y && this.Id == o0.Id && this.X == o0.X && this.TextWidth == o0.TextWidth && this.FieldFlagChanged0 == o0.FieldFlagChanged0;
+        }
+
+        /// <summary>
+        /// FNV-style mixing: start at the offset basis, then multiply by the prime and xor each
+        /// field; unchecked lets the product wrap instead of throwing.
+        /// </summary>
+        public override int GetHashCode() {
+            unchecked {
+                int hash = (int)2166136261;
+                // Hashes the list instance itself, matching the reference comparison in Equals; a
+                // null list here would throw.
+                hash = (hash * 16777619) ^ this._Indices.GetHashCode();
+                hash = (hash * 16777619) ^ this._Y.GetHashCode();
+                hash = (hash * 16777619) ^ this._Id.GetHashCode();
+                hash = (hash * 16777619) ^ this._X.GetHashCode();
+                hash = (hash * 16777619) ^ this._TextWidth.GetHashCode();
+                hash = (hash * 16777619) ^ this._FieldFlagChanged0.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,156 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// ArrayFont is at offset 0 with an 8-byte slot, and TextArray follows at 8; GeneratedTexture
+    /// sits at 36, past the declared size of 32.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RuntimeGeneratedTextures")]
+    [global::GuidAttribute("ef01c7cb-b2e0-2a1e-26d4-fed4cd912822")]
+    [global::HashAttribute(-789663246)]
+    public class BuildIndirectTextStaticState {
+        protected Sdk.PointerRef _ArrayFont;
+        protected int _KerningGap;
+        protected int _PixelRatio;
+        protected int _FontWidth;
+        protected int _FieldWidth;
+        protected byte _FieldFlagChanged0;
+
+        [global::HashAttribute(1398656630)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.ArrayFontAsset), false, 0)]
+        [global::FieldIndexAttribute(6)]
+        public Sdk.PointerRef ArrayFont {
+            get {
+                return this._ArrayFont;
+            }
+            set {
+                this._ArrayFont = value;
+            }
+        }
+
+        /// <summary>
+        /// Element type code 34 matches the class meta code of BuildIndirectTextEntry.
+        /// </summary>
+        [global::HashAttribute(1251455071)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)8, typeof(global::Sdk.Ebx.BuildIndirectTextEntry), true, (ushort)34)]
+        [global::FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<Sdk.Ebx.BuildIndirectTextEntry> TextArray {
+            get {
+                return this._TextArray;
+            }
+            set {
+                this._TextArray = value;
+            }
+        }
+
+        [global::HashAttribute(-1936830069)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)16)]
+        [global::FieldIndexAttribute(5)]
+        public int KerningGap {
+            get {
+                return this._KerningGap;
+            }
+            set {
+                this._KerningGap = value;
+            }
+        }
+
+        [global::HashAttribute(283593930)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)20)]
+        [global::FieldIndexAttribute(3)]
+        public int PixelRatio {
+            get {
+                return this._PixelRatio;
+            }
+            set {
+                this._PixelRatio = value;
+            }
+        }
+
+        [global::HashAttribute(1886157144)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)24)]
+        [global::FieldIndexAttribute(2)]
+        public int FontWidth {
+            get {
+                return this._FontWidth;
+            }
+            set {
+                this._FontWidth = value;
+            }
+        }
+
+        [global::HashAttribute(1621537040)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)28)]
+        [global::FieldIndexAttribute(4)]
+        public int FieldWidth {
+            get {
+                return this._FieldWidth;
+            }
+            set {
+                this._FieldWidth = value;
+            }
+        }
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, (uint)32)]
+        [global::FieldIndexAttribute(7)]
+        public byte FieldFlagChanged0 {
+            get {
+                return this._FieldFlagChanged0;
+            }
+            set {
+                this._FieldFlagChanged0 = value;
+            }
+        }
+
+        /// <summary>
+        /// Type code 34 matches GeneratedTextureHandle's class meta; the property is compared by
+        /// reference in Equals.
+        /// </summary>
+        [global::HashAttribute(-1061498619)]
+        [global::EbxFieldMetaAttribute((ushort)34, (uint)36)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.Ebx.GeneratedTextureHandle GeneratedTexture {
+            get {
+                return this._GeneratedTexture;
+            }
+            set {
+                this._GeneratedTexture = value;
+            }
+        }
+
+        /// <summary>
+        /// Collections and the handle start non-null so hashing does not throw on a fresh instance;
+        /// assigning null through a setter would break GetHashCode.
+        /// </summary>
+        protected global::System.Collections.Generic.List<Sdk.Ebx.BuildIndirectTextEntry> _TextArray = new global::System.Collections.Generic.List<Sdk.Ebx.BuildIndirectTextEntry>();
+        protected Sdk.Ebx.GeneratedTextureHandle _GeneratedTexture = new Sdk.Ebx.GeneratedTextureHandle();
+
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is BuildIndirectTextStaticState)) {
+                return false;
+            }
+
+            var o0 = (BuildIndirectTextStaticState)obj;
+            // TextArray and GeneratedTexture are compared by identity, so copies with equal
+            // contents compare unequal.
+            return this.ArrayFont == o0.ArrayFont && (object)this.TextArray == (object)o0.TextArray && this.KerningGap == o0.KerningGap && this.PixelRatio == o0.PixelRatio && this.FontWidth == o0.FontWidth && this.FieldWidth == o0.FieldWidth && this.FieldFlagChanged0 == o0.FieldFlagChanged0 && (object)this.GeneratedTexture == (object)o0.GeneratedTexture;
+        }
+
+        public override int GetHashCode() {
+            unchecked {
+                int hash = (int)2166136261;
+                // Field order in the hash need not match Equals, but every field compared there
+                // must be hashed here for equal objects to hash alike.
+                hash = (hash * 16777619) ^ this._ArrayFont.GetHashCode();
+                hash = (hash * 16777619) ^ this._TextArray.GetHashCode();
+                hash = (hash * 16777619) ^ this._KerningGap.GetHashCode();
+                hash = (hash * 16777619) ^ this._PixelRatio.GetHashCode();
+                hash = (hash * 16777619) ^ this._FontWidth.GetHashCode();
+                hash = (hash * 16777619) ^ this._FieldWidth.GetHashCode();
+                hash = (hash * 16777619) ^ this._FieldFlagChanged0.GetHashCode();
+                hash = (hash * 16777619) ^ this._GeneratedTexture.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+}

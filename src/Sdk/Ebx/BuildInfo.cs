@@ -1,0 +1,105 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// DataVersion is a 16-byte Guid at offset 0, so Platform starts at 16 and the ints follow at
+    /// 4-byte steps up to 28.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)32, "SavedInputsShared")]
+    [global::GuidAttribute("6332270d-1d7f-419f-7d1e-784c2a39a849")]
+    [global::HashAttribute(1533280507)]
+    public class BuildInfo {
+        protected System.Guid _DataVersion;
+        protected GamePlatform _Platform;
+        protected int _Changelist;
+        protected int _CompilerVersion;
+        protected CompilerType _CompilerType;
+
+        [global::HashAttribute(-892082228)]
+        [global::EbxFieldMetaAttribute((ushort)16723, (uint)0)]
+        [global::FieldIndexAttribute(4)]
+        public System.Guid DataVersion {
+            get {
+                return this._DataVersion;
+            }
+            set {
+                this._DataVersion = value;
+            }
+        }
+
+        [global::HashAttribute(49369492)]
+        [global::EbxFieldMetaAttribute((ushort)16517, (uint)16)]
+        [global::FieldIndexAttribute(3)]
+        public GamePlatform Platform {
+            get {
+                return this._Platform;
+            }
+            set {
+                this._Platform = value;
+            }
+        }
+
+        [global::HashAttribute(-1125090573)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)20)]
+        [global::FieldIndexAttribute(0)]
+        public int Changelist {
+            get {
+                return this._Changelist;
+            }
+            set {
+                this._Changelist = value;
+            }
+        }
+
+        [global::HashAttribute(1304220682)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)24)]
+        [global::FieldIndexAttribute(1)]
+        public int CompilerVersion {
+            get {
+                return this._CompilerVersion;
+            }
+            set {
+                this._CompilerVersion = value;
+            }
+        }
+
+        [global::HashAttribute(896562986)]
+        [global::EbxFieldMetaAttribute((ushort)16517, (uint)28)]
+        [global::FieldIndexAttribute(2)]
+        public CompilerType CompilerType {
+            get {
+                return this._CompilerType;
+            }
+            set {
+                this._CompilerType = value;
+            }
+        }
+
+    
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is BuildInfo)) {
+                return false;
+            }
+
+            var o0 = (BuildInfo)obj;
+            // All fields are value types, so this is a full value comparison with no reference
+            // checks.
+            return this.DataVersion == o0.DataVersion && this.Platform == o0.Platform && this.Changelist == o0.Changelist && this.CompilerVersion == o0.CompilerVersion && this.CompilerType == o0.CompilerType;
+        }
+
+        /// <summary>
+        /// Unchecked wraps the multiply on overflow; the seed cast from 2166136261 also relies on
+        /// wrapping into a negative int.
+        /// </summary>
+        public override int GetHashCode() {
+            unchecked {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ this._DataVersion.GetHashCode();
+                hash = (hash * 16777619) ^ this._Platform.GetHashCode();
+                hash = (hash * 16777619) ^ this._Changelist.GetHashCode();
+                hash = (hash * 16777619) ^ this._CompilerVersion.GetHashCode();
+                hash = (hash * 16777619) ^ this._CompilerType.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Size 2: IsLoaded at offset 0 and FieldFlagChanged0 at offset 1, each one byte with byte
+    /// alignment 1.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "StateStream")]
+    [global::GuidAttribute("18358000-2cb3-dcbf-9d8c-f73624622e53")]
+    [global::HashAttribute(2144606120)]
+    public class BundleDynamicState {
+        protected bool _IsLoaded;
+        protected byte _FieldFlagChanged0;
+
+        [global::HashAttribute(398837234)]
+        [global::EbxFieldMetaAttribute((ushort)16547, (uint)0)]
+        [global::FieldIndexAttribute(0)]
+        public bool IsLoaded {
+            get {
+                return this._IsLoaded;
+            }
+            set {
+                this._IsLoaded = value;
+            }
+        }
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, (uint)1)]
+        [global::FieldIndexAttribute(1)]
+        public byte FieldFlagChanged0 {
+            get {
+                return this._FieldFlagChanged0;
+            }
+            set {
+                this._FieldFlagChanged0 = value;
+            }
+        }
+
+       override public bool Equals(object obj) {
+            if (obj == null || !(obj is BundleDynamicState)) {
+                return false;
+            }
+
+            var o0 = (BundleDynamicState)obj;
+            // Both fields are value types, so equality is fully value-based.
+            return this.IsLoaded == o0.IsLoaded && this.FieldFlagChanged0 == o0.FieldFlagChanged0;
+        }
+
+        public override int GetHashCode() {
+            unchecked {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ this._IsLoaded.GetHashCode();
+                hash = (hash * 16777619) ^ this._FieldFlagChanged0.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Value occupies 16 bytes from offset 0, so Key follows at 16; Key has FieldIndex 0 although
+    /// declared second.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Resource")]
+    [global::GuidAttribute("df174ee6-f70c-3ae9-23f1-2004c63362e9")]
+    [global::HashAttribute(-1216208270)]
+    public class BundleMetaData {
+        protected BoxedValueRef _Value = new BoxedValueRef();
+        protected CString _Key;
+
+        [global::HashAttribute(883009459)]
+        [global::EbxFieldMetaAttribute((ushort)419, (uint)0)]
+        [global::FieldIndexAttribute(1)]
+        public BoxedValueRef Value {
+            get {
+                return this._Value;
+            }
+            set {
+                this._Value = value;
+            }
+        }
+
+        [global::HashAttribute(-632997922)]
+        [global::EbxFieldMetaAttribute((ushort)115, (uint)16)]
+        [global::FieldIndexAttribute(0)]
+        public CString Key {
+            get {
+                return this._Key;
+            }
+            set {
+                this._Key = value;
+            }
+        }
+
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is BundleMetaData)) {
+                return false;
+            }
+
+            var o0 = (BundleMetaData)obj;
+            // Value is compared by reference while Key is compared as strings through the CString
+            // cast.
+            return (object)this.Value == (object)o0.Value && (string)this.Key == (string)o0.Key;
+        }
+
+        public override int GetHashCode() {
+            unchecked {
+                int hash = (int)2166136261;
+                // Value starts non-null, but Key has no initializer, so hashing a fresh instance
+                // depends on what GetHashCode does on a default CString.
+                hash = (hash * 16777619) ^ this._Value.GetHashCode();
+                hash = (hash * 16777619) ^ this._Key.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+}

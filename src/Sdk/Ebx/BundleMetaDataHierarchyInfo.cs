@@ -1,0 +1,87 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Value takes 16 bytes at 0, then the three names at 8-byte steps: 16, 24, 32.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Resource")]
+    [global::GuidAttribute("6ef87188-8b08-f718-e966-a728a0983824")]
+    [global::HashAttribute(-664100882)]
+    public class BundleMetaDataHierarchyInfo {
+        protected BoxedValueRef _Value = new BoxedValueRef();
+        protected CString _InstallChunkName;
+        protected CString _SuperBundleName;
+        protected CString _BundleName;
+
+        [global::HashAttribute(883009459)]
+        [global::EbxFieldMetaAttribute((ushort)419, (uint)0)]
+        [global::FieldIndexAttribute(3)]
+        public BoxedValueRef Value {
+            get {
+                return this._Value;
+            }
+            set {
+                this._Value = value;
+            }
+        }
+
+        [global::HashAttribute(-1064782132)]
+        [global::EbxFieldMetaAttribute((ushort)115, (uint)16)]
+        [global::FieldIndexAttribute(0)]
+        public CString InstallChunkName {
+            get {
+                return this._InstallChunkName;
+            }
+            set {
+                this._InstallChunkName = value;
+            }
+        }
+
+        [global::HashAttribute(1140055016)]
+        [global::EbxFieldMetaAttribute((ushort)115, (uint)24)]
+        [global::FieldIndexAttribute(1)]
+        public CString SuperBundleName {
+            get {
+                return this._SuperBundleName;
+            }
+            set {
+                this._SuperBundleName = value;
+            }
+        }
+
+        [global::HashAttribute(-755661148)]
+        [global::EbxFieldMetaAttribute((ushort)115, (uint)32)]
+        [global::FieldIndexAttribute(2)]
+        public CString BundleName {
+            get {
+                return this._BundleName;
+            }
+            set {
+                this._BundleName = value;
+            }
+        }
+
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is BundleMetaDataHierarchyInfo)) {
+                return false;
+            }
+
+            var o0 = (BundleMetaDataHierarchyInfo)obj;
+            // Names compare as strings; Value compares by identity, so equal boxed contents in
+            // separate objects differ.
+            return (object)this.Value == (object)o0.Value && (string)this.InstallChunkName == (string)o0.InstallChunkName && (string)this.SuperBundleName == (string)o0.SuperBundleName && (string)this.BundleName == (string)o0.BundleName;
+        }
+
+        public override int GetHashCode() {
+            unchecked {
+                int hash = (int)2166136261;
+                // Only Value has an initializer; the three CString fields are hashed without a
+                // null check.
+                hash = (hash * 16777619) ^ this._Value.GetHashCode();
+                hash = (hash * 16777619) ^ this._InstallChunkName.GetHashCode();
+                hash = (hash * 16777619) ^ this._SuperBundleName.GetHashCode();
+                hash = (hash * 16777619) ^ this._BundleName.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,219 @@
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Sdk.Ebx.CCCameraData is an authored EBX type.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "CamCreator3Shared")]
+    [global::GuidAttribute("401d8633-890f-b72a-2f83-4622c3c5dd87")]
+    [global::TypeInfoGuidAttribute("b72a890f-832f-2246-c3c5-dd8712f38da7")]
+    [global::HashAttribute(-469239055)]
+    public class CCCameraData : DataContainer
+    {
+        /// <summary>
+        /// Transient annotation field; it is not read from the record's stored layout.
+        /// </summary>
+        protected CString __id;
+        /// <summary>
+        /// The __id field holds the class id. When it is empty, the class name
+        /// is returned instead, optionally in the form of "Module.ClassName".
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id { get => GetId(); set => __id = value; }
+
+        /// <summary>
+        /// Field index order differs from storage order, as with the other fields of this type.
+        /// </summary>
+        protected CString _CameraName;
+        protected CString _Metadata;
+        protected PointerRef _PhysicalCameraLens;
+        protected PointerRef _PhysicalCameraBody;
+        /// <summary>
+        /// List fields start as empty lists rather than null, so callers can add to them without a
+        /// null check unless a setter assigns null.
+        /// </summary>
+        protected List<CCWorldOverloadData> _WorldOverloads = new List<CCWorldOverloadData>();
+        protected List<uint> _RegionFlags = new List<uint>();
+        protected CCCameraType _CameraType;
+        protected float _MaxLensAngle;
+        protected int _CameraVESelection;
+        protected int _DisableHighCostRenderEffects;
+        protected int _MoveSpeedValue;
+        protected int _ValronoValue;
+        protected float _MinLensAngle;
+        protected bool _Lock;
+
+        [global::HashAttribute(-1549620563)]
+        [global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CString CameraName
+        {
+            get => _CameraName;
+            set => _CameraName = value;
+        }
+
+        /// <summary>
+        /// Array field whose elements are CCWorldOverloadData; the trailing 16416 matches the class
+        /// type code on CCWorldOverloadData.
+        /// </summary>
+        [global::HashAttribute(776703655)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.CCWorldOverloadData), true, (ushort)16416)]
+        [global::FieldIndexAttribute(12)]
+        public List<CCWorldOverloadData> WorldOverloads
+        {
+            get => _WorldOverloads;
+            set => _WorldOverloads = value;
+        }
+
+        [global::HashAttribute(-572359165)]
+        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public CString Metadata
+        {
+            get => _Metadata;
+            set => _Metadata = value;
+        }
+
+        /// <summary>
+        /// Array of uint; the trailing element code 16643 describes the element kind for each
+        /// entry.
+        /// </summary>
+        [global::HashAttribute(-707544517)]
+        [global::EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16643)]
+        [global::FieldIndexAttribute(10)]
+        public List<uint> RegionFlags
+        {
+            get => _RegionFlags;
+            set => _RegionFlags = value;
+        }
+
+        [global::HashAttribute(-1821930261)]
+        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.CameraLensPreset), false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public PointerRef PhysicalCameraLens
+        {
+            get => _PhysicalCameraLens;
+            set => _PhysicalCameraLens = value;
+        }
+
+        [global::HashAttribute(-393756654)]
+        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.CameraBodyPreset), false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public PointerRef PhysicalCameraBody
+        {
+            get => _PhysicalCameraBody;
+            set => _PhysicalCameraBody = value;
+        }
+
+        [global::HashAttribute(117658933)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 72u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public CCCameraType CameraType
+        {
+            get => _CameraType;
+            set => _CameraType = value;
+        }
+
+        /// <summary>
+        /// MaxLensAngle sits at offset 76 and MinLensAngle at 96; nothing in this type checks that
+        /// min is below max.
+        /// </summary>
+        [global::HashAttribute(2013784217)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float MaxLensAngle
+        {
+            get => _MaxLensAngle;
+            set => _MaxLensAngle = value;
+        }
+
+        [global::HashAttribute(-2028301997)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public int CameraVESelection
+        {
+            get => _CameraVESelection;
+            set => _CameraVESelection = value;
+        }
+
+        /// <summary>
+        /// Stored as int rather than bool, so any integer value is kept unchanged.
+        /// </summary>
+        [global::HashAttribute(2045182816)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public int DisableHighCostRenderEffects
+        {
+            get => _DisableHighCostRenderEffects;
+            set => _DisableHighCostRenderEffects = value;
+        }
+
+        [global::HashAttribute(1441521385)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 88u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public int MoveSpeedValue
+        {
+            get => _MoveSpeedValue;
+            set => _MoveSpeedValue = value;
+        }
+
+        [global::HashAttribute(156537626)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int ValronoValue
+        {
+            get => _ValronoValue;
+            set => _ValronoValue = value;
+        }
+
+        [global::HashAttribute(789879307)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float MinLensAngle
+        {
+            get => _MinLensAngle;
+            set => _MinLensAngle = value;
+        }
+
+        /// <summary>
+        /// A bool occupies a single byte at offset 100.
+        /// </summary>
+        [global::HashAttribute(-592439357)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 100u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public bool Lock
+        {
+            get => _Lock;
+            set => _Lock = value;
+        }
+
+        /// <summary>
+        /// Returns the explicit id when set; otherwise it falls back to the class name, e.g.
+        /// "CCCameraData", or "CamCreator3Shared.CCCameraData" when the module display flag is on.
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            // Casting a null CString to string is assumed to compare unequal to "", so only an
+            // empty id triggers the fallback.
+            if (((string)__id) == "")
+            {
+                if (GlobalAttributes.DisplayModuleInClassId)
+                {
+                    var attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    // An empty namespace on the attribute falls through to the bare class name
+                    // instead of producing a leading dot.
+                    if (attribute != null && attribute.Namespace != "")
+                        return attribute.Namespace + "." + this.GetType().Name;
+                }
+                return this.GetType().Name;
+            }
+            return __id;
+        }
+    }
+}

@@ -1,0 +1,20 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Stored as an int.
+	/// </summary>
+	[global::GuidAttribute("2cd4f857-a8a6-ce9d-1752-fce39e89ad9a")]
+	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "CamCreator3Shared")]
+	[global::HashAttribute(945937602)]
+	[global::TypeInfoGuidAttribute("ce9da8a6-5217-e3fc-9e89-ad9ab1b8af2e")]
+	public enum CCCameraType : int
+	{
+		/// <summary>
+		/// Zero is Fixed, so a field left unset gets that camera type.
+		/// </summary>
+		CCCameraType_Fixed = 0,
+		CCCameraType_DataDriven = 1,
+		CCCameraType_ControlPoints = 2,
+		CCCameraType_Timeline = 3,
+	}
+}

@@ -1,0 +1,115 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Sdk.Ebx.CCTimelineTangent is an authored EBX type.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "CamCreator3Shared")]
+    [global::GuidAttribute("d630cb65-1c89-e5ff-903e-d1baf943d1f5")]
+    [global::TypeInfoGuidAttribute("e5ff1c89-3e90-bad1-f943-d1f5f3dd22a2")]
+    [global::HashAttribute(203772262)]
+    public class CCTimelineTangent
+    {
+        /// <summary>
+        /// Field declaration order matches storage offsets 0 to 20 in steps of 4, not the field
+        /// indices.
+        /// </summary>
+        protected float _OutY;
+        protected float _OutX;
+        protected float _InX;
+        /// <summary>
+        /// Tangent types are enums stored in 4-byte slots at offsets 12 and 16.
+        /// </summary>
+        protected CCTimelineTangentType _InTangentType;
+        protected CCTimelineTangentType _OutTangentType;
+        protected float _InY;
+
+        [global::HashAttribute(-1879714841)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float OutY
+        {
+            get => _OutY;
+            set => _OutY = value;
+        }
+
+        [global::HashAttribute(-173154526)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float OutX
+        {
+            get => _OutX;
+            set => _OutX = value;
+        }
+
+        [global::HashAttribute(2080292133)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float InX
+        {
+            get => _InX;
+            set => _InX = value;
+        }
+
+        [global::HashAttribute(191134021)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CCTimelineTangentType InTangentType
+        {
+            get => _InTangentType;
+            set => _InTangentType = value;
+        }
+
+        [global::HashAttribute(378840988)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public CCTimelineTangentType OutTangentType
+        {
+            get => _OutTangentType;
+            set => _OutTangentType = value;
+        }
+
+        [global::HashAttribute(1252378375)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float InY
+        {
+            get => _InY;
+            set => _InY = value;
+        }
+
+        /// <summary>
+        /// Compares all six fields with exact float equality, so tangents differing by rounding are
+        /// unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || obj is not CCTimelineTangent) return false;
+            var val = (CCTimelineTangent)obj;
+            return OutY == val.OutY
+                && OutX == val.OutX
+                && InX == val.InX
+                && InTangentType == val.InTangentType
+                && OutTangentType == val.OutTangentType
+                && InY == val.InY;
+        }
+
+        /// <summary>
+        /// Same multiply-xor scheme as the other value types; the hash must stay consistent with
+        /// Equals, which uses the same six fields.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                var hash = (int)2166136261;
+                hash = (hash * 16777619) ^ OutY.GetHashCode();
+                hash = (hash * 16777619) ^ OutX.GetHashCode();
+                hash = (hash * 16777619) ^ InX.GetHashCode();
+                hash = (hash * 16777619) ^ InTangentType.GetHashCode();
+                hash = (hash * 16777619) ^ OutTangentType.GetHashCode();
+                hash = (hash * 16777619) ^ InY.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,61 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Sdk.Ebx.CCWorldOverloadData is an authored EBX type.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)80, "CamCreator3Shared")]
+    [global::GuidAttribute("ab8d49bf-fe50-94d1-3c87-b296d954c76f")]
+    [global::TypeInfoGuidAttribute("94d1fe50-873c-96b2-d954-c76fa12662fd")]
+    [global::HashAttribute(-2137371573)]
+    public class CCWorldOverloadData
+    {
+        /// <summary>
+        /// The embedded offset block is stored inline at offset 0 and takes 64 bytes, so WorldId
+        /// lands at offset 64.
+        /// </summary>
+        protected CCOffsetData _OffsetData = new CCOffsetData();
+        protected int _WorldId;
+
+        [global::HashAttribute(1148814874)]
+        [global::EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public CCOffsetData OffsetData
+        {
+            get => _OffsetData;
+            set => _OffsetData = value;
+        }
+
+        [global::HashAttribute(1875753575)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public int WorldId
+        {
+            get => _WorldId;
+            set => _WorldId = value;
+        }
+
+        /// <summary>
+        /// OffsetData is compared with ==, which for this class type is a reference comparison, so
+        /// two overloads with equal but separate offset objects compare unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || obj is not CCWorldOverloadData) return false;
+            var val = (CCWorldOverloadData)obj;
+            return OffsetData == val.OffsetData
+                && WorldId == val.WorldId;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                var hash = (int)2166136261;
+                // A null OffsetData makes this throw, since GetHashCode is called on it directly.
+                hash = (hash * 16777619) ^ OffsetData.GetHashCode();
+                hash = (hash * 16777619) ^ WorldId.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Type: Class
+    /// <br/>Alignment: 4
+    /// <br/>Flags: 49
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+    [global::GuidAttribute("d0d37976-c55e-37b4-4279-b32e1d6f3f50")]
+    [global::HashAttribute(1243732929)]
+    public class CMNewsDebugDisplayEntity : global::Sdk.Ebx.Entity
+    {
+    }
+}

@@ -1,0 +1,103 @@
+using System.Reflection;
+
+#pragma warning disable CS0168
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1591
+#pragma warning disable 1573
+
+namespace Sdk.Ebx
+{
+	[Sdk.EbxClassMeta((ushort)49, 16, 48, "TORMETROGameModesShared")]
+	[System.Runtime.InteropServices.Guid("8679cede-172c-7147-b3d7-f979f578677b")]
+	[Sdk.Hash(1393435854)]
+	public partial class CMNewsLeagueData : Sdk.Ebx.DataContainer
+	{
+		/// <summary>
+		/// A non-empty value overrides the generated type name.
+		/// </summary>
+		protected CString __id;
+		protected int _LeagueId;
+		protected int _BallId;
+		/// <summary>
+		/// Created at construction, so the colour is never null on a new instance.
+		/// </summary>
+		protected Vec4 _LeaguePrimaryColour = new Vec4();
+		protected int _TrophyId;
+		[Sdk.IsTransient]
+		[Sdk.DisplayName("Id")]
+		[Sdk.Category("Annotations")]
+		[Sdk.EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[Sdk.FieldIndex(-2)]
+		public new CString __Id
+		{
+			get
+			{
+				return GetId();
+			}
+			set
+			{
+				__id = value;
+			}
+		}
+		[Sdk.Hash(1623583461)]
+		[Sdk.EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+		[Sdk.FieldIndex(0)]
+		public int LeagueId
+		{
+			get { return _LeagueId; }
+			set { _LeagueId = value; }
+		}
+		[Sdk.Hash(1977398956)]
+		[Sdk.EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
+		[Sdk.FieldIndex(1)]
+		public int BallId
+		{
+			get { return _BallId; }
+			set { _BallId = value; }
+		}
+		/// <summary>
+		/// The 16-byte Vec4 at offset 32 is why TrophyId lands at 48. FieldIndex still places the
+		/// colour after TrophyId (3 against 2).
+		/// </summary>
+		[Sdk.Hash(-1590178263)]
+		[Sdk.EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0)]
+		[Sdk.FieldIndex(3)]
+		public Vec4 LeaguePrimaryColour
+		{
+			get { return _LeaguePrimaryColour; }
+			set { _LeaguePrimaryColour = value; }
+		}
+		[Sdk.Hash(-1200252067)]
+		[Sdk.EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+		[Sdk.FieldIndex(2)]
+		public int TrophyId
+		{
+			get { return _TrophyId; }
+			set { _TrophyId = value; }
+		}
+		/// <summary>
+		/// Empty id falls back to "TORMETROGameModesShared.CMNewsLeagueData" with the module option on,
+		/// otherwise to the bare type name.
+		/// </summary>
+		protected virtual CString GetId()
+		{
+			if (((string)__id) == "")
+			{
+				if (GlobalAttributes.DisplayModuleInClassId)
+				{
+					var classAttr = GetType().GetCustomAttribute<Sdk.EbxClassMetaAttribute>();
+					if (classAttr != null && classAttr.Namespace != "")
+					{
+						return classAttr.Namespace + "." + GetType().Name;
+					}
+				}
+				return GetType().Name;
+			}
+			else
+			{
+				return __id;
+			}
+		}
+	}
+}

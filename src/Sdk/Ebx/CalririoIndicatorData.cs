@@ -1,0 +1,149 @@
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Base indicator data that subclasses extend. Its fields end at offset 40, and
+    /// BlockerResistanceIndicatorData starts its own fields at 48.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballPlayerIndicatorsShared")]
+    [global::GuidAttribute("50533494-f16f-0ebf-fce3-eed2b7513d11")]
+    [global::HashAttribute(-1666734512)]
+    public class CalririoIndicatorData : global::DataContainer
+    {
+        protected global::CString @__id;
+        protected bool _IsVisible = false;
+        protected int _PlayerId;
+        protected Sdk.Ebx.CalririoIndicatorTypeEnum _IndicatorType;
+        protected float _OrientationRad;
+        protected int _TargetId;
+
+        /// <summary>
+        /// A transient editor-only Id with index -2, kept out of the numbered field order.
+        /// </summary>
+        [global::IsTransientAttribute()]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public global::CString __Id
+        {
+            get
+            {
+                // Reads through GetId, so an empty stored id still shows a type-derived name.
+                return GetId();
+            }
+
+            set
+            {
+                this.@__id = value;
+            }
+        }
+
+        /// <summary>
+        /// Index order is IndicatorType, OrientationRad, TargetId, PlayerId, IsVisible, while the
+        /// offsets run PlayerId first at 24.
+        /// </summary>
+        [global::HashAttribute(495263778)]
+        [global::EbxFieldMetaAttribute((ushort)24819, 24u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public int PlayerId
+        {
+            get
+            {
+                return _PlayerId;
+            }
+            set
+            {
+                _PlayerId = value;
+            }
+        }
+
+        [global::HashAttribute(1272786547)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 28u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.Ebx.CalririoIndicatorTypeEnum IndicatorType
+        {
+            get
+            {
+                return _IndicatorType;
+            }
+            set
+            {
+                _IndicatorType = value;
+            }
+        }
+
+        /// <summary>
+        /// Going by its name, the orientation is in radians.
+        /// </summary>
+        [global::HashAttribute(-44891176)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float OrientationRad
+        {
+            get
+            {
+                return _OrientationRad;
+            }
+            set
+            {
+                _OrientationRad = value;
+            }
+        }
+
+        [global::HashAttribute(-1715733948)]
+        [global::EbxFieldMetaAttribute((ushort)24819, 36u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int TargetId
+        {
+            get
+            {
+                return _TargetId;
+            }
+            set
+            {
+                _TargetId = value;
+            }
+        }
+
+        [global::HashAttribute(1767847886)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 40u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public bool IsVisible
+        {
+            get
+            {
+                return _IsVisible;
+            }
+            set
+            {
+                _IsVisible = value;
+            }
+        }
+
+        /// <summary>
+        /// With the id equal to "" and module display on, this yields
+        /// "FootballPlayerIndicatorsShared.CalririoIndicatorData", or the subclass name with its own
+        /// namespace. Otherwise it yields the bare type name.
+        /// </summary>
+        protected virtual global::CString GetId()
+        {
+            if (this.@__id == "")
+            {
+                if (global::GlobalAttributes.DisplayModuleInClassId)
+                {
+                    // The attribute is read from the runtime type, so a subclass reports its own
+                    // namespace, and a subclass without the attribute falls back to the bare name.
+                    global::EbxClassMetaAttribute ebxclass = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    if ((object)ebxclass != null && ebxclass.Namespace != "")
+                    {
+                        return (global::CString)(ebxclass.Namespace + "." + GetType().Name);
+                    }
+                }
+                return (global::CString)(GetType().Name);
+            }
+            return @__id;
+        }
+    }
+}

@@ -1,0 +1,61 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Class: CameraControllerBreakpointData
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "CamerasShared")]
+	[global::GuidAttribute("5085e384-daba-2849-a3a4-5f4aa04e2365")]
+	[global::HashAttribute(0x03426397)]
+
+	public class CameraControllerBreakpointData : CameraBreakpointData
+	{
+		/// <summary>
+		/// Field index order (filter 3, ExactNameMatch 4, ComparisonType 5, ConditionProperty 6)
+		/// differs from offset order (0x28, 0x38, 0x34, 0x30). Index and offset are set per field,
+		/// so reordering declarations changes neither.
+		/// </summary>
+		protected CString _ControllerNameFilter;
+		protected CameraControllerBreakpointConditionProperty _ConditionProperty;
+		protected CameraControllerBreakpointComparisonType _ComparisonType;
+		protected bool _ExactNameMatch;
+
+		[global::HashAttribute(-1807775386)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0x28, null, false, (ushort)0x0)]
+		[global::FieldIndexAttribute(3)]
+		public CString ControllerNameFilter
+		{
+			get { return _ControllerNameFilter; }
+			set { _ControllerNameFilter = value; }
+		}
+
+		[global::HashAttribute(0x3cca1a59)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x30, null, false, (ushort)0x0)]
+		[global::FieldIndexAttribute(6)]
+		public CameraControllerBreakpointConditionProperty ConditionProperty
+		{
+			get { return _ConditionProperty; }
+			set { _ConditionProperty = value; }
+		}
+
+		[global::HashAttribute(0x7e3b6531)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x34, null, false, (ushort)0x0)]
+		[global::FieldIndexAttribute(5)]
+		public CameraControllerBreakpointComparisonType ComparisonType
+		{
+			get { return _ComparisonType; }
+			set { _ComparisonType = value; }
+		}
+
+		/// <summary>
+		/// This one-byte bool at 0x38 comes last in the layout even though its field index is 4.
+		/// </summary>
+		[global::HashAttribute(-482605506)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 0x38, null, false, (ushort)0x0)]
+		[global::FieldIndexAttribute(4)]
+		public bool ExactNameMatch
+		{
+			get { return _ExactNameMatch; }
+			set { _ExactNameMatch = value; }
+		}
+	}
+} // Sdk.Ebx

@@ -1,0 +1,63 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Class: CameraControllerCommunicationParameters
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "CamerasShared")]
+	[global::GuidAttribute("fd41b499-3fa2-4780-5cb4-133fb1af4643")]
+	[global::HashAttribute(0x5962d0b4)]
+
+	public class CameraControllerCommunicationParameters
+	{
+		protected CameraControllerCommunicationMode _CommunicationMode;
+		protected uint _CommunicationKeyHash;
+
+		[global::HashAttribute(0x5b993b83)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x0, null, false, (ushort)0x0)]
+		[global::FieldIndexAttribute(0)]
+		public CameraControllerCommunicationMode CommunicationMode
+		{
+			get { return _CommunicationMode; }
+			set { _CommunicationMode = value; }
+		}
+
+		[global::HashAttribute(0x7653e12c)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 0x4, null, false, (ushort)0x0)]
+		[global::FieldIndexAttribute(1)]
+		public uint CommunicationKeyHash
+		{
+			get { return _CommunicationKeyHash; }
+			set { _CommunicationKeyHash = value; }
+		}
+
+		/// <summary>
+		/// This is value equality on both fields. A null or a different type returns false, because
+		/// "is" fails for both.
+		/// </summary>
+		public override bool Equals( object obj ) {
+			if ( !(obj is CameraControllerCommunicationParameters) ) {
+				return false;
+			}
+			var other = (CameraControllerCommunicationParameters)obj;
+			return 
+				this.CommunicationMode == other.CommunicationMode &&
+				this.CommunicationKeyHash == other.CommunicationKeyHash;
+		}
+
+		/// <summary>
+		/// This is an FNV-1a style mix of the same two fields that Equals compares, so equal
+		/// objects hash equally. The offset basis 2166136261 cast to int is -2128831035.
+		/// </summary>
+		public override int GetHashCode() {
+			// Multiplying by 16777619 overflows int on almost every step. The unchecked block lets
+			// it wrap instead of throwing.
+			unchecked	// Overflow is fine, just wrap
+			{
+				int hash = (int)2166136261;
+				hash = (hash * 16777619) ^ CommunicationMode.GetHashCode();
+				hash = (hash * 16777619) ^ CommunicationKeyHash.GetHashCode();
+				return hash;
+			}
+		}
+	}
+} // Sdk.Ebx

@@ -1,0 +1,27 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Class: CameraCullIdControlEntityData
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+	[global::GuidAttribute("b0362162-92b7-95bf-87f9-83265ceea1ff")]
+	[global::HashAttribute(0x4e550b1b)]
+
+	public class CameraCullIdControlEntityData : EntityData
+	{
+		/// <summary>
+		/// This is a single name string at 0x20. It is field index 1, following the base EntityData
+		/// field.
+		/// </summary>
+		protected CString _CullIdName;
+
+		[global::HashAttribute(0x5f7cd63c)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0x20, null, false, (ushort)0x0)]
+		[global::FieldIndexAttribute(1)]
+		public CString CullIdName
+		{
+			get { return _CullIdName; }
+			set { _CullIdName = value; }
+		}
+	}
+} // Sdk.Ebx

@@ -1,0 +1,13 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Class: CameraCutVisibilityTrack
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayTimeline")]
+	[global::GuidAttribute("d2d03629-4574-e8b1-b11f-4db6426d44b2")]
+	[global::HashAttribute(0x163f7506)]
+
+	public class CameraCutVisibilityTrack : TimelineTrack
+	{
+	}
+} // Sdk.Ebx

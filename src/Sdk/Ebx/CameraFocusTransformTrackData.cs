@@ -1,0 +1,44 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Holds a transform pointer at 56 and a float at 64, so the stored order differs from the
+    /// field index order.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "GameplayTimeline")]
+    [global::GuidAttribute("82e245cb-f605-e9e5-86c5-d66a9cfbc74e")]
+    [global::TypeInfoGuidAttribute("e9e5f605-c586-6ad6-9cfb-c74e7eb7e90d")]
+    [global::HashAttribute(-1177072864)]
+    public class CameraFocusTransformTrackData : CameraFocusTrackBaseData {
+        protected global::Sdk.PointerRef _FocusTransform;
+        protected float _DefaultFocusDistance;
+
+        /// <summary>
+        /// Field index 10 places this after DefaultFocusDistance in index order, although its
+        /// offset comes first.
+        /// </summary>
+        [global::HashAttribute(595947866)]
+        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayeredTransformTrackData), false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public global::Sdk.PointerRef FocusTransform {
+            get {
+                return _FocusTransform;
+            }
+            set {
+                _FocusTransform = value;
+            }
+        }
+        /// <summary>
+        /// Index 9 sorts before FocusTransform, yet it is stored 8 bytes later at offset 64.
+        /// </summary>
+        [global::HashAttribute(1532874451)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public float DefaultFocusDistance {
+            get {
+                return _DefaultFocusDistance;
+            }
+            set {
+                _DefaultFocusDistance = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Lens preset: a pointer at 32, two floats at 40 and 44, then a bool at 48.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "GameplaySim")]
+    [global::GuidAttribute("8b503040-b80b-443c-dd0b-d7475456796c")]
+    [global::TypeInfoGuidAttribute("443cb80b-0bdd-47d7-5456-796c39cf799b")]
+    [global::HashAttribute(1879584562)]
+    public class CameraLensPreset : Asset {
+        protected global::Sdk.PointerRef _VisualEnvironment;
+        protected float _DefaultFocalLength;
+        protected float _DefaultAperture;
+        protected bool _EnableLensBreathing;
+
+        /// <summary>
+        /// Field index 4 is the highest here, yet this field has the lowest offset; offsets decide
+        /// the layout, indices do not.
+        /// </summary>
+        [global::HashAttribute(-1884923809)]
+        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(VisualEnvironmentBlueprint), false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public global::Sdk.PointerRef VisualEnvironment {
+            get {
+                return _VisualEnvironment;
+            }
+            set {
+                _VisualEnvironment = value;
+            }
+        }
+        /// <summary>
+        /// A float at offset 40 follows the 8-byte pointer at 32.
+        /// </summary>
+        [global::HashAttribute(-444800749)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float DefaultFocalLength {
+            get {
+                return _DefaultFocalLength;
+            }
+            set {
+                _DefaultFocalLength = value;
+            }
+        }
+        /// <summary>
+        /// Placed 4 bytes after DefaultFocalLength, so the two floats are packed back to back.
+        /// </summary>
+        [global::HashAttribute(-1598457919)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float DefaultAperture {
+            get {
+                return _DefaultAperture;
+            }
+            set {
+                _DefaultAperture = value;
+            }
+        }
+        /// <summary>
+        /// Type code 16547 marks a one-byte bool, also used by FovIsHorizontal at 244 and
+        /// FovInDegrees at 245.
+        /// </summary>
+        [global::HashAttribute(1773651596)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 48u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool EnableLensBreathing {
+            get {
+                return _EnableLensBreathing;
+            }
+            set {
+                _EnableLensBreathing = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace Sdk.Ebx
+{
+    
+    
+    /// <summary>
+    /// No Equals or GetHashCode override, so instances compare by reference, unlike the
+    /// value-compared state records.
+    /// </summary>
+    [System.Runtime.InteropServices.GuidAttribute("b8513e94-1048-0cc8-56cf-3225eba8f8b5")]
+    [global::EbxClassMetaAttribute(((ushort)(49)), 8, 32, "ExampleGameplayShared")]
+    [global::HashAttribute(763379488)]
+    public class CameraMovementActionData : global::Sdk.Ebx.SimpleMovementActionBaseData
+    {
+        
+        protected global::Sdk.Ebx.CameraMovementActionMode _ActionMode;
+        
+        /// <summary>
+        /// Index 2 here; lower indices are not declared in this class.
+        /// </summary>
+        [global::HashAttribute(1484038436)]
+        [global::FieldIndexAttribute(2)]
+        [global::EbxFieldMetaAttribute(((ushort)(16517)), ((uint)(40)), null, false, ((ushort)(0)))]
+        public global::Sdk.Ebx.CameraMovementActionMode ActionMode
+        {
+            get
+            {
+                return this._ActionMode;
+            }
+            set
+            {
+                this._ActionMode = value;
+            }
+        }
+        
+        public CameraMovementActionData()
+        {
+        }
+    }
+}

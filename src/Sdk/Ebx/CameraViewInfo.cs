@@ -1,0 +1,68 @@
+using Sdk;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Layout and field order here must match the engine's binary data; changing offsets, alignment
+    /// or size breaks reading and writing of stored assets.
+    /// </summary>
+    [global::EbxClassMetaAttribute((global::System.UInt16)16418, (global::System.Byte)16, (global::System.UInt16)144, "TormetroUpdateLoopShared")]
+    [global::GuidAttribute("68578717-5d9d-80b7-34a5-f3b527713215")]
+    [global::HashAttribute(1674716052)]
+    public class CameraViewInfo
+    {
+        protected global::Sdk.Mat4 _ViewProjMatrix = new global::Sdk.Mat4();
+        protected global::Sdk.LinearTransform _Transform = new global::Sdk.LinearTransform();
+        protected global::Sdk.Vec2 _Screen = new global::Sdk.Vec2();
+
+        /// <summary>
+        /// Field index sets serialization order, which differs from declaration order: Screen is
+        /// written first, ViewProjMatrix last.
+        /// </summary>
+        [global::HashAttribute(861688380)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.Mat4 ViewProjMatrix
+        {
+            get => _ViewProjMatrix;
+            set => _ViewProjMatrix = value;
+        }
+
+        [global::HashAttribute(-34316162)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)64, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.LinearTransform Transform
+        {
+            get => _Transform;
+            set => _Transform = value;
+        }
+
+        [global::HashAttribute(-408712186)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.Vec2 Screen
+        {
+            get => _Screen;
+            set => _Screen = value;
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is CameraViewInfo))
+                return false;
+            CameraViewInfo rhs = (CameraViewInfo)obj;
+            // Equality uses the == operators of Mat4, LinearTransform and Vec2, so value
+            // comparison depends on those types defining them.
+            return ViewProjMatrix == rhs.ViewProjMatrix && Transform == rhs.Transform && Screen == rhs.Screen;
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-style mix: start from the offset basis times the prime, then xor each field hash
+            // and multiply again; field order changes the result.
+            return ((unchecked((int)2166136261 * 16777619) ^ ViewProjMatrix.GetHashCode()) * 16777619 ^ Transform.GetHashCode()) * 16777619 ^ Screen.GetHashCode();
+        }
+    }
+
+}

@@ -1,0 +1,27 @@
+using Sdk;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)56, "UpdateLoop")]
+    [global::GuidAttribute("7c6b8efd-4be1-f8d0-5a6d-c968c944197c")]
+    [global::HashAttribute(-1133334500)]
+    public class CapabilityUpdatePassSubGraph : global::Sdk.Ebx.UpdatePassSubGraph
+    {
+        /// <summary>
+        /// Initialized to an empty list so a freshly created object serializes an empty array
+        /// instead of null.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> _RequiredCapabilities = new global::System.Collections.Generic.List<global::Sdk.Ebx.Capability>();
+
+        [global::HashAttribute(378390953)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, typeof(global::Sdk.Ebx.Capability), true, (global::System.UInt16)24704)]
+        [global::FieldIndexAttribute(8)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> RequiredCapabilities
+        {
+            get => _RequiredCapabilities;
+            set => _RequiredCapabilities = value;
+        }
+    }
+
+}

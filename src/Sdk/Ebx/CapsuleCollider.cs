@@ -1,0 +1,106 @@
+using Sdk;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// 16-byte aligned value type of 96 bytes; the transform occupies the first 64 bytes.
+    /// </summary>
+    [global::EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)16, (global::System.UInt16)96, "ClothAndHairCommon")]
+    [global::GuidAttribute("1082b036-1aa4-9af9-0de2-05d9313ae983")]
+    [global::HashAttribute(2139273077)]
+    public class CapsuleCollider
+    {
+        protected global::Sdk.LinearTransform _Transform = new global::Sdk.LinearTransform();
+        /// <summary>
+        /// Lists start empty so equality and hashing never meet a null list on a new object.
+        /// </summary>
+        protected global::System.Collections.Generic.List<float> _SkinningJointWeightsSecondEnd = new global::System.Collections.Generic.List<float>();
+        protected global::System.Collections.Generic.List<uint> _SkinningJointIdsSecondEnd = new global::System.Collections.Generic.List<uint>();
+        protected global::System.Collections.Generic.List<uint> _SkinningJointIds = new global::System.Collections.Generic.List<uint>();
+        protected global::System.Collections.Generic.List<float> _SkinningJointWeights = new global::System.Collections.Generic.List<float>();
+        protected float _Radius;
+        protected float _HalfLength;
+
+        [global::HashAttribute(-34316162)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.LinearTransform Transform
+        {
+            get => _Transform;
+            set => _Transform = value;
+        }
+
+        [global::HashAttribute(856983778)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, null, true, (global::System.UInt16)16691)]
+        [global::FieldIndexAttribute(6)]
+        public global::System.Collections.Generic.List<float> SkinningJointWeightsSecondEnd
+        {
+            get => _SkinningJointWeightsSecondEnd;
+            set => _SkinningJointWeightsSecondEnd = value;
+        }
+
+        [global::HashAttribute(1688043727)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)72, null, true, (global::System.UInt16)16643)]
+        [global::FieldIndexAttribute(5)]
+        public global::System.Collections.Generic.List<uint> SkinningJointIdsSecondEnd
+        {
+            get => _SkinningJointIdsSecondEnd;
+            set => _SkinningJointIdsSecondEnd = value;
+        }
+
+        [global::HashAttribute(-1525841093)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)80, null, true, (global::System.UInt16)16643)]
+        [global::FieldIndexAttribute(3)]
+        public global::System.Collections.Generic.List<uint> SkinningJointIds
+        {
+            get => _SkinningJointIds;
+            set => _SkinningJointIds = value;
+        }
+
+        [global::HashAttribute(-126474218)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, null, true, (global::System.UInt16)16691)]
+        [global::FieldIndexAttribute(4)]
+        public global::System.Collections.Generic.List<float> SkinningJointWeights
+        {
+            get => _SkinningJointWeights;
+            set => _SkinningJointWeights = value;
+        }
+
+        [global::HashAttribute(1234192038)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(0)]
+        public float Radius
+        {
+            get => _Radius;
+            set => _Radius = value;
+        }
+
+        [global::HashAttribute(-1555023043)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(2)]
+        public float HalfLength
+        {
+            get => _HalfLength;
+            set => _HalfLength = value;
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is CapsuleCollider))
+                return false;
+            CapsuleCollider rhs = (CapsuleCollider)obj;
+            // Lists compare by reference with ==, so two colliders holding equal but distinct
+            // lists are not equal.
+            return Transform == rhs.Transform && SkinningJointWeightsSecondEnd == rhs.SkinningJointWeightsSecondEnd && SkinningJointIdsSecondEnd == rhs.SkinningJointIdsSecondEnd && SkinningJointIds == rhs.SkinningJointIds && SkinningJointWeights == rhs.SkinningJointWeights && Radius == rhs.Radius && HalfLength == rhs.HalfLength;
+        }
+
+        public override int GetHashCode()
+        {
+            // Lists are cast to object so their reference hash is used, matching the reference
+            // equality above; floats use their own hash.
+            return ((((((unchecked((int)2166136261 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ ((object)SkinningJointWeightsSecondEnd).GetHashCode()) * 16777619 ^ ((object)SkinningJointIdsSecondEnd).GetHashCode()) * 16777619 ^ ((object)SkinningJointIds).GetHashCode()) * 16777619 ^ ((object)SkinningJointWeights).GetHashCode()) * 16777619 ^ Radius.GetHashCode()) * 16777619 ^ HalfLength.GetHashCode();
+        }
+    }
+
+}

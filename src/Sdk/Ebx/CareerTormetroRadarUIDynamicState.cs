@@ -1,0 +1,156 @@
+using Sdk;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Declared size 272 with 16-byte alignment, yet fields run to offset 300; the offsets, not the
+    /// size, place each field.
+    /// </summary>
+    [global::EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)16, (global::System.UInt16)272, "TORMETROGameModes")]
+    [global::GuidAttribute("0fb417ed-27ec-ab62-6226-c4a31b9c5f23")]
+    [global::HashAttribute(-62956533)]
+    public class CareerTormetroRadarUIDynamicState
+    {
+        protected global::Sdk.PointerRef _CareerRadarFrameData;
+        protected int _PenaltyBallColorSuccess;
+        protected int _PenaltyViewColor;
+        protected int _FrameDataCounter;
+        protected int _PitchColor;
+        protected int _PrimaryUserSide;
+        protected int _ThemeId;
+        protected int _BackingColor;
+        protected int _GoalColor;
+        protected int _PenaltyBallColorFail;
+        protected ushort _FieldFlagChanged0;
+        /// <summary>
+        /// Embedded layout data at offset 0 fills everything before the frame pointer at 256.
+        /// </summary>
+        protected global::Sdk.Ebx.RimeBaseLayoutData _BaseLayoutData = new global::Sdk.Ebx.RimeBaseLayoutData();
+
+        [global::HashAttribute(1595168748)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)34, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.Ebx.RimeBaseLayoutData BaseLayoutData
+        {
+            get => _BaseLayoutData;
+            set => _BaseLayoutData = value;
+        }
+
+        [global::HashAttribute(438373427)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)256, typeof(global::Sdk.Ebx.CareerRadarFrame), false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(9)]
+        public global::Sdk.PointerRef CareerRadarFrameData
+        {
+            get => _CareerRadarFrameData;
+            set => _CareerRadarFrameData = value;
+        }
+
+        [global::HashAttribute(2092576992)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)264, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(6)]
+        public int PenaltyBallColorSuccess
+        {
+            get => _PenaltyBallColorSuccess;
+            set => _PenaltyBallColorSuccess = value;
+        }
+
+        [global::HashAttribute(-1426217415)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)268, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(5)]
+        public int PenaltyViewColor
+        {
+            get => _PenaltyViewColor;
+            set => _PenaltyViewColor = value;
+        }
+
+        [global::HashAttribute(994999974)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)272, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(10)]
+        public int FrameDataCounter
+        {
+            get => _FrameDataCounter;
+            set => _FrameDataCounter = value;
+        }
+
+        [global::HashAttribute(36530653)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)276, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(3)]
+        public int PitchColor
+        {
+            get => _PitchColor;
+            set => _PitchColor = value;
+        }
+
+        [global::HashAttribute(-262633596)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)280, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(1)]
+        public int PrimaryUserSide
+        {
+            get => _PrimaryUserSide;
+            set => _PrimaryUserSide = value;
+        }
+
+        [global::HashAttribute(-170968421)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)284, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(8)]
+        public int ThemeId
+        {
+            get => _ThemeId;
+            set => _ThemeId = value;
+        }
+
+        [global::HashAttribute(-1899405804)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)288, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(2)]
+        public int BackingColor
+        {
+            get => _BackingColor;
+            set => _BackingColor = value;
+        }
+
+        [global::HashAttribute(-2065032683)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)292, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(4)]
+        public int GoalColor
+        {
+            get => _GoalColor;
+            set => _GoalColor = value;
+        }
+
+        [global::HashAttribute(2096940015)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)296, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(7)]
+        public int PenaltyBallColorFail
+        {
+            get => _PenaltyBallColorFail;
+            set => _PenaltyBallColorFail = value;
+        }
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16611, (global::System.UInt32)300, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(11)]
+        public ushort FieldFlagChanged0
+        {
+            get => _FieldFlagChanged0;
+            set => _FieldFlagChanged0 = value;
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is CareerTormetroRadarUIDynamicState))
+                return false;
+            CareerTormetroRadarUIDynamicState rhs = (CareerTormetroRadarUIDynamicState)obj;
+            // Every field takes part in equality, including the flag word and the frame pointer.
+            return BaseLayoutData == rhs.BaseLayoutData && CareerRadarFrameData == rhs.CareerRadarFrameData && PenaltyBallColorSuccess == rhs.PenaltyBallColorSuccess && PenaltyViewColor == rhs.PenaltyViewColor && FrameDataCounter == rhs.FrameDataCounter && PitchColor == rhs.PitchColor && PrimaryUserSide == rhs.PrimaryUserSide && ThemeId == rhs.ThemeId && BackingColor == rhs.BackingColor && GoalColor == rhs.GoalColor && PenaltyBallColorFail == rhs.PenaltyBallColorFail && FieldFlagChanged0 == rhs.FieldFlagChanged0;
+        }
+
+        public override int GetHashCode()
+        {
+            // Mixes fields in declaration order; reordering the terms changes every stored hash
+            // value.
+            return (((((((((((unchecked((int)2166136261 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ CareerRadarFrameData.GetHashCode()) * 16777619 ^ PenaltyBallColorSuccess.GetHashCode()) * 16777619 ^ PenaltyViewColor.GetHashCode()) * 16777619 ^ FrameDataCounter.GetHashCode()) * 16777619 ^ PitchColor.GetHashCode()) * 16777619 ^ PrimaryUserSide.GetHashCode()) * 16777619 ^ ThemeId.GetHashCode()) * 16777619 ^ BackingColor.GetHashCode()) * 16777619 ^ GoalColor.GetHashCode()) * 16777619 ^ PenaltyBallColorFail.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+        }
+    }
+
+}

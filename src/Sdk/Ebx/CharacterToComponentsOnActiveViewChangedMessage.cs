@@ -1,0 +1,14 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Type: Class
+    /// <br/>Alignment: 8
+    /// <br/>Flags: 16418
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameShared")]
+    [global::GuidAttribute("03d059a4-15db-7c01-d729-6faa0477ecdd")]
+    [global::HashAttribute(-639236201)]
+    public class CharacterToComponentsOnActiveViewChangedMessage
+    {
+    }
+}

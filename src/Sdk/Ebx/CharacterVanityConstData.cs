@@ -1,0 +1,293 @@
+namespace Sdk.Ebx {
+    using System.Collections.Generic;
+    /// <ebx name="FootballShared/CharacterVanityConstData" guid="4c2ecd2f-b1ec-7b8d-0467-b6c1883f8b91" type="Class">
+    /// <description>
+    /// Asset that holds cosmetic/vanity data about a defined character.
+    /// </description>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+    [global::GuidAttribute("91451f5b-cd2f-4c2e-ecb1-8d7b0467b6c1")]
+    [global::TypeInfoGuidAttribute("4c2ecd2f-b1ec-7b8d-0467-b6c1883f8b91")]
+    [global::HashAttribute(-356133305)]
+    public class CharacterVanityConstData : global::Sdk.Ebx.Asset {
+        
+        #region -- Properties --
+        [global::HashAttribute(1545169787)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 32, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public CString AvatarInstanceId {
+            get {
+                return this._AvatarInstanceId;
+            }
+            set {
+                this._AvatarInstanceId = value;
+            }
+        }
+        
+        /// <summary>
+        /// Reference to a CharacterLoadoutConstData, whose PartInstances give the parts of the
+        /// combined look.
+        /// </summary>
+        [global::HashAttribute(1427963995)]
+        [global::EbxFieldMetaAttribute((ushort)49, 88, typeof(global::Sdk.Ebx.CharacterLoadoutConstData), false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public global::Sdk.PointerRef CombinedLoadout {
+            get {
+                return this._CombinedLoadout;
+            }
+            set {
+                this._CombinedLoadout = value;
+            }
+        }
+        
+        /// <summary>
+        /// ContainerId is field index 1 but lives at offset 104; offsets and indices are
+        /// independent.
+        /// </summary>
+        [global::HashAttribute(-62991437)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 104, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint ContainerId {
+            get {
+                return this._ContainerId;
+            }
+            set {
+                this._ContainerId = value;
+            }
+        }
+        
+        /// <summary>
+        /// Array of strings, flagged as an array in the metadata and holding element type 8307, the
+        /// same type code used by the single CString fields.
+        /// </summary>
+        [global::HashAttribute(-1549309454)]
+        [global::EbxFieldMetaAttribute((ushort)68, 40, null, true, (ushort)8307)]
+        [global::FieldIndexAttribute(19)]
+        public List<CString> CulledRegions {
+            get {
+                return this._CulledRegions;
+            }
+            set {
+                this._CulledRegions = value;
+            }
+        }
+        
+        [global::HashAttribute(975773265)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 96, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public CString AssetName {
+            get {
+                return this._AssetName;
+            }
+            set {
+                this._AssetName = value;
+            }
+        }
+        
+        /// <summary>
+        /// Byte fields pack offsets 112 through 118 one after another; adding a byte field needs a
+        /// free offset that does not overlap the ushorts at 108 and 110.
+        /// </summary>
+        [global::HashAttribute(-540914842)]
+        [global::EbxFieldMetaAttribute((ushort)24771, 117, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public byte SkinTone {
+            get {
+                return this._SkinTone;
+            }
+            set {
+                this._SkinTone = value;
+            }
+        }
+        
+        [global::HashAttribute(1337071999)]
+        [global::EbxFieldMetaAttribute((ushort)24803, 110, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public ushort TeamId {
+            get {
+                return this._TeamId;
+            }
+            set {
+                this._TeamId = value;
+            }
+        }
+        
+        [global::HashAttribute(428983313)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 48, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public CString TeamAssetName {
+            get {
+                return this._TeamAssetName;
+            }
+            set {
+                this._TeamAssetName = value;
+            }
+        }
+        
+        [global::HashAttribute(-65796468)]
+        [global::EbxFieldMetaAttribute((ushort)24771, 114, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public byte BodyType {
+            get {
+                return this._BodyType;
+            }
+            set {
+                this._BodyType = value;
+            }
+        }
+        
+        [global::HashAttribute(1622403242)]
+        [global::EbxFieldMetaAttribute((ushort)24771, 112, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public byte CharacterType {
+            get {
+                return this._CharacterType;
+            }
+            set {
+                this._CharacterType = value;
+            }
+        }
+        
+        [global::HashAttribute(1914657403)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 56, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public CString FirstName {
+            get {
+                return this._FirstName;
+            }
+            set {
+                this._FirstName = value;
+            }
+        }
+        
+        [global::HashAttribute(-1640637847)]
+        [global::EbxFieldMetaAttribute((ushort)24771, 116, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public byte AvatarType {
+            get {
+                return this._AvatarType;
+            }
+            set {
+                this._AvatarType = value;
+            }
+        }
+        
+        [global::HashAttribute(-1850163203)]
+        [global::EbxFieldMetaAttribute((ushort)24771, 115, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public byte GenericHead {
+            get {
+                return this._GenericHead;
+            }
+            set {
+                this._GenericHead = value;
+            }
+        }
+        
+        [global::HashAttribute(670798938)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 80, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public CString GenericHeadAssetName {
+            get {
+                return this._GenericHeadAssetName;
+            }
+            set {
+                this._GenericHeadAssetName = value;
+            }
+        }
+        
+        /// <summary>
+        /// Stored in one byte, so heights above 255 inches cannot be represented.
+        /// </summary>
+        [global::HashAttribute(730058166)]
+        [global::EbxFieldMetaAttribute((ushort)24771, 118, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public byte HeightInches {
+            get {
+                return this._HeightInches;
+            }
+            set {
+                this._HeightInches = value;
+            }
+        }
+        
+        /// <summary>
+        /// One byte, so numbers range 0 through 255 with no check against a smaller jersey range.
+        /// </summary>
+        [global::HashAttribute(957709758)]
+        [global::EbxFieldMetaAttribute((ushort)24771, 113, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public byte JerseyNumber {
+            get {
+                return this._JerseyNumber;
+            }
+            set {
+                this._JerseyNumber = value;
+            }
+        }
+        
+        [global::HashAttribute(679509184)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 72, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public CString LastName {
+            get {
+                return this._LastName;
+            }
+            set {
+                this._LastName = value;
+            }
+        }
+        
+        [global::HashAttribute(662117975)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 64, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public CString VanityTag {
+            get {
+                return this._VanityTag;
+            }
+            set {
+                this._VanityTag = value;
+            }
+        }
+        
+        /// <summary>
+        /// Two bytes, so weights range 0 through 65535 pounds.
+        /// </summary>
+        [global::HashAttribute(1859552729)]
+        [global::EbxFieldMetaAttribute((ushort)24803, 108, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public ushort WeightPounds {
+            get {
+                return this._WeightPounds;
+            }
+            set {
+                this._WeightPounds = value;
+            }
+        }
+        #endregion
+        
+        #region -- Fields --
+        protected CString _AvatarInstanceId;
+        /// <summary>
+        /// Starts as an empty list so a fresh asset writes an empty array instead of a null.
+        /// </summary>
+        protected List<CString> _CulledRegions = new List<CString>();
+        protected CString _TeamAssetName;
+        protected CString _FirstName;
+        protected CString _VanityTag;
+        protected CString _LastName;
+        protected CString _GenericHeadAssetName;
+        protected global::Sdk.PointerRef _CombinedLoadout;
+        protected CString _AssetName;
+        protected uint _ContainerId;
+        protected ushort _WeightPounds;
+        protected ushort _TeamId;
+        protected byte _CharacterType;
+        protected byte _JerseyNumber;
+        protected byte _BodyType;
+        protected byte _GenericHead;
+        protected byte _AvatarType;
+        protected byte _SkinTone;
+        protected byte _HeightInches;
+        #endregion
+    }
+}

@@ -1,0 +1,90 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// A 16-byte-aligned value record: the transform fills 0 to 63, the pointer sits at 64, and the
+    /// three bools at 72 to 74.
+    /// </summary>
+    [global::EbxClassMeta(32, 16, 80, "TORMETROGameModesShared")]
+    [global::GuidAttribute("9382f27f-fc3a-fcd6-f9f4-1610ab14d0e9")]
+    [global::TypeInfoGuidAttribute("fcd6fc3a-f4f9-1016-ab14-d0e992fabfef")]
+    [global::HashAttribute(430745988)]
+    public class CharacterVisualizationInfo
+    {
+        protected LinearTransform _Transform = new LinearTransform();
+        protected PointerRef _PlayerInitData;
+        protected bool _IsEnabled;
+        protected bool _IsVisible;
+        protected bool _EnableVfx;
+
+        [global::HashAttribute(-34316162)]
+        [global::EbxFieldMetaAttribute(32, 0, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public LinearTransform Transform
+        {
+            get { return _Transform; }
+            set { _Transform = value; }
+        }
+
+        /// <summary>
+        /// Type code 49 marks a pointer; the type argument names what it points to.
+        /// </summary>
+        [global::HashAttribute(-1737484234)]
+        [global::EbxFieldMetaAttribute(49, 64, typeof(TormetroPlayerInitData), false, 0)]
+        [global::FieldIndexAttribute(4)]
+        public PointerRef PlayerInitData
+        {
+            get { return _PlayerInitData; }
+            set { _PlayerInitData = value; }
+        }
+
+        [global::HashAttribute(1006933623)]
+        [global::EbxFieldMetaAttribute(16547, 72, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public bool IsEnabled
+        {
+            get { return _IsEnabled; }
+            set { _IsEnabled = value; }
+        }
+
+        [global::HashAttribute(-1532746847)]
+        [global::EbxFieldMetaAttribute(16547, 73, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public bool IsVisible
+        {
+            get { return _IsVisible; }
+            set { _IsVisible = value; }
+        }
+
+        [global::HashAttribute(-929451629)]
+        [global::EbxFieldMetaAttribute(16547, 74, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public bool EnableVfx
+        {
+            get { return _EnableVfx; }
+            set { _EnableVfx = value; }
+        }
+        /// <summary>
+        /// Transform is compared by reference, so two equal but separate transforms make the
+        /// records unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is CharacterVisualizationInfo)) return false;
+            CharacterVisualizationInfo o = (CharacterVisualizationInfo)obj;
+            return (object)this.Transform == (object)o.Transform && this.PlayerInitData == (object)o.PlayerInitData && this.IsEnabled == o.IsEnabled && this.IsVisible == o.IsVisible && this.EnableVfx == o.EnableVfx;
+        }
+
+        /// <summary>
+        /// Same FNV-style chain as the other records, folding in each field in declaration order;
+        /// Transform must not be null here.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261 * 16777619) ^ this.Transform.GetHashCode();
+            hash = (hash * 16777619) ^ this.PlayerInitData.GetHashCode();
+            hash = (hash * 16777619) ^ this.IsEnabled.GetHashCode();
+            hash = (hash * 16777619) ^ this.IsVisible.GetHashCode();
+            return (hash * 16777619) ^ this.EnableVfx.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace Sdk.Ebx {
+    /// <ebx name="FootballShared/CheckDropDepthOverrideNodeData" guid="68b9b801-c741-6dbb-3da6-d131cdc4bfa5" type="Class">
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [global::GuidAttribute("510a39bc-b801-68b9-41c7-bb6d3da6d131")]
+    [global::TypeInfoGuidAttribute("68b9b801-c741-6dbb-3da6-d131cdc4bfa5")]
+    [global::HashAttribute(-62525841)]
+    public class CheckDropDepthOverrideNodeData : global::Sdk.Ebx.FootballAttributeNodeData {
+        
+        #region -- Properties --
+        /// <summary>
+        /// Identifies a float slot on the blackboard rather than holding the depth itself, so the
+        /// value is read from the blackboard at run time.
+        /// </summary>
+        [global::HashAttribute(-1843226080)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public global::Sdk.Ebx.BlackboardFloatId DropDepthOverride {
+            get {
+                return this._DropDepthOverride;
+            }
+            set {
+                this._DropDepthOverride = value;
+            }
+        }
+        #endregion
+        
+        #region -- Fields --
+        protected global::Sdk.Ebx.BlackboardFloatId _DropDepthOverride;
+        #endregion
+    }
+}

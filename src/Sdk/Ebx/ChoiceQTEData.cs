@@ -1,0 +1,127 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Field declaration order differs from the offsets in the field metadata; the serializer reads
+    /// each value at its metadata offset, so reordering these declarations changes nothing on disk
+    /// but editing an offset does.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "FootballShared")]
+    [global::GuidAttribute("3da5c696-fc7e-c56e-1e16-13d635a12e73")]
+    [global::HashAttribute(895893045)]
+    public class ChoiceQTEData {
+        protected CString _ButtonText2;
+        protected CString _ButtonText1;
+        protected CString _PreLabelText2;
+        protected CString _PreLabelText1;
+        protected Vec2 _ButtonPosition1 = new Vec2();
+        protected Vec2 _ButtonPosition2 = new Vec2();
+        protected QTEButton _Button1;
+        protected QTEButton _Button2;
+        protected bool _WaitForever;
+        [global::HashAttribute(-1741761247)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public CString ButtonText2 {
+            get { return _ButtonText2; }
+            set { _ButtonText2 = value; }
+        }
+        [global::HashAttribute(-969263556)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public CString ButtonText1 {
+            get { return _ButtonText1; }
+            set { _ButtonText1 = value; }
+        }
+        [global::HashAttribute(-1356752130)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public CString PreLabelText2 {
+            get { return _PreLabelText2; }
+            set { _PreLabelText2 = value; }
+        }
+        [global::HashAttribute(-1663168993)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 24u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public CString PreLabelText1 {
+            get { return _PreLabelText1; }
+            set { _PreLabelText1 = value; }
+        }
+        [global::HashAttribute(1809371363)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Vec2 ButtonPosition1 {
+            get { return _ButtonPosition1; }
+            set { _ButtonPosition1 = value; }
+        }
+        [global::HashAttribute(-1182214095)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public Vec2 ButtonPosition2 {
+            get { return _ButtonPosition2; }
+            set { _ButtonPosition2 = value; }
+        }
+        [global::HashAttribute(1392658902)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public QTEButton Button1 {
+            get { return _Button1; }
+            set { _Button1 = value; }
+        }
+        [global::HashAttribute(4095464)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 52u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public QTEButton Button2 {
+            get { return _Button2; }
+            set { _Button2 = value; }
+        }
+        [global::HashAttribute(-1971178128)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 56u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public bool WaitForever {
+            get { return _WaitForever; }
+            set { _WaitForever = value; }
+        }
+        public ChoiceQTEData() {
+        }
+        /// <summary>
+        /// Strings compare by value through the string cast, but the two Vec2 positions compare by
+        /// reference through the object cast, so two copies with equal coordinates are not equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is ChoiceQTEData)) return false;
+            var inst = (ChoiceQTEData)obj;
+            // Button1 and Button2 are compared with Equals, so QTEButton's own equality decides
+            // these two terms.
+            return (string)this.ButtonText2 == (string)inst.ButtonText2 && (string)this.ButtonText1 == (string)inst.ButtonText1 && (string)this.PreLabelText2 == (string)inst.PreLabelText2 && (string)this.PreLabelText1 == (string)inst.PreLabelText1 && (object)this.ButtonPosition1 == (object)inst.ButtonPosition1 && (object)this.ButtonPosition2 == (object)inst.ButtonPosition2 && this.Button1.Equals(inst.Button1) && this.Button2.Equals(inst.Button2) && this.WaitForever.Equals(inst.WaitForever);
+        }
+        /// <summary>
+        /// FNV-style mixing: start from the offset basis, then multiply by the prime and xor in
+        /// each field's hash, in the same field order Equals uses.
+        /// </summary>
+        public override int GetHashCode() {
+            int pseudo_random_weyl_code = unchecked((int)0x811C9DC5u);
+            pseudo_random_weyl_code *= 0x1000193;
+            // A null CString would throw here, while Equals tolerates null through the string
+            // cast; set the text fields before hashing.
+            pseudo_random_weyl_code ^= this.ButtonText2.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.ButtonText1.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.PreLabelText2.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.PreLabelText1.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            // Vec2 hash may be value-based while Equals compares by reference, so equal hashes do
+            // not imply equal instances.
+            pseudo_random_weyl_code ^= this.ButtonPosition1.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.ButtonPosition2.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.Button1.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.Button2.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.WaitForever.GetHashCode();
+            return pseudo_random_weyl_code;
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [global::GuidAttribute("2626f4a2-44b3-c1db-8b70-2742fdbb53a0")]
+    [global::HashAttribute(2090252753)]
+    public class ChoiceTraitDeltas {
+        /// <summary>
+        /// Starts as an empty list so callers can append without a null check; the setter may still
+        /// put null back.
+        /// </summary>
+        protected System.Collections.Generic.List<int> _TraitDeltas = new System.Collections.Generic.List<int>();
+        [global::HashAttribute(467312166)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)24819)]
+        [global::FieldIndexAttribute(0)]
+        public System.Collections.Generic.List<int> TraitDeltas {
+            get { return _TraitDeltas; }
+            set { _TraitDeltas = value; }
+        }
+        public ChoiceTraitDeltas() {
+        }
+        /// <summary>
+        /// The list is compared by reference, so two instances holding separate lists with
+        /// identical deltas are unequal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is ChoiceTraitDeltas)) return false;
+            var inst = (ChoiceTraitDeltas)obj;
+            return (object)this.TraitDeltas == (object)inst.TraitDeltas;
+        }
+        /// <summary>
+        /// Uses the list's reference hash, consistent with the reference comparison in Equals; a
+        /// null list throws here.
+        /// </summary>
+        public override int GetHashCode() {
+            int pseudo_random_weyl_code = unchecked((int)0x811C9DC5u);
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.TraitDeltas.GetHashCode();
+            return pseudo_random_weyl_code;
+        }
+    }
+}

@@ -1,0 +1,44 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Same shape as the 5v5 selection plus a stadium id. The extra int at 32 pushes SceneEnumId to
+    /// 36.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [global::GuidAttribute("efe94a08-5a1f-1214-6290-544e18057029")]
+    [global::TypeInfoGuidAttribute("12145a1f-9062-4e54-1805-70294b1715be")]
+    [global::HashAttribute(1745351064)]
+    public class CinematicPrematchIntroSelectionEntityData : EntityData {
+        
+        protected int _StadiumId;
+
+        protected SceneEnum _SceneEnumId;
+
+        /// <summary>
+        /// Carries the same hash as StadiumId on the main-menu selection, so both resolve to one
+        /// field name.
+        /// </summary>
+        [global::HashAttribute(544744097)]
+        [global::EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(1)]
+        public int StadiumId {
+            get {
+                return this._StadiumId;
+            }
+            set {
+                this._StadiumId = value;
+            }
+        }
+
+        [global::HashAttribute(-2063883455)]
+        [global::EbxFieldMetaAttribute(((ushort)(16517)), 36U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(2)]
+        public SceneEnum SceneEnumId {
+            get {
+                return this._SceneEnumId;
+            }
+            set {
+                this._SceneEnumId = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,95 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Chooses a sizzle sequence for a focus team. It references the team list and a cinematic
+    /// instance.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TORMETROGameModesShared")]
+    [global::GuidAttribute("832bd3de-acee-0ae5-2650-bcaa3c2ff8f4")]
+    [global::TypeInfoGuidAttribute("0ae5acee-5026-aabc-3c2f-f8f43cf5de0a")]
+    [global::HashAttribute(1936921526)]
+    public class CinematicPrematchSizzleTeamSelectionEntityData : EntityData {
+        
+        protected global::Sdk.PointerRef _TeamSelectList;
+
+        protected global::Sdk.PointerRef _CinematicInstance;
+
+        protected SizzleSequenceTypes _SelectedSequenceType;
+
+        protected int _FocusTeam;
+
+        protected bool _IsWomensMatch;
+
+        /// <summary>
+        /// Typed as a pointer to CinematicPrematchSizzleTeamList; it carries FieldIndex 5 even
+        /// though it is stored first.
+        /// </summary>
+        [global::HashAttribute(-1505144631)]
+        [global::EbxFieldMetaAttribute(((ushort)(49)), 32U, typeof(CinematicPrematchSizzleTeamList), false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(5)]
+        public global::Sdk.PointerRef TeamSelectList {
+            get {
+                return this._TeamSelectList;
+            }
+            set {
+                this._TeamSelectList = value;
+            }
+        }
+
+        /// <summary>
+        /// The second eight-byte pointer, at offset 40, so the enum lands at 48.
+        /// </summary>
+        [global::HashAttribute(84705294)]
+        [global::EbxFieldMetaAttribute(((ushort)(49)), 40U, typeof(CinematicInstance), false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.PointerRef CinematicInstance {
+            get {
+                return this._CinematicInstance;
+            }
+            set {
+                this._CinematicInstance = value;
+            }
+        }
+
+        [global::HashAttribute(506696770)]
+        [global::EbxFieldMetaAttribute(((ushort)(16517)), 48U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(2)]
+        public SizzleSequenceTypes SelectedSequenceType {
+            get {
+                return this._SelectedSequenceType;
+            }
+            set {
+                this._SelectedSequenceType = value;
+            }
+        }
+
+        /// <summary>
+        /// A four-byte int at 52, right after the four-byte enum at 48.
+        /// </summary>
+        [global::HashAttribute(-196415394)]
+        [global::EbxFieldMetaAttribute(((ushort)(16627)), 52U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(3)]
+        public int FocusTeam {
+            get {
+                return this._FocusTeam;
+            }
+            set {
+                this._FocusTeam = value;
+            }
+        }
+
+        /// <summary>
+        /// Same hash as IsWomensMatch on the team selection entry, so both map to one field name.
+        /// </summary>
+        [global::HashAttribute(71640573)]
+        [global::EbxFieldMetaAttribute(((ushort)(16547)), 56U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(4)]
+        public bool IsWomensMatch {
+            get {
+                return this._IsWomensMatch;
+            }
+            set {
+                this._IsWomensMatch = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,84 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A small 12-byte value entry aligned to four: two four-byte enums at 0 and 4, and a bool at
+    /// 8.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)12, "TORMETROGameModesShared")]
+    [global::GuidAttribute("f98ea3c0-9758-c5ca-919d-a4ea81987d9f")]
+    [global::TypeInfoGuidAttribute("c5ca9758-9d91-eaa4-8198-7d9f91632e8a")]
+    [global::HashAttribute(1171645604)]
+    public class CinematicPrematchSizzleTeamSelectionEntry {
+        
+        protected SizzleSequenceTypes _SequenceType;
+
+        protected CinematicSizzle_TeamSide _TeamA;
+
+        protected bool _IsWomensMatch;
+
+        [global::HashAttribute(-994246091)]
+        [global::EbxFieldMetaAttribute(((ushort)(16517)), 0U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(0)]
+        public SizzleSequenceTypes SequenceType {
+            get {
+                return this._SequenceType;
+            }
+            set {
+                this._SequenceType = value;
+            }
+        }
+
+        [global::HashAttribute(-723279482)]
+        [global::EbxFieldMetaAttribute(((ushort)(16517)), 4U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(1)]
+        public CinematicSizzle_TeamSide TeamA {
+            get {
+                return this._TeamA;
+            }
+            set {
+                this._TeamA = value;
+            }
+        }
+
+        [global::HashAttribute(71640573)]
+        [global::EbxFieldMetaAttribute(((ushort)(16547)), 8U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(2)]
+        public bool IsWomensMatch {
+            get {
+                return this._IsWomensMatch;
+            }
+            set {
+                this._IsWomensMatch = value;
+            }
+        }
+        
+        /// <summary>
+        /// Equality over all three fields, so two entries with the same values compare equal
+        /// whether or not they are the same instance.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (((obj == null) 
+                        || !(obj is CinematicPrematchSizzleTeamSelectionEntry))) {
+                return false;
+            }
+            CinematicPrematchSizzleTeamSelectionEntry other = ((CinematicPrematchSizzleTeamSelectionEntry)(obj));
+            return ((this.SequenceType == other.SequenceType) 
+                        && ((this.TeamA == other.TeamA) 
+                        && (this.IsWomensMatch == other.IsWomensMatch)));
+        }
+        
+        /// <summary>
+        /// Hashes the same three fields that Equals compares, so entries that are equal also hash
+        /// equally. The mixing matches the FNV pattern used on the cinematic entry.
+        /// </summary>
+        public override int GetHashCode() {
+            int hash = unchecked((int)(2166136261));
+            hash = ((hash * 16777619) 
+                        ^ this.SequenceType.GetHashCode());
+            hash = ((hash * 16777619) 
+                        ^ this.TeamA.GetHashCode());
+            hash = ((hash * 16777619) 
+                        ^ this.IsWomensMatch.GetHashCode());
+            return hash;
+        }
+    }
+}

@@ -1,0 +1,60 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
+    [global::GuidAttribute("6f3360ee-603e-9731-3796-a04f8be5b946")]
+    [global::HashAttribute(1129725419)]
+    public class ClassAbilitySlotDefinition {
+        protected CString _Description;
+        protected CString _Name;
+        /// <summary>
+        /// Index is declared last but stored at offset 16 after the two string fields, with field
+        /// index 0.
+        /// </summary>
+        protected uint _Index;
+        [global::HashAttribute(1874231661)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public CString Description {
+            get { return _Description; }
+            set { _Description = value; }
+        }
+        [global::HashAttribute(1835484523)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public CString Name {
+            get { return _Name; }
+            set { _Name = value; }
+        }
+        [global::HashAttribute(891801661)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public uint Index {
+            get { return _Index; }
+            set { _Index = value; }
+        }
+        public ClassAbilitySlotDefinition() {
+        }
+        /// <summary>
+        /// Description and Name compare by string value, so a null and a null match; Index compares
+        /// by value.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is ClassAbilitySlotDefinition)) return false;
+            var inst = (ClassAbilitySlotDefinition)obj;
+            return (string)this.Description == (string)inst.Description && (string)this.Name == (string)inst.Name && this.Index.Equals(inst.Index);
+        }
+        /// <summary>
+        /// Hashes fields in the same order Equals compares them; a null Description or Name throws
+        /// here although Equals accepts it.
+        /// </summary>
+        public override int GetHashCode() {
+            int pseudo_random_weyl_code = unchecked((int)0x811C9DC5u);
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.Description.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.Name.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.Index.GetHashCode();
+            return pseudo_random_weyl_code;
+        }
+    }
+}

@@ -1,0 +1,72 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
+    [global::GuidAttribute("cda78440-9b8a-1692-5308-adb4a8c5fbdf")]
+    [global::HashAttribute(-1917729999)]
+    public class ClassBodyTypeDefinition {
+        /// <summary>
+        /// All three lists start empty so entries can be added at once; replacing them through a
+        /// setter can leave null.
+        /// </summary>
+        protected System.Collections.Generic.List<AttributeWeights> _KeyRatings = new System.Collections.Generic.List<AttributeWeights>();
+        protected System.Collections.Generic.List<Rating> _Ratings = new System.Collections.Generic.List<Rating>();
+        /// <summary>
+        /// Entries are pointer references whose target type, per the metadata, is Animation.
+        /// </summary>
+        protected System.Collections.Generic.List<Sdk.PointerRef> _UniqueAnimations = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected AvatarBodyType _BodyType;
+        [global::HashAttribute(-1331303754)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.AttributeWeights), true, (ushort)16418)]
+        [global::FieldIndexAttribute(3)]
+        public System.Collections.Generic.List<AttributeWeights> KeyRatings {
+            get { return _KeyRatings; }
+            set { _KeyRatings = value; }
+        }
+        [global::HashAttribute(-1281470380)]
+        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.Rating), true, (ushort)34)]
+        [global::FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<Rating> Ratings {
+            get { return _Ratings; }
+            set { _Ratings = value; }
+        }
+        [global::HashAttribute(1605284740)]
+        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.Animation), true, (ushort)49)]
+        [global::FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<Sdk.PointerRef> UniqueAnimations {
+            get { return _UniqueAnimations; }
+            set { _UniqueAnimations = value; }
+        }
+        [global::HashAttribute(-65796468)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 24u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public AvatarBodyType BodyType {
+            get { return _BodyType; }
+            set { _BodyType = value; }
+        }
+        public ClassBodyTypeDefinition() {
+        }
+        /// <summary>
+        /// The three lists are compared by reference, so separately built lists with identical
+        /// contents make instances unequal; only BodyType compares by value.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is ClassBodyTypeDefinition)) return false;
+            var inst = (ClassBodyTypeDefinition)obj;
+            return (object)this.KeyRatings == (object)inst.KeyRatings && (object)this.Ratings == (object)inst.Ratings && (object)this.UniqueAnimations == (object)inst.UniqueAnimations && this.BodyType.Equals(inst.BodyType);
+        }
+        /// <summary>
+        /// List hashes are reference-based, matching Equals; a null list throws here.
+        /// </summary>
+        public override int GetHashCode() {
+            int pseudo_random_weyl_code = unchecked((int)0x811C9DC5u);
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.KeyRatings.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.Ratings.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.UniqueAnimations.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.BodyType.GetHashCode();
+            return pseudo_random_weyl_code;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using Sdk;
+using Sdk.Ebx;
+using System;
+using System.Text.Json;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Reader entity in TORMETROGameModes; it declares no fields beyond Entity.
+    /// </summary>
+    [EbxClassMetaAttribute((System.UInt16)0x0031, (System.Byte)0x04, (System.UInt16)0x0000, "TORMETROGameModes")]
+    [GuidAttribute("23170700-6929-ce93-7cfa-0b5605f32511")]
+    [HashAttribute(839562176)]
+    public class ClientTournamentDataReaderEntity : Entity
+    {
+    }
+}

@@ -1,0 +1,88 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Field order is set by the field index values; the layout comes from each field's meta
+    /// offset.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "ClothBase")]
+    [global::GuidAttribute("ef7e5e2c-d380-a22c-aab6-a8602dd9f352")]
+    [global::HashAttribute(859922551)]
+    public class ClothColliderSet
+    {
+        /// <summary>
+        /// Backing store for CollisionLayerHash, which sits at offset 16 after the two list fields.
+        /// </summary>
+        protected uint _CollisionLayerHash;
+        
+        [global::HashAttribute(973219601)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)(ushort)68,
+            (uint)0,
+            typeof(Sdk.Ebx.ClothCollisionGeometryDesc),
+            (bool)true,
+            (ushort)(ushort)34
+        )]
+        [global::FieldIndexAttribute((int)0)]
+        public System.Collections.Generic.List<Sdk.Ebx.ClothCollisionGeometryDesc> Colliders { get { return _Colliders; } set { _Colliders = value; } }
+        
+        /// <summary>
+        /// Holds one transform id per entry; nothing here ties its length to Colliders.
+        /// </summary>
+        [global::HashAttribute(789859797)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)(ushort)68,
+            (uint)8,
+            null,
+            (bool)true,
+            (ushort)16611
+        )]
+        [global::FieldIndexAttribute((int)1)]
+        public System.Collections.Generic.List<ushort> ColliderRequiredTransformIds { get { return _ColliderRequiredTransformIds; } set { _ColliderRequiredTransformIds = value; } }
+        
+        [global::HashAttribute(-1639977722)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)16643,
+            (uint)16,
+            null,
+            (bool)false,
+            (ushort)0
+        )]
+        [global::FieldIndexAttribute((int)2)]
+        public uint CollisionLayerHash { get { return _CollisionLayerHash; } set { _CollisionLayerHash = value; } }
+        
+        public ClothColliderSet() : base()
+        {
+        }
+        
+        /// <summary>
+        /// Lists are compared by reference, not content, so two sets holding equal but separate
+        /// lists are unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            // A null argument or one of another type is never equal.
+            if (obj == null || !(obj is Sdk.Ebx.ClothColliderSet))
+            {
+                return false;
+            }
+            Sdk.Ebx.ClothColliderSet d = (Sdk.Ebx.ClothColliderSet)obj;
+            return (object)Colliders == (object)d.Colliders && (object)ColliderRequiredTransformIds == (object)d.ColliderRequiredTransformIds && CollisionLayerHash == d.CollisionLayerHash;
+        }
+        
+        /// <summary>
+        /// FNV-style mix over the same three fields Equals uses, so equal objects hash alike; the
+        /// lists hash by reference.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return ((unchecked(-2128831035 * 16777619) ^ ((object)Colliders).GetHashCode()) * 16777619 ^ ((object)ColliderRequiredTransformIds).GetHashCode()) * 16777619 ^ CollisionLayerHash.GetHashCode();
+        }
+        
+        /// <summary>
+        /// Lists start empty rather than null, so the hash and equality code never sees a null
+        /// list.
+        /// </summary>
+        protected System.Collections.Generic.List<Sdk.Ebx.ClothCollisionGeometryDesc> _Colliders = new System.Collections.Generic.List<Sdk.Ebx.ClothCollisionGeometryDesc>();
+        protected System.Collections.Generic.List<ushort> _ColliderRequiredTransformIds = new System.Collections.Generic.List<ushort>();
+    }
+}

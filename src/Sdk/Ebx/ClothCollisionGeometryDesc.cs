@@ -1,0 +1,207 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// One collision shape for cloth: its type, placement, joint bindings for two ends, and size
+    /// values.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)112, "ClothBase")]
+    [global::GuidAttribute("e4443465-a6a6-664a-3b56-234f08152772")]
+    [global::HashAttribute(-374143479)]
+    public class ClothCollisionGeometryDesc
+    {
+        /// <summary>
+        /// Scalar fields follow the lists in memory, from offset 96 to 116.
+        /// </summary>
+        protected Sdk.Ebx.ClothCollisionGeometryType _ColliderType;
+        protected float _HalfLengthB;
+        protected float _HalfLengthA;
+        protected float _HalfLengthC;
+        protected float _RadiusB;
+        protected float _RadiusA;
+        
+        /// <summary>
+        /// Field index 5 although it sits first in memory at offset 0; indices and offsets follow
+        /// separate orders.
+        /// </summary>
+        [global::HashAttribute(-34316162)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)16418,
+            (uint)0,
+            null,
+            (bool)false,
+            (ushort)0
+        )]
+        [global::FieldIndexAttribute((int)5)]
+        public Sdk.Ebx.LinearTransform Transform { get { return _Transform; } set { _Transform = value; } }
+        
+        /// <summary>
+        /// Weights for the second end's joints, presumably matched by position with
+        /// JointIdsSecondEnd; no code here checks the lengths.
+        /// </summary>
+        [global::HashAttribute(1342318797)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)68,
+            (uint)64,
+            null,
+            (bool)true,
+            (ushort)16691
+        )]
+        [global::FieldIndexAttribute((int)4)]
+        public System.Collections.Generic.List<float> JointWeightsSecondEnd { get { return _JointWeightsSecondEnd; } set { _JointWeightsSecondEnd = value; } }
+        
+        /// <summary>
+        /// Joint ids for the first end; JointWeights holds the matching weights.
+        /// </summary>
+        [global::HashAttribute(-1683055155)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)68,
+            (uint)72,
+            null,
+            (bool)true,
+            (ushort)16643
+        )]
+        [global::FieldIndexAttribute((int)1)]
+        public System.Collections.Generic.List<uint> JointIds { get { return _JointIds; } set { _JointIds = value; } }
+        
+        /// <summary>
+        /// Weights for the first end's joints, taken in the same order as JointIds.
+        /// </summary>
+        [global::HashAttribute(-2067080175)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)68,
+            (uint)80,
+            null,
+            (bool)true,
+            (ushort)16691
+        )]
+        [global::FieldIndexAttribute((int)2)]
+        public System.Collections.Generic.List<float> JointWeights { get { return _JointWeights; } set { _JointWeights = value; } }
+        
+        /// <summary>
+        /// Joint ids for the second end, paired with JointWeightsSecondEnd.
+        /// </summary>
+        [global::HashAttribute(-71561017)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)68,
+            (uint)88,
+            null,
+            (bool)true,
+            (ushort)16643
+        )]
+        [global::FieldIndexAttribute((int)3)]
+        public System.Collections.Generic.List<uint> JointIdsSecondEnd { get { return _JointIdsSecondEnd; } set { _JointIdsSecondEnd = value; } }
+        
+        /// <summary>
+        /// Field index 0, so tools list the shape type first even though it is stored at offset 96.
+        /// </summary>
+        [global::HashAttribute(-1499394027)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)16517,
+            (uint)96,
+            null,
+            (bool)false,
+            (ushort)0
+        )]
+        [global::FieldIndexAttribute((int)0)]
+        public Sdk.Ebx.ClothCollisionGeometryType ColliderType { get { return _ColliderType; } set { _ColliderType = value; } }
+        
+        /// <summary>
+        /// Half lengths are stored B, A, C in memory while their field indices run A=8, B=9, C=10.
+        /// </summary>
+        [global::HashAttribute(-710612012)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)16691,
+            (uint)100,
+            null,
+            (bool)false,
+            (ushort)0
+        )]
+        [global::FieldIndexAttribute((int)9)]
+        public float HalfLengthB { get { return _HalfLengthB; } set { _HalfLengthB = value; } }
+        
+        [global::HashAttribute(1477120820)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)16691,
+            (uint)104,
+            null,
+            (bool)false,
+            (ushort)0
+        )]
+        [global::FieldIndexAttribute((int)8)]
+        public float HalfLengthA { get { return _HalfLengthA; } set { _HalfLengthA = value; } }
+        
+        [global::HashAttribute(-1336877302)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)16691,
+            (uint)108,
+            null,
+            (bool)false,
+            (ushort)0
+        )]
+        [global::FieldIndexAttribute((int)10)]
+        public float HalfLengthC { get { return _HalfLengthC; } set { _HalfLengthC = value; } }
+        
+        /// <summary>
+        /// Radii are stored B then A, while field indices give A=6 and B=7.
+        /// </summary>
+        [global::HashAttribute(116157656)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)16691,
+            (uint)112,
+            null,
+            (bool)false,
+            (ushort)0
+        )]
+        [global::FieldIndexAttribute((int)7)]
+        public float RadiusB { get { return _RadiusB; } set { _RadiusB = value; } }
+        
+        [global::HashAttribute(1453583633)]
+        [global::EbxFieldMetaAttribute(
+            (ushort)16691,
+            (uint)116,
+            null,
+            (bool)false,
+            (ushort)0
+        )]
+        [global::FieldIndexAttribute((int)6)]
+        public float RadiusA { get { return _RadiusA; } set { _RadiusA = value; } }
+        
+        public ClothCollisionGeometryDesc() : base()
+        {
+        }
+        
+        /// <summary>
+        /// Lists and Transform are compared by reference; only the enum and float fields compare by
+        /// value.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is Sdk.Ebx.ClothCollisionGeometryDesc))
+            {
+                return false;
+            }
+            Sdk.Ebx.ClothCollisionGeometryDesc d = (Sdk.Ebx.ClothCollisionGeometryDesc)obj;
+            // Floats compare with ==, so a NaN value makes an object unequal even to itself.
+            return (object)Transform == (object)d.Transform && (object)JointWeightsSecondEnd == (object)d.JointWeightsSecondEnd && (object)JointIds == (object)d.JointIds && (object)JointWeights == (object)d.JointWeights && (object)JointIdsSecondEnd == (object)d.JointIdsSecondEnd && ColliderType == d.ColliderType && HalfLengthB == d.HalfLengthB && HalfLengthA == d.HalfLengthA && HalfLengthC == d.HalfLengthC && RadiusB == d.RadiusB && RadiusA == d.RadiusA;
+        }
+        
+        /// <summary>
+        /// Hashes the same eleven fields as Equals, in declaration order, starting from the FNV
+        /// offset basis times the prime.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return ((((((((((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619 ^ ((object)JointWeightsSecondEnd).GetHashCode()) * 16777619 ^ ((object)JointIds).GetHashCode()) * 16777619 ^ ((object)JointWeights).GetHashCode()) * 16777619 ^ ((object)JointIdsSecondEnd).GetHashCode()) * 16777619 ^ ColliderType.GetHashCode()) * 16777619 ^ HalfLengthB.GetHashCode()) * 16777619 ^ HalfLengthA.GetHashCode()) * 16777619 ^ HalfLengthC.GetHashCode()) * 16777619 ^ RadiusB.GetHashCode()) * 16777619 ^ RadiusA.GetHashCode();
+        }
+        
+        /// <summary>
+        /// Non-null defaults keep Transform.GetHashCode and the list hashes from failing on a fresh
+        /// object.
+        /// </summary>
+        protected Sdk.Ebx.LinearTransform _Transform = new Sdk.Ebx.LinearTransform();
+        protected System.Collections.Generic.List<float> _JointWeightsSecondEnd = new System.Collections.Generic.List<float>();
+        protected System.Collections.Generic.List<uint> _JointIds = new System.Collections.Generic.List<uint>();
+        protected System.Collections.Generic.List<float> _JointWeights = new System.Collections.Generic.List<float>();
+        protected System.Collections.Generic.List<uint> _JointIdsSecondEnd = new System.Collections.Generic.List<uint>();
+    }
+}

@@ -1,0 +1,1075 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// This record holds the cloth control settings together with field metadata for the
+    /// serialiser. Properties carry attributes that give each field a hash and a field index, and
+    /// the class defines value-style Equals and GetHashCode across all of them.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)304, "ClothBase")]
+    [global::GuidAttribute("26e74426-33ae-04fe-6a64-71b537f9a3e7")]
+    [global::HashAttribute(1331709755)]
+    public class ClothControlDynamicState {
+        protected float _SpeedDampingAttenuation;
+        protected float _ActivationRadius;
+        protected float _AnchorSpringAttenuation;
+        protected float _AnchorScale;
+        protected uint _PoseTeleportTickCount;
+        protected uint _NumColliderPasses;
+        protected uint _FieldFlagChanged0;
+        protected float _AerodynamicEffectScale;
+        protected float _BodyFriction;
+        protected float _DistanceDampingAttenuation;
+        protected uint _ImmediateSettledTeleportTickCount;
+        protected float _ExternalWindScale;
+        protected float _StructuralFactor;
+        protected uint _NumPenetrationPasses;
+        protected float _VerticalDamping;
+        protected float _PoseTeleportTimeStep;
+        protected uint _NumLRAPasses;
+        protected uint _NumShearPasses;
+        protected float _PenetrationFactor;
+        protected float _StaticCollisionRadius;
+        protected global::Sdk.Ebx.ClothProcessingMode _NextProcessingMode;
+        protected float _MaximumCollisionRadius;
+        protected float _TargetTimeStep;
+        protected global::Sdk.Ebx.ForceFinalPassType _ForceFinalPassConfig;
+        protected uint _NumStretchPasses;
+        protected uint _MaximumAutomaticSubsteps;
+        protected float _PenetrationScale;
+        protected float _ShearFactor;
+        protected float _CPCSpringFactor;
+        protected float _HorizontalDamping;
+        protected uint _NumAnchorPasses;
+        protected float _SmoothBlendOutDistance;
+        protected float _LRAFactor;
+        protected float _FoldFactor;
+        protected float _ClothArealDensity;
+        protected uint _NumFoldPasses;
+        protected uint _FieldFlagChanged1;
+        protected global::Sdk.Ebx.TimeDeltaType _TimeDeltaType;
+        protected float _MediumDensity;
+        protected float _ContactCapacityMultiplier;
+        protected float _LiftToDragRatio;
+        protected float _AnchorFactor;
+        protected float _AnchorSpringFactor;
+        protected byte _TriggerSecondaryPoseInitialization;
+        protected byte _TriggerTeleport;
+        protected byte _TriggerSecondaryPoseTeleport;
+        protected bool _ForceFinalPass;
+        protected bool _UseAuthoredGroundPlane;
+        protected byte _TriggerSecondaryPosePrepare;
+        protected bool _EnableGroundPlane;
+        protected bool _ForceSkipInterpolation;
+        protected byte _TriggerReInitialize;
+        protected bool _EnableAutomaticSubstepping;
+        protected byte _TriggerRetarget;
+        protected bool _ProcessingModeOverridden;
+        protected byte _TriggerClearExternalColliderTransforms;
+        protected bool _UseTemporalFactors;
+        protected bool _EnableRootMotionContribution;
+        protected byte _TriggerImmediateSettledTeleport;
+        /// <summary>
+        /// FieldIndexAttribute numbers do not follow the order of declaration, so moving a property
+        /// in this file does not change its index. Each index appears only once across the class
+        /// and must stay that way.
+        /// </summary>
+        [global::HashAttribute(-853477420)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public global::Sdk.Ebx.LinearTransform GroundPlaneTransform {
+            get {
+                return _GroundPlaneTransform;
+            }
+            set {
+                _GroundPlaneTransform = value;
+            }
+        }
+
+        [global::HashAttribute(1716933081)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 64u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(22)]
+        public global::Sdk.Ebx.Vec3 Gravity {
+            get {
+                return _Gravity;
+            }
+            set {
+                _Gravity = value;
+            }
+        }
+
+        [global::HashAttribute(-1054723311)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 80u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.Ebx.Vec3 AnchorPointsOffset {
+            get {
+                return _AnchorPointsOffset;
+            }
+            set {
+                _AnchorPointsOffset = value;
+            }
+        }
+
+        /// <summary>
+        /// The setter stores the caller's list itself, not a copy. Later changes the caller makes
+        /// to that list show up in this state, and Equals and GetHashCode compare and hash that
+        /// same object.
+        /// </summary>
+        [global::HashAttribute(157854140)]
+        [global::EbxFieldMetaAttribute((ushort)68, 96u, (global::System.Type)null, true, (ushort)16547)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<bool> AuthoredColliderEnabled {
+            get {
+                return _AuthoredColliderEnabled;
+            }
+            set {
+                _AuthoredColliderEnabled = value;
+            }
+        }
+
+        /// <summary>
+        /// The setter keeps the caller's list by reference, so this state and the caller share one
+        /// list.
+        /// </summary>
+        [global::HashAttribute(-720881423)]
+        [global::EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::Sdk.Ebx.Vec3), true, (ushort)26656)]
+        [global::FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> AnchorPoints {
+            get {
+                return _AnchorPoints;
+            }
+            set {
+                _AnchorPoints = value;
+            }
+        }
+
+        /// <summary>
+        /// The setter keeps the caller's list by reference. Equality against another state holds
+        /// only if both point at the same list object.
+        /// </summary>
+        [global::HashAttribute(1228076744)]
+        [global::EbxFieldMetaAttribute((ushort)68, 112u, typeof(global::Sdk.Ebx.ClothColliderSet), true, (ushort)34)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.ClothColliderSet> ExternalColliders {
+            get {
+                return _ExternalColliders;
+            }
+            set {
+                _ExternalColliders = value;
+            }
+        }
+
+        /// <summary>
+        /// The float, uint, enum, byte and bool properties below are plain value copies. Their
+        /// setters perform no range or sign checks, so zero, negative or NaN values are stored
+        /// exactly as given.
+        /// </summary>
+        [global::HashAttribute(74379987)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 120u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(42)]
+        public float SpeedDampingAttenuation {
+            get {
+                return _SpeedDampingAttenuation;
+            }
+            set {
+                _SpeedDampingAttenuation = value;
+            }
+        }
+
+        [global::HashAttribute(1576424230)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 124u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(28)]
+        public float ActivationRadius {
+            get {
+                return _ActivationRadius;
+            }
+            set {
+                _ActivationRadius = value;
+            }
+        }
+
+        [global::HashAttribute(-354614095)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 128u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(39)]
+        public float AnchorSpringAttenuation {
+            get {
+                return _AnchorSpringAttenuation;
+            }
+            set {
+                _AnchorSpringAttenuation = value;
+            }
+        }
+
+        [global::HashAttribute(-1218441488)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 132u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(24)]
+        public float AnchorScale {
+            get {
+                return _AnchorScale;
+            }
+            set {
+                _AnchorScale = value;
+            }
+        }
+
+        [global::HashAttribute(-1930559493)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 136u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public uint PoseTeleportTickCount {
+            get {
+                return _PoseTeleportTickCount;
+            }
+            set {
+                _PoseTeleportTickCount = value;
+            }
+        }
+
+        [global::HashAttribute(-1308869361)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 140u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(50)]
+        public uint NumColliderPasses {
+            get {
+                return _NumColliderPasses;
+            }
+            set {
+                _NumColliderPasses = value;
+            }
+        }
+
+        /// <summary>
+        /// This flag word is stored and compared like any other uint. Nothing in this class sets it
+        /// when another property changes.
+        /// </summary>
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 144u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(63)]
+        public uint FieldFlagChanged0 {
+            get {
+                return _FieldFlagChanged0;
+            }
+            set {
+                _FieldFlagChanged0 = value;
+            }
+        }
+
+        [global::HashAttribute(802873800)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 148u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(27)]
+        public float AerodynamicEffectScale {
+            get {
+                return _AerodynamicEffectScale;
+            }
+            set {
+                _AerodynamicEffectScale = value;
+            }
+        }
+
+        [global::HashAttribute(-163877872)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 152u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(36)]
+        public float BodyFriction {
+            get {
+                return _BodyFriction;
+            }
+            set {
+                _BodyFriction = value;
+            }
+        }
+
+        [global::HashAttribute(1258880671)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 156u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(43)]
+        public float DistanceDampingAttenuation {
+            get {
+                return _DistanceDampingAttenuation;
+            }
+            set {
+                _DistanceDampingAttenuation = value;
+            }
+        }
+
+        [global::HashAttribute(-467027749)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 160u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(20)]
+        public uint ImmediateSettledTeleportTickCount {
+            get {
+                return _ImmediateSettledTeleportTickCount;
+            }
+            set {
+                _ImmediateSettledTeleportTickCount = value;
+            }
+        }
+
+        [global::HashAttribute(1101101325)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 164u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(53)]
+        public float ExternalWindScale {
+            get {
+                return _ExternalWindScale;
+            }
+            set {
+                _ExternalWindScale = value;
+            }
+        }
+
+        [global::HashAttribute(-1431978490)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 168u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(30)]
+        public float StructuralFactor {
+            get {
+                return _StructuralFactor;
+            }
+            set {
+                _StructuralFactor = value;
+            }
+        }
+
+        [global::HashAttribute(-1676303512)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 172u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(49)]
+        public uint NumPenetrationPasses {
+            get {
+                return _NumPenetrationPasses;
+            }
+            set {
+                _NumPenetrationPasses = value;
+            }
+        }
+
+        [global::HashAttribute(-255769886)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 176u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(41)]
+        public float VerticalDamping {
+            get {
+                return _VerticalDamping;
+            }
+            set {
+                _VerticalDamping = value;
+            }
+        }
+
+        [global::HashAttribute(1885418562)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 180u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public float PoseTeleportTimeStep {
+            get {
+                return _PoseTeleportTimeStep;
+            }
+            set {
+                _PoseTeleportTimeStep = value;
+            }
+        }
+
+        [global::HashAttribute(-703834638)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 184u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(47)]
+        public uint NumLRAPasses {
+            get {
+                return _NumLRAPasses;
+            }
+            set {
+                _NumLRAPasses = value;
+            }
+        }
+
+        [global::HashAttribute(911614736)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 188u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(45)]
+        public uint NumShearPasses {
+            get {
+                return _NumShearPasses;
+            }
+            set {
+                _NumShearPasses = value;
+            }
+        }
+
+        [global::HashAttribute(1233770753)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 192u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(35)]
+        public float PenetrationFactor {
+            get {
+                return _PenetrationFactor;
+            }
+            set {
+                _PenetrationFactor = value;
+            }
+        }
+
+        [global::HashAttribute(491894713)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 196u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(59)]
+        public float StaticCollisionRadius {
+            get {
+                return _StaticCollisionRadius;
+            }
+            set {
+                _StaticCollisionRadius = value;
+            }
+        }
+
+        [global::HashAttribute(-632388770)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 200u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public global::Sdk.Ebx.ClothProcessingMode NextProcessingMode {
+            get {
+                return _NextProcessingMode;
+            }
+            set {
+                _NextProcessingMode = value;
+            }
+        }
+
+        [global::HashAttribute(-167161907)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 204u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(58)]
+        public float MaximumCollisionRadius {
+            get {
+                return _MaximumCollisionRadius;
+            }
+            set {
+                _MaximumCollisionRadius = value;
+            }
+        }
+
+        [global::HashAttribute(2137665476)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 208u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(56)]
+        public float TargetTimeStep {
+            get {
+                return _TargetTimeStep;
+            }
+            set {
+                _TargetTimeStep = value;
+            }
+        }
+
+        [global::HashAttribute(-1731434229)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 212u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(52)]
+        public global::Sdk.Ebx.ForceFinalPassType ForceFinalPassConfig {
+            get {
+                return _ForceFinalPassConfig;
+            }
+            set {
+                _ForceFinalPassConfig = value;
+            }
+        }
+
+        [global::HashAttribute(1967861220)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 216u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(44)]
+        public uint NumStretchPasses {
+            get {
+                return _NumStretchPasses;
+            }
+            set {
+                _NumStretchPasses = value;
+            }
+        }
+
+        [global::HashAttribute(1772688232)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 220u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(57)]
+        public uint MaximumAutomaticSubsteps {
+            get {
+                return _MaximumAutomaticSubsteps;
+            }
+            set {
+                _MaximumAutomaticSubsteps = value;
+            }
+        }
+
+        [global::HashAttribute(1645358560)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 224u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(34)]
+        public float PenetrationScale {
+            get {
+                return _PenetrationScale;
+            }
+            set {
+                _PenetrationScale = value;
+            }
+        }
+
+        [global::HashAttribute(20421107)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 228u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(31)]
+        public float ShearFactor {
+            get {
+                return _ShearFactor;
+            }
+            set {
+                _ShearFactor = value;
+            }
+        }
+
+        [global::HashAttribute(-30072618)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 232u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(37)]
+        public float CPCSpringFactor {
+            get {
+                return _CPCSpringFactor;
+            }
+            set {
+                _CPCSpringFactor = value;
+            }
+        }
+
+        [global::HashAttribute(275662831)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 236u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(40)]
+        public float HorizontalDamping {
+            get {
+                return _HorizontalDamping;
+            }
+            set {
+                _HorizontalDamping = value;
+            }
+        }
+
+        [global::HashAttribute(449702188)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 240u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(48)]
+        public uint NumAnchorPasses {
+            get {
+                return _NumAnchorPasses;
+            }
+            set {
+                _NumAnchorPasses = value;
+            }
+        }
+
+        [global::HashAttribute(937888583)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 244u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(29)]
+        public float SmoothBlendOutDistance {
+            get {
+                return _SmoothBlendOutDistance;
+            }
+            set {
+                _SmoothBlendOutDistance = value;
+            }
+        }
+
+        [global::HashAttribute(1325465516)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 248u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(33)]
+        public float LRAFactor {
+            get {
+                return _LRAFactor;
+            }
+            set {
+                _LRAFactor = value;
+            }
+        }
+
+        [global::HashAttribute(444916980)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 252u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(32)]
+        public float FoldFactor {
+            get {
+                return _FoldFactor;
+            }
+            set {
+                _FoldFactor = value;
+            }
+        }
+
+        [global::HashAttribute(-1670595217)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 256u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(26)]
+        public float ClothArealDensity {
+            get {
+                return _ClothArealDensity;
+            }
+            set {
+                _ClothArealDensity = value;
+            }
+        }
+
+        [global::HashAttribute(-1237501399)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 260u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(46)]
+        public uint NumFoldPasses {
+            get {
+                return _NumFoldPasses;
+            }
+            set {
+                _NumFoldPasses = value;
+            }
+        }
+
+        /// <summary>
+        /// This is the second flag word, and it is kept separately from FieldFlagChanged0. Like the
+        /// first, no setter in this class updates it.
+        /// </summary>
+        [global::HashAttribute(-1942098821)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 264u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(64)]
+        public uint FieldFlagChanged1 {
+            get {
+                return _FieldFlagChanged1;
+            }
+            set {
+                _FieldFlagChanged1 = value;
+            }
+        }
+
+        [global::HashAttribute(-643546515)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 268u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(62)]
+        public global::Sdk.Ebx.TimeDeltaType TimeDeltaType {
+            get {
+                return _TimeDeltaType;
+            }
+            set {
+                _TimeDeltaType = value;
+            }
+        }
+
+        [global::HashAttribute(-402550141)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 272u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(25)]
+        public float MediumDensity {
+            get {
+                return _MediumDensity;
+            }
+            set {
+                _MediumDensity = value;
+            }
+        }
+
+        [global::HashAttribute(-439161872)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 276u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(60)]
+        public float ContactCapacityMultiplier {
+            get {
+                return _ContactCapacityMultiplier;
+            }
+            set {
+                _ContactCapacityMultiplier = value;
+            }
+        }
+
+        [global::HashAttribute(71292906)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 280u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(54)]
+        public float LiftToDragRatio {
+            get {
+                return _LiftToDragRatio;
+            }
+            set {
+                _LiftToDragRatio = value;
+            }
+        }
+
+        [global::HashAttribute(-1308964082)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 284u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(23)]
+        public float AnchorFactor {
+            get {
+                return _AnchorFactor;
+            }
+            set {
+                _AnchorFactor = value;
+            }
+        }
+
+        [global::HashAttribute(-1048010603)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 288u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(38)]
+        public float AnchorSpringFactor {
+            get {
+                return _AnchorSpringFactor;
+            }
+            set {
+                _AnchorSpringFactor = value;
+            }
+        }
+
+        /// <summary>
+        /// The trigger properties are bytes rather than bools, so any value from 0 to 255 is stored
+        /// and compared exactly. Equality distinguishes, for example, 1 from 2.
+        /// </summary>
+        [global::HashAttribute(1839901736)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 292u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public byte TriggerSecondaryPoseInitialization {
+            get {
+                return _TriggerSecondaryPoseInitialization;
+            }
+            set {
+                _TriggerSecondaryPoseInitialization = value;
+            }
+        }
+
+        [global::HashAttribute(237994085)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 293u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public byte TriggerTeleport {
+            get {
+                return _TriggerTeleport;
+            }
+            set {
+                _TriggerTeleport = value;
+            }
+        }
+
+        [global::HashAttribute(202498029)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 294u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public byte TriggerSecondaryPoseTeleport {
+            get {
+                return _TriggerSecondaryPoseTeleport;
+            }
+            set {
+                _TriggerSecondaryPoseTeleport = value;
+            }
+        }
+
+        [global::HashAttribute(-1207736374)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 295u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(51)]
+        public bool ForceFinalPass {
+            get {
+                return _ForceFinalPass;
+            }
+            set {
+                _ForceFinalPass = value;
+            }
+        }
+
+        [global::HashAttribute(-75085432)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 296u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public bool UseAuthoredGroundPlane {
+            get {
+                return _UseAuthoredGroundPlane;
+            }
+            set {
+                _UseAuthoredGroundPlane = value;
+            }
+        }
+
+        [global::HashAttribute(-176617890)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 297u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public byte TriggerSecondaryPosePrepare {
+            get {
+                return _TriggerSecondaryPosePrepare;
+            }
+            set {
+                _TriggerSecondaryPosePrepare = value;
+            }
+        }
+
+        [global::HashAttribute(-271962339)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 298u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public bool EnableGroundPlane {
+            get {
+                return _EnableGroundPlane;
+            }
+            set {
+                _EnableGroundPlane = value;
+            }
+        }
+
+        [global::HashAttribute(1935888807)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 299u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public bool ForceSkipInterpolation {
+            get {
+                return _ForceSkipInterpolation;
+            }
+            set {
+                _ForceSkipInterpolation = value;
+            }
+        }
+
+        [global::HashAttribute(205538625)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 300u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public byte TriggerReInitialize {
+            get {
+                return _TriggerReInitialize;
+            }
+            set {
+                _TriggerReInitialize = value;
+            }
+        }
+
+        [global::HashAttribute(578502381)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 301u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(55)]
+        public bool EnableAutomaticSubstepping {
+            get {
+                return _EnableAutomaticSubstepping;
+            }
+            set {
+                _EnableAutomaticSubstepping = value;
+            }
+        }
+
+        [global::HashAttribute(-1211202381)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 302u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public byte TriggerRetarget {
+            get {
+                return _TriggerRetarget;
+            }
+            set {
+                _TriggerRetarget = value;
+            }
+        }
+
+        [global::HashAttribute(-992785028)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 303u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool ProcessingModeOverridden {
+            get {
+                return _ProcessingModeOverridden;
+            }
+            set {
+                _ProcessingModeOverridden = value;
+            }
+        }
+
+        [global::HashAttribute(1837029453)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 304u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public byte TriggerClearExternalColliderTransforms {
+            get {
+                return _TriggerClearExternalColliderTransforms;
+            }
+            set {
+                _TriggerClearExternalColliderTransforms = value;
+            }
+        }
+
+        [global::HashAttribute(-2133049474)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 305u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(61)]
+        public bool UseTemporalFactors {
+            get {
+                return _UseTemporalFactors;
+            }
+            set {
+                _UseTemporalFactors = value;
+            }
+        }
+
+        [global::HashAttribute(1095350557)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 306u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public bool EnableRootMotionContribution {
+            get {
+                return _EnableRootMotionContribution;
+            }
+            set {
+                _EnableRootMotionContribution = value;
+            }
+        }
+
+        [global::HashAttribute(-1867782105)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 307u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public byte TriggerImmediateSettledTeleport {
+            get {
+                return _TriggerImmediateSettledTeleport;
+            }
+            set {
+                _TriggerImmediateSettledTeleport = value;
+            }
+        }
+
+        /// <summary>
+        /// Equality covers every exposed property. The three list properties are compared with
+        /// object.ReferenceEquals, so two states holding separately allocated lists with the same
+        /// items compare unequal; only instances sharing the same list objects can be equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            // The "as" cast yields null both for a null argument and for an object of another
+            // type, so both cases return false before any property is read.
+            var d = obj as global::Sdk.Ebx.ClothControlDynamicState;
+            if (d == null) {
+                return false;
+            }
+            // Float properties are compared with ==, so a NaN in any of them makes Equals return
+            // false, even when an instance is compared with itself. Positive and negative zero
+            // compare equal.
+            return object.ReferenceEquals(GroundPlaneTransform, d.GroundPlaneTransform) &&
+                object.ReferenceEquals(Gravity, d.Gravity) &&
+                object.ReferenceEquals(AnchorPointsOffset, d.AnchorPointsOffset) &&
+                object.ReferenceEquals(AuthoredColliderEnabled, d.AuthoredColliderEnabled) &&
+                object.ReferenceEquals(AnchorPoints, d.AnchorPoints) &&
+                object.ReferenceEquals(ExternalColliders, d.ExternalColliders) &&
+                SpeedDampingAttenuation == d.SpeedDampingAttenuation &&
+                ActivationRadius == d.ActivationRadius &&
+                AnchorSpringAttenuation == d.AnchorSpringAttenuation &&
+                AnchorScale == d.AnchorScale &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(PoseTeleportTickCount, d.PoseTeleportTickCount) &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(NumColliderPasses, d.NumColliderPasses) &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(FieldFlagChanged0, d.FieldFlagChanged0) &&
+                AerodynamicEffectScale == d.AerodynamicEffectScale &&
+                BodyFriction == d.BodyFriction &&
+                DistanceDampingAttenuation == d.DistanceDampingAttenuation &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(ImmediateSettledTeleportTickCount, d.ImmediateSettledTeleportTickCount) &&
+                ExternalWindScale == d.ExternalWindScale &&
+                StructuralFactor == d.StructuralFactor &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(NumPenetrationPasses, d.NumPenetrationPasses) &&
+                VerticalDamping == d.VerticalDamping &&
+                PoseTeleportTimeStep == d.PoseTeleportTimeStep &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(NumLRAPasses, d.NumLRAPasses) &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(NumShearPasses, d.NumShearPasses) &&
+                PenetrationFactor == d.PenetrationFactor &&
+                StaticCollisionRadius == d.StaticCollisionRadius &&
+                global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.ClothProcessingMode>.Default.Equals(NextProcessingMode, d.NextProcessingMode) &&
+                MaximumCollisionRadius == d.MaximumCollisionRadius &&
+                TargetTimeStep == d.TargetTimeStep &&
+                global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.ForceFinalPassType>.Default.Equals(ForceFinalPassConfig, d.ForceFinalPassConfig) &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(NumStretchPasses, d.NumStretchPasses) &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(MaximumAutomaticSubsteps, d.MaximumAutomaticSubsteps) &&
+                PenetrationScale == d.PenetrationScale &&
+                ShearFactor == d.ShearFactor &&
+                CPCSpringFactor == d.CPCSpringFactor &&
+                HorizontalDamping == d.HorizontalDamping &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(NumAnchorPasses, d.NumAnchorPasses) &&
+                SmoothBlendOutDistance == d.SmoothBlendOutDistance &&
+                LRAFactor == d.LRAFactor &&
+                FoldFactor == d.FoldFactor &&
+                ClothArealDensity == d.ClothArealDensity &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(NumFoldPasses, d.NumFoldPasses) &&
+                global::System.Collections.Generic.EqualityComparer<uint>.Default.Equals(FieldFlagChanged1, d.FieldFlagChanged1) &&
+                global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.TimeDeltaType>.Default.Equals(TimeDeltaType, d.TimeDeltaType) &&
+                MediumDensity == d.MediumDensity &&
+                ContactCapacityMultiplier == d.ContactCapacityMultiplier &&
+                LiftToDragRatio == d.LiftToDragRatio &&
+                AnchorFactor == d.AnchorFactor &&
+                AnchorSpringFactor == d.AnchorSpringFactor &&
+                global::System.Collections.Generic.EqualityComparer<byte>.Default.Equals(TriggerSecondaryPoseInitialization, d.TriggerSecondaryPoseInitialization) &&
+                global::System.Collections.Generic.EqualityComparer<byte>.Default.Equals(TriggerTeleport, d.TriggerTeleport) &&
+                global::System.Collections.Generic.EqualityComparer<byte>.Default.Equals(TriggerSecondaryPoseTeleport, d.TriggerSecondaryPoseTeleport) &&
+                global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(ForceFinalPass, d.ForceFinalPass) &&
+                global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(UseAuthoredGroundPlane, d.UseAuthoredGroundPlane) &&
+                global::System.Collections.Generic.EqualityComparer<byte>.Default.Equals(TriggerSecondaryPosePrepare, d.TriggerSecondaryPosePrepare) &&
+                global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(EnableGroundPlane, d.EnableGroundPlane) &&
+                global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(ForceSkipInterpolation, d.ForceSkipInterpolation) &&
+                global::System.Collections.Generic.EqualityComparer<byte>.Default.Equals(TriggerReInitialize, d.TriggerReInitialize) &&
+                global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(EnableAutomaticSubstepping, d.EnableAutomaticSubstepping) &&
+                global::System.Collections.Generic.EqualityComparer<byte>.Default.Equals(TriggerRetarget, d.TriggerRetarget) &&
+                global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(ProcessingModeOverridden, d.ProcessingModeOverridden) &&
+                global::System.Collections.Generic.EqualityComparer<byte>.Default.Equals(TriggerClearExternalColliderTransforms, d.TriggerClearExternalColliderTransforms) &&
+                global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(UseTemporalFactors, d.UseTemporalFactors) &&
+                global::System.Collections.Generic.EqualityComparer<bool>.Default.Equals(EnableRootMotionContribution, d.EnableRootMotionContribution) &&
+                global::System.Collections.Generic.EqualityComparer<byte>.Default.Equals(TriggerImmediateSettledTeleport, d.TriggerImmediateSettledTeleport);
+        }
+        /// <summary>
+        /// The hash folds every property in the same order Equals checks them, starting from
+        /// 2166136261 and multiplying by 16777619 before each XOR. For example, the seed read as an
+        /// int is -2128831035, and each step multiplies the running value by 16777619 and then XORs
+        /// in the next property's hash.
+        /// </summary>
+        public override int GetHashCode() {
+            // The unchecked cast is needed because 2166136261 is larger than int.MaxValue. The
+            // multiplications after it wrap modulo 2^32 in the default unchecked context rather
+            // than throwing.
+            int hash = unchecked((int)2166136261);
+            // GetHashCode is called directly on the six reference-typed properties. If a setter
+            // has stored null in one of them, this method throws NullReferenceException, while
+            // Equals still works.
+            hash = (hash * 16777619) ^ GroundPlaneTransform.GetHashCode();
+            hash = (hash * 16777619) ^ Gravity.GetHashCode();
+            hash = (hash * 16777619) ^ AnchorPointsOffset.GetHashCode();
+            // A List<T> does not override GetHashCode, so the lists contribute identity hashes.
+            // This matches the reference comparison in Equals, but it means changing list contents
+            // does not change the hash.
+            hash = (hash * 16777619) ^ AuthoredColliderEnabled.GetHashCode();
+            hash = (hash * 16777619) ^ AnchorPoints.GetHashCode();
+            hash = (hash * 16777619) ^ ExternalColliders.GetHashCode();
+            // EqualityComparer<float>.Default treats NaN as equal to NaN when hashing. So a NaN
+            // field still produces a stable hash even though Equals returns false for it.
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(SpeedDampingAttenuation);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ActivationRadius);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorSpringAttenuation);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorScale);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(PoseTeleportTickCount);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumColliderPasses);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(FieldFlagChanged0);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AerodynamicEffectScale);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(BodyFriction);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(DistanceDampingAttenuation);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(ImmediateSettledTeleportTickCount);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ExternalWindScale);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(StructuralFactor);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumPenetrationPasses);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(VerticalDamping);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(PoseTeleportTimeStep);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumLRAPasses);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumShearPasses);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(PenetrationFactor);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(StaticCollisionRadius);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.ClothProcessingMode>.Default.GetHashCode(NextProcessingMode);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(MaximumCollisionRadius);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(TargetTimeStep);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.ForceFinalPassType>.Default.GetHashCode(ForceFinalPassConfig);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumStretchPasses);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(MaximumAutomaticSubsteps);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(PenetrationScale);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ShearFactor);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(CPCSpringFactor);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(HorizontalDamping);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumAnchorPasses);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(SmoothBlendOutDistance);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(LRAFactor);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(FoldFactor);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ClothArealDensity);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(NumFoldPasses);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<uint>.Default.GetHashCode(FieldFlagChanged1);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<global::Sdk.Ebx.TimeDeltaType>.Default.GetHashCode(TimeDeltaType);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(MediumDensity);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(ContactCapacityMultiplier);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(LiftToDragRatio);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorFactor);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<float>.Default.GetHashCode(AnchorSpringFactor);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerSecondaryPoseInitialization);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerTeleport);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerSecondaryPoseTeleport);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(ForceFinalPass);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(UseAuthoredGroundPlane);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerSecondaryPosePrepare);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(EnableGroundPlane);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(ForceSkipInterpolation);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerReInitialize);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(EnableAutomaticSubstepping);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerRetarget);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(ProcessingModeOverridden);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerClearExternalColliderTransforms);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(UseTemporalFactors);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<bool>.Default.GetHashCode(EnableRootMotionContribution);
+            hash = (hash * 16777619) ^ global::System.Collections.Generic.EqualityComparer<byte>.Default.GetHashCode(TriggerImmediateSettledTeleport);
+            return hash;
+        }
+        /// <summary>
+        /// The ground plane transform and both vectors start as fresh instances. Two newly
+        /// constructed states therefore do not share them, and the reference comparison in Equals
+        /// sees them as different.
+        /// </summary>
+        protected global::Sdk.Ebx.LinearTransform _GroundPlaneTransform = new global::Sdk.Ebx.LinearTransform();
+        protected global::Sdk.Ebx.Vec3 _Gravity = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.Vec3 _AnchorPointsOffset = new global::Sdk.Ebx.Vec3();
+        /// <summary>
+        /// The lists start empty and are never null until a setter assigns null. Each instance owns
+        /// its own lists, so adding to one state's list does not affect another.
+        /// </summary>
+        protected global::System.Collections.Generic.List<bool> _AuthoredColliderEnabled = new global::System.Collections.Generic.List<bool>();
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> _AnchorPoints = new global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3>();
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.ClothColliderSet> _ExternalColliders = new global::System.Collections.Generic.List<global::Sdk.Ebx.ClothColliderSet>();
+        /// <summary>
+        /// The constructor adds nothing beyond the field initialisers. Every numeric, enum, byte
+        /// and bool field starts at its default (0, false or the enum's zero value), and the
+        /// reference fields start as new objects or empty lists.
+        /// </summary>
+        public ClothControlDynamicState() {
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using System.Collections.Generic;
+using System.Reflection;
+
+#pragma warning disable CS0168
+#pragma warning disable CS0169
+#pragma warning disable CS0649
+#pragma warning disable CS1591
+#pragma warning disable 1573
+
+namespace Sdk.Ebx
+{
+	[Sdk.EbxClassMeta((ushort)49, 8, 16, "SportsCrowdShared")]
+	[System.Runtime.InteropServices.Guid("9645283d-c4d1-ba40-1f87-727e55b616e1")]
+	[Sdk.Hash(276292102)]
+	public partial class ClusterArray : Sdk.Ebx.DataContainer
+	{
+		/// <summary>
+		/// Backing store for the editor-facing Id. It only overrides the shown name when it holds a
+		/// non-empty string.
+		/// </summary>
+		protected CString __id;
+		[Sdk.IsTransient]
+		[Sdk.DisplayName("Id")]
+		[Sdk.Category("Annotations")]
+		[Sdk.EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[Sdk.FieldIndex(-2)]
+		public new CString __Id
+		{
+			get
+			{
+				return GetId();
+			}
+			set
+			{
+				__id = value;
+			}
+		}
+		[Sdk.Hash(-237271571)]
+		[Sdk.EbxFieldMeta((ushort)68, 24, typeof(Sdk.Ebx.Cluster), true, (ushort)16418)]
+		[Sdk.FieldIndex(0)]
+		public List<Cluster> clusters
+		{
+			get { return _clusters; }
+			set { _clusters = value; }
+		}
+		/// <summary>
+		/// Initialised to an empty list, so a new instance never starts with a null clusters value.
+		/// </summary>
+		protected List<Cluster> _clusters = new List<Cluster>();
+		/// <summary>
+		/// An empty stored id yields a name built from the type, prefixed with the class metadata
+		/// namespace when that global display option is on, e.g. "SportsCrowdShared.ClusterArray".
+		/// </summary>
+		protected virtual CString GetId()
+		{
+			if (((string)__id) == "")
+			{
+				if (GlobalAttributes.DisplayModuleInClassId)
+				{
+					var classAttr = GetType().GetCustomAttribute<Sdk.EbxClassMetaAttribute>();
+					if (classAttr != null && classAttr.Namespace != "")
+					{
+						return classAttr.Namespace + "." + GetType().Name;
+					}
+				}
+				return GetType().Name;
+			}
+			else
+			{
+				return __id;
+			}
+		}
+	}
+}

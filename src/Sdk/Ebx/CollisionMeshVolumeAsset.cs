@@ -1,0 +1,11 @@
+using Sdk;
+
+namespace Sdk.Ebx {
+  /// <summary>
+  /// No fields of its own.
+  /// </summary>
+  [EbxClassMeta((ushort)49, (byte)16, (ushort)80, "AnimationInteractionToolKit")]
+  [Guid("7805411b-686b-c31d-fed7-89a516ab0c21"), Hash(1427302778)]
+  public class CollisionMeshVolumeAsset : AntMeshAsset {
+  }
+}

@@ -1,0 +1,135 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Record layout is described by the class meta attribute, and each field's meta gives its byte
+    /// offset; properties are declared in offset order, while FieldIndex gives a separate ordering,
+    /// so neither may be reordered without the other.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "TormetroIndicatorSystemShared")]
+    [global::GuidAttribute("06ba7ce2-5e05-c6f9-6bac-9933ae27e566")]
+    [global::TypeInfoGuidAttribute("c6f95e05-ac6b-3399-ae27-e5662c97dd66")]
+    [global::HashAttribute(-554451280)]
+    public class CommonWidgetData
+    {
+        protected int _PlayerId;
+        protected int _ShotFromFoot;
+        protected float _ShotPosX;
+        protected IndicatorNodeReplayType _ReplayType;
+        protected float _ShotPosZ;
+        protected bool _IsEnabled;
+        [global::HashAttribute(1646638844)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 0, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public int PlayerId
+        {
+            get
+            {
+                return _PlayerId;
+            }
+            set
+            {
+                _PlayerId = value;
+            }
+        }
+
+        [global::HashAttribute(784993967)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 4, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public int ShotFromFoot
+        {
+            get
+            {
+                return _ShotFromFoot;
+            }
+            set
+            {
+                _ShotFromFoot = value;
+            }
+        }
+
+        [global::HashAttribute(2084006820)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float ShotPosX
+        {
+            get
+            {
+                return _ShotPosX;
+            }
+            set
+            {
+                _ShotPosX = value;
+            }
+        }
+
+        [global::HashAttribute(1120780667)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 12, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public IndicatorNodeReplayType ReplayType
+        {
+            get
+            {
+                return _ReplayType;
+            }
+            set
+            {
+                _ReplayType = value;
+            }
+        }
+
+        [global::HashAttribute(-1104029685)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float ShotPosZ
+        {
+            get
+            {
+                return _ShotPosZ;
+            }
+            set
+            {
+                _ShotPosZ = value;
+            }
+        }
+
+        [global::HashAttribute(1006933623)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 20, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public bool IsEnabled
+        {
+            get
+            {
+                return _IsEnabled;
+            }
+            set
+            {
+                _IsEnabled = value;
+            }
+        }
+
+        /// <summary>
+        /// Value equality over all six fields; any field added to the class must be added here and
+        /// to GetHashCode, or equal records could hash differently.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            // A null or a non-CommonWidgetData argument yields false rather than throwing; a
+            // derived type passes the is check and compares by these six fields only.
+            if (obj == null || !(obj is CommonWidgetData))
+            {
+                return false;
+            }
+            CommonWidgetData d = (CommonWidgetData)obj;
+            // Floats compare with ==, so NaN never equals itself and a record holding a NaN
+            // position is unequal to its own copy, while 0.0 and -0.0 compare equal.
+            return PlayerId == d.PlayerId && ShotFromFoot == d.ShotFromFoot && ShotPosX == d.ShotPosX && ReplayType == d.ReplayType && ShotPosZ == d.ShotPosZ && IsEnabled == d.IsEnabled;
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-style combine: start from the offset basis, then multiply by the prime and xor
+            // in each field hash in the same order as Equals; unchecked lets the int products wrap
+            // instead of throwing.
+            return ((((((unchecked((((((-2128831035 * 16777619) ^ PlayerId.GetHashCode()) * 16777619 ^ ShotFromFoot.GetHashCode()) * 16777619 ^ ShotPosX.GetHashCode()) * 16777619 ^ ReplayType.GetHashCode()) * 16777619 ^ ShotPosZ.GetHashCode()) * 16777619) ^ IsEnabled.GetHashCode())))));
+        }
+    }
+}

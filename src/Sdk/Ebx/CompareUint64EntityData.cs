@@ -1,0 +1,43 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+    [global::GuidAttribute("b156c890-1f56-6d73-9f9d-ac7f691ddf15")]
+    [global::TypeInfoGuidAttribute("6d731f56-9d9f-7fac-691d-df1546303930")]
+    [global::HashAttribute(-1069790945)]
+    public class CompareUint64EntityData : CompareEntityBaseData
+    {
+        protected ulong _A;
+        protected ulong _B;
+        /// <summary>
+        /// Eight-byte operands put B at offset 48 and enlarge the record to 40 bytes.
+        /// </summary>
+        [global::HashAttribute(-1010228625)]
+        [global::EbxFieldMetaAttribute((ushort)16675, 40, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public ulong A
+        {
+            get
+            {
+                return _A;
+            }
+            set
+            {
+                _A = value;
+            }
+        }
+
+        [global::HashAttribute(1143981540)]
+        [global::EbxFieldMetaAttribute((ushort)16675, 48, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public ulong B
+        {
+            get
+            {
+                return _B;
+            }
+            set
+            {
+                _B = value;
+            }
+        }
+    }
+}

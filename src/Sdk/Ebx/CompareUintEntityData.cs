@@ -1,0 +1,43 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [global::GuidAttribute("e0f3478a-7767-9620-2b5e-fc38347cc493")]
+    [global::TypeInfoGuidAttribute("96207767-5e2b-38fc-347c-c4931d93d416")]
+    [global::HashAttribute(-718790907)]
+    public class CompareUintEntityData : CompareEntityBaseData
+    {
+        protected uint _A;
+        protected uint _B;
+        /// <summary>
+        /// Unsigned 32-bit operands at offsets 40 and 44, matching the signed int node's layout.
+        /// </summary>
+        [global::HashAttribute(-1010228625)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 40, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public uint A
+        {
+            get
+            {
+                return _A;
+            }
+            set
+            {
+                _A = value;
+            }
+        }
+
+        [global::HashAttribute(1143981540)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 44, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public uint B
+        {
+            get
+            {
+                return _B;
+            }
+            set
+            {
+                _B = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,67 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Pairs a shader parameter value string with a reference to a conditional asset.
+    /// </summary>
+    [global::EbxClassMetaAttribute(32, 8, 8, "RenderBase")]
+    [global::GuidAttribute("1cf3ac51-dce2-db93-3483-62edd321e850")]
+    [global::TypeInfoGuidAttribute("db93dce2-8334-ed62-d321-e850a21a8850")]
+    [global::HashAttribute(1541491100)]
+    public class ConditionalShaderParameter
+    {
+        protected CString _Value;
+        protected Sdk.PointerRef _ConditionalAsset;
+
+        [global::HashAttribute(883009459)]
+        [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public CString Value
+        {
+            get
+            {
+                return _Value;
+            }
+            set
+            {
+                _Value = value;
+            }
+        }
+
+        [global::HashAttribute(791608618)]
+        [global::EbxFieldMetaAttribute(49, 8, typeof(ExternalShaderConditionalAsset), false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public Sdk.PointerRef ConditionalAsset
+        {
+            get
+            {
+                return _ConditionalAsset;
+            }
+            set
+            {
+                _ConditionalAsset = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is ConditionalShaderParameter))
+            {
+                return false;
+            }
+            ConditionalShaderParameter d = (ConditionalShaderParameter)obj;
+            // Both values are cast to string, so the comparison is by text content, not by CString
+            // identity.
+            return (string)Value == (string)d.Value &&
+                   ConditionalAsset == d.ConditionalAsset;
+        }
+
+        public override int GetHashCode()
+        {
+            // Value.GetHashCode must agree with the string comparison in Equals for hashed lookups
+            // to behave.
+            return ((unchecked((int)2166136261 * 16777619)) ^ Value.GetHashCode()) * 16777619 ^ ConditionalAsset.GetHashCode();
+        }
+
+    }
+
+}

@@ -1,0 +1,302 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Structure-like record whose fields are laid out by byte offset, not by declaration or field
+    /// index; offsets run 0 to 76 inside a declared size of 80 with 16-byte alignment.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "WindBase")]
+    [global::GuidAttribute("e3e6ea9c-5bed-c870-a1c2-1ef8351d336c")]
+    [global::HashAttribute(804901614)]
+    public class ConeWindForceBase
+    {
+        /// <summary>
+        /// Offset 0 and field index 0; the two Vec3 values fill the first 32 bytes, 16 bytes each.
+        /// </summary>
+        [global::HashAttribute(-612271407)]
+        [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.Vec3 Position
+        {
+            get
+            {
+                return _Position;
+            }
+            set
+            {
+                _Position = value;
+            }
+        }
+        /// <summary>
+        /// Initialised so a new record never holds a null Position, which GetHashCode would
+        /// dereference.
+        /// </summary>
+        protected global::Sdk.Vec3 _Position = new global::Sdk.Vec3();
+
+        [global::HashAttribute(-1008534258)]
+        [global::EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Vec3 Direction
+        {
+            get
+            {
+                return _Direction;
+            }
+            set
+            {
+                _Direction = value;
+            }
+        }
+        /// <summary>
+        /// Initialised for the same reason as Position; GetHashCode reads it without a null check.
+        /// </summary>
+        protected global::Sdk.Vec3 _Direction = new global::Sdk.Vec3();
+
+        /// <summary>
+        /// Field index 5 while sitting at offset 32: field index and byte offset follow separate
+        /// orders, so neither can be derived from the other.
+        /// </summary>
+        [global::HashAttribute(1122654419)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, 0)]
+        [global::FieldIndexAttribute(5)]
+        public float CosOuterAngle
+        {
+            get
+            {
+                return _CosOuterAngle;
+            }
+            set
+            {
+                _CosOuterAngle = value;
+            }
+        }
+        protected float _CosOuterAngle;
+
+        /// <summary>
+        /// Groups and Id are four-byte unsigned values at offsets 36 and 40; their indices (7 and
+        /// 6) are swapped relative to their offsets.
+        /// </summary>
+        [global::HashAttribute(450087344)]
+        [global::EbxFieldMetaAttribute((ushort)16643, (uint)36, null, false, 0)]
+        [global::FieldIndexAttribute(7)]
+        public uint Groups
+        {
+            get
+            {
+                return _Groups;
+            }
+            set
+            {
+                _Groups = value;
+            }
+        }
+        protected uint _Groups;
+
+        [global::HashAttribute(1663446398)]
+        [global::EbxFieldMetaAttribute((ushort)16643, (uint)40, null, false, 0)]
+        [global::FieldIndexAttribute(6)]
+        public uint Id
+        {
+            get
+            {
+                return _Id;
+            }
+            set
+            {
+                _Id = value;
+            }
+        }
+        protected uint _Id;
+
+        [global::HashAttribute(369267909)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)44, null, false, 0)]
+        [global::FieldIndexAttribute(12)]
+        public float Hardness
+        {
+            get
+            {
+                return _Hardness;
+            }
+            set
+            {
+                _Hardness = value;
+            }
+        }
+        protected float _Hardness;
+
+        [global::HashAttribute(535519903)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, 0)]
+        [global::FieldIndexAttribute(11)]
+        public float MicroVariation
+        {
+            get
+            {
+                return _MicroVariation;
+            }
+            set
+            {
+                _MicroVariation = value;
+            }
+        }
+        protected float _MicroVariation;
+
+        [global::HashAttribute(338230514)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)52, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public float OuterRadius
+        {
+            get
+            {
+                return _OuterRadius;
+            }
+            set
+            {
+                _OuterRadius = value;
+            }
+        }
+        protected float _OuterRadius;
+
+        [global::HashAttribute(166348277)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, 0)]
+        [global::FieldIndexAttribute(10)]
+        public float VariationRate
+        {
+            get
+            {
+                return _VariationRate;
+            }
+            set
+            {
+                _VariationRate = value;
+            }
+        }
+        protected float _VariationRate;
+
+        [global::HashAttribute(-23559038)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)60, null, false, 0)]
+        [global::FieldIndexAttribute(9)]
+        public float Variation
+        {
+            get
+            {
+                return _Variation;
+            }
+            set
+            {
+                _Variation = value;
+            }
+        }
+        protected float _Variation;
+
+        [global::HashAttribute(-1301997768)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)64, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public float InnerRadius
+        {
+            get
+            {
+                return _InnerRadius;
+            }
+            set
+            {
+                _InnerRadius = value;
+            }
+        }
+        protected float _InnerRadius;
+
+        [global::HashAttribute(566018528)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)68, null, false, 0)]
+        [global::FieldIndexAttribute(4)]
+        public float CosInnerAngle
+        {
+            get
+            {
+                return _CosInnerAngle;
+            }
+            set
+            {
+                _CosInnerAngle = value;
+            }
+        }
+        protected float _CosInnerAngle;
+
+        [global::HashAttribute(-1752483411)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)72, null, false, 0)]
+        [global::FieldIndexAttribute(8)]
+        public float Strength
+        {
+            get
+            {
+                return _Strength;
+            }
+            set
+            {
+                _Strength = value;
+            }
+        }
+        protected float _Strength;
+
+        /// <summary>
+        /// Last field, at offset 76; two bytes end it at 78, and the remaining two bytes pad the
+        /// record to its declared size of 80.
+        /// </summary>
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16611, (uint)76, null, false, 0)]
+        [global::FieldIndexAttribute(13)]
+        public ushort FieldFlagChanged0
+        {
+            get
+            {
+                return _FieldFlagChanged0;
+            }
+            set
+            {
+                _FieldFlagChanged0 = value;
+            }
+        }
+        protected ushort _FieldFlagChanged0;
+
+        /// <summary>
+        /// Vec3 members compare by reference, so two records holding equal but separate Vec3
+        /// instances are not equal; the scalar members compare by value.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || (!(obj is global::Sdk.Ebx.ConeWindForceBase)))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.ConeWindForceBase from__ = (global::Sdk.Ebx.ConeWindForceBase)obj;
+            // Float members use ==, so a NaN in any float makes a record unequal to itself.
+            return object.ReferenceEquals(this.Position, from__.Position) && object.ReferenceEquals(this.Direction, from__.Direction) && this.CosOuterAngle == from__.CosOuterAngle && this.Groups == from__.Groups && this.Id == from__.Id && this.Hardness == from__.Hardness && this.MicroVariation == from__.MicroVariation && this.OuterRadius == from__.OuterRadius && this.VariationRate == from__.VariationRate && this.Variation == from__.Variation && this.InnerRadius == from__.InnerRadius && this.CosInnerAngle == from__.CosInnerAngle && this.Strength == from__.Strength && this.FieldFlagChanged0 == from__.FieldFlagChanged0;
+        }
+
+        /// <summary>
+        /// FNV-style mix: start at 2166136261, and for each member multiply by 16777619 then xor
+        /// the member's hash, in declaration order. Reordering lines changes every hash value.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // Unchecked so the multiply wraps around instead of throwing in a checked build.
+            unchecked
+            {
+                int hash__ = (int)2166136261;
+                // Throws if Position was set to null.
+                hash__ = (hash__ * 16777619) ^ this.Position.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.Direction.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.CosOuterAngle.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.Groups.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.Id.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.Hardness.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.MicroVariation.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.OuterRadius.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.VariationRate.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.Variation.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.InnerRadius.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.CosInnerAngle.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.Strength.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+                return (int)hash__;
+            }
+        }
+    }
+}

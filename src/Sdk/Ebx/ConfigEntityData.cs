@@ -1,0 +1,70 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Adds three fields after the base data, starting at offset 32.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "GameplaySim")]
+    [global::GuidAttribute("818c2463-0b17-624d-377d-8139aaec7a36")]
+    [global::HashAttribute(475343769)]
+    public class ConfigEntityData : global::Sdk.Ebx.EntityData
+    {
+        /// <summary>
+        /// Holds a reference whose target is typed as ConfigEntityAssetData in the field metadata
+        /// rather than in the property type.
+        /// </summary>
+        [global::HashAttribute(342251069)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(global::Sdk.Ebx.ConfigEntityAssetData), false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.PointerRef AssetToOutput
+        {
+            get
+            {
+                return _AssetToOutput;
+            }
+            set
+            {
+                _AssetToOutput = value;
+            }
+        }
+        protected global::Sdk.PointerRef _AssetToOutput;
+
+        /// <summary>
+        /// Name kept as it is; the hash attribute identifies the field, so renaming the property
+        /// alone would not match it.
+        /// </summary>
+        [global::HashAttribute(-449108876)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)40, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public float neededToCreateOuputs
+        {
+            get
+            {
+                return _neededToCreateOuputs;
+            }
+            set
+            {
+                _neededToCreateOuputs = value;
+            }
+        }
+        protected float _neededToCreateOuputs;
+
+        /// <summary>
+        /// Offset 44 directly after the float at 40.
+        /// </summary>
+        [global::HashAttribute(1006414986)]
+        [global::EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.Realm Realm
+        {
+            get
+            {
+                return _Realm;
+            }
+            set
+            {
+                _Realm = value;
+            }
+        }
+        protected global::Sdk.Ebx.Realm _Realm;
+    }
+}

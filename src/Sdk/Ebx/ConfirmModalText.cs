@@ -1,0 +1,51 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Single-string record; the declared size of 8 bytes is exactly one string field at offset 0.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+    [global::GuidAttribute("63ea19eb-bbeb-f7c1-4eed-7e3ffb841970")]
+    [global::HashAttribute(-1347759617)]
+    public class ConfirmModalText
+    {
+        [global::HashAttribute(1716484043)]
+        [global::EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.CString LocStringId
+        {
+            get
+            {
+                return _LocStringId;
+            }
+            set
+            {
+                _LocStringId = value;
+            }
+        }
+        protected global::Sdk.CString _LocStringId;
+
+        /// <summary>
+        /// Comparison uses string.Equals on the string member, so two null ids compare equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || (!(obj is global::Sdk.Ebx.ConfirmModalText)))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.ConfirmModalText from__ = (global::Sdk.Ebx.ConfirmModalText)obj;
+            return string.Equals(this.LocStringId, from__.LocStringId);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash__ = (int)2166136261;
+                // Throws when LocStringId is null, although Equals accepts null.
+                hash__ = (hash__ * 16777619) ^ this.LocStringId.GetHashCode();
+                return (int)hash__;
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// One-byte record: a single bool at offset 0 fills the declared size of 1.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "LiveStream")]
+    [global::GuidAttribute("b667372a-d126-ebff-21ba-83b8ff731b3e")]
+    [global::HashAttribute(1458061112)]
+    public class ConnectedChangedStreamMessage
+    {
+        [global::HashAttribute(1217512183)]
+        [global::EbxFieldMetaAttribute((ushort)16547, (uint)0, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public bool IsConnected
+        {
+            get
+            {
+                return _IsConnected;
+            }
+            set
+            {
+                _IsConnected = value;
+            }
+        }
+        protected bool _IsConnected;
+
+        /// <summary>
+        /// Equal exactly when both records hold the same IsConnected value.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || (!(obj is global::Sdk.Ebx.ConnectedChangedStreamMessage)))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.ConnectedChangedStreamMessage from__ = (global::Sdk.Ebx.ConnectedChangedStreamMessage)obj;
+            return this.IsConnected == from__.IsConnected;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                // The starting value wraps to a negative int under the unchecked cast.
+                int hash__ = (int)2166136261;
+                hash__ = (hash__ * 16777619) ^ this.IsConnected.GetHashCode();
+                return (int)hash__;
+            }
+        }
+    }
+}

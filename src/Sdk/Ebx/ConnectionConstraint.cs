@@ -1,0 +1,139 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Base for constraint records; it carries an editor-only id instead of stored fields.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Destruction")]
+    [global::GuidAttribute("b72348c4-c254-7a15-1ef7-e7535498c4b1")]
+    [global::HashAttribute(1874017201)]
+    public class SupportConstraint : global::Sdk.DataContainer
+    {
+        /// <summary>
+        /// Empty means "not set"; GetId then builds a name from the type.
+        /// </summary>
+        protected global::Sdk.CString __id;
+
+        /// <summary>
+        /// Transient, so it is not part of saved data; field index -2 keeps it apart from real
+        /// fields.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, 0)]
+        [global::FieldIndexAttribute(-2)]
+        public global::Sdk.CString __Id
+        {
+            get
+            {
+                return GetId();
+            }
+            set
+            {
+                __id = value;
+            }
+        }
+
+        /// <summary>
+        /// Resolution order: an explicit id wins; otherwise "Namespace.TypeName" when the global
+        /// switch is on and the class meta has a non-empty namespace; otherwise the bare type name.
+        /// </summary>
+        protected virtual global::Sdk.CString GetId()
+        {
+            if (__id == "")
+            {
+                if (global::GlobalAttributes.DisplayModuleInClassId)
+                {
+                    // Reads from the runtime type, so a subclass gets its own meta namespace and
+                    // name.
+                    global::EbxClassMetaAttribute? attribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    if ((attribute != null) && (attribute.Namespace != ""))
+                    {
+                        return attribute.Namespace + "." + this.GetType().Name;
+                    }
+                }
+                return this.GetType().Name;
+            }
+            return this.__id;
+        }
+    }
+
+    /// <summary>
+    /// Fields run from offset 24 up to 88; the interface struct takes the 48 bytes from 32 to 80.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "Destruction")]
+    [global::GuidAttribute("ba727c6d-bc40-1e75-413a-16300be53ab3")]
+    [global::HashAttribute(362949747)]
+    public class ConnectionConstraint : global::Sdk.Ebx.SupportConstraint
+    {
+        [global::HashAttribute(-1250413706)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(global::Sdk.Ebx.PartData), false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.PointerRef ConnectedPart1
+        {
+            get
+            {
+                return _ConnectedPart1;
+            }
+            set
+            {
+                _ConnectedPart1 = value;
+            }
+        }
+        protected global::Sdk.PointerRef _ConnectedPart1;
+
+        /// <summary>
+        /// Field index 3 but placed between the two part references by offset.
+        /// </summary>
+        [global::HashAttribute(-1668141806)]
+        [global::EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.Ebx.DestructionConnectionInterface Interface
+        {
+            get
+            {
+                return _Interface;
+            }
+            set
+            {
+                _Interface = value;
+            }
+        }
+        /// <summary>
+        /// Initialised so the embedded struct is never null.
+        /// </summary>
+        protected global::Sdk.Ebx.DestructionConnectionInterface _Interface = new global::Sdk.Ebx.DestructionConnectionInterface();
+
+        [global::HashAttribute(-1286947251)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(global::Sdk.Ebx.PartData), false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.PointerRef ConnectedPart2
+        {
+            get
+            {
+                return _ConnectedPart2;
+            }
+            set
+            {
+                _ConnectedPart2 = value;
+            }
+        }
+        protected global::Sdk.PointerRef _ConnectedPart2;
+
+        [global::HashAttribute(1227787253)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)88, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public float Delay
+        {
+            get
+            {
+                return _Delay;
+            }
+            set
+            {
+                _Delay = value;
+            }
+        }
+        protected float _Delay;
+    }
+}

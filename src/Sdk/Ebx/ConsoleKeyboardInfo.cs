@@ -1,0 +1,91 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Two strings at offsets 0 and 8 and an enum at 16 within a declared size of 16.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "RimeElements")]
+    [global::GuidAttribute("2b9bf037-44a5-2cf4-6efd-114e243888f0")]
+    [global::HashAttribute(242177775)]
+    public class ConsoleKeyboardInfo
+    {
+        [global::HashAttribute(1627128261)]
+        [global::EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.CString KeyboardTitle
+        {
+            get
+            {
+                return _KeyboardTitle;
+            }
+            set
+            {
+                _KeyboardTitle = value;
+            }
+        }
+        protected global::Sdk.CString _KeyboardTitle;
+
+        [global::HashAttribute(-435709270)]
+        [global::EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.CString KeyboardDescription
+        {
+            get
+            {
+                return _KeyboardDescription;
+            }
+            set
+            {
+                _KeyboardDescription = value;
+            }
+        }
+        protected global::Sdk.CString _KeyboardDescription;
+
+        /// <summary>
+        /// The enum sits at offset 16, equal to the declared size.
+        /// </summary>
+        [global::HashAttribute(1435661796)]
+        [global::EbxFieldMetaAttribute((ushort)16517, (uint)16, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.Ebx.RimeTextInputKeyboardType KeyboardType
+        {
+            get
+            {
+                return _KeyboardType;
+            }
+            set
+            {
+                _KeyboardType = value;
+            }
+        }
+        protected global::Sdk.Ebx.RimeTextInputKeyboardType _KeyboardType;
+
+        /// <summary>
+        /// The strings use string.Equals, so null matches null; the keyboard type compares by
+        /// value.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || (!(obj is global::Sdk.Ebx.ConsoleKeyboardInfo)))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.ConsoleKeyboardInfo from__ = (global::Sdk.Ebx.ConsoleKeyboardInfo)obj;
+            return string.Equals(this.KeyboardTitle, from__.KeyboardTitle) && string.Equals(this.KeyboardDescription, from__.KeyboardDescription) && this.KeyboardType == from__.KeyboardType;
+        }
+
+        /// <summary>
+        /// Members are mixed in declaration order; the first two throw if either string is null.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash__ = (int)2166136261;
+                hash__ = (hash__ * 16777619) ^ this.KeyboardTitle.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.KeyboardDescription.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.KeyboardType.GetHashCode();
+                return (int)hash__;
+            }
+        }
+    }
+}

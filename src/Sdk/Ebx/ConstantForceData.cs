@@ -1,0 +1,95 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	///  Meta Information:
+	///    Alignment: 16
+	///    Size: 32
+	///    Partition: ExampleGameplayShared (16418)
+	///</summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "ExampleGameplayShared")]
+	[global::GuidAttribute("a09b47fa-b8c6-72e4-12d3-1ac7bc3b937c")]
+	[global::HashAttribute((int)315258754)]
+	public class ConstantForceData {
+		/// <summary>
+		/// The Vec3 fills offsets 0 to 15, so Space starts at 16. FieldIndex order (Condition 0,
+		/// TypeOfForce 1, Value 2, Space 3) differs from offset order, so the two must not be
+		/// swapped when editing.
+		/// </summary>
+		[global::HashAttribute((int)883009459)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16418,offset=0U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public global::Sdk.Ebx.Vec3 Value {
+			get => _Value;
+			set => _Value = value;
+		}
+
+		/// <summary>
+		/// Starts as a new Vec3 rather than a default value.
+		/// </summary>
+		protected global::Sdk.Ebx.Vec3 _Value = new global::Sdk.Ebx.Vec3();
+
+		[global::HashAttribute((int)-1899338523)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16517,offset=16U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public global::Sdk.Ebx.SpaceType Space {
+			get => _Space;
+			set => _Space = value;
+		}
+
+		protected global::Sdk.Ebx.SpaceType _Space = default(global::Sdk.Ebx.SpaceType);
+
+		[global::HashAttribute((int)1287583259)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16517,offset=20U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::Sdk.Ebx.ForceCondition Condition {
+			get => _Condition;
+			set => _Condition = value;
+		}
+
+		protected global::Sdk.Ebx.ForceCondition _Condition = default(global::Sdk.Ebx.ForceCondition);
+
+		[global::HashAttribute((int)1253187858)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16517,offset=24U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public global::Sdk.Ebx.ForceType TypeOfForce {
+			get => _TypeOfForce;
+			set => _TypeOfForce = value;
+		}
+
+		protected global::Sdk.Ebx.ForceType _TypeOfForce = default(global::Sdk.Ebx.ForceType);
+
+
+		/// <summary>
+		/// Any other type or null is unequal. All four fields must match. Value is compared with
+		/// the == operator of Vec3.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is global::Sdk.Ebx.ConstantForceData)) {
+				return false;
+			}
+			
+			global::Sdk.Ebx.ConstantForceData other = (global::Sdk.Ebx.ConstantForceData)(obj);
+			return
+				Value == other.Value &&
+				Space == other.Space &&
+				Condition == other.Condition &&
+				TypeOfForce == other.TypeOfForce;
+		}
+
+		/// <summary>
+		/// Uses the FNV-1a style offset basis and prime over the same four fields that Equals
+		/// compares, so equal objects get equal hashes. unchecked lets the multiply wrap around
+		/// instead of throwing on overflow.
+		/// </summary>
+		public override int GetHashCode() {
+			unchecked {
+				int hash = (int)(2166136261);
+				hash = (hash * 16777619) ^ Value.GetHashCode();
+				hash = (hash * 16777619) ^ Space.GetHashCode();
+				hash = (hash * 16777619) ^ Condition.GetHashCode();
+				hash = (hash * 16777619) ^ TypeOfForce.GetHashCode();
+				return hash;
+			}
+		}
+
+	}
+}

@@ -1,0 +1,13 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	///  Meta Information:
+	///    Alignment: 8
+	///    Size: 0
+	///    Partition: ContentManagerShared (34)
+	///</summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "ContentManagerShared")]
+	[global::GuidAttribute("8cd44caa-9a42-6092-1b6d-376b2ef1b82f")]
+	[global::HashAttribute((int)1676924608)]
+	public class ContentManagerFromClientContentLayerMessage {
+	}
+}

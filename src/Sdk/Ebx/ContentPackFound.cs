@@ -1,0 +1,52 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	///  Meta Information:
+	///    Alignment: 8
+	///    Size: 8
+	///    Partition: PatchBackend (34)
+	///</summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "PatchBackend")]
+	[global::GuidAttribute("1f5e1307-dfd9-2acb-287d-04da7eeb7d32")]
+	[global::HashAttribute((int)-1768303003)]
+	public class ContentPackFound {
+		/// <summary>
+		/// The CString at offset 0 fills the whole 8-byte size of the class.
+		/// </summary>
+		protected global::Sdk.Ebx.CString _ContentPack;
+		[global::HashAttribute((int)-718014466)]
+		[global::EbxFieldMetaAttribute(index=(ushort)115,offset=0U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::Sdk.Ebx.CString ContentPack {
+			get => _ContentPack;
+			set => _ContentPack = value;
+		}
+
+
+		/// <summary>
+		/// Compares the pack names as strings through the explicit cast to string, so two separate
+		/// CString instances with the same text are equal.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is global::Sdk.Ebx.ContentPackFound)) {
+				return false;
+			}
+			
+			global::Sdk.Ebx.ContentPackFound other = (global::Sdk.Ebx.ContentPackFound)(obj);
+			return
+				(string)ContentPack == (string)other.ContentPack;
+		}
+
+		/// <summary>
+		/// Uses ContentPack.GetHashCode, whereas Equals compares the string casts. Equal objects
+		/// hash the same only if CString hashes by its text.
+		/// </summary>
+		public override int GetHashCode() {
+			unchecked {
+				int hash = (int)(2166136261);
+				hash = (hash * 16777619) ^ ContentPack.GetHashCode();
+				return hash;
+			}
+		}
+
+	}
+}

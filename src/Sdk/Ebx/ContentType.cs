@@ -1,0 +1,63 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	///  Meta Information:
+	///    Alignment: 1
+	///    Size: 2
+	///    Partition: SavedInputsShared (16418)
+	///</summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "SavedInputsShared")]
+	[global::GuidAttribute("35bc94dc-03f7-fd9a-f22e-c8618424e9b2")]
+	[global::HashAttribute((int)-491549335)]
+	public class ContentType {
+		/// <summary>
+		/// Two one-byte flags at offsets 0 and 1 make up the declared 2-byte size with alignment 1.
+		/// </summary>
+		protected bool _Inputs;
+		[global::HashAttribute((int)916924876)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16547,offset=0U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public bool Inputs {
+			get => _Inputs;
+			set => _Inputs = value;
+		}
+
+
+		protected bool _SetplayData;
+		[global::HashAttribute((int)348078929)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16547,offset=1U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public bool SetplayData {
+			get => _SetplayData;
+			set => _SetplayData = value;
+		}
+
+
+		/// <summary>
+		/// Two instances are equal only when both flags match. Null or any other type gives false.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is global::Sdk.Ebx.ContentType)) {
+				return false;
+			}
+			
+			global::Sdk.Ebx.ContentType other = (global::Sdk.Ebx.ContentType)(obj);
+			return
+				Inputs == other.Inputs &&
+				SetplayData == other.SetplayData;
+		}
+
+		/// <summary>
+		/// Same FNV-style mixing as the other classes. It uses only the two fields that Equals
+		/// compares, so equal instances hash alike.
+		/// </summary>
+		public override int GetHashCode() {
+			unchecked {
+				int hash = (int)(2166136261);
+				hash = (hash * 16777619) ^ Inputs.GetHashCode();
+				hash = (hash * 16777619) ^ SetplayData.GetHashCode();
+				return hash;
+			}
+		}
+
+	}
+}

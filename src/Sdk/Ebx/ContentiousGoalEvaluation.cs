@@ -1,0 +1,122 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// /// GamePlay_MessageBase
+	///  Meta Information:
+	///    Alignment: 8
+	///    Size: 56
+	///    Partition: TormetroGameplayToolsShared (49)
+	///</summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "TormetroGameplayToolsShared")]
+	[global::GuidAttribute("554b90dc-267d-084e-b9fe-692638f5f761")]
+	[global::HashAttribute((int)-449384270)]
+	public class ContentiousGoalEvaluation : global::Sdk.Ebx.GamePlay_MessageBase {
+		/// <summary>
+		/// Fields are declared in offset order (32 to 64), but FieldIndex order differs;
+		/// ContentiousEvalIsGoal has index 1. Keep each field's offset and index together when
+		/// reordering.
+		/// </summary>
+		protected int _EventClockTimeMin;
+		[global::HashAttribute((int)827558099)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16627,offset=32U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public int EventClockTimeMin {
+			get => _EventClockTimeMin;
+			set => _EventClockTimeMin = value;
+		}
+
+
+		/// <summary>
+		/// The name says ticks, but the value is stored as a float, not an int.
+		/// </summary>
+		protected float _ContentiousBallHitTicksFloat;
+		[global::HashAttribute((int)-836738173)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16691,offset=36U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float ContentiousBallHitTicksFloat {
+			get => _ContentiousBallHitTicksFloat;
+			set => _ContentiousBallHitTicksFloat = value;
+		}
+
+
+		protected int _ContentiousDefender;
+		[global::HashAttribute((int)1853605371)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16627,offset=40U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public int ContentiousDefender {
+			get => _ContentiousDefender;
+			set => _ContentiousDefender = value;
+		}
+
+
+		protected int _ContentiousGoalType;
+		[global::HashAttribute((int)-1203394332)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16627,offset=44U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public int ContentiousGoalType {
+			get => _ContentiousGoalType;
+			set => _ContentiousGoalType = value;
+		}
+
+
+		/// <summary>
+		/// A separate int at offset 48 from EventClockTimeMin at 32. The two are not derived from
+		/// each other in this class.
+		/// </summary>
+		protected int _EventClockTimeMin_SSF;
+		[global::HashAttribute((int)-2116865313)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16627,offset=48U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public int EventClockTimeMin_SSF {
+			get => _EventClockTimeMin_SSF;
+			set => _EventClockTimeMin_SSF = value;
+		}
+
+
+		protected float _ContentiousTime;
+		[global::HashAttribute((int)-1331695484)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16691,offset=52U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float ContentiousTime {
+			get => _ContentiousTime;
+			set => _ContentiousTime = value;
+		}
+
+
+		protected float _ContentiousDistToGoalLine;
+		[global::HashAttribute((int)192850425)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16691,offset=56U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float ContentiousDistToGoalLine {
+			get => _ContentiousDistToGoalLine;
+			set => _ContentiousDistToGoalLine = value;
+		}
+
+
+		/// <summary>
+		/// The shooter and the defender are stored as plain ints.
+		/// </summary>
+		protected int _ContentiousShooter;
+		[global::HashAttribute((int)1904291889)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16627,offset=60U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public int ContentiousShooter {
+			get => _ContentiousShooter;
+			set => _ContentiousShooter = value;
+		}
+
+
+		/// <summary>
+		/// A one-byte bool at offset 64 ends the field list. Offset 64 plus one byte goes past the
+		/// declared size of 56.
+		/// </summary>
+		protected bool _ContentiousEvalIsGoal;
+		[global::HashAttribute((int)1594773033)]
+		[global::EbxFieldMetaAttribute(index=(ushort)16547,offset=64U,type=null,isArray=false,flags=(ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public bool ContentiousEvalIsGoal {
+			get => _ContentiousEvalIsGoal;
+			set => _ContentiousEvalIsGoal = value;
+		}
+
+	}
+}

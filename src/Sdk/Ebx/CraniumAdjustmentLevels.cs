@@ -1,0 +1,94 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Five levels values for a layer. Each field's metadata carries its byte offset in the asset
+	/// data, and that offset does not follow the declaration order, so it must not be reordered to
+	/// match.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "SportsZALLENIXCoreShared")]
+	[global::GuidAttribute("3a14e1d2-96fe-6ee1-258c-70309aa8aaea")]
+	[global::TypeInfoGuidAttribute("6ee196fe-8c25-3070-9aa8-aaea05d13792")]
+	[global::HashAttribute(725112190)]
+	public class CraniumAdjustmentLevels {
+		protected float _OutWhitePoint;
+		/// <summary>
+		/// The offset in EbxFieldMeta, 0x00, places this value first in the stored data, although
+		/// its FieldIndex is 4.
+		/// </summary>
+		[global::HashAttribute(-1763461935)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float OutWhitePoint {
+			get => _OutWhitePoint;
+			set{
+				_OutWhitePoint = value;
+			}
+		}
+		protected float _OutBlackPoint;
+		[global::HashAttribute(572944011)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float OutBlackPoint {
+			get => _OutBlackPoint;
+			set{
+				_OutBlackPoint = value;
+			}
+		}
+		protected float _InBlackPoint;
+		[global::HashAttribute(-828595912)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000008, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float InBlackPoint {
+			get => _InBlackPoint;
+			set{
+				_InBlackPoint = value;
+			}
+		}
+		protected float _InWhitePoint;
+		[global::HashAttribute(192159137)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x0000000c, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float InWhitePoint {
+			get => _InWhitePoint;
+			set{
+				_InWhitePoint = value;
+			}
+		}
+		protected float _InMidTone;
+		[global::HashAttribute(1339519975)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000010, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float InMidTone {
+			get => _InMidTone;
+			set{
+				_InMidTone = value;
+			}
+		}
+		public override bool Equals(object obj)
+		{
+			// Any object that is not this type, null included, compares unequal.
+			if (obj == null || !(obj is CraniumAdjustmentLevels))
+			{
+				return false;
+			}
+			var o = (CraniumAdjustmentLevels)obj;
+			// Exact float comparison, so NaN never equals itself and 0.0f equals -0.0f.
+			return OutWhitePoint == o.OutWhitePoint && OutBlackPoint == o.OutBlackPoint && InBlackPoint == o.InBlackPoint && InWhitePoint == o.InWhitePoint && InMidTone == o.InMidTone;
+		}
+		public override int GetHashCode()
+		{
+			unchecked 
+			{
+				// Hash mix: start from 2166136261, then for each field multiply by 16777619 and
+				// XOR in the field's hash, wrapping on overflow inside unchecked.
+				int hashCode = (int)2166136261;
+				hashCode = (hashCode * 16777619) ^ OutWhitePoint.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ OutBlackPoint.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ InBlackPoint.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ InWhitePoint.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ InMidTone.GetHashCode();
+				return hashCode;
+			}
+		}
+	}
+}

@@ -1,0 +1,93 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Groups the five range blocks, each 8 bytes at offsets 0x00, 0x08, 0x10, 0x18 and 0x20, for a
+	/// 40-byte total.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)40, "SportsZALLENIXCoreShared")]
+	[global::GuidAttribute("686c71b3-0113-4af2-4e7d-145623d91953")]
+	[global::TypeInfoGuidAttribute("4af20113-7d4e-5614-23d9-1953d5e80403")]
+	[global::HashAttribute(1674595917)]
+	public class CraniumAdjustmentLevelsRange {
+		/// <summary>
+		/// Each range starts as a fresh instance, so a new object never holds null sub-ranges.
+		/// Setting one to null makes GetHashCode throw.
+		/// </summary>
+		protected CraniumOutWhitePointRange _OutWhitePoint = new CraniumOutWhitePointRange();
+		[global::HashAttribute(-1763461935)]
+		[global::EbxFieldMetaAttribute((ushort)32, 0x00000000, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public CraniumOutWhitePointRange OutWhitePoint {
+			get => _OutWhitePoint;
+			set{
+				_OutWhitePoint = value;
+			}
+		}
+		protected CraniumOutBlackPointRange _OutBlackPoint = new CraniumOutBlackPointRange();
+		[global::HashAttribute(572944011)]
+		[global::EbxFieldMetaAttribute((ushort)32, 0x00000008, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public CraniumOutBlackPointRange OutBlackPoint {
+			get => _OutBlackPoint;
+			set{
+				_OutBlackPoint = value;
+			}
+		}
+		protected CraniumInBlackPointRange _InBlackPoint = new CraniumInBlackPointRange();
+		[global::HashAttribute(-828595912)]
+		[global::EbxFieldMetaAttribute((ushort)32, 0x00000010, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public CraniumInBlackPointRange InBlackPoint {
+			get => _InBlackPoint;
+			set{
+				_InBlackPoint = value;
+			}
+		}
+		protected CraniumInWhitePointRange _InWhitePoint = new CraniumInWhitePointRange();
+		[global::HashAttribute(192159137)]
+		[global::EbxFieldMetaAttribute((ushort)32, 0x00000018, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CraniumInWhitePointRange InWhitePoint {
+			get => _InWhitePoint;
+			set{
+				_InWhitePoint = value;
+			}
+		}
+		protected CraniumInMidToneRange _InMidTone = new CraniumInMidToneRange();
+		[global::HashAttribute(1339519975)]
+		[global::EbxFieldMetaAttribute((ushort)32, 0x00000020, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public CraniumInMidToneRange InMidTone {
+			get => _InMidTone;
+			set{
+				_InMidTone = value;
+			}
+		}
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is CraniumAdjustmentLevelsRange))
+			{
+				return false;
+			}
+			var o = (CraniumAdjustmentLevelsRange)obj;
+			// Sub-ranges are compared by reference, not by value. Two objects holding separate but
+			// identical ranges compare unequal.
+			return object.ReferenceEquals(OutWhitePoint , o.OutWhitePoint)&&object.ReferenceEquals(OutBlackPoint , o.OutBlackPoint)&&object.ReferenceEquals(InBlackPoint , o.InBlackPoint)&&object.ReferenceEquals(InWhitePoint , o.InWhitePoint)&&object.ReferenceEquals(InMidTone , o.InMidTone);
+		}
+		public override int GetHashCode()
+		{
+			unchecked 
+			{
+				int hashCode = (int)2166136261;
+				// Hashes the sub-ranges by value. Because Equals compares references, equal hashes
+				// here do not mean Equals returns true.
+				hashCode = (hashCode * 16777619) ^ OutWhitePoint.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ OutBlackPoint.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ InBlackPoint.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ InWhitePoint.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ InMidTone.GetHashCode();
+				return hashCode;
+			}
+		}
+	}
+}

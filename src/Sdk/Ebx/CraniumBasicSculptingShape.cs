@@ -1,0 +1,76 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Names one sculpting control. ControllerName sits at offset 0, even though its FieldIndex is
+	/// 3.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "SportsZALLENIXCraniumShared")]
+	[global::GuidAttribute("2e87c702-dce5-7b4a-9adb-4eb6bdce1b64")]
+	[global::TypeInfoGuidAttribute("7b4adce5-db9a-b64e-bdce-1b641265ac79")]
+	[global::HashAttribute(382703666)]
+	public class CraniumBasicSculptingShape {
+		protected CString _DisplayName;
+		[global::HashAttribute(-1407044512)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0x00000008, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public CString DisplayName {
+			get => _DisplayName;
+			set{
+				_DisplayName = value;
+			}
+		}
+		protected CString _UniqueId;
+		[global::HashAttribute(-1400639963)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0x00000010, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CString UniqueId {
+			get => _UniqueId;
+			set{
+				_UniqueId = value;
+			}
+		}
+		protected CString _PresetSlotTag;
+		[global::HashAttribute(-2019216588)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0x00000018, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public CString PresetSlotTag {
+			get => _PresetSlotTag;
+			set{
+				_PresetSlotTag = value;
+			}
+		}
+		protected CString _ControllerName;
+		[global::HashAttribute(-1870673617)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0x00000000, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public CString ControllerName {
+			get => _ControllerName;
+			set{
+				_ControllerName = value;
+			}
+		}
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is CraniumBasicSculptingShape))
+			{
+				return false;
+			}
+			var o = (CraniumBasicSculptingShape)obj;
+			// Compares the names as strings, so equality goes by text.
+			return (string)ControllerName == (string)o.ControllerName && (string)DisplayName == (string)o.DisplayName && (string)UniqueId == (string)o.UniqueId && (string)PresetSlotTag == (string)o.PresetSlotTag;
+		}
+		public override int GetHashCode()
+		{
+			unchecked 
+			{
+				int hashCode = (int)2166136261;
+				// Calls GetHashCode on each name directly, so a null name here throws.
+				hashCode = (hashCode * 16777619) ^ ControllerName.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ DisplayName.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ UniqueId.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ PresetSlotTag.GetHashCode();
+				return hashCode;
+			}
+		}
+	}
+}

@@ -1,0 +1,180 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Blend settings for each map layer in a 72-byte block. The nested blend desc takes offsets 0
+	/// to 0x17, and the plain fields start at 0x18.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)72, "SportsZALLENIXCoreShared")]
+	[global::GuidAttribute("9ca7d545-bb20-643d-a885-7da36ccec2a4")]
+	[global::TypeInfoGuidAttribute("643dbb20-85a8-a37d-6cce-c2a4aa43d15d")]
+	[global::HashAttribute(-600085839)]
+	public class CraniumBlendAdjustments {
+		/// <summary>
+		/// The blend desc starts as a new instance, so GetHashCode does not throw on a new object.
+		/// </summary>
+		protected CraniumCustomBlendDesc _ColorMapCustomBlendDesc = new CraniumCustomBlendDesc();
+		[global::HashAttribute(-1412702404)]
+		[global::EbxFieldMetaAttribute((ushort)32, 0x00000000, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CraniumCustomBlendDesc ColorMapCustomBlendDesc {
+			get => _ColorMapCustomBlendDesc;
+			set{
+				_ColorMapCustomBlendDesc = value;
+			}
+		}
+		protected CraniumRecolorMode _ColorMapRecolorMode;
+		[global::HashAttribute(214320771)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000018, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public CraniumRecolorMode ColorMapRecolorMode {
+			get => _ColorMapRecolorMode;
+			set{
+				_ColorMapRecolorMode = value;
+			}
+		}
+		protected CraniumBlendMode _ColorMapBlendMode;
+		[global::HashAttribute(-1334574148)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x0000001c, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public CraniumBlendMode ColorMapBlendMode {
+			get => _ColorMapBlendMode;
+			set{
+				_ColorMapBlendMode = value;
+			}
+		}
+		protected float _ColorOpacity;
+		[global::HashAttribute(2141330525)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000020, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float ColorOpacity {
+			get => _ColorOpacity;
+			set{
+				_ColorOpacity = value;
+			}
+		}
+		protected float _NormalOpacity;
+		[global::HashAttribute(1411659328)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000024, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public float NormalOpacity {
+			get => _NormalOpacity;
+			set{
+				_NormalOpacity = value;
+			}
+		}
+		protected float _HeightUvOffset;
+		[global::HashAttribute(-1258062937)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000028, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public float HeightUvOffset {
+			get => _HeightUvOffset;
+			set{
+				_HeightUvOffset = value;
+			}
+		}
+		protected float _HeightExtrusion;
+		[global::HashAttribute(-996725573)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x0000002c, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public float HeightExtrusion {
+			get => _HeightExtrusion;
+			set{
+				_HeightExtrusion = value;
+			}
+		}
+		protected CraniumBlendMode _NormalMapBlendMode;
+		[global::HashAttribute(908932026)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000030, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public CraniumBlendMode NormalMapBlendMode {
+			get => _NormalMapBlendMode;
+			set{
+				_NormalMapBlendMode = value;
+			}
+		}
+		protected float _Opacity;
+		[global::HashAttribute(1275067034)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000034, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public float Opacity {
+			get => _Opacity;
+			set{
+				_Opacity = value;
+			}
+		}
+		protected float _CoeffOpacity;
+		[global::HashAttribute(2018629042)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000038, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public float CoeffOpacity {
+			get => _CoeffOpacity;
+			set{
+				_CoeffOpacity = value;
+			}
+		}
+		protected CraniumBlendMode _CoeffMapBlendMode;
+		[global::HashAttribute(1797454516)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x0000003c, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public CraniumBlendMode CoeffMapBlendMode {
+			get => _CoeffMapBlendMode;
+			set{
+				_CoeffMapBlendMode = value;
+			}
+		}
+		protected CraniumBlendMode _HeightMapBlendMode;
+		[global::HashAttribute(1884691275)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000040, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public CraniumBlendMode HeightMapBlendMode {
+			get => _HeightMapBlendMode;
+			set{
+				_HeightMapBlendMode = value;
+			}
+		}
+		protected float _HeightOpacity;
+		[global::HashAttribute(306018666)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000044, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public float HeightOpacity {
+			get => _HeightOpacity;
+			set{
+				_HeightOpacity = value;
+			}
+		}
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is CraniumBlendAdjustments))
+			{
+				return false;
+			}
+			var o = (CraniumBlendAdjustments)obj;
+			// The custom blend desc is compared by reference, while all other fields are compared
+			// by value. Copies holding separate but identical blend descs compare unequal.
+			return object.ReferenceEquals(ColorMapCustomBlendDesc , o.ColorMapCustomBlendDesc)&&ColorMapRecolorMode == o.ColorMapRecolorMode && ColorMapBlendMode == o.ColorMapBlendMode && ColorOpacity == o.ColorOpacity && NormalOpacity == o.NormalOpacity && HeightUvOffset == o.HeightUvOffset && HeightExtrusion == o.HeightExtrusion && NormalMapBlendMode == o.NormalMapBlendMode && Opacity == o.Opacity && CoeffOpacity == o.CoeffOpacity && CoeffMapBlendMode == o.CoeffMapBlendMode && HeightMapBlendMode == o.HeightMapBlendMode && HeightOpacity == o.HeightOpacity;
+		}
+		public override int GetHashCode()
+		{
+			unchecked 
+			{
+				int hashCode = (int)2166136261;
+				// The blend desc is hashed by value. This is looser than the reference check in
+				// Equals, but equal objects still get equal hashes.
+				hashCode = (hashCode * 16777619) ^ ColorMapCustomBlendDesc.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ColorMapRecolorMode.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ColorMapBlendMode.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ColorOpacity.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ NormalOpacity.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ HeightUvOffset.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ HeightExtrusion.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ NormalMapBlendMode.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ Opacity.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CoeffOpacity.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CoeffMapBlendMode.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ HeightMapBlendMode.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ HeightOpacity.GetHashCode();
+				return hashCode;
+			}
+		}
+	}
+}

@@ -1,0 +1,59 @@
+using System;
+
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The shape name is its only data, and equality and hashing both use it.
+    /// </summary>
+    [EbxClassMeta(34, 8, 8, "SportsZALLENIXCoreShared")]
+    [Guid("dfa8c335-5d1a-be89-f5d1-c59e21c6cdcc")]
+    [Hash(462998755)]
+    public class CraniumBlendShape
+    {
+        /// <summary>
+        /// Not initialised, so ShapeName is null until it is assigned.
+        /// </summary>
+        protected CString _ShapeName;
+
+        [Hash(1785015463)]
+        [EbxFieldMeta(115, 0, null, false, 0)]
+        [FieldIndex(0)]
+        public CString ShapeName
+        {
+            get { return _ShapeName; }
+            set { _ShapeName = value; }
+        }
+
+        /// <summary>
+        /// Compares names as strings, so two separate instances with the same text are equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is CraniumBlendShape))
+            {
+                return false;
+            }
+
+            CraniumBlendShape d = (CraniumBlendShape)obj;
+            return (string)ShapeName == (string)d.ShapeName;
+        }
+
+        /// <summary>
+        /// FNV-1 style hash over the one field, wrapped in unchecked so the multiply can overflow.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                const int p = 16777619;
+                int h = (int)2166136261;
+
+                h = ((h * p) ^ ShapeName.GetHashCode());
+
+                return h;
+            }
+        }
+    }
+}

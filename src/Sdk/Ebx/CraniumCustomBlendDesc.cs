@@ -1,0 +1,98 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Colour and alpha blend settings, each stored at its own offset. The alpha blend op is at
+	/// offset 0 and the colour blend op at offset 8.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "SportsZALLENIXCoreShared")]
+	[global::GuidAttribute("a60ba1b8-d262-af1f-37a9-2f468858c1be")]
+	[global::TypeInfoGuidAttribute("af1fd262-a937-462f-8858-c1bea8252c3f")]
+	[global::HashAttribute(1013354649)]
+	public class CraniumCustomBlendDesc {
+		protected RenderBlendMode _SrcBlend;
+		[global::HashAttribute(-1983603633)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x0000000c, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public RenderBlendMode SrcBlend {
+			get => _SrcBlend;
+			set{
+				_SrcBlend = value;
+			}
+		}
+		protected RenderBlendMode _DestBlend;
+		[global::HashAttribute(-2002762032)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000010, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public RenderBlendMode DestBlend {
+			get => _DestBlend;
+			set{
+				_DestBlend = value;
+			}
+		}
+		protected RenderBlendOp _BlendOp;
+		[global::HashAttribute(89284334)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000008, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public RenderBlendOp BlendOp {
+			get => _BlendOp;
+			set{
+				_BlendOp = value;
+			}
+		}
+		protected RenderBlendMode _SrcBlendAlpha;
+		[global::HashAttribute(101532132)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000014, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public RenderBlendMode SrcBlendAlpha {
+			get => _SrcBlendAlpha;
+			set{
+				_SrcBlendAlpha = value;
+			}
+		}
+		protected RenderBlendMode _DestBlendAlpha;
+		[global::HashAttribute(-1046564367)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000004, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public RenderBlendMode DestBlendAlpha {
+			get => _DestBlendAlpha;
+			set{
+				_DestBlendAlpha = value;
+			}
+		}
+		protected RenderBlendOp _BlendOpAlpha;
+		[global::HashAttribute(-485175529)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000000, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public RenderBlendOp BlendOpAlpha {
+			get => _BlendOpAlpha;
+			set{
+				_BlendOpAlpha = value;
+			}
+		}
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is CraniumCustomBlendDesc))
+			{
+				return false;
+			}
+			var o = (CraniumCustomBlendDesc)obj;
+			// Compares all six fields. Enum values are compared by their underlying value.
+			return BlendOpAlpha == o.BlendOpAlpha && DestBlendAlpha == o.DestBlendAlpha && BlendOp == o.BlendOp && SrcBlend == o.SrcBlend && DestBlend == o.DestBlend && SrcBlendAlpha == o.SrcBlendAlpha;
+		}
+		public override int GetHashCode()
+		{
+			unchecked 
+			{
+				int hashCode = (int)2166136261;
+				// Hashes the fields in the same order that Equals compares them.
+				hashCode = (hashCode * 16777619) ^ BlendOpAlpha.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ DestBlendAlpha.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ BlendOp.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ SrcBlend.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ DestBlend.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ SrcBlendAlpha.GetHashCode();
+				return hashCode;
+			}
+		}
+	}
+}

@@ -1,0 +1,54 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Min and max bounds for the input black point, stored as two floats at offsets 0 and 4. No
+	/// rule here keeps min at or below max.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+	[global::GuidAttribute("e69a58fa-480e-a1fe-2bf4-f41667dbb3b9")]
+	[global::TypeInfoGuidAttribute("a1fe480e-f42b-16f4-67db-b3b92ec643ed")]
+	[global::HashAttribute(-197264467)]
+	public class CraniumInBlackPointRange {
+		protected float _InBlackPointMin;
+		[global::HashAttribute(808165260)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float InBlackPointMin {
+			get => _InBlackPointMin;
+			set{
+				_InBlackPointMin = value;
+			}
+		}
+		protected float _InBlackPointMax;
+		[global::HashAttribute(320019600)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float InBlackPointMax {
+			get => _InBlackPointMax;
+			set{
+				_InBlackPointMax = value;
+			}
+		}
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is CraniumInBlackPointRange))
+			{
+				return false;
+			}
+			var o = (CraniumInBlackPointRange)obj;
+			// Values are compared exactly, with no tolerance.
+			return InBlackPointMin == o.InBlackPointMin && InBlackPointMax == o.InBlackPointMax;
+		}
+		public override int GetHashCode()
+		{
+			unchecked 
+			{
+				int hashCode = (int)2166136261;
+				// Hashes the same fields that Equals compares.
+				hashCode = (hashCode * 16777619) ^ InBlackPointMin.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ InBlackPointMax.GetHashCode();
+				return hashCode;
+			}
+		}
+	}
+}

@@ -1,0 +1,54 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Min and max bounds for the input white point, stored as two floats at offsets 0 and 4. No
+	/// rule here keeps min at or below max.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+	[global::GuidAttribute("426a3127-5e76-dcfe-dc3a-05454e74946b")]
+	[global::TypeInfoGuidAttribute("dcfe5e76-3adc-4505-4e74-946bac54ae4d")]
+	[global::HashAttribute(1028853656)]
+	public class CraniumInWhitePointRange {
+		protected float _InWhitePointMin;
+		[global::HashAttribute(895043806)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float InWhitePointMin {
+			get => _InWhitePointMin;
+			set{
+				_InWhitePointMin = value;
+			}
+		}
+		protected float _InWhitePointMax;
+		[global::HashAttribute(-463689720)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float InWhitePointMax {
+			get => _InWhitePointMax;
+			set{
+				_InWhitePointMax = value;
+			}
+		}
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is CraniumInWhitePointRange))
+			{
+				return false;
+			}
+			var o = (CraniumInWhitePointRange)obj;
+			// Values are compared exactly, with no tolerance.
+			return InWhitePointMin == o.InWhitePointMin && InWhitePointMax == o.InWhitePointMax;
+		}
+		public override int GetHashCode()
+		{
+			unchecked 
+			{
+				int hashCode = (int)2166136261;
+				// Hashes the same fields that Equals compares.
+				hashCode = (hashCode * 16777619) ^ InWhitePointMin.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ InWhitePointMax.GetHashCode();
+				return hashCode;
+			}
+		}
+	}
+}

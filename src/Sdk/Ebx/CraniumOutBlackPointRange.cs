@@ -1,0 +1,54 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Min and max bounds for the output black point, stored as two floats at offsets 0 and 4. No
+	/// rule here keeps min at or below max.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+	[global::GuidAttribute("cdd3927f-dc86-7342-3541-a7e99a60c82b")]
+	[global::TypeInfoGuidAttribute("7342dc86-4135-e9a7-9a60-c82bcae174c7")]
+	[global::HashAttribute(2042656586)]
+	public class CraniumOutBlackPointRange {
+		protected float _OutBlackPointMin;
+		[global::HashAttribute(557261602)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float OutBlackPointMin {
+			get => _OutBlackPointMin;
+			set{
+				_OutBlackPointMin = value;
+			}
+		}
+		protected float _OutBlackPointMax;
+		[global::HashAttribute(-278879780)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float OutBlackPointMax {
+			get => _OutBlackPointMax;
+			set{
+				_OutBlackPointMax = value;
+			}
+		}
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is CraniumOutBlackPointRange))
+			{
+				return false;
+			}
+			var o = (CraniumOutBlackPointRange)obj;
+			// Values are compared exactly, with no tolerance.
+			return OutBlackPointMin == o.OutBlackPointMin && OutBlackPointMax == o.OutBlackPointMax;
+		}
+		public override int GetHashCode()
+		{
+			unchecked 
+			{
+				int hashCode = (int)2166136261;
+				// Hashes the same fields that Equals compares.
+				hashCode = (hashCode * 16777619) ^ OutBlackPointMin.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ OutBlackPointMax.GetHashCode();
+				return hashCode;
+			}
+		}
+	}
+}

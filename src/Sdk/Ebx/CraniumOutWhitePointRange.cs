@@ -1,0 +1,55 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Min and max bounds for the output white point, stored as two floats at offsets 0 and 4
+	/// within an 8-byte block. Nothing here keeps min at or below max.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+	[global::GuidAttribute("5e16da21-b34e-0c50-2c74-e01b4f3af0c3")]
+	[global::TypeInfoGuidAttribute("0c50b34e-742c-1be0-4f3a-f0c378306d85")]
+	[global::HashAttribute(207550364)]
+	public class CraniumOutWhitePointRange {
+		protected float _OutWhitePointMin;
+		[global::HashAttribute(658593300)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float OutWhitePointMin {
+			get => _OutWhitePointMin;
+			set{
+				_OutWhitePointMin = value;
+			}
+		}
+		protected float _OutWhitePointMax;
+		[global::HashAttribute(270728466)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float OutWhitePointMax {
+			get => _OutWhitePointMax;
+			set{
+				_OutWhitePointMax = value;
+			}
+		}
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is CraniumOutWhitePointRange))
+			{
+				return false;
+			}
+			var o = (CraniumOutWhitePointRange)obj;
+			// Values are compared exactly, with no tolerance.
+			return OutWhitePointMin == o.OutWhitePointMin && OutWhitePointMax == o.OutWhitePointMax;
+		}
+		public override int GetHashCode()
+		{
+			unchecked 
+			{
+				int hashCode = (int)2166136261;
+				// The hash takes the fields in the same order as Equals, so equal instances get
+				// equal hashes.
+				hashCode = (hashCode * 16777619) ^ OutWhitePointMin.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ OutWhitePointMax.GetHashCode();
+				return hashCode;
+			}
+		}
+	}
+}

@@ -1,0 +1,64 @@
+using Sdk;
+
+namespace Sdk.Ebx {
+
+  /// <summary>
+  /// The 0x4020 flags differ from the other data classes. Size is 0x14 = 20 bytes: two 8-byte Vec2
+  /// plus one bool, with alignment 4.
+  /// </summary>
+  [global::TypeInfoGuidAttribute("a3c39aa9-ff87-0a14-c9f9-39d3da1e5d66")]
+  [global::EbxClassMetaAttribute(0x4020, 4, 0x0014, "SportsZALLENIXCoreShared")]
+  [global::GuidAttribute("97d78fc3-9aa9-a3c3-87ff-140ac9f939d3")]
+  [global::HashAttribute(1044467668)]
+  public class CraniumTilingParameters {
+
+    /// <summary>
+    /// TilingOffset is at 0 and TilingScale at 8, each one 8-byte Vec2. TilingEnabled follows at
+    /// 16.
+    /// </summary>
+    [global::FieldIndexAttribute(2)]
+    [global::EbxFieldMetaAttribute(32, 0, null, false, 0)]
+    [global::HashAttribute(-979636982)]
+    public Vec2 TilingOffset { get { return _TilingOffset; } set { _TilingOffset = value; } }
+    protected Vec2 _TilingOffset = new Vec2();
+
+    [global::FieldIndexAttribute(1)]
+    [global::EbxFieldMetaAttribute(32, 8, null, false, 0)]
+    [global::HashAttribute(-884768678)]
+    public Vec2 TilingScale { get { return _TilingScale; } set { _TilingScale = value; } }
+    protected Vec2 _TilingScale = new Vec2();
+
+    [global::FieldIndexAttribute(0)]
+    [global::EbxFieldMetaAttribute(16547, 16, null, false, 0)]
+    [global::HashAttribute(448093600)]
+    public bool TilingEnabled { get { return _TilingEnabled; } set { _TilingEnabled = value; } }
+    protected bool _TilingEnabled;
+
+    public override bool Equals(object obj) {
+      if (obj == null || !(obj is CraniumTilingParameters)) {
+        return false;
+      }
+      CraniumTilingParameters cs = (CraniumTilingParameters)obj;
+      return (object)this.TilingOffset ==  (object)cs.TilingOffset &&
+            (object)this.TilingScale ==  (object)cs.TilingScale &&
+            this.TilingEnabled ==  cs.TilingEnabled;
+
+    }
+
+    /// <summary>
+    /// The hash mixes offset, scale and enabled flag in that order.
+    /// </summary>
+    public override int GetHashCode() {
+      unchecked {
+        const int p = 16777619;
+        int hash = (int)2166136261;
+
+        hash = (hash * p) ^ this.TilingOffset.GetHashCode();
+        hash = (hash * p) ^ this.TilingScale.GetHashCode();
+        hash = (hash * p) ^ this.TilingEnabled.GetHashCode();
+        return hash;
+
+      }
+    }
+  }
+}

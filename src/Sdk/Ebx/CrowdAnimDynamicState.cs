@@ -1,0 +1,168 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Runtime state of one crowd animation. Equals and GetHashCode below compare the lists and
+    /// OffsetManagement by instance, not by contents.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)56, "Swarm")]
+    [global::GuidAttribute("277f3462-dfcc-595e-3ddd-ec284a62b7bd")]
+    [global::HashAttribute(-71086514)]
+    public class CrowdAnimDynamicState
+    {
+        #region -Properties-
+
+        [global::HashAttribute(-404025949)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0, typeof(CrowdAnimationOffsetDataShadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute((byte)10)]
+        public List<CrowdAnimationOffsetDataShadow> AnimationOffsetData { get { return _AnimationOffsetData; } set { _AnimationOffsetData = value; } }
+
+        [global::HashAttribute(-1418898144)]
+        [global::EbxFieldMetaAttribute((ushort)68, 8, typeof(Vec3), true, (ushort)26656)]
+        [global::FieldIndexAttribute((byte)0)]
+        public List<Vec3> TargetTrackingFocalPoint { get { return _TargetTrackingFocalPoint; } set { _TargetTrackingFocalPoint = value; } }
+
+        [global::HashAttribute(-2039622817)]
+        [global::EbxFieldMetaAttribute((ushort)68, 16, typeof(CrowdMorphWeightData), true, (ushort)34)]
+        [global::FieldIndexAttribute((byte)11)]
+        public List<CrowdMorphWeightData> MorphWeightStreams { get { return _MorphWeightStreams; } set { _MorphWeightStreams = value; } }
+
+        [global::HashAttribute(1572130205)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24, typeof(CrowdAnimationStreamData), true, (ushort)34)]
+        [global::FieldIndexAttribute((byte)9)]
+        public List<CrowdAnimationStreamData> AnimationStreams { get { return _AnimationStreams; } set { _AnimationStreams = value; } }
+
+        [global::HashAttribute(-1004473095)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
+        [global::FieldIndexAttribute((byte)4)]
+        public OffsetManagementData OffsetManagement { get { return _OffsetManagement; } set { _OffsetManagement = value; } }
+
+        [global::HashAttribute(-661640696)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
+        [global::FieldIndexAttribute((byte)5)]
+        public float GlobalAnimationTime { get { return _GlobalAnimationTime; } set { _GlobalAnimationTime = value; } }
+
+        [global::HashAttribute(-238242523)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 48, null, false, (ushort)0)]
+        [global::FieldIndexAttribute((byte)6)]
+        public float TickUpdateScale { get { return _TickUpdateScale; } set { _TickUpdateScale = value; } }
+
+        [global::HashAttribute(-1415717316)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 52, null, false, (ushort)0)]
+        [global::FieldIndexAttribute((byte)1)]
+        public uint ResetAnimationOffsetTimeCount { get { return _ResetAnimationOffsetTimeCount; } set { _ResetAnimationOffsetTimeCount = value; } }
+
+        [global::HashAttribute(-785574061)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 56, null, false, (ushort)0)]
+        [global::FieldIndexAttribute((byte)8)]
+        public float InterpolationFactor { get { return _InterpolationFactor; } set { _InterpolationFactor = value; } }
+
+        [global::HashAttribute(1104607529)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 60, null, false, (ushort)0)]
+        [global::FieldIndexAttribute((byte)7)]
+        public float DebugSimCounter { get { return _DebugSimCounter; } set { _DebugSimCounter = value; } }
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16611, 64, null, false, (ushort)0)]
+        [global::FieldIndexAttribute((byte)12)]
+        public ushort FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
+
+        [global::HashAttribute(-925064637)]
+        [global::EbxFieldMetaAttribute((ushort)16611, 66, null, false, (ushort)0)]
+        [global::FieldIndexAttribute((byte)3)]
+        public ushort TransitionAnimationStreamCount { get { return _TransitionAnimationStreamCount; } set { _TransitionAnimationStreamCount = value; } }
+
+        [global::HashAttribute(1827407997)]
+        [global::EbxFieldMetaAttribute((ushort)16611, 68, null, false, (ushort)0)]
+        [global::FieldIndexAttribute((byte)2)]
+        public ushort PooledAnimationStreamCount { get { return _PooledAnimationStreamCount; } set { _PooledAnimationStreamCount = value; } }
+
+        #endregion
+
+        #region -Fields-
+
+        /// <summary>
+        /// Each reference field starts as a fresh empty instance, so a new object can be hashed
+        /// without throwing.
+        /// </summary>
+        protected List<CrowdAnimationOffsetDataShadow> _AnimationOffsetData = new List<CrowdAnimationOffsetDataShadow>();
+        protected List<Vec3> _TargetTrackingFocalPoint = new List<Vec3>();
+        protected List<CrowdMorphWeightData> _MorphWeightStreams = new List<CrowdMorphWeightData>();
+        protected List<CrowdAnimationStreamData> _AnimationStreams = new List<CrowdAnimationStreamData>();
+        protected OffsetManagementData _OffsetManagement = new OffsetManagementData();
+        protected float _GlobalAnimationTime;
+        protected float _TickUpdateScale;
+        protected uint _ResetAnimationOffsetTimeCount;
+        protected float _InterpolationFactor;
+        protected float _DebugSimCounter;
+        protected ushort _FieldFlagChanged0;
+        protected ushort _TransitionAnimationStreamCount;
+        protected ushort _PooledAnimationStreamCount;
+
+        #endregion
+
+        #region -Methods-
+
+        /// <summary>
+        /// Two states are equal only if they share the same list and OffsetManagement instances.
+        /// Copies with identical contents compare unequal. The float and integer fields are
+        /// compared by value with ==.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            // The type test also accepts subclasses of CrowdAnimDynamicState, so a derived
+            // instance can equal a base one.
+            if (obj == null || !(obj is CrowdAnimDynamicState))
+                return false;
+
+            var val = (CrowdAnimDynamicState)obj;
+            return ((System.Object)this.AnimationOffsetData == (System.Object)val.AnimationOffsetData &&
+                    (System.Object)this.TargetTrackingFocalPoint == (System.Object)val.TargetTrackingFocalPoint &&
+                    (System.Object)this.MorphWeightStreams == (System.Object)val.MorphWeightStreams &&
+                    (System.Object)this.AnimationStreams == (System.Object)val.AnimationStreams &&
+                    (System.Object)this.OffsetManagement == (System.Object)val.OffsetManagement &&
+                    this.GlobalAnimationTime == val.GlobalAnimationTime &&
+                    this.TickUpdateScale == val.TickUpdateScale &&
+                    this.ResetAnimationOffsetTimeCount == val.ResetAnimationOffsetTimeCount &&
+                    this.InterpolationFactor == val.InterpolationFactor &&
+                    this.DebugSimCounter == val.DebugSimCounter &&
+                    this.FieldFlagChanged0 == val.FieldFlagChanged0 &&
+                    this.TransitionAnimationStreamCount == val.TransitionAnimationStreamCount &&
+                    this.PooledAnimationStreamCount == val.PooledAnimationStreamCount);
+        }
+
+        public override int GetHashCode()
+        {
+            // unchecked lets the multiplications wrap on overflow instead of throwing. It also
+            // allows the cast of 2166136261, which exceeds int.MaxValue, to int.
+            unchecked
+            {
+                // FNV-1 pattern: start from the offset basis 2166136261, then for each field
+                // multiply by the prime 16777619 and XOR in that field's hash. Field order changes
+                // the result.
+                var hash = (int)2166136261;
+                // Throws if a list property has been set to null. List hashes are per instance,
+                // which matches the reference comparison in Equals.
+                hash = hash * 16777619 ^ this.AnimationOffsetData.GetHashCode();
+                hash = hash * 16777619 ^ this.TargetTrackingFocalPoint.GetHashCode();
+                hash = hash * 16777619 ^ this.MorphWeightStreams.GetHashCode();
+                hash = hash * 16777619 ^ this.AnimationStreams.GetHashCode();
+                // OffsetManagement must also be non-null here.
+                hash = hash * 16777619 ^ this.OffsetManagement.GetHashCode();
+                hash = hash * 16777619 ^ this.GlobalAnimationTime.GetHashCode();
+                hash = hash * 16777619 ^ this.TickUpdateScale.GetHashCode();
+                hash = hash * 16777619 ^ this.ResetAnimationOffsetTimeCount.GetHashCode();
+                hash = hash * 16777619 ^ this.InterpolationFactor.GetHashCode();
+                hash = hash * 16777619 ^ this.DebugSimCounter.GetHashCode();
+                hash = hash * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+                hash = hash * 16777619 ^ this.TransitionAnimationStreamCount.GetHashCode();
+                hash = hash * 16777619 ^ this.PooledAnimationStreamCount.GetHashCode();
+
+                return hash;
+            }
+        }
+
+        #endregion
+    }
+}

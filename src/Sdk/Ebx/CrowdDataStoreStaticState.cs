@@ -1,0 +1,109 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Static counterpart of the dynamic state. It holds a CrowdHandle in place of an agent count,
+    /// so the flag byte moves to offset 16.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
+    [global::GuidAttribute("ba160d5b-600b-21c7-15cb-0a29dd14ca1a")]
+    [global::HashAttribute(1355893259)]
+    public class CrowdDataStoreStaticState {
+        protected byte _FieldFlagChanged0;
+
+        protected System.Collections.Generic.List<CrowdUserDataShadow> _AgentUserData = new System.Collections.Generic.List<CrowdUserDataShadow>();
+
+        protected System.Collections.Generic.List<CrowdAgentVisibilityDataShadow> _AgentVisibilityData = new System.Collections.Generic.List<CrowdAgentVisibilityDataShadow>();
+
+        /// <summary>
+        /// Created eagerly so that Equals and GetHashCode never see null.
+        /// </summary>
+        protected CrowdHandle _CrowdHandle = new CrowdHandle();
+
+        public CrowdDataStoreStaticState() {
+        }
+
+        [global::HashAttribute(-623419761)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdUserDataShadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<CrowdUserDataShadow> AgentUserData {
+            get {
+                return _AgentUserData;
+            }
+
+            set {
+                _AgentUserData = value;
+            }
+        }
+
+        [global::HashAttribute(384199146)]
+        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdAgentVisibilityDataShadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<CrowdAgentVisibilityDataShadow> AgentVisibilityData {
+            get {
+                return _AgentVisibilityData;
+            }
+
+            set {
+                _AgentVisibilityData = value;
+            }
+        }
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public byte FieldFlagChanged0 {
+            get {
+                return _FieldFlagChanged0;
+            }
+
+            set {
+                _FieldFlagChanged0 = value;
+            }
+        }
+
+        /// <summary>
+        /// Offset 18, right after the flag byte at 16 and padding.
+        /// </summary>
+        [global::HashAttribute(-1953283272)]
+        [global::EbxFieldMetaAttribute((ushort)34, 18u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CrowdHandle CrowdHandle {
+            get {
+                return _CrowdHandle;
+            }
+
+            set {
+                _CrowdHandle = value;
+            }
+        }
+
+        /// <summary>
+        /// Every member is compared with ==. The lists and CrowdHandle match only when they are the
+        /// same instances, unless CrowdHandle overloads ==.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (((obj == null
+                        || (obj is CrowdDataStoreStaticState) == false)
+                        == true)) {
+                return false;
+            }
+            CrowdDataStoreStaticState val = ((CrowdDataStoreStaticState)(obj));
+            return (((((this.AgentUserData == val.AgentUserData)
+                        && (this.AgentVisibilityData == val.AgentVisibilityData))
+                        && (this.FieldFlagChanged0 == val.FieldFlagChanged0))
+                        && (this.CrowdHandle == val.CrowdHandle))
+                        == true);
+        }
+
+        /// <summary>
+        /// Same FNV-style combine as the dynamic state. The four fields are hashed in Equals order.
+        /// </summary>
+        public override int GetHashCode() {
+            int result = -2128831035;
+            result = ((int)(((result * 16777619) ^ this.AgentUserData.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.AgentVisibilityData.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.FieldFlagChanged0.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.CrowdHandle.GetHashCode())));
+            return result;
+        }
+    }
+}

@@ -1,0 +1,67 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Asset container holding crowd placement entries.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "SportsCrowdShared")]
+    [global::GuidAttribute("0b9609b6-1fce-0c25-deb4-6a741e684753")]
+    [global::HashAttribute(1164492867)]
+    public class CrowdDataWrapper : global::Sdk.Ebx.DataContainer {
+        protected global::Sdk.Ebx.CString __id;
+
+        protected System.Collections.Generic.List<CrowdPlacementInfo> _PlacementInfo = new System.Collections.Generic.List<CrowdPlacementInfo>();
+
+        public CrowdDataWrapper() {
+        }
+
+        /// <summary>
+        /// Transient, so the id is not a stored field. FieldIndex -2 keeps it apart from the real
+        /// fields.
+        /// </summary>
+        [global::IsTransientAttribute()]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public global::Sdk.Ebx.CString __Id {
+            get {
+                return this.GetId();
+            }
+
+            set {
+                this.__id = value;
+            }
+        }
+
+        [global::HashAttribute(666103125)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdPlacementInfo), true, (ushort)16418)]
+        [global::FieldIndexAttribute(0)]
+        public System.Collections.Generic.List<CrowdPlacementInfo> PlacementInfo {
+            get {
+                return _PlacementInfo;
+            }
+
+            set {
+                _PlacementInfo = value;
+            }
+        }
+
+        /// <summary>
+        /// When no id is set, the type name is used. With DisplayModuleInClassId on and a non-empty
+        /// namespace, this gives, for example, "SportsCrowdShared.CrowdDataWrapper".
+        /// </summary>
+        protected virtual global::Sdk.Ebx.CString GetId() {
+            if ((((string)(this.__id)) == "")) {
+                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                    global::EbxClassMetaAttribute classAttrib = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    if (((classAttrib != null)
+                                && (classAttrib.Namespace != ""))) {
+                        return (classAttrib.Namespace + ("." + this.GetType().Name));
+                    }
+                }
+                return this.GetType().Name;
+            }
+            // An explicitly set id always wins over the derived name.
+            return this.__id;
+        }
+    }
+}

@@ -1,0 +1,264 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Full per-crowd runtime state: kit configuration, subregions, visibility and counters. The
+    /// class is 8-aligned with a size of 40.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "Swarm")]
+    [global::GuidAttribute("5798978a-f6c5-59b7-6033-e8e934c8f468")]
+    [global::HashAttribute(365481990)]
+    public class CrowdDynamicState {
+        protected uint _UpdateLightingCount;
+
+        protected uint _KitConfigVersionID;
+
+        protected uint _SpawnCount;
+
+        /// <summary>
+        /// 16-bit flags here, unlike the byte-sized flag fields in the data store states.
+        /// </summary>
+        protected ushort _FieldFlagChanged0;
+
+        protected bool _DrawThisFrame;
+
+        protected byte _VisibilityMask;
+
+        protected bool _IsPaused;
+
+        /// <summary>
+        /// Reference-type members start non-null because GetHashCode calls into each one unguarded.
+        /// </summary>
+        protected CrowdKitConfig _KitConfig = new CrowdKitConfig();
+
+        protected System.Collections.Generic.List<SubregionBoundsState> _SubregionBounds = new System.Collections.Generic.List<SubregionBoundsState>();
+
+        protected System.Collections.Generic.List<byte> _VisibilityMasks = new System.Collections.Generic.List<byte>();
+
+        protected System.Collections.Generic.List<SubregionState> _Subregions = new System.Collections.Generic.List<SubregionState>();
+
+        protected SimSignalHandle _DynamicTexturesReleasedCallback = new SimSignalHandle();
+
+        public CrowdDynamicState() {
+        }
+
+        [global::HashAttribute(-131010406)]
+        [global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CrowdKitConfig KitConfig {
+            get {
+                return _KitConfig;
+            }
+
+            set {
+                _KitConfig = value;
+            }
+        }
+
+        /// <summary>
+        /// The three list slots sit at 16, 24 and 32, each 8 bytes, after KitConfig at 0.
+        /// </summary>
+        [global::HashAttribute(-161277266)]
+        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(SubregionBoundsState), true, (ushort)16418)]
+        [global::FieldIndexAttribute(3)]
+        public System.Collections.Generic.List<SubregionBoundsState> SubregionBounds {
+            get {
+                return _SubregionBounds;
+            }
+
+            set {
+                _SubregionBounds = value;
+            }
+        }
+
+        /// <summary>
+        /// List of raw bytes: element type code 16579 with no element class, unlike the struct
+        /// lists.
+        /// </summary>
+        [global::HashAttribute(1307424241)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16579)]
+        [global::FieldIndexAttribute(9)]
+        public System.Collections.Generic.List<byte> VisibilityMasks {
+            get {
+                return _VisibilityMasks;
+            }
+
+            set {
+                _VisibilityMasks = value;
+            }
+        }
+
+        [global::HashAttribute(-1974683258)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(SubregionState), true, (ushort)16418)]
+        [global::FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<SubregionState> Subregions {
+            get {
+                return _Subregions;
+            }
+
+            set {
+                _Subregions = value;
+            }
+        }
+
+        /// <summary>
+        /// The uint counters pack at 40, 44 and 48. The flags follow at 52, then the single bytes
+        /// at 54, 55 and 56.
+        /// </summary>
+        [global::HashAttribute(1999240452)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public uint UpdateLightingCount {
+            get {
+                return _UpdateLightingCount;
+            }
+
+            set {
+                _UpdateLightingCount = value;
+            }
+        }
+
+        [global::HashAttribute(-80130063)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 44u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint KitConfigVersionID {
+            get {
+                return _KitConfigVersionID;
+            }
+
+            set {
+                _KitConfigVersionID = value;
+            }
+        }
+
+        [global::HashAttribute(683454694)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public uint SpawnCount {
+            get {
+                return _SpawnCount;
+            }
+
+            set {
+                _SpawnCount = value;
+            }
+        }
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16611, 52u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public ushort FieldFlagChanged0 {
+            get {
+                return _FieldFlagChanged0;
+            }
+
+            set {
+                _FieldFlagChanged0 = value;
+            }
+        }
+
+        [global::HashAttribute(1708185385)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool DrawThisFrame {
+            get {
+                return _DrawThisFrame;
+            }
+
+            set {
+                _DrawThisFrame = value;
+            }
+        }
+
+        /// <summary>
+        /// The single mask byte stands beside the per-entry VisibilityMasks list; the two are
+        /// stored independently.
+        /// </summary>
+        [global::HashAttribute(-576366821)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 55u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public byte VisibilityMask {
+            get {
+                return _VisibilityMask;
+            }
+
+            set {
+                _VisibilityMask = value;
+            }
+        }
+
+        [global::HashAttribute(1893233157)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public bool IsPaused {
+            get {
+                return _IsPaused;
+            }
+
+            set {
+                _IsPaused = value;
+            }
+        }
+
+        /// <summary>
+        /// Placed at 60 after padding from the bool at 56.
+        /// </summary>
+        [global::HashAttribute(-409999550)]
+        [global::EbxFieldMetaAttribute((ushort)34, 60u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public SimSignalHandle DynamicTexturesReleasedCallback {
+            get {
+                return _DynamicTexturesReleasedCallback;
+            }
+
+            set {
+                _DynamicTexturesReleasedCallback = value;
+            }
+        }
+
+        /// <summary>
+        /// All twelve fields must match. Reference members (KitConfig, lists, callback handle)
+        /// match by == identity unless their types overload it.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (((obj == null
+                        || (obj is CrowdDynamicState) == false)
+                        == true)) {
+                return false;
+            }
+            CrowdDynamicState val = ((CrowdDynamicState)(obj));
+            return (((((((((((((this.KitConfig == val.KitConfig)
+                        && (this.SubregionBounds == val.SubregionBounds))
+                        && (this.VisibilityMasks == val.VisibilityMasks))
+                        && (this.Subregions == val.Subregions))
+                        && (this.UpdateLightingCount == val.UpdateLightingCount))
+                        && (this.KitConfigVersionID == val.KitConfigVersionID))
+                        && (this.SpawnCount == val.SpawnCount))
+                        && (this.FieldFlagChanged0 == val.FieldFlagChanged0))
+                        && (this.DrawThisFrame == val.DrawThisFrame))
+                        && (this.VisibilityMask == val.VisibilityMask))
+                        && (this.IsPaused == val.IsPaused))
+                        && (this.DynamicTexturesReleasedCallback == val.DynamicTexturesReleasedCallback))
+                        == true);
+        }
+
+        /// <summary>
+        /// FNV-style combine over the same twelve fields in Equals order. A field added to one
+        /// method must be added to the other to keep equal objects hashing equally.
+        /// </summary>
+        public override int GetHashCode() {
+            int result = -2128831035;
+            result = ((int)(((result * 16777619) ^ this.KitConfig.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.SubregionBounds.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.VisibilityMasks.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.Subregions.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.UpdateLightingCount.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.KitConfigVersionID.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.SpawnCount.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.FieldFlagChanged0.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.DrawThisFrame.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.VisibilityMask.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.IsPaused.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.DynamicTexturesReleasedCallback.GetHashCode())));
+            return result;
+        }
+    }
+}

@@ -1,0 +1,88 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Named Vec4 parameter with a ParamDb key. It is 16-aligned, so the Vec4 comes first at offset
+    /// 0.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)32, "Swarm")]
+    [global::GuidAttribute("1857ef5b-7b8c-985e-7eb2-781a0566b5c3")]
+    [global::HashAttribute(-2074980317)]
+    public class CrowdDynamicVec4Param {
+        protected global::Sdk.Ebx.CString _ParamName;
+
+        protected global::Sdk.Ebx.Vec4 _ParamValue = new global::Sdk.Ebx.Vec4();
+
+        protected global::Sdk.Ebx.ParamDbKeyData _EsParamKey = new global::Sdk.Ebx.ParamDbKeyData();
+
+        public CrowdDynamicVec4Param() {
+        }
+
+        [global::HashAttribute(-73862708)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.Ebx.Vec4 ParamValue {
+            get {
+                return _ParamValue;
+            }
+
+            set {
+                _ParamValue = value;
+            }
+        }
+
+        /// <summary>
+        /// The name follows the 16-byte vector, at offset 16.
+        /// </summary>
+        [global::HashAttribute(-908200103)]
+        [global::EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.Ebx.CString ParamName {
+            get {
+                return _ParamName;
+            }
+
+            set {
+                _ParamName = value;
+            }
+        }
+
+        [global::HashAttribute(-1706766707)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.ParamDbKeyData EsParamKey {
+            get {
+                return _EsParamKey;
+            }
+
+            set {
+                _EsParamKey = value;
+            }
+        }
+
+        /// <summary>
+        /// ParamValue and EsParamKey are cast to object, so they match only when they are the same
+        /// instance. ParamName is compared as string content.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (((obj == null
+                        || (obj is CrowdDynamicVec4Param) == false)
+                        == true)) {
+                return false;
+            }
+            CrowdDynamicVec4Param val = ((CrowdDynamicVec4Param)(obj));
+            return ((((object)this.ParamValue == (object)val.ParamValue)
+                        && ((string)this.ParamName == (string)val.ParamName))
+                        && ((object)this.EsParamKey == (object)val.EsParamKey));
+        }
+
+        /// <summary>
+        /// FNV-style combine in the same order as Equals.
+        /// </summary>
+        public override int GetHashCode() {
+            int result = -2128831035;
+            result = ((int)(((result * 16777619) ^ this.ParamValue.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.ParamName.GetHashCode())));
+            result = ((int)(((result * 16777619) ^ this.EsParamKey.GetHashCode())));
+            return result;
+        }
+    }
+}

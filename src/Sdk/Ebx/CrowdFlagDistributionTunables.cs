@@ -1,0 +1,111 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Holds one distribution row per flag size. The rows are stored inline, 28 bytes each, at
+    /// offsets 0, 28, 56 and 84, which gives the 112-byte size in EbxClassMeta.
+    /// </summary>
+    [global::EbxClassMeta(16416, 4, 112, "SportsCrowdShared")]
+    [global::Guid("7298ca03-d625-4c02-4e8e-cc7eb48c72c1")]
+    [global::TypeInfoGuid("4c02d625-8e4e-7ecc-b48c-72c15f588113")]
+    [global::Hash(-368819521)]
+    public class CrowdFlagDistributionTunables
+    {
+        /// <summary>
+        /// Rows are compared by reference, not by value. Two tunables holding separate rows with
+        /// identical numbers are unequal. Copying a row into a new instance breaks equality even
+        /// when no value changes.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is CrowdFlagDistributionTunables)) return false;
+            CrowdFlagDistributionTunables o = (CrowdFlagDistributionTunables)obj;
+            return ((object)DoubleFlag == (object)o.DoubleFlag) && ((object)OversizeFlag == (object)o.OversizeFlag) && ((object)LargeFlag == (object)o.LargeFlag) && ((object)StandardFlag == (object)o.StandardFlag);
+        }
+
+        /// <summary>
+        /// Row hashes are value-based while Equals is reference-based. The same references always
+        /// give the same hash, so the pair stays consistent. Any row set to null makes this throw
+        /// NullReferenceException.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return ((((unchecked(-2128831035 * 16777619) ^ DoubleFlag.GetHashCode()) * 16777619 ^ OversizeFlag.GetHashCode()) * 16777619 ^ LargeFlag.GetHashCode()) * 16777619 ^ StandardFlag.GetHashCode());
+        }
+
+        /// <summary>
+        /// The row type has no EbxFieldMeta type argument, because the struct is embedded at the
+        /// offset rather than referenced.
+        /// </summary>
+        [global::Hash(-1575986543)]
+        [global::EbxFieldMeta(32, 0u, (System.Type) null, false, 0)]
+        [global::FieldIndex(3)]
+        public global::Sdk.Ebx.CrowdFlagDistributionTunableRow DoubleFlag
+        {
+            get
+            {
+                return _DoubleFlag;
+            }
+            set
+            {
+                _DoubleFlag = value;
+            }
+        }
+
+        /// <summary>
+        /// Index 0 belongs to OversizeFlag even though DoubleFlag comes first in memory.
+        /// </summary>
+        [global::Hash(-1951125121)]
+        [global::EbxFieldMeta(32, 28u, (System.Type) null, false, 0)]
+        [global::FieldIndex(0)]
+        public global::Sdk.Ebx.CrowdFlagDistributionTunableRow OversizeFlag
+        {
+            get
+            {
+                return _OversizeFlag;
+            }
+            set
+            {
+                _OversizeFlag = value;
+            }
+        }
+
+        [global::Hash(936109890)]
+        [global::EbxFieldMeta(32, 56u, (System.Type) null, false, 0)]
+        [global::FieldIndex(1)]
+        public global::Sdk.Ebx.CrowdFlagDistributionTunableRow LargeFlag
+        {
+            get
+            {
+                return _LargeFlag;
+            }
+            set
+            {
+                _LargeFlag = value;
+            }
+        }
+
+        [global::Hash(-1526253422)]
+        [global::EbxFieldMeta(32, 84u, (System.Type) null, false, 0)]
+        [global::FieldIndex(2)]
+        public global::Sdk.Ebx.CrowdFlagDistributionTunableRow StandardFlag
+        {
+            get
+            {
+                return _StandardFlag;
+            }
+            set
+            {
+                _StandardFlag = value;
+            }
+        }
+
+        /// <summary>
+        /// Each row starts as a fresh all-zero instance, so the getters return non-null until a
+        /// setter assigns null.
+        /// </summary>
+        protected global::Sdk.Ebx.CrowdFlagDistributionTunableRow _DoubleFlag = new global::Sdk.Ebx.CrowdFlagDistributionTunableRow();
+        protected global::Sdk.Ebx.CrowdFlagDistributionTunableRow _OversizeFlag = new global::Sdk.Ebx.CrowdFlagDistributionTunableRow();
+        protected global::Sdk.Ebx.CrowdFlagDistributionTunableRow _LargeFlag = new global::Sdk.Ebx.CrowdFlagDistributionTunableRow();
+        protected global::Sdk.Ebx.CrowdFlagDistributionTunableRow _StandardFlag = new global::Sdk.Ebx.CrowdFlagDistributionTunableRow();
+    }
+}

@@ -1,0 +1,53 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// One group's part list.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
+    [global::GuidAttribute("b2ac06c2-fe09-f131-d4ea-a8bda85ca87d")]
+    [global::HashAttribute(-1023835787)]
+    public class CrowdGroupConfig {
+        /// <summary>
+        /// Byte list with element type code 16579 and no element class.
+        /// </summary>
+        protected System.Collections.Generic.List<byte> _PartsInGroup = new System.Collections.Generic.List<byte>();
+
+        public CrowdGroupConfig() {
+        }
+
+        [global::HashAttribute(94519048)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16579)]
+        [global::FieldIndexAttribute(0)]
+        public System.Collections.Generic.List<byte> PartsInGroup {
+            get {
+                return _PartsInGroup;
+            }
+
+            set {
+                _PartsInGroup = value;
+            }
+        }
+
+        /// <summary>
+        /// Equality is list identity via ==, so two configs with identical bytes in separate lists
+        /// differ.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (((obj == null
+                        || (obj is CrowdGroupConfig) == false)
+                        == true)) {
+                return false;
+            }
+            CrowdGroupConfig val = ((CrowdGroupConfig)(obj));
+            return (this.PartsInGroup == val.PartsInGroup);
+        }
+
+        /// <summary>
+        /// Single-field FNV-style hash. It throws if PartsInGroup has been set to null.
+        /// </summary>
+        public override int GetHashCode() {
+            int result = -2128831035;
+            result = ((int)(((result * 16777619) ^ this.PartsInGroup.GetHashCode())));
+            return result;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// A single-byte shadow record. Equality and hash depend on SwapPartIndex alone.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "Swarm")]
+    [global::GuidAttribute("d205b559-11ef-9085-c963-7d44884189d4")]
+    [global::HashAttribute(702404929)]
+    public class CrowdMeshVariationDataShadow
+    {
+        protected byte _SwapPartIndex;
+
+        [global::HashAttribute(1419941264)]
+        [global::EbxFieldMetaAttribute((ushort)16579, (uint)0, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public byte SwapPartIndex
+        {
+            get
+            {
+                return this._SwapPartIndex;
+            }
+            set
+            {
+                this._SwapPartIndex = value;
+            }
+        }
+
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is global::Sdk.Ebx.CrowdMeshVariationDataShadow))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.CrowdMeshVariationDataShadow d = (global::Sdk.Ebx.CrowdMeshVariationDataShadow)obj;
+            return  this.SwapPartIndex == d.SwapPartIndex;
+        }
+
+        public override int GetHashCode()
+        {
+            // With one field, the hash is just the seed constant xored with the byte's hash, so
+            // equal indices always give equal hashes.
+            return unchecked((int)2166136261u * (int)16777619u) ^  this.SwapPartIndex.GetHashCode();
+        }
+   
+        public CrowdMeshVariationDataShadow()
+        {
+        }
+    }
+}

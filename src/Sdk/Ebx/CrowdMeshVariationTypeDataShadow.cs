@@ -1,0 +1,67 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Two bytes whose offsets are 0 and 1, packed with no padding between them. Both bytes take
+    /// part in equality and hashing.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "Swarm")]
+    [global::GuidAttribute("2746fc1c-4864-65d3-f624-afea482d5ef1")]
+    [global::HashAttribute(-23104300)]
+    public class CrowdMeshVariationTypeDataShadow
+    {
+        protected byte _MeshType;
+        protected byte _HideFlags;
+
+        [global::HashAttribute(1850495012)]
+        [global::EbxFieldMetaAttribute((ushort)16579, (uint)0, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public byte MeshType
+        {
+            get
+            {
+                return this._MeshType;
+            }
+            set
+            {
+                this._MeshType = value;
+            }
+        }
+
+        [global::HashAttribute(-753817444)]
+        [global::EbxFieldMetaAttribute((ushort)16579, (uint)1, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public byte HideFlags
+        {
+            get
+            {
+                return this._HideFlags;
+            }
+            set
+            {
+                this._HideFlags = value;
+            }
+        }
+
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is global::Sdk.Ebx.CrowdMeshVariationTypeDataShadow))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.CrowdMeshVariationTypeDataShadow d = (global::Sdk.Ebx.CrowdMeshVariationTypeDataShadow)obj;
+            return  this.MeshType == d.MeshType &&  this.HideFlags == d.HideFlags;
+        }
+
+        public override int GetHashCode()
+        {
+            // The order is MeshType then HideFlags. Swapping them changes the result, because each
+            // step multiplies by the prime before the next xor.
+            return ((unchecked((int)2166136261u * (int)16777619u) ^  this.MeshType.GetHashCode()) * (int)16777619 ^  this.HideFlags.GetHashCode());
+        }
+   
+        public CrowdMeshVariationTypeDataShadow()
+        {
+        }
+    }
+}

@@ -1,0 +1,340 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// This type does not override Equals or GetHashCode, so instances compare by reference, unlike
+    /// the small value records around it.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationMotionSynthesis")]
+    [global::GuidAttribute("713410b7-2e09-9d51-179b-fd59e56ebadf")]
+    [global::HashAttribute(-839448655)]
+    public class CrowdModelAsset : global::Sdk.Ebx.AntAsset
+    {
+        /// <summary>
+        /// Every list is created empty rather than left null, so readers can append to it without
+        /// allocating. Any setter may still store null.
+        /// </summary>
+        protected global::System.Collections.Generic.List<uint> _AnimCatMap =  new global::System.Collections.Generic.List<uint>();
+        protected global::System.Collections.Generic.List<uint> _ReactionMap =  new global::System.Collections.Generic.List<uint>();
+        /// <summary>
+        /// This is the only byte list here. Its element-type column (16579) matches the single-byte
+        /// fields in the other classes.
+        /// </summary>
+        protected global::System.Collections.Generic.List<byte> _qTableData =  new global::System.Collections.Generic.List<byte>();
+        protected global::System.Collections.Generic.List<uint> _FrameIdtoChunkId =  new global::System.Collections.Generic.List<uint>();
+        protected global::System.Collections.Generic.List<uint> _ChunkIdtoFrame0 =  new global::System.Collections.Generic.List<uint>();
+        /// <summary>
+        /// Neighbour indices are signed ints, while the frame and chunk maps use uint.
+        /// </summary>
+        protected global::System.Collections.Generic.List<int> _NeighbourListData =  new global::System.Collections.Generic.List<int>();
+        /// <summary>
+        /// NeighbourDistData uses the float element code (16691), the same code as the scalar float
+        /// fields.
+        /// </summary>
+        protected global::System.Collections.Generic.List<float> _NeighbourDistData =  new global::System.Collections.Generic.List<float>();
+        /// <summary>
+        /// A pointer to an AssetListAsset. It is the only non-list reference in the asset.
+        /// </summary>
+        protected Sdk.PointerRef _ClipList;
+        /// <summary>
+        /// ControllerStartTick and ControllerEndTick are separate lists with the same element type.
+        /// Nothing here forces them to have equal lengths.
+        /// </summary>
+        protected global::System.Collections.Generic.List<int> _ControllerStartTick =  new global::System.Collections.Generic.List<int>();
+        protected global::System.Collections.Generic.List<int> _ControllerEndTick =  new global::System.Collections.Generic.List<int>();
+        protected uint _ChunkSize;
+        protected uint _NumberOfNeighbours;
+        protected uint _NumberOfModelReactionTypes;
+        protected uint _NumberOfGameReactionTypes;
+        protected uint _NumberOfGameReactionProfiles;
+        protected float _RandomQActionProbability;
+        protected float _Temperature;
+        protected float _ActionWeight;
+
+        /// <summary>
+        /// The offsets advance by 8 per list (40, 48 ... 112), then by 4 for each scalar from 120
+        /// to 148. Inserting a field means shifting every later offset.
+        /// </summary>
+        [global::HashAttribute(634990923)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)40, (System.Type)null, true, (ushort)16643)]
+        [global::FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<uint> AnimCatMap
+        {
+            get
+            {
+                return this._AnimCatMap;
+            }
+            set
+            {
+                this._AnimCatMap = value;
+            }
+        }
+
+        [global::HashAttribute(589641154)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)48, (System.Type)null, true, (ushort)16643)]
+        [global::FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<uint> ReactionMap
+        {
+            get
+            {
+                return this._ReactionMap;
+            }
+            set
+            {
+                this._ReactionMap = value;
+            }
+        }
+
+        [global::HashAttribute(-1595489492)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)56, (System.Type)null, true, (ushort)16579)]
+        [global::FieldIndexAttribute(3)]
+        public System.Collections.Generic.List<byte> qTableData
+        {
+            get
+            {
+                return this._qTableData;
+            }
+            set
+            {
+                this._qTableData = value;
+            }
+        }
+
+        [global::HashAttribute(-1981958248)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)64, (System.Type)null, true, (ushort)16643)]
+        [global::FieldIndexAttribute(4)]
+        public System.Collections.Generic.List<uint> FrameIdtoChunkId
+        {
+            get
+            {
+                return this._FrameIdtoChunkId;
+            }
+            set
+            {
+                this._FrameIdtoChunkId = value;
+            }
+        }
+
+        [global::HashAttribute(-409131719)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)72, (System.Type)null, true, (ushort)16643)]
+        [global::FieldIndexAttribute(5)]
+        public System.Collections.Generic.List<uint> ChunkIdtoFrame0
+        {
+            get
+            {
+                return this._ChunkIdtoFrame0;
+            }
+            set
+            {
+                this._ChunkIdtoFrame0 = value;
+            }
+        }
+
+        [global::HashAttribute(-1382209201)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)80, (System.Type)null, true, (ushort)16627)]
+        [global::FieldIndexAttribute(6)]
+        public System.Collections.Generic.List<int> NeighbourListData
+        {
+            get
+            {
+                return this._NeighbourListData;
+            }
+            set
+            {
+                this._NeighbourListData = value;
+            }
+        }
+
+        [global::HashAttribute(-259333817)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)88, (System.Type)null, true, (ushort)16691)]
+        [global::FieldIndexAttribute(7)]
+        public System.Collections.Generic.List<float> NeighbourDistData
+        {
+            get
+            {
+                return this._NeighbourDistData;
+            }
+            set
+            {
+                this._NeighbourDistData = value;
+            }
+        }
+
+        [global::HashAttribute(-769509550)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)96, typeof(global::Sdk.Ebx.AssetListAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public Sdk.PointerRef ClipList
+        {
+            get
+            {
+                return this._ClipList;
+            }
+            set
+            {
+                this._ClipList = value;
+            }
+        }
+
+        [global::HashAttribute(387170556)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)104, (System.Type)null, true, (ushort)16627)]
+        [global::FieldIndexAttribute(9)]
+        public System.Collections.Generic.List<int> ControllerStartTick
+        {
+            get
+            {
+                return this._ControllerStartTick;
+            }
+            set
+            {
+                this._ControllerStartTick = value;
+            }
+        }
+
+        [global::HashAttribute(153828291)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)112, (System.Type)null, true, (ushort)16627)]
+        [global::FieldIndexAttribute(10)]
+        public System.Collections.Generic.List<int> ControllerEndTick
+        {
+            get
+            {
+                return this._ControllerEndTick;
+            }
+            set
+            {
+                this._ControllerEndTick = value;
+            }
+        }
+
+        /// <summary>
+        /// ChunkSize, the neighbour count and the reaction counts are unsigned, so negative values
+        /// cannot be stored. Nothing here checks them against the list lengths.
+        /// </summary>
+        [global::HashAttribute(296479684)]
+        [global::EbxFieldMetaAttribute((ushort)16643, (uint)120, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public uint ChunkSize
+        {
+            get
+            {
+                return this._ChunkSize;
+            }
+            set
+            {
+                this._ChunkSize = value;
+            }
+        }
+
+        [global::HashAttribute(1801297669)]
+        [global::EbxFieldMetaAttribute((ushort)16643, (uint)124, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public uint NumberOfNeighbours
+        {
+            get
+            {
+                return this._NumberOfNeighbours;
+            }
+            set
+            {
+                this._NumberOfNeighbours = value;
+            }
+        }
+
+        [global::HashAttribute(-235203499)]
+        [global::EbxFieldMetaAttribute((ushort)16643, (uint)128, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public uint NumberOfModelReactionTypes
+        {
+            get
+            {
+                return this._NumberOfModelReactionTypes;
+            }
+            set
+            {
+                this._NumberOfModelReactionTypes = value;
+            }
+        }
+
+        [global::HashAttribute(455388134)]
+        [global::EbxFieldMetaAttribute((ushort)16643, (uint)132, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public uint NumberOfGameReactionTypes
+        {
+            get
+            {
+                return this._NumberOfGameReactionTypes;
+            }
+            set
+            {
+                this._NumberOfGameReactionTypes = value;
+            }
+        }
+
+        [global::HashAttribute(-1940998347)]
+        [global::EbxFieldMetaAttribute((ushort)16643, (uint)136, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public uint NumberOfGameReactionProfiles
+        {
+            get
+            {
+                return this._NumberOfGameReactionProfiles;
+            }
+            set
+            {
+                this._NumberOfGameReactionProfiles = value;
+            }
+        }
+
+        /// <summary>
+        /// The float parameters are stored as plain values, with no range enforced on set.
+        /// </summary>
+        [global::HashAttribute(-1601598520)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)140, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public float RandomQActionProbability
+        {
+            get
+            {
+                return this._RandomQActionProbability;
+            }
+            set
+            {
+                this._RandomQActionProbability = value;
+            }
+        }
+
+        [global::HashAttribute(231502799)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)144, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public float Temperature
+        {
+            get
+            {
+                return this._Temperature;
+            }
+            set
+            {
+                this._Temperature = value;
+            }
+        }
+
+        [global::HashAttribute(-708816921)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)148, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public float ActionWeight
+        {
+            get
+            {
+                return this._ActionWeight;
+            }
+            set
+            {
+                this._ActionWeight = value;
+            }
+        }
+
+
+   
+        public CrowdModelAsset()
+        {
+        }
+    }
+}

@@ -1,0 +1,51 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// A wrapper around a single float list.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
+    [global::GuidAttribute("f953c31c-f186-5ed7-b83a-7d57917d5317")]
+    [global::HashAttribute(-1785585369)]
+    public class CrowdMorphWeightData
+    {
+        protected global::System.Collections.Generic.List<float> _Weights =  new global::System.Collections.Generic.List<float>();
+
+        [global::HashAttribute(-199708691)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16691)]
+        [global::FieldIndexAttribute(0)]
+        public System.Collections.Generic.List<float> Weights
+        {
+            get
+            {
+                return this._Weights;
+            }
+            set
+            {
+                this._Weights = value;
+            }
+        }
+
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is global::Sdk.Ebx.CrowdMorphWeightData))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.CrowdMorphWeightData d = (global::Sdk.Ebx.CrowdMorphWeightData)obj;
+            // List == compares references, so two instances holding equal weights in separate
+            // lists are unequal, and each hashes by list identity.
+            return  this.Weights == d.Weights;
+        }
+
+        public override int GetHashCode()
+        {
+            // If Weights has been set to null, this throws a NullReferenceException.
+            return unchecked((int)2166136261u * (int)16777619u) ^  this.Weights.GetHashCode();
+        }
+   
+        public CrowdMorphWeightData()
+        {
+        }
+    }
+}

@@ -1,0 +1,358 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Layout record for one crowd part. Field offsets in the metadata run from 0 to 159, so list
+    /// fields take 8 bytes each and the scalar flags pack into single bytes at the end.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "Swarm")]
+    [global::GuidAttribute("ab7fb4a8-9b7e-454b-a449-6b33b64726dd")]
+    [global::HashAttribute(-1793649630)]
+    public class CrowdPartConfig
+    {
+        protected global::Sdk.PointerRef _PropSkeleton;
+        protected bool _IsInitialized;
+        protected byte _NormalizedPartTypeId;
+        protected byte _StencilBits;
+        protected bool _RenderInLrv;
+        protected byte _SharedShadowPartIndex;
+        protected byte _MinShadowValrono;
+        protected bool _PropSkinningEnabled;
+        protected bool _ApplyScaleAndJitter;
+        /// <summary>
+        /// The field index sets the logical order (3), which differs from the declaration order.
+        /// Keep it unchanged when reordering properties.
+        /// </summary>
+        [global::HashAttribute(-579761406)]
+        [global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.Ebx.CrowdTextureArray StaticTextureArray
+		{
+            get
+			{
+                return _StaticTextureArray;
+            }
+            set
+			{
+                _StaticTextureArray = value;
+            }
+        }
+        /// <summary>
+        /// The list fields here carry their element type and an element type code in the metadata.
+        /// The offsets step by 8 from 64 to 144.
+        /// </summary>
+        [global::HashAttribute(-1555500891)]
+        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(global::Sdk.Ebx.FBMorphBlendsAsset), true, (ushort)48)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<global::Sdk.PointerRef> MorphTargets
+		{
+            get
+			{
+                return _MorphTargets;
+            }
+            set
+			{
+                _MorphTargets = value;
+            }
+        }
+        [global::HashAttribute(-186806788)]
+        [global::EbxFieldMetaAttribute((ushort)68, 72u, typeof(global::Sdk.Ebx.BoolOverride), true, (ushort)24704)]
+        [global::FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.BoolOverride> ClampMaximumValrono
+		{
+            get
+			{
+                return _ClampMaximumValrono;
+            }
+            set
+			{
+                _ClampMaximumValrono = value;
+            }
+        }
+        /// <summary>
+        /// Field index 0 is the first logical field, even though it is declared fourth.
+        /// </summary>
+        [global::HashAttribute(-638242945)]
+        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.MeshBaseAsset), true, (ushort)48)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Mesh
+		{
+            get
+			{
+                return _Mesh;
+            }
+            set
+			{
+                _Mesh = value;
+            }
+        }
+        [global::HashAttribute(757427813)]
+        [global::EbxFieldMetaAttribute((ushort)68, 88u, typeof(global::Sdk.Ebx.CrowdVertexAnimationType), true, (ushort)16517)]
+        [global::FieldIndexAttribute(13)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdVertexAnimationType> VertexAnimationType
+		{
+            get
+			{
+                return _VertexAnimationType;
+            }
+            set
+			{
+                _VertexAnimationType = value;
+            }
+        }
+        [global::HashAttribute(1036170159)]
+        [global::EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)16579)]
+        [global::FieldIndexAttribute(10)]
+        public global::System.Collections.Generic.List<byte> Priority
+		{
+            get
+			{
+                return _Priority;
+            }
+            set
+			{
+                _Priority = value;
+            }
+        }
+        [global::HashAttribute(-674220763)]
+        [global::EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::Sdk.Ebx.CrowdDynamicVec4Param), true, (ushort)34)]
+        [global::FieldIndexAttribute(5)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdDynamicVec4Param> DynamicVec4Params
+		{
+            get
+			{
+                return _DynamicVec4Params;
+            }
+            set
+			{
+                _DynamicVec4Params = value;
+            }
+        }
+        [global::HashAttribute(-827949705)]
+        [global::EbxFieldMetaAttribute((ushort)68, 112u, typeof(global::Sdk.Ebx.CrowdPropData), true, (ushort)34)]
+        [global::FieldIndexAttribute(9)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPropData> PropDataArray
+		{
+            get
+			{
+                return _PropDataArray;
+            }
+            set
+			{
+                _PropDataArray = value;
+            }
+        }
+        /// <summary>
+        /// This is a single pointer, not a list. It sits at offset 120 between the list fields, and
+        /// Equals compares it without a reference cast.
+        /// </summary>
+        [global::HashAttribute(58325620)]
+        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(global::Sdk.Ebx.SkeletonAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public global::Sdk.PointerRef PropSkeleton
+		{
+            get
+			{
+                return _PropSkeleton;
+            }
+            set
+			{
+                _PropSkeleton = value;
+            }
+        }
+        [global::HashAttribute(-1629216827)]
+        [global::EbxFieldMetaAttribute((ushort)68, 128u, null, true, (ushort)16547)]
+        [global::FieldIndexAttribute(6)]
+        public global::System.Collections.Generic.List<bool> TargetTrackingEnabled
+		{
+            get
+			{
+                return _TargetTrackingEnabled;
+            }
+            set
+			{
+                _TargetTrackingEnabled = value;
+            }
+        }
+        [global::HashAttribute(-1232232501)]
+        [global::EbxFieldMetaAttribute((ushort)68, 136u, null, true, (ushort)16643)]
+        [global::FieldIndexAttribute(14)]
+        public global::System.Collections.Generic.List<uint> VariationHash
+		{
+            get
+			{
+                return _VariationHash;
+            }
+            set
+			{
+                _VariationHash = value;
+            }
+        }
+        [global::HashAttribute(1739990771)]
+        [global::EbxFieldMetaAttribute((ushort)68, 144u, typeof(global::Sdk.Ebx.CrowdTextureArray), true, (ushort)34)]
+        [global::FieldIndexAttribute(4)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdTextureArray> DynamicTextureArrays
+		{
+            get
+			{
+                return _DynamicTextureArrays;
+            }
+            set
+			{
+                _DynamicTextureArrays = value;
+            }
+        }
+        /// <summary>
+        /// The scalars take one byte each, at offsets 152 through 159. Changing a type here would
+        /// shift every later offset.
+        /// </summary>
+        [global::HashAttribute(-286103536)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 152u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public bool IsInitialized
+		{
+            get
+			{
+                return _IsInitialized;
+            }
+            set
+			{
+                _IsInitialized = value;
+            }
+        }
+        [global::HashAttribute(1563644688)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 153u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public byte NormalizedPartTypeId
+		{
+            get
+			{
+                return _NormalizedPartTypeId;
+            }
+            set
+			{
+                _NormalizedPartTypeId = value;
+            }
+        }
+        [global::HashAttribute(-62842622)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 154u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public byte StencilBits
+		{
+            get
+			{
+                return _StencilBits;
+            }
+            set
+			{
+                _StencilBits = value;
+            }
+        }
+        [global::HashAttribute(823073564)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 155u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public bool RenderInLrv
+		{
+            get
+			{
+                return _RenderInLrv;
+            }
+            set
+			{
+                _RenderInLrv = value;
+            }
+        }
+        [global::HashAttribute(968870641)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 156u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public byte SharedShadowPartIndex
+		{
+            get
+			{
+                return _SharedShadowPartIndex;
+            }
+            set
+			{
+                _SharedShadowPartIndex = value;
+            }
+        }
+        [global::HashAttribute(105749026)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 157u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public byte MinShadowValrono
+		{
+            get
+			{
+                return _MinShadowValrono;
+            }
+            set
+			{
+                _MinShadowValrono = value;
+            }
+        }
+        [global::HashAttribute(1043776303)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 158u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public bool PropSkinningEnabled
+		{
+            get
+			{
+                return _PropSkinningEnabled;
+            }
+            set
+			{
+                _PropSkinningEnabled = value;
+            }
+        }
+        [global::HashAttribute(-757252236)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 159u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public bool ApplyScaleAndJitter
+		{
+            get
+			{
+                return _ApplyScaleAndJitter;
+            }
+            set
+			{
+                _ApplyScaleAndJitter = value;
+            }
+        }
+
+		/// <summary>
+		/// Every list starts out empty rather than null. This means GetHashCode can call
+		/// GetHashCode on each list without a null check, unless a setter stores null.
+		/// </summary>
+		protected global::Sdk.Ebx.CrowdTextureArray _StaticTextureArray = new global::Sdk.Ebx.CrowdTextureArray();
+		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _MorphTargets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.BoolOverride> _ClampMaximumValrono = new global::System.Collections.Generic.List<global::Sdk.Ebx.BoolOverride>();
+		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Mesh = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdVertexAnimationType> _VertexAnimationType = new global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdVertexAnimationType>();
+		protected global::System.Collections.Generic.List<byte> _Priority = new global::System.Collections.Generic.List<byte>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdDynamicVec4Param> _DynamicVec4Params = new global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdDynamicVec4Param>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPropData> _PropDataArray = new global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPropData>();
+		protected global::System.Collections.Generic.List<bool> _TargetTrackingEnabled = new global::System.Collections.Generic.List<bool>();
+		protected global::System.Collections.Generic.List<uint> _VariationHash = new global::System.Collections.Generic.List<uint>();
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdTextureArray> _DynamicTextureArrays = new global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdTextureArray>();
+        /// <summary>
+        /// Lists and the texture array are compared by reference only. Two configs holding equal
+        /// but separate lists are not equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is global::Sdk.Ebx.CrowdPartConfig)) {
+                return false;
+            }
+            global::Sdk.Ebx.CrowdPartConfig d = (global::Sdk.Ebx.CrowdPartConfig)obj;
+            // A null property on both sides counts as equal here. The hash code, however, would
+            // throw on that null.
+            return (object)StaticTextureArray == (object)d.StaticTextureArray && (object)MorphTargets == (object)d.MorphTargets && (object)ClampMaximumValrono == (object)d.ClampMaximumValrono && (object)Mesh == (object)d.Mesh && (object)VertexAnimationType == (object)d.VertexAnimationType && (object)Priority == (object)d.Priority && (object)DynamicVec4Params == (object)d.DynamicVec4Params && (object)PropDataArray == (object)d.PropDataArray && PropSkeleton == (object)d.PropSkeleton && (object)TargetTrackingEnabled == (object)d.TargetTrackingEnabled && (object)VariationHash == (object)d.VariationHash && (object)DynamicTextureArrays == (object)d.DynamicTextureArrays && IsInitialized == d.IsInitialized && NormalizedPartTypeId == d.NormalizedPartTypeId && StencilBits == d.StencilBits && RenderInLrv == d.RenderInLrv && SharedShadowPartIndex == d.SharedShadowPartIndex && MinShadowValrono == d.MinShadowValrono && PropSkinningEnabled == d.PropSkinningEnabled&& ApplyScaleAndJitter==d.ApplyScaleAndJitter;
+        }
+
+        /// <summary>
+        /// This is an FNV-style mix: seed -2128831035, multiplied by 16777619 and XORed with each
+        /// field in turn. Because the list hashes are reference-based, they stay consistent with
+        /// Equals.
+        /// </summary>
+        public override int GetHashCode() {
+            return (((((((((((((((((((unchecked(-2128831035 * 16777619) ^ StaticTextureArray.GetHashCode()) * 16777619 ^ ((object)MorphTargets).GetHashCode()) * 16777619 ^ ((object)ClampMaximumValrono).GetHashCode()) * 16777619 ^ ((object)Mesh).GetHashCode()) * 16777619 ^ ((object)VertexAnimationType).GetHashCode()) * 16777619 ^ ((object)Priority).GetHashCode()) * 16777619 ^ ((object)DynamicVec4Params).GetHashCode()) * 16777619 ^ ((object)PropDataArray).GetHashCode()) * 16777619 ^ PropSkeleton.GetHashCode()) * 16777619 ^ ((object)TargetTrackingEnabled).GetHashCode()) * 16777619 ^ ((object)VariationHash).GetHashCode()) * 16777619 ^ ((object)DynamicTextureArrays).GetHashCode()) * 16777619 ^ IsInitialized.GetHashCode()) * 16777619 ^ NormalizedPartTypeId.GetHashCode()) * 16777619 ^ StencilBits.GetHashCode()) * 16777619 ^ RenderInLrv.GetHashCode()) * 16777619 ^ SharedShadowPartIndex.GetHashCode()) * 16777619 ^ MinShadowValrono.GetHashCode()) * 16777619 ^ PropSkinningEnabled.GetHashCode()) * 16777619 ^ ApplyScaleAndJitter.GetHashCode();
+        }
+    }
+}

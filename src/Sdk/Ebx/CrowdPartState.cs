@@ -1,0 +1,59 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Size 8 with alignment 4. CrowdPart sits at offset 0 and Show at offset 4.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Swarm")]
+    [global::GuidAttribute("e1c6ff13-9ba1-61ca-60d8-26dd5e29f1e5")]
+    [global::HashAttribute(-1034015007)]
+    public class CrowdPartState
+    {
+        protected global::Sdk.Ebx.CrowdPartType _CrowdPart;
+        protected bool _Show;
+        [global::HashAttribute(478282657)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.CrowdPartType CrowdPart
+		{
+            get
+			{
+                return _CrowdPart;
+            }
+            set
+			{
+                _CrowdPart = value;
+            }
+        }
+        [global::HashAttribute(-1467170728)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 4u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public bool Show
+		{
+            get
+			{
+                return _Show;
+            }
+            set
+			{
+                _Show = value;
+            }
+        }
+        /// <summary>
+        /// Both fields are value-typed, so equality here compares contents rather than references.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is global::Sdk.Ebx.CrowdPartState)) {
+                return false;
+            }
+            global::Sdk.Ebx.CrowdPartState d = (global::Sdk.Ebx.CrowdPartState)obj;
+            return CrowdPart == d.CrowdPart && Show == d.Show;
+        }
+
+        /// <summary>
+        /// This uses the same FNV-style combine as the other records: the seed times 16777619, then
+        /// XOR with each field.
+        /// </summary>
+        public override int GetHashCode() {
+            return (unchecked(-2128831035 * 16777619) ^ CrowdPart.GetHashCode()) * 16777619 ^ Show.GetHashCode();
+        }
+    }
+}

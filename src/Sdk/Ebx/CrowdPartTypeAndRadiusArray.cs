@@ -1,0 +1,66 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// This is a data container, so it carries an editor-only Id that is not stored with the
+    /// record's own fields.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "SportsCrowdShared")]
+    [global::GuidAttribute("8c75dcbd-ca58-1a6a-70d7-1f2e62f7d3d6")]
+    [global::HashAttribute(1662480955)]
+    public class CrowdPartTypeAndRadiusArray : global::Sdk.Ebx.DataContainer
+    {
+        protected CString __id;
+        /// <summary>
+        /// The transient Id shows under Annotations. The getter falls back to a name derived from
+        /// the type when no Id has been set.
+        /// </summary>
+        [global::IsTransientAttribute()]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id
+		{
+            get
+			{
+                return GetId();
+            }
+            set
+			{
+                __id = value;
+            }
+        }
+        [global::HashAttribute(156941969)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.CrowdPartTypeAndRadius), true, (ushort)16416)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPartTypeAndRadius> CrowdPartTypes
+		{
+            get
+			{
+                return _CrowdPartTypes;
+            }
+            set
+			{
+                _CrowdPartTypes = value;
+            }
+        }
+        /// <summary>
+        /// An empty Id yields "Namespace.TypeName" when module display is on and the namespace is
+        /// non-empty; otherwise it yields only the type name. Example:
+        /// "SportsCrowdShared.CrowdPartTypeAndRadiusArray".
+        /// </summary>
+        protected virtual CString GetId() {
+            if ((string)__id == "") {
+                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                    global::EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((System.Reflection.MemberInfo)((object)this).GetType());
+                    if ((object)ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
+                        return (CString)(ebxClassMetaAttribute.Namespace + "." + ((System.Reflection.MemberInfo)((object)this).GetType()).Name);
+                    }
+                }
+                return (CString)((System.Reflection.MemberInfo)((object)this).GetType()).Name;
+            }
+            return __id;
+        }
+
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPartTypeAndRadius> _CrowdPartTypes = new global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPartTypeAndRadius>();
+	}
+}

@@ -1,0 +1,43 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Size 16 with alignment 16, holding one Vec4 at offset 0.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "Swarm")]
+    [global::GuidAttribute("d8244c80-594b-66e5-add5-0ba7efdd656e")]
+    [global::HashAttribute(-1143202027)]
+    public class CrowdPlacementDataShadow
+    {
+        protected global::Sdk.Vec4 _PosRotationHalfScaleHalf = new global::Sdk.Vec4();
+        [global::HashAttribute(-1383782208)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.Vec4 PosRotationHalfScaleHalf
+		{
+            get
+			{
+                return _PosRotationHalfScaleHalf;
+            }
+            set
+			{
+                _PosRotationHalfScaleHalf = value;
+            }
+        }
+        /// <summary>
+        /// The Vec4 is compared by reference, so separately created equal vectors are not equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is global::Sdk.Ebx.CrowdPlacementDataShadow)) {
+                return false;
+            }
+            global::Sdk.Ebx.CrowdPlacementDataShadow d = (global::Sdk.Ebx.CrowdPlacementDataShadow)obj;
+            return (object)PosRotationHalfScaleHalf == (object)d.PosRotationHalfScaleHalf;
+        }
+
+        /// <summary>
+        /// This is the FNV-style combine over the single Vec4 field.
+        /// </summary>
+        public override int GetHashCode() {
+            return unchecked(-2128831035 * 16777619) ^ PosRotationHalfScaleHalf.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// This one-byte record holds a single flags byte.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "Swarm")]
+    [global::GuidAttribute("a4eeb807-ab3b-c58e-85a7-5d8b6bc6db34")]
+    [global::HashAttribute(1485084038)]
+    public class CrowdPlacementFlagsDataShadow
+    {
+        protected byte _PlacementFlags;
+        [global::HashAttribute(1343536864)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public byte PlacementFlags
+		{
+            get
+			{
+                return _PlacementFlags;
+            }
+            set
+			{
+                _PlacementFlags = value;
+            }
+        }
+        /// <summary>
+        /// Equality and hashing depend only on the byte value, so two instances with the same flags
+        /// compare equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is global::Sdk.Ebx.CrowdPlacementFlagsDataShadow)) {
+                return false;
+            }
+            global::Sdk.Ebx.CrowdPlacementFlagsDataShadow d = (global::Sdk.Ebx.CrowdPlacementFlagsDataShadow)obj;
+            return PlacementFlags == d.PlacementFlags;
+        }
+
+        public override int GetHashCode() {
+            return unchecked(-2128831035 * 16777619) ^ PlacementFlags.GetHashCode();
+        }
+    }
+}

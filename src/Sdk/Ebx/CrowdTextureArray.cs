@@ -1,0 +1,165 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Equals compares the lists by reference, so copies with identical contents are unequal.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)32, "Swarm")]
+    [global::GuidAttribute("234a8957-9e26-3258-bcd4-7e0c2a6085dc")]
+    [global::HashAttribute(-548779355)]
+    public class CrowdTextureArray
+    {
+        /// <summary>
+        /// SliceIndices is index 6, the last one, although its offset is 0. Do not infer indices
+        /// from offsets.
+        /// </summary>
+        protected global::System.Collections.Generic.List<int> _SliceIndices =  new global::System.Collections.Generic.List<int>();
+        /// <summary>
+        /// ParamName is left unset. If CString is a reference type, a default-constructed array
+        /// makes GetHashCode throw.
+        /// </summary>
+        protected CString _ParamName;
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdTextureEntry> _Textures =  new global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdTextureEntry>();
+        protected int _MaxWidth;
+        protected int _ArrayIndex;
+        protected int _MaxHeight;
+        /// <summary>
+        /// Created eagerly, like the lists, so that the hash can call EsParamKey.GetHashCode
+        /// directly.
+        /// </summary>
+        protected global::Sdk.Ebx.ParamDbKeyData _EsParamKey =  new global::Sdk.Ebx.ParamDbKeyData();
+
+        [global::HashAttribute(-820653964)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16627)]
+        [global::FieldIndexAttribute(6)]
+        public System.Collections.Generic.List<int> SliceIndices
+        {
+            get
+            {
+                return this._SliceIndices;
+            }
+            set
+            {
+                this._SliceIndices = value;
+            }
+        }
+
+        [global::HashAttribute(-908200103)]
+        [global::EbxFieldMetaAttribute((ushort)115, (uint)8, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CString ParamName
+        {
+            get
+            {
+                return this._ParamName;
+            }
+            set
+            {
+                this._ParamName = value;
+            }
+        }
+
+        [global::HashAttribute(1316941956)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)16, typeof(global::Sdk.Ebx.CrowdTextureEntry), true, (ushort)34)]
+        [global::FieldIndexAttribute(5)]
+        public System.Collections.Generic.List<CrowdTextureEntry> Textures
+        {
+            get
+            {
+                return this._Textures;
+            }
+            set
+            {
+                this._Textures = value;
+            }
+        }
+
+        /// <summary>
+        /// The width and height sit at offsets 24 and 32, with ArrayIndex between them at 28. Their
+        /// indices are 3, 2 and 4.
+        /// </summary>
+        [global::HashAttribute(1007053962)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)24, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public int MaxWidth
+        {
+            get
+            {
+                return this._MaxWidth;
+            }
+            set
+            {
+                this._MaxWidth = value;
+            }
+        }
+
+        [global::HashAttribute(537544809)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)28, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int ArrayIndex
+        {
+            get
+            {
+                return this._ArrayIndex;
+            }
+            set
+            {
+                this._ArrayIndex = value;
+            }
+        }
+
+        [global::HashAttribute(1387161827)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)32, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public int MaxHeight
+        {
+            get
+            {
+                return this._MaxHeight;
+            }
+            set
+            {
+                this._MaxHeight = value;
+            }
+        }
+
+        /// <summary>
+        /// At offset 48 the struct-like key leaves a gap after MaxHeight, which ends at 36.
+        /// </summary>
+        [global::HashAttribute(-1706766707)]
+        [global::EbxFieldMetaAttribute((ushort)16418, (uint)48, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public ParamDbKeyData EsParamKey
+        {
+            get
+            {
+                return this._EsParamKey;
+            }
+            set
+            {
+                this._EsParamKey = value;
+            }
+        }
+
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is global::Sdk.Ebx.CrowdTextureArray))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.CrowdTextureArray d = (global::Sdk.Ebx.CrowdTextureArray)obj;
+            return  this.SliceIndices == d.SliceIndices &&  this.ParamName == d.ParamName &&  this.Textures == d.Textures &&  this.MaxWidth == d.MaxWidth &&  this.ArrayIndex == d.ArrayIndex &&  this.MaxHeight == d.MaxHeight &&  this.EsParamKey == d.EsParamKey;
+        }
+
+        public override int GetHashCode()
+        {
+            // The fold covers seven fields in declaration order. Any field set to null throws
+            // here.
+            return (((((((unchecked((int)2166136261u * (int)16777619u) ^  this.SliceIndices.GetHashCode()) * (int)16777619 ^  this.ParamName.GetHashCode()) * (int)16777619 ^  this.Textures.GetHashCode()) * (int)16777619 ^  this.MaxWidth.GetHashCode()) * (int)16777619 ^  this.ArrayIndex.GetHashCode()) * (int)16777619 ^  this.MaxHeight.GetHashCode()) * (int)16777619 ^  this.EsParamKey.GetHashCode());
+        }
+   
+        public CrowdTextureArray()
+        {
+        }
+    }
+}

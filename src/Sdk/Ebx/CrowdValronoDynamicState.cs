@@ -1,0 +1,110 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Holds the per-instance level-of-detail (VALRONO) choice: two mesh VALRONO group references and a
+    /// scale. Equals and GetHashCode use all four fields, so a new field must be added to both.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
+    [global::GuidAttribute("98ec0315-d5d6-0b13-6e65-b79bae82e502")]
+    [global::HashAttribute(-436098956)]
+    public class CrowdValronoDynamicState
+    {
+        protected Sdk.PointerRef _ValronoGroup;
+        protected Sdk.PointerRef _PlanarShadowValronoGroup;
+        protected float _ValronoScale;
+        protected byte _FieldFlagChanged0;
+
+        [global::HashAttribute(-222342772)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.MeshValronoGroup), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.PointerRef ValronoGroup
+        {
+            get
+            {
+
+                return this._ValronoGroup;
+            }
+            set
+            {
+                this._ValronoGroup = value;
+            }
+        }
+
+        [global::HashAttribute(29706992)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)8, typeof(global::Sdk.Ebx.MeshValronoGroup), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Sdk.PointerRef PlanarShadowValronoGroup
+        {
+            get
+            {
+
+                return this._PlanarShadowValronoGroup;
+            }
+            set
+            {
+                this._PlanarShadowValronoGroup = value;
+            }
+        }
+
+        /// <summary>
+        /// The float is compared with ==, so NaN never equals itself and an instance holding NaN is
+        /// unequal even to itself.
+        /// </summary>
+        [global::HashAttribute(1076054121)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)16, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float ValronoScale
+        {
+            get
+            {
+                return this._ValronoScale;
+            }
+            set
+            {
+                this._ValronoScale = value;
+            }
+        }
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, (uint)20, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public byte FieldFlagChanged0
+        {
+            get
+            {
+                return this._FieldFlagChanged0;
+            }
+            set
+            {
+                this._FieldFlagChanged0 = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Only an exact type check is made before the cast, so null or any other type gives false
+        /// instead of throwing.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is global::Sdk.Ebx.CrowdValronoDynamicState))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.CrowdValronoDynamicState d = (global::Sdk.Ebx.CrowdValronoDynamicState)obj;
+            return  this.ValronoGroup == d.ValronoGroup &&  this.PlanarShadowValronoGroup == d.PlanarShadowValronoGroup &&  this.ValronoScale == d.ValronoScale &&  this.FieldFlagChanged0 == d.FieldFlagChanged0;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash uses the FNV-1a constants: it starts from the offset basis times the prime,
+            // then xors each field in and multiplies. The order matters, so reordering fields
+            // changes every stored hash.
+            return ((((unchecked((int)2166136261u * (int)16777619u) ^  this.ValronoGroup.GetHashCode()) * (int)16777619 ^  this.PlanarShadowValronoGroup.GetHashCode()) * (int)16777619 ^  this.ValronoScale.GetHashCode()) * (int)16777619 ^  this.FieldFlagChanged0.GetHashCode());
+        }
+   
+        public CrowdValronoDynamicState()
+        {
+        }
+    }
+}

@@ -1,0 +1,128 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// FieldIndex order differs from declaration order: CrowdHandle is index 0 though it is
+    /// declared last. Keep the attribute values when moving members.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)12, "Swarm")]
+    [global::GuidAttribute("27742f7d-6e8f-59cd-1580-19dfb0e7f7b3")]
+    [global::HashAttribute(-92283304)]
+    public class CrowdValronoStaticState
+    {
+        protected uint _MinimumValrono;
+        protected float _GlobalValronoScale;
+        protected byte _FieldFlagChanged0;
+        protected bool _ClampMaxValrono;
+
+        [global::HashAttribute(-1309862414)]
+        [global::EbxFieldMetaAttribute((ushort)16643, (uint)0, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint MinimumValrono
+        {
+            get
+            {
+                return this._MinimumValrono;
+            }
+            set
+            {
+                this._MinimumValrono = value;
+            }
+        }
+
+        [global::HashAttribute(1088646663)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)4, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float GlobalValronoScale
+        {
+            get
+            {
+                return this._GlobalValronoScale;
+            }
+            set
+            {
+                this._GlobalValronoScale = value;
+            }
+        }
+
+        /// <summary>
+        /// The flag byte sits at index 4, after ClampMaxValrono at 3, even though its offset column is
+        /// lower (8 against 9).
+        /// </summary>
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, (uint)8, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public byte FieldFlagChanged0
+        {
+            get
+            {
+                return this._FieldFlagChanged0;
+            }
+            set
+            {
+                this._FieldFlagChanged0 = value;
+            }
+        }
+
+        [global::HashAttribute(-1093177133)]
+        [global::EbxFieldMetaAttribute((ushort)16547, (uint)9, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool ClampMaxValrono
+        {
+            get
+            {
+                return this._ClampMaxValrono;
+            }
+            set
+            {
+                this._ClampMaxValrono = value;
+            }
+        }
+
+        /// <summary>
+        /// CrowdHandle is compared with == in Equals, so this is reference equality unless the type
+        /// defines an operator.
+        /// </summary>
+        [global::HashAttribute(-1953283272)]
+        [global::EbxFieldMetaAttribute((ushort)34, (uint)10, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CrowdHandle CrowdHandle
+        {
+            get
+            {
+                return this._CrowdHandle;
+            }
+            set
+            {
+                this._CrowdHandle = value;
+            }
+        }
+
+        /// <summary>
+        /// Created eagerly so that GetHashCode can call CrowdHandle.GetHashCode without a null
+        /// check. Setting the property to null makes hashing throw.
+        /// </summary>
+        protected global::Sdk.Ebx.CrowdHandle _CrowdHandle =  new global::Sdk.Ebx.CrowdHandle();
+
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is global::Sdk.Ebx.CrowdValronoStaticState))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.CrowdValronoStaticState d = (global::Sdk.Ebx.CrowdValronoStaticState)obj;
+            return  this.MinimumValrono == d.MinimumValrono &&  this.GlobalValronoScale == d.GlobalValronoScale &&  this.FieldFlagChanged0 == d.FieldFlagChanged0 &&  this.ClampMaxValrono == d.ClampMaxValrono &&  this.CrowdHandle == d.CrowdHandle;
+        }
+
+        public override int GetHashCode()
+        {
+            // This is the same FNV-style fold as the other crowd types, applied over five fields
+            // in declaration order, not FieldIndex order.
+            return (((((unchecked((int)2166136261u * (int)16777619u) ^  this.MinimumValrono.GetHashCode()) * (int)16777619 ^  this.GlobalValronoScale.GetHashCode()) * (int)16777619 ^  this.FieldFlagChanged0.GetHashCode()) * (int)16777619 ^  this.ClampMaxValrono.GetHashCode()) * (int)16777619 ^  this.CrowdHandle.GetHashCode());
+        }
+   
+        public CrowdValronoStaticState()
+        {
+        }
+    }
+}

@@ -1,0 +1,174 @@
+using System.Collections.Generic;
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Per-crowd variation state that changes at runtime. It holds five shadow lists plus a count
+    /// and flags. It has the same list layout as CrowdVariationDataStoreStaticState, which lets
+    /// code treat the two alike.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Swarm")]
+    [global::GuidAttribute("5f088ef0-3738-2584-af4a-adfe628d2f15")]
+    [global::HashAttribute(-2086784262)]
+    public class CrowdVariationDataStoreDynamicState
+    {
+        /// <summary>
+        /// Field index 5 is declared first. The index order (1 agent, 2 mesh, 3 mesh type, 4 tex1,
+        /// 5 tex2) differs from the declaration order.
+        /// </summary>
+        [global::HashAttribute(-1944112031)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdTextureVariationData2Shadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(5)]
+        public List<CrowdTextureVariationData2Shadow> TexVariationData2
+        {
+            get
+            {
+                return _TexVariationData2;
+            }
+            set
+            {
+                _TexVariationData2 = value;
+            }
+        }
+        [global::HashAttribute(28445413)]
+        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdMeshVariationTypeDataShadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(3)]
+        public List<CrowdMeshVariationTypeDataShadow> MeshVariationTypeData
+        {
+            get
+            {
+                return _MeshVariationTypeData;
+            }
+            set
+            {
+                _MeshVariationTypeData = value;
+            }
+        }
+        [global::HashAttribute(602736257)]
+        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(CrowdAgentVariationDataShadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(1)]
+        public List<CrowdAgentVariationDataShadow> AgentVariationData
+        {
+            get
+            {
+                return _AgentVariationData;
+            }
+            set
+            {
+                _AgentVariationData = value;
+            }
+        }
+        [global::HashAttribute(1286768875)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdMeshVariationDataShadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(2)]
+        public List<CrowdMeshVariationDataShadow> MeshVariationData
+        {
+            get
+            {
+                return _MeshVariationData;
+            }
+            set
+            {
+                _MeshVariationData = value;
+            }
+        }
+        [global::HashAttribute(1499509077)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(CrowdTextureVariationData1Shadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(4)]
+        public List<CrowdTextureVariationData1Shadow> TexVariationData1
+        {
+            get
+            {
+                return _TexVariationData1;
+            }
+            set
+            {
+                _TexVariationData1 = value;
+            }
+        }
+        /// <summary>
+        /// AgentCount is a separate value. Nothing here keeps it in step with the length of
+        /// AgentVariationData.
+        /// </summary>
+        [global::HashAttribute(-932306091)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public uint AgentCount
+        {
+            get
+            {
+                return _AgentCount;
+            }
+            set
+            {
+                _AgentCount = value;
+            }
+        }
+        /// <summary>
+        /// Field index 6 puts this after all five lists in the index order.
+        /// </summary>
+        [global::HashAttribute(-1536024721)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 44u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool MeshesLoaded
+        {
+            get
+            {
+                return _MeshesLoaded;
+            }
+            set
+            {
+                _MeshesLoaded = value;
+            }
+        }
+        /// <summary>
+        /// Last entry in the index order, at index 7. It is a single byte of flags and carries no
+        /// meaning enforced by this class.
+        /// </summary>
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 45u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public byte FieldFlagChanged0
+        {
+            get
+            {
+                return _FieldFlagChanged0;
+            }
+            set
+            {
+                _FieldFlagChanged0 = value;
+            }
+        }
+        /// <summary>
+        /// Every list starts empty rather than null, so the GetHashCode calls below do not throw on
+        /// a fresh instance.
+        /// </summary>
+        protected List<CrowdTextureVariationData2Shadow> _TexVariationData2 = new List<CrowdTextureVariationData2Shadow>();
+        protected List<CrowdMeshVariationTypeDataShadow> _MeshVariationTypeData = new List<CrowdMeshVariationTypeDataShadow>();
+        protected List<CrowdAgentVariationDataShadow> _AgentVariationData = new List<CrowdAgentVariationDataShadow>();
+        protected List<CrowdMeshVariationDataShadow> _MeshVariationData = new List<CrowdMeshVariationDataShadow>();
+        protected List<CrowdTextureVariationData1Shadow> _TexVariationData1 = new List<CrowdTextureVariationData1Shadow>();
+        protected uint _AgentCount;
+        protected bool _MeshesLoaded;
+        protected byte _FieldFlagChanged0;
+        /// <summary>
+        /// Null and unrelated types return false. The scalar fields are compared by value.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is CrowdVariationDataStoreDynamicState))
+            {
+                return false;
+            }
+            CrowdVariationDataStoreDynamicState d = (CrowdVariationDataStoreDynamicState)obj;
+            return (object)TexVariationData2 == (object)d.TexVariationData2 && (object)MeshVariationTypeData == (object)d.MeshVariationTypeData && (object)AgentVariationData == (object)d.AgentVariationData && (object)MeshVariationData == (object)d.MeshVariationData && (object)TexVariationData1 == (object)d.TexVariationData1 && AgentCount == d.AgentCount && MeshesLoaded == d.MeshesLoaded && FieldFlagChanged0 == d.FieldFlagChanged0;
+        }
+        /// <summary>
+        /// Folds eight fields in declaration order. If a field is reordered or added, the hash
+        /// values change.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return (((((((unchecked(-2128831035 * 16777619) ^ ((object)TexVariationData2).GetHashCode()) * 16777619 ^ ((object)MeshVariationTypeData).GetHashCode()) * 16777619 ^ ((object)AgentVariationData).GetHashCode()) * 16777619 ^ ((object)MeshVariationData).GetHashCode()) * 16777619 ^ ((object)TexVariationData1).GetHashCode()) * 16777619 ^ AgentCount.GetHashCode()) * 16777619 ^ MeshesLoaded.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+        }
+    }
+}

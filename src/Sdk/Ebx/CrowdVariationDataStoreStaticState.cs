@@ -1,0 +1,150 @@
+using System.Collections.Generic;
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Static-side counterpart of the dynamic store. It has the same five lists, followed by a flag
+    /// byte and a crowd handle. Unlike the dynamic store, it has no AgentCount and no MeshesLoaded.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Swarm")]
+    [global::GuidAttribute("b9f43579-9c2c-54a1-2655-4f4e93008f7e")]
+    [global::HashAttribute(211943708)]
+    public class CrowdVariationDataStoreStaticState
+    {
+        /// <summary>
+        /// Has the same hash attribute and type as the matching property in the dynamic state, so
+        /// both map to the same named field.
+        /// </summary>
+        [global::HashAttribute(-1944112031)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdTextureVariationData2Shadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(5)]
+        public List<CrowdTextureVariationData2Shadow> TexVariationData2
+        {
+            get
+            {
+                return _TexVariationData2;
+            }
+            set
+            {
+                _TexVariationData2 = value;
+            }
+        }
+        [global::HashAttribute(28445413)]
+        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdMeshVariationTypeDataShadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(3)]
+        public List<CrowdMeshVariationTypeDataShadow> MeshVariationTypeData
+        {
+            get
+            {
+                return _MeshVariationTypeData;
+            }
+            set
+            {
+                _MeshVariationTypeData = value;
+            }
+        }
+        [global::HashAttribute(602736257)]
+        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(CrowdAgentVariationDataShadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(1)]
+        public List<CrowdAgentVariationDataShadow> AgentVariationData
+        {
+            get
+            {
+                return _AgentVariationData;
+            }
+            set
+            {
+                _AgentVariationData = value;
+            }
+        }
+        [global::HashAttribute(1286768875)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdMeshVariationDataShadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(2)]
+        public List<CrowdMeshVariationDataShadow> MeshVariationData
+        {
+            get
+            {
+                return _MeshVariationData;
+            }
+            set
+            {
+                _MeshVariationData = value;
+            }
+        }
+        [global::HashAttribute(1499509077)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(CrowdTextureVariationData1Shadow), true, (ushort)16418)]
+        [global::FieldIndexAttribute(4)]
+        public List<CrowdTextureVariationData1Shadow> TexVariationData1
+        {
+            get
+            {
+                return _TexVariationData1;
+            }
+            set
+            {
+                _TexVariationData1 = value;
+            }
+        }
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public byte FieldFlagChanged0
+        {
+            get
+            {
+                return _FieldFlagChanged0;
+            }
+            set
+            {
+                _FieldFlagChanged0 = value;
+            }
+        }
+        /// <summary>
+        /// Field index 0, declared last. It is the first field in the index order.
+        /// </summary>
+        [global::HashAttribute(-1953283272)]
+        [global::EbxFieldMetaAttribute((ushort)34, 42u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CrowdHandle CrowdHandle
+        {
+            get
+            {
+                return _CrowdHandle;
+            }
+            set
+            {
+                _CrowdHandle = value;
+            }
+        }
+        protected List<CrowdTextureVariationData2Shadow> _TexVariationData2 = new List<CrowdTextureVariationData2Shadow>();
+        protected List<CrowdMeshVariationTypeDataShadow> _MeshVariationTypeData = new List<CrowdMeshVariationTypeDataShadow>();
+        protected List<CrowdAgentVariationDataShadow> _AgentVariationData = new List<CrowdAgentVariationDataShadow>();
+        protected List<CrowdMeshVariationDataShadow> _MeshVariationData = new List<CrowdMeshVariationDataShadow>();
+        protected List<CrowdTextureVariationData1Shadow> _TexVariationData1 = new List<CrowdTextureVariationData1Shadow>();
+        protected byte _FieldFlagChanged0;
+        /// <summary>
+        /// Created at construction, so GetHashCode can call CrowdHandle.GetHashCode on a fresh
+        /// instance. If the setter assigns null, that call throws.
+        /// </summary>
+        protected CrowdHandle _CrowdHandle = new CrowdHandle();
+        /// <summary>
+        /// Null and unrelated types return false. The flag byte is compared by value.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is CrowdVariationDataStoreStaticState))
+            {
+                return false;
+            }
+            CrowdVariationDataStoreStaticState d = (CrowdVariationDataStoreStaticState)obj;
+            return (object)TexVariationData2 == (object)d.TexVariationData2 && (object)MeshVariationTypeData == (object)d.MeshVariationTypeData && (object)AgentVariationData == (object)d.AgentVariationData && (object)MeshVariationData == (object)d.MeshVariationData && (object)TexVariationData1 == (object)d.TexVariationData1 && FieldFlagChanged0 == d.FieldFlagChanged0 && (object)CrowdHandle == (object)d.CrowdHandle;
+        }
+        /// <summary>
+        /// Seven fields are folded in, with CrowdHandle last. Its own GetHashCode feeds into the
+        /// result.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return ((((((unchecked(-2128831035 * 16777619) ^ ((object)TexVariationData2).GetHashCode()) * 16777619 ^ ((object)MeshVariationTypeData).GetHashCode()) * 16777619 ^ ((object)AgentVariationData).GetHashCode()) * 16777619 ^ ((object)MeshVariationData).GetHashCode()) * 16777619 ^ ((object)TexVariationData1).GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ CrowdHandle.GetHashCode();
+        }
+    }
+}

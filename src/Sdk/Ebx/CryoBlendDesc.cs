@@ -1,0 +1,256 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Blend settings for a runtime texture pass. They cover two swizzle masks, the colour and
+    /// alpha blend factors and ops, and per-channel write enables.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)64, "RuntimeGeneratedTexturesShared")]
+    [global::GuidAttribute("d2e40fae-47a7-ab78-6c2e-18f5710de906")]
+    [global::HashAttribute(-1221022365)]
+    public class CryoBlendDesc
+    {
+        /// <summary>
+        /// Field index 8, after all the blend enums. It is declared first.
+        /// </summary>
+        [global::HashAttribute(1040478652)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public CryoTextureSwizzleMask BackbufferSwizzleMask
+        {
+            get
+            {
+                return _BackbufferSwizzleMask;
+            }
+            set
+            {
+                _BackbufferSwizzleMask = value;
+            }
+        }
+        /// <summary>
+        /// Field index 7, just before BackbufferSwizzleMask in the index order.
+        /// </summary>
+        [global::HashAttribute(1148385641)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public CryoTextureSwizzleMask TextureSwizzleMask
+        {
+            get
+            {
+                return _TextureSwizzleMask;
+            }
+            set
+            {
+                _TextureSwizzleMask = value;
+            }
+        }
+        /// <summary>
+        /// Field index 0 makes BlendMode first in the index order.
+        /// </summary>
+        [global::HashAttribute(-529133940)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CryoBlendMode BlendMode
+        {
+            get
+            {
+                return _BlendMode;
+            }
+            set
+            {
+                _BlendMode = value;
+            }
+        }
+        /// <summary>
+        /// Alpha factors and ops have their own indexes, 4 to 6, separate from the colour ones, 1
+        /// to 3.
+        /// </summary>
+        [global::HashAttribute(-1046564367)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public RenderBlendMode DestBlendAlpha
+        {
+            get
+            {
+                return _DestBlendAlpha;
+            }
+            set
+            {
+                _DestBlendAlpha = value;
+            }
+        }
+        [global::HashAttribute(-485175529)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public RenderBlendOp BlendOpAlpha
+        {
+            get
+            {
+                return _BlendOpAlpha;
+            }
+            set
+            {
+                _BlendOpAlpha = value;
+            }
+        }
+        [global::HashAttribute(-1983603633)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public RenderBlendMode SrcBlend
+        {
+            get
+            {
+                return _SrcBlend;
+            }
+            set
+            {
+                _SrcBlend = value;
+            }
+        }
+        [global::HashAttribute(89284334)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public RenderBlendOp BlendOp
+        {
+            get
+            {
+                return _BlendOp;
+            }
+            set
+            {
+                _BlendOp = value;
+            }
+        }
+        [global::HashAttribute(-2002762032)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public RenderBlendMode DestBlend
+        {
+            get
+            {
+                return _DestBlend;
+            }
+            set
+            {
+                _DestBlend = value;
+            }
+        }
+        [global::HashAttribute(101532132)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public RenderBlendMode SrcBlendAlpha
+        {
+            get
+            {
+                return _SrcBlendAlpha;
+            }
+            set
+            {
+                _SrcBlendAlpha = value;
+            }
+        }
+        /// <summary>
+        /// The four write enables take indexes 9 to 12 in R, G, B, A order. Their declaration order
+        /// is G, B, A, R.
+        /// </summary>
+        [global::HashAttribute(-1188276947)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public bool ColorWriteGreenEnable
+        {
+            get
+            {
+                return _ColorWriteGreenEnable;
+            }
+            set
+            {
+                _ColorWriteGreenEnable = value;
+            }
+        }
+        [global::HashAttribute(435580303)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 61u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public bool ColorWriteBlueEnable
+        {
+            get
+            {
+                return _ColorWriteBlueEnable;
+            }
+            set
+            {
+                _ColorWriteBlueEnable = value;
+            }
+        }
+        [global::HashAttribute(-885586413)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 62u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public bool ColorWriteAlphaEnable
+        {
+            get
+            {
+                return _ColorWriteAlphaEnable;
+            }
+            set
+            {
+                _ColorWriteAlphaEnable = value;
+            }
+        }
+        /// <summary>
+        /// Red is declared last but has the lowest write-enable index, 9.
+        /// </summary>
+        [global::HashAttribute(742711981)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 63u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public bool ColorWriteRedEnable
+        {
+            get
+            {
+                return _ColorWriteRedEnable;
+            }
+            set
+            {
+                _ColorWriteRedEnable = value;
+            }
+        }
+        /// <summary>
+        /// Both masks are created at construction, so GetHashCode does not throw on a fresh
+        /// instance.
+        /// </summary>
+        protected CryoTextureSwizzleMask _BackbufferSwizzleMask = new CryoTextureSwizzleMask();
+        protected CryoTextureSwizzleMask _TextureSwizzleMask = new CryoTextureSwizzleMask();
+        protected CryoBlendMode _BlendMode;
+        protected RenderBlendMode _DestBlendAlpha;
+        protected RenderBlendOp _BlendOpAlpha;
+        protected RenderBlendMode _SrcBlend;
+        protected RenderBlendOp _BlendOp;
+        protected RenderBlendMode _DestBlend;
+        protected RenderBlendMode _SrcBlendAlpha;
+        /// <summary>
+        /// Null and unrelated types return false. The enums and bools are compared by value.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is CryoBlendDesc))
+            {
+                return false;
+            }
+            CryoBlendDesc d = (CryoBlendDesc)obj;
+            return (object)BackbufferSwizzleMask == (object)d.BackbufferSwizzleMask && (object)TextureSwizzleMask == (object)d.TextureSwizzleMask && BlendMode == d.BlendMode && DestBlendAlpha == d.DestBlendAlpha && BlendOpAlpha == d.BlendOpAlpha && SrcBlend == d.SrcBlend && BlendOp == d.BlendOp && DestBlend == d.DestBlend && SrcBlendAlpha == d.SrcBlendAlpha && ColorWriteGreenEnable == d.ColorWriteGreenEnable && ColorWriteBlueEnable == d.ColorWriteBlueEnable && ColorWriteAlphaEnable == d.ColorWriteAlphaEnable && ColorWriteRedEnable == d.ColorWriteRedEnable;
+        }
+        /// <summary>
+        /// Thirteen fields are folded in declaration order. The mask hashes come from
+        /// CryoTextureSwizzleMask.GetHashCode.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return ((((((((((((unchecked(-2128831035 * 16777619) ^ BackbufferSwizzleMask.GetHashCode()) * 16777619 ^ TextureSwizzleMask.GetHashCode()) * 16777619 ^ BlendMode.GetHashCode()) * 16777619 ^ DestBlendAlpha.GetHashCode()) * 16777619 ^ BlendOpAlpha.GetHashCode()) * 16777619 ^ SrcBlend.GetHashCode()) * 16777619 ^ BlendOp.GetHashCode()) * 16777619 ^ DestBlend.GetHashCode()) * 16777619 ^ SrcBlendAlpha.GetHashCode()) * 16777619 ^ ColorWriteGreenEnable.GetHashCode()) * 16777619 ^ ColorWriteBlueEnable.GetHashCode()) * 16777619 ^ ColorWriteAlphaEnable.GetHashCode()) * 16777619 ^ ColorWriteRedEnable.GetHashCode();
+        }
+        /// <summary>
+        /// All write enables default to false, so a fresh instance writes no channels until they
+        /// are set.
+        /// </summary>
+        protected bool _ColorWriteGreenEnable;
+        protected bool _ColorWriteBlueEnable;
+        protected bool _ColorWriteAlphaEnable;
+        protected bool _ColorWriteRedEnable;
+    }
+}

@@ -1,0 +1,93 @@
+using System;
+
+#pragma warning disable CS0109, CS1591
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Field data for a projection. The properties are listed in rising second-argument order of
+	/// their field metadata (0, 16, 32, 48, 56, 60), not in FieldIndex order.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "RuntimeGeneratedTexturesShared")]
+	[global::GuidAttribute("77b10c86-d8a1-0904-fc7b-efe79195f9f7")]
+	[global::HashAttribute(-1867756912)]
+	public class CryoProjectionTransform
+	{
+		/// <summary>
+		/// Rotation and DistanceScale keep float backing fields. The vector fields below are
+		/// created at construction, so they start non-null.
+		/// </summary>
+		protected float _Rotation;
+		protected float _DistanceScale;
+		[global::HashAttribute(1672851936)]
+		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public global::Sdk.Ebx.Vec3 Upward { get { return _Upward; } set { _Upward = value; } }
+		[global::HashAttribute(-2113819449)]
+		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)16, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::Sdk.Ebx.Vec3 Translation { get { return _Translation; } set { _Translation = value; } }
+		[global::HashAttribute(974695790)]
+		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public global::Sdk.Ebx.Vec3 Forward { get { return _Forward; } set { _Forward = value; } }
+		[global::HashAttribute(1235997583)]
+		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)48, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public global::Sdk.Ebx.Vec2 Scale { get { return _Scale; } set { _Scale = value; } }
+		[global::HashAttribute(-1931722067)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (System.UInt32)56, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float Rotation { get { return _Rotation; } set { _Rotation = value; } }
+		[global::HashAttribute(-527481119)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (System.UInt32)60, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float DistanceScale { get { return _DistanceScale; } set { _DistanceScale = value; } }
+
+		/// <summary>
+		/// Equal only to another CryoProjectionTransform whose six properties all compare equal.
+		/// Because of float ==, a NaN Rotation or DistanceScale makes an object unequal even to
+		/// itself.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || (!(obj is CryoProjectionTransform)))
+			{
+				return false;
+			}
+			CryoProjectionTransform o = (CryoProjectionTransform)obj;
+			return
+				this.Upward == o.Upward &&
+				this.Translation == o.Translation &&
+				this.Forward == o.Forward &&
+				this.Scale == o.Scale &&
+				this.Rotation == o.Rotation &&
+				this.DistanceScale == o.DistanceScale;
+		}
+
+		/// <summary>
+		/// FNV-style mix: start from 2166136261, then for each property multiply by 16777619 and
+		/// xor in its hash. The result depends on the order the properties are listed.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			// The 2166136261 cast and the multiplications overflow int, so they must stay
+			// unchecked to wrap instead of throwing.
+			unchecked
+			{
+				int h = (int)2166136261;
+				h = h * 16777619 ^ this.Upward.GetHashCode();
+				h = h * 16777619 ^ this.Translation.GetHashCode();
+				h = h * 16777619 ^ this.Forward.GetHashCode();
+				h = h * 16777619 ^ this.Scale.GetHashCode();
+				h = h * 16777619 ^ this.Rotation.GetHashCode();
+				h = h * 16777619 ^ this.DistanceScale.GetHashCode();
+				return h;
+			}
+		}
+		protected global::Sdk.Ebx.Vec3 _Upward = new global::Sdk.Ebx.Vec3();
+		protected global::Sdk.Ebx.Vec3 _Translation = new global::Sdk.Ebx.Vec3();
+		protected global::Sdk.Ebx.Vec3 _Forward = new global::Sdk.Ebx.Vec3();
+		protected global::Sdk.Ebx.Vec2 _Scale = new global::Sdk.Ebx.Vec2();
+	}
+}

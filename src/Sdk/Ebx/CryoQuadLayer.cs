@@ -1,0 +1,25 @@
+using System;
+
+#pragma warning disable CS0109, CS1591
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// A composite layer with a quad transform. It uses the same FieldIndex 32 and hash attribute
+	/// as the projected layer's Transform.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)368, "RuntimeGeneratedTexturesShared")]
+	[global::GuidAttribute("7dd296e5-ade5-2e62-923e-7afb72bed4cd")]
+	[global::HashAttribute(-1108461772)]
+	public class CryoQuadLayer : global::Sdk.Ebx.CryoTextureCompositeLayer
+	{
+		[global::HashAttribute(-34316162)]
+		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)352, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(32)]
+		public global::Sdk.Ebx.CryoQuadTransform Transform { get { return _Transform; } set { _Transform = value; } }
+		/// <summary>
+		/// Created at construction, so Transform starts non-null.
+		/// </summary>
+		protected global::Sdk.Ebx.CryoQuadTransform _Transform = new global::Sdk.Ebx.CryoQuadTransform();
+	}
+}

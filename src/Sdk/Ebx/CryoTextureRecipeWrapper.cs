@@ -1,0 +1,71 @@
+using System;
+using System.Collections.Generic;
+
+#pragma warning disable CS0109, CS1591
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Ties a tag list and a recipe reference to an integer handle.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "RuntimeGeneratedTexturesShared")]
+	[global::GuidAttribute("c97af76e-bfa0-4dfd-03e2-e9b1df3c0f22")]
+	[global::HashAttribute(1640447769)]
+	public class CryoTextureRecipeWrapper
+	{
+		/// <summary>
+		/// Starts as an empty list, not null.
+		/// </summary>
+		protected List<global::Sdk.Ebx.CString> _Tags = new List<global::Sdk.Ebx.CString>();
+		[global::HashAttribute(306190954)]
+		[global::EbxFieldMetaAttribute((ushort)68, (System.UInt32)0, (System.Type)null, true, (ushort)115)]
+		[global::FieldIndexAttribute(0)]
+		public List<global::Sdk.Ebx.CString> Tags { get { return _Tags; } set { _Tags = value; } }
+		protected global::Sdk.PointerRef _TextureRecipe;
+		[global::HashAttribute(-412129879)]
+		[global::EbxFieldMetaAttribute((ushort)49, (System.UInt32)8, typeof(global::Sdk.Ebx.CryoCompositeRecipeData), false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public global::Sdk.PointerRef TextureRecipe { get { return _TextureRecipe; } set { _TextureRecipe = value; } }
+		/// <summary>
+		/// Plain int, stored after the reference in the layout.
+		/// </summary>
+		protected int _TextureHandle;
+		[global::HashAttribute(-1016756030)]
+		[global::EbxFieldMetaAttribute((ushort)16627, (System.UInt32)16, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public int TextureHandle { get { return _TextureHandle; } set { _TextureHandle = value; } }
+
+		/// <summary>
+		/// Tags is compared with the List == operator, which compares list references. Two wrappers
+		/// with separate but identical tag lists are therefore not equal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || (!(obj is CryoTextureRecipeWrapper)))
+			{
+				return false;
+			}
+			CryoTextureRecipeWrapper o = (CryoTextureRecipeWrapper)obj;
+			return
+				this.Tags == o.Tags &&
+				this.TextureRecipe == o.TextureRecipe &&
+				this.TextureHandle == o.TextureHandle;
+		}
+
+		/// <summary>
+		/// The list's hash comes from List.GetHashCode, which is reference-based, so it matches the
+		/// Equals check above.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				int h = (int)2166136261;
+				h = h * 16777619 ^ this.Tags.GetHashCode();
+				h = h * 16777619 ^ this.TextureRecipe.GetHashCode();
+				h = h * 16777619 ^ this.TextureHandle.GetHashCode();
+				return h;
+			}
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System;
+using System.Collections.Generic;
+
+#pragma warning disable CS0109, CS1591
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// A policy asset holding keyed texture entries.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RuntimeGeneratedTexturesShared")]
+	[global::GuidAttribute("f6dc6f64-252d-380c-840b-f67d3cc6fba2")]
+	[global::HashAttribute(1039795127)]
+	public class CryoTextureResourceMap : global::Sdk.Ebx.DataContainerPolicyAsset
+	{
+		/// <summary>
+		/// Starts empty. Duplicate keys are not rejected by this class.
+		/// </summary>
+		protected List<global::Sdk.Ebx.CryoTextureResourceMapItem> _TextureResourceMapItems = new List<global::Sdk.Ebx.CryoTextureResourceMapItem>();
+		[global::HashAttribute(1238599790)]
+		[global::EbxFieldMetaAttribute((ushort)68, (System.UInt32)32, typeof(global::Sdk.Ebx.CryoTextureResourceMapItem), true, (ushort)34)]
+		[global::FieldIndexAttribute(1)]
+		public List<global::Sdk.Ebx.CryoTextureResourceMapItem> TextureResourceMapItems {
+			get {
+				return _TextureResourceMapItems;
+			}
+			set {
+				_TextureResourceMapItems = value;
+			}
+		}
+	}
+}

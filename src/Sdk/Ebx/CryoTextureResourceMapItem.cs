@@ -1,0 +1,55 @@
+using System;
+
+#pragma warning disable CS0109, CS1591
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// One key/texture pair. The texture reference targets TextureBaseAsset.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "RuntimeGeneratedTexturesShared")]
+	[global::GuidAttribute("cf696ea4-bd62-ad6d-e185-a6743909a4bb")]
+	[global::HashAttribute(-325742281)]
+	public class CryoTextureResourceMapItem
+	{
+		protected global::Sdk.Ebx.CString _Key;
+		[global::HashAttribute(-632997922)]
+		[global::EbxFieldMetaAttribute((ushort)115, (System.UInt32)0, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::Sdk.Ebx.CString Key { get { return _Key; } set { _Key = value; } }
+		protected global::Sdk.PointerRef _Texture;
+		[global::HashAttribute(-1942493112)]
+		[global::EbxFieldMetaAttribute((ushort)49, (System.UInt32)8, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public global::Sdk.PointerRef Texture { get { return _Texture; } set { _Texture = value; } }
+
+		/// <summary>
+		/// Equal when both Key and Texture compare equal by their own operators.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || (!(obj is CryoTextureResourceMapItem)))
+			{
+				return false;
+			}
+			CryoTextureResourceMapItem o = (CryoTextureResourceMapItem)obj;
+			return
+				this.Key == o.Key &&
+				this.Texture == o.Texture;
+		}
+
+		/// <summary>
+		/// Two-step FNV-style mix, starting with Key.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				int h = (int)2166136261;
+				h = h * 16777619 ^ this.Key.GetHashCode();
+				h = h * 16777619 ^ this.Texture.GetHashCode();
+				return h;
+			}
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+
+#pragma warning disable CS0109, CS1591
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Holds a single byte field at position 0, matching the declared size of 1.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)1, (ushort)1, "RenderBase")]
+	[global::GuidAttribute("0223f8ab-e535-370f-06cd-6ab77f30563c")]
+	[global::HashAttribute(486503193)]
+	public class CullIdStaticState
+	{
+		protected byte _FieldFlagChanged0;
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16579, (System.UInt32)0, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
+
+		/// <summary>
+		/// Equality rests only on FieldFlagChanged0.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || (!(obj is CullIdStaticState)))
+			{
+				return false;
+			}
+			CullIdStaticState o = (CullIdStaticState)obj;
+			return
+				this.FieldFlagChanged0 == o.FieldFlagChanged0;
+		}
+
+		/// <summary>
+		/// One mix step over a single byte. It needs unchecked because of the int cast.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				int h = (int)2166136261;
+				h = h * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+				return h;
+			}
+		}
+	}
+}

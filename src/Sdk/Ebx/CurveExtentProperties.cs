@@ -1,0 +1,114 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Fields sit in memory in offset order (0, 8, 12, 16) but FieldIndex orders them 0, 3, 1, 2,
+    /// so offset and index are separate rules.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AudioLegacy")]
+    [global::GuidAttribute("e4bde4ec-3014-6a40-3d58-cae80db64ce7")]
+    [global::HashAttribute(553224358)]
+    public class CurveExtentProperties
+    {
+        /// <summary>
+        /// CString field; Equals compares it through a string cast, so two distinct CString objects
+        /// with the same text compare equal.
+        /// </summary>
+        protected CString _ParameterName;
+        protected float _CurveDefault;
+        protected float _CurveMin;
+        protected float _CurveMax;
+        
+        [global::HashAttribute(-94586065)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CString ParameterName
+        {
+            get
+            {
+                return this._ParameterName;
+            }
+            set
+            {
+                this._ParameterName = value;
+            }
+        }
+        
+        /// <summary>
+        /// Offset 8 directly follows the 8-byte string slot at 0; floats then step by 4.
+        /// </summary>
+        [global::HashAttribute(1406180076)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)8, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float CurveDefault
+        {
+            get
+            {
+                return this._CurveDefault;
+            }
+            set
+            {
+                this._CurveDefault = value;
+            }
+        }
+        
+        [global::HashAttribute(-1900030173)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)12, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float CurveMin
+        {
+            get
+            {
+                return this._CurveMin;
+            }
+            set
+            {
+                this._CurveMin = value;
+            }
+        }
+        
+        [global::HashAttribute(-1944979645)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)16, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float CurveMax
+        {
+            get
+            {
+                return this._CurveMax;
+            }
+            set
+            {
+                this._CurveMax = value;
+            }
+        }
+        /// <summary>
+        /// Value equality over all four fields; float comparison uses ==, so a NaN field makes an
+        /// instance unequal to itself.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            CurveExtentProperties other = obj as CurveExtentProperties;
+            if (other == null)
+            {
+                return false;
+            }
+            return (string)this.ParameterName == (string)other.ParameterName
+                && this.CurveDefault == other.CurveDefault
+                && this.CurveMin == other.CurveMin
+                && this.CurveMax == other.CurveMax;
+        }
+        /// <summary>
+        /// FNV-style mixing: start from the offset basis times the prime, then xor each field hash
+        /// and multiply again. Field order matters, so keep it matching Equals when adding fields.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // Only the first product is in an unchecked context; a checked build could overflow on
+            // the later multiplications.
+            return (((unchecked(-2128831035 * 16777619)
+                ^ this.ParameterName.GetHashCode()) * 16777619
+                ^ this.CurveDefault.GetHashCode()) * 16777619
+                ^ this.CurveMin.GetHashCode()) * 16777619
+                ^ this.CurveMax.GetHashCode();
+        }
+    }
+}

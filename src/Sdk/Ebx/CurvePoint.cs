@@ -1,0 +1,109 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Vector fields are 16 bytes apart (0, 16, 32) and the enum follows at 48.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "AnimationCommon")]
+    [global::GuidAttribute("a96a188e-df17-6b36-2467-1ae0289b463a")]
+    [global::HashAttribute(1446116056)]
+    public class CurvePoint
+    {
+        /// <summary>
+        /// Vector fields start as fresh instances rather than null, so Equals and GetHashCode can
+        /// call into them on a new object.
+        /// </summary>
+        protected Vec2Simd _Position = new Vec2Simd();
+        protected Vec2Simd _InTangent = new Vec2Simd();
+        protected Vec2Simd _OutTangent = new Vec2Simd();
+        protected CurveInterpolationType _InterpolationType;
+        
+        [global::HashAttribute(-612271407)]
+		[global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Vec2Simd Position
+        {
+            get
+            {
+                return this._Position;
+            }
+            set
+            {
+                this._Position = value;
+            }
+        }
+        
+        [global::HashAttribute(81415547)]
+		[global::EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Vec2Simd InTangent
+        {
+            get
+            {
+                return this._InTangent;
+            }
+            set
+            {
+                this._InTangent = value;
+            }
+        }
+        
+        [global::HashAttribute(-1153385736)]
+		[global::EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public Vec2Simd OutTangent
+        {
+            get
+            {
+                return this._OutTangent;
+            }
+            set
+            {
+                this._OutTangent = value;
+            }
+        }
+        
+        [global::HashAttribute(-479526339)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public CurveInterpolationType InterpolationType
+        {
+            get
+            {
+                return this._InterpolationType;
+            }
+            set
+            {
+                this._InterpolationType = value;
+            }
+        }
+        /// <summary>
+        /// Vectors are compared as object references, so two points with equal but separate vector
+        /// instances are not equal here.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            CurvePoint other = obj as CurvePoint;
+            if (other == null)
+            {
+                return false;
+            }
+            // The object casts force reference equality even if Vec2Simd defines its own operator.
+            return (object)this.Position == (object)other.Position
+                && (object)this.InTangent == (object)other.InTangent
+                && (object)this.OutTangent == (object)other.OutTangent
+                && this.InterpolationType == other.InterpolationType;
+        }
+        /// <summary>
+        /// Hashes each vector by its own GetHashCode, which may not agree with the reference
+        /// comparison in Equals.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return (((unchecked(-2128831035 * 16777619)
+                ^ this.Position.GetHashCode()) * 16777619
+                ^ this.InTangent.GetHashCode()) * 16777619
+                ^ this.OutTangent.GetHashCode()) * 16777619
+                ^ this.InterpolationType.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,327 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Memory layout and FieldIndex order differ widely here; for example, SampleCount sits at
+    /// offset 28 but has index 14, the last one.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "Render")]
+    [global::GuidAttribute("5aa624cd-3c32-f0e9-924f-79371be1a8e9")]
+    [global::HashAttribute(1620794126)]
+    public class CustomForwardShaderSamplerParameter
+    {
+        /// <summary>
+        /// The two CString fields take 8 bytes each (offsets 0 and 8); the 4-byte enums and uint
+        /// start at 16.
+        /// </summary>
+        protected CString _Description;
+        protected CString _Name;
+        protected QualityScalableEnabled _AnisotropicQuality;
+        protected TextureType _TextureType;
+        protected TextureAddress _AddressU;
+        /// <summary>
+        /// A uint placed among the enum slots; its 4 bytes keep the following fields on 4-byte
+        /// steps.
+        /// </summary>
+        protected uint _SampleCount;
+        protected TextureAddress _AddressV;
+        protected ShaderValueType _ValueType;
+        protected TextureFilter _MagFilter;
+        protected RenderFormat _TextureFormat;
+        protected RenderBorderColor _BorderColor;
+        protected TextureFilter _MinFilter;
+        protected TextureFilter _MipFilter;
+        protected TextureAddress _AddressW;
+        /// <summary>
+        /// The single bool ends the layout at offset 64.
+        /// </summary>
+        protected bool _HwPcfFilterEnable;
+        
+        [global::HashAttribute(585677261)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CString Description
+        {
+            get
+            {
+                return this._Description;
+            }
+            set
+            {
+                this._Description = value;
+            }
+        }
+        
+        /// <summary>
+        /// Name has index 2 while TextureType at offset 20 has index 1, so do not infer index from
+        /// offset.
+        /// </summary>
+        [global::HashAttribute(1311829619)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public CString Name
+        {
+            get
+            {
+                return this._Name;
+            }
+            set
+            {
+                this._Name = value;
+            }
+        }
+        
+        [global::HashAttribute(-1706783609)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)16, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public QualityScalableEnabled AnisotropicQuality
+        {
+            get
+            {
+                return this._AnisotropicQuality;
+            }
+            set
+            {
+                this._AnisotropicQuality = value;
+            }
+        }
+        
+        [global::HashAttribute(-1168441446)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)20, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public TextureType TextureType
+        {
+            get
+            {
+                return this._TextureType;
+            }
+            set
+            {
+                this._TextureType = value;
+            }
+        }
+        
+        [global::HashAttribute(-1699033660)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)24, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public TextureAddress AddressU
+        {
+            get
+            {
+                return this._AddressU;
+            }
+            set
+            {
+                this._AddressU = value;
+            }
+        }
+        
+        /// <summary>
+        /// Highest field index (14) despite a middle offset.
+        /// </summary>
+        [global::HashAttribute(-455609551)]
+		[global::EbxFieldMetaAttribute((ushort)16643, (uint)28, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public uint SampleCount
+        {
+            get
+            {
+                return this._SampleCount;
+            }
+            set
+            {
+                this._SampleCount = value;
+            }
+        }
+        
+        [global::HashAttribute(1946724967)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public TextureAddress AddressV
+        {
+            get
+            {
+                return this._AddressV;
+            }
+            set
+            {
+                this._AddressV = value;
+            }
+        }
+        
+        [global::HashAttribute(-1532521405)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)36, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public ShaderValueType ValueType
+        {
+            get
+            {
+                return this._ValueType;
+            }
+            set
+            {
+                this._ValueType = value;
+            }
+        }
+        
+        [global::HashAttribute(-1910843043)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public TextureFilter MagFilter
+        {
+            get
+            {
+                return this._MagFilter;
+            }
+            set
+            {
+                this._MagFilter = value;
+            }
+        }
+        
+        [global::HashAttribute(-1848161854)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public RenderFormat TextureFormat
+        {
+            get
+            {
+                return this._TextureFormat;
+            }
+            set
+            {
+                this._TextureFormat = value;
+            }
+        }
+        
+        [global::HashAttribute(1021211873)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public RenderBorderColor BorderColor
+        {
+            get
+            {
+                return this._BorderColor;
+            }
+            set
+            {
+                this._BorderColor = value;
+            }
+        }
+        
+        [global::HashAttribute(852670204)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public TextureFilter MinFilter
+        {
+            get
+            {
+                return this._MinFilter;
+            }
+            set
+            {
+                this._MinFilter = value;
+            }
+        }
+        
+        [global::HashAttribute(-842140990)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public TextureFilter MipFilter
+        {
+            get
+            {
+                return this._MipFilter;
+            }
+            set
+            {
+                this._MipFilter = value;
+            }
+        }
+        
+        [global::HashAttribute(-1259342490)]
+		[global::EbxFieldMetaAttribute((ushort)16517, (uint)60, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public TextureAddress AddressW
+        {
+            get
+            {
+                return this._AddressW;
+            }
+            set
+            {
+                this._AddressW = value;
+            }
+        }
+        
+        /// <summary>
+        /// Offset 64 is the last slot; the field index is 12.
+        /// </summary>
+        [global::HashAttribute(-1839694772)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)64, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public bool HwPcfFilterEnable
+        {
+            get
+            {
+                return this._HwPcfFilterEnable;
+            }
+            set
+            {
+                this._HwPcfFilterEnable = value;
+            }
+        }
+        /// <summary>
+        /// Compares all fifteen fields; strings go through a cast to string so the text is
+        /// compared, not the CString reference.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            CustomForwardShaderSamplerParameter other = obj as CustomForwardShaderSamplerParameter;
+            if (other == null)
+            {
+                return false;
+            }
+            // The string casts come first in the chain, so equal text is checked before any enum.
+            return (string)this.Description == (string)other.Description
+                && (string)this.Name == (string)other.Name
+                && this.AnisotropicQuality == other.AnisotropicQuality
+                && this.TextureType == other.TextureType
+                && this.AddressU == other.AddressU
+                && this.SampleCount == other.SampleCount
+                && this.AddressV == other.AddressV
+                && this.ValueType == other.ValueType
+                && this.MagFilter == other.MagFilter
+                && this.TextureFormat == other.TextureFormat
+                && this.BorderColor == other.BorderColor
+                && this.MinFilter == other.MinFilter
+                && this.MipFilter == other.MipFilter
+                && this.AddressW == other.AddressW
+                && this.HwPcfFilterEnable == other.HwPcfFilterEnable;
+        }
+        /// <summary>
+        /// Same FNV-style chain as Equals, in declaration order; add any new field to both in the
+        /// same place.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // The hash calls Description.GetHashCode and Name.GetHashCode directly, so a null
+            // CString throws here although Equals only compares through casts.
+            return ((((((((((((((unchecked(-2128831035 * 16777619)
+                ^ this.Description.GetHashCode()) * 16777619
+                ^ this.Name.GetHashCode()) * 16777619
+                ^ this.AnisotropicQuality.GetHashCode()) * 16777619
+                ^ this.TextureType.GetHashCode()) * 16777619
+                ^ this.AddressU.GetHashCode()) * 16777619
+                ^ this.SampleCount.GetHashCode()) * 16777619
+                ^ this.AddressV.GetHashCode()) * 16777619
+                ^ this.ValueType.GetHashCode()) * 16777619
+                ^ this.MagFilter.GetHashCode()) * 16777619
+                ^ this.TextureFormat.GetHashCode()) * 16777619
+                ^ this.BorderColor.GetHashCode()) * 16777619
+                ^ this.MinFilter.GetHashCode()) * 16777619
+                ^ this.MipFilter.GetHashCode()) * 16777619
+                ^ this.AddressW.GetHashCode()) * 16777619
+                ^ this.HwPcfFilterEnable.GetHashCode();
+        }
+    }
+}

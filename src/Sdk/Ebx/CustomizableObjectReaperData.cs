@@ -1,0 +1,32 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The only own field starts at offset 32, past the fields of EntityData.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CustomizableObjectShared")]
+    [global::GuidAttribute("2f20856b-2dfa-8df4-f9da-8b1b5c8e40e8")]
+    [global::HashAttribute(1426525147)]
+    public class CustomizableObjectReaperData : EntityData
+    {
+        /// <summary>
+        /// Has field index 1; it is the only field declared here and is not compared, as the class
+        /// overrides no Equals.
+        /// </summary>
+        protected uint _CObjHandle;
+        
+        [global::HashAttribute(-234634698)]
+		[global::EbxFieldMetaAttribute((ushort)16643, (uint)32, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint CObjHandle
+        {
+            get
+            {
+                return this._CObjHandle;
+            }
+            set
+            {
+                this._CObjHandle = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,142 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Own fields start at offset 32, after EntityData; the highest index, 7, belongs to InitData
+    /// even though it is first in memory.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "CustomizableObjectShared")]
+    [global::GuidAttribute("23d4eaac-0191-5e96-458b-79cb91907b2e")]
+    [global::HashAttribute(-985977322)]
+    public class CustomizableObjectSpawnerData : EntityData
+    {
+        /// <summary>
+        /// Pointer fields use 8-byte slots (32 and 48); the CString takes the 8 bytes between them
+        /// at 40.
+        /// </summary>
+        protected Sdk.PointerRef _InitData;
+        protected CString _CObjType;
+        protected Sdk.PointerRef _Blueprint;
+        protected int _TeamSide;
+        protected int _GameType;
+        protected int _Id;
+        protected bool _UseSecondaryLane;
+        
+        /// <summary>
+        /// The typeof argument names DataContainer as the type expected at the far end of this
+        /// pointer.
+        /// </summary>
+        [global::HashAttribute(1781840567)]
+		[global::EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(DataContainer), false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public Sdk.PointerRef InitData
+        {
+            get
+            {
+                return this._InitData;
+            }
+            set
+            {
+                this._InitData = value;
+            }
+        }
+        
+        [global::HashAttribute(386942500)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)40, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public CString CObjType
+        {
+            get
+            {
+                return this._CObjType;
+            }
+            set
+            {
+                this._CObjType = value;
+            }
+        }
+        
+        /// <summary>
+        /// The pointer is typed to RenderableBlueprint instead of the general DataContainer.
+        /// </summary>
+        [global::HashAttribute(-983993619)]
+		[global::EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(RenderableBlueprint), false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public Sdk.PointerRef Blueprint
+        {
+            get
+            {
+                return this._Blueprint;
+            }
+            set
+            {
+                this._Blueprint = value;
+            }
+        }
+        
+        /// <summary>
+        /// Ints step by 4 from 56; TeamSide has index 4 but GameType, one slot later, has index 3.
+        /// </summary>
+        [global::HashAttribute(892484179)]
+		[global::EbxFieldMetaAttribute((ushort)16627, (uint)56, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public int TeamSide
+        {
+            get
+            {
+                return this._TeamSide;
+            }
+            set
+            {
+                this._TeamSide = value;
+            }
+        }
+        
+        [global::HashAttribute(-712189124)]
+		[global::EbxFieldMetaAttribute((ushort)16627, (uint)60, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public int GameType
+        {
+            get
+            {
+                return this._GameType;
+            }
+            set
+            {
+                this._GameType = value;
+            }
+        }
+        
+        [global::HashAttribute(1663446398)]
+		[global::EbxFieldMetaAttribute((ushort)16627, (uint)64, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public int Id
+        {
+            get
+            {
+                return this._Id;
+            }
+            set
+            {
+                this._Id = value;
+            }
+        }
+        
+        /// <summary>
+        /// The bool at offset 68 is the last field.
+        /// </summary>
+        [global::HashAttribute(1870459276)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)68, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool UseSecondaryLane
+        {
+            get
+            {
+                return this._UseSecondaryLane;
+            }
+            set
+            {
+                this._UseSecondaryLane = value;
+            }
+        }
+    }
+}

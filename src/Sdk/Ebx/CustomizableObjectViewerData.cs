@@ -1,0 +1,118 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The transform needs 16-byte alignment (the class meta byte is 16), and it fills offsets 32
+    /// to 95, so the scalars start at 96.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "CustomizableObjectShared")]
+    [global::GuidAttribute("a12fc0db-a7ee-6e5a-1256-016fbb28ebac")]
+    [global::HashAttribute(-1355818233)]
+    public class CustomizableObjectViewerData : EntityData
+    {
+        /// <summary>
+        /// Starts as a new instance, not null.
+        /// </summary>
+        protected LinearTransform _Transform = new LinearTransform();
+        protected uint _Handle;
+        protected int _RowLength;
+        protected float _DynamicSpawnWidth;
+        protected bool _SpawnInGrid;
+        protected bool _UseDynamicSpawnLocation;
+        
+        [global::HashAttribute(-34316162)]
+		[global::EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public LinearTransform Transform
+        {
+            get
+            {
+                return this._Transform;
+            }
+            set
+            {
+                this._Transform = value;
+            }
+        }
+        
+        [global::HashAttribute(1530040155)]
+		[global::EbxFieldMetaAttribute((ushort)16643, (uint)96, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public uint Handle
+        {
+            get
+            {
+                return this._Handle;
+            }
+            set
+            {
+                this._Handle = value;
+            }
+        }
+        
+        [global::HashAttribute(-187048851)]
+		[global::EbxFieldMetaAttribute((ushort)16627, (uint)100, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int RowLength
+        {
+            get
+            {
+                return this._RowLength;
+            }
+            set
+            {
+                this._RowLength = value;
+            }
+        }
+        
+        [global::HashAttribute(-348591245)]
+		[global::EbxFieldMetaAttribute((ushort)16691, (uint)104, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float DynamicSpawnWidth
+        {
+            get
+            {
+                return this._DynamicSpawnWidth;
+            }
+            set
+            {
+                this._DynamicSpawnWidth = value;
+            }
+        }
+        
+        /// <summary>
+        /// The two bools share adjacent bytes, 108 and 109, with no padding between them.
+        /// </summary>
+        [global::HashAttribute(1537649048)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)108, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool SpawnInGrid
+        {
+            get
+            {
+                return this._SpawnInGrid;
+            }
+            set
+            {
+                this._SpawnInGrid = value;
+            }
+        }
+        
+        /// <summary>
+        /// Index 1 although this is the last field in memory.
+        /// </summary>
+        [global::HashAttribute(561724397)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)109, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool UseDynamicSpawnLocation
+        {
+            get
+            {
+                return this._UseDynamicSpawnLocation;
+            }
+            set
+            {
+                this._UseDynamicSpawnLocation = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
+    [global::GuidAttribute("0c09506d-ba02-a1ca-97cf-1d22ab483f08")]
+    [global::HashAttribute(-748392118)]
+    public enum CutsceneExporterOutput : int
+    {
+        /// <summary>
+        /// Both is a separate value, not XML combined with Raw as flags.
+        /// </summary>
+        XML = 0,
+        Raw = 1,
+        Both = 2,
+    }
+}

@@ -1,0 +1,19 @@
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
+    [global::GuidAttribute("ed852fe8-a927-4500-ca04-1db6425be7f2")]
+    [global::HashAttribute(-204334935)]
+    public enum CutsceneQualityLevel : int
+    {
+        /// <summary>
+        /// Levels rise with value, so comparisons like at least Medium use numeric order; Invalid
+        /// sits below all.
+        /// </summary>
+        CutsceneQualityLevel_Invalid = -1,
+        CutsceneQualityLevel_Low = 0,
+        CutsceneQualityLevel_Medium = 1,
+        CutsceneQualityLevel_High = 2,
+        CutsceneQualityLevel_VeryHigh = 3,
+        CutsceneQualityLevel_Uncompressed = 4,
+    }
+}

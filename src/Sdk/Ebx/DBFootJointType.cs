@@ -1,0 +1,15 @@
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [global::GuidAttribute("49bff5c6-85e7-8dcc-a0d2-e19e6957cc38")]
+    [global::HashAttribute(-1428139157)]
+    public enum DBFootJointType : int
+    {
+        /// <summary>
+        /// Invalid is minus one so that Foot and Toe stay at zero and one.
+        /// </summary>
+        DBFootJointType_DBJT_Invalid = -1,
+        DBFootJointType_DBJT_Foot = 0,
+        DBFootJointType_DBJT_Toe = 1,
+    }
+}

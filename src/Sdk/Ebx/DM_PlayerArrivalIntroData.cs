@@ -1,0 +1,99 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Player-arrival intro scene with a single PlayerId at offset 24, after the id pseudo field at
+    /// offset 8.
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [Guid("b16b6302-542d-9834-816d-2ec6a52c8398")]
+    [Hash(-1797524085)]
+    public class DM_PlayerArrivalIntroData : DataContainer
+    {
+        /// <summary>
+        /// Empty value makes GetId fall back to the generated type-based name.
+        /// </summary>
+        protected CString __id;
+        protected Int32 _PlayerId;
+
+        /// <summary>
+        /// This field should never be set and is only used as a pseudo field to
+        /// generate a name for nodes in the node editor view for nodes deriving
+        /// from this class.
+        /// 
+        /// ebx metadata: (ushort)8310, 8u, (System.Type)null, false, (ushort)0
+        /// FieldIndex: -2
+        /// </summary>
+        [IsTransient]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMeta((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndex(-2)]
+        public CString __Id
+        {
+            get
+            {
+                return GetId();
+            }
+            set
+            {
+                __id = value;
+}
+        }
+
+
+        /// <summary>
+        /// PlayerId (ebx metadata: (ushort)16627, 24u, (System.Type)null, false, (ushort)0)
+        /// Hash: 1646638844
+        /// FieldIndex: 0
+        /// </summary>
+        [Hash(1646638844)]
+        [EbxFieldMeta((ushort)16627, 24u, (System.Type)null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public Int32 PlayerId
+        {
+            get
+            {
+                return _PlayerId;
+            }
+            set
+            {
+                _PlayerId = value;
+            }
+        }
+
+        /// <summary>
+        /// The stored id wins when non-empty. Otherwise the type name is returned, with
+        /// "namespace." in front only if the global flag is on and the namespace is non-empty.
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if (__id == "")
+            {
+                if (GlobalAttributes.DisplayModuleInClassId)
+                {
+                    var Attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (Attr is EbxClassMetaAttribute)
+                    {
+                        string p = Attr.Namespace;
+                        if (p != "")
+                        {
+                            return p + "." + GetType().Name;
+                        }
+                    }
+}
+                return GetType().Name;
+            }
+            return __id;
+        }
+
+        public DM_PlayerArrivalIntroData()
+        {
+
+        }
+
+    }
+}

@@ -1,0 +1,74 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Struct-like type whose Equals and hash combine both fields; changing either field changes
+	/// equality and the hash.
+	/// </summary>
+	[global::EbxClassMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (byte)0x10, (ushort)0x0050, "ExampleGameplayShared")]
+	[global::GuidAttribute("ce2e5991-36cb-100b-bbc1-376846fffede")]
+	[global::HashAttribute(926516396)]
+	public class DamageAreaBox
+	{
+		[global::HashAttribute(-34316162)]
+		[global::EbxFieldMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (uint)0, null, false, (ushort)0x0000)]
+		[global::FieldIndexAttribute(1)]
+		public global::Sdk.Ebx.LinearTransform Transform
+		{
+			get
+			{
+				return _Transform;
+			}
+			set
+			{
+				_Transform = value;
+			}
+		}
+		/// <summary>
+		/// Field index 0 with offset 64, after the transform at offset 0, so index order differs
+		/// from layout order.
+		/// </summary>
+		[global::HashAttribute(-1435137634)]
+		[global::EbxFieldMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (uint)64, null, false, (ushort)0x0000)]
+		[global::FieldIndexAttribute(0)]
+		public global::Sdk.Ebx.Vec3 HalfExtent
+		{
+			get
+			{
+				return _HalfExtent;
+			}
+			set
+			{
+				_HalfExtent = value;
+			}
+		}
+		/// <summary>
+		/// Both operands are boxed before ==, so this compares references of fresh boxes; keep that
+		/// in mind before relying on it for value equality.
+		/// </summary>
+		public override bool Equals(global::System.Object obj)
+		{
+			if (obj == null || !(obj is global::Sdk.Ebx.DamageAreaBox))
+			{
+				return false;
+			}
+			global::Sdk.Ebx.DamageAreaBox other = (global::Sdk.Ebx.DamageAreaBox)obj;
+			return (object)Transform == (object)other.Transform && (object)HalfExtent == (object)other.HalfExtent;
+		}
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				// FNV-style combine: start from the offset basis, then multiply by the prime and
+				// xor each field hash, in declaration order.
+				int result = (int)2166136261;
+				// Unchecked so the multiply wraps instead of throwing; reordering these two lines
+				// changes every hash.
+				result = (result * 16777619) ^ Transform.GetHashCode();
+				result = (result * 16777619) ^ HalfExtent.GetHashCode();
+				return result;
+			}
+		}
+		protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.Ebx.LinearTransform();
+		protected global::Sdk.Ebx.Vec3 _HalfExtent = new global::Sdk.Ebx.Vec3();
+	}
+}

@@ -1,0 +1,54 @@
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// The class metadata gives a size of 8 and the namespace "Timeline", which GetId can prefix
+	/// onto the type name.
+	/// </summary>
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)8, "Timeline")]
+	[Guid("b61cfc33-7f54-f500-8e86-cd6ce9f07e25")]
+	[Hash(-1425928100)]
+	public class DebugTrackAction : DataContainer
+	{
+		protected CString __id;
+
+		/// <summary>
+		/// FieldIndex -2 and IsTransient put this editor-only id outside the numbered serialized
+		/// fields.
+		/// </summary>
+		[FieldIndex(-2), DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMeta(8310, 8u, null, false, 0)]
+		[IsTransient]
+		public CString __Id
+		{
+			get => GetId();
+			set => __id = value;
+		}
+
+		/// <summary>
+		/// An empty id falls back to a name built from the type, so every action shows a label even
+		/// when none was set.
+		/// </summary>
+		protected virtual CString GetId()
+		{
+			// The cast compares text content, so only an exactly empty id triggers the fallback.
+			if ((string)__id == "")
+			{
+				if (GlobalAttributes.DisplayModuleInClassId)
+				{
+					var classAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					// An attribute with an empty Namespace falls through to the bare type name
+					// instead of producing a leading dot.
+					if ((object)classAttr != null && classAttr.Namespace != "")
+					{
+						return (CString)(classAttr.Namespace + "." + GetType().Name);
+					}
+				}
+				return (CString)GetType().Name;
+			}
+			return __id;
+		}
+	}
+}

@@ -1,0 +1,178 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value type embedded inline in DecaySignalAsset; the 24 in the attribute covers the five
+    /// floats and two bools below.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "AnimationStateflow")]
+    [global::GuidAttribute("1cc2fb72-b1a6-415c-e1c2-4cb7fa5f1f07")]
+    [global::HashAttribute(625474378)]
+    public class DecaySignal
+    {
+        /// <summary>
+        /// Offsets pack tightly: five four-byte floats at 0, 4, 8, 12 and 16, then two one-byte
+        /// bools at 20 and 21.
+        /// </summary>
+        [global::HashAttribute(883009459)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float Value
+        {
+            get
+            {
+                return _Value;
+            }
+            set
+            {
+                _Value = value;
+            }
+        }
+
+        [global::HashAttribute(959310772)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float Ticks
+        {
+            get
+            {
+                return _Ticks;
+            }
+            set
+            {
+                _Ticks = value;
+            }
+        }
+
+        [global::HashAttribute(355759654)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float GoalValue
+        {
+            get
+            {
+                return _GoalValue;
+            }
+            set
+            {
+                _GoalValue = value;
+            }
+        }
+
+        [global::HashAttribute(1240677697)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float PrevValue
+        {
+            get
+            {
+                return _PrevValue;
+            }
+            set
+            {
+                _PrevValue = value;
+            }
+        }
+
+        [global::HashAttribute(-2145106169)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float CurGrowthTime
+        {
+            get
+            {
+                return _CurGrowthTime;
+            }
+            set
+            {
+                _CurGrowthTime = value;
+            }
+        }
+
+        /// <summary>
+        /// The bools use a different type code from the floats, so moving one to another offset
+        /// also needs its type code kept.
+        /// </summary>
+        [global::HashAttribute(918742322)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 20u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public bool UpdateTick
+        {
+            get
+            {
+                return _UpdateTick;
+            }
+            set
+            {
+                _UpdateTick = value;
+            }
+        }
+
+        [global::HashAttribute(-1377775483)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 21u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool Enabled
+        {
+            get
+            {
+                return _Enabled;
+            }
+            set
+            {
+                _Enabled = value;
+            }
+        }
+
+        /// <summary>
+        /// Compares every serialized field; a null or different type yields false rather than
+        /// throwing.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is DecaySignal))
+            {
+                return false;
+            }
+
+            DecaySignal d = (DecaySignal)obj;
+            // Float equality is exact, so NaN fields make two otherwise equal signals unequal.
+            return Value == d.Value &&
+                Ticks == d.Ticks &&
+                GoalValue == d.GoalValue &&
+                PrevValue == d.PrevValue &&
+                CurGrowthTime == d.CurGrowthTime &&
+                UpdateTick == d.UpdateTick &&
+                Enabled == d.Enabled;
+        }
+
+        /// <summary>
+        /// FNV-style mixing: start from the offset basis times the prime, then for each field xor
+        /// its hash and multiply again, in declaration order.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // unchecked lets the multiplications wrap instead of overflowing; the fields hashed
+            // must stay the same set compared in Equals.
+            return (((((((unchecked((int)0x811C9DC5 * (int)0x01000193)) ^ Value.GetHashCode()) * (int)0x01000193
+                      ^ Ticks.GetHashCode()) * (int)0x01000193
+                      ^ GoalValue.GetHashCode()) * (int)0x01000193
+                      ^ PrevValue.GetHashCode()) * (int)0x01000193
+                      ^ CurGrowthTime.GetHashCode()) * (int)0x01000193
+                      ^ UpdateTick.GetHashCode()) * (int)0x01000193
+                      ^ Enabled.GetHashCode();
+        }
+
+        protected float _Value;
+
+        protected float _Ticks;
+
+        protected float _GoalValue;
+
+        protected float _PrevValue;
+
+        protected float _CurGrowthTime;
+
+        protected bool _UpdateTick;
+
+        protected bool _Enabled;
+    }
+}

@@ -1,0 +1,307 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Field indexes start at 2 because lower indexes belong to TableValueAsset.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "AnimationStateflow")]
+    [global::GuidAttribute("752bd991-5fe4-61ec-b08b-d652873c4f29")]
+    [global::HashAttribute(-953279996)]
+    public class DecaySignalAsset : TableValueAsset
+    {
+        /// <summary>
+        /// Stored inline at offset 112, not by reference, so the initializer below always gives a
+        /// non-null instance.
+        /// </summary>
+        [global::HashAttribute(502923214)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 112u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public DecaySignal Default
+        {
+            get
+            {
+                return _Default;
+            }
+            set
+            {
+                _Default = value;
+            }
+        }
+
+        /// <summary>
+        /// The three references sit eight bytes apart at 136, 144 and 152.
+        /// </summary>
+        [global::HashAttribute(1794365891)]
+        [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(ValueAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public Sdk.PointerRef SignalModifierAsset
+        {
+            get
+            {
+                return _SignalModifierAsset;
+            }
+            set
+            {
+                _SignalModifierAsset = value;
+            }
+        }
+
+        [global::HashAttribute(-111300198)]
+        [global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(ValueAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public Sdk.PointerRef ModifierAmountGameStateRef
+        {
+            get
+            {
+                return _ModifierAmountGameStateRef;
+            }
+            set
+            {
+                _ModifierAmountGameStateRef = value;
+            }
+        }
+
+        [global::HashAttribute(1311359829)]
+        [global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(ValueAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public Sdk.PointerRef GrowthTimeGameStateRef
+        {
+            get
+            {
+                return _GrowthTimeGameStateRef;
+            }
+            set
+            {
+                _GrowthTimeGameStateRef = value;
+            }
+        }
+
+        /// <summary>
+        /// Array field: the true flag marks it as an array and the trailing code gives the element
+        /// type, the same code the float fields use.
+        /// </summary>
+        [global::HashAttribute(-311525007)]
+        [global::EbxFieldMetaAttribute((ushort)68, 160u, (System.Type)null, true, (ushort)16691)]
+        [global::FieldIndexAttribute(6)]
+        public System.Collections.Generic.List<float> ControlPoints
+        {
+            get
+            {
+                return _ControlPoints;
+            }
+            set
+            {
+                _ControlPoints = value;
+            }
+        }
+
+        /// <summary>
+        /// Enum read as four bytes at 168, so the floats that follow start at 172.
+        /// </summary>
+        [global::HashAttribute(-60346887)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 168u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public DecayThresholdEnableRule EnableRule
+        {
+            get
+            {
+                return _EnableRule;
+            }
+            set
+            {
+                _EnableRule = value;
+            }
+        }
+
+        /// <summary>
+        /// Six floats from 172 to 192 step by four, then four bools at 196 through 199.
+        /// </summary>
+        [global::HashAttribute(1314325487)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 172u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public float ThresholdMax
+        {
+            get
+            {
+                return _ThresholdMax;
+            }
+            set
+            {
+                _ThresholdMax = value;
+            }
+        }
+
+        [global::HashAttribute(298658144)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 176u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public float ThresholdMin
+        {
+            get
+            {
+                return _ThresholdMin;
+            }
+            set
+            {
+                _ThresholdMin = value;
+            }
+        }
+
+        [global::HashAttribute(-1539494768)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public float MaxGrowth
+        {
+            get
+            {
+                return _MaxGrowth;
+            }
+            set
+            {
+                _MaxGrowth = value;
+            }
+        }
+
+        [global::HashAttribute(-120917932)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 184u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public float MaxModifier
+        {
+            get
+            {
+                return _MaxModifier;
+            }
+            set
+            {
+                _MaxModifier = value;
+            }
+        }
+
+        [global::HashAttribute(1237576415)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 188u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public float GrowthTime
+        {
+            get
+            {
+                return _GrowthTime;
+            }
+            set
+            {
+                _GrowthTime = value;
+            }
+        }
+
+        [global::HashAttribute(-1629191335)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 192u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public float ModifierTime
+        {
+            get
+            {
+                return _ModifierTime;
+            }
+            set
+            {
+                _ModifierTime = value;
+            }
+        }
+
+        [global::HashAttribute(730026059)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 196u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public bool DeactivateAfterUpdate
+        {
+            get
+            {
+                return _DeactivateAfterUpdate;
+            }
+            set
+            {
+                _DeactivateAfterUpdate = value;
+            }
+        }
+
+        [global::HashAttribute(1223925934)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 197u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public bool DeactivateAfterTransition
+        {
+            get
+            {
+                return _DeactivateAfterTransition;
+            }
+            set
+            {
+                _DeactivateAfterTransition = value;
+            }
+        }
+
+        [global::HashAttribute(-252695120)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 198u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public bool Buffered
+        {
+            get
+            {
+                return _Buffered;
+            }
+            set
+            {
+                _Buffered = value;
+            }
+        }
+
+        [global::HashAttribute(-1324075877)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 199u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public bool UsePercent
+        {
+            get
+            {
+                return _UsePercent;
+            }
+            set
+            {
+                _UsePercent = value;
+            }
+        }
+
+        protected Sdk.PointerRef _SignalModifierAsset;
+
+        protected Sdk.PointerRef _ModifierAmountGameStateRef;
+
+        protected Sdk.PointerRef _GrowthTimeGameStateRef;
+
+        protected DecayThresholdEnableRule _EnableRule;
+
+        protected float _ThresholdMax;
+
+        protected float _ThresholdMin;
+
+        protected float _MaxGrowth;
+
+        protected float _MaxModifier;
+
+        protected float _GrowthTime;
+
+        protected float _ModifierTime;
+
+        protected bool _DeactivateAfterUpdate;
+
+        protected bool _DeactivateAfterTransition;
+
+        protected bool _Buffered;
+
+        protected bool _UsePercent;
+
+        /// <summary>
+        /// Initialized so reads of Default never see null before a file is loaded.
+        /// </summary>
+        protected DecaySignal _Default = new DecaySignal();
+
+        /// <summary>
+        /// Starts empty rather than null, so an asset without control points still serializes as an
+        /// empty array.
+        /// </summary>
+        protected System.Collections.Generic.List<float> _ControlPoints = new System.Collections.Generic.List<float>();
+    }
+}

@@ -1,0 +1,133 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Field indexes do not follow offset order: Category is index 3 at offset 24 while
+    /// ParentBranch is index 0 at 32.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+    [global::GuidAttribute("e2d2b782-0924-3a89-1b40-9b206fd70b99")]
+    [global::HashAttribute(269542123)]
+    public class DefaultCameraDirectorProxyData : DataContainer
+    {
+        /// <summary>
+        /// Transient and indexed -2, so the Id is shown under Annotations but is not one of the
+        /// asset's own indexed fields.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id
+        {
+            get
+            {
+                return GetId();
+            }
+            // The setter stores the raw value while the getter may return a derived name, so set
+            // then get can differ.
+            set
+            {
+                __id = value;
+            }
+        }
+
+        [global::HashAttribute(-501003359)]
+        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(CameraCategoryAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public Sdk.PointerRef Category
+        {
+            get
+            {
+                return _Category;
+            }
+            set
+            {
+                _Category = value;
+            }
+        }
+
+        [global::HashAttribute(-1545832342)]
+        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATBranch), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.PointerRef ParentBranch
+        {
+            get
+            {
+                return _ParentBranch;
+            }
+            set
+            {
+                _ParentBranch = value;
+            }
+        }
+
+        [global::HashAttribute(1473408173)]
+        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATIsCameraProxyConnectedCondition), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Sdk.PointerRef ProxyCondition
+        {
+            get
+            {
+                return _ProxyCondition;
+            }
+            set
+            {
+                _ProxyCondition = value;
+            }
+        }
+
+        [global::HashAttribute(-2133310891)]
+        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATCameraProxyAction), false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public Sdk.PointerRef ProxyAction
+        {
+            get
+            {
+                return _ProxyAction;
+            }
+            set
+            {
+                _ProxyAction = value;
+            }
+        }
+
+        protected CString __id;
+
+        protected Sdk.PointerRef _Category;
+
+        protected Sdk.PointerRef _ParentBranch;
+
+        protected Sdk.PointerRef _ProxyCondition;
+
+        protected Sdk.PointerRef _ProxyAction;
+
+        /// <summary>
+        /// An empty stored id falls back to the class name, prefixed with the module when the
+        /// global option is on and the module is non-empty, for example
+        /// "CamerasShared.DefaultCameraDirectorProxyData".
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if ((string)__id == "")
+            {
+                if (global::GlobalAttributes.DisplayModuleInClassId)
+                {
+                    // Looks up the metadata on the runtime type, so a subclass reports its own
+                    // module and name.
+                    global::EbxClassMetaAttribute attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    if (attr != null && attr.Namespace != "")
+                    {
+                        return (CString)(attr.Namespace + "." + this.GetType().Name);
+                    }
+                }
+
+                return (CString)this.GetType().Name;
+            }
+            else
+            {
+                return __id;
+            }
+        }
+    }
+}

@@ -1,0 +1,73 @@
+namespace Sdk.Ebx {
+    ///<summary>
+    /// _Class: DeferredRenderModeSetting
+    /// _Guid: 1e02bcd6-edec-e1c3-c896-8adc1f655a9a
+    /// _Type: class
+    ///</summary>
+    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "CinematicManagerShared")]
+    [global::GuidAttribute("1e02bcd6-edec-e1c3-c896-8adc1f655a9a")]
+    [global::TypeInfoGuidAttribute("e1c3edec-96c8-dc8a-1f65-5a9a03e5a1fe")]
+    [global::HashAttribute(-1774466697)]
+    public class DeferredRenderModeSetting {
+        /// <summary>
+        /// Platform takes bytes 0 to 3 and the bool byte 4, which fits the 8-byte size given in the
+        /// class attribute.
+        /// </summary>
+        protected global::Sdk.Ebx.GamePlatform _Platform;
+        protected bool _DeferredRenderMode;
+
+        [global::HashAttribute(49369492)]
+        [global::EbxFieldMetaAttribute((ushort)16517, (uint)0, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.Ebx.GamePlatform Platform  {
+            get {
+                return _Platform;
+            }
+            set {
+                _Platform = value;
+            }
+        }
+
+        [global::HashAttribute(-1697001778)]
+        [global::EbxFieldMetaAttribute((ushort)16547, (uint)4, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool DeferredRenderMode  {
+            get {
+                return _DeferredRenderMode;
+            }
+            set {
+                _DeferredRenderMode = value;
+            }
+        }
+
+        /// <summary>
+        /// This type compares by value, so two settings with the same platform and flag count as
+        /// equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is DeferredRenderModeSetting))
+                return false;
+
+            DeferredRenderModeSetting other = (DeferredRenderModeSetting)obj;
+            return this.Platform == other.Platform
+                && this.DeferredRenderMode == other.DeferredRenderMode;
+        }
+
+        /// <summary>
+        /// The hash uses FNV-style constants over the same two fields Equals compares, so equal
+        /// settings always hash alike.
+        /// </summary>
+        public override int GetHashCode() {
+            unchecked {
+                // Inside unchecked, the cast turns 2166136261 into a negative int instead of
+                // failing at compile time; multiplication overflow then wraps silently.
+                int hash = (int)2166136261;
+
+                hash = (hash * 16777619) ^ this.Platform.GetHashCode();
+                hash = (hash * 16777619) ^ this.DeferredRenderMode.GetHashCode();
+                
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,97 @@
+namespace Sdk.Ebx {
+    ///<summary>
+    /// _Class: DeformedValrono
+    /// _Guid: efaa544b-162f-896f-8e0f-7331f64e73b8
+    /// _Type: class
+    ///</summary>
+    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "GpuDeformShared")]
+    [global::GuidAttribute("efaa544b-162f-896f-8e0f-7331f64e73b8")]
+    [global::TypeInfoGuidAttribute("896f162f-0f8e-3173-f64e-73b8ef0baa0d")]
+    [global::HashAttribute(-1275059469)]
+    public class DeformedValrono {
+        /// <summary>
+        /// The layout is a pointer at 0, a resource ref at 8 and two ints at 16 and 20, which adds
+        /// up to the 24-byte size.
+        /// </summary>
+        protected global::Sdk.PointerRef _BaseMesh;
+        protected global::Sdk.ResourceRef _WrapResource;
+        protected int _SubsetId;
+        protected int _BaseSubsetId;
+
+        [global::HashAttribute(-823528548)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.GpuDeformBaseMeshAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.PointerRef BaseMesh  {
+            get {
+                return _BaseMesh;
+            }
+            set {
+                _BaseMesh = value;
+            }
+        }
+
+        [global::HashAttribute(-1512910321)]
+        [global::EbxFieldMetaAttribute((ushort)371, (uint)8, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.ResourceRef WrapResource  {
+            get {
+                return _WrapResource;
+            }
+            set {
+                _WrapResource = value;
+            }
+        }
+
+        [global::HashAttribute(1482025030)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)16, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int SubsetId  {
+            get {
+                return _SubsetId;
+            }
+            set {
+                _SubsetId = value;
+            }
+        }
+
+        [global::HashAttribute(-2117613456)]
+        [global::EbxFieldMetaAttribute((ushort)16627, (uint)20, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int BaseSubsetId  {
+            get {
+                return _BaseSubsetId;
+            }
+            set {
+                _BaseSubsetId = value;
+            }
+        }
+
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is DeformedValrono))
+                return false;
+
+            DeformedValrono other = (DeformedValrono)obj;
+            // Casting BaseMesh to object makes the comparison use reference equality on boxed
+            // values, so two equal PointerRef values compare as unequal here.
+            return this.BaseMesh == (object)other.BaseMesh
+                && this.WrapResource == other.WrapResource
+                && this.SubsetId == other.SubsetId
+                && this.BaseSubsetId == other.BaseSubsetId;
+        }
+
+        public override int GetHashCode() {
+            unchecked {
+                int hash = (int)2166136261;
+
+                // Hashing calls GetHashCode on BaseMesh and WrapResource, so the hash follows
+                // whatever those types define.
+                hash = (hash * 16777619) ^ this.BaseMesh.GetHashCode();
+                hash = (hash * 16777619) ^ this.WrapResource.GetHashCode();
+                hash = (hash * 16777619) ^ this.SubsetId.GetHashCode();
+                hash = (hash * 16777619) ^ this.BaseSubsetId.GetHashCode();
+                
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,89 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// 48-byte record: two Vec3 values at 0 and 16, then Area at 32.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "Destruction")]
+    [global::GuidAttribute("a95eb9bc-a4b1-9350-98e2-b87cf4dd1337")]
+    [global::HashAttribute(989235981)]
+    public class DestructionConnectionInterface
+    {
+        [global::HashAttribute(-612271407)]
+        [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.Vec3 Position
+        {
+            get
+            {
+                return _Position;
+            }
+            set
+            {
+                _Position = value;
+            }
+        }
+        protected global::Sdk.Vec3 _Position = new global::Sdk.Vec3();
+
+        [global::HashAttribute(-1565515348)]
+        [global::EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Vec3 Normal
+        {
+            get
+            {
+                return _Normal;
+            }
+            set
+            {
+                _Normal = value;
+            }
+        }
+        protected global::Sdk.Vec3 _Normal = new global::Sdk.Vec3();
+
+        [global::HashAttribute(1663639465)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public float Area
+        {
+            get
+            {
+                return _Area;
+            }
+            set
+            {
+                _Area = value;
+            }
+        }
+        protected float _Area;
+
+        /// <summary>
+        /// Position and Normal compare by reference; a copy with equal vectors in separate
+        /// instances is unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || (!(obj is global::Sdk.Ebx.DestructionConnectionInterface)))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.DestructionConnectionInterface from__ = (global::Sdk.Ebx.DestructionConnectionInterface)obj;
+            return object.ReferenceEquals(this.Position, from__.Position) && object.ReferenceEquals(this.Normal, from__.Normal) && this.Area == from__.Area;
+        }
+
+        /// <summary>
+        /// Same multiply-xor mix as the other records; the order Position, Normal, Area fixes the
+        /// result.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash__ = (int)2166136261;
+                hash__ = (hash__ * 16777619) ^ this.Position.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.Normal.GetHashCode();
+                hash__ = (hash__ * 16777619) ^ this.Area.GetHashCode();
+                return (int)hash__;
+            }
+        }
+    }
+}

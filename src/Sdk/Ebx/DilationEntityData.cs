@@ -1,0 +1,143 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// The serialized order follows the offset values, not FieldIndexAttribute. For example,
+	/// DilationValue is at offset 36 but has field index 6, and FadeInTime is at offset 48 but has
+	/// index 2. Keep both sets of numbers as they are when editing.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "Entity")]
+	[global::GuidAttribute("b347d9f9-30f6-6b62-b9f2-41cc59b2c632")]
+	[global::TypeInfoGuidAttribute("6b6230f6-f2b9-cc41-59b2-c63273867002")]
+	[global::HashAttribute(827211619)]
+	public class DilationEntityData : EntityData
+	{
+        /// <summary>
+        /// The backing fields are in offset order starting at 32, each 4 bytes wide, with the final
+        /// bool at 60.
+        /// </summary>
+        protected global::Sdk.Realm _Realm;
+        protected float _DilationValue;
+        protected float _RealTimeDuration;
+        protected global::Sdk.TimeDeltaType _TimeDeltaType;
+        protected float _FadeInTime;
+        protected float _FadeOutTime;
+        protected global::Sdk.DilationPriority _Priority;
+        protected bool _ContinuouslyUpdateDilationValue;
+		[global::HashAttribute(1006414986)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public global::Sdk.Realm Realm
+		{
+			get
+			{
+				return this._Realm;
+			}
+			set
+			{
+				this._Realm = value;
+			}
+		}
+		/// <summary>
+		/// The index jumps between neighbouring fields (1, 6, 4, 8, 2, 3, 5, 7), so the index
+		/// cannot be worked out from declaration position.
+		/// </summary>
+		[global::HashAttribute(-841200033)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public float DilationValue
+		{
+			get
+			{
+				return this._DilationValue;
+			}
+			set
+			{
+				this._DilationValue = value;
+			}
+		}
+		[global::HashAttribute(389124772)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float RealTimeDuration
+		{
+			get
+			{
+				return this._RealTimeDuration;
+			}
+			set
+			{
+				this._RealTimeDuration = value;
+			}
+		}
+		[global::HashAttribute(-643546515)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public global::Sdk.TimeDeltaType TimeDeltaType
+		{
+			get
+			{
+				return this._TimeDeltaType;
+			}
+			set
+			{
+				this._TimeDeltaType = value;
+			}
+		}
+		[global::HashAttribute(-2079530383)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float FadeInTime
+		{
+			get
+			{
+				return this._FadeInTime;
+			}
+			set
+			{
+				this._FadeInTime = value;
+			}
+		}
+		[global::HashAttribute(579052361)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float FadeOutTime
+		{
+			get
+			{
+				return this._FadeOutTime;
+			}
+			set
+			{
+				this._FadeOutTime = value;
+			}
+		}
+		[global::HashAttribute(1036170159)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public global::Sdk.DilationPriority Priority
+		{
+			get
+			{
+				return this._Priority;
+			}
+			set
+			{
+				this._Priority = value;
+			}
+		}
+		[global::HashAttribute(1672004219)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public bool ContinuouslyUpdateDilationValue
+		{
+			get
+			{
+				return this._ContinuouslyUpdateDilationValue;
+			}
+			set
+			{
+				this._ContinuouslyUpdateDilationValue = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,679 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Depth-of-field state block. Its fields are declared in binary offset order (0 up to 122),
+    /// while FieldIndexAttribute gives a separate logical order. A change to either ordering must
+    /// keep both attributes consistent.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)120, "RenderBase")]
+    [global::GuidAttribute("5714a369-0d0a-b28c-8e29-7ebe337cebb0")]
+    [global::HashAttribute(-2085301775)]
+    public class DofComponentState {
+        
+        /// <summary>
+        /// A reference to a TextureBaseAsset rather than an embedded value. Equality compares it
+        /// with ==, so the result depends on how PointerRef defines equality.
+        /// </summary>
+        protected global::Sdk.PointerRef _SpriteDofBokehTexture;
+        
+        /// <summary>
+        /// Paired with FieldFlagOverride1 and FieldFlagChanged0 and 1. Each pair is a 32-bit word
+        /// plus one extra byte, and these take the highest field indices, 34 to 37.
+        /// </summary>
+        protected uint _FieldFlagOverride0;
+        
+        protected float _IronsightsDofEndFadeOut;
+        
+        protected float _BlurFactor;
+        
+        protected float _BlurAdd;
+        
+        protected float _IronsightsDofStartFadeOut;
+        
+        protected float _OpticalVignetting;
+        
+        protected float _SpriteDofNearStart;
+        
+        protected float _HipToIronsightsFade;
+        
+        protected float _SpriteDofFarEnd;
+        
+        protected float _SimpleDofFarStart;
+        
+        protected float _IronsightsFocalDistance;
+        
+        protected float _SimpleDofNearEnd;
+        
+        protected float _SimpleDofPhysicalCameraApertureOverride;
+        
+        protected float _FocusDistance;
+        
+        protected float _IronsightsDofCircleDistance;
+        
+        protected float _SpriteDofFarStart;
+        
+        protected global::Sdk.Ebx.BlurFilter _SimpleDofBlurFilter;
+        
+        protected float _SpriteDofMaxBlur;
+        
+        protected float _SimpleDofNearStart;
+        
+        protected float _IronsightsDofStartFade;
+        
+        protected float _SpriteDofNearEnd;
+        
+        protected uint _FieldFlagChanged0;
+        
+        protected float _Anisotropy;
+        
+        protected float _SimpleDofMaxBlur;
+        
+        protected float _SimpleDofFarEnd;
+        
+        protected float _IronsightsDofCircleFadeDistance;
+        
+        protected bool _Enable;
+        
+        protected bool _CompositeEnableNearBlur;
+        
+        protected bool _DebugDrawFocusPlane;
+        
+        protected bool _UseCameraSettings;
+        
+        protected bool _IronsightsDofActive;
+        
+        protected byte _FieldFlagChanged1;
+        
+        protected bool _TransparentEdgePostDoFEnable;
+        
+        protected bool _ChromaticAbberationEnable;
+        
+        protected bool _IronsightsDofCircleBlur;
+        
+        protected byte _FieldFlagOverride1;
+        
+        protected bool _OverBlurringUpsampleEnable;
+        
+        /// <summary>
+        /// Offset 0 with 8 bytes reserved before the uint at offset 8.
+        /// </summary>
+        [global::HashAttribute(875258717)]
+        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
+        [global::FieldIndexAttribute(28)]
+        public global::Sdk.PointerRef SpriteDofBokehTexture {
+            get {
+                return this._SpriteDofBokehTexture;
+            }
+            set {
+                this._SpriteDofBokehTexture = value;
+            }
+        }
+        
+        [global::HashAttribute(-479240043)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, 0)]
+        [global::FieldIndexAttribute(34)]
+        public uint FieldFlagOverride0 {
+            get {
+                return this._FieldFlagOverride0;
+            }
+            set {
+                this._FieldFlagOverride0 = value;
+            }
+        }
+        
+        /// <summary>
+        /// From here to offset 108, the floats are packed 4 bytes apart. Inserting a field would
+        /// shift every offset after it.
+        /// </summary>
+        [global::HashAttribute(1426433196)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, 0)]
+        [global::FieldIndexAttribute(19)]
+        public float IronsightsDofEndFadeOut {
+            get {
+                return this._IronsightsDofEndFadeOut;
+            }
+            set {
+                this._IronsightsDofEndFadeOut = value;
+            }
+        }
+        
+        [global::HashAttribute(-299327218)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, 0)]
+        [global::FieldIndexAttribute(5)]
+        public float BlurFactor {
+            get {
+                return this._BlurFactor;
+            }
+            set {
+                this._BlurFactor = value;
+            }
+        }
+        
+        [global::HashAttribute(-1739600174)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, 0)]
+        [global::FieldIndexAttribute(6)]
+        public float BlurAdd {
+            get {
+                return this._BlurAdd;
+            }
+            set {
+                this._BlurAdd = value;
+            }
+        }
+        
+        [global::HashAttribute(530901925)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, 0)]
+        [global::FieldIndexAttribute(18)]
+        public float IronsightsDofStartFadeOut {
+            get {
+                return this._IronsightsDofStartFadeOut;
+            }
+            set {
+                this._IronsightsDofStartFadeOut = value;
+            }
+        }
+        
+        [global::HashAttribute(664778927)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 28u, null, false, 0)]
+        [global::FieldIndexAttribute(31)]
+        public float OpticalVignetting {
+            get {
+                return this._OpticalVignetting;
+            }
+            set {
+                this._OpticalVignetting = value;
+            }
+        }
+        
+        [global::HashAttribute(-1086000596)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, 0)]
+        [global::FieldIndexAttribute(23)]
+        public float SpriteDofNearStart {
+            get {
+                return this._SpriteDofNearStart;
+            }
+            set {
+                this._SpriteDofNearStart = value;
+            }
+        }
+        
+        [global::HashAttribute(-1549653308)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, 0)]
+        [global::FieldIndexAttribute(15)]
+        public float HipToIronsightsFade {
+            get {
+                return this._HipToIronsightsFade;
+            }
+            set {
+                this._HipToIronsightsFade = value;
+            }
+        }
+        
+        [global::HashAttribute(-2123920232)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, 0)]
+        [global::FieldIndexAttribute(26)]
+        public float SpriteDofFarEnd {
+            get {
+                return this._SpriteDofFarEnd;
+            }
+            set {
+                this._SpriteDofFarEnd = value;
+            }
+        }
+        
+        [global::HashAttribute(261695559)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, 0)]
+        [global::FieldIndexAttribute(12)]
+        public float SimpleDofFarStart {
+            get {
+                return this._SimpleDofFarStart;
+            }
+            set {
+                this._SimpleDofFarStart = value;
+            }
+        }
+        
+        [global::HashAttribute(1876425209)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, 0)]
+        [global::FieldIndexAttribute(17)]
+        public float IronsightsFocalDistance {
+            get {
+                return this._IronsightsFocalDistance;
+            }
+            set {
+                this._IronsightsFocalDistance = value;
+            }
+        }
+        
+        [global::HashAttribute(-748566522)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, 0)]
+        [global::FieldIndexAttribute(11)]
+        public float SimpleDofNearEnd {
+            get {
+                return this._SimpleDofNearEnd;
+            }
+            set {
+                this._SimpleDofNearEnd = value;
+            }
+        }
+        
+        [global::HashAttribute(284517345)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, 0)]
+        [global::FieldIndexAttribute(9)]
+        public float SimpleDofPhysicalCameraApertureOverride {
+            get {
+                return this._SimpleDofPhysicalCameraApertureOverride;
+            }
+            set {
+                this._SimpleDofPhysicalCameraApertureOverride = value;
+            }
+        }
+        
+        [global::HashAttribute(1164348854)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, 0)]
+        [global::FieldIndexAttribute(4)]
+        public float FocusDistance {
+            get {
+                return this._FocusDistance;
+            }
+            set {
+                this._FocusDistance = value;
+            }
+        }
+        
+        [global::HashAttribute(1458988012)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, 0)]
+        [global::FieldIndexAttribute(21)]
+        public float IronsightsDofCircleDistance {
+            get {
+                return this._IronsightsDofCircleDistance;
+            }
+            set {
+                this._IronsightsDofCircleDistance = value;
+            }
+        }
+        
+        [global::HashAttribute(1419883733)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 68u, null, false, 0)]
+        [global::FieldIndexAttribute(25)]
+        public float SpriteDofFarStart {
+            get {
+                return this._SpriteDofFarStart;
+            }
+            set {
+                this._SpriteDofFarStart = value;
+            }
+        }
+        
+        /// <summary>
+        /// This enum sits at offset 72, between floats, and uses the same 4-byte step.
+        /// </summary>
+        [global::HashAttribute(1061618454)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 72u, null, false, 0)]
+        [global::FieldIndexAttribute(7)]
+        public global::Sdk.Ebx.BlurFilter SimpleDofBlurFilter {
+            get {
+                return this._SimpleDofBlurFilter;
+            }
+            set {
+                this._SimpleDofBlurFilter = value;
+            }
+        }
+        
+        [global::HashAttribute(-416856655)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, 0)]
+        [global::FieldIndexAttribute(27)]
+        public float SpriteDofMaxBlur {
+            get {
+                return this._SpriteDofMaxBlur;
+            }
+            set {
+                this._SpriteDofMaxBlur = value;
+            }
+        }
+        
+        [global::HashAttribute(-66934040)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 80u, null, false, 0)]
+        [global::FieldIndexAttribute(10)]
+        public float SimpleDofNearStart {
+            get {
+                return this._SimpleDofNearStart;
+            }
+            set {
+                this._SimpleDofNearStart = value;
+            }
+        }
+        
+        [global::HashAttribute(-817024628)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 84u, null, false, 0)]
+        [global::FieldIndexAttribute(16)]
+        public float IronsightsDofStartFade {
+            get {
+                return this._IronsightsDofStartFade;
+            }
+            set {
+                this._IronsightsDofStartFade = value;
+            }
+        }
+        
+        [global::HashAttribute(-71840981)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, 0)]
+        [global::FieldIndexAttribute(24)]
+        public float SpriteDofNearEnd {
+            get {
+                return this._SpriteDofNearEnd;
+            }
+            set {
+                this._SpriteDofNearEnd = value;
+            }
+        }
+        
+        /// <summary>
+        /// Although it is declared among the floats, this flag word has the high field index 36.
+        /// </summary>
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 92u, null, false, 0)]
+        [global::FieldIndexAttribute(36)]
+        public uint FieldFlagChanged0 {
+            get {
+                return this._FieldFlagChanged0;
+            }
+            set {
+                this._FieldFlagChanged0 = value;
+            }
+        }
+        
+        [global::HashAttribute(2113408491)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, 0)]
+        [global::FieldIndexAttribute(30)]
+        public float Anisotropy {
+            get {
+                return this._Anisotropy;
+            }
+            set {
+                this._Anisotropy = value;
+            }
+        }
+        
+        [global::HashAttribute(903550632)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 100u, null, false, 0)]
+        [global::FieldIndexAttribute(8)]
+        public float SimpleDofMaxBlur {
+            get {
+                return this._SimpleDofMaxBlur;
+            }
+            set {
+                this._SimpleDofMaxBlur = value;
+            }
+        }
+        
+        [global::HashAttribute(396056310)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 104u, null, false, 0)]
+        [global::FieldIndexAttribute(13)]
+        public float SimpleDofFarEnd {
+            get {
+                return this._SimpleDofFarEnd;
+            }
+            set {
+                this._SimpleDofFarEnd = value;
+            }
+        }
+        
+        [global::HashAttribute(847376003)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 108u, null, false, 0)]
+        [global::FieldIndexAttribute(22)]
+        public float IronsightsDofCircleFadeDistance {
+            get {
+                return this._IronsightsDofCircleFadeDistance;
+            }
+            set {
+                this._IronsightsDofCircleFadeDistance = value;
+            }
+        }
+        
+        /// <summary>
+        /// From offset 112, the bools and flag bytes take one byte each, up to offset 122.
+        /// </summary>
+        [global::HashAttribute(1801454726)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 112u, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public bool Enable {
+            get {
+                return this._Enable;
+            }
+            set {
+                this._Enable = value;
+            }
+        }
+        
+        [global::HashAttribute(161906250)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 113u, null, false, 0)]
+        [global::FieldIndexAttribute(29)]
+        public bool CompositeEnableNearBlur {
+            get {
+                return this._CompositeEnableNearBlur;
+            }
+            set {
+                this._CompositeEnableNearBlur = value;
+            }
+        }
+        
+        [global::HashAttribute(-253122548)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 114u, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public bool DebugDrawFocusPlane {
+            get {
+                return this._DebugDrawFocusPlane;
+            }
+            set {
+                this._DebugDrawFocusPlane = value;
+            }
+        }
+        
+        [global::HashAttribute(-456184701)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 115u, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public bool UseCameraSettings {
+            get {
+                return this._UseCameraSettings;
+            }
+            set {
+                this._UseCameraSettings = value;
+            }
+        }
+        
+        [global::HashAttribute(165213690)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 116u, null, false, 0)]
+        [global::FieldIndexAttribute(14)]
+        public bool IronsightsDofActive {
+            get {
+                return this._IronsightsDofActive;
+            }
+            set {
+                this._IronsightsDofActive = value;
+            }
+        }
+        
+        /// <summary>
+        /// A byte-sized flag at offset 117, placed between single-byte bools.
+        /// </summary>
+        [global::HashAttribute(-1942098821)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 117u, null, false, 0)]
+        [global::FieldIndexAttribute(37)]
+        public byte FieldFlagChanged1 {
+            get {
+                return this._FieldFlagChanged1;
+            }
+            set {
+                this._FieldFlagChanged1 = value;
+            }
+        }
+        
+        [global::HashAttribute(1816735907)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 118u, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public bool TransparentEdgePostDoFEnable {
+            get {
+                return this._TransparentEdgePostDoFEnable;
+            }
+            set {
+                this._TransparentEdgePostDoFEnable = value;
+            }
+        }
+        
+        [global::HashAttribute(-1234189668)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 119u, null, false, 0)]
+        [global::FieldIndexAttribute(32)]
+        public bool ChromaticAbberationEnable {
+            get {
+                return this._ChromaticAbberationEnable;
+            }
+            set {
+                this._ChromaticAbberationEnable = value;
+            }
+        }
+        
+        [global::HashAttribute(1217276142)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 120u, null, false, 0)]
+        [global::FieldIndexAttribute(20)]
+        public bool IronsightsDofCircleBlur {
+            get {
+                return this._IronsightsDofCircleBlur;
+            }
+            set {
+                this._IronsightsDofCircleBlur = value;
+            }
+        }
+        
+        [global::HashAttribute(-1994821776)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 121u, null, false, 0)]
+        [global::FieldIndexAttribute(35)]
+        public byte FieldFlagOverride1 {
+            get {
+                return this._FieldFlagOverride1;
+            }
+            set {
+                this._FieldFlagOverride1 = value;
+            }
+        }
+        
+        [global::HashAttribute(-1033046896)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 122u, null, false, 0)]
+        [global::FieldIndexAttribute(33)]
+        public bool OverBlurringUpsampleEnable {
+            get {
+                return this._OverBlurringUpsampleEnable;
+            }
+            set {
+                this._OverBlurringUpsampleEnable = value;
+            }
+        }
+        
+        /// <summary>
+        /// Value equality across every field. The float comparisons use ==, so a NaN value makes
+        /// two otherwise identical states compare unequal, and 0.0 equals -0.0.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if ((obj == default)) {
+                return false;
+            }
+            // A reference of the wrong type is rejected, but a subclass instance passes this
+            // check.
+            if ((obj is global::Sdk.Ebx.DofComponentState) == false) {
+                return false;
+            }
+            global::Sdk.Ebx.DofComponentState o = ((global::Sdk.Ebx.DofComponentState)(obj));
+            // Fields are compared in declaration order, and the first mismatch ends the
+            // comparison. Any field added to the class must be added both here and in GetHashCode,
+            // or equal objects could hash differently.
+            return ((((((((((((((((((((((((((((((((((((((this.SpriteDofBokehTexture == o.SpriteDofBokehTexture) 
+                        && (this.FieldFlagOverride0 == o.FieldFlagOverride0)) 
+                        && (this.IronsightsDofEndFadeOut == o.IronsightsDofEndFadeOut)) 
+                        && (this.BlurFactor == o.BlurFactor)) 
+                        && (this.BlurAdd == o.BlurAdd)) 
+                        && (this.IronsightsDofStartFadeOut == o.IronsightsDofStartFadeOut)) 
+                        && (this.OpticalVignetting == o.OpticalVignetting)) 
+                        && (this.SpriteDofNearStart == o.SpriteDofNearStart)) 
+                        && (this.HipToIronsightsFade == o.HipToIronsightsFade)) 
+                        && (this.SpriteDofFarEnd == o.SpriteDofFarEnd)) 
+                        && (this.SimpleDofFarStart == o.SimpleDofFarStart)) 
+                        && (this.IronsightsFocalDistance == o.IronsightsFocalDistance)) 
+                        && (this.SimpleDofNearEnd == o.SimpleDofNearEnd)) 
+                        && (this.SimpleDofPhysicalCameraApertureOverride == o.SimpleDofPhysicalCameraApertureOverride)) 
+                        && (this.FocusDistance == o.FocusDistance)) 
+                        && (this.IronsightsDofCircleDistance == o.IronsightsDofCircleDistance)) 
+                        && (this.SpriteDofFarStart == o.SpriteDofFarStart)) 
+                        && (this.SimpleDofBlurFilter == o.SimpleDofBlurFilter)) 
+                        && (this.SpriteDofMaxBlur == o.SpriteDofMaxBlur)) 
+                        && (this.SimpleDofNearStart == o.SimpleDofNearStart)) 
+                        && (this.IronsightsDofStartFade == o.IronsightsDofStartFade)) 
+                        && (this.SpriteDofNearEnd == o.SpriteDofNearEnd)) 
+                        && (this.FieldFlagChanged0 == o.FieldFlagChanged0)) 
+                        && (this.Anisotropy == o.Anisotropy)) 
+                        && (this.SimpleDofMaxBlur == o.SimpleDofMaxBlur)) 
+                        && (this.SimpleDofFarEnd == o.SimpleDofFarEnd)) 
+                        && (this.IronsightsDofCircleFadeDistance == o.IronsightsDofCircleFadeDistance)) 
+                        && (this.Enable == o.Enable)) 
+                        && (this.CompositeEnableNearBlur == o.CompositeEnableNearBlur)) 
+                        && (this.DebugDrawFocusPlane == o.DebugDrawFocusPlane)) 
+                        && (this.UseCameraSettings == o.UseCameraSettings)) 
+                        && (this.IronsightsDofActive == o.IronsightsDofActive)) 
+                        && (this.FieldFlagChanged1 == o.FieldFlagChanged1)) 
+                        && (this.TransparentEdgePostDoFEnable == o.TransparentEdgePostDoFEnable)) 
+                        && (this.ChromaticAbberationEnable == o.ChromaticAbberationEnable)) 
+                        && (this.IronsightsDofCircleBlur == o.IronsightsDofCircleBlur)) 
+                        && (this.FieldFlagOverride1 == o.FieldFlagOverride1)) 
+                        && (this.OverBlurringUpsampleEnable == o.OverBlurringUpsampleEnable));
+        }
+        
+        /// <summary>
+        /// An FNV-style hash that xors each field in and then multiplies by the FNV prime 16777619.
+        /// The unchecked block lets the multiplication overflow and wrap around.
+        /// </summary>
+        public override int GetHashCode() {
+            unchecked {
+                // The FNV offset basis is 2166136261, which as an int is -2128831035. It is
+                // multiplied by the prime once more before the first field is mixed in.
+                int hash = (-2128831035 * 16777619);
+                hash = ((hash ^ this.SpriteDofBokehTexture.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.FieldFlagOverride0.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.IronsightsDofEndFadeOut.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.BlurFactor.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.BlurAdd.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.IronsightsDofStartFadeOut.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.OpticalVignetting.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SpriteDofNearStart.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.HipToIronsightsFade.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SpriteDofFarEnd.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SimpleDofFarStart.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.IronsightsFocalDistance.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SimpleDofNearEnd.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SimpleDofPhysicalCameraApertureOverride.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.FocusDistance.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.IronsightsDofCircleDistance.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SpriteDofFarStart.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SimpleDofBlurFilter.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SpriteDofMaxBlur.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SimpleDofNearStart.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.IronsightsDofStartFade.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SpriteDofNearEnd.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.FieldFlagChanged0.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.Anisotropy.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SimpleDofMaxBlur.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.SimpleDofFarEnd.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.IronsightsDofCircleFadeDistance.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.Enable.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.CompositeEnableNearBlur.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.DebugDrawFocusPlane.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.UseCameraSettings.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.IronsightsDofActive.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.FieldFlagChanged1.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.TransparentEdgePostDoFEnable.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.ChromaticAbberationEnable.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.IronsightsDofCircleBlur.GetHashCode()) * 16777619);
+                hash = ((hash ^ this.FieldFlagOverride1.GetHashCode()) * 16777619);
+                // The last field is xored in without the final multiply.
+                return (hash ^ this.OverBlurringUpsampleEnable.GetHashCode());
+            }
+        }
+    }
+}

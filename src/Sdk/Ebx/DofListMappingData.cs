@@ -1,0 +1,76 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Pairs one template reference with a list of DofSetListAsset references. The size is 8, the
+    /// same as one pointer slot.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "AnimationCore")]
+    [global::GuidAttribute("316509c0-63bd-1acf-538e-fa0e2dbaf40b")]
+    [global::HashAttribute(660961257)]
+    public class DofListMappingData {
+        
+        protected global::Sdk.PointerRef _DofListTemplate;
+        
+        /// <summary>
+        /// Starts as an empty list rather than null, but the setter accepts null.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _DofLists = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        
+        [global::HashAttribute(-2085714345)]
+        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.BaseDofListTemplateAsset), false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.PointerRef DofListTemplate {
+            get {
+                return this._DofListTemplate;
+            }
+            set {
+                this._DofListTemplate = value;
+            }
+        }
+        
+        /// <summary>
+        /// An array of references. Here the element code is 48, unlike the 16418 used for
+        /// CurvePoint arrays.
+        /// </summary>
+        [global::HashAttribute(1977417384)]
+        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.DofSetListAsset), true, 48)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<global::Sdk.PointerRef> DofLists {
+            get {
+                return this._DofLists;
+            }
+            set {
+                this._DofLists = value;
+            }
+        }
+        
+        /// <summary>
+        /// DofLists is compared with == on List, which checks only whether both refer to the same
+        /// list object. Two separate lists with identical contents compare unequal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if ((obj == default)) {
+                return false;
+            }
+            if ((obj is global::Sdk.Ebx.DofListMappingData) == false) {
+                return false;
+            }
+            global::Sdk.Ebx.DofListMappingData o = ((global::Sdk.Ebx.DofListMappingData)(obj));
+            return ((this.DofListTemplate == o.DofListTemplate) 
+                        && (this.DofLists == o.DofLists));
+        }
+        
+        /// <summary>
+        /// The list's hash code is the list object's own hash, consistent with the reference
+        /// comparison in Equals.
+        /// </summary>
+        public override int GetHashCode() {
+            unchecked {
+                int hash = (-2128831035 * 16777619);
+                hash = ((hash ^ this.DofListTemplate.GetHashCode()) * 16777619);
+                return (hash ^ this.DofLists.GetHashCode());
+            }
+        }
+    }
+}

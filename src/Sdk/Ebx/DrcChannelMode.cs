@@ -1,0 +1,19 @@
+using System.Collections.Concurrent;
+using System.Linq.Expressions;
+using System.Runtime.InteropServices;
+using Sdk;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx;
+
+#nullable enable
+/// <summary>
+/// Independent is 0 and the default.
+/// </summary>
+[EbxClassMeta((ushort)16517, 4, 4, "AudioCore")]
+[GuidAttribute("f4b8b7e3-77cd-ab95-8cde-48defabd67dd")]
+[Hash(287781186)]
+public enum DrcChannelMode: int {
+    DrcChannelMode_Independent,
+    DrcChannelMode_Grouped,
+}

@@ -1,0 +1,1044 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// The declaration order follows the second argument of each field's EbxFieldMetaAttribute,
+	/// which rises from 0 to 227, not the FieldIndexAttribute order. Keep new or moved fields in
+	/// that ascending order so the two stay in step.
+	/// </summary>
+	[global::EbxClassMetaAttribute(16418, 4, 228, "WorldBase")]
+	[global::GuidAttribute("585ed512-4135-4e34-f61d-13cca9b287d6")]
+	[global::HashAttribute(1983500516)]
+	public class DynamicAOComponentState {
+		public DynamicAOComponentState() {
+		}
+		/// <summary>
+		/// This starts as a fresh instance, so a new state never reads back null here. A setter can
+		/// still replace it with any reference, including null.
+		/// </summary>
+		protected QualityScalableAo _OverrideAoMethods = new QualityScalableAo();
+		[global::HashAttribute(-803087389)]
+		[global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+		[global::FieldIndexAttribute(2)]
+		public QualityScalableAo OverrideAoMethods
+		{
+			get
+			{
+				return _OverrideAoMethods;
+			}
+			set
+			{
+				_OverrideAoMethods = value;
+			}
+		}
+		protected float _HbaoRadius;
+		[global::HashAttribute(899350794)]
+		[global::EbxFieldMetaAttribute(16691, 16, null, false, 0)]
+		[global::FieldIndexAttribute(17)]
+		public float HbaoRadius
+		{
+			get
+			{
+				return _HbaoRadius;
+			}
+			set
+			{
+				_HbaoRadius = value;
+			}
+		}
+		protected float _SsaoBiasClipFadeDistance;
+		[global::HashAttribute(597595794)]
+		[global::EbxFieldMetaAttribute(16691, 20, null, false, 0)]
+		[global::FieldIndexAttribute(16)]
+		public float SsaoBiasClipFadeDistance
+		{
+			get
+			{
+				return _SsaoBiasClipFadeDistance;
+			}
+			set
+			{
+				_SsaoBiasClipFadeDistance = value;
+			}
+		}
+		protected uint _GtaoSteps;
+		[global::HashAttribute(1785232577)]
+		[global::EbxFieldMetaAttribute(16643, 24, null, false, 0)]
+		[global::FieldIndexAttribute(49)]
+		public uint GtaoSteps
+		{
+			get
+			{
+				return _GtaoSteps;
+			}
+			set
+			{
+				_GtaoSteps = value;
+			}
+		}
+		protected float _DynamicAOFactor;
+		[global::HashAttribute(-705565205)]
+		[global::EbxFieldMetaAttribute(16691, 28, null, false, 0)]
+		[global::FieldIndexAttribute(3)]
+		public float DynamicAOFactor
+		{
+			get
+			{
+				return _DynamicAOFactor;
+			}
+			set
+			{
+				_DynamicAOFactor = value;
+			}
+		}
+		protected float _AaoBlurDepthThreshold;
+		[global::HashAttribute(-522096210)]
+		[global::EbxFieldMetaAttribute(16691, 32, null, false, 0)]
+		[global::FieldIndexAttribute(43)]
+		public float AaoBlurDepthThreshold
+		{
+			get
+			{
+				return _AaoBlurDepthThreshold;
+			}
+			set
+			{
+				_AaoBlurDepthThreshold = value;
+			}
+		}
+		/// <summary>
+		/// The flag words come in pairs: Override0/Override1 and Changed0/Changed1. Each pair sits
+		/// at scattered offsets (36 and 200, 40 and 56) but has adjacent field indices (53/54,
+		/// 55/56). Edit both words of a pair together when their bits span more than 32 settings.
+		/// </summary>
+		protected uint _FieldFlagOverride0;
+		[global::HashAttribute(-479240043)]
+		[global::EbxFieldMetaAttribute(16643, 36, null, false, 0)]
+		[global::FieldIndexAttribute(53)]
+		public uint FieldFlagOverride0
+		{
+			get
+			{
+				return _FieldFlagOverride0;
+			}
+			set
+			{
+				_FieldFlagOverride0 = value;
+			}
+		}
+		protected uint _FieldFlagChanged0;
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute(16643, 40, null, false, 0)]
+		[global::FieldIndexAttribute(55)]
+		public uint FieldFlagChanged0
+		{
+			get
+			{
+				return _FieldFlagChanged0;
+			}
+			set
+			{
+				_FieldFlagChanged0 = value;
+			}
+		}
+		protected float _AaoClipFadeDistance;
+		[global::HashAttribute(-85809611)]
+		[global::EbxFieldMetaAttribute(16691, 44, null, false, 0)]
+		[global::FieldIndexAttribute(42)]
+		public float AaoClipFadeDistance
+		{
+			get
+			{
+				return _AaoClipFadeDistance;
+			}
+			set
+			{
+				_AaoClipFadeDistance = value;
+			}
+		}
+		protected float _SsaoBiasClipDistance;
+		[global::HashAttribute(454591156)]
+		[global::EbxFieldMetaAttribute(16691, 48, null, false, 0)]
+		[global::FieldIndexAttribute(15)]
+		public float SsaoBiasClipDistance
+		{
+			get
+			{
+				return _SsaoBiasClipDistance;
+			}
+			set
+			{
+				_SsaoBiasClipDistance = value;
+			}
+		}
+		protected float _AaoBias;
+		[global::HashAttribute(-1275389402)]
+		[global::EbxFieldMetaAttribute(16691, 52, null, false, 0)]
+		[global::FieldIndexAttribute(35)]
+		public float AaoBias
+		{
+			get
+			{
+				return _AaoBias;
+			}
+			set
+			{
+				_AaoBias = value;
+			}
+		}
+		protected uint _FieldFlagChanged1;
+		[global::HashAttribute(-1942098821)]
+		[global::EbxFieldMetaAttribute(16643, 56, null, false, 0)]
+		[global::FieldIndexAttribute(56)]
+		public uint FieldFlagChanged1
+		{
+			get
+			{
+				return _FieldFlagChanged1;
+			}
+			set
+			{
+				_FieldFlagChanged1 = value;
+			}
+		}
+		protected uint _GtaoSlices;
+		[global::HashAttribute(-1266463347)]
+		[global::EbxFieldMetaAttribute(16643, 60, null, false, 0)]
+		[global::FieldIndexAttribute(48)]
+		public uint GtaoSlices
+		{
+			get
+			{
+				return _GtaoSlices;
+			}
+			set
+			{
+				_GtaoSlices = value;
+			}
+		}
+		protected float _SsaoMaxDistanceOuter;
+		[global::HashAttribute(210373366)]
+		[global::EbxFieldMetaAttribute(16691, 64, null, false, 0)]
+		[global::FieldIndexAttribute(10)]
+		public float SsaoMaxDistanceOuter
+		{
+			get
+			{
+				return _SsaoMaxDistanceOuter;
+			}
+			set
+			{
+				_SsaoMaxDistanceOuter = value;
+			}
+		}
+		protected float _GtaoRadius;
+		[global::HashAttribute(-1956489317)]
+		[global::EbxFieldMetaAttribute(16691, 68, null, false, 0)]
+		[global::FieldIndexAttribute(45)]
+		public float GtaoRadius
+		{
+			get
+			{
+				return _GtaoRadius;
+			}
+			set
+			{
+				_GtaoRadius = value;
+			}
+		}
+		protected float _RtaoMaxDistance;
+		[global::HashAttribute(43314077)]
+		[global::EbxFieldMetaAttribute(16691, 72, null, false, 0)]
+		[global::FieldIndexAttribute(23)]
+		public float RtaoMaxDistance
+		{
+			get
+			{
+				return _RtaoMaxDistance;
+			}
+			set
+			{
+				_RtaoMaxDistance = value;
+			}
+		}
+		protected float _GtaoThinOccluderCompensation;
+		[global::HashAttribute(-1578153945)]
+		[global::EbxFieldMetaAttribute(16691, 76, null, false, 0)]
+		[global::FieldIndexAttribute(50)]
+		public float GtaoThinOccluderCompensation
+		{
+			get
+			{
+				return _GtaoThinOccluderCompensation;
+			}
+			set
+			{
+				_GtaoThinOccluderCompensation = value;
+			}
+		}
+		protected float _AaoBlurConstFalloff;
+		[global::HashAttribute(796817316)]
+		[global::EbxFieldMetaAttribute(16691, 80, null, false, 0)]
+		[global::FieldIndexAttribute(44)]
+		public float AaoBlurConstFalloff
+		{
+			get
+			{
+				return _AaoBlurConstFalloff;
+			}
+			set
+			{
+				_AaoBlurConstFalloff = value;
+			}
+		}
+		protected float _AaoScreenRadius;
+		[global::HashAttribute(1231143239)]
+		[global::EbxFieldMetaAttribute(16691, 84, null, false, 0)]
+		[global::FieldIndexAttribute(38)]
+		public float AaoScreenRadius
+		{
+			get
+			{
+				return _AaoScreenRadius;
+			}
+			set
+			{
+				_AaoScreenRadius = value;
+			}
+		}
+		protected float _SsaoClipFadeDistance;
+		[global::HashAttribute(-1639817606)]
+		[global::EbxFieldMetaAttribute(16691, 88, null, false, 0)]
+		[global::FieldIndexAttribute(12)]
+		public float SsaoClipFadeDistance
+		{
+			get
+			{
+				return _SsaoClipFadeDistance;
+			}
+			set
+			{
+				_SsaoClipFadeDistance = value;
+			}
+		}
+		protected float _IblLightDynamicAOFactor;
+		[global::HashAttribute(1366335056)]
+		[global::EbxFieldMetaAttribute(16691, 92, null, false, 0)]
+		[global::FieldIndexAttribute(6)]
+		public float IblLightDynamicAOFactor
+		{
+			get
+			{
+				return _IblLightDynamicAOFactor;
+			}
+			set
+			{
+				_IblLightDynamicAOFactor = value;
+			}
+		}
+		protected float _SsaoFade;
+		[global::HashAttribute(-1215863443)]
+		[global::EbxFieldMetaAttribute(16691, 96, null, false, 0)]
+		[global::FieldIndexAttribute(7)]
+		public float SsaoFade
+		{
+			get
+			{
+				return _SsaoFade;
+			}
+			set
+			{
+				_SsaoFade = value;
+			}
+		}
+		protected float _AaoContrast;
+		[global::HashAttribute(-1218486849)]
+		[global::EbxFieldMetaAttribute(16691, 100, null, false, 0)]
+		[global::FieldIndexAttribute(37)]
+		public float AaoContrast
+		{
+			get
+			{
+				return _AaoContrast;
+			}
+			set
+			{
+				_AaoContrast = value;
+			}
+		}
+		protected float _HbaoAttenuation;
+		[global::HashAttribute(-892860667)]
+		[global::EbxFieldMetaAttribute(16691, 104, null, false, 0)]
+		[global::FieldIndexAttribute(19)]
+		public float HbaoAttenuation
+		{
+			get
+			{
+				return _HbaoAttenuation;
+			}
+			set
+			{
+				_HbaoAttenuation = value;
+			}
+		}
+		protected float _RtaoBlendContrast;
+		[global::HashAttribute(1640644031)]
+		[global::EbxFieldMetaAttribute(16691, 108, null, false, 0)]
+		[global::FieldIndexAttribute(31)]
+		public float RtaoBlendContrast
+		{
+			get
+			{
+				return _RtaoBlendContrast;
+			}
+			set
+			{
+				_RtaoBlendContrast = value;
+			}
+		}
+		protected float _SsaoClipDistance;
+		[global::HashAttribute(1567756522)]
+		[global::EbxFieldMetaAttribute(16691, 112, null, false, 0)]
+		[global::FieldIndexAttribute(11)]
+		public float SsaoClipDistance
+		{
+			get
+			{
+				return _SsaoClipDistance;
+			}
+			set
+			{
+				_SsaoClipDistance = value;
+			}
+		}
+		protected float _OutdoorLightDynamicAOFactor;
+		[global::HashAttribute(-1546628513)]
+		[global::EbxFieldMetaAttribute(16691, 116, null, false, 0)]
+		[global::FieldIndexAttribute(4)]
+		public float OutdoorLightDynamicAOFactor
+		{
+			get
+			{
+				return _OutdoorLightDynamicAOFactor;
+			}
+			set
+			{
+				_OutdoorLightDynamicAOFactor = value;
+			}
+		}
+		protected float _RtaoImportanceBalance;
+		[global::HashAttribute(1529328617)]
+		[global::EbxFieldMetaAttribute(16691, 120, null, false, 0)]
+		[global::FieldIndexAttribute(29)]
+		public float RtaoImportanceBalance
+		{
+			get
+			{
+				return _RtaoImportanceBalance;
+			}
+			set
+			{
+				_RtaoImportanceBalance = value;
+			}
+		}
+		protected float _AaoIntensity;
+		[global::HashAttribute(127093924)]
+		[global::EbxFieldMetaAttribute(16691, 124, null, false, 0)]
+		[global::FieldIndexAttribute(36)]
+		public float AaoIntensity
+		{
+			get
+			{
+				return _AaoIntensity;
+			}
+			set
+			{
+				_AaoIntensity = value;
+			}
+		}
+		protected float _AaoClipDistance;
+		[global::HashAttribute(1731526701)]
+		[global::EbxFieldMetaAttribute(16691, 128, null, false, 0)]
+		[global::FieldIndexAttribute(41)]
+		public float AaoClipDistance
+		{
+			get
+			{
+				return _AaoClipDistance;
+			}
+			set
+			{
+				_AaoClipDistance = value;
+			}
+		}
+		protected float _SsaoRadius;
+		[global::HashAttribute(894418425)]
+		[global::EbxFieldMetaAttribute(16691, 132, null, false, 0)]
+		[global::FieldIndexAttribute(8)]
+		public float SsaoRadius
+		{
+			get
+			{
+				return _SsaoRadius;
+			}
+			set
+			{
+				_SsaoRadius = value;
+			}
+		}
+		protected float _RtaoRayBias;
+		[global::HashAttribute(2134875108)]
+		[global::EbxFieldMetaAttribute(16691, 136, null, false, 0)]
+		[global::FieldIndexAttribute(25)]
+		public float RtaoRayBias
+		{
+			get
+			{
+				return _RtaoRayBias;
+			}
+			set
+			{
+				_RtaoRayBias = value;
+			}
+		}
+		protected GtaoDenoisePassesType _GtaoDenoisePasses;
+		[global::HashAttribute(2127141540)]
+		[global::EbxFieldMetaAttribute(16517, 140, null, false, 0)]
+		[global::FieldIndexAttribute(51)]
+		public GtaoDenoisePassesType GtaoDenoisePasses
+		{
+			get
+			{
+				return _GtaoDenoisePasses;
+			}
+			set
+			{
+				_GtaoDenoisePasses = value;
+			}
+		}
+		protected float _SsaoMaxDistanceInner;
+		[global::HashAttribute(-1066424701)]
+		[global::EbxFieldMetaAttribute(16691, 144, null, false, 0)]
+		[global::FieldIndexAttribute(9)]
+		public float SsaoMaxDistanceInner
+		{
+			get
+			{
+				return _SsaoMaxDistanceInner;
+			}
+			set
+			{
+				_SsaoMaxDistanceInner = value;
+			}
+		}
+		protected uint _RtaoResampleCount;
+		[global::HashAttribute(-1134967702)]
+		[global::EbxFieldMetaAttribute(16643, 148, null, false, 0)]
+		[global::FieldIndexAttribute(30)]
+		public uint RtaoResampleCount
+		{
+			get
+			{
+				return _RtaoResampleCount;
+			}
+			set
+			{
+				_RtaoResampleCount = value;
+			}
+		}
+		protected float _RtaoBlendLighten;
+		[global::HashAttribute(-1072843517)]
+		[global::EbxFieldMetaAttribute(16691, 152, null, false, 0)]
+		[global::FieldIndexAttribute(33)]
+		public float RtaoBlendLighten
+		{
+			get
+			{
+				return _RtaoBlendLighten;
+			}
+			set
+			{
+				_RtaoBlendLighten = value;
+			}
+		}
+		protected float _LocalLightDynamicAOFactor;
+		[global::HashAttribute(-1994210695)]
+		[global::EbxFieldMetaAttribute(16691, 156, null, false, 0)]
+		[global::FieldIndexAttribute(5)]
+		public float LocalLightDynamicAOFactor
+		{
+			get
+			{
+				return _LocalLightDynamicAOFactor;
+			}
+			set
+			{
+				_LocalLightDynamicAOFactor = value;
+			}
+		}
+		protected float _SsaoAngleBias;
+		[global::HashAttribute(-1239347202)]
+		[global::EbxFieldMetaAttribute(16691, 160, null, false, 0)]
+		[global::FieldIndexAttribute(14)]
+		public float SsaoAngleBias
+		{
+			get
+			{
+				return _SsaoAngleBias;
+			}
+			set
+			{
+				_SsaoAngleBias = value;
+			}
+		}
+		protected float _GtaoPower;
+		[global::HashAttribute(1766459107)]
+		[global::EbxFieldMetaAttribute(16691, 164, null, false, 0)]
+		[global::FieldIndexAttribute(46)]
+		public float GtaoPower
+		{
+			get
+			{
+				return _GtaoPower;
+			}
+			set
+			{
+				_GtaoPower = value;
+			}
+		}
+		protected float _AaoNearFalloffThreshold;
+		[global::HashAttribute(1838023922)]
+		[global::EbxFieldMetaAttribute(16691, 168, null, false, 0)]
+		[global::FieldIndexAttribute(40)]
+		public float AaoNearFalloffThreshold
+		{
+			get
+			{
+				return _AaoNearFalloffThreshold;
+			}
+			set
+			{
+				_AaoNearFalloffThreshold = value;
+			}
+		}
+		protected float _RtaoRayLength;
+		[global::HashAttribute(-1193702697)]
+		[global::EbxFieldMetaAttribute(16691, 172, null, false, 0)]
+		[global::FieldIndexAttribute(24)]
+		public float RtaoRayLength
+		{
+			get
+			{
+				return _RtaoRayLength;
+			}
+			set
+			{
+				_RtaoRayLength = value;
+			}
+		}
+		protected RaytraceAoSamplingMethod _RtaoSamplingMethod;
+		[global::HashAttribute(-2122648763)]
+		[global::EbxFieldMetaAttribute(16517, 176, null, false, 0)]
+		[global::FieldIndexAttribute(28)]
+		public RaytraceAoSamplingMethod RtaoSamplingMethod
+		{
+			get
+			{
+				return _RtaoSamplingMethod;
+			}
+			set
+			{
+				_RtaoSamplingMethod = value;
+			}
+		}
+		protected float _HbaoAngleBias;
+		[global::HashAttribute(563788727)]
+		[global::EbxFieldMetaAttribute(16691, 180, null, false, 0)]
+		[global::FieldIndexAttribute(18)]
+		public float HbaoAngleBias
+		{
+			get
+			{
+				return _HbaoAngleBias;
+			}
+			set
+			{
+				_HbaoAngleBias = value;
+			}
+		}
+		protected RaytraceAoObscuranceMethod _RtaoObscuranceMethod;
+		[global::HashAttribute(148348599)]
+		[global::EbxFieldMetaAttribute(16517, 184, null, false, 0)]
+		[global::FieldIndexAttribute(27)]
+		public RaytraceAoObscuranceMethod RtaoObscuranceMethod
+		{
+			get
+			{
+				return _RtaoObscuranceMethod;
+			}
+			set
+			{
+				_RtaoObscuranceMethod = value;
+			}
+		}
+		protected float _HbaoPowerExponent;
+		[global::HashAttribute(-246929811)]
+		[global::EbxFieldMetaAttribute(16691, 188, null, false, 0)]
+		[global::FieldIndexAttribute(22)]
+		public float HbaoPowerExponent
+		{
+			get
+			{
+				return _HbaoPowerExponent;
+			}
+			set
+			{
+				_HbaoPowerExponent = value;
+			}
+		}
+		protected float _AaoNearOcclusionMax;
+		[global::HashAttribute(1599100342)]
+		[global::EbxFieldMetaAttribute(16691, 192, null, false, 0)]
+		[global::FieldIndexAttribute(39)]
+		public float AaoNearOcclusionMax
+		{
+			get
+			{
+				return _AaoNearOcclusionMax;
+			}
+			set
+			{
+				_AaoNearOcclusionMax = value;
+			}
+		}
+		protected float _RtaoBlendMultiply;
+		[global::HashAttribute(424168290)]
+		[global::EbxFieldMetaAttribute(16691, 196, null, false, 0)]
+		[global::FieldIndexAttribute(32)]
+		public float RtaoBlendMultiply
+		{
+			get
+			{
+				return _RtaoBlendMultiply;
+			}
+			set
+			{
+				_RtaoBlendMultiply = value;
+			}
+		}
+		protected uint _FieldFlagOverride1;
+		[global::HashAttribute(-1994821776)]
+		[global::EbxFieldMetaAttribute(16643, 200, null, false, 0)]
+		[global::FieldIndexAttribute(54)]
+		public uint FieldFlagOverride1
+		{
+			get
+			{
+				return _FieldFlagOverride1;
+			}
+			set
+			{
+				_FieldFlagOverride1 = value;
+			}
+		}
+		protected float _HbaoMaxFootprintRadius;
+		[global::HashAttribute(2093206576)]
+		[global::EbxFieldMetaAttribute(16691, 204, null, false, 0)]
+		[global::FieldIndexAttribute(21)]
+		public float HbaoMaxFootprintRadius
+		{
+			get
+			{
+				return _HbaoMaxFootprintRadius;
+			}
+			set
+			{
+				_HbaoMaxFootprintRadius = value;
+			}
+		}
+		protected float _DisocclusionRejectionFactor;
+		[global::HashAttribute(1448981055)]
+		[global::EbxFieldMetaAttribute(16691, 208, null, false, 0)]
+		[global::FieldIndexAttribute(52)]
+		public float DisocclusionRejectionFactor
+		{
+			get
+			{
+				return _DisocclusionRejectionFactor;
+			}
+			set
+			{
+				_DisocclusionRejectionFactor = value;
+			}
+		}
+		protected float _SsaoDistanceBias;
+		[global::HashAttribute(-1633912150)]
+		[global::EbxFieldMetaAttribute(16691, 212, null, false, 0)]
+		[global::FieldIndexAttribute(13)]
+		public float SsaoDistanceBias
+		{
+			get
+			{
+				return _SsaoDistanceBias;
+			}
+			set
+			{
+				_SsaoDistanceBias = value;
+			}
+		}
+		protected float _HbaoContrast;
+		[global::HashAttribute(-30936546)]
+		[global::EbxFieldMetaAttribute(16691, 216, null, false, 0)]
+		[global::FieldIndexAttribute(20)]
+		public float HbaoContrast
+		{
+			get
+			{
+				return _HbaoContrast;
+			}
+			set
+			{
+				_HbaoContrast = value;
+			}
+		}
+		/// <summary>
+		/// Like OverrideAoMethods, this is constructed up front, so GetHashCode can call into it on
+		/// a new instance without a null check.
+		/// </summary>
+		protected QualityScalableBool _OverrideAoMethodEnable = new QualityScalableBool();
+		[global::HashAttribute(773728972)]
+		[global::EbxFieldMetaAttribute(16418, 220, null, false, 0)]
+		[global::FieldIndexAttribute(1)]
+		public QualityScalableBool OverrideAoMethodEnable
+		{
+			get
+			{
+				return _OverrideAoMethodEnable;
+			}
+			set
+			{
+				_OverrideAoMethodEnable = value;
+			}
+		}
+		/// <summary>
+		/// The four bools sit at consecutive second-argument values 224 to 227, one apart rather
+		/// than four apart like the floats and uints. The last one ends just below the 228 on the
+		/// class attribute.
+		/// </summary>
+		protected bool _Enable;
+		[global::HashAttribute(1801454726)]
+		[global::EbxFieldMetaAttribute(16547, 224, null, false, 0)]
+		[global::FieldIndexAttribute(0)]
+		public bool Enable
+		{
+			get
+			{
+				return _Enable;
+			}
+			set
+			{
+				_Enable = value;
+			}
+		}
+		protected bool _RtaoScreenSpaceCombine;
+		[global::HashAttribute(-256814996)]
+		[global::EbxFieldMetaAttribute(16547, 225, null, false, 0)]
+		[global::FieldIndexAttribute(26)]
+		public bool RtaoScreenSpaceCombine
+		{
+			get
+			{
+				return _RtaoScreenSpaceCombine;
+			}
+			set
+			{
+				_RtaoScreenSpaceCombine = value;
+			}
+		}
+		protected bool _GtaoQualityOverride;
+		[global::HashAttribute(-1431046201)]
+		[global::EbxFieldMetaAttribute(16547, 226, null, false, 0)]
+		[global::FieldIndexAttribute(47)]
+		public bool GtaoQualityOverride
+		{
+			get
+			{
+				return _GtaoQualityOverride;
+			}
+			set
+			{
+				_GtaoQualityOverride = value;
+			}
+		}
+		protected bool _AaoDynamicWeight;
+		[global::HashAttribute(-1714939765)]
+		[global::EbxFieldMetaAttribute(16547, 227, null, false, 0)]
+		[global::FieldIndexAttribute(34)]
+		public bool AaoDynamicWeight
+		{
+			get
+			{
+				return _AaoDynamicWeight;
+			}
+			set
+			{
+				_AaoDynamicWeight = value;
+			}
+		}
+		/// <summary>
+		/// Value comparison of every setting, in the same order GetHashCode mixes them. Floats use
+		/// ==, so 0.0f and -0.0f compare equal, and a NaN field makes the instance unequal even to
+		/// itself.
+		/// </summary>
+		public override bool Equals(object obj) {
+			// The type test also admits subclasses of this type, so a derived instance can compare
+			// equal to a base instance with the same settings.
+			if (obj == null || obj is not DynamicAOComponentState)
+				return false;
+			DynamicAOComponentState src = (DynamicAOComponentState)obj;
+			// The two nested quality objects are matched by reference, not by content. Two states
+			// holding separately built but identical nested objects therefore compare unequal.
+			// Only a shared instance satisfies this line.
+			return ReferenceEquals(OverrideAoMethods, src.OverrideAoMethods)
+			    && HbaoRadius == src.HbaoRadius
+			    && SsaoBiasClipFadeDistance == src.SsaoBiasClipFadeDistance
+			    && GtaoSteps == src.GtaoSteps
+			    && DynamicAOFactor == src.DynamicAOFactor
+			    && AaoBlurDepthThreshold == src.AaoBlurDepthThreshold
+			    && FieldFlagOverride0 == src.FieldFlagOverride0
+			    && FieldFlagChanged0 == src.FieldFlagChanged0
+			    && AaoClipFadeDistance == src.AaoClipFadeDistance
+			    && SsaoBiasClipDistance == src.SsaoBiasClipDistance
+			    && AaoBias == src.AaoBias
+			    && FieldFlagChanged1 == src.FieldFlagChanged1
+			    && GtaoSlices == src.GtaoSlices
+			    && SsaoMaxDistanceOuter == src.SsaoMaxDistanceOuter
+			    && GtaoRadius == src.GtaoRadius
+			    && RtaoMaxDistance == src.RtaoMaxDistance
+			    && GtaoThinOccluderCompensation == src.GtaoThinOccluderCompensation
+			    && AaoBlurConstFalloff == src.AaoBlurConstFalloff
+			    && AaoScreenRadius == src.AaoScreenRadius
+			    && SsaoClipFadeDistance == src.SsaoClipFadeDistance
+			    && IblLightDynamicAOFactor == src.IblLightDynamicAOFactor
+			    && SsaoFade == src.SsaoFade
+			    && AaoContrast == src.AaoContrast
+			    && HbaoAttenuation == src.HbaoAttenuation
+			    && RtaoBlendContrast == src.RtaoBlendContrast
+			    && SsaoClipDistance == src.SsaoClipDistance
+			    && OutdoorLightDynamicAOFactor == src.OutdoorLightDynamicAOFactor
+			    && RtaoImportanceBalance == src.RtaoImportanceBalance
+			    && AaoIntensity == src.AaoIntensity
+			    && AaoClipDistance == src.AaoClipDistance
+			    && SsaoRadius == src.SsaoRadius
+			    && RtaoRayBias == src.RtaoRayBias
+			    && GtaoDenoisePasses == src.GtaoDenoisePasses
+			    && SsaoMaxDistanceInner == src.SsaoMaxDistanceInner
+			    && RtaoResampleCount == src.RtaoResampleCount
+			    && RtaoBlendLighten == src.RtaoBlendLighten
+			    && LocalLightDynamicAOFactor == src.LocalLightDynamicAOFactor
+			    && SsaoAngleBias == src.SsaoAngleBias
+			    && GtaoPower == src.GtaoPower
+			    && AaoNearFalloffThreshold == src.AaoNearFalloffThreshold
+			    && RtaoRayLength == src.RtaoRayLength
+			    && RtaoSamplingMethod == src.RtaoSamplingMethod
+			    && HbaoAngleBias == src.HbaoAngleBias
+			    && RtaoObscuranceMethod == src.RtaoObscuranceMethod
+			    && HbaoPowerExponent == src.HbaoPowerExponent
+			    && AaoNearOcclusionMax == src.AaoNearOcclusionMax
+			    && RtaoBlendMultiply == src.RtaoBlendMultiply
+			    && FieldFlagOverride1 == src.FieldFlagOverride1
+			    && HbaoMaxFootprintRadius == src.HbaoMaxFootprintRadius
+			    && DisocclusionRejectionFactor == src.DisocclusionRejectionFactor
+			    && SsaoDistanceBias == src.SsaoDistanceBias
+			    && HbaoContrast == src.HbaoContrast
+			    && ReferenceEquals(OverrideAoMethodEnable, src.OverrideAoMethodEnable)
+			    && Enable == src.Enable
+			    && RtaoScreenSpaceCombine == src.RtaoScreenSpaceCombine
+			    && GtaoQualityOverride == src.GtaoQualityOverride
+			    && AaoDynamicWeight == src.AaoDynamicWeight;
+		}
+		/// <summary>
+		/// This is an FNV-style mix: start from the offset basis, then for each field multiply by
+		/// the prime and XOR in that field's hash. Adding a field to Equals without adding it here
+		/// still keeps hashes consistent. The reverse would not.
+		/// </summary>
+		public override int GetHashCode() {
+			// The multiplications overflow Int32 on almost every step. unchecked keeps them
+			// wrapping instead of throwing when the project builds with overflow checking on.
+			unchecked {
+				// 2166136261 does not fit in int. The cast reinterprets its bits, giving
+				// -2128831035 as the starting value.
+				int hash = (int)2166136261;
+				// This calls the nested object's own GetHashCode, while Equals uses reference
+				// identity. Equal states share the same instance, so they still produce equal
+				// hashes. If this slot holds null, this line throws.
+				hash = (hash * 16777619) ^ OverrideAoMethods.GetHashCode();
+				// Float hashes follow float.Equals, which treats 0.0f and -0.0f as different. Two
+				// states equal under == can therefore still hash differently when one holds
+				// negative zero.
+				hash = (hash * 16777619) ^ HbaoRadius.GetHashCode();
+				hash = (hash * 16777619) ^ SsaoBiasClipFadeDistance.GetHashCode();
+				hash = (hash * 16777619) ^ GtaoSteps.GetHashCode();
+				hash = (hash * 16777619) ^ DynamicAOFactor.GetHashCode();
+				hash = (hash * 16777619) ^ AaoBlurDepthThreshold.GetHashCode();
+				hash = (hash * 16777619) ^ FieldFlagOverride0.GetHashCode();
+				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * 16777619) ^ AaoClipFadeDistance.GetHashCode();
+				hash = (hash * 16777619) ^ SsaoBiasClipDistance.GetHashCode();
+				hash = (hash * 16777619) ^ AaoBias.GetHashCode();
+				hash = (hash * 16777619) ^ FieldFlagChanged1.GetHashCode();
+				hash = (hash * 16777619) ^ GtaoSlices.GetHashCode();
+				hash = (hash * 16777619) ^ SsaoMaxDistanceOuter.GetHashCode();
+				hash = (hash * 16777619) ^ GtaoRadius.GetHashCode();
+				hash = (hash * 16777619) ^ RtaoMaxDistance.GetHashCode();
+				hash = (hash * 16777619) ^ GtaoThinOccluderCompensation.GetHashCode();
+				hash = (hash * 16777619) ^ AaoBlurConstFalloff.GetHashCode();
+				hash = (hash * 16777619) ^ AaoScreenRadius.GetHashCode();
+				hash = (hash * 16777619) ^ SsaoClipFadeDistance.GetHashCode();
+				hash = (hash * 16777619) ^ IblLightDynamicAOFactor.GetHashCode();
+				hash = (hash * 16777619) ^ SsaoFade.GetHashCode();
+				hash = (hash * 16777619) ^ AaoContrast.GetHashCode();
+				hash = (hash * 16777619) ^ HbaoAttenuation.GetHashCode();
+				hash = (hash * 16777619) ^ RtaoBlendContrast.GetHashCode();
+				hash = (hash * 16777619) ^ SsaoClipDistance.GetHashCode();
+				hash = (hash * 16777619) ^ OutdoorLightDynamicAOFactor.GetHashCode();
+				hash = (hash * 16777619) ^ RtaoImportanceBalance.GetHashCode();
+				hash = (hash * 16777619) ^ AaoIntensity.GetHashCode();
+				hash = (hash * 16777619) ^ AaoClipDistance.GetHashCode();
+				hash = (hash * 16777619) ^ SsaoRadius.GetHashCode();
+				hash = (hash * 16777619) ^ RtaoRayBias.GetHashCode();
+				// The enum fields hash through their underlying integer value, so renaming a
+				// member leaves hashes unchanged but renumbering one changes them.
+				hash = (hash * 16777619) ^ GtaoDenoisePasses.GetHashCode();
+				hash = (hash * 16777619) ^ SsaoMaxDistanceInner.GetHashCode();
+				hash = (hash * 16777619) ^ RtaoResampleCount.GetHashCode();
+				hash = (hash * 16777619) ^ RtaoBlendLighten.GetHashCode();
+				hash = (hash * 16777619) ^ LocalLightDynamicAOFactor.GetHashCode();
+				hash = (hash * 16777619) ^ SsaoAngleBias.GetHashCode();
+				hash = (hash * 16777619) ^ GtaoPower.GetHashCode();
+				hash = (hash * 16777619) ^ AaoNearFalloffThreshold.GetHashCode();
+				hash = (hash * 16777619) ^ RtaoRayLength.GetHashCode();
+				hash = (hash * 16777619) ^ RtaoSamplingMethod.GetHashCode();
+				hash = (hash * 16777619) ^ HbaoAngleBias.GetHashCode();
+				hash = (hash * 16777619) ^ RtaoObscuranceMethod.GetHashCode();
+				hash = (hash * 16777619) ^ HbaoPowerExponent.GetHashCode();
+				hash = (hash * 16777619) ^ AaoNearOcclusionMax.GetHashCode();
+				hash = (hash * 16777619) ^ RtaoBlendMultiply.GetHashCode();
+				hash = (hash * 16777619) ^ FieldFlagOverride1.GetHashCode();
+				hash = (hash * 16777619) ^ HbaoMaxFootprintRadius.GetHashCode();
+				hash = (hash * 16777619) ^ DisocclusionRejectionFactor.GetHashCode();
+				hash = (hash * 16777619) ^ SsaoDistanceBias.GetHashCode();
+				hash = (hash * 16777619) ^ HbaoContrast.GetHashCode();
+				// Same rule as line 932: this dereferences the nested object, so setting it to
+				// null makes hashing throw.
+				hash = (hash * 16777619) ^ OverrideAoMethodEnable.GetHashCode();
+				hash = (hash * 16777619) ^ Enable.GetHashCode();
+				hash = (hash * 16777619) ^ RtaoScreenSpaceCombine.GetHashCode();
+				hash = (hash * 16777619) ^ GtaoQualityOverride.GetHashCode();
+				hash = (hash * 16777619) ^ AaoDynamicWeight.GetHashCode();
+				// The result is only stable within one process, because the nested objects and the
+				// runtime's primitive hashes are not guaranteed across runs. Do not persist it or
+				// compare it between sessions.
+				return hash;
+			}
+		}
+	}
+}

@@ -1,0 +1,306 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Serialized layout. Thirteen 4-byte fields fill offsets 0 to 51 (13 × 4 = 52), and the seven
+    /// bools follow at one byte each, from 52 to 58.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)60, "Render")]
+    [global::GuidAttribute("f8009339-a891-9b03-567e-5cc6a6abca38")]
+    [global::HashAttribute(-1050187916)]
+    public class DynamicAoTemporalSettings {
+        /// <summary>
+        /// FieldIndexAttribute gives the field's ordinal, separate from its byte offset.
+        /// DrawDebugMode sits at offset 0 but has index 18, so reordering properties must keep both
+        /// attribute values unchanged.
+        /// </summary>
+        [global::HashAttribute(-1071310999)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public uint DrawDebugMode
+        {
+            get {
+                return _DrawDebugMode;
+            }
+            set {
+                _DrawDebugMode = value;
+            }
+        }
+        [global::HashAttribute(1051986300)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint AaQuality
+        {
+            get {
+                return _AaQuality;
+            }
+            set {
+                _AaQuality = value;
+            }
+        }
+        [global::HashAttribute(-152650454)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public uint DrawDebugAccumulationCount
+        {
+            get {
+                return _DrawDebugAccumulationCount;
+            }
+            set {
+                _DrawDebugAccumulationCount = value;
+            }
+        }
+        /// <summary>
+        /// Floats start at offset 12, right after the three uints at 0, 4 and 8.
+        /// </summary>
+        [global::HashAttribute(612244089)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public float MotionSharpeningFactor
+        {
+            get {
+                return _MotionSharpeningFactor;
+            }
+            set {
+                _MotionSharpeningFactor = value;
+            }
+        }
+        [global::HashAttribute(1319645102)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public float DrawDebugMaxDistance
+        {
+            get {
+                return _DrawDebugMaxDistance;
+            }
+            set {
+                _DrawDebugMaxDistance = value;
+            }
+        }
+        [global::HashAttribute(688769529)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public float Responsiveness
+        {
+            get {
+                return _Responsiveness;
+            }
+            set {
+                _Responsiveness = value;
+            }
+        }
+        [global::HashAttribute(1448981055)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public float DisocclusionRejectionFactor
+        {
+            get {
+                return _DisocclusionRejectionFactor;
+            }
+            set {
+                _DisocclusionRejectionFactor = value;
+            }
+        }
+        [global::HashAttribute(303164806)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public float VarianceNeighborhoodMaxVelocity
+        {
+            get {
+                return _VarianceNeighborhoodMaxVelocity;
+            }
+            set {
+                _VarianceNeighborhoodMaxVelocity = value;
+            }
+        }
+        [global::HashAttribute(681859504)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float VarianceNeighborhoodStrength
+        {
+            get {
+                return _VarianceNeighborhoodStrength;
+            }
+            set {
+                _VarianceNeighborhoodStrength = value;
+            }
+        }
+        [global::HashAttribute(-1398126951)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public float AntiflickerStrength
+        {
+            get {
+                return _AntiflickerStrength;
+            }
+            set {
+                _AntiflickerStrength = value;
+            }
+        }
+        [global::HashAttribute(164222555)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public float DepthRejectionThreshold
+        {
+            get {
+                return _DepthRejectionThreshold;
+            }
+            set {
+                _DepthRejectionThreshold = value;
+            }
+        }
+        [global::HashAttribute(-717138893)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public float VarianceNeighborhoodMinSize
+        {
+            get {
+                return _VarianceNeighborhoodMinSize;
+            }
+            set {
+                _VarianceNeighborhoodMinSize = value;
+            }
+        }
+        [global::HashAttribute(1171278782)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public float DisocclusionRejectionBinaryThreshold
+        {
+            get {
+                return _DisocclusionRejectionBinaryThreshold;
+            }
+            set {
+                _DisocclusionRejectionBinaryThreshold = value;
+            }
+        }
+        /// <summary>
+        /// The bools are packed one byte apart with no padding, so a new 4-byte field placed after
+        /// them would shift every later offset.
+        /// </summary>
+        [global::HashAttribute(274996066)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public bool DrawDebugEnable
+        {
+            get {
+                return _DrawDebugEnable;
+            }
+            set {
+                _DrawDebugEnable = value;
+            }
+        }
+        [global::HashAttribute(1459464479)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 53u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public bool HistorySharpening
+        {
+            get {
+                return _HistorySharpening;
+            }
+            set {
+                _HistorySharpening = value;
+            }
+        }
+        [global::HashAttribute(210657818)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public bool FilterEnable
+        {
+            get {
+                return _FilterEnable;
+            }
+            set {
+                _FilterEnable = value;
+            }
+        }
+        [global::HashAttribute(-735977927)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 55u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public bool VarianceNeighborhoodEnable
+        {
+            get {
+                return _VarianceNeighborhoodEnable;
+            }
+            set {
+                _VarianceNeighborhoodEnable = value;
+            }
+        }
+        [global::HashAttribute(866252295)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public bool PreBlur
+        {
+            get {
+                return _PreBlur;
+            }
+            set {
+                _PreBlur = value;
+            }
+        }
+        [global::HashAttribute(1559562552)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 57u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool DisocclusionRejectionStencilIdEnable
+        {
+            get {
+                return _DisocclusionRejectionStencilIdEnable;
+            }
+            set {
+                _DisocclusionRejectionStencilIdEnable = value;
+            }
+        }
+        [global::HashAttribute(-1547069425)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 58u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public bool DisocclusionRejectionDepthEnable
+        {
+            get {
+                return _DisocclusionRejectionDepthEnable;
+            }
+            set {
+                _DisocclusionRejectionDepthEnable = value;
+            }
+        }
+        protected uint _DrawDebugMode;
+        protected uint _AaQuality;
+        protected uint _DrawDebugAccumulationCount;
+        protected float _MotionSharpeningFactor;
+        protected float _DrawDebugMaxDistance;
+        protected float _Responsiveness;
+        protected float _DisocclusionRejectionFactor;
+        protected float _VarianceNeighborhoodMaxVelocity;
+        protected float _VarianceNeighborhoodStrength;
+        protected float _AntiflickerStrength;
+        protected float _DepthRejectionThreshold;
+        protected float _VarianceNeighborhoodMinSize;
+        protected float _DisocclusionRejectionBinaryThreshold;
+        protected bool _DrawDebugEnable;
+        protected bool _HistorySharpening;
+        protected bool _FilterEnable;
+        protected bool _VarianceNeighborhoodEnable;
+        protected bool _PreBlur;
+        protected bool _DisocclusionRejectionStencilIdEnable;
+        protected bool _DisocclusionRejectionDepthEnable;
+        /// <summary>
+        /// Value equality over all twenty fields, compared through the properties. Float fields use
+        /// ==, so NaN is never equal to NaN and 0.0 equals -0.0.
+        /// </summary>
+        public override bool Equals(object obj) {
+            // Any instance of a derived type also passes this check and is compared on these
+            // fields only.
+            if (obj == null || !(obj is DynamicAoTemporalSettings)) {
+                return false;
+            }
+            DynamicAoTemporalSettings d = (DynamicAoTemporalSettings)obj;
+            return DrawDebugMode == d.DrawDebugMode && AaQuality == d.AaQuality && DrawDebugAccumulationCount == d.DrawDebugAccumulationCount && MotionSharpeningFactor == d.MotionSharpeningFactor && DrawDebugMaxDistance == d.DrawDebugMaxDistance && Responsiveness == d.Responsiveness && DisocclusionRejectionFactor == d.DisocclusionRejectionFactor && VarianceNeighborhoodMaxVelocity == d.VarianceNeighborhoodMaxVelocity && VarianceNeighborhoodStrength == d.VarianceNeighborhoodStrength && AntiflickerStrength == d.AntiflickerStrength && DepthRejectionThreshold == d.DepthRejectionThreshold && VarianceNeighborhoodMinSize == d.VarianceNeighborhoodMinSize && DisocclusionRejectionBinaryThreshold == d.DisocclusionRejectionBinaryThreshold && DrawDebugEnable == d.DrawDebugEnable && HistorySharpening == d.HistorySharpening && FilterEnable == d.FilterEnable && VarianceNeighborhoodEnable == d.VarianceNeighborhoodEnable && PreBlur == d.PreBlur && DisocclusionRejectionStencilIdEnable == d.DisocclusionRejectionStencilIdEnable && DisocclusionRejectionDepthEnable == d.DisocclusionRejectionDepthEnable;
+        }
+        /// <summary>
+        /// Mixes each field's hash in the same order as Equals, using an FNV-style 32-bit offset
+        /// basis and prime. The unchecked cast lets the multiplications wrap instead of throwing.
+        /// </summary>
+        public override int GetHashCode() {
+            // Adding a field to Equals without adding it here still gives valid hashes, but they
+            // collide more. Adding it here without adding it to Equals breaks the rule that equal
+            // objects hash equally.
+            return (((((((((((((((((((unchecked((int)2166136261u * 16777619) ^ DrawDebugMode.GetHashCode()) * 16777619 ^ AaQuality.GetHashCode()) * 16777619 ^ DrawDebugAccumulationCount.GetHashCode()) * 16777619 ^ MotionSharpeningFactor.GetHashCode()) * 16777619 ^ DrawDebugMaxDistance.GetHashCode()) * 16777619 ^ Responsiveness.GetHashCode()) * 16777619 ^ DisocclusionRejectionFactor.GetHashCode()) * 16777619 ^ VarianceNeighborhoodMaxVelocity.GetHashCode()) * 16777619 ^ VarianceNeighborhoodStrength.GetHashCode()) * 16777619 ^ AntiflickerStrength.GetHashCode()) * 16777619 ^ DepthRejectionThreshold.GetHashCode()) * 16777619 ^ VarianceNeighborhoodMinSize.GetHashCode()) * 16777619 ^ DisocclusionRejectionBinaryThreshold.GetHashCode()) * 16777619 ^ DrawDebugEnable.GetHashCode()) * 16777619 ^ HistorySharpening.GetHashCode()) * 16777619 ^ FilterEnable.GetHashCode()) * 16777619 ^ VarianceNeighborhoodEnable.GetHashCode()) * 16777619 ^ PreBlur.GetHashCode()) * 16777619 ^ DisocclusionRejectionStencilIdEnable.GetHashCode()) * 16777619 ^ DisocclusionRejectionDepthEnable.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,67 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Three 16-byte members at offsets 0, 16 and 32.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "CamerasShared")]
+    [global::GuidAttribute("898a1aa2-7214-2e95-4d6c-195fe853d85f")]
+    [global::HashAttribute(1371788750)]
+    public class DynamicCameraSineCurveData {
+        [global::HashAttribute(1695335641)]
+        [global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public DynamicCameraFloat PhaseShift
+        {
+            get {
+                return _PhaseShift;
+            }
+            set {
+                _PhaseShift = value;
+            }
+        }
+        [global::HashAttribute(289633748)]
+        [global::EbxFieldMetaAttribute((ushort)34, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public DynamicCameraFloat Frequency
+        {
+            get {
+                return _Frequency;
+            }
+            set {
+                _Frequency = value;
+            }
+        }
+        [global::HashAttribute(1693704427)]
+        [global::EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public DynamicCameraFloat Amplitude
+        {
+            get {
+                return _Amplitude;
+            }
+            set {
+                _Amplitude = value;
+            }
+        }
+        /// <summary>
+        /// Each member is initialized to a fresh instance so that GetHashCode never dereferences
+        /// null on a new object.
+        /// </summary>
+        protected DynamicCameraFloat _PhaseShift = new DynamicCameraFloat();
+        protected DynamicCameraFloat _Frequency = new DynamicCameraFloat();
+        protected DynamicCameraFloat _Amplitude = new DynamicCameraFloat();
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is DynamicCameraSineCurveData)) {
+                return false;
+            }
+            DynamicCameraSineCurveData d = (DynamicCameraSineCurveData)obj;
+            // The members are compared with ==, so the result depends on how DynamicCameraFloat
+            // defines that operator.
+            return PhaseShift == d.PhaseShift && Frequency == d.Frequency && Amplitude == d.Amplitude;
+        }
+        public override int GetHashCode() {
+            // Hash order (PhaseShift, Frequency, Amplitude) matches Equals and the declaration
+            // order, not the field indices 2, 0 and 1.
+            return ((unchecked((int)2166136261u * 16777619) ^ PhaseShift.GetHashCode()) * 16777619 ^ Frequency.GetHashCode()) * 16777619 ^ Amplitude.GetHashCode();
+        }
+    }
+}

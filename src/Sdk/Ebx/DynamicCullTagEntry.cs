@@ -1,0 +1,78 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A tag paired with a visibility flag. The tag sits at offset 24 and the bool at 28, which
+    /// implies a 4-byte tag.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("d104c433-dd5c-a4ad-d5a5-e83c518a4e5b")]
+    [global::HashAttribute(993868415)]
+    public class DynamicCullTagEntry : DataContainer {
+        protected CString __id;
+
+        /// <summary>
+        /// Initialized so that Tag is non-null on a new instance.
+        /// </summary>
+        protected CullTag _Tag = new CullTag();
+
+        protected bool _IsVisible;
+        /// <summary>
+        /// This is not written as data (transient, index -2). The getter derives a name whenever
+        /// the explicit id equals "".
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id {
+            get {
+                return GetId();
+            }
+            set {
+                __id = value;
+            }
+        }
+        [global::HashAttribute(-136437521)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CullTag Tag
+        {
+            get {
+                return _Tag;
+            }
+            set {
+                _Tag = value;
+            }
+        }
+        [global::HashAttribute(-1532746847)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 28u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool IsVisible
+        {
+            get {
+                return _IsVisible;
+            }
+            set {
+                _IsVisible = value;
+            }
+        }
+        /// <summary>
+        /// When module display is enabled, the id prefixes the module name from the class meta,
+        /// giving "TormetroBroadcastingShared.DynamicCullTagEntry"; otherwise it is the bare type name.
+        /// </summary>
+        protected virtual CString GetId() {
+            // This compares against "" through the CString-to-string conversion, so the result
+            // depends on what that conversion yields for an unset CString.
+            if ((string)__id == "") {
+                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                    global::EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    if (d != null && d.Namespace != "") {
+                        return d.Namespace + "." + GetType().Name;
+                    }
+                }
+                return GetType().Name;
+            }
+            return __id;
+        }
+    }
+}

@@ -1,0 +1,58 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Same Id fallback as other data containers; derived callbacks inherit it.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Destruction")]
+    [global::GuidAttribute("de181d2d-ea4d-51a7-f029-2cc79f6b6373")]
+    [global::HashAttribute(-347456330)]
+    public class DynamicSpawnCallbackBase : DataContainer
+    {
+        /// <summary>
+        /// Transient display-only Id; the getter derives a name when none was stored.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id
+        {
+            get
+            {
+                return GetId();
+            }
+            set
+            {
+                __id = value;
+            }
+        }
+
+        protected CString __id;
+
+        /// <summary>
+        /// With an empty id this returns the runtime type name, module-prefixed when enabled, for
+        /// example "Destruction.DefaultDynamicSpawnCallback".
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if ((string)__id == "")
+            {
+                if (global::GlobalAttributes.DisplayModuleInClassId)
+                {
+                    global::EbxClassMetaAttribute attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    if (attr != null && attr.Namespace != "")
+                    {
+                        return (CString)(attr.Namespace + "." + this.GetType().Name);
+                    }
+                }
+
+                return (CString)this.GetType().Name;
+            }
+            else
+            {
+                return __id;
+            }
+        }
+    }
+}

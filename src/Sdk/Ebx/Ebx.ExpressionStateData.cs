@@ -1,0 +1,45 @@
+using Sdk;
+namespace Sdk.Ebx;
+
+[GuidAttribute("53895c81-6d8e-6633-b75c-9348af7a54bf")]
+[EbxClassMetaAttribute(32,8,16,"Expression")]
+[TypeInfoGuidAttribute("66336d8e-5cb7-4893-af7a-54bf87a5dd48")]
+[HashAttribute(1531853130)]
+public class ExpressionStateData
+    {
+    /// <summary>
+    /// Both fields start non-null, so GetHashCode does not throw on a fresh instance.
+    /// </summary>
+    protected TypeRef _PortType = new TypeRef();
+    protected ExpressionRegister _GraphPortRegister = new ExpressionRegister();
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute(403,0)]
+    [HashAttribute(-1050043050)]
+    public TypeRef PortType { get => _PortType; set { _PortType = value; } }
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute(32,8)]
+    [HashAttribute(-682437072)]
+    public ExpressionRegister GraphPortRegister { get => _GraphPortRegister; set { _GraphPortRegister = value; } }
+    /// <summary>
+    /// Equality compares references, not values, so two equal but distinct PortType instances make
+    /// the objects unequal.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+      // A null or non-ExpressionStateData argument is never equal.
+      if (obj == null || !(obj is ExpressionStateData))
+      {
+        return false;
+      }
+      ExpressionStateData d = (ExpressionStateData)obj;
+      return
+        (object)PortType == (object)d.PortType && 
+        (object)GraphPortRegister == (object)d.GraphPortRegister;
+    }
+    public override int GetHashCode()
+    {
+      // FNV-style mixing of both fields. The result depends on the fields' own GetHashCode, so it
+      // can disagree with the reference-based Equals.
+      return (unchecked((int)2166136261u * 16777619) ^ PortType.GetHashCode()) * 16777619 ^ GraphPortRegister.GetHashCode();
+    }
+  }

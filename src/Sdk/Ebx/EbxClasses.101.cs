@@ -1,0 +1,1150 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Settings record whose class meta declares 176 bytes. Field offsets run from 32 to 194, so
+    /// the meta size does not bound the last offsets. The layout comes only from the attributes, so
+    /// moving a field's offset or type code changes what bytes it maps to.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "Render")]
+    [global::GuidAttribute("2a306ef4-0cf9-2678-6f53-f2ddd20cdf9c")]
+    [global::HashAttribute(169166947)]
+    public class MeshStreamingSettings : SystemSettings {
+        protected CString _DumpInstanceListFileName;
+        protected CString _DumpLoadedListFileName;
+        protected uint _PoolMaxAllocCount;
+        protected float _DistanceMin;
+        protected float _CpuPoolSizeScale;
+        protected uint _DefragSearchLimit;
+        protected uint _SweepablePageAllocationLimit;
+        protected uint _SweepableReservedPages;
+        protected uint _NumOfFramesToSplitMeshStreamWorkLoad;
+        protected uint _ListViewPageIndex;
+        protected int _ForceValrono;
+        protected uint _SweepableMinPages;
+        protected uint _DefragJobCount;
+        protected uint _SweepablePageSize;
+        protected uint _ReservedDistancedInstanceCount;
+        protected uint _AsyncMemoryPoolUploadPoolBufferMinCount;
+        protected uint _SweepableVirtualPoolMaxDelayedOperations;
+        protected int _SweepableDirectAllocationAlignmentWasteThreshold;
+        protected uint _ReservedPositionedInstanceCount;
+        protected uint _PoolSize;
+        protected uint _SweepableVirtualPoolExtendVirtualSize;
+        protected uint _PoolHeadroomSize;
+        protected uint _ListViewSortOrder;
+        protected uint _MaxUnloadCountPerFrame;
+        protected uint _DefragTransferLimit;
+        protected uint _SweepablePageAlign;
+        protected uint _MaxPendingLoadCount;
+        protected QualityLevel _FreeStreamingQuality;
+        protected uint _AsyncMemoryPoolUploadPoolBufferSize;
+        protected uint _SweepableVirtualPoolInitialVirtualSize;
+        protected bool _CpuPoolEnabled;
+        protected bool _DumpLoadedList;
+        protected bool _Enable;
+        protected bool _PrioritizeVisibleLoadsEnable;
+        protected bool _PrioritizeNearestPointEnable;
+        protected bool _PrioritySpuJobEnable;
+        protected bool _UpdateJobEnable;
+        protected bool _DumpPoolAllocations;
+        protected bool _SweepableUseVirtualPool;
+        protected bool _DrawStatsEnable;
+        protected bool _PrioritizeVisibleMeshesFirstEnable;
+        protected bool _DxImmutableUsageEnable;
+        protected bool _DumpInstanceList;
+        protected bool _DefragTransfersEnable;
+        protected bool _AsyncCreatesEnable;
+        protected bool _UpdateEnable;
+        protected bool _OverridePoolSizes;
+        protected bool _DrawNonStreamedListEnable;
+        protected bool _InstantUnloadingEnable;
+        protected bool _UseAsyncMemoryPool;
+        protected bool _SweepableVirtualPoolCanDelayAllocations;
+        protected bool _DrawMeshListEnable;
+        protected bool _DrawMissingListEnable;
+        protected bool _UseInputAssemblyAsSRV;
+        protected bool _DrawInstanceBoxesEnable;
+        protected bool _PriorityJobEnable;
+        protected bool _DrawLoadingListEnable;
+        protected bool _DrawPriorityListEnable;
+        protected bool _HighestPriorityEnable;
+        protected bool _UseSweepablePool;
+        protected bool _EnableStreamCleanupOnStaticMeshes;
+        protected bool _PrioritizeTexturesEnable;
+        protected bool _DefragEnable;
+        protected bool _PrioritizeVisibleLodsFirstEnable;
+        protected bool _TraceMeshInstanceCounts;
+        /// <summary>
+        /// The two CString fields sit at offsets 32 and 40, 8 bytes apart, with type code 115. The
+        /// numeric fields start at 48.
+        /// </summary>
+        [global::HashAttribute(-937997510)]
+        [global::EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(43)]
+        public CString DumpInstanceListFileName
+        {
+            get
+            {
+                return this._DumpInstanceListFileName;
+            }
+            set
+            {
+                this._DumpInstanceListFileName = value;
+            }
+        }
+        [global::HashAttribute(-838534716)]
+        [global::EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(41)]
+        public CString DumpLoadedListFileName
+        {
+            get
+            {
+                return this._DumpLoadedListFileName;
+            }
+            set
+            {
+                this._DumpLoadedListFileName = value;
+            }
+        }
+        /// <summary>
+        /// From here, 4-byte fields are packed every 4 bytes from offset 48 to 156. Each offset
+        /// must stay unique and 4 apart, or reads would overlap a neighbouring field.
+        /// </summary>
+        [global::HashAttribute(-282529108)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public uint PoolMaxAllocCount
+        {
+            get
+            {
+                return this._PoolMaxAllocCount;
+            }
+            set
+            {
+                this._PoolMaxAllocCount = value;
+            }
+        }
+        [global::HashAttribute(-682883058)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 52u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(29)]
+        public float DistanceMin
+        {
+            get
+            {
+                return this._DistanceMin;
+            }
+            set
+            {
+                this._DistanceMin = value;
+            }
+        }
+        [global::HashAttribute(-1465315108)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public float CpuPoolSizeScale
+        {
+            get
+            {
+                return this._CpuPoolSizeScale;
+            }
+            set
+            {
+                this._CpuPoolSizeScale = value;
+            }
+        }
+        [global::HashAttribute(1974186333)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 60u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public uint DefragSearchLimit
+        {
+            get
+            {
+                return this._DefragSearchLimit;
+            }
+            set
+            {
+                this._DefragSearchLimit = value;
+            }
+        }
+        [global::HashAttribute(-1807279305)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 64u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(52)]
+        public uint SweepablePageAllocationLimit
+        {
+            get
+            {
+                return this._SweepablePageAllocationLimit;
+            }
+            set
+            {
+                this._SweepablePageAllocationLimit = value;
+            }
+        }
+        [global::HashAttribute(-292261895)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 68u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(51)]
+        public uint SweepableReservedPages
+        {
+            get
+            {
+                return this._SweepableReservedPages;
+            }
+            set
+            {
+                this._SweepableReservedPages = value;
+            }
+        }
+        [global::HashAttribute(714703546)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 72u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(64)]
+        public uint NumOfFramesToSplitMeshStreamWorkLoad
+        {
+            get
+            {
+                return this._NumOfFramesToSplitMeshStreamWorkLoad;
+            }
+            set
+            {
+                this._NumOfFramesToSplitMeshStreamWorkLoad = value;
+            }
+        }
+        [global::HashAttribute(-415588611)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 76u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(37)]
+        public uint ListViewPageIndex
+        {
+            get
+            {
+                return this._ListViewPageIndex;
+            }
+            set
+            {
+                this._ListViewPageIndex = value;
+            }
+        }
+        /// <summary>
+        /// Signed, with type code 16627, unlike the unsigned neighbours that use 16643. Changing
+        /// the C# type without the type code would misread the stored bytes.
+        /// </summary>
+        [global::HashAttribute(1351910396)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public int ForceValrono
+        {
+            get
+            {
+                return this._ForceValrono;
+            }
+            set
+            {
+                this._ForceValrono = value;
+            }
+        }
+        [global::HashAttribute(-665605854)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 84u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(50)]
+        public uint SweepableMinPages
+        {
+            get
+            {
+                return this._SweepableMinPages;
+            }
+            set
+            {
+                this._SweepableMinPages = value;
+            }
+        }
+        [global::HashAttribute(-704897855)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 88u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(20)]
+        public uint DefragJobCount
+        {
+            get
+            {
+                return this._DefragJobCount;
+            }
+            set
+            {
+                this._DefragJobCount = value;
+            }
+        }
+        [global::HashAttribute(659216442)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 92u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(48)]
+        public uint SweepablePageSize
+        {
+            get
+            {
+                return this._SweepablePageSize;
+            }
+            set
+            {
+                this._SweepablePageSize = value;
+            }
+        }
+        [global::HashAttribute(-688512260)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 96u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(46)]
+        public uint ReservedDistancedInstanceCount
+        {
+            get
+            {
+                return this._ReservedDistancedInstanceCount;
+            }
+            set
+            {
+                this._ReservedDistancedInstanceCount = value;
+            }
+        }
+        [global::HashAttribute(1603283846)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 100u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(60)]
+        public uint AsyncMemoryPoolUploadPoolBufferMinCount
+        {
+            get
+            {
+                return this._AsyncMemoryPoolUploadPoolBufferMinCount;
+            }
+            set
+            {
+                this._AsyncMemoryPoolUploadPoolBufferMinCount = value;
+            }
+        }
+        [global::HashAttribute(1094126301)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 104u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(57)]
+        public uint SweepableVirtualPoolMaxDelayedOperations
+        {
+            get
+            {
+                return this._SweepableVirtualPoolMaxDelayedOperations;
+            }
+            set
+            {
+                this._SweepableVirtualPoolMaxDelayedOperations = value;
+            }
+        }
+        [global::HashAttribute(1643765118)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 108u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(53)]
+        public int SweepableDirectAllocationAlignmentWasteThreshold
+        {
+            get
+            {
+                return this._SweepableDirectAllocationAlignmentWasteThreshold;
+            }
+            set
+            {
+                this._SweepableDirectAllocationAlignmentWasteThreshold = value;
+            }
+        }
+        [global::HashAttribute(-343514210)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 112u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(45)]
+        public uint ReservedPositionedInstanceCount
+        {
+            get
+            {
+                return this._ReservedPositionedInstanceCount;
+            }
+            set
+            {
+                this._ReservedPositionedInstanceCount = value;
+            }
+        }
+        [global::HashAttribute(-1955863973)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 116u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public uint PoolSize
+        {
+            get
+            {
+                return this._PoolSize;
+            }
+            set
+            {
+                this._PoolSize = value;
+            }
+        }
+        [global::HashAttribute(729106135)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 120u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(56)]
+        public uint SweepableVirtualPoolExtendVirtualSize
+        {
+            get
+            {
+                return this._SweepableVirtualPoolExtendVirtualSize;
+            }
+            set
+            {
+                this._SweepableVirtualPoolExtendVirtualSize = value;
+            }
+        }
+        [global::HashAttribute(1868813234)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 124u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public uint PoolHeadroomSize
+        {
+            get
+            {
+                return this._PoolHeadroomSize;
+            }
+            set
+            {
+                this._PoolHeadroomSize = value;
+            }
+        }
+        [global::HashAttribute(-1513039696)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 128u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(38)]
+        public uint ListViewSortOrder
+        {
+            get
+            {
+                return this._ListViewSortOrder;
+            }
+            set
+            {
+                this._ListViewSortOrder = value;
+            }
+        }
+        [global::HashAttribute(-1664818953)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 132u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public uint MaxUnloadCountPerFrame
+        {
+            get
+            {
+                return this._MaxUnloadCountPerFrame;
+            }
+            set
+            {
+                this._MaxUnloadCountPerFrame = value;
+            }
+        }
+        [global::HashAttribute(-1419322702)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 136u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public uint DefragTransferLimit
+        {
+            get
+            {
+                return this._DefragTransferLimit;
+            }
+            set
+            {
+                this._DefragTransferLimit = value;
+            }
+        }
+        [global::HashAttribute(1394147163)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 140u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(49)]
+        public uint SweepablePageAlign
+        {
+            get
+            {
+                return this._SweepablePageAlign;
+            }
+            set
+            {
+                this._SweepablePageAlign = value;
+            }
+        }
+        [global::HashAttribute(453346552)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 144u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(22)]
+        public uint MaxPendingLoadCount
+        {
+            get
+            {
+                return this._MaxPendingLoadCount;
+            }
+            set
+            {
+                this._MaxPendingLoadCount = value;
+            }
+        }
+        /// <summary>
+        /// The enum value takes the 4-byte slot at offset 148, with its own type code 16517.
+        /// </summary>
+        [global::HashAttribute(1046114573)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 148u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(63)]
+        public QualityLevel FreeStreamingQuality
+        {
+            get
+            {
+                return this._FreeStreamingQuality;
+            }
+            set
+            {
+                this._FreeStreamingQuality = value;
+            }
+        }
+        [global::HashAttribute(-558767262)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 152u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(61)]
+        public uint AsyncMemoryPoolUploadPoolBufferSize
+        {
+            get
+            {
+                return this._AsyncMemoryPoolUploadPoolBufferSize;
+            }
+            set
+            {
+                this._AsyncMemoryPoolUploadPoolBufferSize = value;
+            }
+        }
+        [global::HashAttribute(1468283353)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 156u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(55)]
+        public uint SweepableVirtualPoolInitialVirtualSize
+        {
+            get
+            {
+                return this._SweepableVirtualPoolInitialVirtualSize;
+            }
+            set
+            {
+                this._SweepableVirtualPoolInitialVirtualSize = value;
+            }
+        }
+        /// <summary>
+        /// The bools are packed one byte each, from offset 160 to 194, with type code 16547.
+        /// Declaration order here is offset order, not field index order; the field index is what
+        /// orders them, for example Enable has index 1.
+        /// </summary>
+        [global::HashAttribute(-1426869198)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 160u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public bool CpuPoolEnabled
+        {
+            get
+            {
+                return this._CpuPoolEnabled;
+            }
+            set
+            {
+                this._CpuPoolEnabled = value;
+            }
+        }
+        [global::HashAttribute(-701279436)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 161u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(40)]
+        public bool DumpLoadedList
+        {
+            get
+            {
+                return this._DumpLoadedList;
+            }
+            set
+            {
+                this._DumpLoadedList = value;
+            }
+        }
+        /// <summary>
+        /// Field index 1 is the lowest in this class, while byte offsets follow a different order
+        /// than field indices.
+        /// </summary>
+        [global::HashAttribute(1801454726)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 162u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool Enable
+        {
+            get
+            {
+                return this._Enable;
+            }
+            set
+            {
+                this._Enable = value;
+            }
+        }
+        [global::HashAttribute(1660765892)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 163u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(25)]
+        public bool PrioritizeVisibleLoadsEnable
+        {
+            get
+            {
+                return this._PrioritizeVisibleLoadsEnable;
+            }
+            set
+            {
+                this._PrioritizeVisibleLoadsEnable = value;
+            }
+        }
+        [global::HashAttribute(-2071255753)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 164u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(28)]
+        public bool PrioritizeNearestPointEnable
+        {
+            get
+            {
+                return this._PrioritizeNearestPointEnable;
+            }
+            set
+            {
+                this._PrioritizeNearestPointEnable = value;
+            }
+        }
+        [global::HashAttribute(-490660791)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 165u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public bool PrioritySpuJobEnable
+        {
+            get
+            {
+                return this._PrioritySpuJobEnable;
+            }
+            set
+            {
+                this._PrioritySpuJobEnable = value;
+            }
+        }
+        [global::HashAttribute(1361071853)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 166u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool UpdateJobEnable
+        {
+            get
+            {
+                return this._UpdateJobEnable;
+            }
+            set
+            {
+                this._UpdateJobEnable = value;
+            }
+        }
+        [global::HashAttribute(839080358)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 167u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(44)]
+        public bool DumpPoolAllocations
+        {
+            get
+            {
+                return this._DumpPoolAllocations;
+            }
+            set
+            {
+                this._DumpPoolAllocations = value;
+            }
+        }
+        [global::HashAttribute(-1372626625)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 168u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(54)]
+        public bool SweepableUseVirtualPool
+        {
+            get
+            {
+                return this._SweepableUseVirtualPool;
+            }
+            set
+            {
+                this._SweepableUseVirtualPool = value;
+            }
+        }
+        [global::HashAttribute(990095774)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 169u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(31)]
+        public bool DrawStatsEnable
+        {
+            get
+            {
+                return this._DrawStatsEnable;
+            }
+            set
+            {
+                this._DrawStatsEnable = value;
+            }
+        }
+        [global::HashAttribute(1763427779)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 170u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(23)]
+        public bool PrioritizeVisibleMeshesFirstEnable
+        {
+            get
+            {
+                return this._PrioritizeVisibleMeshesFirstEnable;
+            }
+            set
+            {
+                this._PrioritizeVisibleMeshesFirstEnable = value;
+            }
+        }
+        [global::HashAttribute(-82872626)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 171u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public bool DxImmutableUsageEnable
+        {
+            get
+            {
+                return this._DxImmutableUsageEnable;
+            }
+            set
+            {
+                this._DxImmutableUsageEnable = value;
+            }
+        }
+        [global::HashAttribute(810928603)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 172u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(42)]
+        public bool DumpInstanceList
+        {
+            get
+            {
+                return this._DumpInstanceList;
+            }
+            set
+            {
+                this._DumpInstanceList = value;
+            }
+        }
+        [global::HashAttribute(-721796052)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 173u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public bool DefragTransfersEnable
+        {
+            get
+            {
+                return this._DefragTransfersEnable;
+            }
+            set
+            {
+                this._DefragTransfersEnable = value;
+            }
+        }
+        [global::HashAttribute(-135211886)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 174u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public bool AsyncCreatesEnable
+        {
+            get
+            {
+                return this._AsyncCreatesEnable;
+            }
+            set
+            {
+                this._AsyncCreatesEnable = value;
+            }
+        }
+        [global::HashAttribute(816769052)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 175u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public bool UpdateEnable
+        {
+            get
+            {
+                return this._UpdateEnable;
+            }
+            set
+            {
+                this._UpdateEnable = value;
+            }
+        }
+        [global::HashAttribute(92303933)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 176u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public bool OverridePoolSizes
+        {
+            get
+            {
+                return this._OverridePoolSizes;
+            }
+            set
+            {
+                this._OverridePoolSizes = value;
+            }
+        }
+        [global::HashAttribute(425269302)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 177u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(36)]
+        public bool DrawNonStreamedListEnable
+        {
+            get
+            {
+                return this._DrawNonStreamedListEnable;
+            }
+            set
+            {
+                this._DrawNonStreamedListEnable = value;
+            }
+        }
+        [global::HashAttribute(1852465747)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 178u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool InstantUnloadingEnable
+        {
+            get
+            {
+                return this._InstantUnloadingEnable;
+            }
+            set
+            {
+                this._InstantUnloadingEnable = value;
+            }
+        }
+        [global::HashAttribute(-576516321)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 179u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(59)]
+        public bool UseAsyncMemoryPool
+        {
+            get
+            {
+                return this._UseAsyncMemoryPool;
+            }
+            set
+            {
+                this._UseAsyncMemoryPool = value;
+            }
+        }
+        [global::HashAttribute(-1892150906)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 180u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(58)]
+        public bool SweepableVirtualPoolCanDelayAllocations
+        {
+            get
+            {
+                return this._SweepableVirtualPoolCanDelayAllocations;
+            }
+            set
+            {
+                this._SweepableVirtualPoolCanDelayAllocations = value;
+            }
+        }
+        [global::HashAttribute(-1520077680)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 181u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(35)]
+        public bool DrawMeshListEnable
+        {
+            get
+            {
+                return this._DrawMeshListEnable;
+            }
+            set
+            {
+                this._DrawMeshListEnable = value;
+            }
+        }
+        [global::HashAttribute(556246849)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 182u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(32)]
+        public bool DrawMissingListEnable
+        {
+            get
+            {
+                return this._DrawMissingListEnable;
+            }
+            set
+            {
+                this._DrawMissingListEnable = value;
+            }
+        }
+        [global::HashAttribute(-912520895)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 183u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(62)]
+        public bool UseInputAssemblyAsSRV
+        {
+            get
+            {
+                return this._UseInputAssemblyAsSRV;
+            }
+            set
+            {
+                this._UseInputAssemblyAsSRV = value;
+            }
+        }
+        [global::HashAttribute(1322206075)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 184u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(30)]
+        public bool DrawInstanceBoxesEnable
+        {
+            get
+            {
+                return this._DrawInstanceBoxesEnable;
+            }
+            set
+            {
+                this._DrawInstanceBoxesEnable = value;
+            }
+        }
+        [global::HashAttribute(1560645617)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 185u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public bool PriorityJobEnable
+        {
+            get
+            {
+                return this._PriorityJobEnable;
+            }
+            set
+            {
+                this._PriorityJobEnable = value;
+            }
+        }
+        [global::HashAttribute(-1907847051)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 186u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(34)]
+        public bool DrawLoadingListEnable
+        {
+            get
+            {
+                return this._DrawLoadingListEnable;
+            }
+            set
+            {
+                this._DrawLoadingListEnable = value;
+            }
+        }
+        [global::HashAttribute(2138764588)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 187u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(33)]
+        public bool DrawPriorityListEnable
+        {
+            get
+            {
+                return this._DrawPriorityListEnable;
+            }
+            set
+            {
+                this._DrawPriorityListEnable = value;
+            }
+        }
+        [global::HashAttribute(1587193743)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 188u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(27)]
+        public bool HighestPriorityEnable
+        {
+            get
+            {
+                return this._HighestPriorityEnable;
+            }
+            set
+            {
+                this._HighestPriorityEnable = value;
+            }
+        }
+        [global::HashAttribute(-306386729)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 189u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(47)]
+        public bool UseSweepablePool
+        {
+            get
+            {
+                return this._UseSweepablePool;
+            }
+            set
+            {
+                this._UseSweepablePool = value;
+            }
+        }
+        [global::HashAttribute(-344655215)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 190u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(65)]
+        public bool EnableStreamCleanupOnStaticMeshes
+        {
+            get
+            {
+                return this._EnableStreamCleanupOnStaticMeshes;
+            }
+            set
+            {
+                this._EnableStreamCleanupOnStaticMeshes = value;
+            }
+        }
+        [global::HashAttribute(-75762709)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 191u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(26)]
+        public bool PrioritizeTexturesEnable
+        {
+            get
+            {
+                return this._PrioritizeTexturesEnable;
+            }
+            set
+            {
+                this._PrioritizeTexturesEnable = value;
+            }
+        }
+        [global::HashAttribute(78392889)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 192u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public bool DefragEnable
+        {
+            get
+            {
+                return this._DefragEnable;
+            }
+            set
+            {
+                this._DefragEnable = value;
+            }
+        }
+        [global::HashAttribute(105877417)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 193u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(24)]
+        public bool PrioritizeVisibleLodsFirstEnable
+        {
+            get
+            {
+                return this._PrioritizeVisibleLodsFirstEnable;
+            }
+            set
+            {
+                this._PrioritizeVisibleLodsFirstEnable = value;
+            }
+        }
+        [global::HashAttribute(-469236646)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 194u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(39)]
+        public bool TraceMeshInstanceCounts
+        {
+            get
+            {
+                return this._TraceMeshInstanceCounts;
+            }
+            set
+            {
+                this._TraceMeshInstanceCounts = value;
+            }
+        }
+    }
+    /// <summary>
+    /// Value record for one draw range of a mesh. The class meta declares a 16-byte size, which the
+    /// four 4-byte fields fill exactly at offsets 0, 4, 8 and 12. A new field must extend that size
+    /// and layout or it will not be read or written.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "WorldRender")]
+    [global::GuidAttribute("ffea733f-a87e-f90d-b2a7-5e1d20d7c75f")]
+    [global::HashAttribute(-1863182520)]
+    public class MeshSubsetData {
+        protected uint _indexCountPerInstance;
+        protected uint _startIndexLocation;
+        protected uint _baseVertexLocation;
+        protected int _flags;
+        /// <summary>
+        /// Offset 0 and field index 0. The offset is the byte position in the record, and the index
+        /// is the field's declared order; both must stay in step with the binary layout.
+        /// </summary>
+        [global::HashAttribute(583588614)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public uint indexCountPerInstance
+        {
+            get
+            {
+                return this._indexCountPerInstance;
+            }
+            set
+            {
+                this._indexCountPerInstance = value;
+            }
+        }
+        [global::HashAttribute(491756688)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint startIndexLocation
+        {
+            get
+            {
+                return this._startIndexLocation;
+            }
+            set
+            {
+                this._startIndexLocation = value;
+            }
+        }
+        [global::HashAttribute(-756432643)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public uint baseVertexLocation
+        {
+            get
+            {
+                return this._baseVertexLocation;
+            }
+            set
+            {
+                this._baseVertexLocation = value;
+            }
+        }
+        /// <summary>
+        /// Signed 32-bit at offset 12, the last 4 bytes of the 16-byte record. The type code 16627
+        /// matches the other int fields, while uint fields carry 16643.
+        /// </summary>
+        [global::HashAttribute(-815603312)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 12u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public int flags
+        {
+            get
+            {
+                return this._flags;
+            }
+            set
+            {
+                this._flags = value;
+            }
+        }
+        public override bool Equals(object obj)
+        {
+            // A null or a different type is never equal. Because "is" also accepts subclasses, a
+            // derived instance with the same four values compares equal to a base one.
+            if (obj == null || !(obj is MeshSubsetData))
+            {
+                return false;
+            }
+            Sdk.Ebx.MeshSubsetData lhs = (Sdk.Ebx.MeshSubsetData)obj;
+            // Equality is by value over all four fields. Records are compared field by field, so
+            // two subsets describing the same index range and flags count as the same.
+            return this.indexCountPerInstance == lhs.indexCountPerInstance && this.startIndexLocation == lhs.startIndexLocation && this.baseVertexLocation == lhs.baseVertexLocation && this.flags == lhs.flags;
+        }
+        public override int GetHashCode()
+        {
+            // FNV-1a style mix: seed -2128831035 (2166136261 as unsigned) times prime 16777619,
+            // then each field is XORed in and multiplied again. The unchecked context lets the
+            // products wrap instead of throwing. The fields and their order match Equals, so equal
+            // subsets always hash equally; adding a field to one means adding it to the other.
+            return (((unchecked(-2128831035 * 16777619) ^ this.indexCountPerInstance.GetHashCode()) * 16777619 ^ this.startIndexLocation.GetHashCode()) * 16777619 ^ this.baseVertexLocation.GetHashCode()) * 16777619 ^ this.flags.GetHashCode();
+        }
+    }
+    /// <summary>
+    /// Empty subtype that adds no fields. The class meta still declares its own 16-byte size on top
+    /// of Asset.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "RenderBase")]
+    [global::GuidAttribute("a93a5851-f5c7-da38-b2d7-5b51b0af41cb")]
+    [global::HashAttribute(1724151897)]
+    public class MeshVariationBaseAsset : Asset {
+    }
+    /// <summary>
+    /// The declared size of 24 bytes is less than NameHash's offset of 32, so the size figure is
+    /// not an end offset for this layout.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Render")]
+    [global::GuidAttribute("72124333-af6a-e109-7ae9-876bc0828bff")]
+    [global::HashAttribute(-1825432056)]
+    public class MeshVariationAsset : MeshVariationBaseAsset {
+        /// <summary>
+        /// The stored value is kept as written. This class never computes it from a name, so
+        /// whoever sets it must supply the hash.
+        /// </summary>
+        protected uint _NameHash;
+        /// <summary>
+        /// Field index 1 suggests index 0 belongs to the base asset's fields.
+        /// </summary>
+        [global::HashAttribute(2129673415)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 32u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint NameHash
+        {
+            get
+            {
+                return this._NameHash;
+            }
+            set
+            {
+                this._NameHash = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,1053 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)144, "Rime")]
+	[global::GuidAttribute("a17ade0b-859b-bc63-2b12-0a4fc37b1687")]
+	[global::HashAttribute(-507153192)]
+	public class RimeScreenImplDynamicState
+	{
+		[global::HashAttribute(-34316162)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public LinearTransform Transform
+		{
+			get
+			{
+				return _Transform;
+			}
+			set
+			{
+				_Transform = value;
+			}
+		}
+
+		/// <summary>
+		/// A Vec4 color filter that, going by its name, is expressed in linear space.
+		/// </summary>
+		[global::HashAttribute(897624703)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public Vec4 ColorFilterLinear
+		{
+			get
+			{
+				return _ColorFilterLinear;
+			}
+			set
+			{
+				_ColorFilterLinear = value;
+			}
+		}
+
+		/// <summary>
+		/// A variable-length float list, and the only member that can be empty. It starts out as an
+		/// empty list rather than null.
+		/// </summary>
+		[global::HashAttribute(668265146)]
+		[global::EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16691)]
+		[global::FieldIndexAttribute(19)]
+		public List<float> FullScreenSafeArea
+		{
+			get
+			{
+				return _FullScreenSafeArea;
+			}
+			set
+			{
+				_FullScreenSafeArea = value;
+			}
+		}
+
+		[global::HashAttribute(-1665470229)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 88u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(18)]
+		public Vec2 SplitScreenMargin
+		{
+			get
+			{
+				return _SplitScreenMargin;
+			}
+			set
+			{
+				_SplitScreenMargin = value;
+			}
+		}
+
+		[global::HashAttribute(-9372394)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public Vec2 RootWidgetSize
+		{
+			get
+			{
+				return _RootWidgetSize;
+			}
+			set
+			{
+				_RootWidgetSize = value;
+			}
+		}
+
+		[global::HashAttribute(-2057636827)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 104u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(17)]
+		public Vec2 ViewTypeOffsets
+		{
+			get
+			{
+				return _ViewTypeOffsets;
+			}
+			set
+			{
+				_ViewTypeOffsets = value;
+			}
+		}
+
+		[global::HashAttribute(362960627)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float GlobalFadeValue
+		{
+			get
+			{
+				return _GlobalFadeValue;
+			}
+			set
+			{
+				_GlobalFadeValue = value;
+			}
+		}
+
+		/// <summary>
+		/// The serialization metadata gives this field its own index and slot, like any other
+		/// member, so it takes part in equality and hashing.
+		/// </summary>
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 116u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(21)]
+		public uint FieldFlagChanged0
+		{
+			get
+			{
+				return _FieldFlagChanged0;
+			}
+			set
+			{
+				_FieldFlagChanged0 = value;
+			}
+		}
+
+		[global::HashAttribute(1235997583)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public float Scale
+		{
+			get
+			{
+				return _Scale;
+			}
+			set
+			{
+				_Scale = value;
+			}
+		}
+
+		/// <summary>
+		/// Signed, so negative update orders are allowed.
+		/// </summary>
+		[global::HashAttribute(-1395026772)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 124u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public int UpdateOrder
+		{
+			get
+			{
+				return _UpdateOrder;
+			}
+			set
+			{
+				_UpdateOrder = value;
+			}
+		}
+
+		[global::HashAttribute(-1474787905)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 128u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public uint ScreenIndex
+		{
+			get
+			{
+				return _ScreenIndex;
+			}
+			set
+			{
+				_ScreenIndex = value;
+			}
+		}
+
+		[global::HashAttribute(1957764133)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 132u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(16)]
+		public ViewDefinitionType ViewType
+		{
+			get
+			{
+				return _ViewType;
+			}
+			set
+			{
+				_ViewType = value;
+			}
+		}
+
+		[global::HashAttribute(2021415484)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 136u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public uint RenderTargetTriggerCount
+		{
+			get
+			{
+				return _RenderTargetTriggerCount;
+			}
+			set
+			{
+				_RenderTargetTriggerCount = value;
+			}
+		}
+
+		[global::HashAttribute(1930455665)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 140u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool RenderTargetOnTrigger
+		{
+			get
+			{
+				return _RenderTargetOnTrigger;
+			}
+			set
+			{
+				_RenderTargetOnTrigger = value;
+			}
+		}
+
+		[global::HashAttribute(-1637252446)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 141u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public bool ClearRenderTarget
+		{
+			get
+			{
+				return _ClearRenderTarget;
+			}
+			set
+			{
+				_ClearRenderTarget = value;
+			}
+		}
+
+		[global::HashAttribute(1219043105)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 142u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public bool EnableDepthCulling
+		{
+			get
+			{
+				return _EnableDepthCulling;
+			}
+			set
+			{
+				_EnableDepthCulling = value;
+			}
+		}
+
+		[global::HashAttribute(-1377775483)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 143u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public bool Enabled
+		{
+			get
+			{
+				return _Enabled;
+			}
+			set
+			{
+				_Enabled = value;
+			}
+		}
+
+		[global::HashAttribute(3909559)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 144u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public bool Visible
+		{
+			get
+			{
+				return _Visible;
+			}
+			set
+			{
+				_Visible = value;
+			}
+		}
+
+		/// <summary>
+		/// Stored as a byte, not as a bool.
+		/// </summary>
+		[global::HashAttribute(1913688855)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 145u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(20)]
+		public byte FieldFlagTeleported0
+		{
+			get
+			{
+				return _FieldFlagTeleported0;
+			}
+			set
+			{
+				_FieldFlagTeleported0 = value;
+			}
+		}
+
+		[global::HashAttribute(733744528)]
+		[global::EbxFieldMetaAttribute((ushort)34, 148u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public TransformSpaceHandle ProjectionTransformSpace
+		{
+			get
+			{
+				return _ProjectionTransformSpace;
+			}
+			set
+			{
+				_ProjectionTransformSpace = value;
+			}
+		}
+
+		[global::HashAttribute(1090757012)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 160u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public ViewportRect PlayerViewportRect
+		{
+			get
+			{
+				return _PlayerViewportRect;
+			}
+			set
+			{
+				_PlayerViewportRect = value;
+			}
+		}
+
+		[global::HashAttribute(568467056)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 168u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public ViewportRect ViewportRect
+		{
+			get
+			{
+				return _ViewportRect;
+			}
+			set
+			{
+				_ViewportRect = value;
+			}
+		}
+
+		/// <summary>
+		/// Reference members start as fresh instances, so a new state never holds null unless a
+		/// setter assigns it. GetHashCode depends on that.
+		/// </summary>
+		protected LinearTransform _Transform = new LinearTransform();
+		protected Vec4 _ColorFilterLinear = new Vec4();
+		protected List<float> _FullScreenSafeArea = new List<float>();
+		protected Vec2 _SplitScreenMargin = new Vec2();
+		protected Vec2 _RootWidgetSize = new Vec2();
+		protected Vec2 _ViewTypeOffsets = new Vec2();
+		protected float _GlobalFadeValue;
+		protected uint _FieldFlagChanged0;
+		protected float _Scale;
+		protected int _UpdateOrder;
+		protected uint _ScreenIndex;
+		protected ViewDefinitionType _ViewType;
+		protected uint _RenderTargetTriggerCount;
+		protected bool _RenderTargetOnTrigger;
+		protected bool _ClearRenderTarget;
+		protected bool _EnableDepthCulling;
+		protected bool _Enabled;
+		protected bool _Visible;
+		protected byte _FieldFlagTeleported0;
+		protected TransformSpaceHandle _ProjectionTransformSpace = new TransformSpaceHandle();
+		protected ViewportRect _PlayerViewportRect = new ViewportRect();
+		protected ViewportRect _ViewportRect = new ViewportRect();
+
+		public override bool Equals(object obj)
+		{
+			// Because of the is-test, an instance of a derived type can compare equal to a base
+			// instance. The null check is already covered by the is-test.
+			if (obj == null || !(obj is RimeScreenImplDynamicState))
+			{
+				return false;
+			}
+			RimeScreenImplDynamicState rimeScreenImplDynamicState = (RimeScreenImplDynamicState)obj;
+			// Reference-typed members in this group are compared by reference through the object
+			// casts. Two states hold equal members only when they share the same instances, or
+			// both hold null. For a value type, each side is boxed separately before the
+			// comparison.
+			if ((object)Transform != (object)rimeScreenImplDynamicState.Transform || (object)ColorFilterLinear != (object)rimeScreenImplDynamicState.ColorFilterLinear || (object)FullScreenSafeArea != (object)rimeScreenImplDynamicState.FullScreenSafeArea || (object)SplitScreenMargin != (object)rimeScreenImplDynamicState.SplitScreenMargin || (object)RootWidgetSize != (object)rimeScreenImplDynamicState.RootWidgetSize || (object)ViewTypeOffsets != (object)rimeScreenImplDynamicState.ViewTypeOffsets)
+			{
+				return false;
+			}
+			// Value fields are compared with the built-in operators. A NaN in GlobalFadeValue or
+			// Scale never equals itself, so a state holding NaN is never equal to any state,
+			// including itself.
+			if (GlobalFadeValue != rimeScreenImplDynamicState.GlobalFadeValue || FieldFlagChanged0 != rimeScreenImplDynamicState.FieldFlagChanged0 || Scale != rimeScreenImplDynamicState.Scale || UpdateOrder != rimeScreenImplDynamicState.UpdateOrder || ScreenIndex != rimeScreenImplDynamicState.ScreenIndex || ViewType != rimeScreenImplDynamicState.ViewType || RenderTargetTriggerCount != rimeScreenImplDynamicState.RenderTargetTriggerCount || RenderTargetOnTrigger != rimeScreenImplDynamicState.RenderTargetOnTrigger || ClearRenderTarget != rimeScreenImplDynamicState.ClearRenderTarget || EnableDepthCulling != rimeScreenImplDynamicState.EnableDepthCulling || Enabled != rimeScreenImplDynamicState.Enabled || Visible != rimeScreenImplDynamicState.Visible || FieldFlagTeleported0 != rimeScreenImplDynamicState.FieldFlagTeleported0 || (object)ProjectionTransformSpace != (object)rimeScreenImplDynamicState.ProjectionTransformSpace || (object)PlayerViewportRect != (object)rimeScreenImplDynamicState.PlayerViewportRect || (object)ViewportRect != (object)rimeScreenImplDynamicState.ViewportRect)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			// Hashing starts from 2166136261 and multiplies by 16777619 before each XOR. The first
+			// step gives unchecked((int)2166136261u) = -2128831035, and the multiply wraps
+			// silently. Reordering these lines changes every hash, so keep them in the same order
+			// as the comparisons in Equals.
+			int num = unchecked((int)2166136261u);
+			num = unchecked((num * 16777619) ^ Transform.GetHashCode());
+			num = unchecked((num * 16777619) ^ ColorFilterLinear.GetHashCode());
+			// The list is hashed by its reference, not its contents. Two lists holding the same
+			// floats give different hashes. A null list throws here, so the setter must not be
+			// given null if the object will be hashed.
+			num = unchecked((num * 16777619) ^ ((object)FullScreenSafeArea).GetHashCode());
+			num = unchecked((num * 16777619) ^ SplitScreenMargin.GetHashCode());
+			num = unchecked((num * 16777619) ^ RootWidgetSize.GetHashCode());
+			num = unchecked((num * 16777619) ^ ViewTypeOffsets.GetHashCode());
+			num = unchecked((num * 16777619) ^ GlobalFadeValue.GetHashCode());
+			num = unchecked((num * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			num = unchecked((num * 16777619) ^ Scale.GetHashCode());
+			num = unchecked((num * 16777619) ^ UpdateOrder.GetHashCode());
+			num = unchecked((num * 16777619) ^ ScreenIndex.GetHashCode());
+			num = unchecked((num * 16777619) ^ ViewType.GetHashCode());
+			num = unchecked((num * 16777619) ^ RenderTargetTriggerCount.GetHashCode());
+			num = unchecked((num * 16777619) ^ RenderTargetOnTrigger.GetHashCode());
+			num = unchecked((num * 16777619) ^ ClearRenderTarget.GetHashCode());
+			num = unchecked((num * 16777619) ^ EnableDepthCulling.GetHashCode());
+			num = unchecked((num * 16777619) ^ Enabled.GetHashCode());
+			num = unchecked((num * 16777619) ^ Visible.GetHashCode());
+			num = unchecked((num * 16777619) ^ FieldFlagTeleported0.GetHashCode());
+			num = unchecked((num * 16777619) ^ ProjectionTransformSpace.GetHashCode());
+			num = unchecked((num * 16777619) ^ PlayerViewportRect.GetHashCode());
+			// The last field is folded into the return value rather than into num, so adding a
+			// field after this means moving the return.
+			return unchecked((num * 16777619) ^ ViewportRect.GetHashCode());
+		}
+	}
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "Rime")]
+	[global::GuidAttribute("a1df54b8-3689-0b0c-28b5-e385e37d00f2")]
+	[global::HashAttribute(-933771879)]
+	public class RimeScreenImplStaticState
+	{
+		/// <summary>
+		/// The field metadata types this pointer as RimeScreenData, and RenderTarget below as
+		/// TextureBaseAsset. Nothing in this class enforces those types on assignment.
+		/// </summary>
+		[global::HashAttribute(628957588)]
+		[global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(RimeScreenData), false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public Sdk.PointerRef ScreenData
+		{
+			get
+			{
+				return _ScreenData;
+			}
+			set
+			{
+				_ScreenData = value;
+			}
+		}
+
+		[global::HashAttribute(-255432835)]
+		[global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(16)]
+		public CString DebugName
+		{
+			get
+			{
+				return _DebugName;
+			}
+			set
+			{
+				_DebugName = value;
+			}
+		}
+
+		[global::HashAttribute(1170503477)]
+		[global::EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public Sdk.PointerRef RenderTarget
+		{
+			get
+			{
+				return _RenderTarget;
+			}
+			set
+			{
+				_RenderTarget = value;
+			}
+		}
+
+		[global::HashAttribute(26239803)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public RimeScreenSamplerSettings ScreenSamplerSettings
+		{
+			get
+			{
+				return _ScreenSamplerSettings;
+			}
+			set
+			{
+				_ScreenSamplerSettings = value;
+			}
+		}
+
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(17)]
+		public uint FieldFlagChanged0
+		{
+			get
+			{
+				return _FieldFlagChanged0;
+			}
+			set
+			{
+				_FieldFlagChanged0 = value;
+			}
+		}
+
+		[global::HashAttribute(-1083073861)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float FieldOfView
+		{
+			get
+			{
+				return _FieldOfView;
+			}
+			set
+			{
+				_FieldOfView = value;
+			}
+		}
+
+		[global::HashAttribute(-596613797)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public RimeScreenRenderingPass RenderPass
+		{
+			get
+			{
+				return _RenderPass;
+			}
+			set
+			{
+				_RenderPass = value;
+			}
+		}
+
+		[global::HashAttribute(-1814698439)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public LocalPlayerViewId ViewId
+		{
+			get
+			{
+				return _ViewId;
+			}
+			set
+			{
+				_ViewId = value;
+			}
+		}
+
+		[global::HashAttribute(-1731519061)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public LocalPlayerId LocalPlayerId
+		{
+			get
+			{
+				return _LocalPlayerId;
+			}
+			set
+			{
+				_LocalPlayerId = value;
+			}
+		}
+
+		[global::HashAttribute(-914298145)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float ZPlane
+		{
+			get
+			{
+				return _ZPlane;
+			}
+			set
+			{
+				_ZPlane = value;
+			}
+		}
+
+		[global::HashAttribute(3860195)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public RimeScreenProjectionMode ProjectionMode
+		{
+			get
+			{
+				return _ProjectionMode;
+			}
+			set
+			{
+				_ProjectionMode = value;
+			}
+		}
+
+		/// <summary>
+		/// Stored as a ushort, so values above 65535 cannot be kept.
+		/// </summary>
+		[global::HashAttribute(-320907987)]
+		[global::EbxFieldMetaAttribute((ushort)16611, 68u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public ushort Compartment
+		{
+			get
+			{
+				return _Compartment;
+			}
+			set
+			{
+				_Compartment = value;
+			}
+		}
+
+		[global::HashAttribute(1434000123)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 70u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public bool UseGameViewProjection
+		{
+			get
+			{
+				return _UseGameViewProjection;
+			}
+			set
+			{
+				_UseGameViewProjection = value;
+			}
+		}
+
+		[global::HashAttribute(516785055)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 71u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public bool CenterScreen
+		{
+			get
+			{
+				return _CenterScreen;
+			}
+			set
+			{
+				_CenterScreen = value;
+			}
+		}
+
+		[global::HashAttribute(842352836)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 72u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public bool ApplyRenderTargetSorting
+		{
+			get
+			{
+				return _ApplyRenderTargetSorting;
+			}
+			set
+			{
+				_ApplyRenderTargetSorting = value;
+			}
+		}
+
+		[global::HashAttribute(-1141806810)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 73u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public bool CreateRenderTargetStencil
+		{
+			get
+			{
+				return _CreateRenderTargetStencil;
+			}
+			set
+			{
+				_CreateRenderTargetStencil = value;
+			}
+		}
+
+		[global::HashAttribute(1553341380)]
+		[global::EbxFieldMetaAttribute((ushort)34, 74u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public RenderViewHandle RenderViewHandle
+		{
+			get
+			{
+				return _RenderViewHandle;
+			}
+			set
+			{
+				_RenderViewHandle = value;
+			}
+		}
+
+		[global::HashAttribute(-683435396)]
+		[global::EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public RimeDataHandle RootWidget
+		{
+			get
+			{
+				return _RootWidget;
+			}
+			set
+			{
+				_RootWidget = value;
+			}
+		}
+
+		/// <summary>
+		/// PointerRef and CString fields have no initializer and keep their default values until
+		/// assigned.
+		/// </summary>
+		protected Sdk.PointerRef _ScreenData;
+		protected CString _DebugName;
+		protected Sdk.PointerRef _RenderTarget;
+		protected RimeScreenSamplerSettings _ScreenSamplerSettings = new RimeScreenSamplerSettings();
+		protected uint _FieldFlagChanged0;
+		protected float _FieldOfView;
+		protected RimeScreenRenderingPass _RenderPass;
+		protected LocalPlayerViewId _ViewId;
+		protected LocalPlayerId _LocalPlayerId;
+		protected float _ZPlane;
+		protected RimeScreenProjectionMode _ProjectionMode;
+		protected ushort _Compartment;
+		protected bool _UseGameViewProjection;
+		protected bool _CenterScreen;
+		protected bool _ApplyRenderTargetSorting;
+		protected bool _CreateRenderTargetStencil;
+		protected RenderViewHandle _RenderViewHandle = new RenderViewHandle();
+		protected RimeDataHandle _RootWidget = new RimeDataHandle();
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is RimeScreenImplStaticState))
+			{
+				return false;
+			}
+			RimeScreenImplStaticState rimeScreenImplStaticState = (RimeScreenImplStaticState)obj;
+			// ScreenData and RenderTarget are compared with the PointerRef inequality operator
+			// against an object, while DebugName is cast to string and compared by text. Two
+			// distinct CString instances with the same characters therefore count as equal.
+			if (ScreenData != (object)rimeScreenImplStaticState.ScreenData || (string)DebugName != (string)rimeScreenImplStaticState.DebugName || RenderTarget != (object)rimeScreenImplStaticState.RenderTarget || (object)ScreenSamplerSettings != (object)rimeScreenImplStaticState.ScreenSamplerSettings || FieldFlagChanged0 != rimeScreenImplStaticState.FieldFlagChanged0 || FieldOfView != rimeScreenImplStaticState.FieldOfView || RenderPass != rimeScreenImplStaticState.RenderPass || ViewId != rimeScreenImplStaticState.ViewId || LocalPlayerId != rimeScreenImplStaticState.LocalPlayerId || ZPlane != rimeScreenImplStaticState.ZPlane || ProjectionMode != rimeScreenImplStaticState.ProjectionMode || Compartment != rimeScreenImplStaticState.Compartment || UseGameViewProjection != rimeScreenImplStaticState.UseGameViewProjection || CenterScreen != rimeScreenImplStaticState.CenterScreen || ApplyRenderTargetSorting != rimeScreenImplStaticState.ApplyRenderTargetSorting || CreateRenderTargetStencil != rimeScreenImplStaticState.CreateRenderTargetStencil || (object)RenderViewHandle != (object)rimeScreenImplStaticState.RenderViewHandle || (object)RootWidget != (object)rimeScreenImplStaticState.RootWidget)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			// Uses the same hashing scheme as RimeScreenImplDynamicState. The hash starts at
+			// -2128831035, and each field is multiplied in and then XORed.
+			int num = unchecked((int)2166136261u);
+			// DebugName starts with no initializer and is hashed directly here. A state whose name
+			// was never set relies on the default CString value supporting GetHashCode.
+			num = unchecked((num * 16777619) ^ ScreenData.GetHashCode());
+			num = unchecked((num * 16777619) ^ DebugName.GetHashCode());
+			num = unchecked((num * 16777619) ^ RenderTarget.GetHashCode());
+			num = unchecked((num * 16777619) ^ ScreenSamplerSettings.GetHashCode());
+			num = unchecked((num * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			num = unchecked((num * 16777619) ^ FieldOfView.GetHashCode());
+			num = unchecked((num * 16777619) ^ RenderPass.GetHashCode());
+			num = unchecked((num * 16777619) ^ ViewId.GetHashCode());
+			num = unchecked((num * 16777619) ^ LocalPlayerId.GetHashCode());
+			num = unchecked((num * 16777619) ^ ZPlane.GetHashCode());
+			num = unchecked((num * 16777619) ^ ProjectionMode.GetHashCode());
+			num = unchecked((num * 16777619) ^ Compartment.GetHashCode());
+			num = unchecked((num * 16777619) ^ UseGameViewProjection.GetHashCode());
+			num = unchecked((num * 16777619) ^ CenterScreen.GetHashCode());
+			num = unchecked((num * 16777619) ^ ApplyRenderTargetSorting.GetHashCode());
+			num = unchecked((num * 16777619) ^ CreateRenderTargetStencil.GetHashCode());
+			num = unchecked((num * 16777619) ^ RenderViewHandle.GetHashCode());
+			return unchecked((num * 16777619) ^ RootWidget.GetHashCode());
+		}
+	}
+	/// <summary>
+	/// Marker types with no members of their own. Their identity rests only on the class metadata
+	/// and inheritance chain.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[global::GuidAttribute("9d3a6be7-d33c-07f1-9433-692a96a4c8bb")]
+	[global::HashAttribute(1893988729)]
+	public class RimeScreenRenderEntity : Entity
+	{
+	}
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeShared")]
+	[global::GuidAttribute("6d55fcfe-5e97-2ea8-f414-fbd580996658")]
+	[global::HashAttribute(2108102085)]
+	public class RimeScreenRenderEntityDataTemplate : LogicReferenceObjectDataTemplate
+	{
+	}
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[global::GuidAttribute("fe491ffd-8587-55cb-8d91-475e04275de8")]
+	[global::HashAttribute(344581160)]
+	public class RimeScreenRenderTargetEntity : RimeScreenRenderEntity
+	{
+	}
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeShared")]
+	[global::GuidAttribute("4a315eeb-99cc-ee5e-501c-84a032a7a3d7")]
+	[global::HashAttribute(1912076681)]
+	public class RimeScreenRenderTargetEntityDataTemplate : RimeScreenRenderEntityDataTemplate
+	{
+	}
+	/// <summary>
+	/// Pairs a screen handle with its debug name. The name is compared as a string, and the handle
+	/// is compared by reference.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Rime")]
+	[global::GuidAttribute("a7db5232-1d4c-93f5-77de-7f81720f1255")]
+	[global::HashAttribute(1929144148)]
+	public class RimeScreenStaticState
+	{
+		[global::HashAttribute(452138299)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CString ScreenDebugName
+		{
+			get
+			{
+				return _ScreenDebugName;
+			}
+			set
+			{
+				_ScreenDebugName = value;
+			}
+		}
+
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public byte FieldFlagChanged0
+		{
+			get
+			{
+				return _FieldFlagChanged0;
+			}
+			set
+			{
+				_FieldFlagChanged0 = value;
+			}
+		}
+
+		[global::HashAttribute(348863662)]
+		[global::EbxFieldMetaAttribute((ushort)34, 12u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public RimeDataHandle ScreenHandle
+		{
+			get
+			{
+				return _ScreenHandle;
+			}
+			set
+			{
+				_ScreenHandle = value;
+			}
+		}
+
+		protected CString _ScreenDebugName;
+		protected byte _FieldFlagChanged0;
+		protected RimeDataHandle _ScreenHandle = new RimeDataHandle();
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is RimeScreenStaticState))
+			{
+				return false;
+			}
+			RimeScreenStaticState rimeScreenStaticState = (RimeScreenStaticState)obj;
+			if ((string)ScreenDebugName != (string)rimeScreenStaticState.ScreenDebugName || FieldFlagChanged0 != rimeScreenStaticState.FieldFlagChanged0 || (object)ScreenHandle != (object)rimeScreenStaticState.ScreenHandle)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			int num = unchecked((int)2166136261u);
+			// ScreenDebugName has no initializer, so hashing a fresh instance relies on the
+			// default CString value supporting GetHashCode.
+			num = unchecked((num * 16777619) ^ ScreenDebugName.GetHashCode());
+			num = unchecked((num * 16777619) ^ FieldFlagChanged0.GetHashCode());
+			return unchecked((num * 16777619) ^ ScreenHandle.GetHashCode());
+		}
+	}
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Rime")]
+	[global::GuidAttribute("ae63e3c9-a7bd-d24f-23ef-40ace75177f3")]
+	[global::HashAttribute(-1600040178)]
+	public class RimeScreenViewportDynamicState
+	{
+		[global::HashAttribute(668265146)]
+		[global::EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16691)]
+		[global::FieldIndexAttribute(6)]
+		public List<float> FullScreenSafeArea
+		{
+			get
+			{
+				return _FullScreenSafeArea;
+			}
+			set
+			{
+				_FullScreenSafeArea = value;
+			}
+		}
+
+		[global::HashAttribute(-1665470229)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public Vec2 SplitScreenMargin
+		{
+			get
+			{
+				return _SplitScreenMargin;
+			}
+			set
+			{
+				_SplitScreenMargin = value;
+			}
+		}
+
+		[global::HashAttribute(-2057636827)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public Vec2 ViewTypeOffsets
+		{
+			get
+			{
+				return _ViewTypeOffsets;
+			}
+			set
+			{
+				_ViewTypeOffsets = value;
+			}
+		}
+
+		[global::HashAttribute(1957764133)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public ViewDefinitionType ViewType
+		{
+			get
+			{
+				return _ViewType;
+			}
+			set
+			{
+				_ViewType = value;
+			}
+		}
+
+		[global::HashAttribute(-1474787905)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 28u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public uint ScreenIndex
+		{
+			get
+			{
+				return _ScreenIndex;
+			}
+			set
+			{
+				_ScreenIndex = value;
+			}
+		}
+
+		[global::HashAttribute(568467056)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public ViewportRect ViewportRect
+		{
+			get
+			{
+				return _ViewportRect;
+			}
+			set
+			{
+				_ViewportRect = value;
+			}
+		}
+
+		[global::HashAttribute(1090757012)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public ViewportRect PlayerViewportRect
+		{
+			get
+			{
+				return _PlayerViewportRect;
+			}
+			set
+			{
+				_PlayerViewportRect = value;
+			}
+		}
+
+		protected List<float> _FullScreenSafeArea = new List<float>();
+		protected Vec2 _SplitScreenMargin = new Vec2();
+		protected Vec2 _ViewTypeOffsets = new Vec2();
+		protected ViewDefinitionType _ViewType;
+		protected uint _ScreenIndex;
+		protected ViewportRect _ViewportRect = new ViewportRect();
+		protected ViewportRect _PlayerViewportRect = new ViewportRect();
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is RimeScreenViewportDynamicState))
+			{
+				return false;
+			}
+			RimeScreenViewportDynamicState rimeScreenViewportDynamicState = (RimeScreenViewportDynamicState)obj;
+			// Lists, vectors and rectangles are compared by reference. A copied state with newly
+			// built members is not equal to its source.
+			if ((object)FullScreenSafeArea != (object)rimeScreenViewportDynamicState.FullScreenSafeArea || (object)SplitScreenMargin != (object)rimeScreenViewportDynamicState.SplitScreenMargin || (object)ViewTypeOffsets != (object)rimeScreenViewportDynamicState.ViewTypeOffsets || ViewType != rimeScreenViewportDynamicState.ViewType || ScreenIndex != rimeScreenViewportDynamicState.ScreenIndex || (object)ViewportRect != (object)rimeScreenViewportDynamicState.ViewportRect || (object)PlayerViewportRect != (object)rimeScreenViewportDynamicState.PlayerViewportRect)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			int num = unchecked((int)2166136261u);
+			// The list reference is hashed, not its contents, and a null list throws here.
+			num = unchecked((num * 16777619) ^ ((object)FullScreenSafeArea).GetHashCode());
+			num = unchecked((num * 16777619) ^ SplitScreenMargin.GetHashCode());
+			num = unchecked((num * 16777619) ^ ViewTypeOffsets.GetHashCode());
+			num = unchecked((num * 16777619) ^ ViewType.GetHashCode());
+			num = unchecked((num * 16777619) ^ ScreenIndex.GetHashCode());
+			num = unchecked((num * 16777619) ^ ViewportRect.GetHashCode());
+			return unchecked((num * 16777619) ^ PlayerViewportRect.GetHashCode());
+		}
+	}
+}

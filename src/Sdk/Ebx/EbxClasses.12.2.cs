@@ -1,0 +1,743 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The class metadata gives a 16 byte record with 8 byte alignment; each field's offset below
+    /// must fit inside that size.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "ScenarioClientShared")]
+    [global::GuidAttribute("c6bce46b-0367-494e-0985-e257f98bd9cc")]
+    [global::TypeInfoGuidAttribute("494e0367-8509-57e2-f98b-d9cc01875c6f")]
+    [global::HashAttribute(535428701)]
+    public class PlayerStatElement
+    {
+        protected CString _ActorName;
+        protected global::System.Int32 _PlayerStatValue;
+        protected PlayerStatType _PlayerStatType;
+        protected PlayerStatPeriod _PlayerStatPeriod;
+        /// <summary>
+        /// FieldIndex gives the order fields are listed in the type, which differs from the order
+        /// of their byte offsets: ActorName is index 0 at offset 8, PlayerStatType index 1 at
+        /// offset 12, PlayerStatPeriod index 2 at offset 16, and PlayerStatValue index 3 at offset
+        /// 8. Change neither without matching the asset layout.
+        /// </summary>
+        [global::HashAttribute(-228910294)]
+        [global::EbxFieldMetaAttribute((ushort)8307, (uint)0U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)0)]
+        public CString ActorName
+        {
+            get
+            {
+                return this._ActorName;
+            }
+
+            set
+            {
+                this._ActorName = value;
+            }
+        }
+
+        /// <summary>
+        /// The byte offset given here is 8, the same as ActorName's, so PlayerStatValue and
+        /// ActorName claim one slot; keep both values as they stand when editing the layout.
+        /// </summary>
+        [global::HashAttribute(-261604728)]
+        [global::EbxFieldMetaAttribute((ushort)24819, (uint)8U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)3)]
+        public global::System.Int32 PlayerStatValue
+        {
+            get
+            {
+                return this._PlayerStatValue;
+            }
+
+            set
+            {
+                this._PlayerStatValue = value;
+            }
+        }
+
+        [global::HashAttribute(-1874698120)]
+        [global::EbxFieldMetaAttribute((ushort)24709, (uint)12U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)1)]
+        public PlayerStatType PlayerStatType
+        {
+            get
+            {
+                return this._PlayerStatType;
+            }
+
+            set
+            {
+                this._PlayerStatType = value;
+            }
+        }
+
+        [global::HashAttribute(981849695)]
+        [global::EbxFieldMetaAttribute((ushort)24709, (uint)16U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)2)]
+        public PlayerStatPeriod PlayerStatPeriod
+        {
+            get
+            {
+                return this._PlayerStatPeriod;
+            }
+
+            set
+            {
+                this._PlayerStatPeriod = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            // A null argument or any object that is not a PlayerStatElement is never equal, so the
+            // cast below cannot fail.
+            if (obj == null || !(obj is PlayerStatElement))
+            {
+                return false;
+            }
+
+            PlayerStatElement pe = (PlayerStatElement)obj;
+            // Equality compares ActorName through its string conversion and all three other fields
+            // by value, so two elements with the same text and values are equal even when the
+            // CString instances differ.
+            return ((string)this.ActorName == (string)pe.ActorName) && (this.PlayerStatValue == pe.PlayerStatValue) && (this.PlayerStatType == pe.PlayerStatType) && (this.PlayerStatPeriod == pe.PlayerStatPeriod);
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash mixes the four fields FNV style: start from -2128831035 times 16777619, XOR
+            // in one field's hash, multiply by 16777619, and repeat. It is unchecked so overflow
+            // wraps instead of throwing. Unlike Equals, it calls ActorName.GetHashCode directly,
+            // so a null ActorName would throw here.
+            return (((unchecked(-2128831035 * 16777619) ^ this.ActorName.GetHashCode()) * 16777619 ^ this.PlayerStatValue.GetHashCode()) * 16777619 ^ this.PlayerStatType.GetHashCode()) * 16777619 ^ this.PlayerStatPeriod.GetHashCode();
+        }
+
+        public PlayerStatElement()
+        {
+        }
+    }
+}
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Provider types like this one add no fields of their own; the class metadata and type GUIDs
+    /// alone identify them in assets, so changing a GUID or hash breaks the match with existing
+    /// data.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [global::GuidAttribute("40931a0c-8875-423e-ac2e-7eeaecb99dd1")]
+    [global::TypeInfoGuidAttribute("423e8875-2eac-ea7e-ecb9-9dd190772406")]
+    [global::HashAttribute(834426014)]
+    public class PlayerVelocityDirection : FootballFloatProvider
+    {
+        public PlayerVelocityDirection()
+        {
+        }
+    }
+}
+
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [global::GuidAttribute("7c20ab5a-d02d-1348-2835-3dccacca8b52")]
+    [global::TypeInfoGuidAttribute("1348d02d-3528-cc3d-acca-8b529c445e49")]
+    [global::HashAttribute(-747587586)]
+    public class PlayInfo_NumOfTimesCalledThisQuarter : FootballIntegerProvider
+    {
+        public PlayInfo_NumOfTimesCalledThisQuarter()
+        {
+        }
+    }
+}
+
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [global::GuidAttribute("8dd5cb47-7c63-e056-4897-c5be3e6721ef")]
+    [global::TypeInfoGuidAttribute("e0567c63-9748-bec5-3e67-21efa46b5883")]
+    [global::HashAttribute(1493990604)]
+    public class PlayInfo_OffenseType : FootballIntegerProvider
+    {
+        public PlayInfo_OffenseType()
+        {
+        }
+    }
+}
+
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballAttribsysShared")]
+    [global::GuidAttribute("f6abb0ab-e8ab-c7e6-b395-ac2effaca0dc")]
+    [global::TypeInfoGuidAttribute("c7e6e8ab-95b3-2eac-ffac-a0dcfdd9d211")]
+    [global::HashAttribute(214066210)]
+    public class playmaker : AttribsysDataAsset
+    {
+        /// <summary>
+        /// Every tuning value here is a 4 byte float, packed from offset 32 to 76 in steps of 4 in
+        /// the order declared below, which ends at 80 and leaves room within the 64 byte size only
+        /// if offsets count from the base asset's header; keep the offsets in step with each other
+        /// when adding a field.
+        /// </summary>
+        protected global::System.Single _DirectReceiver_AngleLimit;
+        protected global::System.Single _RunCommit_CB_Dist;
+        protected global::System.Single _DirectReceiver_ResponseDelay;
+        protected global::System.Single _RunCommit_Left_Right_Dist;
+        protected global::System.Single _DirectReceiver_FrequencyLimit;
+        protected global::System.Single _DirectReceiver_AngleRandomizeRange;
+        protected global::System.Single _RunCommit_LB_Dist;
+        protected global::System.Single _RunCommit_DL_Dist;
+        protected global::System.Single _RunCommit_Safety_Dist;
+        protected global::System.Single _DirectReceiver_DistanceLimit;
+        protected global::System.Single _DirectReceiver_InitialDelay;
+        protected global::System.Single _RunCommit_CB_Man_Deep_Zone_Dist;
+        /// <summary>
+        /// FieldIndex numbers these fields 1 to 12 in a different order from their offsets; both
+        /// are read from the attributes, so reordering the properties in source changes nothing,
+        /// but changing an index or offset changes how assets are read.
+        /// </summary>
+        [global::HashAttribute(1835675356)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)32U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)1)]
+        public global::System.Single DirectReceiver_AngleLimit
+        {
+            get
+            {
+                return this._DirectReceiver_AngleLimit;
+            }
+
+            set
+            {
+                this._DirectReceiver_AngleLimit = value;
+            }
+        }
+
+        [global::HashAttribute(649966001)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)36U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)7)]
+        public global::System.Single RunCommit_CB_Dist
+        {
+            get
+            {
+                return this._RunCommit_CB_Dist;
+            }
+
+            set
+            {
+                this._RunCommit_CB_Dist = value;
+            }
+        }
+
+        [global::HashAttribute(-2065573130)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)40U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)6)]
+        public global::System.Single DirectReceiver_ResponseDelay
+        {
+            get
+            {
+                return this._DirectReceiver_ResponseDelay;
+            }
+
+            set
+            {
+                this._DirectReceiver_ResponseDelay = value;
+            }
+        }
+
+        [global::HashAttribute(1854389209)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)44U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)11)]
+        public global::System.Single RunCommit_Left_Right_Dist
+        {
+            get
+            {
+                return this._RunCommit_Left_Right_Dist;
+            }
+
+            set
+            {
+                this._RunCommit_Left_Right_Dist = value;
+            }
+        }
+
+        [global::HashAttribute(513204976)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)48U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)4)]
+        public global::System.Single DirectReceiver_FrequencyLimit
+        {
+            get
+            {
+                return this._DirectReceiver_FrequencyLimit;
+            }
+
+            set
+            {
+                this._DirectReceiver_FrequencyLimit = value;
+            }
+        }
+
+        [global::HashAttribute(-764793106)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)52U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)2)]
+        public global::System.Single DirectReceiver_AngleRandomizeRange
+        {
+            get
+            {
+                return this._DirectReceiver_AngleRandomizeRange;
+            }
+
+            set
+            {
+                this._DirectReceiver_AngleRandomizeRange = value;
+            }
+        }
+
+        [global::HashAttribute(250065129)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)56U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)10)]
+        public global::System.Single RunCommit_LB_Dist
+        {
+            get
+            {
+                return this._RunCommit_LB_Dist;
+            }
+
+            set
+            {
+                this._RunCommit_LB_Dist = value;
+            }
+        }
+
+        [global::HashAttribute(-1056335915)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)60U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)9)]
+        public global::System.Single RunCommit_DL_Dist
+        {
+            get
+            {
+                return this._RunCommit_DL_Dist;
+            }
+
+            set
+            {
+                this._RunCommit_DL_Dist = value;
+            }
+        }
+
+        [global::HashAttribute(1255309364)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)64U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)12)]
+        public global::System.Single RunCommit_Safety_Dist
+        {
+            get
+            {
+                return this._RunCommit_Safety_Dist;
+            }
+
+            set
+            {
+                this._RunCommit_Safety_Dist = value;
+            }
+        }
+
+        [global::HashAttribute(707239163)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)68U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)3)]
+        public global::System.Single DirectReceiver_DistanceLimit
+        {
+            get
+            {
+                return this._DirectReceiver_DistanceLimit;
+            }
+
+            set
+            {
+                this._DirectReceiver_DistanceLimit = value;
+            }
+        }
+
+        [global::HashAttribute(5377453)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)72U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)5)]
+        public global::System.Single DirectReceiver_InitialDelay
+        {
+            get
+            {
+                return this._DirectReceiver_InitialDelay;
+            }
+
+            set
+            {
+                this._DirectReceiver_InitialDelay = value;
+            }
+        }
+
+        [global::HashAttribute(1315153024)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)76U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)8)]
+        public global::System.Single RunCommit_CB_Man_Deep_Zone_Dist
+        {
+            get
+            {
+                return this._RunCommit_CB_Man_Deep_Zone_Dist;
+            }
+
+            set
+            {
+                this._RunCommit_CB_Man_Deep_Zone_Dist = value;
+            }
+        }
+
+        public playmaker()
+        {
+        }
+    }
+}
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// PlotBool, PlotFloat and PlotInt share one layout: Default sits at offset 48 with field index
+    /// 3 and the same name hash, and only the type code differs. Keep the three in step.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [global::GuidAttribute("3a46c5aa-30be-d9a0-4104-55be5c2af2bf")]
+    [global::TypeInfoGuidAttribute("d9a030be-0441-be55-5c2a-f2bf3a035e64")]
+    [global::HashAttribute(2025939281)]
+    public class PlotBool : IPlotVar
+    {
+        /// <summary>
+        /// A new PlotBool defaults to false until a value is read from an asset.
+        /// </summary>
+        protected global::System.Boolean _Default;
+        [global::HashAttribute(-1096344694)]
+        [global::EbxFieldMetaAttribute((ushort)24739, (uint)48U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)3)]
+        public global::System.Boolean Default
+        {
+            get
+            {
+                return this._Default;
+            }
+
+            set
+            {
+                this._Default = value;
+            }
+        }
+
+        public PlotBool()
+        {
+        }
+    }
+}
+
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [global::GuidAttribute("e8428117-b023-fa8d-54e1-d86d4e41f661")]
+    [global::TypeInfoGuidAttribute("fa8db023-e154-6dd8-4e41-f6611a8ac023")]
+    [global::HashAttribute(621029433)]
+    public class PlotFloat : IPlotVar
+    {
+        protected global::System.Single _Default;
+        [global::HashAttribute(-1096344694)]
+        [global::EbxFieldMetaAttribute((ushort)24883, (uint)48U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)3)]
+        public global::System.Single Default
+        {
+            get
+            {
+                return this._Default;
+            }
+
+            set
+            {
+                this._Default = value;
+            }
+        }
+
+        public PlotFloat()
+        {
+        }
+    }
+}
+
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [global::GuidAttribute("6482e532-7837-e13d-6ebe-9b91dc7a404f")]
+    [global::TypeInfoGuidAttribute("e13d7837-be6e-919b-dc7a-404f2c2e7908")]
+    [global::HashAttribute(1434189373)]
+    public class PlotInt : IPlotVar
+    {
+        protected global::System.Int32 _Default;
+        [global::HashAttribute(-1096344694)]
+        [global::EbxFieldMetaAttribute((ushort)24819, (uint)48U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)3)]
+        public global::System.Int32 Default
+        {
+            get
+            {
+                return this._Default;
+            }
+
+            set
+            {
+                this._Default = value;
+            }
+        }
+
+        public PlotInt()
+        {
+        }
+    }
+}
+
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [global::GuidAttribute("6fe6aebc-7a09-4aa0-5d63-c4116e049153")]
+    [global::TypeInfoGuidAttribute("4aa07a09-635d-11c4-6e04-9153ed11ec1d")]
+    [global::HashAttribute(1034720205)]
+    public class PlotPointEntityData : EntityData
+    {
+        /// <summary>
+        /// Sequence, Checkpoint and Autosave take offsets 32, 36 and 40 after the inherited
+        /// EntityData fields, with field indices 1 to 3 following the offset order.
+        /// </summary>
+        protected global::System.Int32 _Sequence;
+        protected global::System.Int32 _Checkpoint;
+        protected global::System.Boolean _Autosave;
+        [global::HashAttribute(1076046775)]
+        [global::EbxFieldMetaAttribute((ushort)24819, (uint)32U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)1)]
+        public global::System.Int32 Sequence
+        {
+            get
+            {
+                return this._Sequence;
+            }
+
+            set
+            {
+                this._Sequence = value;
+            }
+        }
+
+        [global::HashAttribute(-93197422)]
+        [global::EbxFieldMetaAttribute((ushort)24819, (uint)36U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)2)]
+        public global::System.Int32 Checkpoint
+        {
+            get
+            {
+                return this._Checkpoint;
+            }
+
+            set
+            {
+                this._Checkpoint = value;
+            }
+        }
+
+        [global::HashAttribute(127655108)]
+        [global::EbxFieldMetaAttribute((ushort)24739, (uint)40U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)3)]
+        public global::System.Boolean Autosave
+        {
+            get
+            {
+                return this._Autosave;
+            }
+
+            set
+            {
+                this._Autosave = value;
+            }
+        }
+
+        public PlotPointEntityData()
+        {
+        }
+    }
+}
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// This node type adds no fields of its own and is told apart from other attribute nodes only
+    /// by its class metadata and GUIDs.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballShared")]
+    [global::GuidAttribute("b0e0880e-fd2e-0557-bef1-f3685b870266")]
+    [global::TypeInfoGuidAttribute("0557fd2e-f1be-68f3-5b87-02667def82cd")]
+    [global::HashAttribute(1792290526)]
+    public class PossessionCatchNodeData : FootballAttributeNodeData
+    {
+        public PossessionCatchNodeData()
+        {
+        }
+    }
+}
+
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "PostPoseExtensionShared")]
+    [global::GuidAttribute("cec30854-260f-e7bd-de3f-5aed392c5410")]
+    [global::TypeInfoGuidAttribute("e7bd260f-3fde-ed5a-392c-54102020369b")]
+    [global::HashAttribute(1595374892)]
+    public class PostPoseEntityData : SpatialEntityData
+    {
+        /// <summary>
+        /// Each model reference is an 8 byte PointerRef typed to RigamateBaseAsset, laid out at
+        /// offsets 96 to 144 in steps of 8, and EntityFieldInt follows at 152. The class metadata
+        /// gives 16 byte alignment and a 112 byte size.
+        /// </summary>
+        protected global::Sdk.PointerRef _JerseyWrinkleRbo;
+        protected global::Sdk.PointerRef _FaceWrinkleRbo;
+        protected global::Sdk.PointerRef _BodyValrono2Rbo;
+        protected global::Sdk.PointerRef _EyesRbo;
+        protected global::Sdk.PointerRef _BodyValrono0Rbo;
+        protected global::Sdk.PointerRef _BodyValrono1Rbo;
+        protected global::Sdk.PointerRef _FaceRbo;
+        protected global::System.Int32 _EntityFieldInt;
+        /// <summary>
+        /// The field indices run 2 to 9 in a different order from the offsets: EntityFieldInt is 2,
+        /// then BodyValrono0, BodyValrono1, BodyValrono2, FaceRbo, FaceWrinkle, JerseyWrinkle and Eyes run 3 to
+        /// 9.
+        /// </summary>
+        [global::HashAttribute(845982276)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)96U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute((int)8)]
+        public global::Sdk.PointerRef JerseyWrinkleRbo
+        {
+            get
+            {
+                return this._JerseyWrinkleRbo;
+            }
+
+            set
+            {
+                this._JerseyWrinkleRbo = value;
+            }
+        }
+
+        [global::HashAttribute(-625529984)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)104U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute((int)7)]
+        public global::Sdk.PointerRef FaceWrinkleRbo
+        {
+            get
+            {
+                return this._FaceWrinkleRbo;
+            }
+
+            set
+            {
+                this._FaceWrinkleRbo = value;
+            }
+        }
+
+        [global::HashAttribute(-137771471)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)112U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute((int)5)]
+        public global::Sdk.PointerRef BodyValrono2Rbo
+        {
+            get
+            {
+                return this._BodyValrono2Rbo;
+            }
+
+            set
+            {
+                this._BodyValrono2Rbo = value;
+            }
+        }
+
+        [global::HashAttribute(1647095954)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)120U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute((int)9)]
+        public global::Sdk.PointerRef EyesRbo
+        {
+            get
+            {
+                return this._EyesRbo;
+            }
+
+            set
+            {
+                this._EyesRbo = value;
+            }
+        }
+
+        [global::HashAttribute(-550157754)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)128U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute((int)3)]
+        public global::Sdk.PointerRef BodyValrono0Rbo
+        {
+            get
+            {
+                return this._BodyValrono0Rbo;
+            }
+
+            set
+            {
+                this._BodyValrono0Rbo = value;
+            }
+        }
+
+        [global::HashAttribute(1102029497)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)136U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute((int)4)]
+        public global::Sdk.PointerRef BodyValrono1Rbo
+        {
+            get
+            {
+                return this._BodyValrono1Rbo;
+            }
+
+            set
+            {
+                this._BodyValrono1Rbo = value;
+            }
+        }
+
+        [global::HashAttribute(-2101355390)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)144U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute((int)6)]
+        public global::Sdk.PointerRef FaceRbo
+        {
+            get
+            {
+                return this._FaceRbo;
+            }
+
+            set
+            {
+                this._FaceRbo = value;
+            }
+        }
+
+        [global::HashAttribute(-1561452447)]
+        [global::EbxFieldMetaAttribute((ushort)24819, (uint)152U, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute((int)2)]
+        public global::System.Int32 EntityFieldInt
+        {
+            get
+            {
+                return this._EntityFieldInt;
+            }
+
+            set
+            {
+                this._EntityFieldInt = value;
+            }
+        }
+
+        public PostPoseEntityData()
+        {
+        }
+    }
+}

@@ -1,0 +1,431 @@
+using System;
+using System.Collections.Generic;
+
+namespace Sdk.Ebx {
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+    [GuidAttribute("bf9bbd3d-05ed-8c4f-f8e0-9c3729929425")]
+    [HashAttribute(-1767212543)]
+    public class StartCameraVariableBlendRequestCameraAction : CameraAction {
+        public StartCameraVariableBlendRequestCameraAction() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "CamerasShared")]
+    [GuidAttribute("8754d750-78b9-8473-3fdc-34e62d44503d")]
+    [HashAttribute(928471077)]
+    public class StartCameraVariableBlendRequestCameraActionData : CameraActionData {
+        [HashAttribute(457610841)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(CameraBlendData), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef EaseInBlend {
+            get => _EaseInBlend;
+            set => _EaseInBlend = value;
+        }
+        
+        [HashAttribute(-1181561159)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(CameraVariableBlendingRequestBaseData), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef BlendRequest {
+            get => _BlendRequest;
+            set => _BlendRequest = value;
+        }
+        
+        protected PointerRef _EaseInBlend;
+        protected PointerRef _BlendRequest;
+        public StartCameraVariableBlendRequestCameraActionData() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+    [GuidAttribute("c2519a8a-2a0e-702d-7f36-ffd326927faa")]
+    [HashAttribute(-1427942918)]
+    public class StartEntityData : StartPointEntityData {
+        public StartEntityData() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [GuidAttribute("1ce16ff1-d676-d8e9-6b32-66302b3b994c")]
+    [HashAttribute(1963826153)]
+    public class StartFlowEvent : MessageCenter_MessageBase {
+        [HashAttribute(-544197328)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public CString StartOnId {
+            get => _StartOnId;
+            set => _StartOnId = value;
+        }
+        
+        protected CString _StartOnId;
+        public StartFlowEvent() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TORMETROGameplayGuiShared")]
+    [GuidAttribute("5a93423e-7124-ed5e-dc48-593d925a3efd")]
+    [HashAttribute(589053762)]
+    public class StartGameProperties {
+        /// <summary>
+        /// FieldIndex, not declaration order, numbers each field. PitchSizes is declared first but
+        /// carries index 6, and GameIndex, declared fifth, carries index 0.
+        /// </summary>
+        [HashAttribute(1663639402)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(PitchSize), true, (ushort)16517)]
+        [FieldIndexAttribute(6)]
+        public List<PitchSize> PitchSizes {
+            get => _PitchSizes;
+            set => _PitchSizes = value;
+        }
+        
+        [HashAttribute(1546936314)]
+        [EbxFieldMetaAttribute((ushort)115, 8u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public CString JuegoName {
+            get => _JuegoName;
+            set => _JuegoName = value;
+        }
+        
+        [HashAttribute(1396768262)]
+        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(NetSize), true, (ushort)16517)]
+        [FieldIndexAttribute(7)]
+        public List<NetSize> NetSizes {
+            get => _NetSizes;
+            set => _NetSizes = value;
+        }
+        
+        [HashAttribute(1311829619)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public CString Name {
+            get => _Name;
+            set => _Name = value;
+        }
+        
+        [HashAttribute(1180613748)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public GameIndex GameIndex {
+            get => _GameIndex;
+            set => _GameIndex = value;
+        }
+        
+        [HashAttribute(-712189124)]
+        [EbxFieldMetaAttribute((ushort)16517, 36u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public TORMETROGameplayGameType GameType {
+            get => _GameType;
+            set => _GameType = value;
+        }
+        
+        [HashAttribute(1188941570)]
+        [EbxFieldMetaAttribute((ushort)16547, 40u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public bool IsSmallSided {
+            get => _IsSmallSided;
+            set => _IsSmallSided = value;
+        }
+        
+        [HashAttribute(1073167284)]
+        [EbxFieldMetaAttribute((ushort)16547, 41u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public bool AllowWalls {
+            get => _AllowWalls;
+            set => _AllowWalls = value;
+        }
+        
+        public override bool Equals(object obj) {
+            // The is-check also rejects null. An instance of a subclass passes it and is then
+            // compared only on these eight fields.
+            if (obj == null || !(obj is StartGameProperties)) {
+                return false;
+            }
+            StartGameProperties d = (StartGameProperties)obj;
+            // JuegoName and Name are cast to string so each pair compares as text with string ==.
+            // Two null names count as equal.
+            return PitchSizes == d.PitchSizes && (string)JuegoName == (string)d.JuegoName && NetSizes == d.NetSizes && (string)Name == (string)d.Name && GameIndex == d.GameIndex && GameType == d.GameType && IsSmallSided == d.IsSmallSided && AllowWalls == d.AllowWalls;
+        }
+        
+        /// <summary>
+        /// Calls GetHashCode on PitchSizes and NetSizes directly, so neither may have been set to
+        /// null through its setter.
+        /// </summary>
+        public override int GetHashCode() {
+            // FNV-1 style fold. The seed -2128831035 is the 32-bit offset basis 2166136261 read as
+            // a signed int, and 16777619 is the FNV prime. Each step is h = h * 16777619 ^
+            // field.GetHashCode(), taken in declaration order. unchecked lets the multiply wrap
+            // instead of throwing in a checked build. Reordering the terms changes the result, and
+            // each bool adds 1 or 0.
+            return unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(-2128831035 * 16777619) ^ PitchSizes.GetHashCode()) * 16777619 ^ JuegoName.GetHashCode()) * 16777619 ^ NetSizes.GetHashCode()) * 16777619 ^ Name.GetHashCode()) * 16777619 ^ GameIndex.GetHashCode()) * 16777619 ^ GameType.GetHashCode()) * 16777619 ^ IsSmallSided.GetHashCode()) * 16777619 ^ AllowWalls.GetHashCode());
+        }
+        
+        /// <summary>
+        /// The lists start empty rather than null, because GetHashCode calls into them without a
+        /// null check.
+        /// </summary>
+        protected List<PitchSize> _PitchSizes = new List<PitchSize>();
+        protected CString _JuegoName;
+        protected List<NetSize> _NetSizes = new List<NetSize>();
+        protected CString _Name;
+        protected GameIndex _GameIndex;
+        protected TORMETROGameplayGameType _GameType;
+        protected bool _IsSmallSided;
+        protected bool _AllowWalls;
+        public StartGameProperties() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "LiveStream")]
+    [GuidAttribute("802d8c50-1719-3960-1b77-340e67110a4a")]
+    [HashAttribute(-207171512)]
+    public class StartRecordingStreamMessage {
+        public StartRecordingStreamMessage() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)16, "EcsIntegration")]
+    [GuidAttribute("d89cb8b3-834a-6c66-4ac2-8ca8425ca847")]
+    [HashAttribute(-636766209)]
+    public class StartRoundTrip {
+        [HashAttribute(-1878636008)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public EcsEntityHandle TargetForCompleteEvent {
+            get => _TargetForCompleteEvent;
+            set => _TargetForCompleteEvent = value;
+        }
+        
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute((ushort)16627, 8u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public int Id {
+            get => _Id;
+            set => _Id = value;
+        }
+        
+        [HashAttribute(-1730975324)]
+        [EbxFieldMetaAttribute((ushort)16627, 12u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public int RoundTrips {
+            get => _RoundTrips;
+            set => _RoundTrips = value;
+        }
+        
+        /// <summary>
+        /// Starts as a new handle so GetHashCode can call into it without a null check.
+        /// </summary>
+        protected EcsEntityHandle _TargetForCompleteEvent = new EcsEntityHandle();
+        protected int _Id;
+        protected int _RoundTrips;
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is StartRoundTrip)) {
+                return false;
+            }
+            StartRoundTrip d = (StartRoundTrip)obj;
+            // The object casts make the handle comparison reference equality. It matches only when
+            // both properties hold the same instance.
+            return (object)TargetForCompleteEvent == (object)d.TargetForCompleteEvent && Id == d.Id && RoundTrips == d.RoundTrips;
+        }
+        
+        public override int GetHashCode() {
+            // Worked example: with p = 16777619, the handle's hash H, Id = 5 and RoundTrips = 2,
+            // the result is (((seed * p) ^ H) * p ^ 5) * p ^ 2. All of it is wrapping 32-bit
+            // arithmetic, and int.GetHashCode returns the value itself.
+            return unchecked(unchecked(unchecked(unchecked(-2128831035 * 16777619) ^ TargetForCompleteEvent.GetHashCode()) * 16777619 ^ Id.GetHashCode()) * 16777619 ^ RoundTrips.GetHashCode());
+        }
+        
+        public StartRoundTrip() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [GuidAttribute("ed62f043-fb13-9f3e-6cf2-974ae2d4bd2e")]
+    [HashAttribute(-1792118023)]
+    public class StatDisableMessage {
+        public StatDisableMessage() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)0, "Render")]
+    [GuidAttribute("76f51e06-93ea-aec2-ff46-de4a9e29a5f7")]
+    [HashAttribute(1520857651)]
+    public class StateBits {
+        public StateBits() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [GuidAttribute("5fb44550-68a9-82bb-de6c-cd5f092f3a21")]
+    [HashAttribute(-775036415)]
+    public class StatEnableMessage {
+        public StatEnableMessage() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationStateflow")]
+    [GuidAttribute("7baf285a-844d-fecd-7de3-d17dc9272d59")]
+    [HashAttribute(1586732955)]
+    public class StateOpListAsset : StateOpAsset {
+        [HashAttribute(-1040802841)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(StateOpAsset), true, (ushort)49)]
+        [FieldIndexAttribute(1)]
+        public List<PointerRef> StateOpAssets {
+            get => _StateOpAssets;
+            set => _StateOpAssets = value;
+        }
+        
+        protected List<PointerRef> _StateOpAssets = new List<PointerRef>();
+        public StateOpListAsset() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "Rigging")]
+    [GuidAttribute("b009f09f-7ee5-633e-06e6-ef2c52fa09cd")]
+    [HashAttribute(1721051165)]
+    public class StateStreamPSDVertexConstraintCache {
+        [HashAttribute(-1832317577)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, (Type)null, true, (ushort)16643)]
+        [FieldIndexAttribute(7)]
+        public List<uint> WeightOffsets {
+            get => _WeightOffsets;
+            set => _WeightOffsets = value;
+        }
+        
+        [HashAttribute(2025765880)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(Vec3), true, (ushort)26656)]
+        [FieldIndexAttribute(8)]
+        public List<Vec3> Verts {
+            get => _Verts;
+            set => _Verts = value;
+        }
+        
+        [HashAttribute(1173199317)]
+        [EbxFieldMetaAttribute((ushort)16643, 16u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public uint VertexConstraintIndex {
+            get => _VertexConstraintIndex;
+            set => _VertexConstraintIndex = value;
+        }
+        
+        [HashAttribute(1706607561)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public float PSDScale {
+            get => _PSDScale;
+            set => _PSDScale = value;
+        }
+        
+        [HashAttribute(-619819182)]
+        [EbxFieldMetaAttribute((ushort)16643, 24u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public uint VertOffsetMask {
+            get => _VertOffsetMask;
+            set => _VertOffsetMask = value;
+        }
+        
+        [HashAttribute(-868816030)]
+        [EbxFieldMetaAttribute((ushort)16643, 28u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public uint RigamateExpressionId {
+            get => _RigamateExpressionId;
+            set => _RigamateExpressionId = value;
+        }
+        
+        [HashAttribute(-1845911046)]
+        [EbxFieldMetaAttribute((ushort)16643, 32u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public uint NumWeights {
+            get => _NumWeights;
+            set => _NumWeights = value;
+        }
+        
+        [HashAttribute(-1018613123)]
+        [EbxFieldMetaAttribute((ushort)16643, 36u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public uint PSDAssetIndex {
+            get => _PSDAssetIndex;
+            set => _PSDAssetIndex = value;
+        }
+        
+        [HashAttribute(-1382556069)]
+        [EbxFieldMetaAttribute((ushort)16643, 40u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public uint PSDHandleIndex {
+            get => _PSDHandleIndex;
+            set => _PSDHandleIndex = value;
+        }
+        
+        /// <summary>
+        /// The lists start empty rather than null, because GetHashCode calls into them without a
+        /// null check.
+        /// </summary>
+        protected List<uint> _WeightOffsets = new List<uint>();
+        protected List<Vec3> _Verts = new List<Vec3>();
+        protected uint _VertexConstraintIndex;
+        protected float _PSDScale;
+        protected uint _VertOffsetMask;
+        protected uint _RigamateExpressionId;
+        protected uint _NumWeights;
+        protected uint _PSDAssetIndex;
+        protected uint _PSDHandleIndex;
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is StateStreamPSDVertexConstraintCache)) {
+                return false;
+            }
+            StateStreamPSDVertexConstraintCache d = (StateStreamPSDVertexConstraintCache)obj;
+            // PSDScale uses float ==. A NaN scale therefore makes an instance unequal even to
+            // itself, while 0.0f and -0.0f compare equal.
+            return WeightOffsets == d.WeightOffsets && Verts == d.Verts && VertexConstraintIndex == d.VertexConstraintIndex && PSDScale == d.PSDScale && VertOffsetMask == d.VertOffsetMask && RigamateExpressionId == d.RigamateExpressionId && NumWeights == d.NumWeights && PSDAssetIndex == d.PSDAssetIndex && PSDHandleIndex == d.PSDHandleIndex;
+        }
+        
+        public override int GetHashCode() {
+            // Same FNV-style fold as StartGameProperties, with nine terms in declaration order.
+            // Each uint hashes to its own bit pattern read as an int.
+            return unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(unchecked(-2128831035 * 16777619) ^ WeightOffsets.GetHashCode()) * 16777619 ^ Verts.GetHashCode()) * 16777619 ^ VertexConstraintIndex.GetHashCode()) * 16777619 ^ PSDScale.GetHashCode()) * 16777619 ^ VertOffsetMask.GetHashCode()) * 16777619 ^ RigamateExpressionId.GetHashCode()) * 16777619 ^ NumWeights.GetHashCode()) * 16777619 ^ PSDAssetIndex.GetHashCode()) * 16777619 ^ PSDHandleIndex.GetHashCode());
+        }
+        
+        public StateStreamPSDVertexConstraintCache() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "StateStream")]
+    [GuidAttribute("e0fd27dc-bd13-49a3-9c4c-8f5777106d7f")]
+    [HashAttribute(-689034575)]
+    public class StateStreamRealm : RealmObject {
+        public StateStreamRealm() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+    [GuidAttribute("3fcb2a5d-b3b6-c21c-ee57-b6220b81c736")]
+    [HashAttribute(-244651774)]
+    public class StateStreamRoundTripEntity : Entity {
+        public StateStreamRoundTripEntity() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
+    [GuidAttribute("c3542875-a60c-00aa-85c3-7084b21b99a7")]
+    [HashAttribute(-900379454)]
+    public class StateStreamRoundTripEntityData : EntityData {
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public Realm Realm {
+            get => _Realm;
+            set => _Realm = value;
+        }
+        
+        [HashAttribute(1991359918)]
+        [EbxFieldMetaAttribute((ushort)16643, 36u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public uint RoundTripCount {
+            get => _RoundTripCount;
+            set => _RoundTripCount = value;
+        }
+        
+        protected Realm _Realm;
+        protected uint _RoundTripCount;
+        public StateStreamRoundTripEntityData() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)32, "CamerasShared")]
+    [GuidAttribute("cc532749-00d8-8117-cc96-988e8e18cd8e")]
+    [HashAttribute(503402939)]
+    public class StaticAimAssistTargetTransformParameters : AimAssistTargetTransformParameters {
+        public StaticAimAssistTargetTransformParameters() {
+        }
+    }
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayClient")]
+    [GuidAttribute("8a61ddb7-fc26-089e-882b-46084ed3d728")]
+    [HashAttribute(1450688793)]
+    public class StaticCamera : TargetCamera {
+        public StaticCamera() {
+        }
+    }
+}

@@ -1,0 +1,730 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Class metadata: the flags are followed by alignment 8 and size 32. The field offsets below
+	/// must lie inside that size.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+	[global::GuidAttribute("cf5ed1ed-0142-09b1-89b2-8fa1d1b43a37")]
+	[global::HashAttribute(877260569)]
+	public class WaypointCameraBlendData : CameraBlendData
+	{
+		/// <summary>
+		/// Offset 40 is beyond this class's declared size of 32, so the layout is taken as
+		/// continuing from CameraBlendData's fields. FieldIndex 2 continues the numbering after the
+		/// base class.
+		/// </summary>
+		[global::HashAttribute(-2006237781)]
+		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(SimpleCameraBlendData), false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public Sdk.PointerRef ChildBlend
+		{
+			get
+			{
+				return _ChildBlend;
+			}
+			set
+			{
+				_ChildBlend = value;
+			}
+		}
+
+		[global::HashAttribute(1252863742)]
+		[global::EbxFieldMetaAttribute((ushort)115, 48u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public CString LinkName
+		{
+			get
+			{
+				return _LinkName;
+			}
+			set
+			{
+				_LinkName = value;
+			}
+		}
+
+		protected Sdk.PointerRef _ChildBlend;
+		protected CString _LinkName;
+	}
+
+	/// <summary>
+	/// Size 48 here while field offsets run to 84: offsets count from the start of the full object,
+	/// including QueryProcessorAsset.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationTORMETRO")]
+	[global::GuidAttribute("a9c32a5d-3943-383a-f504-c58051ee4a23")]
+	[global::HashAttribute(49002920)]
+	public class WaypointSelectCountProcessorAsset : QueryProcessorAsset
+	{
+		[global::HashAttribute(-1037340034)]
+		[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public Sdk.PointerRef Succeeded
+		{
+			get
+			{
+				return _Succeeded;
+			}
+			set
+			{
+				_Succeeded = value;
+			}
+		}
+
+		[global::HashAttribute(-339512439)]
+		[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public Sdk.PointerRef InvertedBoolGameState
+		{
+			get
+			{
+				return _InvertedBoolGameState;
+			}
+			set
+			{
+				_InvertedBoolGameState = value;
+			}
+		}
+
+		[global::HashAttribute(-1849893758)]
+		[global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public Sdk.PointerRef OutputGameState
+		{
+			get
+			{
+				return _OutputGameState;
+			}
+			set
+			{
+				_OutputGameState = value;
+			}
+		}
+
+		[global::HashAttribute(205785620)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 80u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public OperationsMode OperationMode
+		{
+			get
+			{
+				return _OperationMode;
+			}
+			set
+			{
+				_OperationMode = value;
+			}
+		}
+
+		[global::HashAttribute(1331318803)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public int maxintvalue
+		{
+			get
+			{
+				return _maxintvalue;
+			}
+			set
+			{
+				_maxintvalue = value;
+			}
+		}
+
+		protected Sdk.PointerRef _Succeeded;
+		protected Sdk.PointerRef _InvertedBoolGameState;
+		protected Sdk.PointerRef _OutputGameState;
+		protected OperationsMode _OperationMode;
+		protected int _maxintvalue;
+	}
+
+	/// <summary>
+	/// FieldIndex order (ParameterName 0, Key 1, Asset 2) differs from offset order (Asset 0,
+	/// ParameterName 16, Key 24). Editor ordering follows the index, not the layout.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "AppearanceShared")]
+	[global::GuidAttribute("f141e961-4d41-cca2-9a48-719e448e8271")]
+	[global::HashAttribute(-741337882)]
+	public class WeakTextureRefWithFallbackParameter
+	{
+		[global::HashAttribute(1826907089)]
+		[global::EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public AssetDesc Asset
+		{
+			get
+			{
+				return _Asset;
+			}
+			set
+			{
+				_Asset = value;
+			}
+		}
+
+		[global::HashAttribute(-94586065)]
+		[global::EbxFieldMetaAttribute((ushort)115, 16u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public CString ParameterName
+		{
+			get
+			{
+				return _ParameterName;
+			}
+			set
+			{
+				_ParameterName = value;
+			}
+		}
+
+		[global::HashAttribute(-632997922)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public ParamDbKeySerialized Key
+		{
+			get
+			{
+				return _Key;
+			}
+			set
+			{
+				_Key = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is WeakTextureRefWithFallbackParameter))
+			{
+				return false;
+			}
+
+			WeakTextureRefWithFallbackParameter value = (WeakTextureRefWithFallbackParameter)obj;
+			// Reference equality, not value equality: two instances with equal contents but
+			// separate Asset or Key objects compare unequal. ParameterName is compared as string,
+			// so it goes by text.
+			return (object)this.Asset == (object)value.Asset && (string)ParameterName == (string)value.ParameterName && (object)Key == (object)value.Key;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style mixing: start from the offset basis times the prime, then for each field
+			// XOR its hash and multiply by 16777619, in the order Asset, ParameterName, Key.
+			// Reordering the terms changes every hash value.
+			return ((unchecked(-2128831035 * 16777619) ^ this.Asset.GetHashCode()) * 16777619 ^ ParameterName.GetHashCode()) * 16777619 ^ Key.GetHashCode();
+		}
+
+		/// <summary>
+		/// Reference-typed members start as new instances, so GetHashCode does not throw on a fresh
+		/// object. ParameterName has no initializer here.
+		/// </summary>
+		protected AssetDesc _Asset = new AssetDesc();
+		protected CString _ParameterName;
+		protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();
+	}
+
+	/// <summary>
+	/// Alignment 16 matches the Vec at offset 0. The fields go up to offset 21 within a declared
+	/// size of 32.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "EARain")]
+	[global::GuidAttribute("ba59197e-0bad-ccd3-0684-ad7abe0b617a")]
+	[global::HashAttribute(1617158513)]
+	public class WeatherDynamicState
+	{
+		/// <summary>
+		/// Vec occupies bytes 0–15, so CurrentTime starts at 16, followed by the byte at 20 and the
+		/// bool at 21.
+		/// </summary>
+		[global::HashAttribute(-648855821)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public Vec Data
+		{
+			get
+			{
+				return _Data;
+			}
+			set
+			{
+				_Data = value;
+			}
+		}
+
+		[global::HashAttribute(-656280716)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float CurrentTime
+		{
+			get
+			{
+				return _CurrentTime;
+			}
+			set
+			{
+				_CurrentTime = value;
+			}
+		}
+
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 20u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public byte FieldFlagChanged0
+		{
+			get
+			{
+				return _FieldFlagChanged0;
+			}
+			set
+			{
+				_FieldFlagChanged0 = value;
+			}
+		}
+
+		[global::HashAttribute(-1264298010)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 21u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public bool Active
+		{
+			get
+			{
+				return _Active;
+			}
+			set
+			{
+				_Active = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is WeatherDynamicState))
+			{
+				return false;
+			}
+
+			WeatherDynamicState value = (WeatherDynamicState)obj;
+			// Data is compared by reference, while the float, byte and bool fields are compared by
+			// value. Because this is float ==, a NaN CurrentTime makes an instance unequal to
+			// itself.
+			return (object)Data == (object)value.Data && CurrentTime == value.CurrentTime && FieldFlagChanged0 == value.FieldFlagChanged0 && Active == value.Active;
+		}
+
+		public override int GetHashCode()
+		{
+			// Mixes Data, CurrentTime, FieldFlagChanged0 and Active in that order with the same
+			// 16777619 multiply-and-XOR step. Data's own GetHashCode decides whether equal Vec
+			// contents hash alike.
+			return (((unchecked(-2128831035 * 16777619) ^ Data.GetHashCode()) * 16777619 ^ CurrentTime.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ Active.GetHashCode();
+		}
+
+		/// <summary>
+		/// Created eagerly so that Equals and GetHashCode can read Data on a new instance.
+		/// </summary>
+		protected Vec _Data = new Vec();
+		protected float _CurrentTime;
+		protected byte _FieldFlagChanged0;
+		protected bool _Active;
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "EARain")]
+	[global::GuidAttribute("1d14b73f-81e3-0ce0-4d2d-540f8132c5c4")]
+	[global::HashAttribute(-24914979)]
+	public class WeatherEntity : Entity
+	{
+	}
+
+	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "EARain")]
+	[global::GuidAttribute("c933f02c-1092-878b-4027-d5cd06debb48")]
+	[global::HashAttribute(-107153869)]
+	public class WeatherHandle
+	{
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "EARain")]
+	[global::GuidAttribute("ee266317-3ef3-92eb-a844-4836b0cb60f3")]
+	[global::HashAttribute(759879168)]
+	public class WeatherQuery : Entity
+	{
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "EARainShared")]
+	[global::GuidAttribute("d4429dd1-4971-a439-34ec-2d691ed4d474")]
+	[global::HashAttribute(982321737)]
+	public class WeatherState : DataContainer
+	{
+		/// <summary>
+		/// Transient editor annotation with index -2, so it sorts before the real fields. Its
+		/// getter may return a computed name instead of the stored __id.
+		/// </summary>
+		[global::IsTransientAttribute]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(-2)]
+		public CString __Id
+		{
+			get
+			{
+				// Reading can return a value different from the last one set: after setting an
+				// empty string, the getter gives the type name.
+				return GetId();
+			}
+			set
+			{
+				__id = value;
+			}
+		}
+
+		[global::HashAttribute(-746323267)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float PlayerAccumulation
+		{
+			get
+			{
+				return _PlayerAccumulation;
+			}
+			set
+			{
+				_PlayerAccumulation = value;
+			}
+		}
+
+		[global::HashAttribute(1831439568)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float GroundAccumulation
+		{
+			get
+			{
+				return _GroundAccumulation;
+			}
+			set
+			{
+				_GroundAccumulation = value;
+			}
+		}
+
+		[global::HashAttribute(-328428573)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float InitialIntensity
+		{
+			get
+			{
+				return _InitialIntensity;
+			}
+			set
+			{
+				_InitialIntensity = value;
+			}
+		}
+
+		[global::HashAttribute(-1856653183)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float BaselineIntensity
+		{
+			get
+			{
+				return _BaselineIntensity;
+			}
+			set
+			{
+				_BaselineIntensity = value;
+			}
+		}
+
+		/// <summary>
+		/// Offsets 24–40 step by 4 bytes per float, while FieldIndex puts the intensities (0–2)
+		/// ahead of the accumulations (3–4).
+		/// </summary>
+		[global::HashAttribute(-530610308)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float CurrentIntensity
+        {
+            get
+            {
+                return _CurrentIntensity;
+            }
+            set
+            {
+                _CurrentIntensity = value;
+            }
+        }
+
+        /// <summary>
+        /// Returns the stored id, or falls back to a name built from the type when the stored id is
+        /// empty. The fallback is not written back to __id.
+        /// </summary>
+        protected virtual CString GetId()
+		{
+			CString result;
+			// An empty id means it was never set. The cast to string makes this a text comparison.
+			if ((string)__id == "")
+			{
+					// With the global flag on and a non-empty Namespace in the class meta, the
+					// result is "Namespace.TypeName", for example "EARainShared.WeatherState".
+					// Otherwise it is just the type name.
+					if (global::GlobalAttributes.DisplayModuleInClassId)
+				{
+
+					// Reads the attribute from the runtime type, so a subclass reports its own
+					// meta and name rather than this one.
+					global::EbxClassMetaAttribute classMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					if (classMetaAttribute != null && classMetaAttribute.Namespace != "")
+					{
+						return (CString)(classMetaAttribute.Namespace + "." + GetType().Name);
+					}
+				}
+
+				result = (CString)GetType().Name;
+			}
+
+			else
+			{
+				result = __id;
+			}
+
+			return result;
+		}
+
+		protected CString __id;
+
+		protected float _PlayerAccumulation;
+		protected float _GroundAccumulation;
+		protected float _InitialIntensity;
+		protected float _BaselineIntensity;
+		protected float _CurrentIntensity;
+	}
+
+	/// <summary>
+	/// Two floats at 0 and 4 give the declared size of 8 with alignment 4.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AnimationCommon")]
+	[global::GuidAttribute("b7c92b50-d78c-7e32-2961-c7948d16dc69")]
+	[global::HashAttribute(563841300)]
+	public class WeightedTangent
+	{
+		[global::HashAttribute(-606814548)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float Angle
+		{
+			get
+			{
+				return _Angle;
+			}
+			set
+			{
+				_Angle = value;
+			}
+		}
+
+		[global::HashAttribute(151438394)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float Weight
+		{
+			get
+			{
+				return _Weight;
+			}
+			set
+			{
+				_Weight = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is WeightedTangent))
+			{
+				return false;
+			}
+
+			WeightedTangent value = (WeightedTangent)obj;
+			// Float ==, so NaN values never match and an instance holding NaN is not equal to
+			// itself.
+			return Angle == value.Angle && Weight == value.Weight;
+		}
+
+		public override int GetHashCode()
+		{
+			// Two-step fold over Angle then Weight. Equal floats give equal hashes, except that
+			// 0.0 and -0.0 are equal under == but may hash differently.
+			return (unchecked(-2128831035 * 16777619) ^ Angle.GetHashCode()) * 16777619 ^ Weight.GetHashCode();
+		}
+
+		protected float _Angle;
+		protected float _Weight;
+	}
+
+	/// <summary>
+	/// Layout: Position 0–15, InTangent 16–23, OutTangent 24–31, enum at 32, bool at 36, padded to
+	/// 48 by the 16-byte alignment.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AnimationCommon")]
+	[global::GuidAttribute("446af195-de40-ea3b-a884-4b145b5fa947")]
+	[global::HashAttribute(-1125559057)]
+	public class WeightedPoint
+	{
+		[global::HashAttribute(-612271407)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public Vec2Simd Position
+		{
+			get
+			{
+				return _Position;
+			}
+			set
+			{
+				_Position = value;
+			}
+		}
+
+		[global::HashAttribute(81415547)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public WeightedTangent InTangent
+		{
+			get
+			{
+				return _InTangent;
+			}
+			set
+			{
+				_InTangent = value;
+			}
+		}
+
+		[global::HashAttribute(-1153385736)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public WeightedTangent OutTangent
+		{
+			get
+			{
+				return _OutTangent;
+			}
+			set
+			{
+				_OutTangent = value;
+			}
+		}
+
+		[global::HashAttribute(-479526339)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public CurveInterpolationType InterpolationType
+		{
+			get
+			{
+				return _InterpolationType;
+			}
+			set
+			{
+				_InterpolationType = value;
+			}
+		}
+
+		[global::HashAttribute(1090449855)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 36u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public bool IsAutoWeighted
+		{
+			get
+			{
+				return _IsAutoWeighted;
+			}
+			set
+			{
+				_IsAutoWeighted = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is WeightedPoint))
+			{
+				return false;
+			}
+
+			WeightedPoint value = (WeightedPoint)obj;
+			// Position and both tangents are compared by reference, so a copy with freshly built
+			// WeightedTangent objects is unequal even though WeightedTangent has value Equals.
+			// Only InterpolationType and IsAutoWeighted are compared by value.
+			return (object)Position == (object)value.Position && (object)InTangent == (object)value.InTangent && (object)OutTangent == (object)value.OutTangent && InterpolationType == value.InterpolationType && IsAutoWeighted == value.IsAutoWeighted;
+		}
+
+		public override int GetHashCode()
+		{
+			// Five fields are folded in declaration order; each step is (h ^ fieldHash) *
+			// 16777619, wrapping in int.
+			return ((((unchecked(-2128831035 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ InTangent.GetHashCode()) * 16777619 ^ OutTangent.GetHashCode()) * 16777619 ^ InterpolationType.GetHashCode()) * 16777619 ^ IsAutoWeighted.GetHashCode();
+		}
+
+		/// <summary>
+		/// Nested values start non-null, because the hash code dereferences all three.
+		/// </summary>
+		protected Vec2Simd _Position = new Vec2Simd();
+		protected WeightedTangent _InTangent = new WeightedTangent();
+		protected WeightedTangent _OutTangent = new WeightedTangent();
+		protected CurveInterpolationType _InterpolationType;
+		protected bool _IsAutoWeighted;
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "InputShared")]
+	[global::GuidAttribute("db500f91-cbff-1b2c-8d8f-5f052fd039c9")]
+	[global::HashAttribute(1860972160)]
+	public class WheelButtonPromptData : ButtonPromptData
+	{
+		[global::HashAttribute(1362692824)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public InputDeviceWheelButtons Identifier
+		{
+			get
+			{
+				return _Identifier;
+			}
+			set
+			{
+				_Identifier = value;
+			}
+		}
+
+		protected InputDeviceWheelButtons _Identifier;
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "InputShared")]
+	[global::GuidAttribute("53e78b6a-f909-c989-d639-8942b6cebc97")]
+	[global::HashAttribute(-1271762198)]
+	public class WheelButtonPromptMetadata : ButtonPromptMetadata
+	{
+		/// <summary>
+		/// Same hash and offset as WheelButtonPromptData.Identifier, but FieldIndex 3 rather than
+		/// 4, since the two base classes differ.
+		/// </summary>
+		[global::HashAttribute(1362692824)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public InputDeviceWheelButtons Identifier
+		{
+			get
+			{
+				return _Identifier;
+			}
+			set
+			{
+				_Identifier = value;
+			}
+		}
+
+		protected InputDeviceWheelButtons _Identifier;
+	}
+}

@@ -1,0 +1,1258 @@
+namespace Sdk.Ebx
+{
+	using Sdk;
+	
+	/// <summary>
+	/// The class attribute gives alignment 16 and size 48. Field offsets run from 0 to 40, with the
+	/// last float ending at 44 inside that size.
+	/// </summary>
+	[global::HashAttribute(673081120)]
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "RimeElementsShared")]
+	[global::GuidAttribute("0dd7990e-3203-e0dc-21e7-75c52cebeed8")]
+	public class RimeRepeatShapeParams
+	{
+
+
+		/// <summary>
+		/// The Vec3 sits at offset 0. The float, uint and enum fields that follow start at 16,
+		/// which matches the 16-byte alignment in the class attribute. The attribute list runs in
+		/// offset order, while FieldIndexAttribute gives the serialized order. Both numbers must be
+		/// kept when a field is moved.
+		/// </summary>
+		[global::HashAttribute(-352537156)]
+		[global::EbxFieldMetaAttribute((ushort)26658, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public Vec3 InstanceRotationPivot
+		{
+			get
+			{
+				return this._InstanceRotationPivot;
+			}
+
+			set
+			{
+				this._InstanceRotationPivot = value;
+			}
+		}
+
+		/// <summary>
+		/// The field starts with a fresh Vec3, so a newly created record never holds a null pivot.
+		/// </summary>
+		protected Vec3 _InstanceRotationPivot = new Vec3();
+
+		[global::HashAttribute(1675388491)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)16u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public float StepRotation
+		{
+			get
+			{
+				return this._StepRotation;
+			}
+
+			set
+			{
+				this._StepRotation = value;
+			}
+		}
+
+		protected float _StepRotation;
+
+		[global::HashAttribute(716000818)]
+		[global::EbxFieldMetaAttribute((ushort)24835, (uint)20u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public uint Instances
+		{
+			get
+			{
+				return this._Instances;
+			}
+
+			set
+			{
+				this._Instances = value;
+			}
+		}
+
+		protected uint _Instances;
+
+		[global::HashAttribute(1652018446)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)24u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float StartRotation
+		{
+			get
+			{
+				return this._StartRotation;
+			}
+
+			set
+			{
+				this._StartRotation = value;
+			}
+		}
+
+		protected float _StartRotation;
+
+		[global::HashAttribute(-244304389)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)28u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float RadialStartAngle
+		{
+			get
+			{
+				return this._RadialStartAngle;
+			}
+
+			set
+			{
+				this._RadialStartAngle = value;
+			}
+		}
+
+		protected float _RadialStartAngle;
+
+		[global::HashAttribute(1382060319)]
+		[global::EbxFieldMetaAttribute((ushort)24709, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public RimeRepeatShapeDistributionType DistributionType
+		{
+			get
+			{
+				return this._DistributionType;
+			}
+
+			set
+			{
+				this._DistributionType = value;
+			}
+		}
+
+		protected RimeRepeatShapeDistributionType _DistributionType;
+
+		[global::HashAttribute(82917513)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)36u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float Spacing
+		{
+			get
+			{
+				return this._Spacing;
+			}
+
+			set
+			{
+				this._Spacing = value;
+			}
+		}
+
+		protected float _Spacing;
+
+		[global::HashAttribute(862666117)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)40u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float RadialStepAngle
+		{
+			get
+			{
+				return this._RadialStepAngle;
+			}
+
+			set
+			{
+				this._RadialStepAngle = value;
+			}
+		}
+
+		protected float _RadialStepAngle;
+
+		public override bool Equals(object obj)
+		{
+			// The type test uses "is", so an instance of a derived class can compare equal to a
+			// base instance when the shared fields match. A null argument always returns false.
+			if (obj == null || !(obj is RimeRepeatShapeParams))
+			{
+				return false;
+			}
+
+			RimeRepeatShapeParams other = (RimeRepeatShapeParams)obj;
+			// Equals and GetHashCode must stay in step. A field added to one has to be added to
+			// the other, or equal objects could hash differently.
+			return 
+				(object)this.InstanceRotationPivot == (object)other.InstanceRotationPivot &&
+				this.StepRotation == other.StepRotation &&
+				this.Instances == other.Instances &&
+				this.StartRotation == other.StartRotation &&
+				this.RadialStartAngle == other.RadialStartAngle &&
+				this.DistributionType == other.DistributionType &&
+				this.Spacing == other.Spacing &&
+				this.RadialStepAngle == other.RadialStepAngle;
+		}
+
+		public override int GetHashCode()
+		{
+			// The hash follows 32-bit FNV-1: it starts from the offset basis 2166136261 and, for
+			// each field, multiplies by the prime 16777619 and then XORs in that field's hash. The
+			// multiply wraps silently because C# arithmetic is unchecked by default. Moving a line
+			// changes every hash produced, although Equals gives the same result, so stored or
+			// compared hash values change too.
+			int output = unchecked((int)2166136261);
+			// The first step works out as unchecked(-2128831035 * 16777619) ^ hash. Each later
+			// line feeds on the previous result, so every field counts toward the final value.
+			output = (output * 16777619) ^ this.InstanceRotationPivot.GetHashCode();
+			output = (output * 16777619) ^ this.StepRotation.GetHashCode();
+			output = (output * 16777619) ^ this.Instances.GetHashCode();
+			output = (output * 16777619) ^ this.StartRotation.GetHashCode();
+			output = (output * 16777619) ^ this.RadialStartAngle.GetHashCode();
+			output = (output * 16777619) ^ this.DistributionType.GetHashCode();
+			output = (output * 16777619) ^ this.Spacing.GetHashCode();
+			output = (output * 16777619) ^ this.RadialStepAngle.GetHashCode();
+			return output;
+		}
+	}
+
+	/// <summary>
+	/// The class holds one uint at offset 0, which matches the size of 4 in its class attribute.
+	/// </summary>
+	[global::HashAttribute(1214846936)]
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "SentencePlayerShared")]
+	[global::GuidAttribute("4e2df084-dac7-b57d-63cd-5e89377159d6")]
+	public class SampleInterruptMarkerBasedEntry
+	{
+
+
+		/// <summary>
+		/// VariationId is the only field, so it alone decides both equality and the hash.
+		/// </summary>
+		[global::HashAttribute(1009356236)]
+		[global::EbxFieldMetaAttribute((ushort)24835, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public uint VariationId
+		{
+			get
+			{
+				return this._VariationId;
+			}
+
+			set
+			{
+				this._VariationId = value;
+			}
+		}
+
+		protected uint _VariationId;
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SampleInterruptMarkerBasedEntry))
+			{
+				return false;
+			}
+
+			SampleInterruptMarkerBasedEntry other = (SampleInterruptMarkerBasedEntry)obj;
+			return 
+				this.VariationId == other.VariationId;
+		}
+
+		public override int GetHashCode()
+		{
+			int output = unchecked((int)2166136261);
+			output = (output * 16777619) ^ this.VariationId.GetHashCode();
+			return output;
+		}
+	}
+
+	/// <summary>
+	/// Handle classes like this one declare no fields and no Equals override, so their instances
+	/// compare by reference.
+	/// </summary>
+	[global::HashAttribute(1256500425)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[global::GuidAttribute("0c9833ab-fe4d-02d8-770e-91d0a89ae4a1")]
+	public class ScreenEffectComponentHandle
+	{
+
+
+	}
+
+	[global::HashAttribute(1110716902)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[global::GuidAttribute("6e4100c0-e5e7-7519-6bdb-8d0743f12ff2")]
+	public class ScreenSpaceGlobalIlluminationComponentHandle
+	{
+
+
+	}
+
+	[global::HashAttribute(1145137396)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[global::GuidAttribute("31a5bbf8-d65b-8f2f-2596-c7210bc36014")]
+	public class ScreenSpaceRaytraceComponentHandle
+	{
+
+
+	}
+
+	/// <summary>
+	/// This class adds nothing to its base; all its data and behavior come from
+	/// ServerStaticModelHealthComponent.
+	/// </summary>
+	[global::HashAttribute(1080758363)]
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayWorldSim")]
+	[global::GuidAttribute("bc55ad69-ede9-0c59-3d70-18273f0d64a0")]
+	public class ServerMicroSimHealthComponent : Sdk.Ebx.ServerStaticModelHealthComponent
+	{
+
+
+	}
+
+	[global::HashAttribute(-1366549466)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[global::GuidAttribute("90aa293f-4093-2feb-ed63-d535fb82f9b6")]
+	public class ShaderParamsComponentHandle
+	{
+
+
+	}
+
+	[global::HashAttribute(-113777300)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[global::GuidAttribute("2ad33fdf-cd43-df2c-2ae3-542fd305996c")]
+	public class ShadowsComponentHandle
+	{
+
+
+	}
+
+	[global::HashAttribute(1735811948)]
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
+	[global::GuidAttribute("6a33a023-e3bf-714f-2890-649a87691b0a")]
+	public class ShareFileEntity : Sdk.Ebx.Entity
+	{
+
+
+	}
+
+	[global::HashAttribute(-274641037)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Opticks")]
+	[global::GuidAttribute("e804c2d9-56c6-492a-ea2b-c5384704537f")]
+	public class ShotDef
+	{
+
+
+		/// <summary>
+		/// The three CString fields take 8 bytes each, at offsets 0, 8 and 16. The int starts at
+		/// 24, and the two floats follow at 28 and 32.
+		/// </summary>
+		[global::HashAttribute(1712321021)]
+		[global::EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public CString camera
+		{
+			get
+			{
+				return this._camera;
+			}
+
+			set
+			{
+				this._camera = value;
+			}
+		}
+
+		protected CString _camera;
+
+		[global::HashAttribute(475939839)]
+		[global::EbxFieldMetaAttribute((ushort)8307, (uint)8u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public CString startTimeType
+		{
+			get
+			{
+				return this._startTimeType;
+			}
+
+			set
+			{
+				this._startTimeType = value;
+			}
+		}
+
+		protected CString _startTimeType;
+
+		[global::HashAttribute(2019451599)]
+		[global::EbxFieldMetaAttribute((ushort)8307, (uint)16u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CString endTimeType
+		{
+			get
+			{
+				return this._endTimeType;
+			}
+
+			set
+			{
+				this._endTimeType = value;
+			}
+		}
+
+		protected CString _endTimeType;
+
+		[global::HashAttribute(1099899875)]
+		[global::EbxFieldMetaAttribute((ushort)24819, (uint)24u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public int playbackSpeed
+		{
+			get
+			{
+				return this._playbackSpeed;
+			}
+
+			set
+			{
+				this._playbackSpeed = value;
+			}
+		}
+
+		protected int _playbackSpeed;
+
+		[global::HashAttribute(53691737)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)28u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float startOffset
+		{
+			get
+			{
+				return this._startOffset;
+			}
+
+			set
+			{
+				this._startOffset = value;
+			}
+		}
+
+		protected float _startOffset;
+
+		[global::HashAttribute(228248191)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float endOffset
+		{
+			get
+			{
+				return this._endOffset;
+			}
+
+			set
+			{
+				this._endOffset = value;
+			}
+		}
+
+		protected float _endOffset;
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is ShotDef))
+			{
+				return false;
+			}
+
+			ShotDef other = (ShotDef)obj;
+			// The CString values are cast to string, so the comparison is by text content. Two
+			// separately built CStrings with the same characters count as equal.
+			return 
+				(string)this.camera == (string)other.camera &&
+				(string)this.startTimeType == (string)other.startTimeType &&
+				(string)this.endTimeType == (string)other.endTimeType &&
+				this.playbackSpeed == other.playbackSpeed &&
+				this.startOffset == other.startOffset &&
+				this.endOffset == other.endOffset;
+		}
+
+		public override int GetHashCode()
+		{
+			int output = unchecked((int)2166136261);
+			// Each CString member is hashed directly. The casts in Equals and the hashing here
+			// must agree on content, so that equal text gives the same hash.
+			output = (output * 16777619) ^ this.camera.GetHashCode();
+			output = (output * 16777619) ^ this.startTimeType.GetHashCode();
+			output = (output * 16777619) ^ this.endTimeType.GetHashCode();
+			output = (output * 16777619) ^ this.playbackSpeed.GetHashCode();
+			output = (output * 16777619) ^ this.startOffset.GetHashCode();
+			output = (output * 16777619) ^ this.endOffset.GetHashCode();
+			return output;
+		}
+	}
+
+	/// <summary>
+	/// This type declares no fields, and its class attribute gives a size of 0.
+	/// </summary>
+	[global::HashAttribute(-1265411836)]
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "TerrainBase")]
+	[global::GuidAttribute("85c45f6a-024d-9730-1ecd-6d967e55c5d1")]
+	public class SingleLayerMaskDrawMethodData
+	{
+
+
+	}
+
+	[global::HashAttribute(-469491057)]
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "TerrainBase")]
+	[global::GuidAttribute("f594eedd-5e61-c1c6-fac6-9b0868047e0c")]
+	public class SingleLayerMaskDrawPassData
+	{
+
+
+	}
+
+	/// <summary>
+	/// This class adds no fields; the size of 176 recorded in its attribute covers what the base
+	/// declares.
+	/// </summary>
+	[global::HashAttribute(-2079726397)]
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "Render")]
+	[global::GuidAttribute("02117778-6669-7187-65ec-5c9896944012")]
+	public class SkinnedProceduralAnimationExpressionGraph : Sdk.Ebx.ExpressionFunctionTypeInfoAsset
+	{
+
+
+	}
+
+	[global::HashAttribute(-1205190111)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[global::GuidAttribute("55785b8a-920f-eb83-0132-9273a821a8c3")]
+	public class SkyCelestialMultiComponentHandle
+	{
+
+
+	}
+
+	[global::HashAttribute(-1416945957)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[global::GuidAttribute("1a163a06-77de-41bd-3d3c-8b5ee1a91ade")]
+	public class SkyCelestialRotationComponentHandle
+	{
+
+
+	}
+
+	[global::HashAttribute(-1334613766)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[global::GuidAttribute("d42e0659-b976-03ff-623d-4bd7ee80555f")]
+	public class SkyCelestialSingleComponentHandle
+	{
+
+
+	}
+
+	[global::HashAttribute(1651336787)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[global::GuidAttribute("93b022ae-3f0b-13f5-5640-3c7cc5eb9d03")]
+	public class SkyComponentHandle
+	{
+
+
+	}
+
+	[global::HashAttribute(217020872)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Render")]
+	[global::GuidAttribute("eca62573-bea0-4f2b-8d6d-0d4b4e6a4669")]
+	public class SPAExpressionEditorBone
+	{
+
+
+		/// <summary>
+		/// The CString occupies offset 0, and the Guid starts at 8.
+		/// </summary>
+		[global::HashAttribute(-392755781)]
+		[global::EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CString BoneName
+		{
+			get
+			{
+				return this._BoneName;
+			}
+
+			set
+			{
+				this._BoneName = value;
+			}
+		}
+
+		protected CString _BoneName;
+
+		[global::HashAttribute(-1526156454)]
+		[global::EbxFieldMetaAttribute((ushort)24915, (uint)8u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::System.Guid NodeId
+		{
+			get
+			{
+				return this._NodeId;
+			}
+
+			set
+			{
+				this._NodeId = value;
+			}
+		}
+
+		protected global::System.Guid _NodeId;
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SPAExpressionEditorBone))
+			{
+				return false;
+			}
+
+			SPAExpressionEditorBone other = (SPAExpressionEditorBone)obj;
+			// BoneName is compared as text and NodeId by Guid value. Both take part in the hash in
+			// the same order.
+			return 
+				(string)this.BoneName == (string)other.BoneName &&
+				this.NodeId == other.NodeId;
+		}
+
+		public override int GetHashCode()
+		{
+			int output = unchecked((int)2166136261);
+			output = (output * 16777619) ^ this.BoneName.GetHashCode();
+			output = (output * 16777619) ^ this.NodeId.GetHashCode();
+			return output;
+		}
+	}
+
+	[global::HashAttribute(-1658801463)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "Render")]
+	[global::GuidAttribute("9fa6e74d-967b-aed4-0df8-4286de052014")]
+	public class SPAExpressionEditorParameter
+	{
+
+
+		/// <summary>
+		/// The fields run StringValue at 0, Guid at 8, int at 24, enum at 28, float at 32 and bool
+		/// at 36. FieldIndex order differs from this offset order.
+		/// </summary>
+		[global::HashAttribute(-1096634718)]
+		[global::EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public CString StringValue
+		{
+			get
+			{
+				return this._StringValue;
+			}
+
+			set
+			{
+				this._StringValue = value;
+			}
+		}
+
+		protected CString _StringValue;
+
+		[global::HashAttribute(-1526156454)]
+		[global::EbxFieldMetaAttribute((ushort)24915, (uint)8u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::System.Guid NodeId
+		{
+			get
+			{
+				return this._NodeId;
+			}
+
+			set
+			{
+				this._NodeId = value;
+			}
+		}
+
+		protected global::System.Guid _NodeId;
+
+		[global::HashAttribute(-972408539)]
+		[global::EbxFieldMetaAttribute((ushort)24819, (uint)24u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public int IntValue
+		{
+			get
+			{
+				return this._IntValue;
+			}
+
+			set
+			{
+				this._IntValue = value;
+			}
+		}
+
+		protected int _IntValue;
+
+		[global::HashAttribute(-1550610889)]
+		[global::EbxFieldMetaAttribute((ushort)24709, (uint)28u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public SPAExpressionParameterType ParameterType
+		{
+			get
+			{
+				return this._ParameterType;
+			}
+
+			set
+			{
+				this._ParameterType = value;
+			}
+		}
+
+		protected SPAExpressionParameterType _ParameterType;
+
+		[global::HashAttribute(609390074)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float FloatValue
+		{
+			get
+			{
+				return this._FloatValue;
+			}
+
+			set
+			{
+				this._FloatValue = value;
+			}
+		}
+
+		protected float _FloatValue;
+
+		/// <summary>
+		/// The bool takes a single byte at offset 36.
+		/// </summary>
+		[global::HashAttribute(-726742187)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)36u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public bool BoolValue
+		{
+			get
+			{
+				return this._BoolValue;
+			}
+
+			set
+			{
+				this._BoolValue = value;
+			}
+		}
+
+		protected bool _BoolValue;
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SPAExpressionEditorParameter))
+			{
+				return false;
+			}
+
+			SPAExpressionEditorParameter other = (SPAExpressionEditorParameter)obj;
+			// Every parameter field is compared, whatever ParameterType says. Two parameters that
+			// differ only in a value their type does not use are still unequal.
+			return 
+				(string)this.StringValue == (string)other.StringValue &&
+				this.NodeId == other.NodeId &&
+				this.IntValue == other.IntValue &&
+				this.ParameterType == other.ParameterType &&
+				this.FloatValue == other.FloatValue &&
+				this.BoolValue == other.BoolValue;
+		}
+
+		public override int GetHashCode()
+		{
+			int output = unchecked((int)2166136261);
+			output = (output * 16777619) ^ this.StringValue.GetHashCode();
+			output = (output * 16777619) ^ this.NodeId.GetHashCode();
+			output = (output * 16777619) ^ this.IntValue.GetHashCode();
+			output = (output * 16777619) ^ this.ParameterType.GetHashCode();
+			output = (output * 16777619) ^ this.FloatValue.GetHashCode();
+			output = (output * 16777619) ^ this.BoolValue.GetHashCode();
+			return output;
+		}
+	}
+
+	/// <summary>
+	/// Every field comes from VolumeProperty; the attribute records a size of 112 with 16-byte
+	/// alignment.
+	/// </summary>
+	[global::HashAttribute(271914281)]
+	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "AnimationPhysics")]
+	[global::GuidAttribute("1b3f8655-f060-7e42-abe9-0f34ceed9526")]
+	public class SphereVolumeProperty : Sdk.Ebx.VolumeProperty
+	{
+
+
+	}
+
+	/// <summary>
+	/// This asset does not override Equals or GetHashCode, so two instances compare by reference,
+	/// unlike the records above.
+	/// </summary>
+	[global::HashAttribute(-923069445)]
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "RalreLinCommonShared")]
+	[global::GuidAttribute("812a3ccc-d90f-d95e-81ec-63017a08ed15")]
+	public class SportsRenderSettingsAsset : Sdk.Ebx.Asset
+	{
+
+
+		/// <summary>
+		/// In this asset, fields start at offset 32, after the data the Asset base lays out. The
+		/// attribute list follows offset order, not FieldIndex order.
+		/// </summary>
+		[global::HashAttribute(1309106683)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public float CircularDofFarBlendingSpeed
+		{
+			get
+			{
+				return this._CircularDofFarBlendingSpeed;
+			}
+
+			set
+			{
+				this._CircularDofFarBlendingSpeed = value;
+			}
+		}
+
+		protected float _CircularDofFarBlendingSpeed;
+
+		[global::HashAttribute(-1654232123)]
+		[global::EbxFieldMetaAttribute((ushort)24709, (uint)36u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public DofMode DofMode
+		{
+			get
+			{
+				return this._DofMode;
+			}
+
+			set
+			{
+				this._DofMode = value;
+			}
+		}
+
+		protected DofMode _DofMode;
+
+		[global::HashAttribute(1460009622)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)40u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float RenderFPS
+		{
+			get
+			{
+				return this._RenderFPS;
+			}
+
+			set
+			{
+				this._RenderFPS = value;
+			}
+		}
+
+		protected float _RenderFPS;
+
+		[global::HashAttribute(1570045309)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)44u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float LetterBoxScale
+		{
+			get
+			{
+				return this._LetterBoxScale;
+			}
+
+			set
+			{
+				this._LetterBoxScale = value;
+			}
+		}
+
+		protected float _LetterBoxScale;
+
+		[global::HashAttribute(-707637544)]
+		[global::EbxFieldMetaAttribute((ushort)24835, (uint)48u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public uint TemporalAAJitterCount
+		{
+			get
+			{
+				return this._TemporalAAJitterCount;
+			}
+
+			set
+			{
+				this._TemporalAAJitterCount = value;
+			}
+		}
+
+		protected uint _TemporalAAJitterCount;
+
+		[global::HashAttribute(1483039981)]
+		[global::EbxFieldMetaAttribute((ushort)24883, (uint)52u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public float CircularDofNearBlendingSpeed
+		{
+			get
+			{
+				return this._CircularDofNearBlendingSpeed;
+			}
+
+			set
+			{
+				this._CircularDofNearBlendingSpeed = value;
+			}
+		}
+
+		protected float _CircularDofNearBlendingSpeed;
+
+		/// <summary>
+		/// The bools sit at consecutive single-byte offsets from 56 to 66. Inserting one means
+		/// shifting the offsets of all those after it.
+		/// </summary>
+		[global::HashAttribute(820196257)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)56u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public bool CircularDofEnableAntiBanding
+		{
+			get
+			{
+				return this._CircularDofEnableAntiBanding;
+			}
+
+			set
+			{
+				this._CircularDofEnableAntiBanding = value;
+			}
+		}
+
+		protected bool _CircularDofEnableAntiBanding;
+
+		[global::HashAttribute(1249117809)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)57u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public bool DeferredRenderingEnable
+		{
+			get
+			{
+				return this._DeferredRenderingEnable;
+			}
+
+			set
+			{
+				this._DeferredRenderingEnable = value;
+			}
+		}
+
+		protected bool _DeferredRenderingEnable;
+
+		[global::HashAttribute(-2048964832)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)58u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public bool CircularDofEnableFarBlurHighQuality
+		{
+			get
+			{
+				return this._CircularDofEnableFarBlurHighQuality;
+			}
+
+			set
+			{
+				this._CircularDofEnableFarBlurHighQuality = value;
+			}
+		}
+
+		protected bool _CircularDofEnableFarBlurHighQuality;
+
+		[global::HashAttribute(998815203)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)59u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(17)]
+		public bool ForwardDepthPassEnable
+		{
+			get
+			{
+				return this._ForwardDepthPassEnable;
+			}
+
+			set
+			{
+				this._ForwardDepthPassEnable = value;
+			}
+		}
+
+		protected bool _ForwardDepthPassEnable;
+
+		[global::HashAttribute(-193078744)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)60u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public bool ShadowmapFixedViewScaledBiasEnable
+		{
+			get
+			{
+				return this._ShadowmapFixedViewScaledBiasEnable;
+			}
+
+			set
+			{
+				this._ShadowmapFixedViewScaledBiasEnable = value;
+			}
+		}
+
+		protected bool _ShadowmapFixedViewScaledBiasEnable;
+
+		[global::HashAttribute(39646666)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)61u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public bool UseSrgbColorCorrection
+		{
+			get
+			{
+				return this._UseSrgbColorCorrection;
+			}
+
+			set
+			{
+				this._UseSrgbColorCorrection = value;
+			}
+		}
+
+		protected bool _UseSrgbColorCorrection;
+
+		[global::HashAttribute(216556948)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)62u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public bool CircularDofEnableHighRes
+		{
+			get
+			{
+				return this._CircularDofEnableHighRes;
+			}
+
+			set
+			{
+				this._CircularDofEnableHighRes = value;
+			}
+		}
+
+		protected bool _CircularDofEnableHighRes;
+
+		[global::HashAttribute(-37016881)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)63u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool LetterBoxEnable
+		{
+			get
+			{
+				return this._LetterBoxEnable;
+			}
+
+			set
+			{
+				this._LetterBoxEnable = value;
+			}
+		}
+
+		protected bool _LetterBoxEnable;
+
+		[global::HashAttribute(624987306)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)64u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(16)]
+		public bool LocalLightShadowEnable
+		{
+			get
+			{
+				return this._LocalLightShadowEnable;
+			}
+
+			set
+			{
+				this._LocalLightShadowEnable = value;
+			}
+		}
+
+		protected bool _LocalLightShadowEnable;
+
+		[global::HashAttribute(1945954472)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)65u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public bool DxShadowmap16BitEnable
+		{
+			get
+			{
+				return this._DxShadowmap16BitEnable;
+			}
+
+			set
+			{
+				this._DxShadowmap16BitEnable = value;
+			}
+		}
+
+		protected bool _DxShadowmap16BitEnable;
+
+		[global::HashAttribute(906692799)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)66u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public bool ShadowmapFixedMovementEnable
+		{
+			get
+			{
+				return this._ShadowmapFixedMovementEnable;
+			}
+
+			set
+			{
+				this._ShadowmapFixedMovementEnable = value;
+			}
+		}
+
+		protected bool _ShadowmapFixedMovementEnable;
+
+	}
+
+	[global::HashAttribute(550918645)]
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+	[global::GuidAttribute("e596fb02-8810-2898-f799-63545631fb7c")]
+	public class SportsRenderSettingsChangeRequestEntity : Sdk.Ebx.Entity
+	{
+
+
+	}
+
+	[global::HashAttribute(-1120815788)]
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RalreLinCommonShared")]
+	[global::GuidAttribute("9cba06eb-36cf-b386-4f24-3a9c6b4abde4")]
+	public class SportsRenderSettingsChangeRequestEntityData : Sdk.Ebx.EntityData
+	{
+
+		/// <summary>
+		/// The list is created up front, so a freshly built object exposes an empty list rather
+		/// than null. The setter can still replace it with any list, including null.
+		/// </summary>
+		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _AvailableSettings = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+
+		/// <summary>
+		/// The field attribute names SportsRenderSettingsAsset as the referenced type and sets the
+		/// array flag to true. Each PointerRef in the list refers to such an asset.
+		/// </summary>
+		[global::HashAttribute(1075584511)]
+		[global::EbxFieldMetaAttribute((ushort)68, (uint)32u, typeof(Sdk.Ebx.SportsRenderSettingsAsset), true, (ushort)49)]
+		[global::FieldIndexAttribute(2)]
+		public global::System.Collections.Generic.List<global::Sdk.PointerRef> AvailableSettings
+		{
+			get
+			{
+				return this._AvailableSettings;
+			}
+
+			set
+			{
+				this._AvailableSettings = value;
+			}
+		}
+
+		/// <summary>
+		/// The int sits at offset 40 in the data, after the list field at offset 32.
+		/// </summary>
+		[global::HashAttribute(-1920134615)]
+		[global::EbxFieldMetaAttribute((ushort)24819, (uint)40u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public int SettingsIndex
+		{
+			get
+			{
+				return this._SettingsIndex;
+			}
+
+			set
+			{
+				this._SettingsIndex = value;
+			}
+		}
+
+		protected int _SettingsIndex;
+
+	}
+
+	/// <summary>
+	/// This message type carries no fields, and its size is recorded as 0.
+	/// </summary>
+	[global::HashAttribute(-1109995549)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "RalreLinCommonShared")]
+	[global::GuidAttribute("922511d3-9e4c-917c-847e-e0809a34a2f8")]
+	public class SportsRenderSettingsChangeRequestEntitySettingsChangedMessage
+	{
+
+
+	}
+
+	[global::HashAttribute(-359490747)]
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+	[global::GuidAttribute("dee0227a-b776-c895-e586-8101fc676132")]
+	public class SportsRenderSettingsChangeRequestHandlerEntity : Sdk.Ebx.Entity
+	{
+
+
+	}
+
+	[global::HashAttribute(-108681355)]
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "RalreLinCommonShared")]
+	[global::GuidAttribute("0c6ded36-0a13-9bff-fa4c-7d3d6e348cb5")]
+	public class SportsRenderSettingsChangeRequestHandlerEntityData : Sdk.Ebx.EntityData
+	{
+
+
+	}
+
+	/// <summary>
+	/// The only field added here starts at offset 32, after the SystemSettings base.
+	/// </summary>
+	[global::HashAttribute(381410854)]
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "StateStream")]
+	[global::GuidAttribute("25cf4c7b-e0ad-5d62-bdbf-3b9628af316a")]
+	public class StateStreamMemoryArenaSettings : Sdk.Ebx.SystemSettings
+	{
+
+
+		/// <summary>
+		/// The bool takes one byte at offset 32.
+		/// </summary>
+		[global::HashAttribute(-133545243)]
+		[global::EbxFieldMetaAttribute((ushort)24739, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public bool UseCustomArena
+		{
+			get
+			{
+				return this._UseCustomArena;
+			}
+
+			set
+			{
+				this._UseCustomArena = value;
+			}
+		}
+
+		protected bool _UseCustomArena;
+
+	}
+
+	[global::HashAttribute(122007883)]
+	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[global::GuidAttribute("6213b150-d923-eec0-6434-56730c8e3121")]
+	public class StochasticTransparencyPassControlComponentHandle
+	{
+
+
+	}
+}

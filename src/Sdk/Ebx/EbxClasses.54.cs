@@ -1,0 +1,1120 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)400, "BTree")]
+	[global::GuidAttribute("c9f57420-6d45-bef2-ea1d-6f0e8c583306")]
+	[global::HashAttribute(-400192706)]
+	public class BTCompareDistanceData : BTNodeDataWithChildren
+	{
+		/// <summary>
+		/// Fields whose types have no initializer here start at their C# defaults: the first enum
+		/// member, or false.
+		/// </summary>
+		protected NumericComparison _Comparison;
+
+		protected bool _CheckContinously;
+
+		protected bool _IgnoreHeight;
+
+		/// <summary>
+		/// EbxFieldMeta's second argument is read here as the field's offset in the serialized
+		/// record. To starts at 80, Difference at 224 and From at 368, so a value record spans 144
+		/// bytes. FieldIndex orders the fields independently of those offsets.
+		/// </summary>
+		[global::HashAttribute(-1566631326)]
+		[global::EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)12)]
+		public BTBlackboardValueData To
+		{
+			get
+			{
+				return _To;
+			}
+			set
+			{
+				_To = value;
+			}
+		}
+
+		[global::HashAttribute(899518447)]
+		[global::EbxFieldMetaAttribute((ushort)34, 224u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)14)]
+		public BTBlackboardValueData Difference
+		{
+			get
+			{
+				return _Difference;
+			}
+			set
+			{
+				_Difference = value;
+			}
+		}
+
+		[global::HashAttribute(1766242233)]
+		[global::EbxFieldMetaAttribute((ushort)34, 368u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)11)]
+		public BTBlackboardVarBindingData From
+		{
+			get
+			{
+				return _From;
+			}
+			set
+			{
+				_From = value;
+			}
+		}
+
+		/// <summary>
+		/// Comparison follows at 416, then two one-byte bools at 420 and 421.
+		/// </summary>
+		[global::HashAttribute(-894758143)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 416u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)13)]
+		public NumericComparison Comparison
+		{
+			get
+			{
+				return _Comparison;
+			}
+			set
+			{
+				_Comparison = value;
+			}
+		}
+
+		[global::HashAttribute(1807733266)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 420u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)16)]
+		public bool CheckContinously
+		{
+			get
+			{
+				return _CheckContinously;
+			}
+			set
+			{
+				_CheckContinously = value;
+			}
+		}
+
+		[global::HashAttribute(-1746080209)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 421u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)15)]
+		public bool IgnoreHeight
+		{
+			get
+			{
+				return _IgnoreHeight;
+			}
+			set
+			{
+				_IgnoreHeight = value;
+			}
+		}
+
+		/// <summary>
+		/// The blackboard members are created up front, so a new instance never has null To,
+		/// Difference or From until something assigns null through a setter.
+		/// </summary>
+		protected BTBlackboardValueData _To = new BTBlackboardValueData();
+
+		protected BTBlackboardValueData _Difference = new BTBlackboardValueData();
+
+		protected BTBlackboardVarBindingData _From = new BTBlackboardVarBindingData();
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
+	[global::GuidAttribute("f1ba28fe-f8a3-78be-02e3-e08a944134a1")]
+	[global::HashAttribute(966236341)]
+	public class NodeStateData : DataContainer
+	{
+		protected CString __id;
+
+		/// <summary>
+		/// Defaults to the first ENodeState member until it is assigned.
+		/// </summary>
+		protected ENodeState _LastNodeState;
+
+		/// <summary>
+		/// Transient annotation field with index -2: shown in the editor under Annotations. Its
+		/// getter derives a value, so reading it back does not always return what was set.
+		/// </summary>
+		[global::IsTransientAttribute]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(-2)]
+		public CString __Id
+		{
+			get
+			{
+				return GetId();
+			}
+			set
+			{
+				__id = value;
+			}
+		}
+
+		[global::HashAttribute(-676896085)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)0)]
+		public ENodeState LastNodeState
+		{
+			get
+			{
+				return _LastNodeState;
+			}
+			set
+			{
+				_LastNodeState = value;
+			}
+		}
+
+		protected virtual CString GetId()
+		{
+			// An empty id means none was set, so a name is built from the type instead. The setter
+			// stores any value, including one the getter will then replace.
+			if (__id == "")
+			{
+				// With the global flag on, the id is "namespace.TypeName" from
+				// EbxClassMetaAttribute, for example "BTree.NodeStateData". It falls back to the
+				// bare type name when the attribute is absent or its namespace is empty.
+				if (GlobalAttributes.DisplayModuleInClassId)
+				{
+					global::EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					if (customAttribute != null && customAttribute.Namespace != "")
+					{
+						return (global::Sdk.Ebx.CString)(customAttribute.Namespace + "." + GetType().Name);
+					}
+				}
+				// The getter never returns the stored empty string. A subclass without its own
+				// override reports its own type name, because GetType is resolved at run time.
+				return (global::Sdk.Ebx.CString)GetType().Name;
+			}
+			return __id;
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
+	[global::GuidAttribute("378e0758-5e05-6ce4-1dd3-7d874e1a7931")]
+	[global::HashAttribute(1088564184)]
+	public class BTCompareNodeStateData : NodeStateData
+	{
+		protected bool _CheckPerformed;
+
+		protected bool _CheckResult;
+
+		/// <summary>
+		/// Both flags sit right after the base fields, at offsets 32 and 33.
+		/// </summary>
+		[global::HashAttribute(-1282715046)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)1)]
+		public bool CheckPerformed
+		{
+			get
+			{
+				return _CheckPerformed;
+			}
+			set
+			{
+				_CheckPerformed = value;
+			}
+		}
+
+		[global::HashAttribute(156308952)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 33u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)2)]
+		public bool CheckResult
+		{
+			get
+			{
+				return _CheckResult;
+			}
+			set
+			{
+				_CheckResult = value;
+			}
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[global::GuidAttribute("241825db-6db8-fa05-f6a9-c963426f8a8b")]
+	[global::HashAttribute(1909789678)]
+	public class BTConcurrentNode : BTNodeDataWithChildren
+	{
+		protected bool _BreakOnFirstFail;
+
+		[global::HashAttribute(-1920611705)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 80u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)11)]
+		public bool BreakOnFirstFail
+		{
+			get
+			{
+				return _BreakOnFirstFail;
+			}
+			set
+			{
+				_BreakOnFirstFail = value;
+			}
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "BTree")]
+	[global::GuidAttribute("e020ac6b-b14f-f835-d0d7-59ed4297562d")]
+	[global::HashAttribute(119749991)]
+	public class BTCooldownNode : BTNodeDataWithChildren
+	{
+		protected StartCondition _CooldownStartsOn;
+
+		protected bool _ReturnChildStatus;
+
+		[global::HashAttribute(-361936510)]
+		[global::EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)11)]
+		public BTBlackboardValueData CooldownTime
+		{
+			get
+			{
+				return _CooldownTime;
+			}
+			set
+			{
+				_CooldownTime = value;
+			}
+		}
+
+		[global::HashAttribute(-366483644)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 224u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)13)]
+		public StartCondition CooldownStartsOn
+		{
+			get
+			{
+				return _CooldownStartsOn;
+			}
+			set
+			{
+				_CooldownStartsOn = value;
+			}
+		}
+
+		[global::HashAttribute(215373849)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 228u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)12)]
+		public bool ReturnChildStatus
+		{
+			get
+			{
+				return _ReturnChildStatus;
+			}
+			set
+			{
+				_ReturnChildStatus = value;
+			}
+		}
+
+		protected BTBlackboardValueData _CooldownTime = new BTBlackboardValueData();
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)336, "BTree")]
+	[global::GuidAttribute("e636e596-131c-36be-f09b-2bad40391a70")]
+	[global::HashAttribute(2079702839)]
+	public class BTCounterNode : BTNodeDataWithChildren
+	{
+		[global::HashAttribute(716960371)]
+		[global::EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)11)]
+		public BTBlackboardValueData NumCyclesToRun
+		{
+			get
+			{
+				return _NumCyclesToRun;
+			}
+			set
+			{
+				_NumCyclesToRun = value;
+			}
+		}
+
+		[global::HashAttribute(594377338)]
+		[global::EbxFieldMetaAttribute((ushort)34, 224u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)12)]
+		public BTBlackboardValueData CycleOnlyOnce
+		{
+			get
+			{
+				return _CycleOnlyOnce;
+			}
+			set
+			{
+				_CycleOnlyOnce = value;
+			}
+		}
+
+		protected BTBlackboardValueData _NumCyclesToRun = new BTBlackboardValueData();
+
+		protected BTBlackboardValueData _CycleOnlyOnce = new BTBlackboardValueData();
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
+	[global::GuidAttribute("7d4216d1-244e-8911-eae2-3927bbb5a2d6")]
+	[global::HashAttribute(-873596126)]
+	public class BTCounterNodeData : NodeStateData
+	{
+		/// <summary>
+		/// Unsigned, so the run count cannot hold a negative value. It starts at zero.
+		/// </summary>
+		protected uint _CurrentRunCount;
+
+		[global::HashAttribute(1420707962)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)1)]
+		public uint CurrentRunCount
+		{
+			get
+			{
+				return _CurrentRunCount;
+			}
+			set
+			{
+				_CurrentRunCount = value;
+			}
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[global::GuidAttribute("1801e7d7-3824-2c0c-163e-ab1b8cee785b")]
+	[global::HashAttribute(-692421912)]
+	public class BTDynamicLinkNode : BTNodeDataWithChildren
+	{
+		protected global::Sdk.PointerRef _Childchooser;
+
+		/// <summary>
+		/// The PointerRef is typed by EbxFieldMeta as pointing to a BTChooseFunc. This class does
+		/// not check what it is given.
+		/// </summary>
+		[global::HashAttribute(19708254)]
+		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(BTChooseFunc), false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)11)]
+		public global::Sdk.PointerRef Childchooser
+		{
+			get
+			{
+				return _Childchooser;
+			}
+			set
+			{
+				_Childchooser = value;
+			}
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "BTree")]
+	[global::GuidAttribute("6a91b6fc-3b99-803d-1645-a85a02060e34")]
+	[global::HashAttribute(-1253756322)]
+	public class BTEvaluationTraceData
+	{
+		protected int _NodeCount;
+
+		/// <summary>
+		/// A list field of BTNodeEvaluationTraceData. It is created empty, so Nodes is not null on
+		/// a new instance.
+		/// </summary>
+		[global::HashAttribute(436363231)]
+		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(BTNodeEvaluationTraceData), true, (ushort)34)]
+		[global::FieldIndexAttribute((ushort)0)]
+		public global::System.Collections.Generic.List<BTNodeEvaluationTraceData> Nodes
+		{
+			get
+			{
+				return _Nodes;
+			}
+			set
+			{
+				_Nodes = value;
+			}
+		}
+
+		/// <summary>
+		/// NodeCount is stored separately from the list. Nothing here keeps it equal to
+		/// Nodes.Count.
+		/// </summary>
+		[global::HashAttribute(1453617193)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)1)]
+		public int NodeCount
+		{
+			get
+			{
+				return _NodeCount;
+			}
+			set
+			{
+				_NodeCount = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BTEvaluationTraceData))
+			{
+				return false;
+			}
+			BTEvaluationTraceData bTEvaluationTraceData = (BTEvaluationTraceData)obj;
+			// Nodes is compared by reference, not element by element: two traces holding separate
+			// lists with the same entries are unequal. Changing this to a content comparison would
+			// also require changing GetHashCode, which hashes the list reference.
+			if ((object)Nodes == (object)bTEvaluationTraceData.Nodes && NodeCount == bTEvaluationTraceData.NodeCount)
+			{
+				return true;
+			}
+			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style combine: start from the 32-bit offset basis times the prime 16777619, XOR
+			// in the list's reference hash, multiply by the prime again, then XOR in NodeCount.
+			// Equal objects under Equals share the same list reference and count, so they always
+			// produce equal hashes.
+			return (unchecked(-2128831035 * 16777619) ^ ((object)Nodes).GetHashCode()) * 16777619 ^ NodeCount.GetHashCode();
+		}
+
+		protected global::System.Collections.Generic.List<BTNodeEvaluationTraceData> _Nodes = new global::System.Collections.Generic.List<BTNodeEvaluationTraceData>();
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
+	[global::GuidAttribute("1ca4e60d-660c-165e-a529-f32dddd70cfd")]
+	[global::HashAttribute(2138029915)]
+	public class BTExpressionTaskNode : BTNodeData
+	{
+		protected global::Sdk.PointerRef _Eval;
+
+		/// <summary>
+		/// Eval refers to a TaskDelegateContainer, while the filter and if nodes use a
+		/// ConditionDelegateContainer. The setter accepts any PointerRef.
+		/// </summary>
+		[global::HashAttribute(-1758940814)]
+		[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(TaskDelegateContainer), false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)9)]
+		public global::Sdk.PointerRef Eval
+		{
+			get
+			{
+				return _Eval;
+			}
+			set
+			{
+				_Eval = value;
+			}
+		}
+	}
+
+	/// <summary>
+	/// No fields of its own; all of its data comes from BTNodeDataWithChildren.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
+	[global::GuidAttribute("74ca462d-380c-28d9-46fa-dd6d84b71858")]
+	[global::HashAttribute(-1195308556)]
+	public class BTFailNode : BTNodeDataWithChildren
+	{
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[global::GuidAttribute("50858525-9472-bbf3-4440-7bc31365cf6b")]
+	[global::HashAttribute(-727572933)]
+	public class BTFilterNode : BTNodeDataWithChildren
+	{
+		protected global::Sdk.PointerRef _Eval;
+
+		protected bool _EvalOnResume;
+
+		[global::HashAttribute(-1758940814)]
+		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(ConditionDelegateContainer), false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)11)]
+		public global::Sdk.PointerRef Eval
+		{
+			get
+			{
+				return _Eval;
+			}
+			set
+			{
+				_Eval = value;
+			}
+		}
+
+		[global::HashAttribute(-28255449)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)12)]
+		public bool EvalOnResume
+		{
+			get
+			{
+				return _EvalOnResume;
+			}
+			set
+			{
+				_EvalOnResume = value;
+			}
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "BTree")]
+	[global::GuidAttribute("c023f5c1-6029-4ee4-ae97-af047723cf4c")]
+	[global::HashAttribute(-1461295620)]
+	public class BTFunc : DataContainer
+	{
+		protected CString __id;
+
+		[global::IsTransientAttribute]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(-2)]
+		public CString __Id
+		{
+			get
+			{
+				return GetId();
+			}
+			set
+			{
+				__id = value;
+			}
+		}
+
+		protected virtual CString GetId()
+		{
+			// Same id fallback as NodeStateData.GetId: an empty __id yields "namespace.TypeName"
+			// or the plain type name, depending on the global flag.
+			if (__id == "")
+			{
+				if (GlobalAttributes.DisplayModuleInClassId)
+				{
+					global::EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					if (customAttribute != null && customAttribute.Namespace != "")
+					{
+						return (global::Sdk.Ebx.CString)(customAttribute.Namespace + "." + GetType().Name);
+					}
+				}
+				return (global::Sdk.Ebx.CString)GetType().Name;
+			}
+			return __id;
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "BTree")]
+	[global::GuidAttribute("23cc2ca0-380d-5cc0-926f-34ef605b2798")]
+	[global::HashAttribute(1832992808)]
+	public class BTIdleCyclesNode : BTNodeData
+	{
+		[global::HashAttribute(-1164774388)]
+		[global::EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)9)]
+		public BTBlackboardValueData NumCyclesToStayIdle
+		{
+			get
+			{
+				return _NumCyclesToStayIdle;
+			}
+			set
+			{
+				_NumCyclesToStayIdle = value;
+			}
+		}
+
+		protected BTBlackboardValueData _NumCyclesToStayIdle = new BTBlackboardValueData();
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "BTree")]
+	[global::GuidAttribute("3adf9be7-fdbc-e537-1bf0-97826812be00")]
+	[global::HashAttribute(-260071358)]
+	public class BTIdleTimeNode : BTNodeData
+	{
+		[global::HashAttribute(-972198436)]
+		[global::EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)9)]
+		public BTBlackboardValueData TimeToStayIdle
+		{
+			get
+			{
+				return _TimeToStayIdle;
+			}
+			set
+			{
+				_TimeToStayIdle = value;
+			}
+		}
+
+		protected BTBlackboardValueData _TimeToStayIdle = new BTBlackboardValueData();
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[global::GuidAttribute("604c5c0b-d405-f942-c217-486d07e50a52")]
+	[global::HashAttribute(-851821798)]
+	public class BTIfNode : BTNodeDataWithChildren
+	{
+		protected global::Sdk.PointerRef _Eval;
+
+		protected bool _EvalOnResume;
+
+		[global::HashAttribute(-1758940814)]
+		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(ConditionDelegateContainer), false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)11)]
+		public global::Sdk.PointerRef Eval
+		{
+			get
+			{
+				return _Eval;
+			}
+			set
+			{
+				_Eval = value;
+			}
+		}
+
+		[global::HashAttribute(-28255449)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)12)]
+		public bool EvalOnResume
+		{
+			get
+			{
+				return _EvalOnResume;
+			}
+			set
+			{
+				_EvalOnResume = value;
+			}
+		}
+	}
+
+	/// <summary>
+	/// No fields of its own; all of its data comes from BTNodeDataWithChildren.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
+	[global::GuidAttribute("9bd85206-b83e-5686-7150-f133a982a78f")]
+	[global::HashAttribute(1431519973)]
+	public class BTInvertNode : BTNodeDataWithChildren
+	{
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)104, "BTree")]
+	[global::GuidAttribute("cc3d770a-479e-acd6-d039-2faf219e7fa7")]
+	[global::HashAttribute(1568965711)]
+	public class BTMoveToNode : BTNodeData
+	{
+		protected float _MaxFollowTargetDistance;
+
+		protected float _MovementSpeed;
+
+		protected bool _FollowTarget;
+
+		[global::HashAttribute(176742627)]
+		[global::EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)9)]
+		public BTBlackboardVarBindingData Destination
+		{
+			get
+			{
+				return _Destination;
+			}
+			set
+			{
+				_Destination = value;
+			}
+		}
+
+		/// <summary>
+		/// Raw floats with no range check in the setter; a negative or NaN value is stored as
+		/// given.
+		/// </summary>
+		[global::HashAttribute(487477529)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)12)]
+		public float MaxFollowTargetDistance
+		{
+			get
+			{
+				return _MaxFollowTargetDistance;
+			}
+			set
+			{
+				_MaxFollowTargetDistance = value;
+			}
+		}
+
+		[global::HashAttribute(1944708179)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)10)]
+		public float MovementSpeed
+		{
+			get
+			{
+				return _MovementSpeed;
+			}
+			set
+			{
+				_MovementSpeed = value;
+			}
+		}
+
+		[global::HashAttribute(-1435991608)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 120u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)11)]
+		public bool FollowTarget
+		{
+			get
+			{
+				return _FollowTarget;
+			}
+			set
+			{
+				_FollowTarget = value;
+			}
+		}
+
+		protected BTBlackboardVarBindingData _Destination = new BTBlackboardVarBindingData();
+	}
+
+	/// <summary>
+	/// Each value record is 144 bytes wide, from offset 272 through 1136. The Var bindings are 48
+	/// bytes apart, from offset 24 to 216.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)1264, "BTree")]
+	[global::GuidAttribute("5f4e198f-461a-cf72-fe6f-34ee3c6a91a7")]
+	[global::HashAttribute(630795253)]
+	public class BTNodeBindingsExampleClass : DataContainer
+	{
+		protected CString __id;
+
+		protected BTBlackboardVarBindingData _VarX = new BTBlackboardVarBindingData();
+
+		protected BTBlackboardVarBindingData _VarInitData = new BTBlackboardVarBindingData();
+
+		protected BTBlackboardVarBindingData _VarFilter = new BTBlackboardVarBindingData();
+
+		protected BTBlackboardVarBindingData _VarNormal = new BTBlackboardVarBindingData();
+
+		protected BTBlackboardVarBindingData _VarInitEnum = new BTBlackboardVarBindingData();
+
+		protected BTBlackboardValueData _ValueNormal = new BTBlackboardValueData();
+
+		protected BTBlackboardValueData _ValueInitEnum = new BTBlackboardValueData();
+
+		protected BTBlackboardValueData _ValueFilterBasedOnVarX = new BTBlackboardValueData();
+
+		protected BTBlackboardValueData _ValueOutput = new BTBlackboardValueData();
+
+		protected BTBlackboardValueData _ValueDefault = new BTBlackboardValueData();
+
+		protected BTBlackboardValueData _ValueInitData = new BTBlackboardValueData();
+
+		protected BTBlackboardValueData _ValueFilter = new BTBlackboardValueData();
+
+		[global::IsTransientAttribute]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(-2)]
+		public CString __Id
+		{
+			get
+			{
+				return GetId();
+			}
+			set
+			{
+				__id = value;
+			}
+		}
+
+		[global::HashAttribute(2088484484)]
+		[global::EbxFieldMetaAttribute((ushort)34, 24u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)0)]
+		public BTBlackboardVarBindingData VarX
+		{
+			get
+			{
+				return _VarX;
+			}
+			set
+			{
+				_VarX = value;
+			}
+		}
+
+		[global::HashAttribute(403314315)]
+		[global::EbxFieldMetaAttribute((ushort)34, 72u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)5)]
+		public BTBlackboardVarBindingData VarInitData
+		{
+			get
+			{
+				return _VarInitData;
+			}
+			set
+			{
+				_VarInitData = value;
+			}
+		}
+
+		[global::HashAttribute(-1560043991)]
+		[global::EbxFieldMetaAttribute((ushort)34, 120u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)3)]
+		public BTBlackboardVarBindingData VarFilter
+		{
+			get
+			{
+				return _VarFilter;
+			}
+			set
+			{
+				_VarFilter = value;
+			}
+		}
+
+		[global::HashAttribute(1799873566)]
+		[global::EbxFieldMetaAttribute((ushort)34, 168u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)2)]
+		public BTBlackboardVarBindingData VarNormal
+		{
+			get
+			{
+				return _VarNormal;
+			}
+			set
+			{
+				_VarNormal = value;
+			}
+		}
+
+		[global::HashAttribute(-215037501)]
+		[global::EbxFieldMetaAttribute((ushort)34, 216u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)4)]
+		public BTBlackboardVarBindingData VarInitEnum
+		{
+			get
+			{
+				return _VarInitEnum;
+			}
+			set
+			{
+				_VarInitEnum = value;
+			}
+		}
+
+		[global::HashAttribute(-644275584)]
+		[global::EbxFieldMetaAttribute((ushort)34, 272u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)6)]
+		public BTBlackboardValueData ValueNormal
+		{
+			get
+			{
+				return _ValueNormal;
+			}
+			set
+			{
+				_ValueNormal = value;
+			}
+		}
+
+		[global::HashAttribute(-100813378)]
+		[global::EbxFieldMetaAttribute((ushort)34, 416u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)10)]
+		public BTBlackboardValueData ValueInitEnum
+		{
+			get
+			{
+				return _ValueInitEnum;
+			}
+			set
+			{
+				_ValueInitEnum = value;
+			}
+		}
+
+		[global::HashAttribute(615063197)]
+		[global::EbxFieldMetaAttribute((ushort)34, 560u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)1)]
+		public BTBlackboardValueData ValueFilterBasedOnVarX
+		{
+			get
+			{
+				return _ValueFilterBasedOnVarX;
+			}
+			set
+			{
+				_ValueFilterBasedOnVarX = value;
+			}
+		}
+
+		[global::HashAttribute(1481659478)]
+		[global::EbxFieldMetaAttribute((ushort)34, 704u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)9)]
+		public BTBlackboardValueData ValueOutput
+		{
+			get
+			{
+				return _ValueOutput;
+			}
+			set
+			{
+				_ValueOutput = value;
+			}
+		}
+
+		[global::HashAttribute(-1839470547)]
+		[global::EbxFieldMetaAttribute((ushort)34, 848u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)8)]
+		public BTBlackboardValueData ValueDefault
+		{
+			get
+			{
+				return _ValueDefault;
+			}
+			set
+			{
+				_ValueDefault = value;
+			}
+		}
+
+		[global::HashAttribute(-45225849)]
+		[global::EbxFieldMetaAttribute((ushort)34, 992u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)11)]
+		public BTBlackboardValueData ValueInitData
+		{
+			get
+			{
+				return _ValueInitData;
+			}
+			set
+			{
+				_ValueInitData = value;
+			}
+		}
+
+		[global::HashAttribute(705522762)]
+		[global::EbxFieldMetaAttribute((ushort)34, 1136u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)7)]
+		public BTBlackboardValueData ValueFilter
+		{
+			get
+			{
+				return _ValueFilter;
+			}
+			set
+			{
+				_ValueFilter = value;
+			}
+		}
+
+		protected virtual CString GetId()
+		{
+			// Same id fallback as the other DataContainer types here: an empty __id is shown as a
+			// name derived from the type.
+			if (__id == "")
+			{
+				if (GlobalAttributes.DisplayModuleInClassId)
+				{
+					global::EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					if (customAttribute != null && customAttribute.Namespace != "")
+					{
+						return (global::Sdk.Ebx.CString)(customAttribute.Namespace + "." + GetType().Name);
+					}
+				}
+				return (global::Sdk.Ebx.CString)GetType().Name;
+			}
+			return __id;
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "BTree")]
+	[global::GuidAttribute("11ea9b79-259e-b764-ccaf-40e7c893c690")]
+	[global::HashAttribute(-1974037554)]
+	public class BTNodeEvaluationTraceData
+	{
+		/// <summary>
+		/// These strings have no initializer and start null, which matters for GetHashCode.
+		/// </summary>
+		protected CString _Name;
+
+		protected CString _EvalText;
+
+		protected int _NodeIndex;
+
+		[global::HashAttribute(1311829619)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)0)]
+		public CString Name
+		{
+			get
+			{
+				return _Name;
+			}
+			set
+			{
+				_Name = value;
+			}
+		}
+
+		[global::HashAttribute(153859645)]
+		[global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)1)]
+		public CString EvalText
+		{
+			get
+			{
+				return _EvalText;
+			}
+			set
+			{
+				_EvalText = value;
+			}
+		}
+
+		[global::HashAttribute(-520151233)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 16u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((ushort)2)]
+		public int NodeIndex
+		{
+			get
+			{
+				return _NodeIndex;
+			}
+			set
+			{
+				_NodeIndex = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is BTNodeEvaluationTraceData))
+			{
+				return false;
+			}
+			BTNodeEvaluationTraceData bTNodeEvaluationTraceData = (BTNodeEvaluationTraceData)obj;
+			// Name and EvalText are compared as strings after conversion, so two separate CString
+			// instances with the same text count as equal. NodeIndex must also match.
+			if ((string)Name == (string)bTNodeEvaluationTraceData.Name && (string)EvalText == (string)bTNodeEvaluationTraceData.EvalText && NodeIndex == bTNodeEvaluationTraceData.NodeIndex)
+			{
+				return true;
+			}
+			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			// Same FNV-style chain as in BTEvaluationTraceData, folding in Name, EvalText and
+			// NodeIndex in the order Equals compares them. Calling GetHashCode on Name or EvalText
+			// throws if either is null, and this class gives them no initial value.
+			return ((unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ EvalText.GetHashCode()) * 16777619 ^ NodeIndex.GetHashCode();
+		}
+	}
+}

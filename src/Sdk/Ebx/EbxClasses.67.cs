@@ -1,0 +1,571 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// This class hashes and compares all eighteen of its fields, so it can be used as a dictionary
+    /// key. Mutating any field while it is stored in a hashed collection will orphan the entry.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "RimeElements")]
+    [global::HashAttribute(885033862)]
+    [global::GuidAttribute("7e1a9f7b-d8cf-963f-aedb-6889a91d30cb")]
+    public class EcsRimeMovieDynamicState {
+
+        #region properties
+
+        /// <summary>
+        /// The second EbxFieldMeta argument is the byte offset. Offsets in this class rise from 0
+        /// to 60 while FieldIndex follows a different order, so serialization layout and field
+        /// index must not be assumed to match.
+        /// </summary>
+        [global::HashAttribute(-1059108735)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public Vec4 UvRect { get { return this._UvRect; } set { this._UvRect = value; } }
+        /// <summary>
+        /// This is created non-null so that a freshly built instance can be hashed and compared
+        /// without a null check.
+        /// </summary>
+        protected Vec4 _UvRect = new Vec4();
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 16u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public uint FieldFlagChanged0 { get { return this._FieldFlagChanged0; } set { this._FieldFlagChanged0 = value; } }
+        /// <summary>
+        /// This is a uint here but a ushort in EcsRimeProgressBarDynamicState, even though both
+        /// members carry the same field hash. Code that copies between the two must narrow or widen
+        /// the value explicitly.
+        /// </summary>
+        protected uint _FieldFlagChanged0;
+
+        [global::HashAttribute(448601379)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 20u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public RimeMoviePlayerState MoviePlayerState { get { return this._MoviePlayerState; } set { this._MoviePlayerState = value; } }
+        protected RimeMoviePlayerState _MoviePlayerState;
+
+        [global::HashAttribute(1946724967)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 24u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public TextureAddress AddressV { get { return this._AddressV; } set { this._AddressV = value; } }
+        protected TextureAddress _AddressV;
+
+        [global::HashAttribute(1199632093)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 28u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public RimeTextureResizeMode ResizeMode { get { return this._ResizeMode; } set { this._ResizeMode = value; } }
+        protected RimeTextureResizeMode _ResizeMode;
+
+        [global::HashAttribute(-1699033660)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 32u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public TextureAddress AddressU { get { return this._AddressU; } set { this._AddressU = value; } }
+        protected TextureAddress _AddressU;
+
+        [global::HashAttribute(1117895838)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 36u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public RenderBorderColor UvBorderColor { get { return this._UvBorderColor; } set { this._UvBorderColor = value; } }
+        protected RenderBorderColor _UvBorderColor;
+
+        [global::HashAttribute(1119117241)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 40u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public RimeHorizontalContentAlignment HorizontalAlignment { get { return this._HorizontalAlignment; } set { this._HorizontalAlignment = value; } }
+        protected RimeHorizontalContentAlignment _HorizontalAlignment;
+
+        [global::HashAttribute(249839168)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 44u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public RimeVerticalContentAlignment VerticalAlignment { get { return this._VerticalAlignment; } set { this._VerticalAlignment = value; } }
+        protected RimeVerticalContentAlignment _VerticalAlignment;
+
+        [global::HashAttribute(-961678883)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 48u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public bool UseLocaleDirection { get { return this._UseLocaleDirection; } set { this._UseLocaleDirection = value; } }
+        protected bool _UseLocaleDirection;
+
+        [global::HashAttribute(-1664397073)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 49u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public bool ShowPlaceholder { get { return this._ShowPlaceholder; } set { this._ShowPlaceholder = value; } }
+        protected bool _ShowPlaceholder;
+
+        [global::HashAttribute(-1983373320)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 50u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public bool FlipVertical { get { return this._FlipVertical; } set { this._FlipVertical = value; } }
+        protected bool _FlipVertical;
+
+        [global::HashAttribute(-494474223)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 51u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public bool CanRender { get { return this._CanRender; } set { this._CanRender = value; } }
+        protected bool _CanRender;
+
+        [global::HashAttribute(-2120824966)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 52u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public bool FullScreen { get { return this._FullScreen; } set { this._FullScreen = value; } }
+        protected bool _FullScreen;
+
+        [global::HashAttribute(1794150525)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 53u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public bool ClipToBounds { get { return this._ClipToBounds; } set { this._ClipToBounds = value; } }
+        protected bool _ClipToBounds;
+
+        [global::HashAttribute(106214075)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 54u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public bool FlipHorizontal { get { return this._FlipHorizontal; } set { this._FlipHorizontal = value; } }
+        protected bool _FlipHorizontal;
+
+        [global::HashAttribute(-1854831602)]
+        [global::EbxFieldMetaAttribute((ushort)34, 56u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public MovieHandle Movie { get { return this._Movie; } set { this._Movie = value; } }
+        /// <summary>
+        /// This is created non-null because GetHashCode calls Movie.GetHashCode without a null
+        /// check. If it is set to null, hashing throws NullReferenceException.
+        /// </summary>
+        protected MovieHandle _Movie = new MovieHandle();
+
+        [global::HashAttribute(6903001)]
+        [global::EbxFieldMetaAttribute((ushort)34, 60u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public RimeReverseHandle MovieReverseHandle { get { return this._MovieReverseHandle; } set { this._MovieReverseHandle = value; } }
+        /// <summary>
+        /// This is likewise hashed without a null check, so assigning null makes GetHashCode throw.
+        /// </summary>
+        protected RimeReverseHandle _MovieReverseHandle = new RimeReverseHandle();
+
+        #endregion
+
+        public override int GetHashCode() {
+            // This is an FNV-style fold. It starts from the offset basis 2166136261, and for each
+            // field it multiplies by the prime 16777619 and then XORs in the field's hash.
+            // Multiplication binds tighter than XOR, so each step is (16777619 * result) ^
+            // fieldHash. The order of the steps matters: swapping two lines changes every hash
+            // that is produced. Any field added to Equals must also be added here, or equal
+            // objects could still collide too often.
+            int result = unchecked((int)2166136261);
+            // Both the multiply and the cast of 2166136261 exceed int range, so unchecked is
+            // required. Without it, a checked build would throw OverflowException on the first
+            // multiply.
+            unchecked {
+                result = 16777619 * result ^ (int)this.UvRect.GetHashCode();
+                result = 16777619 * result ^ (int)this.FieldFlagChanged0.GetHashCode();
+                result = 16777619 * result ^ (int)this.MoviePlayerState.GetHashCode();
+                result = 16777619 * result ^ (int)this.AddressV.GetHashCode();
+                result = 16777619 * result ^ (int)this.ResizeMode.GetHashCode();
+                result = 16777619 * result ^ (int)this.AddressU.GetHashCode();
+                result = 16777619 * result ^ (int)this.UvBorderColor.GetHashCode();
+                result = 16777619 * result ^ (int)this.HorizontalAlignment.GetHashCode();
+                result = 16777619 * result ^ (int)this.VerticalAlignment.GetHashCode();
+                result = 16777619 * result ^ (int)this.UseLocaleDirection.GetHashCode();
+                result = 16777619 * result ^ (int)this.ShowPlaceholder.GetHashCode();
+                result = 16777619 * result ^ (int)this.FlipVertical.GetHashCode();
+                result = 16777619 * result ^ (int)this.CanRender.GetHashCode();
+                result = 16777619 * result ^ (int)this.FullScreen.GetHashCode();
+                result = 16777619 * result ^ (int)this.ClipToBounds.GetHashCode();
+                result = 16777619 * result ^ (int)this.FlipHorizontal.GetHashCode();
+                result = 16777619 * result ^ (int)this.Movie.GetHashCode();
+                result = 16777619 * result ^ (int)this.MovieReverseHandle.GetHashCode();
+            }
+            return result;
+        }
+
+        public override bool Equals(object obj) {
+            // The type test accepts subclasses, so a derived instance can compare equal to a base
+            // instance. The obj == null check is already implied by the is test.
+            if (obj == null || !(obj is Sdk.Ebx.EcsRimeMovieDynamicState))
+                return false;
+
+            Sdk.Ebx.EcsRimeMovieDynamicState d = (Sdk.Ebx.EcsRimeMovieDynamicState)obj;
+            // Vec4 and the two handle types are compared by reference here, not by value. Two
+            // states holding equal but separate Vec4 or handle instances therefore compare
+            // unequal, while GetHashCode hashes those same members by their own hash codes.
+            return
+              ((object)this.UvRect == (object)d.UvRect) &&
+              (this.FieldFlagChanged0 == d.FieldFlagChanged0) &&
+              (this.MoviePlayerState == d.MoviePlayerState) &&
+              (this.AddressV == d.AddressV) &&
+              (this.ResizeMode == d.ResizeMode) &&
+              (this.AddressU == d.AddressU) &&
+              (this.UvBorderColor == d.UvBorderColor) &&
+              (this.HorizontalAlignment == d.HorizontalAlignment) &&
+              (this.VerticalAlignment == d.VerticalAlignment) &&
+              (this.UseLocaleDirection == d.UseLocaleDirection) &&
+              (this.ShowPlaceholder == d.ShowPlaceholder) &&
+              (this.FlipVertical == d.FlipVertical) &&
+              (this.CanRender == d.CanRender) &&
+              (this.FullScreen == d.FullScreen) &&
+              (this.ClipToBounds == d.ClipToBounds) &&
+              (this.FlipHorizontal == d.FlipHorizontal) &&
+              ((object)this.Movie == (object)d.Movie) &&
+              ((object)this.MovieReverseHandle == (object)d.MovieReverseHandle)
+            ;
+        }
+    }
+}
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "Rime")]
+    [global::HashAttribute(-66032280)]
+    [global::GuidAttribute("3ac2cdbe-b897-7678-1b6d-b08f31a606b3")]
+    public class EcsRimeNestedRenderBranchDatum {
+
+        #region properties
+
+        [global::HashAttribute(2017587589)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 0u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public uint RenderOrderIndex { get { return this._RenderOrderIndex; } set { this._RenderOrderIndex = value; } }
+        protected uint _RenderOrderIndex;
+
+        [global::HashAttribute(89806987)]
+        [global::EbxFieldMetaAttribute((ushort)34, 4u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public EcsRimeScreenHandle RenderBranchHandle { get { return this._RenderBranchHandle; } set { this._RenderBranchHandle = value; } }
+        /// <summary>
+        /// This is created non-null because GetHashCode dereferences it. Setting it to null makes
+        /// hashing throw.
+        /// </summary>
+        protected EcsRimeScreenHandle _RenderBranchHandle = new EcsRimeScreenHandle();
+
+        #endregion
+
+        public override int GetHashCode() {
+            int result = unchecked((int)2166136261);
+            unchecked {
+                result = 16777619 * result ^ (int)this.RenderOrderIndex.GetHashCode();
+                result = 16777619 * result ^ (int)this.RenderBranchHandle.GetHashCode();
+            }
+            return result;
+        }
+
+        public override bool Equals(object obj) {
+            // A null obj, or an object of any other type, returns false before the cast runs.
+            if (obj == null || !(obj is Sdk.Ebx.EcsRimeNestedRenderBranchDatum))
+                return false;
+
+            Sdk.Ebx.EcsRimeNestedRenderBranchDatum d = (Sdk.Ebx.EcsRimeNestedRenderBranchDatum)obj;
+            // RenderBranchHandle is compared by reference, so a copied handle with the same
+            // contents makes the two data unequal. RenderOrderIndex is compared by value.
+            return
+              (this.RenderOrderIndex == d.RenderOrderIndex) &&
+              ((object)this.RenderBranchHandle == (object)d.RenderBranchHandle)
+            ;
+        }
+    }
+}
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Rime")]
+    [global::HashAttribute(-767809000)]
+    [global::GuidAttribute("dc090328-002c-0620-1fc0-4b1ec0f28552")]
+    public class EcsRimePrefabCacheComponent : EcsComponent
+    {
+
+        #region properties
+
+        /// <summary>
+        /// The metadata names EcsPrefabAssetBase as the element type and sets the flag to true,
+        /// which marks the list as holding references of that type.
+        /// </summary>
+        [global::HashAttribute(-615330200)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(EcsPrefabAssetBase), true, (ushort)48)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<Sdk.PointerRef> Preload { get { return this._Preload; } set { this._Preload = value; } }
+        /// <summary>
+        /// This list is created empty rather than null, so readers can enumerate it without a null
+        /// check. The setter still accepts null.
+        /// </summary>
+        protected global::System.Collections.Generic.List<Sdk.PointerRef> _Preload = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+
+        [global::HashAttribute(-641964610)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 32u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint MaxInactivePrefabs { get { return this._MaxInactivePrefabs; } set { this._MaxInactivePrefabs = value; } }
+        protected uint _MaxInactivePrefabs;
+
+        #endregion
+    }
+}
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Rime")]
+    [global::HashAttribute(1865936501)]
+    [global::GuidAttribute("2bba0e74-a7c8-56f5-2f3d-8825da52a8ee")]
+    public class EcsRimePrefabIdComponent : EcsComponent {
+
+        #region properties
+
+        [global::HashAttribute(530378212)]
+        [global::EbxFieldMetaAttribute((ushort)16723, 28u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Guid PrefabKey { get { return this._PrefabKey; } set { this._PrefabKey = value; } }
+        protected global::System.Guid _PrefabKey;
+
+        #endregion
+    }
+}
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Rime")]
+    [global::HashAttribute(-902316840)]
+    [global::GuidAttribute("011b48ac-e62f-5b8f-1810-1390787cfae0")]
+    public class EcsRimePrefabStoreComponent : EcsComponent
+    {
+    }
+
+}
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "RimeElementsShared")]
+    [global::HashAttribute(1109958529)]
+    [global::GuidAttribute("6fd8bf0c-2092-4cda-92fc-7440a897a860")]
+    public class EcsRimeProgressBarComponent : EcsComponent {
+
+        #region properties
+
+        [global::HashAttribute(114357526)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 28u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float MinimumFillSize { get { return this._MinimumFillSize; } set { this._MinimumFillSize = value; } }
+        protected float _MinimumFillSize;
+
+        [global::HashAttribute(1948908907)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 32u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float ProgressStart { get { return this._ProgressStart; } set { this._ProgressStart = value; } }
+        protected float _ProgressStart;
+
+        [global::HashAttribute(884860887)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 36u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public float MinimumSegmentSize { get { return this._MinimumSegmentSize; } set { this._MinimumSegmentSize = value; } }
+        protected float _MinimumSegmentSize;
+
+        [global::HashAttribute(-1008804002)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 40u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float Glow { get { return this._Glow; } set { this._Glow = value; } }
+        protected float _Glow;
+
+        [global::HashAttribute(-706156038)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 44u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float ProgressEnd { get { return this._ProgressEnd; } set { this._ProgressEnd = value; } }
+        protected float _ProgressEnd;
+
+        [global::HashAttribute(-438804448)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 48u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public float SegmentGap { get { return this._SegmentGap; } set { this._SegmentGap = value; } }
+        protected float _SegmentGap;
+
+        [global::HashAttribute(939171009)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 52u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public int SegmentCount { get { return this._SegmentCount; } set { this._SegmentCount = value; } }
+        protected int _SegmentCount;
+
+        [global::HashAttribute(1695452643)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 56u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public RimeOrientation Orientation { get { return this._Orientation; } set { this._Orientation = value; } }
+        protected RimeOrientation _Orientation;
+
+        [global::HashAttribute(-633336127)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 60u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public RimeFlowDirection FillDirection { get { return this._FillDirection; } set { this._FillDirection = value; } }
+        protected RimeFlowDirection _FillDirection;
+
+        [global::HashAttribute(507218403)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 64u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public EcsRimeProgressBarEndCaps EndCaps { get { return this._EndCaps; } set { this._EndCaps = value; } }
+        protected EcsRimeProgressBarEndCaps _EndCaps;
+
+        [global::HashAttribute(1476759012)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 68u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public bool WholeSegmentsOnly { get { return this._WholeSegmentsOnly; } set { this._WholeSegmentsOnly = value; } }
+        protected bool _WholeSegmentsOnly;
+
+        #endregion
+    }
+}
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)44, "RimeElements")]
+    [global::HashAttribute(1469387201)]
+    [global::GuidAttribute("fb284f1b-9efc-db02-4ddf-cbf87a8799ce")]
+    public class EcsRimeProgressBarDynamicState {
+
+        #region properties
+
+        /// <summary>
+        /// The field hashes here repeat those on EcsRimeProgressBarComponent, such as EndCaps,
+        /// Orientation and ProgressStart, so they identify a field by name across classes.
+        /// MinSegmentSize and MinFillSize carry hashes different from MinimumSegmentSize and
+        /// MinimumFillSize, so they are distinct fields.
+        /// </summary>
+        [global::HashAttribute(507218403)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 0u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public EcsRimeProgressBarEndCaps EndCaps { get { return this._EndCaps; } set { this._EndCaps = value; } }
+        protected EcsRimeProgressBarEndCaps _EndCaps;
+
+        [global::HashAttribute(1695452643)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 4u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public RimeOrientation Orientation { get { return this._Orientation; } set { this._Orientation = value; } }
+        protected RimeOrientation _Orientation;
+
+        [global::HashAttribute(1948908907)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float ProgressStart { get { return this._ProgressStart; } set { this._ProgressStart = value; } }
+        protected float _ProgressStart;
+
+        [global::HashAttribute(-706156038)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 12u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float ProgressEnd { get { return this._ProgressEnd; } set { this._ProgressEnd = value; } }
+        protected float _ProgressEnd;
+
+        [global::HashAttribute(-633336127)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 16u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public RimeFlowDirection FillDirection { get { return this._FillDirection; } set { this._FillDirection = value; } }
+        protected RimeFlowDirection _FillDirection;
+
+        [global::HashAttribute(-438804448)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float SegmentGap { get { return this._SegmentGap; } set { this._SegmentGap = value; } }
+        protected float _SegmentGap;
+
+        [global::HashAttribute(-1008804002)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 24u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public float Glow { get { return this._Glow; } set { this._Glow = value; } }
+        protected float _Glow;
+
+        [global::HashAttribute(939171009)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 28u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int SegmentCount { get { return this._SegmentCount; } set { this._SegmentCount = value; } }
+        protected int _SegmentCount;
+
+        [global::HashAttribute(1966642591)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 32u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float MinSegmentSize { get { return this._MinSegmentSize; } set { this._MinSegmentSize = value; } }
+        protected float _MinSegmentSize;
+
+        [global::HashAttribute(-545001557)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 36u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public float MinFillSize { get { return this._MinFillSize; } set { this._MinFillSize = value; } }
+        protected float _MinFillSize;
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16611, 40u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public ushort FieldFlagChanged0 { get { return this._FieldFlagChanged0; } set { this._FieldFlagChanged0 = value; } }
+        /// <summary>
+        /// This is a ushort, stored at offset 40 directly before the byte at 42. Widening its type
+        /// would change the layout that the field metadata records.
+        /// </summary>
+        protected ushort _FieldFlagChanged0;
+
+        [global::HashAttribute(1913688855)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 42u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public byte FieldFlagTeleported0 { get { return this._FieldFlagTeleported0; } set { this._FieldFlagTeleported0 = value; } }
+        protected byte _FieldFlagTeleported0;
+
+        [global::HashAttribute(1476759012)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 43u, default(System.Type), false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public bool WholeSegmentsOnly { get { return this._WholeSegmentsOnly; } set { this._WholeSegmentsOnly = value; } }
+        protected bool _WholeSegmentsOnly;
+
+        #endregion
+
+        public override int GetHashCode() {
+            // This uses the same FNV-style fold as the movie state: seed 2166136261, then for each
+            // field multiply by 16777619 and XOR in its hash. The statement order sets the result
+            // and should follow the field order used in Equals.
+            int result = unchecked((int)2166136261);
+            unchecked {
+                result = 16777619 * result ^ (int)this.EndCaps.GetHashCode();
+                result = 16777619 * result ^ (int)this.Orientation.GetHashCode();
+                // float.GetHashCode gives 0.0f and -0.0f the same hash, which matches == treating
+                // them as equal. NaN values hash alike but never compare equal under ==, so a
+                // state holding NaN is never equal to anything, not even to itself.
+                result = 16777619 * result ^ (int)this.ProgressStart.GetHashCode();
+                result = 16777619 * result ^ (int)this.ProgressEnd.GetHashCode();
+                result = 16777619 * result ^ (int)this.FillDirection.GetHashCode();
+                result = 16777619 * result ^ (int)this.SegmentGap.GetHashCode();
+                result = 16777619 * result ^ (int)this.Glow.GetHashCode();
+                result = 16777619 * result ^ (int)this.SegmentCount.GetHashCode();
+                result = 16777619 * result ^ (int)this.MinSegmentSize.GetHashCode();
+                result = 16777619 * result ^ (int)this.MinFillSize.GetHashCode();
+                result = 16777619 * result ^ (int)this.FieldFlagChanged0.GetHashCode();
+                result = 16777619 * result ^ (int)this.FieldFlagTeleported0.GetHashCode();
+                result = 16777619 * result ^ (int)this.WholeSegmentsOnly.GetHashCode();
+            }
+            return result;
+        }
+
+        public override bool Equals(object obj) {
+            // The is test also rejects null, and any derived type passes it.
+            if (obj == null || !(obj is Sdk.Ebx.EcsRimeProgressBarDynamicState))
+                return false;
+
+            Sdk.Ebx.EcsRimeProgressBarDynamicState d = (Sdk.Ebx.EcsRimeProgressBarDynamicState)obj;
+            // Every member here is a value type, so this is full field-by-field equality. Float
+            // fields use exact == comparison, with no tolerance.
+            return
+              (this.EndCaps == d.EndCaps) &&
+              (this.Orientation == d.Orientation) &&
+              (this.ProgressStart == d.ProgressStart) &&
+              (this.ProgressEnd == d.ProgressEnd) &&
+              (this.FillDirection == d.FillDirection) &&
+              (this.SegmentGap == d.SegmentGap) &&
+              (this.Glow == d.Glow) &&
+              (this.SegmentCount == d.SegmentCount) &&
+              (this.MinSegmentSize == d.MinSegmentSize) &&
+              (this.MinFillSize == d.MinFillSize) &&
+              (this.FieldFlagChanged0 == d.FieldFlagChanged0) &&
+              (this.FieldFlagTeleported0 == d.FieldFlagTeleported0) &&
+              (this.WholeSegmentsOnly == d.WholeSegmentsOnly)
+            ;
+        }
+    }
+}
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)16, "Rime")]
+    [global::HashAttribute(1937481939)]
+    [global::GuidAttribute("cc45893c-7426-f78b-94c4-07eca9a49680")]
+    public class EcsRimeProjectionStateComponent : EcsComponent
+    {
+    }
+
+}
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+    [global::HashAttribute(-2095935601)]
+    [global::GuidAttribute("aa6fe334-2c91-f195-8dbe-ca084c9ef4e9")]
+    public class EcsRimeProjectionStateSystemData : RealmObject
+    {
+    }
+}

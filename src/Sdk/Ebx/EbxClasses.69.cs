@@ -1,0 +1,819 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Corner record of a vector shape. Attribute data is read by the serializer, so the class and
+	/// field metadata must stay as they are to keep saved data loading.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "RimeElements")]
+	[global::GuidAttribute("8c6df80f-6018-0df0-66b5-60f350634ffc")]
+	[global::HashAttribute(-830829080)]
+	public class EcsRimeVectorShapeCornerData {
+		/// <summary>
+		/// The second argument of each EbxFieldMetaAttribute is a byte offset: Color 0, Offset 16,
+		/// Anchor 24, SubdivideSegments 32, Curvature 36, CornerType 40. Declaration order follows
+		/// these offsets, not FieldIndexAttribute.
+		/// </summary>
+		[global::HashAttribute(-274670312)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public Vec4 Color {
+			get {
+				return this._Color;
+			}
+			set {
+				this._Color = value;
+			}
+		}
+
+		/// <summary>
+		/// FieldIndex 2 is declared before FieldIndex 1 (Anchor) because ordering here is by
+		/// offset. Renumbering the index to match the source order would change the serialized
+		/// index.
+		/// </summary>
+		[global::HashAttribute(-1081845765)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public Vec2 Offset {
+			get {
+				return this._Offset;
+			}
+			set {
+				this._Offset = value;
+			}
+		}
+
+		[global::HashAttribute(1507680730)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public Vec2 Anchor {
+			get {
+				return this._Anchor;
+			}
+			set {
+				this._Anchor = value;
+			}
+		}
+
+		[global::HashAttribute(-1384482445)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public int SubdivideSegments {
+			get {
+				return this._SubdivideSegments;
+			}
+			set {
+				this._SubdivideSegments = value;
+			}
+		}
+
+		[global::HashAttribute(1955392508)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float Curvature {
+			get {
+				return this._Curvature;
+			}
+			set {
+				this._Curvature = value;
+			}
+		}
+
+		[global::HashAttribute(280040152)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public RimeVectorPathCornerType CornerType {
+			get {
+				return this._CornerType;
+			}
+			set {
+				this._CornerType = value;
+			}
+		}
+
+		/// <summary>
+		/// Accepts any object for which "is EcsRimeVectorShapeCornerData" holds, derived types
+		/// included. Null and other types give false.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || (!(obj is EcsRimeVectorShapeCornerData))) {
+				return false;
+			}
+			EcsRimeVectorShapeCornerData d = (EcsRimeVectorShapeCornerData)obj;
+			// Curvature is compared with float ==, so a NaN Curvature makes a record unequal to
+			// itself, and 0.0 equals -0.0.
+			return (object)this.Color == (object)d.Color
+				 && (object)this.Offset == (object)d.Offset
+				 && (object)this.Anchor == (object)d.Anchor
+				 && this.SubdivideSegments == d.SubdivideSegments
+				 && this.Curvature == d.Curvature
+				 && this.CornerType == d.CornerType;
+		}
+
+		/// <summary>
+		/// FNV-1a style mix: the seed is the 32-bit offset basis (-2128831035) times the prime
+		/// 16777619, then for each field the hash is XORed in and multiplied by the prime again.
+		/// The field order matches Equals. Changing it changes every hash but not equality.
+		/// </summary>
+		public override int GetHashCode() {
+			return (((((unchecked(-2128831035 * 16777619) ^ this.Color.GetHashCode()) * 16777619 ^ this.Offset.GetHashCode()) * 16777619 ^ this.Anchor.GetHashCode()) * 16777619 ^ this.SubdivideSegments.GetHashCode()) * 16777619 ^ this.Curvature.GetHashCode()) * 16777619 ^ this.CornerType.GetHashCode();
+		}
+
+		/// <summary>
+		/// Vector fields start as new instances so the getters never hand out an unset value on a
+		/// fresh record.
+		/// </summary>
+		protected Vec4 _Color = new Vec4();
+		protected Vec2 _Offset = new Vec2();
+		protected Vec2 _Anchor = new Vec2();
+		protected int _SubdivideSegments;
+		protected float _Curvature;
+		protected RimeVectorPathCornerType _CornerType;
+	}
+
+	/// <summary>
+	/// Dynamic settings of a vector shape: shape reference, flags, alignment, resize mode and glow.
+	/// Field offsets run from 0 to 32.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RimeElements")]
+	[global::GuidAttribute("6771378a-712d-5edc-f4a0-9e193fc83ead")]
+	[global::HashAttribute(-1810114031)]
+	public class EcsRimeVectorShapeDataDynamic {
+		/// <summary>
+		/// The attribute's typeof(RimeVectorShapeAsset) names the type expected behind this
+		/// reference. The reference itself is stored untyped as PointerRef.
+		/// </summary>
+		[global::HashAttribute(370432442)]
+		[global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(RimeVectorShapeAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public Sdk.PointerRef Shape {
+			get {
+				return this._Shape;
+			}
+			set {
+				this._Shape = value;
+			}
+		}
+
+		[global::HashAttribute(-815603312)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public uint Flags {
+			get {
+				return this._Flags;
+			}
+			set {
+				this._Flags = value;
+			}
+		}
+
+		[global::HashAttribute(-551554972)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float ExtraGeometry {
+			get {
+				return this._ExtraGeometry;
+			}
+			set {
+				this._ExtraGeometry = value;
+			}
+		}
+
+		[global::HashAttribute(249839168)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 16u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public RimeVerticalContentAlignment VerticalAlignment {
+			get {
+				return this._VerticalAlignment;
+			}
+			set {
+				this._VerticalAlignment = value;
+			}
+		}
+
+		[global::HashAttribute(1199632093)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 20u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public RimeVectorShapeResizeMode ResizeMode {
+			get {
+				return this._ResizeMode;
+			}
+			set {
+				this._ResizeMode = value;
+			}
+		}
+
+		[global::HashAttribute(1119117241)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 24u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public RimeHorizontalContentAlignment HorizontalAlignment {
+			get {
+				return this._HorizontalAlignment;
+			}
+			set {
+				this._HorizontalAlignment = value;
+			}
+		}
+
+		[global::HashAttribute(-1261997673)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float GlowSize {
+			get {
+				return this._GlowSize;
+			}
+			set {
+				this._GlowSize = value;
+			}
+		}
+
+		/// <summary>
+		/// FieldFlagChanged0 has the same HashAttribute (20281195) here and in the other state
+		/// records. Equal names carry equal hashes in this file, as FieldOfView, UpdateOrder,
+		/// Enabled and RenderPass also show.
+		/// </summary>
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public byte FieldFlagChanged0 {
+			get {
+				return this._FieldFlagChanged0;
+			}
+			set {
+				this._FieldFlagChanged0 = value;
+			}
+		}
+
+		/// <summary>
+		/// Only instances for which "is EcsRimeVectorShapeDataDynamic" holds can compare equal.
+		/// ExtraGeometry and GlowSize use float ==, so NaN never matches.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || (!(obj is EcsRimeVectorShapeDataDynamic))) {
+				return false;
+			}
+			EcsRimeVectorShapeDataDynamic d = (EcsRimeVectorShapeDataDynamic)obj;
+			return this.Shape == (object)d.Shape
+				 && this.Flags == d.Flags
+				 && this.ExtraGeometry == d.ExtraGeometry
+				 && this.VerticalAlignment == d.VerticalAlignment
+				 && this.ResizeMode == d.ResizeMode
+				 && this.HorizontalAlignment == d.HorizontalAlignment
+				 && this.GlowSize == d.GlowSize
+				 && this.FieldFlagChanged0 == d.FieldFlagChanged0;
+		}
+
+		/// <summary>
+		/// Same mix as the other records, over eight fields in Equals order. Flags and
+		/// FieldFlagChanged0 take part, so records that differ only in flag bits hash apart.
+		/// </summary>
+		public override int GetHashCode() {
+			return (((((((unchecked(-2128831035 * 16777619) ^ this.Shape.GetHashCode()) * 16777619 ^ this.Flags.GetHashCode()) * 16777619 ^ this.ExtraGeometry.GetHashCode()) * 16777619 ^ this.VerticalAlignment.GetHashCode()) * 16777619 ^ this.ResizeMode.GetHashCode()) * 16777619 ^ this.HorizontalAlignment.GetHashCode()) * 16777619 ^ this.GlowSize.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+		}
+
+		protected Sdk.PointerRef _Shape;
+		protected uint _Flags;
+		protected float _ExtraGeometry;
+		protected RimeVerticalContentAlignment _VerticalAlignment;
+		protected RimeVectorShapeResizeMode _ResizeMode;
+		protected RimeHorizontalContentAlignment _HorizontalAlignment;
+		protected float _GlowSize;
+		protected byte _FieldFlagChanged0;
+	}
+
+	/// <summary>
+	/// Viewport screen component. Its fields start at offset 24, after what the EcsComponent base
+	/// lays out. No Equals or GetHashCode override is declared here, so equality comes from the
+	/// base chain.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "RimeShared")]
+	[global::GuidAttribute("f1c6a7b9-184d-7009-a56b-431024ff0e84")]
+	[global::HashAttribute(-747773136)]
+	public class EcsRimeViewportScreenComponent : global::Sdk.Ebx.EcsComponent {
+		/// <summary>
+		/// Offsets 24 to 56 step by 4 even for bool fields, so each bool takes a 4-byte slot in
+		/// this layout.
+		/// </summary>
+		[global::HashAttribute(-596613797)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 24u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public RimeScreenRenderingPass RenderPass {
+			get {
+				return this._RenderPass;
+			}
+			set {
+				this._RenderPass = value;
+			}
+		}
+
+		/// <summary>
+		/// FieldOfView carries hash -1083073861 here and in both static records. Renaming it in one
+		/// place alone would break that match.
+		/// </summary>
+		[global::HashAttribute(-1083073861)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float FieldOfView {
+			get {
+				return this._FieldOfView;
+			}
+			set {
+				this._FieldOfView = value;
+			}
+		}
+
+		/// <summary>
+		/// ShrinkProjection and GrowProjection share the type RimeDisplayProjectionMode but have
+		/// distinct hashes and indexes. Swapping their declarations does not swap their serialized
+		/// identity.
+		/// </summary>
+		[global::HashAttribute(-2038469858)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public RimeDisplayProjectionMode ShrinkProjection {
+			get {
+				return this._ShrinkProjection;
+			}
+			set {
+				this._ShrinkProjection = value;
+			}
+		}
+
+		[global::HashAttribute(-1423843590)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public RimeDisplayProjectionMode GrowProjection {
+			get {
+				return this._GrowProjection;
+			}
+			set {
+				this._GrowProjection = value;
+			}
+		}
+
+		[global::HashAttribute(1866712609)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public RimeAxisOptions ExpansionAxis {
+			get {
+				return this._ExpansionAxis;
+			}
+			set {
+				this._ExpansionAxis = value;
+			}
+		}
+
+		[global::HashAttribute(-2015367604)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 44u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public bool ApplySafeZones {
+			get {
+				return this._ApplySafeZones;
+			}
+			set {
+				this._ApplySafeZones = value;
+			}
+		}
+
+		[global::HashAttribute(-1377775483)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 48u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public bool Enabled {
+			get {
+				return this._Enabled;
+			}
+			set {
+				this._Enabled = value;
+			}
+		}
+
+		/// <summary>
+		/// UpdateOrder is declared at offset 52 with FieldIndex 8, the highest index in this class,
+		/// though not the last declared.
+		/// </summary>
+		[global::HashAttribute(-1395026772)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 52u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public int UpdateOrder {
+			get {
+				return this._UpdateOrder;
+			}
+			set {
+				this._UpdateOrder = value;
+			}
+		}
+
+		[global::HashAttribute(-1510905403)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 56u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public bool IgnoreGlobalFade {
+			get {
+				return this._IgnoreGlobalFade;
+			}
+			set {
+				this._IgnoreGlobalFade = value;
+			}
+		}
+
+		protected RimeScreenRenderingPass _RenderPass;
+		protected float _FieldOfView;
+		protected RimeDisplayProjectionMode _ShrinkProjection;
+		protected RimeDisplayProjectionMode _GrowProjection;
+		protected RimeAxisOptions _ExpansionAxis;
+		protected bool _ApplySafeZones;
+		protected bool _Enabled;
+		protected int _UpdateOrder;
+		protected bool _IgnoreGlobalFade;
+	}
+
+	/// <summary>
+	/// Per-screen runtime state of a viewport screen. The fields are declared by offset, 0 to 88.
+	/// The backing fields below are in a different order, which has no effect on layout metadata.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "Rime")]
+	[global::GuidAttribute("d936b837-22e1-7d90-a078-ea876c99f96b")]
+	[global::HashAttribute(503093194)]
+	public class EcsRimeViewportScreenDynamicState {
+		[global::HashAttribute(423980395)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public Vec4 DisplayRect {
+			get {
+				return this._DisplayRect;
+			}
+			set {
+				this._DisplayRect = value;
+			}
+		}
+
+		[global::HashAttribute(-1820538009)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public Vec2 WidgetScaledRectSize {
+			get {
+				return this._WidgetScaledRectSize;
+			}
+			set {
+				this._WidgetScaledRectSize = value;
+			}
+		}
+
+		[global::HashAttribute(1889606430)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public Vec2 PlayerViewportRectSize {
+			get {
+				return this._PlayerViewportRectSize;
+			}
+			set {
+				this._PlayerViewportRectSize = value;
+			}
+		}
+
+		[global::HashAttribute(-1257116206)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public Vec2 PlayerScaledRectSize {
+			get {
+				return this._PlayerScaledRectSize;
+			}
+			set {
+				this._PlayerScaledRectSize = value;
+			}
+		}
+
+		[global::HashAttribute(-1395026772)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public int UpdateOrder {
+			get {
+				return this._UpdateOrder;
+			}
+			set {
+				this._UpdateOrder = value;
+			}
+		}
+
+		[global::HashAttribute(362960627)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float GlobalFadeValue {
+			get {
+				return this._GlobalFadeValue;
+			}
+			set {
+				this._GlobalFadeValue = value;
+			}
+		}
+
+		[global::HashAttribute(-1696166910)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public float ScreenDisplayScale {
+			get {
+				return this._ScreenDisplayScale;
+			}
+			set {
+				this._ScreenDisplayScale = value;
+			}
+		}
+
+		[global::HashAttribute(-1474787905)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public uint ScreenIndex {
+			get {
+				return this._ScreenIndex;
+			}
+			set {
+				this._ScreenIndex = value;
+			}
+		}
+
+		/// <summary>
+		/// A ushort here, at offset 56, while the other records use a byte. Its type must match the
+		/// layout, or Enabled at 58 and SkipRendering at 59 shift.
+		/// </summary>
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16611, 56u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public ushort FieldFlagChanged0 {
+			get {
+				return this._FieldFlagChanged0;
+			}
+			set {
+				this._FieldFlagChanged0 = value;
+			}
+		}
+
+		/// <summary>
+		/// Enabled and SkipRendering sit at offsets 58 and 59, one byte each, unlike the 4-byte
+		/// bool slots of the component.
+		/// </summary>
+		[global::HashAttribute(-1377775483)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 58u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public bool Enabled {
+			get {
+				return this._Enabled;
+			}
+			set {
+				this._Enabled = value;
+			}
+		}
+
+		[global::HashAttribute(-386156858)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 59u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public bool SkipRendering {
+			get {
+				return this._SkipRendering;
+			}
+			set {
+				this._SkipRendering = value;
+			}
+		}
+
+		/// <summary>
+		/// LayoutDataHandle starts at 60 and PlayerViewportRect at 72, so the handle spans up to 12
+		/// bytes of the layout.
+		/// </summary>
+		[global::HashAttribute(1098645190)]
+		[global::EbxFieldMetaAttribute((ushort)34, 60u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public EcsRimeLayoutHandle LayoutDataHandle {
+			get {
+				return this._LayoutDataHandle;
+			}
+			set {
+				this._LayoutDataHandle = value;
+			}
+		}
+
+		[global::HashAttribute(1090757012)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 72u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public ViewportRect PlayerViewportRect {
+			get {
+				return this._PlayerViewportRect;
+			}
+			set {
+				this._PlayerViewportRect = value;
+			}
+		}
+
+		[global::HashAttribute(-305199131)]
+		[global::EbxFieldMetaAttribute((ushort)34, 80u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public EcsRimeScreenHandle RootRenderBranchHandle {
+			get {
+				return this._RootRenderBranchHandle;
+			}
+			set {
+				this._RootRenderBranchHandle = value;
+			}
+		}
+
+		[global::HashAttribute(568467056)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 88u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public ViewportRect ViewportRect {
+			get {
+				return this._ViewportRect;
+			}
+			set {
+				this._ViewportRect = value;
+			}
+		}
+
+		/// <summary>
+		/// Compares fifteen fields. GlobalFadeValue and ScreenDisplayScale use float ==, so NaN
+		/// values never match. Derived types pass the "is" test.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || (!(obj is EcsRimeViewportScreenDynamicState))) {
+				return false;
+			}
+			EcsRimeViewportScreenDynamicState d = (EcsRimeViewportScreenDynamicState)obj;
+			return (object)this.DisplayRect == (object)d.DisplayRect
+				 && (object)this.WidgetScaledRectSize == (object)d.WidgetScaledRectSize
+				 && (object)this.PlayerViewportRectSize == (object)d.PlayerViewportRectSize
+				 && (object)this.PlayerScaledRectSize == (object)d.PlayerScaledRectSize
+				 && this.UpdateOrder == d.UpdateOrder
+				 && this.GlobalFadeValue == d.GlobalFadeValue
+				 && this.ScreenDisplayScale == d.ScreenDisplayScale
+				 && this.ScreenIndex == d.ScreenIndex
+				 && this.FieldFlagChanged0 == d.FieldFlagChanged0
+				 && this.Enabled == d.Enabled
+				 && this.SkipRendering == d.SkipRendering
+				 && (object)this.LayoutDataHandle == (object)d.LayoutDataHandle
+				 && (object)this.PlayerViewportRect == (object)d.PlayerViewportRect
+				 && (object)this.RootRenderBranchHandle == (object)d.RootRenderBranchHandle
+				 && (object)this.ViewportRect == (object)d.ViewportRect;
+		}
+
+		/// <summary>
+		/// Fifteen-step mix in the same order as Equals. Adding a field means extending both so
+		/// that equal records keep equal hashes.
+		/// </summary>
+		public override int GetHashCode() {
+			return ((((((((((((((unchecked(-2128831035 * 16777619) ^ this.DisplayRect.GetHashCode()) * 16777619 ^ this.WidgetScaledRectSize.GetHashCode()) * 16777619 ^ this.PlayerViewportRectSize.GetHashCode()) * 16777619 ^ this.PlayerScaledRectSize.GetHashCode()) * 16777619 ^ this.UpdateOrder.GetHashCode()) * 16777619 ^ this.GlobalFadeValue.GetHashCode()) * 16777619 ^ this.ScreenDisplayScale.GetHashCode()) * 16777619 ^ this.ScreenIndex.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.Enabled.GetHashCode()) * 16777619 ^ this.SkipRendering.GetHashCode()) * 16777619 ^ this.LayoutDataHandle.GetHashCode()) * 16777619 ^ this.PlayerViewportRect.GetHashCode()) * 16777619 ^ this.RootRenderBranchHandle.GetHashCode()) * 16777619 ^ this.ViewportRect.GetHashCode();
+		}
+
+		protected Vec4 _DisplayRect = new Vec4();
+		protected Vec2 _WidgetScaledRectSize = new Vec2();
+		protected Vec2 _PlayerViewportRectSize = new Vec2();
+		protected Vec2 _PlayerScaledRectSize = new Vec2();
+		protected int _UpdateOrder;
+		protected float _GlobalFadeValue;
+		protected EcsRimeLayoutHandle _LayoutDataHandle = new EcsRimeLayoutHandle();
+		protected ViewportRect _PlayerViewportRect = new ViewportRect();
+		protected EcsRimeScreenHandle _RootRenderBranchHandle = new EcsRimeScreenHandle();
+		protected ViewportRect _ViewportRect = new ViewportRect();
+		protected float _ScreenDisplayScale;
+		protected uint _ScreenIndex;
+		protected ushort _FieldFlagChanged0;
+		protected bool _Enabled;
+		protected bool _SkipRendering;
+	}
+
+	/// <summary>
+	/// Holds only FieldOfView. The hash is one mix step: seed XOR FieldOfView.GetHashCode().
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "Rime")]
+	[global::GuidAttribute("3e232d53-facc-3d21-4271-52f167dffd56")]
+	[global::HashAttribute(1696519401)]
+	public class EcsRimeViewportScreenStaticData {
+		[global::HashAttribute(-1083073861)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float FieldOfView {
+			get {
+				return this._FieldOfView;
+			}
+			set {
+				this._FieldOfView = value;
+			}
+		}
+
+		/// <summary>
+		/// Equal exactly when FieldOfView compares equal with float ==. For NaN this is never true,
+		/// for 0.0 and -0.0 always.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || (!(obj is EcsRimeViewportScreenStaticData))) {
+				return false;
+			}
+			EcsRimeViewportScreenStaticData d = (EcsRimeViewportScreenStaticData)obj;
+			return this.FieldOfView == d.FieldOfView;
+		}
+
+		public override int GetHashCode() {
+			return unchecked(-2128831035 * 16777619) ^ this.FieldOfView.GetHashCode();
+		}
+
+		protected float _FieldOfView;
+	}
+
+	/// <summary>
+	/// Static state of a viewport screen. FieldFlagChanged0 sits at offset 8 as a byte, and
+	/// RenderViewHandle follows at 10, so the handle begins on a 2-byte boundary.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)12, "Rime")]
+	[global::GuidAttribute("ba5d1431-027c-06df-58ff-8d49dc98d7d6")]
+	[global::HashAttribute(-666187236)]
+	public class EcsRimeViewportScreenStaticState {
+		[global::HashAttribute(-1083073861)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float FieldOfView {
+			get {
+				return this._FieldOfView;
+			}
+			set {
+				this._FieldOfView = value;
+			}
+		}
+
+		/// <summary>
+		/// RenderPass uses the same field hash as the component's RenderPass, which lets the two be
+		/// matched by hash.
+		/// </summary>
+		[global::HashAttribute(-596613797)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 4u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public RimeScreenRenderingPass RenderPass {
+			get {
+				return this._RenderPass;
+			}
+			set {
+				this._RenderPass = value;
+			}
+		}
+
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public byte FieldFlagChanged0 {
+			get {
+				return this._FieldFlagChanged0;
+			}
+			set {
+				this._FieldFlagChanged0 = value;
+			}
+		}
+
+		[global::HashAttribute(1553341380)]
+		[global::EbxFieldMetaAttribute((ushort)34, 10u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public RenderViewHandle RenderViewHandle {
+			get {
+				return this._RenderViewHandle;
+			}
+			set {
+				this._RenderViewHandle = value;
+			}
+		}
+
+		[global::HashAttribute(860945294)]
+		[global::EbxFieldMetaAttribute((ushort)34, 16u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public RimeReverseHandle ReverseHandle {
+			get {
+				return this._ReverseHandle;
+			}
+			set {
+				this._ReverseHandle = value;
+			}
+		}
+
+		/// <summary>
+		/// Five fields in Equals order, the same order GetHashCode mixes them. Keep both in step
+		/// when adding fields.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || (!(obj is EcsRimeViewportScreenStaticState))) {
+				return false;
+			}
+			EcsRimeViewportScreenStaticState d = (EcsRimeViewportScreenStaticState)obj;
+			return this.FieldOfView == d.FieldOfView
+				 && this.RenderPass == d.RenderPass
+				 && this.FieldFlagChanged0 == d.FieldFlagChanged0
+				 && (object)this.RenderViewHandle == (object)d.RenderViewHandle
+				 && (object)this.ReverseHandle == (object)d.ReverseHandle;
+		}
+
+		public override int GetHashCode() {
+			return ((((unchecked(-2128831035 * 16777619) ^ this.FieldOfView.GetHashCode()) * 16777619 ^ this.RenderPass.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.RenderViewHandle.GetHashCode()) * 16777619 ^ this.ReverseHandle.GetHashCode();
+		}
+
+		/// <summary>
+		/// The handle fields start as new instances, so the getters return a value on a fresh
+		/// record.
+		/// </summary>
+		protected float _FieldOfView;
+		protected RimeScreenRenderingPass _RenderPass;
+		protected RenderViewHandle _RenderViewHandle = new RenderViewHandle();
+		protected RimeReverseHandle _ReverseHandle = new RimeReverseHandle();
+		protected byte _FieldFlagChanged0;
+	}
+
+}

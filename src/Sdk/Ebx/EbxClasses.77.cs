@@ -1,0 +1,1188 @@
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Each field carries two positions: the EbxFieldMeta offset gives where it sits in the record,
+    /// and FieldIndex gives its logical order. The two disagree here; for example, BodyValrono0Asset is
+    /// at offset 128 but has index 1. Neither can be changed without the other side of the format
+    /// agreeing.
+    /// </summary>
+    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(128), (System.String)("TormetroRenderingShared"))]
+    [global::Guid("a748439f-cdf5-e3ea-492a-d75be0cf45af")]
+    [global::Hash((System.Int32)(1323049194))]
+    public class TormetroLuaOutPlayerData : LuaResult
+    {
+        /// <summary>
+        /// The pointer fields take 8 bytes each, running from offset 32 to 216. The four Int32
+        /// masks follow at 224 to 236, which ends the record at 240.
+        /// </summary>
+        protected Sdk.PointerRef _FaceWrinkleAsset;
+        protected Sdk.PointerRef _BottomCollider;
+        protected Sdk.PointerRef _BodyValrono2Asset;
+        protected Sdk.PointerRef _MaskTuningPsd;
+        protected Sdk.PointerRef _PsdFaceUpper;
+        protected Sdk.PointerRef _PsdFaceLower;
+        protected Sdk.PointerRef _FootAsset;
+        protected Sdk.PointerRef _BodyValrono1Asset;
+        protected Sdk.PointerRef _FaceAsset;
+        protected Sdk.PointerRef _PsdFaceSecControl;
+        protected Sdk.PointerRef _HandCollider;
+        protected Sdk.PointerRef _GpJiggleExtractAsset;
+        protected Sdk.PointerRef _BodyValrono0Asset;
+        protected Sdk.PointerRef _HeadPsdArrayUpper;
+        protected Sdk.PointerRef _HeadPsdArrayLower;
+        protected Sdk.PointerRef _PsdBodyUpperArms;
+        protected Sdk.PointerRef _GpuDeformWeldingAsset;
+        protected Sdk.PointerRef _HeadNormalCalcMask;
+        protected Sdk.PointerRef _JerseyWrinkleAsset;
+        protected Sdk.PointerRef _GpJiggleApplyAsset;
+        protected Sdk.PointerRef _PsdLeg;
+        protected Sdk.PointerRef _PsdBodyUpperMain;
+        protected Sdk.PointerRef _EyesAsset;
+        protected Sdk.PointerRef _TopCollider;
+        protected System.Int32 _CullTextureMaskUpperBodyGenerated;
+        protected System.Int32 _CullTextureMaskLowerBodyGenerated;
+        protected System.Int32 _RigidTextureMaskJerseyGenerated;
+        protected System.Int32 _CullTextureMaskSocksGenerated;
+
+        /// <summary>
+        /// Fields 1 to 28 are all used except index 0, which this class does not declare.
+        /// </summary>
+        [global::Hash((System.Int32)(636258413))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(32), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(5))]
+        public Sdk.PointerRef FaceWrinkleAsset
+        {
+            get
+            {
+                return _FaceWrinkleAsset;
+            }
+            set
+            {
+                _FaceWrinkleAsset = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1989429408))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(40), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(12))]
+        public Sdk.PointerRef BottomCollider
+        {
+            get
+            {
+                return _BottomCollider;
+            }
+            set
+            {
+                _BottomCollider = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1693908747))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(48), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(3))]
+        public Sdk.PointerRef BodyValrono2Asset
+        {
+            get
+            {
+                return _BodyValrono2Asset;
+            }
+            set
+            {
+                _BodyValrono2Asset = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-584305876))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(56), (System.Type)(typeof(global::Sdk.Ebx.PSDMaskTuningAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(25))]
+        public Sdk.PointerRef MaskTuningPsd
+        {
+            get
+            {
+                return _MaskTuningPsd;
+            }
+            set
+            {
+                _MaskTuningPsd = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1972434481))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(64), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(19))]
+        public Sdk.PointerRef PsdFaceUpper
+        {
+            get
+            {
+                return _PsdFaceUpper;
+            }
+            set
+            {
+                _PsdFaceUpper = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(1553148927))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(72), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(20))]
+        public Sdk.PointerRef PsdFaceLower
+        {
+            get
+            {
+                return _PsdFaceLower;
+            }
+            set
+            {
+                _PsdFaceLower = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1581627315))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(80), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(8))]
+        public Sdk.PointerRef FootAsset
+        {
+            get
+            {
+                return _FootAsset;
+            }
+            set
+            {
+                _FootAsset = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1648854324))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(88), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(2))]
+        public Sdk.PointerRef BodyValrono1Asset
+        {
+            get
+            {
+                return _BodyValrono1Asset;
+            }
+            set
+            {
+                _BodyValrono1Asset = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(301969933))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(96), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(4))]
+        public Sdk.PointerRef FaceAsset
+        {
+            get
+            {
+                return _FaceAsset;
+            }
+            set
+            {
+                _FaceAsset = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1223485911))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(104), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(21))]
+        public Sdk.PointerRef PsdFaceSecControl
+        {
+            get
+            {
+                return _PsdFaceSecControl;
+            }
+            set
+            {
+                _PsdFaceSecControl = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-15100384))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(112), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(13))]
+        public Sdk.PointerRef HandCollider
+        {
+            get
+            {
+                return _HandCollider;
+            }
+            set
+            {
+                _HandCollider = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-115831119))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(120), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(9))]
+        public Sdk.PointerRef GpJiggleExtractAsset
+        {
+            get
+            {
+                return _GpJiggleExtractAsset;
+            }
+            set
+            {
+                _GpJiggleExtractAsset = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-442085774))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(128), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(1))]
+        public Sdk.PointerRef BodyValrono0Asset
+        {
+            get
+            {
+                return _BodyValrono0Asset;
+            }
+            set
+            {
+                _BodyValrono0Asset = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1181934037))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(136), (System.Type)(typeof(global::Sdk.Ebx.PSDArrayAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(26))]
+        public Sdk.PointerRef HeadPsdArrayUpper
+        {
+            get
+            {
+                return _HeadPsdArrayUpper;
+            }
+            set
+            {
+                _HeadPsdArrayUpper = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(5987861))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(144), (System.Type)(typeof(global::Sdk.Ebx.PSDArrayAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(27))]
+        public Sdk.PointerRef HeadPsdArrayLower
+        {
+            get
+            {
+                return _HeadPsdArrayLower;
+            }
+            set
+            {
+                _HeadPsdArrayLower = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(949716170))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(152), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(23))]
+        public Sdk.PointerRef PsdBodyUpperArms
+        {
+            get
+            {
+                return _PsdBodyUpperArms;
+            }
+            set
+            {
+                _PsdBodyUpperArms = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(2005874851))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(160), (System.Type)(typeof(global::Sdk.Ebx.GpuDeformWeldingAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(28))]
+        public Sdk.PointerRef GpuDeformWeldingAsset
+        {
+            get
+            {
+                return _GpuDeformWeldingAsset;
+            }
+            set
+            {
+                _GpuDeformWeldingAsset = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(322188196))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(168), (System.Type)(typeof(global::Sdk.Ebx.TextureBaseAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(14))]
+        public Sdk.PointerRef HeadNormalCalcMask
+        {
+            get
+            {
+                return _HeadNormalCalcMask;
+            }
+            set
+            {
+                _HeadNormalCalcMask = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(2139326529))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(176), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(6))]
+        public Sdk.PointerRef JerseyWrinkleAsset
+        {
+            get
+            {
+                return _JerseyWrinkleAsset;
+            }
+            set
+            {
+                _JerseyWrinkleAsset = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(191937600))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(184), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(10))]
+        public Sdk.PointerRef GpJiggleApplyAsset
+        {
+            get
+            {
+                return _GpJiggleApplyAsset;
+            }
+            set
+            {
+                _GpJiggleApplyAsset = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(1949293576))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(192), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(24))]
+        public Sdk.PointerRef PsdLeg
+        {
+            get
+            {
+                return _PsdLeg;
+            }
+            set
+            {
+                _PsdLeg = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1853635253))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(200), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(22))]
+        public Sdk.PointerRef PsdBodyUpperMain
+        {
+            get
+            {
+                return _PsdBodyUpperMain;
+            }
+            set
+            {
+                _PsdBodyUpperMain = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1190499616))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(208), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(7))]
+        public Sdk.PointerRef EyesAsset
+        {
+            get
+            {
+                return _EyesAsset;
+            }
+            set
+            {
+                _EyesAsset = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-947815655))]
+        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(216), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(11))]
+        public Sdk.PointerRef TopCollider
+        {
+            get
+            {
+                return _TopCollider;
+            }
+            set
+            {
+                _TopCollider = value;
+            }
+        }
+
+        /// <summary>
+        /// The four generated masks share type code 16627, the same code the Int32 fields in
+        /// TormetroMatchEvent use.
+        /// </summary>
+        [global::Hash((System.Int32)(608400967))]
+        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(224), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(15))]
+        public System.Int32 CullTextureMaskUpperBodyGenerated
+        {
+            get
+            {
+                return _CullTextureMaskUpperBodyGenerated;
+            }
+            set
+            {
+                _CullTextureMaskUpperBodyGenerated = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(2052187047))]
+        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(228), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(16))]
+        public System.Int32 CullTextureMaskLowerBodyGenerated
+        {
+            get
+            {
+                return _CullTextureMaskLowerBodyGenerated;
+            }
+            set
+            {
+                _CullTextureMaskLowerBodyGenerated = value;
+            }
+        }
+
+        /// <summary>
+        /// This field's index is 18 and the socks mask's is 17, so the offsets 232 and 236 do not
+        /// follow index order.
+        /// </summary>
+        [global::Hash((System.Int32)(1190540837))]
+        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(232), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(18))]
+        public System.Int32 RigidTextureMaskJerseyGenerated
+        {
+            get
+            {
+                return _RigidTextureMaskJerseyGenerated;
+            }
+            set
+            {
+                _RigidTextureMaskJerseyGenerated = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1616833547))]
+        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(236), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(17))]
+        public System.Int32 CullTextureMaskSocksGenerated
+        {
+            get
+            {
+                return _CullTextureMaskSocksGenerated;
+            }
+            set
+            {
+                _CullTextureMaskSocksGenerated = value;
+            }
+        }
+    }
+
+    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TORMETROGameModes"))]
+    [global::Guid("ef57308f-52e3-d502-963e-b9f77ea56645")]
+    [global::Hash((System.Int32)(265632892))]
+    public class TORMETROMainMenuPlayerAnimEntity : Entity
+    {
+    }
+
+    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(40), (System.String)("TORMETROGameModesShared"))]
+    [global::Guid("ce466b5d-9aca-e834-06a0-d96f9332bda9")]
+    [global::Hash((System.Int32)(-1126798753))]
+    public class TORMETROMainMenuPlayerAnimEntityData : global::Sdk.Ebx.EntityData
+    {
+        /// <summary>
+        /// The three AntRef fields sit 8 bytes apart, from 32 to 48, and start as instances so they
+        /// are never null after construction.
+        /// </summary>
+        protected AntRef _MainMenuGameState = new AntRef();
+        protected AntRef _MainMenuEnterGameState = new AntRef();
+        protected AntRef _MainMenuInterruptBranch = new AntRef();
+
+        [global::Hash((System.Int32)(431121967))]
+        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(3))]
+        public AntRef MainMenuGameState
+        {
+            get
+            {
+                return _MainMenuGameState;
+            }
+            set
+            {
+                _MainMenuGameState = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-2108751347))]
+        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(40), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(1))]
+        public AntRef MainMenuEnterGameState
+        {
+            get
+            {
+                return _MainMenuEnterGameState;
+            }
+            set
+            {
+                _MainMenuEnterGameState = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1445794155))]
+        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(2))]
+        public AntRef MainMenuInterruptBranch
+        {
+            get
+            {
+                return _MainMenuInterruptBranch;
+            }
+            set
+            {
+                _MainMenuInterruptBranch = value;
+            }
+        }
+    }
+
+    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TORMETROGameModesShared"))]
+    [global::Guid("88d651db-3baf-8d49-9fa8-b2d9e987c711")]
+    [global::Hash((System.Int32)(204838033))]
+    public class TormetroMainMenuPlayerAnimMessage : global::Sdk.Ebx.MessageCenter_MessageBase
+    {
+        /// <summary>
+        /// The anim id is an enum field with type code 16517, the same code the enum fields of
+        /// TormetroMatchEvent use.
+        /// </summary>
+        protected global::Sdk.Ebx.MainMenuPlayerAnimId _AnimId;
+
+        [global::Hash((System.Int32)(-1266534536))]
+        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(1))]
+        public global::Sdk.Ebx.MainMenuPlayerAnimId AnimId
+        {
+            get
+            {
+                return _AnimId;
+            }
+            set
+            {
+                _AnimId = value;
+            }
+        }
+    }
+
+    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(16), (System.UInt16)(48), (System.String)("TormetroBroadcastingShared"))]
+    [global::Guid("012bf70e-3292-53ad-0442-f6ccd0830207")]
+    [global::Hash((System.Int32)(915943826))]
+    public class TormetroManagerData : global::Sdk.Ebx.DataContainer
+    {
+        protected CString __id;
+        /// <summary>
+        /// The list starts empty rather than null, so readers can append to it without creating it
+        /// first.
+        /// </summary>
+        protected System.Collections.Generic.List<System.Single> _SuggestedPeakFacingAngle = new System.Collections.Generic.List<System.Single>();
+        /// <summary>
+        /// PeakPosePosition is stored inline at offset 32, between the array at 24 and
+        /// SuggestedPeakTime at 48.
+        /// </summary>
+        protected global::Sdk.Ebx.Vec3 _PeakPosePosition = new global::Sdk.Ebx.Vec3();
+        protected System.Single _SuggestedPeakTime;
+        protected System.Single _RealPeakFacingAngle;
+
+        /// <summary>
+        /// The property is marked transient and uses field index -2, so it is an editor-side
+        /// annotation and not one of the record's serialized fields. Its getter may return a
+        /// derived name even when nothing has been stored.
+        /// </summary>
+        [global::IsTransient()]
+        [global::DisplayName("Id")]
+        [global::Category("Annotations")]
+        [global::EbxFieldMeta((System.UInt16)(8310), (System.UInt32)(8), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(-2))]
+        public CString __Id
+        {
+            // A read never returns an empty id: when no id is stored, the getter falls back to
+            // GetId.
+            get
+            {
+                return GetId();
+            }
+            set
+            {
+                __id = value;
+            }
+        }
+
+        /// <summary>
+        /// The true flag and the trailing 16691 mark this as an array whose elements use the same
+        /// type code as the single-precision fields at offsets 48 and 52.
+        /// </summary>
+        [global::Hash((System.Int32)(334770145))]
+        [global::EbxFieldMeta((System.UInt16)(68), (System.UInt32)(24), (System.Type)(null) , (System.Boolean)(true), (System.UInt16)(16691))]
+        [global::FieldIndex((System.Int32)(1))]
+        public System.Collections.Generic.List<System.Single> SuggestedPeakFacingAngle
+        {
+            get
+            {
+                return _SuggestedPeakFacingAngle;
+            }
+            set
+            {
+                _SuggestedPeakFacingAngle = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(314801539))]
+        [global::EbxFieldMeta((System.UInt16)(16418), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(3))]
+        public global::Sdk.Ebx.Vec3 PeakPosePosition
+        {
+            get
+            {
+                return _PeakPosePosition;
+            }
+            set
+            {
+                _PeakPosePosition = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1078074015))]
+        [global::EbxFieldMeta((System.UInt16)(16691), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(0))]
+        public System.Single SuggestedPeakTime
+        {
+            get
+            {
+                return _SuggestedPeakTime;
+            }
+            set
+            {
+                _SuggestedPeakTime = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(754460452))]
+        [global::EbxFieldMeta((System.UInt16)(16691), (System.UInt32)(52), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(2))]
+        public System.Single RealPeakFacingAngle
+        {
+            get
+            {
+                return _RealPeakFacingAngle;
+            }
+            set
+            {
+                _RealPeakFacingAngle = value;
+            }
+        }
+
+        /// <summary>
+        /// This falls back to the type name when no explicit id was set. With
+        /// DisplayModuleInClassId on and a non-empty module name in EbxClassMeta, the result takes
+        /// the form "TormetroBroadcastingShared.TormetroManagerData".
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            // The cast compares the text to "". A freshly constructed object has __id unset, so
+            // what this branch does then depends on how CString converts that value to string.
+            if ((string)__id == "")
+            {
+                if (global::GlobalAttributes.DisplayModuleInClassId)
+                {
+                    // GetType() resolves to the runtime type, so a subclass reports its own name
+                    // and its own attribute, not this class's.
+                    global::EbxClassMetaAttribute meta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    // A missing attribute or an empty namespace drops through to the bare type
+                    // name instead of producing a leading ".".
+                    if (meta != null && meta.Namespace != "")
+                        return (CString)(meta.Namespace + "." + GetType().Name);
+                }
+                return (CString)GetType().Name;
+            }
+            else
+                return __id;
+        }
+    }
+
+    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TormetroRenderingShared"))]
+    [global::Guid("be6dd895-ce43-995e-f8f2-53cbda12602a")]
+    [global::Hash((System.Int32)(923754232))]
+    public class TormetroManagerSpawnerDataTemplate : global::Sdk.Ebx.TormetroBaseSpawnerBaseDataTemplate
+    {
+    }
+
+    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [global::Guid("47dd1418-7396-af73-a99c-8518faa80e32")]
+    [global::Hash((System.Int32)(-2112466975))]
+    public class TormetroManagerSpawnerEntity : global::Sdk.Ebx.TormetroBaseSpawnerEntityBase
+    {
+    }
+
+    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TormetroRenderingShared"))]
+    [global::Guid("02e69961-ab0c-9d6a-9556-6845a0b540ed")]
+    [global::Hash((System.Int32)(-1902464503))]
+    public class TormetroMascotSpawnerDataTemplate : global::Sdk.Ebx.TormetroBaseSpawnerBaseDataTemplate
+    {
+    }
+
+    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [global::Guid("e9fdc476-5007-4595-84d0-db12953fe5c4")]
+    [global::Hash((System.Int32)(275061763))]
+    public class TormetroMascotSpawnerEntity : global::Sdk.Ebx.TormetroBaseSpawnerEntityBase
+    {
+    }
+
+    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(56), (System.String)("TormetroBroadcastingShared"))]
+    [global::Guid("208d72d1-619a-91d5-df3a-cea17550331a")]
+    [global::Hash((System.Int32)(-1770404698))]
+    public class TormetroMatchEvent : global::Sdk.Ebx.DataContainer
+    {
+        protected CString __id;
+        /// <summary>
+        /// In the serialized layout the enums sit at offsets 24, 28, 44, 48 and 52, with Int32
+        /// values filling the gaps between them. Declaration order here does not give the layout.
+        /// </summary>
+        protected global::Sdk.Ebx.MatchEventType _EventType;
+        protected global::Sdk.Ebx.InjuryType _InjuryType;
+        protected global::Sdk.Ebx.FoulTypes _FoulType;
+        protected global::Sdk.Ebx.GoalTypes _GoalType;
+        protected global::Sdk.Ebx.TeamHomeAway _TeamSide;
+        protected System.Int32 _EventTimeMinute;
+        protected System.Int32 _InjuryTimeMinute;
+        protected System.Int32 _PlayerID;
+        protected System.Boolean _IsNormalGoal;
+        protected System.Boolean _IsPenaltyGoal;
+        protected System.Boolean _IsOwnGoal;
+        protected System.Boolean _IsShootoutGoal;
+        protected System.Boolean _IsGoalTwoPointer;
+        protected System.Int32 _GoalModifier;
+        protected System.Int32 _EventDataStringType;
+
+        /// <summary>
+        /// This is the same transient Id annotation as on TormetroManagerData. Reading it goes through
+        /// GetId, so an empty stored id shows as the type name.
+        /// </summary>
+        [global::IsTransient()]
+        [global::DisplayName("Id")]
+        [global::Category("Annotations")]
+        [global::EbxFieldMeta((System.UInt16)(8310), (System.UInt32)(8), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(-2))]
+        public CString __Id
+        {
+            get
+            {
+                return GetId();
+            }
+            set
+            {
+                __id = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1092791574))]
+        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(24), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(0))]
+        public global::Sdk.Ebx.MatchEventType EventType
+        {
+            get
+            {
+                return _EventType;
+            }
+            set
+            {
+                _EventType = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(1884130973))]
+        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(28), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(1))]
+        public global::Sdk.Ebx.InjuryType InjuryType
+        {
+            get
+            {
+                return _InjuryType;
+            }
+            set
+            {
+                _InjuryType = value;
+            }
+        }
+
+        /// <summary>
+        /// FoulType sits at offset 44, after InjuryTimeMinute at 40, and not directly after
+        /// InjuryType at 28.
+        /// </summary>
+        [global::Hash((System.Int32)(-1779794405))]
+        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(44), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(2))]
+        public global::Sdk.Ebx.FoulTypes FoulType
+        {
+            get
+            {
+                return _FoulType;
+            }
+            set
+            {
+                _FoulType = value;
+            }
+        }
+
+        /// <summary>
+        /// TeamSide has index 4 but comes before GoalType, which has index 3, in offset order.
+        /// </summary>
+        [global::Hash((System.Int32)(892484179))]
+        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(4))]
+        public global::Sdk.Ebx.TeamHomeAway TeamSide
+        {
+            get
+            {
+                return _TeamSide;
+            }
+            set
+            {
+                _TeamSide = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(232185573))]
+        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(52), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(3))]
+        public global::Sdk.Ebx.GoalTypes GoalType
+        {
+            get
+            {
+                return _GoalType;
+            }
+            set
+            {
+                _GoalType = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(575736191))]
+        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(6))]
+        public System.Int32 EventTimeMinute
+        {
+            get
+            {
+                return _EventTimeMinute;
+            }
+            set
+            {
+                _EventTimeMinute = value;
+            }
+        }
+
+        /// <summary>
+        /// GoalModifier sits at offset 36, between the event minute and the injury minute, although
+        /// its index is 14, the last one.
+        /// </summary>
+        [global::Hash((System.Int32)(1933435681))]
+        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(36), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(14))]
+        public System.Int32 GoalModifier
+        {
+            get
+            {
+                return _GoalModifier;
+            }
+            set
+            {
+                _GoalModifier = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-1777502977))]
+        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(40), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(7))]
+        public System.Int32 InjuryTimeMinute
+        {
+            get
+            {
+                return _InjuryTimeMinute;
+            }
+            set
+            {
+                _InjuryTimeMinute = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(1646638844))]
+        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(56), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(5))]
+        public System.Int32 PlayerID
+        {
+            get
+            {
+                return _PlayerID;
+            }
+            set
+            {
+                _PlayerID = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(1771477837))]
+        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(60), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(8))]
+        public System.Int32 EventDataStringType
+        {
+            get
+            {
+                return _EventDataStringType;
+            }
+            set
+            {
+                _EventDataStringType = value;
+            }
+        }
+
+        /// <summary>
+        /// The five flags each take one byte, at offsets 64 to 68, with type code 16547. Their
+        /// indexes run 9, 12, 13, 11, 10, not in offset order.
+        /// </summary>
+        [global::Hash((System.Int32)(22001926))]
+        [global::EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(64), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(9))]
+        public System.Boolean IsNormalGoal
+        {
+            get
+            {
+                return _IsNormalGoal;
+            }
+            set
+            {
+                _IsNormalGoal = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-5507506))]
+        [global::EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(65), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(12))]
+        public System.Boolean IsShootoutGoal
+        {
+            get
+            {
+                return _IsShootoutGoal;
+            }
+            set
+            {
+                _IsShootoutGoal = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(786196895))]
+        [global::EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(66), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(13))]
+        public System.Boolean IsGoalTwoPointer
+        {
+            get
+            {
+                return _IsGoalTwoPointer;
+            }
+            set
+            {
+                _IsGoalTwoPointer = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(1704012488))]
+        [global::EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(67), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(11))]
+        public System.Boolean IsPenaltyGoal
+        {
+            get
+            {
+                return _IsPenaltyGoal;
+            }
+            set
+            {
+                _IsPenaltyGoal = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(-741773013))]
+        [global::EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(68), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(10))]
+        public System.Boolean IsOwnGoal
+        {
+            get
+            {
+                return _IsOwnGoal;
+            }
+            set
+            {
+                _IsOwnGoal = value;
+            }
+        }
+
+        /// <summary>
+        /// This behaves the same as TormetroManagerData.GetId: an empty id falls back to the type name,
+        /// with the module prefix only when DisplayModuleInClassId is on and EbxClassMeta carries a
+        /// non-empty module name.
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if ((string)__id == "")
+            {
+                if (global::GlobalAttributes.DisplayModuleInClassId)
+                {
+                    global::EbxClassMetaAttribute meta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    if (meta != null && meta.Namespace != "")
+                        return (CString)(meta.Namespace + "." + GetType().Name);
+                }
+                return (CString)GetType().Name;
+            }
+            else
+                return __id;
+        }
+    }
+
+    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [global::Guid("fba5a484-3991-0815-dff8-47d6ae48bc8a")]
+    [global::Hash((System.Int32)(-2134789651))]
+    public class TormetroMeshComputeManagerComponent : global::Sdk.Ebx.ClientGameComponentBase
+    {
+    }
+
+    /// <summary>
+    /// These state and handle classes carry no fields here; only TormetroMeshComputeManagerStaticState
+    /// declares members.
+    /// </summary>
+    [global::EbxClassMeta((System.UInt16)(16418), (System.Byte)(1), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [global::Guid("ac869945-1930-e1e2-1b8d-188c504480d8")]
+    [global::Hash((System.Int32)(2003220821))]
+    public class TormetroMeshComputeManagerDynamicState
+    {
+    }
+
+    [global::EbxClassMeta((System.UInt16)(34), (System.Byte)(2), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [global::Guid("d953d17b-d664-5023-82b9-cd95a4b1e482")]
+    [global::Hash((System.Int32)(-2048672535))]
+    public class TormetroMeshComputeManagerHandle
+    {
+    }
+
+    [global::EbxClassMeta((System.UInt16)(34), (System.Byte)(4), (System.UInt16)(0), (System.String)("WorldBase"))]
+    [global::Guid("c0238e92-c069-3095-720d-abe9a9e571c0")]
+    [global::Hash((System.Int32)(671476128))]
+    public class MeshDeformerHandle
+    {
+    }
+
+    [global::EbxClassMeta((System.UInt16)(34), (System.Byte)(4), (System.UInt16)(4), (System.String)("TormetroRendering"))]
+    [global::Guid("aeb5d94c-60f5-2063-04a2-f33aaf38be0f")]
+    [global::Hash((System.Int32)(-1047222032))]
+    public class TormetroMeshComputeManagerStaticState
+    {
+        /// <summary>
+        /// The handles start as fresh instances rather than null, so GetHashCode can call
+        /// GetHashCode on each of them without a null check on a new object.
+        /// </summary>
+        protected global::Sdk.Ebx.MeshHandle _Mesh = new global::Sdk.Ebx.MeshHandle();
+        protected global::Sdk.Ebx.MeshDeformerHandle _MeshDeformer = new global::Sdk.Ebx.MeshDeformerHandle();
+        protected global::Sdk.Ebx.TransformSpaceHandle _TransformSpace = new global::Sdk.Ebx.TransformSpaceHandle();
+        protected System.Byte _FieldFlagChanged0;
+
+        [global::Hash((System.Int32)(-638242945))]
+        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(4), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(0))]
+        public global::Sdk.Ebx.MeshHandle Mesh
+        {
+            get
+            {
+                return _Mesh;
+            }
+            set
+            {
+                _Mesh = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(1912207819))]
+        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(12), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(1))]
+        public global::Sdk.Ebx.MeshDeformerHandle MeshDeformer
+        {
+            get
+            {
+                return _MeshDeformer;
+            }
+            set
+            {
+                _MeshDeformer = value;
+            }
+        }
+
+        [global::Hash((System.Int32)(55499087))]
+        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(20), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(2))]
+        public global::Sdk.Ebx.TransformSpaceHandle TransformSpace
+        {
+            get
+            {
+                return _TransformSpace;
+            }
+            set
+            {
+                _TransformSpace = value;
+            }
+        }
+
+        /// <summary>
+        /// This field sits at offset 0, ahead of the handles at 4, 12 and 20, so the serialized
+        /// order differs from the declaration order here.
+        /// </summary>
+        [global::Hash((System.Int32)(20281195))]
+        [global::EbxFieldMeta((System.UInt16)(16579), (System.UInt32)(0), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [global::FieldIndex((System.Int32)(3))]
+        public System.Byte FieldFlagChanged0
+        {
+            get
+            {
+                return _FieldFlagChanged0;
+            }
+            set
+            {
+                _FieldFlagChanged0 = value;
+            }
+        }
+
+        /// <summary>
+        /// Equality compares FieldFlagChanged0 by value but the three handle fields by reference,
+        /// so two states holding equal but distinct handle objects are not equal here.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is TormetroMeshComputeManagerStaticState))
+                return false;
+            TormetroMeshComputeManagerStaticState other = (TormetroMeshComputeManagerStaticState)obj;
+            // The byte comparison runs first, so a flag difference settles the result before any
+            // handle is looked at.
+            return  FieldFlagChanged0 == other.FieldFlagChanged0
+                 && (object)Mesh == (object)other.Mesh
+                 && (object)MeshDeformer == (object)other.MeshDeformer
+                 && (object)TransformSpace == (object)other.TransformSpace;
+        }
+
+        /// <summary>
+        /// This hash is FNV-1a style: it starts from the offset basis 2166136261, and for each
+        /// field it multiplies by the prime 16777619 and then XORs in that field's hash, in the
+        /// order FieldFlagChanged0, Mesh, MeshDeformer, TransformSpace.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // The unchecked context lets the multiplications wrap around in 32 bits instead of
+            // throwing. Reordering the fields changes every hash value, although equality is
+            // unaffected.
+            return unchecked(
+                   (((((((((int)2166136261 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ Mesh.GetHashCode()) * 16777619) ^ MeshDeformer.GetHashCode()) * 16777619) ^ TransformSpace.GetHashCode())
+                );
+        }
+    }
+}

@@ -1,0 +1,1077 @@
+using Sdk;
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// The serializer lays this type out with 4-byte alignment and a 4-byte size. The field offsets
+	/// below (Priority at 0, Handle at 4) must fit inside that size.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "WorldBase")]
+	[global::GuidAttribute("5f566235-ff90-4ee7-337e-c7ba5548429d")]
+	[global::HashAttribute(-1380651508)]
+	public class FilteredParamDbMesh
+	{
+		protected int _Priority;
+
+		/// <summary>
+		/// Fields are created non-null so a record built in code can be written without setting
+		/// every member first.
+		/// </summary>
+		protected MeshHandle _Handle = new MeshHandle();
+
+		/// <summary>
+		/// FieldIndex gives the declared order, which differs from the offset order: Handle is
+		/// index 0 but sits at offset 4. Keep both values when reordering properties.
+		/// </summary>
+		[global::HashAttribute(1036170159)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public int Priority
+		{
+			get
+			{
+				return _Priority;
+			}
+			set
+			{
+				_Priority = value;
+			}
+		}
+
+		[global::HashAttribute(1530040155)]
+		[global::EbxFieldMetaAttribute((ushort)34, 4u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public MeshHandle Handle
+		{
+			get
+			{
+				return _Handle;
+			}
+			set
+			{
+				_Handle = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is FilteredParamDbMesh))
+			{
+				return false;
+			}
+			FilteredParamDbMesh d = (FilteredParamDbMesh)obj;
+			// Handle is compared by reference, not by value, so two records with equal but
+			// separate handle objects are unequal. GetHashCode calls Handle.GetHashCode, so the
+			// two agree only if that method also goes by identity.
+			return Priority == d.Priority && (object)Handle == (object)d.Handle;
+		}
+
+		public override int GetHashCode()
+		{
+			// This is an FNV-style combine: it starts from the offset basis -2128831035, and for
+			// each field multiplies by the prime 16777619 and XORs in the field's hash. unchecked
+			// lets the constant product wrap instead of failing to compile. The multiplies outside
+			// it follow the project's default overflow checking.
+			return ((unchecked(-2128831035 * 16777619) ^ Priority.GetHashCode()) * 16777619) ^ Handle.GetHashCode();
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "WorldBase")]
+	[global::GuidAttribute("17d42788-eda3-383e-8e32-a7eddd256463")]
+	[global::HashAttribute(-178636887)]
+	public class FilteredParamDbModel
+	{
+		protected int _Priority;
+
+		protected ModelHandle _Handle = new ModelHandle();
+
+		[global::HashAttribute(1036170159)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public int Priority
+		{
+			get
+			{
+				return _Priority;
+			}
+			set
+			{
+				_Priority = value;
+			}
+		}
+
+		[global::HashAttribute(1530040155)]
+		[global::EbxFieldMetaAttribute((ushort)34, 4u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public ModelHandle Handle
+		{
+			get
+			{
+				return _Handle;
+			}
+			set
+			{
+				_Handle = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is FilteredParamDbModel))
+			{
+				return false;
+			}
+			FilteredParamDbModel d = (FilteredParamDbModel)obj;
+			return Priority == d.Priority && (object)Handle == (object)d.Handle;
+		}
+
+		public override int GetHashCode()
+		{
+			return ((unchecked(-2128831035 * 16777619) ^ Priority.GetHashCode()) * 16777619) ^ Handle.GetHashCode();
+		}
+	}
+
+	/// <summary>
+	/// The size is 8, yet SourceBlock is placed at offset 12. The offsets here come from the
+	/// metadata as given and are not recomputed from the size.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "WorldBase")]
+	[global::GuidAttribute("12f1e9cb-af9a-983e-0f03-b1fa13a1a5c1")]
+	[global::HashAttribute(-713702720)]
+	public class FilteredParamDbStaticState
+	{
+		/// <summary>
+		/// The list is created empty, so an unset Filter is written as an empty array rather than
+		/// null.
+		/// </summary>
+		protected List<ParamDbKeyData> _Filter = new List<ParamDbKeyData>();
+
+		/// <summary>
+		/// This byte has its own offset (8) and field index, so it takes part in layout, equality
+		/// and hashing like any data field.
+		/// </summary>
+		protected byte _FieldFlagChanged0;
+
+		protected ParamDbBlockHandle _SourceBlock = new ParamDbBlockHandle();
+
+		/// <summary>
+		/// The flag true and the type ParamDbKeyData mark this field as an array of that element
+		/// type. The trailing value is carried through unchanged.
+		/// </summary>
+		[global::HashAttribute(-1956402868)]
+		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(ParamDbKeyData), true, (ushort)16416)]
+		[global::FieldIndexAttribute(1)]
+		public List<ParamDbKeyData> Filter
+		{
+			get
+			{
+				return _Filter;
+			}
+			set
+			{
+				_Filter = value;
+			}
+		}
+
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public byte FieldFlagChanged0
+		{
+			get
+			{
+				return _FieldFlagChanged0;
+			}
+			set
+			{
+				_FieldFlagChanged0 = value;
+			}
+		}
+
+		[global::HashAttribute(806026980)]
+		[global::EbxFieldMetaAttribute((ushort)34, 12u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public ParamDbBlockHandle SourceBlock
+		{
+			get
+			{
+				return _SourceBlock;
+			}
+			set
+			{
+				_SourceBlock = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is FilteredParamDbStaticState))
+			{
+				return false;
+			}
+			FilteredParamDbStaticState d = (FilteredParamDbStaticState)obj;
+			// Filter is compared by list reference, so two records holding separate lists with the
+			// same keys are unequal. Replacing the list through the setter changes equality even
+			// when the contents match.
+			return Filter == d.Filter && FieldFlagChanged0 == d.FieldFlagChanged0 && (object)SourceBlock == (object)d.SourceBlock;
+		}
+
+		public override int GetHashCode()
+		{
+			// The list's own hash is taken, not one built from its items, which keeps it in step
+			// with the reference compare of Filter in Equals.
+			return (((unchecked(-2128831035 * 16777619) ^ ((object)Filter).GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ SourceBlock.GetHashCode();
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+	[global::GuidAttribute("daccb576-01de-71a6-0964-edd471ce837e")]
+	[global::HashAttribute(1293350796)]
+	public class FilteredPlayerSourceEntity : Entity
+	{
+	}
+
+	/// <summary>
+	/// This type adds fields after the EntityData base, starting at offset 32. The class size of 40
+	/// is smaller than the last offset of 52, as given in the metadata.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TORMETROGameModesShared")]
+	[global::GuidAttribute("d9b3b67e-066e-e0e2-6fda-ded65277bc13")]
+	[global::HashAttribute(-1824768110)]
+	public class FilteredPlayerSourceEntityData : EntityData
+	{
+		protected RankedRandomizationType _RandomizationType;
+
+		protected RankedSortingType _SortType;
+
+		protected int _KitYear;
+
+		protected int _KitID;
+
+		protected int _KitType;
+
+		protected bool _RankPrimaryCharactersLast;
+
+		[global::HashAttribute(-592694859)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public RankedRandomizationType RandomizationType
+		{
+			get
+			{
+				return _RandomizationType;
+			}
+			set
+			{
+				_RandomizationType = value;
+			}
+		}
+
+		[global::HashAttribute(-765858882)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public RankedSortingType SortType
+		{
+			get
+			{
+				return _SortType;
+			}
+			set
+			{
+				_SortType = value;
+			}
+		}
+
+		[global::HashAttribute(268488400)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public int KitYear
+		{
+			get
+			{
+				return _KitYear;
+			}
+			set
+			{
+				_KitYear = value;
+			}
+		}
+
+		[global::HashAttribute(1663940812)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 44u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public int KitID
+		{
+			get
+			{
+				return _KitID;
+			}
+			set
+			{
+				_KitID = value;
+			}
+		}
+
+		[global::HashAttribute(362472656)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public int KitType
+		{
+			get
+			{
+				return _KitType;
+			}
+			set
+			{
+				_KitType = value;
+			}
+		}
+
+		[global::HashAttribute(-1547347942)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 52u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public bool RankPrimaryCharactersLast
+		{
+			get
+			{
+				return _RankPrimaryCharactersLast;
+			}
+			set
+			{
+				_RankPrimaryCharactersLast = value;
+			}
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
+	[global::GuidAttribute("93e0fe3e-7412-0f71-dc8e-2ceac481510f")]
+	[global::HashAttribute(1568199189)]
+	public class FilterEffectActivatorEntity : Entity
+	{
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
+	[global::GuidAttribute("a61e4a0b-aed0-c4e8-3799-e744e5de3871")]
+	[global::HashAttribute(-1764121818)]
+	public class FilterNodeData : NodeStateData
+	{
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
+	[global::GuidAttribute("3be7ea31-505e-da3a-ab3d-e206df14c5d9")]
+	[global::HashAttribute(645054106)]
+	public class FireEventEntityData : EntityData
+	{
+		protected Realm _Realm;
+
+		[global::HashAttribute(1006414986)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public Realm Realm
+		{
+			get
+			{
+				return _Realm;
+			}
+			set
+			{
+				_Realm = value;
+			}
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
+	[global::GuidAttribute("fedc7e5a-9923-637a-f3d1-06ee3dab9377")]
+	[global::HashAttribute(1555399095)]
+	public class FirstPartyCaptureEntity : Entity
+	{
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[global::GuidAttribute("bbcf8fce-2eb8-9da8-27a1-1b97f027d8a8")]
+	[global::HashAttribute(1513234063)]
+	public class FirstPersonCameraController : CameraController
+	{
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+	[global::GuidAttribute("ca2f5398-aeff-4489-4f24-db4efc3fedf7")]
+	[global::HashAttribute(-2096857348)]
+	public class FirstPersonCameraControllerData : CameraControllerData
+	{
+		protected bool _IsFirstPerson;
+
+		[global::HashAttribute(2003220366)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public bool IsFirstPerson
+		{
+			get
+			{
+				return _IsFirstPerson;
+			}
+			set
+			{
+				_IsFirstPerson = value;
+			}
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Telemetry")]
+	[global::GuidAttribute("9a8d09a7-d97c-d918-37df-c0a52d9f6f71")]
+	[global::HashAttribute(367813129)]
+	public class FixedStreamTelemetryHookEntity : Entity
+	{
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TelemetryShared")]
+	[global::GuidAttribute("e8625c75-9c8a-ab29-1ce7-cedbcf3391b2")]
+	[global::HashAttribute(205401989)]
+	public class FixedStreamTelemetryHookEntityData : EntityData
+	{
+		/// <summary>
+		/// The PointerRef members refer to another record by reference, not by embedding it. The
+		/// type named in the attribute (here FixedEventStreamData) is the expected target.
+		/// </summary>
+		protected Sdk.PointerRef _Stream;
+
+		protected bool _HasTelemetrySdk3EventFields;
+
+		protected Realm _Realm;
+
+		/// <summary>
+		/// The lowercase names are kept as the serialized field names. The hash attributes, not the
+		/// C# identifiers, link each property to its field.
+		/// </summary>
+		protected CString _subgrp;
+
+		protected CString _grp;
+
+		protected CString _mod;
+
+		[global::HashAttribute(-2047394061)]
+		[global::EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public CString subgrp
+		{
+			get
+			{
+				return _subgrp;
+			}
+			set
+			{
+				_subgrp = value;
+			}
+		}
+
+		[global::HashAttribute(-500480728)]
+		[global::EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public CString grp
+		{
+			get
+			{
+				return _grp;
+			}
+			set
+			{
+				_grp = value;
+			}
+		}
+
+		[global::HashAttribute(-287847895)]
+		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(FixedEventStreamData), false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public Sdk.PointerRef Stream
+		{
+			get
+			{
+				return _Stream;
+			}
+			set
+			{
+				_Stream = value;
+			}
+		}
+
+		[global::HashAttribute(-977599886)]
+		[global::EbxFieldMetaAttribute((ushort)115, 56u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public CString mod
+		{
+			get
+			{
+				return _mod;
+			}
+			set
+			{
+				_mod = value;
+			}
+		}
+
+		/// <summary>
+		/// Realm has the same hash (1006414986) as in FireEventEntityData, because field hashes are
+		/// computed from the field name and not from the owning class.
+		/// </summary>
+		[global::HashAttribute(1006414986)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 64u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public Realm Realm
+		{
+			get
+			{
+				return _Realm;
+			}
+			set
+			{
+				_Realm = value;
+			}
+		}
+
+		[global::HashAttribute(1446314914)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 68u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool HasTelemetrySdk3EventFields
+		{
+			get
+			{
+				return _HasTelemetrySdk3EventFields;
+			}
+			set
+			{
+				_HasTelemetrySdk3EventFields = value;
+			}
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TelemetryShared")]
+	[global::GuidAttribute("5ae966e0-5e0a-8ce5-8eb7-d780d9308a5d")]
+	[global::HashAttribute(-290248742)]
+	public class TransactionalTelemetryStreamFormat : TelemetryStreamFormat
+	{
+		protected TelemetryTransactionMode _TransactionMode;
+
+		protected bool _Autocommit;
+
+		[global::HashAttribute(-185473135)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public TelemetryTransactionMode TransactionMode
+		{
+			get
+			{
+				return _TransactionMode;
+			}
+			set
+			{
+				_TransactionMode = value;
+			}
+		}
+
+		[global::HashAttribute(-1780506720)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 36u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public bool Autocommit
+		{
+			get
+			{
+				return _Autocommit;
+			}
+			set
+			{
+				_Autocommit = value;
+			}
+		}
+	}
+
+	/// <summary>
+	/// The field index continues at 3 after the two fields of TransactionalTelemetryStreamFormat,
+	/// so indices are counted across the inheritance chain.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TelemetryShared")]
+	[global::GuidAttribute("9a1b9f86-3e9a-e719-36e9-1245416b5a03")]
+	[global::HashAttribute(1047105533)]
+	public class FixedTransactionalStreamFormat : TransactionalTelemetryStreamFormat
+	{
+		protected Sdk.PointerRef _ReferenceRow;
+
+		[global::HashAttribute(655216177)]
+		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(TelemetryTransactionData), false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public Sdk.PointerRef ReferenceRow
+		{
+			get
+			{
+				return _ReferenceRow;
+			}
+			set
+			{
+				_ReferenceRow = value;
+			}
+		}
+	}
+
+	/// <summary>
+	/// The ports are reference objects created at construction so each node starts with its own
+	/// instance. Sharing one port object between nodes would let edits to one show in the other.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AudioLegacy")]
+	[global::GuidAttribute("9ca3960c-8096-a316-c68f-9c14b756b09c")]
+	[global::HashAttribute(-508150267)]
+	public class FlangerNodeData : AudioGraphNodeData
+	{
+		protected AudioGraphNodePort _ModulationDepth = new AudioGraphNodePort();
+
+		protected AudioGraphNodePort _In = new AudioGraphNodePort();
+
+		protected AudioGraphNodePort _DelayTime = new AudioGraphNodePort();
+
+		protected AudioGraphNodePort _ModulationFrequency = new AudioGraphNodePort();
+
+		protected AudioGraphNodePort _Out = new AudioGraphNodePort();
+
+		protected float _MaxDelay;
+
+		protected float _MaxModulationDepth;
+
+		protected SoundGraphPluginRef _Plugin = new SoundGraphPluginRef();
+
+		[global::HashAttribute(-469465060)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public AudioGraphNodePort ModulationDepth
+		{
+			get
+			{
+				return _ModulationDepth;
+			}
+			set
+			{
+				_ModulationDepth = value;
+			}
+		}
+
+		[global::HashAttribute(-936973949)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public AudioGraphNodePort In
+		{
+			get
+			{
+				return _In;
+			}
+			set
+			{
+				_In = value;
+			}
+		}
+
+		[global::HashAttribute(1103172410)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 40u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public AudioGraphNodePort DelayTime
+		{
+			get
+			{
+				return _DelayTime;
+			}
+			set
+			{
+				_DelayTime = value;
+			}
+		}
+
+		[global::HashAttribute(-506844149)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public AudioGraphNodePort ModulationFrequency
+		{
+			get
+			{
+				return _ModulationFrequency;
+			}
+			set
+			{
+				_ModulationFrequency = value;
+			}
+		}
+
+		[global::HashAttribute(819489031)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 56u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public AudioGraphNodePort Out
+		{
+			get
+			{
+				return _Out;
+			}
+			set
+			{
+				_Out = value;
+			}
+		}
+
+		[global::HashAttribute(568620831)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float MaxDelay
+		{
+			get
+			{
+				return _MaxDelay;
+			}
+			set
+			{
+				_MaxDelay = value;
+			}
+		}
+
+		[global::HashAttribute(2082304378)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float MaxModulationDepth
+		{
+			get
+			{
+				return _MaxModulationDepth;
+			}
+			set
+			{
+				_MaxModulationDepth = value;
+			}
+		}
+
+		[global::HashAttribute(1504452611)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 72u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public SoundGraphPluginRef Plugin
+		{
+			get
+			{
+				return _Plugin;
+			}
+			set
+			{
+				_Plugin = value;
+			}
+		}
+	}
+
+	/// <summary>
+	/// Unlike the Data classes, this state type overrides Equals and GetHashCode, and it compares
+	/// every field by value.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)48, "AudioCore")]
+	[global::GuidAttribute("89c34332-198a-0972-6dab-cfa9dc392b67")]
+	[global::HashAttribute(1556328397)]
+	public class FlangerNodeState
+	{
+		protected ulong _InterpolatingDelayLineKernel;
+
+		protected float _PreviousDelay;
+
+		protected float _LargestDelayCurrentFeedback;
+
+		protected float _LargestDelayCurrent;
+
+		protected float _PreviousFeedback;
+
+		protected uint _RemainingDecaySampleCount;
+
+		protected float _DelayMax;
+
+		protected float _PreviousModulationFrequency;
+
+		protected InterpolatingDelayLineFeedbackMode _FeedbackMode;
+
+		protected AudioSignalFormat _SignalFormat;
+
+		[global::HashAttribute(-1585567276)]
+		[global::EbxFieldMetaAttribute((ushort)16675, 0u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public ulong InterpolatingDelayLineKernel
+		{
+			get
+			{
+				return _InterpolatingDelayLineKernel;
+			}
+			set
+			{
+				_InterpolatingDelayLineKernel = value;
+			}
+		}
+
+		[global::HashAttribute(-614728757)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float PreviousDelay
+		{
+			get
+			{
+				return _PreviousDelay;
+			}
+			set
+			{
+				_PreviousDelay = value;
+			}
+		}
+
+		[global::HashAttribute(414738555)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public float LargestDelayCurrentFeedback
+		{
+			get
+			{
+				return _LargestDelayCurrentFeedback;
+			}
+			set
+			{
+				_LargestDelayCurrentFeedback = value;
+			}
+		}
+
+		[global::HashAttribute(425043124)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public float LargestDelayCurrent
+		{
+			get
+			{
+				return _LargestDelayCurrent;
+			}
+			set
+			{
+				_LargestDelayCurrent = value;
+			}
+		}
+
+		[global::HashAttribute(227323331)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 20u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float PreviousFeedback
+		{
+			get
+			{
+				return _PreviousFeedback;
+			}
+			set
+			{
+				_PreviousFeedback = value;
+			}
+		}
+
+		[global::HashAttribute(1091602630)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 24u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public uint RemainingDecaySampleCount
+		{
+			get
+			{
+				return _RemainingDecaySampleCount;
+			}
+			set
+			{
+				_RemainingDecaySampleCount = value;
+			}
+		}
+
+		[global::HashAttribute(729932666)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public float DelayMax
+		{
+			get
+			{
+				return _DelayMax;
+			}
+			set
+			{
+				_DelayMax = value;
+			}
+		}
+
+		[global::HashAttribute(1063417831)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float PreviousModulationFrequency
+		{
+			get
+			{
+				return _PreviousModulationFrequency;
+			}
+			set
+			{
+				_PreviousModulationFrequency = value;
+			}
+		}
+
+		[global::HashAttribute(1185115820)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public InterpolatingDelayLineFeedbackMode FeedbackMode
+		{
+			get
+			{
+				return _FeedbackMode;
+			}
+			set
+			{
+				_FeedbackMode = value;
+			}
+		}
+
+		[global::HashAttribute(644500752)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public AudioSignalFormat SignalFormat
+		{
+			get
+			{
+				return _SignalFormat;
+			}
+			set
+			{
+				_SignalFormat = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is FlangerNodeState))
+			{
+				return false;
+			}
+			FlangerNodeState d = (FlangerNodeState)obj;
+			// The floats are compared with ==, so a NaN field makes the record unequal to itself.
+			// GetHashCode still returns a value for it.
+			return InterpolatingDelayLineKernel == d.InterpolatingDelayLineKernel && PreviousDelay == d.PreviousDelay && LargestDelayCurrentFeedback == d.LargestDelayCurrentFeedback && LargestDelayCurrent == d.LargestDelayCurrent && PreviousFeedback == d.PreviousFeedback && RemainingDecaySampleCount == d.RemainingDecaySampleCount && DelayMax == d.DelayMax && PreviousModulationFrequency == d.PreviousModulationFrequency && FeedbackMode == d.FeedbackMode && SignalFormat == d.SignalFormat;
+		}
+
+		public override int GetHashCode()
+		{
+			// The fields are chained in the same order as the Equals compare. Adding a field to
+			// Equals without adding it here still gives correct hashing, but with weaker spread.
+			return (((((((((unchecked(-2128831035 * 16777619) ^ InterpolatingDelayLineKernel.GetHashCode()) * 16777619 ^ PreviousDelay.GetHashCode()) * 16777619 ^ LargestDelayCurrentFeedback.GetHashCode()) * 16777619 ^ LargestDelayCurrent.GetHashCode()) * 16777619 ^ PreviousFeedback.GetHashCode()) * 16777619 ^ RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ DelayMax.GetHashCode()) * 16777619 ^ PreviousModulationFrequency.GetHashCode()) * 16777619 ^ FeedbackMode.GetHashCode()) * 16777619 ^ SignalFormat.GetHashCode();
+		}
+	}
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Emitter")]
+	[global::GuidAttribute("3e50e73a-a31f-57f8-2d74-ad4c4a7d5400")]
+	[global::HashAttribute(723946644)]
+	public class FlatEmitterDocument : EmitterDocument
+	{
+		protected Sdk.PointerRef _TemplateData;
+
+		[global::HashAttribute(1453851687)]
+		[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(EmitterTemplateData), false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public Sdk.PointerRef TemplateData
+		{
+			get
+			{
+				return _TemplateData;
+			}
+			set
+			{
+				_TemplateData = value;
+			}
+		}
+	}
+
+	/// <summary>
+	/// The field indices start at 12 because they continue the numbering from OutputNodeConfigData.
+	/// New fields here must use indices above 16.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AudioLegacy")]
+	[global::GuidAttribute("ceaddff6-61fb-47bb-bd4d-db320009435d")]
+	[global::HashAttribute(-1160449769)]
+	public class FlatOutputNodeConfigData : OutputNodeConfigData
+	{
+		protected Sdk.PointerRef _ReverbAttenuationCurve;
+
+		protected float _ReverbGain;
+
+		protected float _WorldAngle;
+
+		protected float _Angle;
+
+		protected bool _IsWorldAligned;
+
+		[global::HashAttribute(290230230)]
+		[global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public Sdk.PointerRef ReverbAttenuationCurve
+		{
+			get
+			{
+				return _ReverbAttenuationCurve;
+			}
+			set
+			{
+				_ReverbAttenuationCurve = value;
+			}
+		}
+
+		[global::HashAttribute(-1448985812)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 96u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(16)]
+		public float ReverbGain
+		{
+			get
+			{
+				return _ReverbGain;
+			}
+			set
+			{
+				_ReverbGain = value;
+			}
+		}
+
+		[global::HashAttribute(95728055)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 100u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public float WorldAngle
+		{
+			get
+			{
+				return _WorldAngle;
+			}
+			set
+			{
+				_WorldAngle = value;
+			}
+		}
+
+		[global::HashAttribute(-606814548)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 104u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public float Angle
+		{
+			get
+			{
+				return _Angle;
+			}
+			set
+			{
+				_Angle = value;
+			}
+		}
+
+		[global::HashAttribute(-1829515465)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 108u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public bool IsWorldAligned
+		{
+			get
+			{
+				return _IsWorldAligned;
+			}
+			set
+			{
+				_IsWorldAligned = value;
+			}
+		}
+	}
+}

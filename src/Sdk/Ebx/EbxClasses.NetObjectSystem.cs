@@ -1,0 +1,261 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)56, "Network")]
+    [global::GuidAttribute("15eb0314-835c-f922-24ab-697a5755d230")]
+    [global::HashAttribute(-1181504138)]
+    public class NetObjectSystemDebugSettings {
+        protected ulong _NetStateLogInterval;
+        protected CString _IncomingReplicationStatusReportFilter;
+        protected uint _ReportReplicationWarningsAfterFrames;
+        protected float _IncomingReplicationStatusReportMaxDelta;
+        protected float _IncomingReplicationStatusReportViewDistance;
+        protected uint _InitialGraceTimeInFrames;
+        protected bool _EnableIncomingReplicationStatusReport;
+        protected bool _WarnOnMissingInitDependency;
+        protected bool _EnableReplicationWarnings;
+        protected bool _OutputObjectProtocols;
+        protected bool _IncomingReplicationStatusReportDrawName;
+        protected bool _IncomingReplicationStatusReportIncludeNonSpatial;
+        protected bool _WarnOnWaitingForCreationAck;
+        protected bool _IncomingReplicationStatusReportIncludeSpatial;
+        protected bool _WarnOnNoStateCanBeSent;
+        protected bool _WarnOnTooLargeNetObject;
+        protected bool _IncomingReplicationStatusReportIncludeStatic;
+        /// <summary>
+        /// Starts as a fresh instance, but the setter accepts any value, including null or an
+        /// instance shared with another record.
+        /// </summary>
+        [global::HashAttribute(188132431)]
+        [global::EbxFieldMetaAttribute((ushort)34, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public Sdk.Ebx.FragmentationDebugSettings FragmentationDebug {
+            get {
+                return _FragmentationDebug;
+            }
+            set {
+                _FragmentationDebug = value;
+            }
+        }
+        [global::HashAttribute(718447441)]
+        [global::EbxFieldMetaAttribute((ushort)16675, 16u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public ulong NetStateLogInterval {
+            get {
+                return _NetStateLogInterval;
+            }
+            set {
+                _NetStateLogInterval = value;
+            }
+        }
+        /// <summary>
+        /// Compared as a string in Equals, so two distinct CString values with the same text count
+        /// as equal.
+        /// </summary>
+        [global::HashAttribute(1541341194)]
+        [global::EbxFieldMetaAttribute((ushort)115, 24u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public CString IncomingReplicationStatusReportFilter {
+            get {
+                return _IncomingReplicationStatusReportFilter;
+            }
+            set {
+                _IncomingReplicationStatusReportFilter = value;
+            }
+        }
+        [global::HashAttribute(1003512439)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public uint ReportReplicationWarningsAfterFrames {
+            get {
+                return _ReportReplicationWarningsAfterFrames;
+            }
+            set {
+                _ReportReplicationWarningsAfterFrames = value;
+            }
+        }
+        /// <summary>
+        /// Float field: a NaN here makes Equals false even when a record is compared with itself.
+        /// </summary>
+        [global::HashAttribute(-872380237)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 36u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float IncomingReplicationStatusReportMaxDelta {
+            get {
+                return _IncomingReplicationStatusReportMaxDelta;
+            }
+            set {
+                _IncomingReplicationStatusReportMaxDelta = value;
+            }
+        }
+        [global::HashAttribute(967829456)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 40u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float IncomingReplicationStatusReportViewDistance {
+            get {
+                return _IncomingReplicationStatusReportViewDistance;
+            }
+            set {
+                _IncomingReplicationStatusReportViewDistance = value;
+            }
+        }
+        [global::HashAttribute(-1131660361)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 44u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public uint InitialGraceTimeInFrames {
+            get {
+                return _InitialGraceTimeInFrames;
+            }
+            set {
+                _InitialGraceTimeInFrames = value;
+            }
+        }
+        [global::HashAttribute(-1874914151)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 48u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool EnableIncomingReplicationStatusReport {
+            get {
+                return _EnableIncomingReplicationStatusReport;
+            }
+            set {
+                _EnableIncomingReplicationStatusReport = value;
+            }
+        }
+        [global::HashAttribute(-1662245625)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 49u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public bool WarnOnMissingInitDependency {
+            get {
+                return _WarnOnMissingInitDependency;
+            }
+            set {
+                _WarnOnMissingInitDependency = value;
+            }
+        }
+        [global::HashAttribute(-2078395349)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 50u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public bool EnableReplicationWarnings {
+            get {
+                return _EnableReplicationWarnings;
+            }
+            set {
+                _EnableReplicationWarnings = value;
+            }
+        }
+        [global::HashAttribute(-351103028)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 51u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public bool OutputObjectProtocols {
+            get {
+                return _OutputObjectProtocols;
+            }
+            set {
+                _OutputObjectProtocols = value;
+            }
+        }
+        [global::HashAttribute(-2050600867)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 52u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public bool IncomingReplicationStatusReportDrawName {
+            get {
+                return _IncomingReplicationStatusReportDrawName;
+            }
+            set {
+                _IncomingReplicationStatusReportDrawName = value;
+            }
+        }
+        [global::HashAttribute(1500697352)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 53u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public bool IncomingReplicationStatusReportIncludeNonSpatial {
+            get {
+                return _IncomingReplicationStatusReportIncludeNonSpatial;
+            }
+            set {
+                _IncomingReplicationStatusReportIncludeNonSpatial = value;
+            }
+        }
+        [global::HashAttribute(1928988937)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 54u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public bool WarnOnWaitingForCreationAck {
+            get {
+                return _WarnOnWaitingForCreationAck;
+            }
+            set {
+                _WarnOnWaitingForCreationAck = value;
+            }
+        }
+        [global::HashAttribute(-1958332239)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 55u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public bool IncomingReplicationStatusReportIncludeSpatial {
+            get {
+                return _IncomingReplicationStatusReportIncludeSpatial;
+            }
+            set {
+                _IncomingReplicationStatusReportIncludeSpatial = value;
+            }
+        }
+        [global::HashAttribute(1544147771)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 56u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public bool WarnOnNoStateCanBeSent {
+            get {
+                return _WarnOnNoStateCanBeSent;
+            }
+            set {
+                _WarnOnNoStateCanBeSent = value;
+            }
+        }
+        [global::HashAttribute(-1241288855)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 57u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public bool WarnOnTooLargeNetObject {
+            get {
+                return _WarnOnTooLargeNetObject;
+            }
+            set {
+                _WarnOnTooLargeNetObject = value;
+            }
+        }
+        [global::HashAttribute(221040705)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 58u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool IncomingReplicationStatusReportIncludeStatic {
+            get {
+                return _IncomingReplicationStatusReportIncludeStatic;
+            }
+            set {
+                _IncomingReplicationStatusReportIncludeStatic = value;
+            }
+        }
+        /// <summary>
+        /// Accepts any instance that passes the type test, including derived types, and compares
+        /// only the fields listed here.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is NetObjectSystemDebugSettings)) {
+                return false;
+            }
+            NetObjectSystemDebugSettings d = (NetObjectSystemDebugSettings)obj;
+            // FragmentationDebug uses reference identity. Two records holding separate but equal
+            // FragmentationDebug objects are unequal, while the hash still reads that object's own
+            // GetHashCode. Float fields use ==, so NaN never matches.
+            return (object)FragmentationDebug == (object)d.FragmentationDebug && NetStateLogInterval == d.NetStateLogInterval && (string)IncomingReplicationStatusReportFilter == (string)d.IncomingReplicationStatusReportFilter && ReportReplicationWarningsAfterFrames == d.ReportReplicationWarningsAfterFrames && IncomingReplicationStatusReportMaxDelta == d.IncomingReplicationStatusReportMaxDelta && IncomingReplicationStatusReportViewDistance == d.IncomingReplicationStatusReportViewDistance && InitialGraceTimeInFrames == d.InitialGraceTimeInFrames && EnableIncomingReplicationStatusReport == d.EnableIncomingReplicationStatusReport && WarnOnMissingInitDependency == d.WarnOnMissingInitDependency && EnableReplicationWarnings == d.EnableReplicationWarnings && OutputObjectProtocols == d.OutputObjectProtocols && IncomingReplicationStatusReportDrawName == d.IncomingReplicationStatusReportDrawName && IncomingReplicationStatusReportIncludeNonSpatial == d.IncomingReplicationStatusReportIncludeNonSpatial && WarnOnWaitingForCreationAck == d.WarnOnWaitingForCreationAck && IncomingReplicationStatusReportIncludeSpatial == d.IncomingReplicationStatusReportIncludeSpatial && WarnOnNoStateCanBeSent == d.WarnOnNoStateCanBeSent && WarnOnTooLargeNetObject == d.WarnOnTooLargeNetObject && IncomingReplicationStatusReportIncludeStatic == d.IncomingReplicationStatusReportIncludeStatic;
+        }
+        /// <summary>
+        /// FNV-style combine: start from the offset basis times the prime, then for each field
+        /// multiply by 16777619 and XOR in its hash. Because * binds tighter than ^, each "0 *
+        /// 16777619" term is 0 and the XOR with it changes nothing. Field order matters: swapping
+        /// two fields changes the result.
+        /// </summary>
+        public override int GetHashCode() {
+            // Calls GetHashCode on FragmentationDebug and IncomingReplicationStatusReportFilter
+            // directly, so hashing requires both to be non-null. A null FragmentationDebug set
+            // through its setter would throw here.
+            return (((((((((((((((((unchecked(-2128831035 * 16777619) ^ 0 * 16777619 ^ FragmentationDebug.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ NetStateLogInterval.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ IncomingReplicationStatusReportFilter.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ ReportReplicationWarningsAfterFrames.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ IncomingReplicationStatusReportMaxDelta.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ IncomingReplicationStatusReportViewDistance.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ InitialGraceTimeInFrames.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ EnableIncomingReplicationStatusReport.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ WarnOnMissingInitDependency.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ EnableReplicationWarnings.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ OutputObjectProtocols.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ IncomingReplicationStatusReportDrawName.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ IncomingReplicationStatusReportIncludeNonSpatial.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ WarnOnWaitingForCreationAck.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ IncomingReplicationStatusReportIncludeSpatial.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ WarnOnNoStateCanBeSent.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ WarnOnTooLargeNetObject.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ IncomingReplicationStatusReportIncludeStatic.GetHashCode();
+        }
+
+        protected Sdk.Ebx.FragmentationDebugSettings _FragmentationDebug = new Sdk.Ebx.FragmentationDebugSettings();
+    }
+}

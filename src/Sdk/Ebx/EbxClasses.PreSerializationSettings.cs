@@ -1,0 +1,85 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "Network")]
+    [global::GuidAttribute("97ad1e3c-2baf-71f5-c825-12747c85becb")]
+    [global::HashAttribute(-1170454951)]
+    public class PreSerializationSettings {
+        protected uint _NetStatsMaxCount;
+        protected uint _BufferSize;
+        protected uint _RedundancyCount;
+        protected bool _SupportNetStats;
+        protected bool _Enable;
+        [global::HashAttribute(494150121)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public uint NetStatsMaxCount {
+            get {
+                return _NetStatsMaxCount;
+            }
+            set {
+                _NetStatsMaxCount = value;
+            }
+        }
+        [global::HashAttribute(-293983244)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 4u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint BufferSize {
+            get {
+                return _BufferSize;
+            }
+            set {
+                _BufferSize = value;
+            }
+        }
+        [global::HashAttribute(1232990229)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 8u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public uint RedundancyCount {
+            get {
+                return _RedundancyCount;
+            }
+            set {
+                _RedundancyCount = value;
+            }
+        }
+        [global::HashAttribute(-1182289439)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 12u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool SupportNetStats {
+            get {
+                return _SupportNetStats;
+            }
+            set {
+                _SupportNetStats = value;
+            }
+        }
+        [global::HashAttribute(1801454726)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 13u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public bool Enable {
+            get {
+                return _Enable;
+            }
+            set {
+                _Enable = value;
+            }
+        }
+        /// <summary>
+        /// Value equality over all five fields. No float fields, so equality is exact and
+        /// reflexive.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is PreSerializationSettings)) {
+                return false;
+            }
+            PreSerializationSettings d = (PreSerializationSettings)obj;
+            return NetStatsMaxCount == d.NetStatsMaxCount && BufferSize == d.BufferSize && RedundancyCount == d.RedundancyCount && SupportNetStats == d.SupportNetStats && Enable == d.Enable;
+        }
+        /// <summary>
+        /// FNV-style fold in declaration order. Adding a field needs it in both Equals and here, or
+        /// equal records could hash differently.
+        /// </summary>
+        public override int GetHashCode() {
+            return ((((unchecked(-2128831035 * 16777619) ^ 0 * 16777619 ^ NetStatsMaxCount.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ BufferSize.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ RedundancyCount.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ SupportNetStats.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ Enable.GetHashCode();
+        }
+    }
+}

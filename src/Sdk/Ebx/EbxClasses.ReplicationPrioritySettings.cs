@@ -1,0 +1,46 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Network")]
+    [global::GuidAttribute("38cc3666-2196-db9b-78c9-f2db18b8fb3d")]
+    [global::HashAttribute(-1673354871)]
+    public class ReplicationPrioritySettings {
+        protected float _MinimumPriorityToReplicate;
+        protected float _StaticNetObjectPriority;
+        [global::HashAttribute(-17754045)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float MinimumPriorityToReplicate {
+            get {
+                return _MinimumPriorityToReplicate;
+            }
+            set {
+                _MinimumPriorityToReplicate = value;
+            }
+        }
+        [global::HashAttribute(-1929035673)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float StaticNetObjectPriority {
+            get {
+                return _StaticNetObjectPriority;
+            }
+            set {
+                _StaticNetObjectPriority = value;
+            }
+        }
+        /// <summary>
+        /// Float ==: a NaN in either field makes records unequal, even to themselves.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is ReplicationPrioritySettings)) {
+                return false;
+            }
+            ReplicationPrioritySettings d = (ReplicationPrioritySettings)obj;
+            return MinimumPriorityToReplicate == d.MinimumPriorityToReplicate && StaticNetObjectPriority == d.StaticNetObjectPriority;
+        }
+        public override int GetHashCode() {
+            // Two-field FNV-style fold. The "0 * 16777619" terms are 0, so only the field hashes
+            // and the prime multiplication affect the result.
+            return (unchecked(-2128831035 * 16777619) ^ 0 * 16777619 ^ MinimumPriorityToReplicate.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ StaticNetObjectPriority.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,137 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)36, "Network")]
+    [global::GuidAttribute("e4ad6361-f603-365a-0dc1-233384c40fce")]
+    [global::HashAttribute(-950612289)]
+    public class StandardProximityFunctionSettings {
+        protected float _MaxCameraFovDegrees;
+        protected float _MaxFrequencyFactorRadius;
+        protected float _MinFrequencyFactor;
+        protected float _CameraFovBiasDegrees;
+        protected float _MaxFrequencyFactorConeRadius;
+        protected float _MinCameraFovDegrees;
+        protected float _MaxFrequencyFactor;
+        protected float _MinFrequencyFactorRadius;
+        protected float _MinConeFrequencyFactor;
+        /// <summary>
+        /// Offsets step by 4 bytes, one float each, from 0 to 32. The FieldIndex order differs from
+        /// that layout.
+        /// </summary>
+        [global::HashAttribute(1753002768)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public float MaxCameraFovDegrees {
+            get {
+                return _MaxCameraFovDegrees;
+            }
+            set {
+                _MaxCameraFovDegrees = value;
+            }
+        }
+        [global::HashAttribute(-1339538487)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float MaxFrequencyFactorRadius {
+            get {
+                return _MaxFrequencyFactorRadius;
+            }
+            set {
+                _MaxFrequencyFactorRadius = value;
+            }
+        }
+        [global::HashAttribute(2008922073)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float MinFrequencyFactor {
+            get {
+                return _MinFrequencyFactor;
+            }
+            set {
+                _MinFrequencyFactor = value;
+            }
+        }
+        [global::HashAttribute(1572939267)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 12u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float CameraFovBiasDegrees {
+            get {
+                return _CameraFovBiasDegrees;
+            }
+            set {
+                _CameraFovBiasDegrees = value;
+            }
+        }
+        [global::HashAttribute(-363516390)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float MaxFrequencyFactorConeRadius {
+            get {
+                return _MaxFrequencyFactorConeRadius;
+            }
+            set {
+                _MaxFrequencyFactorConeRadius = value;
+            }
+        }
+        [global::HashAttribute(-407084217)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public float MinCameraFovDegrees {
+            get {
+                return _MinCameraFovDegrees;
+            }
+            set {
+                _MinCameraFovDegrees = value;
+            }
+        }
+        [global::HashAttribute(-2101737073)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float MaxFrequencyFactor {
+            get {
+                return _MaxFrequencyFactor;
+            }
+            set {
+                _MaxFrequencyFactor = value;
+            }
+        }
+        [global::HashAttribute(-1879025871)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 28u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float MinFrequencyFactorRadius {
+            get {
+                return _MinFrequencyFactorRadius;
+            }
+            set {
+                _MinFrequencyFactorRadius = value;
+            }
+        }
+        [global::HashAttribute(-2114288422)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float MinConeFrequencyFactor {
+            get {
+                return _MinConeFrequencyFactor;
+            }
+            set {
+                _MinConeFrequencyFactor = value;
+            }
+        }
+        /// <summary>
+        /// Plain float == per field: NaN in any field makes the record unequal to everything,
+        /// itself included.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is StandardProximityFunctionSettings)) {
+                return false;
+            }
+            StandardProximityFunctionSettings d = (StandardProximityFunctionSettings)obj;
+            return MaxCameraFovDegrees == d.MaxCameraFovDegrees && MaxFrequencyFactorRadius == d.MaxFrequencyFactorRadius && MinFrequencyFactor == d.MinFrequencyFactor && CameraFovBiasDegrees == d.CameraFovBiasDegrees && MaxFrequencyFactorConeRadius == d.MaxFrequencyFactorConeRadius && MinCameraFovDegrees == d.MinCameraFovDegrees && MaxFrequencyFactor == d.MaxFrequencyFactor && MinFrequencyFactorRadius == d.MinFrequencyFactorRadius && MinConeFrequencyFactor == d.MinConeFrequencyFactor;
+        }
+        /// <summary>
+        /// Same FNV-style fold as the other records, over all nine fields in declaration order.
+        /// Each "^ 0 * 16777619" term evaluates to XOR with 0.
+        /// </summary>
+        public override int GetHashCode() {
+            return ((((((((unchecked(-2128831035 * 16777619) ^ 0 * 16777619 ^ MaxCameraFovDegrees.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MaxFrequencyFactorRadius.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MinFrequencyFactor.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ CameraFovBiasDegrees.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MaxFrequencyFactorConeRadius.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MinCameraFovDegrees.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MaxFrequencyFactor.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MinFrequencyFactorRadius.GetHashCode()) * 16777619 ^ 0 * 16777619 ^ MinConeFrequencyFactor.GetHashCode();
+        }
+    }
+}

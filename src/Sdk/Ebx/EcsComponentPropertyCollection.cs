@@ -1,0 +1,95 @@
+global using Id = global::Sdk.CString;
+using System.Collections.Generic;
+using System.Reflection;
+using Sdk;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Container listing the properties and attributes of a component. __Id is a transient
+	/// annotation, not game data.
+	/// </summary>
+	[GuidAttribute("03629a3b-ecf8-a681-bd62-3f886f676970")]
+	[HashAttribute(1072682789)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Ecs")]
+	public class EcsComponentPropertyCollection : DataContainer
+	{
+		protected Id __id;
+		protected List<PointerRef> _Attributes = new List<PointerRef>();
+		protected List<EcsComponentProperty> _Properties = new List<EcsComponentProperty>();
+
+		/// <summary>
+		/// Field index -2 keeps the annotation apart from the real fields, which start at 0.
+		/// </summary>
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[IsTransientAttribute()]
+		[FieldIndexAttribute(-2)]
+		[EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+		public Id __Id
+		{
+			get
+			{
+				// Reads through GetId, so an unset id still displays a name.
+				return GetId();
+			}
+			set
+			{
+				__id = value;
+			}
+		}
+
+		[HashAttribute(-1345772408)]
+		[FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(NativeTypeInfoAttribute), true, (ushort)48)]
+		public List<PointerRef> Attributes
+		{
+			get
+			{
+				return _Attributes;
+			}
+			set
+			{
+				_Attributes = value;
+			}
+		}
+
+		[HashAttribute(977521758)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(EcsComponentProperty), true, (ushort)34)]
+		public List<EcsComponentProperty> Properties
+		{
+			get
+			{
+				return _Properties;
+			}
+			set
+			{
+				_Properties = value;
+			}
+		}
+
+		/// <summary>
+		/// An empty id falls back to the class name, prefixed with the meta namespace when
+		/// DisplayModuleInClassId is on, for example "Ecs.EcsComponentPropertyCollection".
+		/// </summary>
+		protected virtual Id GetId()
+		{
+			if (__id == "")
+			{
+				if (global::GlobalAttributes.DisplayModuleInClassId)
+				{
+					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					// A missing attribute or an empty namespace drops the prefix rather than
+					// producing a leading dot.
+					if (attr != null && attr.Namespace != "")
+					{
+						return attr.Namespace + "." + GetType().Name;
+					}
+				}
+				return GetType().Name;
+			}
+			return __id;
+		}
+	}
+}

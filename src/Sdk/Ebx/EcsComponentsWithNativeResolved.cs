@@ -1,0 +1,62 @@
+namespace Sdk.Ebx
+{
+    using global::System;
+
+    /// <summary>
+    /// Value-type record (no DataContainer base) that holds only a type reference.
+    /// </summary>
+    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)32, (global::System.Byte)8, (global::Sdk.EbxClassFlags)16, "Ecs")]
+    [global::System.Runtime.InteropServices.GuidAttribute("418ef842-01a6-0130-d916-4719f7ac3798")]
+    [global::Sdk.TypeInfoGuid("013001a6-16d9-1947-f7ac-3798f2b7f327")]
+    [global::Sdk.Hash(-1318134088)]
+    public class EcsComponentsWithNativeResolved
+    {
+        [global::Sdk.Hash(781824830)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)32, (global::System.UInt32)0, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(0)]
+        public global::Sdk.TypeInfoRef TypeInfoRef
+        {
+            get
+            {
+                return this._TypeInfoRef;
+            }
+            set
+            {
+                this._TypeInfoRef = value;
+            }
+        }
+        protected global::Sdk.TypeInfoRef _TypeInfoRef = new global::Sdk.TypeInfoRef();
+
+        /// <summary>
+        /// TypeInfoRef is compared by reference, not by content, so two separately built refs
+        /// naming the same type are unequal.
+        /// </summary>
+        public override Boolean Equals(System.Object obj)
+        {
+            if (((obj == null) || (obj is global::Sdk.Ebx.EcsComponentsWithNativeResolved) == false))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.EcsComponentsWithNativeResolved o = (global::Sdk.Ebx.EcsComponentsWithNativeResolved)obj;
+            if ((object)this.TypeInfoRef != (object)o.TypeInfoRef) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// FNV-1a style hash over the same reference used by Equals. Offset basis 2166136261 wraps
+        /// to a negative Int32 under unchecked.
+        /// </summary>
+        public override Int32 GetHashCode()
+        {
+            unchecked
+            {
+                Int32 hash = (Int32)2166136261;
+                Int32 temp;
+                temp = ((object)this.TypeInfoRef).GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                return hash;
+            }
+        }
+
+    }
+}

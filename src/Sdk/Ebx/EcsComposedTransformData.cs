@@ -1,0 +1,98 @@
+using Sdk;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Layout for a composed UI transform: a 64-byte transform at 0, a root screen handle at 64 and
+	/// a pivot at 72, for 80 bytes in all.
+	/// </summary>
+	[GuidAttribute("260610eb-996d-4cd7-a4cc-f3db62f0ced3")]
+	[HashAttribute(-1126039102)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "Rime")]
+	public class EcsComposedTransformData
+	{
+		/// <summary>
+		/// All three members start as fresh objects so Equals and GetHashCode can dereference them
+		/// without null checks.
+		/// </summary>
+		protected LinearTransform _ComposedTransform = new LinearTransform();
+		protected EcsEntityHandle _RootScreenHandle = new EcsEntityHandle();
+		protected Vec2 _PivotPoint = new Vec2();
+
+		[HashAttribute(-360886857)]
+		[FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)0, (global::System.Type)null, false, (ushort)0)]
+		public LinearTransform ComposedTransform
+		{
+			get
+			{
+				return _ComposedTransform;
+			}
+			set
+			{
+				_ComposedTransform = value;
+			}
+		}
+
+		[HashAttribute(-1945151028)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)64, (global::System.Type)null, false, (ushort)0)]
+		public EcsEntityHandle RootScreenHandle
+		{
+			get
+			{
+				return _RootScreenHandle;
+			}
+			set
+			{
+				_RootScreenHandle = value;
+			}
+		}
+
+		[HashAttribute(1409049562)]
+		[FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)72, (global::System.Type)null, false, (ushort)0)]
+		public Vec2 PivotPoint
+		{
+			get
+			{
+				return _PivotPoint;
+			}
+			set
+			{
+				_PivotPoint = value;
+			}
+		}
+
+		/// <summary>
+		/// Uses == on the member types, so equality follows whatever those types define for ==.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is EcsComposedTransformData))
+			{
+				return false;
+			}
+			EcsComposedTransformData other = (EcsComposedTransformData)obj;
+			return ComposedTransform == other.ComposedTransform
+				&& RootScreenHandle == other.RootScreenHandle
+				&& PivotPoint == other.PivotPoint;
+		}
+
+		/// <summary>
+		/// FNV-style combination of the three members. Wrapping overflow is intended under
+		/// unchecked.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				var hash = (int)2166136261;
+				hash = (hash * 16777619) ^ ComposedTransform.GetHashCode();
+				hash = (hash * 16777619) ^ RootScreenHandle.GetHashCode();
+				hash = (hash * 16777619) ^ PivotPoint.GetHashCode();
+				return hash;
+			}
+		}
+	}
+}

@@ -1,0 +1,18 @@
+using Sdk;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Declares no fields and belongs to module EcsIntegration.
+    /// </summary>
+    [GuidAttribute("d5abcdd8-53cf-cbce-bf0a-c50d2156114e")]
+    [HashAttribute(-123140598)]
+    [EbxClassMeta(49, (byte)4, (ushort)0, "EcsIntegration")]
+    public  class EcsDebugService : RealmObject
+
+    {
+
+
+    }
+}

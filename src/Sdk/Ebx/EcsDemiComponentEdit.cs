@@ -1,0 +1,62 @@
+namespace Sdk.Ebx
+{
+    using global::System;
+
+    /// <summary>
+    /// Value record holding one edit as a list of value pairs.
+    /// </summary>
+    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)32, (global::System.Byte)8, (global::Sdk.EbxClassFlags)8, "Ecs")]
+    [global::System.Runtime.InteropServices.GuidAttribute("8eca4690-8f1c-0ce1-3139-07486c87c9b9")]
+    [global::Sdk.TypeInfoGuid("0ce18f1c-3931-4807-6c87-c9b98e0db07c")]
+    [global::Sdk.Hash(-437699476)]
+    public class EcsDemiComponentEdit
+    {
+        [global::Sdk.Hash(-1993161060)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)0, typeof(global::Sdk.Ebx.EcsValuePair), true, (global::Sdk.EbxFieldFlags)32)]
+        [global::Sdk.FieldIndex(0)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsValuePair> Values
+        {
+            get
+            {
+                return this._Values;
+            }
+            set
+            {
+                this._Values = value;
+            }
+        }
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsValuePair> _Values = new System.Collections.Generic.List<global::Sdk.Ebx.EcsValuePair>();
+
+        /// <summary>
+        /// The Values lists are compared by reference, so equal contents in different list
+        /// instances do not compare equal.
+        /// </summary>
+        public override Boolean Equals(System.Object obj)
+        {
+            if (((obj == null) || (obj is global::Sdk.Ebx.EcsDemiComponentEdit) == false))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.EcsDemiComponentEdit o = (global::Sdk.Ebx.EcsDemiComponentEdit)obj;
+            if ((object)this.Values != (object)o.Values) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// Hashes the list object's identity, which matches the reference-based Equals. Mutating
+        /// the list does not change the hash.
+        /// </summary>
+        public override Int32 GetHashCode()
+        {
+            unchecked
+            {
+                Int32 hash = (Int32)2166136261;
+                Int32 temp;
+                temp = ((object)this.Values).GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                return hash;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,100 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute(34, 16, 48, "Destruction")]
+	[global::GuidAttribute("fadb9c39-f775-40cd-9623-f53e2c113d5a")]
+	[global::HashAttribute(1937132403)]
+	public class EcsDestructionObjectsSpawnedEvent {
+		/// <summary>
+		/// Field declaration order here does not follow FieldIndexAttribute. Each property is
+		/// identified by its own Hash, EbxFieldMeta and FieldIndex attributes, so keep those
+		/// attributes with their property when reordering.
+		/// </summary>
+		protected global::Vec3 _OriginalBodyAngularVelocity = new global::Vec3();
+		protected global::Vec3 _OriginalBodyLinearVelocity = new global::Vec3();
+		protected Sdk.PointerRef _DamageDone;
+		/// <summary>
+		/// Starts as an empty list rather than null, so GetHashCode can call
+		/// SpawnedEntities.GetHashCode without a null check unless a caller assigns null.
+		/// </summary>
+		protected global::System.Collections.Generic.List<global::EcsEntityHandle> _SpawnedEntities = new global::System.Collections.Generic.List<global::EcsEntityHandle>();
+		protected global::EcsEntityHandle _OldPartState = new global::EcsEntityHandle();
+		[global::HashAttribute(-1115744335)]
+		[global::EbxFieldMetaAttribute(16418, 0)]
+		[global::FieldIndexAttribute(4)]
+		public global::Vec3 OriginalBodyAngularVelocity {
+			get {
+				return this._OriginalBodyAngularVelocity;
+			}
+			set {
+				this._OriginalBodyAngularVelocity = value;
+			}
+		}
+
+		[global::HashAttribute(1099402136)]
+		[global::EbxFieldMetaAttribute(16418, 16)]
+		[global::FieldIndexAttribute(3)]
+		public global::Vec3 OriginalBodyLinearVelocity {
+			get {
+				return this._OriginalBodyLinearVelocity;
+			}
+			set {
+				this._OriginalBodyLinearVelocity = value;
+			}
+		}
+
+		[global::HashAttribute(734717251)]
+		[global::EbxFieldMetaAttribute(49, 32, typeof(global::EcsComputedDamage), false, 0)]
+		[global::FieldIndexAttribute(0)]
+		public Sdk.PointerRef DamageDone {
+			get {
+				return this._DamageDone;
+			}
+			set {
+				this._DamageDone = value;
+			}
+		}
+
+		[global::HashAttribute(-60971885)]
+		[global::EbxFieldMetaAttribute(68, 40, typeof(global::EcsEntityHandle), true, 16416)]
+		[global::FieldIndexAttribute(1)]
+		public global::System.Collections.Generic.List<global::EcsEntityHandle> SpawnedEntities {
+			get {
+				return this._SpawnedEntities;
+			}
+			set {
+				this._SpawnedEntities = value;
+			}
+		}
+
+		[global::HashAttribute(-1801752277)]
+		[global::EbxFieldMetaAttribute(16418, 48)]
+		[global::FieldIndexAttribute(2)]
+		public global::EcsEntityHandle OldPartState {
+			get {
+				return this._OldPartState;
+			}
+			set {
+				this._OldPartState = value;
+			}
+		}
+
+		/// <summary>
+		/// Compares fields with reference equality on object casts. SpawnedEntities therefore
+		/// matches only when both events hold the same list instance, not lists with equal
+		/// contents.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is EcsDestructionObjectsSpawnedEvent)) return false;
+			EcsDestructionObjectsSpawnedEvent data = (EcsDestructionObjectsSpawnedEvent)obj;
+			return (object) this.OriginalBodyAngularVelocity == (object) data.OriginalBodyAngularVelocity && (object) this.OriginalBodyLinearVelocity == (object) data.OriginalBodyLinearVelocity && this.DamageDone == (object) data.DamageDone && (object) this.SpawnedEntities == (object) data.SpawnedEntities && (object) this.OldPartState == (object) data.OldPartState;
+		}
+
+		public override int GetHashCode() {
+			unchecked {
+				// FNV-1a style mix: start from the offset basis, then for each field multiply by
+				// 16777619 and XOR in the field hash. Unchecked lets the multiply wrap instead of
+				// throwing on overflow. The hash changes if the field order here changes.
+				return ((((((-2128831035 * 16777619) ^ this.OriginalBodyAngularVelocity.GetHashCode()) * 16777619 ^ this.OriginalBodyLinearVelocity.GetHashCode()) * 16777619 ^ this.DamageDone.GetHashCode()) * 16777619 ^ this.SpawnedEntities.GetHashCode()) * 16777619 ^ this.OldPartState.GetHashCode());
+			}
+		}
+	}
+}

@@ -1,0 +1,138 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Destruction tuning settings. Defines no Equals or GetHashCode of its own.
+	/// </summary>
+	[global::EbxClassMetaAttribute(49, 8, 40, "Destruction")]
+	[global::GuidAttribute("0eae4930-f5ff-0369-6943-54e0cfce61cc")]
+	[global::HashAttribute(-901352990)]
+	public class EcsDestructionSettings : global::SystemSettings {
+		/// <summary>
+		/// The three float thresholds and multiplier default to 0 and the six bools default to
+		/// false until set from data.
+		/// </summary>
+		protected float _MinimumImpulseRequiredForDamage;
+		protected float _MinimumContactSpeedForDamage;
+		protected float _ImpulseToDamageMultiplier;
+		protected bool _OverrideOnObjectSpawned;
+		protected bool _UseCollisionDamageImpulseCalibration;
+		protected bool _SpawnWithImpulseFromDamage;
+		protected bool _OverrideCollisionDamageHandling;
+		protected bool _OverrideOnApplyDamage;
+		protected bool _UseDamageMaterialRelations;
+		/// <summary>
+		/// FieldIndex values are not in declaration order: this one is 5 while the next is 3.
+		/// Serialization goes by these attributes, not by source order.
+		/// </summary>
+		[global::HashAttribute(-12470544)]
+		[global::EbxFieldMetaAttribute(16691, 32)]
+		[global::FieldIndexAttribute(5)]
+		public float MinimumImpulseRequiredForDamage {
+			get {
+				return this._MinimumImpulseRequiredForDamage;
+			}
+			set {
+				this._MinimumImpulseRequiredForDamage = value;
+			}
+		}
+
+		[global::HashAttribute(-673763917)]
+		[global::EbxFieldMetaAttribute(16691, 36)]
+		[global::FieldIndexAttribute(3)]
+		public float MinimumContactSpeedForDamage {
+			get {
+				return this._MinimumContactSpeedForDamage;
+			}
+			set {
+				this._MinimumContactSpeedForDamage = value;
+			}
+		}
+
+		[global::HashAttribute(-135990166)]
+		[global::EbxFieldMetaAttribute(16691, 40)]
+		[global::FieldIndexAttribute(6)]
+		public float ImpulseToDamageMultiplier {
+			get {
+				return this._ImpulseToDamageMultiplier;
+			}
+			set {
+				this._ImpulseToDamageMultiplier = value;
+			}
+		}
+
+		/// <summary>
+		/// The bool flags sit at consecutive offsets 44 to 49, one byte each, after the floats at
+		/// 32, 36 and 40.
+		/// </summary>
+		[global::HashAttribute(-1562285710)]
+		[global::EbxFieldMetaAttribute(16547, 44)]
+		[global::FieldIndexAttribute(8)]
+		public bool OverrideOnObjectSpawned {
+			get {
+				return this._OverrideOnObjectSpawned;
+			}
+			set {
+				this._OverrideOnObjectSpawned = value;
+			}
+		}
+
+		[global::HashAttribute(-2108889219)]
+		[global::EbxFieldMetaAttribute(16547, 45)]
+		[global::FieldIndexAttribute(4)]
+		public bool UseCollisionDamageImpulseCalibration {
+			get {
+				return this._UseCollisionDamageImpulseCalibration;
+			}
+			set {
+				this._UseCollisionDamageImpulseCalibration = value;
+			}
+		}
+
+		[global::HashAttribute(-1029688575)]
+		[global::EbxFieldMetaAttribute(16547, 46)]
+		[global::FieldIndexAttribute(1)]
+		public bool SpawnWithImpulseFromDamage {
+			get {
+				return this._SpawnWithImpulseFromDamage;
+			}
+			set {
+				this._SpawnWithImpulseFromDamage = value;
+			}
+		}
+
+		[global::HashAttribute(1560830950)]
+		[global::EbxFieldMetaAttribute(16547, 47)]
+		[global::FieldIndexAttribute(7)]
+		public bool OverrideCollisionDamageHandling {
+			get {
+				return this._OverrideCollisionDamageHandling;
+			}
+			set {
+				this._OverrideCollisionDamageHandling = value;
+			}
+		}
+
+		[global::HashAttribute(-2031235045)]
+		[global::EbxFieldMetaAttribute(16547, 48)]
+		[global::FieldIndexAttribute(9)]
+		public bool OverrideOnApplyDamage {
+			get {
+				return this._OverrideOnApplyDamage;
+			}
+			set {
+				this._OverrideOnApplyDamage = value;
+			}
+		}
+
+		[global::HashAttribute(1407122528)]
+		[global::EbxFieldMetaAttribute(16547, 49)]
+		[global::FieldIndexAttribute(2)]
+		public bool UseDamageMaterialRelations {
+			get {
+				return this._UseDamageMaterialRelations;
+			}
+			set {
+				this._UseDamageMaterialRelations = value;
+			}
+		}
+	}
+}

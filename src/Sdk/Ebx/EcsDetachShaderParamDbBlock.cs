@@ -1,0 +1,36 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute(34, 4, 0, "WorldBase")]
+	[global::GuidAttribute("ed211d0e-fa9a-9d0d-1891-19c92ad8b82d")]
+	[global::HashAttribute(81509313)]
+	public class EcsDetachShaderParamDbBlock {
+		protected global::ParamDbBlockHandle _ParamDbBlock = new global::ParamDbBlockHandle();
+		[global::HashAttribute(-489119082)]
+		[global::EbxFieldMetaAttribute(34, 0)]
+		[global::FieldIndexAttribute(0)]
+		public global::ParamDbBlockHandle ParamDbBlock {
+			get {
+				return this._ParamDbBlock;
+			}
+			set {
+				this._ParamDbBlock = value;
+			}
+		}
+
+		/// <summary>
+		/// Equality on the single handle uses reference comparison through object casts.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is EcsDetachShaderParamDbBlock)) return false;
+			EcsDetachShaderParamDbBlock data = (EcsDetachShaderParamDbBlock)obj;
+			return (object) this.ParamDbBlock == (object) data.ParamDbBlock;
+		}
+
+		public override int GetHashCode() {
+			unchecked {
+				// The same FNV-style mix as the other types, reduced to one step for the only
+				// field.
+				return ((-2128831035 * 16777619) ^ this.ParamDbBlock.GetHashCode());
+			}
+		}
+	}
+}

@@ -1,0 +1,65 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute(16418, 4, 8, "WorldBase")]
+	[global::GuidAttribute("d24acf19-674c-c574-516f-c80e426e00c3")]
+	[global::HashAttribute(1532362102)]
+	public class EcsDynamicEnlightenDynamicState {
+		protected int _DatabaseVersion;
+		/// <summary>
+		/// Unlike the component, this state carries FieldFlagChanged0. It is part of equality and
+		/// the hash, so two states that differ only in this byte are not equal.
+		/// </summary>
+		protected byte _FieldFlagChanged0;
+		protected bool _Enable;
+		[global::HashAttribute(-2119896695)]
+		[global::EbxFieldMetaAttribute(16627, 0)]
+		[global::FieldIndexAttribute(1)]
+		public int DatabaseVersion {
+			get {
+				return this._DatabaseVersion;
+			}
+			set {
+				this._DatabaseVersion = value;
+			}
+		}
+
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute(16579, 4)]
+		[global::FieldIndexAttribute(2)]
+		public byte FieldFlagChanged0 {
+			get {
+				return this._FieldFlagChanged0;
+			}
+			set {
+				this._FieldFlagChanged0 = value;
+			}
+		}
+
+		[global::HashAttribute(1801454726)]
+		[global::EbxFieldMetaAttribute(16547, 5)]
+		[global::FieldIndexAttribute(0)]
+		public bool Enable {
+			get {
+				return this._Enable;
+			}
+			set {
+				this._Enable = value;
+			}
+		}
+
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is EcsDynamicEnlightenDynamicState)) return false;
+			EcsDynamicEnlightenDynamicState data = (EcsDynamicEnlightenDynamicState)obj;
+			// All fields here are value types compared by value, so equal contents give equal
+			// objects.
+			return this.DatabaseVersion == data.DatabaseVersion && this.FieldFlagChanged0 == data.FieldFlagChanged0 && this.Enable == data.Enable;
+		}
+
+		public override int GetHashCode() {
+			unchecked {
+				// FNV-style mix in the order DatabaseVersion, FieldFlagChanged0, Enable. Unchecked
+				// allows the wrap-around on overflow.
+				return ((((-2128831035 * 16777619) ^ this.DatabaseVersion.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.Enable.GetHashCode());
+			}
+		}
+	}
+}

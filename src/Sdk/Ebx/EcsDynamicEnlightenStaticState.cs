@@ -1,0 +1,78 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute(34, 8, 16, "WorldBase")]
+	[global::GuidAttribute("848fc0d3-46a6-0684-b92b-36b724080605")]
+	[global::HashAttribute(-2046807424)]
+	public class EcsDynamicEnlightenStaticState {
+		protected int _Priority;
+		protected ushort _ObjectLayers;
+		protected byte _FieldFlagChanged0;
+		/// <summary>
+		/// Holds the remaining component fields: EnlightenData, Priority and ObjectLayers.
+		/// EcsDynamicEnlightenDynamicState holds DatabaseVersion and Enable.
+		/// </summary>
+		protected Sdk.PointerRef _EnlightenData;
+		[global::HashAttribute(-1342671765)]
+		[global::EbxFieldMetaAttribute(49, 0, typeof(global::EnlightenBaseAsset), false, 0)]
+		[global::FieldIndexAttribute(1)]
+		public Sdk.PointerRef EnlightenData {
+			get {
+				return this._EnlightenData;
+			}
+			set {
+				this._EnlightenData = value;
+			}
+		}
+
+		[global::HashAttribute(1036170159)]
+		[global::EbxFieldMetaAttribute(16627, 8)]
+		[global::FieldIndexAttribute(0)]
+		public int Priority {
+			get {
+				return this._Priority;
+			}
+			set {
+				this._Priority = value;
+			}
+		}
+
+		[global::HashAttribute(-1566111378)]
+		[global::EbxFieldMetaAttribute(16611, 12)]
+		[global::FieldIndexAttribute(2)]
+		public ushort ObjectLayers {
+			get {
+				return this._ObjectLayers;
+			}
+			set {
+				this._ObjectLayers = value;
+			}
+		}
+
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute(16579, 14)]
+		[global::FieldIndexAttribute(3)]
+		public byte FieldFlagChanged0 {
+			get {
+				return this._FieldFlagChanged0;
+			}
+			set {
+				this._FieldFlagChanged0 = value;
+			}
+		}
+
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is EcsDynamicEnlightenStaticState)) return false;
+			EcsDynamicEnlightenStaticState data = (EcsDynamicEnlightenStaticState)obj;
+			// EnlightenData is compared through an object cast, while the numeric fields and the
+			// flag byte are compared by value.
+			return this.EnlightenData == (object) data.EnlightenData && this.Priority == data.Priority && this.ObjectLayers == data.ObjectLayers && this.FieldFlagChanged0 == data.FieldFlagChanged0;
+		}
+
+		public override int GetHashCode() {
+			unchecked {
+				// FNV-style mix over the same four fields that Equals compares, so objects that
+				// compare equal produce the same hash.
+				return ((((((-2128831035 * 16777619) ^ this.EnlightenData.GetHashCode()) * 16777619 ^ this.Priority.GetHashCode()) * 16777619 ^ this.ObjectLayers.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode()));
+			}
+		}
+	}
+}

@@ -1,0 +1,65 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute(34, 8, 24, "Ecs")]
+	[global::GuidAttribute("d80eb2c6-7e47-5ade-815d-40847cad0d8b")]
+	[global::HashAttribute(-1851533035)]
+	public class EcsEditorComponentErrors {
+		/// <summary>
+		/// Both lists start empty rather than null, so GetHashCode can call them without a null
+		/// check unless a caller assigns null.
+		/// </summary>
+		protected global::System.Collections.Generic.List<global::EcsKeyedValidationError> _FieldErrors = new global::System.Collections.Generic.List<global::EcsKeyedValidationError>();
+		protected global::System.Collections.Generic.List<global::EcsValidationError> _Errors = new global::System.Collections.Generic.List<global::EcsValidationError>();
+		protected global::System.Guid _ComponentTypeGuid;
+		[global::HashAttribute(1420951176)]
+		[global::EbxFieldMetaAttribute(68, 0, typeof(global::EcsKeyedValidationError), true, 34)]
+		[global::FieldIndexAttribute(2)]
+		public global::System.Collections.Generic.List<global::EcsKeyedValidationError> FieldErrors {
+			get {
+				return this._FieldErrors;
+			}
+			set {
+				this._FieldErrors = value;
+			}
+		}
+
+		[global::HashAttribute(-1773474205)]
+		[global::EbxFieldMetaAttribute(68, 8, typeof(global::EcsValidationError), true, 34)]
+		[global::FieldIndexAttribute(1)]
+		public global::System.Collections.Generic.List<global::EcsValidationError> Errors {
+			get {
+				return this._Errors;
+			}
+			set {
+				this._Errors = value;
+			}
+		}
+
+		[global::HashAttribute(-1329948285)]
+		[global::EbxFieldMetaAttribute(16723, 16)]
+		[global::FieldIndexAttribute(0)]
+		public global::System.Guid ComponentTypeGuid {
+			get {
+				return this._ComponentTypeGuid;
+			}
+			set {
+				this._ComponentTypeGuid = value;
+			}
+		}
+
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is EcsEditorComponentErrors)) return false;
+			EcsEditorComponentErrors data = (EcsEditorComponentErrors)obj;
+			// The lists match only when both objects share the same list instances.
+			// ComponentTypeGuid is compared by value.
+			return (object) this.FieldErrors == (object) data.FieldErrors && (object) this.Errors == (object) data.Errors && this.ComponentTypeGuid == data.ComponentTypeGuid;
+		}
+
+		public override int GetHashCode() {
+			unchecked {
+				// Hashes the list instances, not their contents, which matches the reference
+				// comparison in Equals.
+				return ((((-2128831035 * 16777619) ^ this.FieldErrors.GetHashCode()) * 16777619 ^ this.Errors.GetHashCode()) * 16777619 ^ this.ComponentTypeGuid.GetHashCode());
+			}
+		}
+	}
+}

@@ -1,0 +1,92 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute(34, 8, 32, "Ecs")]
+	[global::GuidAttribute("94704f74-2579-9c1c-9422-43f72327e088")]
+	[global::HashAttribute(438618008)]
+	public class EcsEditorComponentInfo {
+		/// <summary>
+		/// PropertyCollections has no element type in its field meta (null) because it holds plain
+		/// uint values.
+		/// </summary>
+		protected global::System.Collections.Generic.List<uint> _PropertyCollections = new global::System.Collections.Generic.List<uint>();
+		protected global::System.Collections.Generic.List<global::EcsEditorValueInfo> _ValueInfos = new global::System.Collections.Generic.List<global::EcsEditorValueInfo>();
+		protected global::System.Guid _ComponentTypeGuid;
+		protected global::EcsVariantStatus _VariantStatus;
+		protected bool _OverridesComponentType;
+		[global::HashAttribute(-416335981)]
+		[global::EbxFieldMetaAttribute(68, 0, null, true, 16643)]
+		[global::FieldIndexAttribute(4)]
+		public global::System.Collections.Generic.List<uint> PropertyCollections {
+			get {
+				return this._PropertyCollections;
+			}
+			set {
+				this._PropertyCollections = value;
+			}
+		}
+
+		[global::HashAttribute(1245736329)]
+		[global::EbxFieldMetaAttribute(68, 8, typeof(global::EcsEditorValueInfo), true, 34)]
+		[global::FieldIndexAttribute(3)]
+		public global::System.Collections.Generic.List<global::EcsEditorValueInfo> ValueInfos {
+			get {
+				return this._ValueInfos;
+			}
+			set {
+				this._ValueInfos = value;
+			}
+		}
+
+		[global::HashAttribute(-1329948285)]
+		[global::EbxFieldMetaAttribute(16723, 16)]
+		[global::FieldIndexAttribute(0)]
+		public global::System.Guid ComponentTypeGuid {
+			get {
+				return this._ComponentTypeGuid;
+			}
+			set {
+				this._ComponentTypeGuid = value;
+			}
+		}
+
+		[global::HashAttribute(366817345)]
+		[global::EbxFieldMetaAttribute(16517, 32)]
+		[global::FieldIndexAttribute(1)]
+		public global::EcsVariantStatus VariantStatus {
+			get {
+				return this._VariantStatus;
+			}
+			set {
+				this._VariantStatus = value;
+			}
+		}
+
+		[global::HashAttribute(702863788)]
+		[global::EbxFieldMetaAttribute(16547, 36)]
+		[global::FieldIndexAttribute(2)]
+		public bool OverridesComponentType {
+			get {
+				return this._OverridesComponentType;
+			}
+			set {
+				this._OverridesComponentType = value;
+			}
+		}
+
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is EcsEditorComponentInfo)) return false;
+			EcsEditorComponentInfo data = (EcsEditorComponentInfo)obj;
+			// Reference comparison on PropertyCollections and ValueInfos, so equal contents in
+			// separate lists do not compare equal. The guid, status and bool are compared by
+			// value.
+			return (object) this.PropertyCollections == (object) data.PropertyCollections && (object) this.ValueInfos == (object) data.ValueInfos && this.ComponentTypeGuid == data.ComponentTypeGuid && this.VariantStatus == data.VariantStatus && this.OverridesComponentType == data.OverridesComponentType;
+		}
+
+		public override int GetHashCode() {
+			unchecked {
+				// FNV-style mix over all five fields in declaration order. Unchecked lets the
+				// multiply wrap on overflow.
+				return ((((((-2128831035 * 16777619) ^ this.PropertyCollections.GetHashCode()) * 16777619 ^ this.ValueInfos.GetHashCode()) * 16777619 ^ this.ComponentTypeGuid.GetHashCode()) * 16777619 ^ this.VariantStatus.GetHashCode()) * 16777619 ^ this.OverridesComponentType.GetHashCode());
+			}
+		}
+	}
+}

@@ -1,0 +1,64 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Records which prefab an entity was instantiated from: its name, a reference to the source
+    /// prefab, and its category.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "Ecs")]
+    [global::GuidAttribute("4e67658f-6b4f-3be5-d960-46e05c8c7de4")]
+    [global::HashAttribute(-1821241376)]
+    public class EcsEditorEntityInstantiationInfoComponent : EcsComponent
+    {
+        public EcsEditorEntityInstantiationInfoComponent()
+        {
+        }
+
+        //0 - 32
+        [global::HashAttribute(-1210385340), global::EbxFieldMetaAttribute((ushort)115, (uint)32, null, false, (ushort)0), global::FieldIndexAttribute(0)]
+        public CString InstantiatedPrefabName
+        {
+            get
+            {
+                return _InstantiatedPrefabName;
+            }
+            set
+            {
+                _InstantiatedPrefabName = value;
+            }
+        }
+        //1 - 40
+        [global::HashAttribute(1193667441), global::EbxFieldMetaAttribute((ushort)16418, (uint)40, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        public InstanceReference InstantiatedSourcePrefab
+        {
+            get
+            {
+                return _InstantiatedSourcePrefab;
+            }
+            set
+            {
+                _InstantiatedSourcePrefab = value;
+            }
+        }
+        //2 - 72
+        [global::HashAttribute(-1171770555), global::EbxFieldMetaAttribute((ushort)16517, (uint)72, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        public EcsPrefabCategory InstantiatedPrefabCategory
+        {
+            get
+            {
+                return _InstantiatedPrefabCategory;
+            }
+            set
+            {
+                _InstantiatedPrefabCategory = value;
+            }
+        }
+
+        protected CString _InstantiatedPrefabName;
+        /// <summary>
+        /// Initialised so the source prefab reference is never null on a fresh instance, while the
+        /// name stays null until set.
+        /// </summary>
+        protected InstanceReference _InstantiatedSourcePrefab = new InstanceReference();
+        protected EcsPrefabCategory _InstantiatedPrefabCategory;
+    }
+}

@@ -1,0 +1,60 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Per-entity editor viewing state: editor mode, skeleton display style, and whether bone names
+    /// are shown.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Ecs")]
+    [global::GuidAttribute("44066266-de4a-24f0-e788-cc26c03b433b")]
+    [global::HashAttribute(-1976416724)]
+    public class EcsEditorModeComponent : EcsComponent
+    {
+        public EcsEditorModeComponent()
+        {
+        }
+
+        //0 - 28
+        [global::HashAttribute(2082770691), global::EbxFieldMetaAttribute((ushort)16517, (uint)28, null, false, (ushort)0), global::FieldIndexAttribute(0)]
+        public EcsEditorMode EditorMode
+        {
+            get
+            {
+                return _EditorMode;
+            }
+            set
+            {
+                _EditorMode = value;
+            }
+        }
+        //1 - 32
+        [global::HashAttribute(-2129466539), global::EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        public EcsSkeletonVisualizationMode SkeletonVisualizationMode
+        {
+            get
+            {
+                return _SkeletonVisualizationMode;
+            }
+            set
+            {
+                _SkeletonVisualizationMode = value;
+            }
+        }
+        //2 - 36
+        [global::HashAttribute(-1879911493), global::EbxFieldMetaAttribute((ushort)16547, (uint)36, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        public bool ShowBoneNames
+        {
+            get
+            {
+                return _ShowBoneNames;
+            }
+            set
+            {
+                _ShowBoneNames = value;
+            }
+        }
+
+        protected EcsEditorMode _EditorMode;
+        protected EcsSkeletonVisualizationMode _SkeletonVisualizationMode;
+        protected bool _ShowBoneNames;
+    }
+}

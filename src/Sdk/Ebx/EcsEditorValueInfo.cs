@@ -1,0 +1,133 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// A tree of keyed editor values; each node can hold child nodes of the same type.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Ecs")]
+    [global::GuidAttribute("cf3bd600-35c5-7627-0106-620e6b5e803c")]
+    [global::HashAttribute(-1220285698)]
+    public class EcsEditorValueInfo
+    {
+        public EcsEditorValueInfo()
+        {
+        }
+
+        //4 - 0
+        [global::HashAttribute(-702851403), global::EbxFieldMetaAttribute((ushort)68, (uint)0, typeof(Sdk.Ebx.EcsEditorValueInfo), true, (ushort)34), global::FieldIndexAttribute(4)]
+        public System.Collections.Generic.List<Sdk.Ebx.EcsEditorValueInfo> Children
+        {
+            get
+            {
+                return _Children;
+            }
+            set
+            {
+                _Children = value;
+            }
+        }
+        //0 - 8
+        [global::HashAttribute(-632997922), global::EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0), global::FieldIndexAttribute(0)]
+        public CString Key
+        {
+            get
+            {
+                return _Key;
+            }
+            set
+            {
+                _Key = value;
+            }
+        }
+        //2 - 16
+        [global::HashAttribute(1694063593), global::EbxFieldMetaAttribute((ushort)115, (uint)16, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        public CString StableId
+        {
+            get
+            {
+                return _StableId;
+            }
+            set
+            {
+                _StableId = value;
+            }
+        }
+        //3 - 24
+        [global::HashAttribute(366817345), global::EbxFieldMetaAttribute((ushort)16517, (uint)24, null, false, (ushort)0), global::FieldIndexAttribute(3)]
+        public EcsVariantStatus VariantStatus
+        {
+            get
+            {
+                return _VariantStatus;
+            }
+            set
+            {
+                _VariantStatus = value;
+            }
+        }
+        //1 - 28
+        [global::HashAttribute(2083458657), global::EbxFieldMetaAttribute((ushort)16643, (uint)28, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        public uint KeyHash
+        {
+            get
+            {
+                return _KeyHash;
+            }
+            set
+            {
+                _KeyHash = value;
+            }
+        }
+
+        /// <summary>
+        /// The child list starts empty, so a leaf node has zero children rather than a null list.
+        /// </summary>
+        protected System.Collections.Generic.List<Sdk.Ebx.EcsEditorValueInfo> _Children = new System.Collections.Generic.List<Sdk.Ebx.EcsEditorValueInfo>();
+        protected CString _Key;
+        protected CString _StableId;
+        protected Sdk.Ebx.EcsVariantStatus _VariantStatus;
+        protected uint _KeyHash;
+
+        /// <summary>
+        /// Children is compared by reference, so two nodes holding separate but equal child lists
+        /// are not equal.
+        /// </summary>
+        public override bool Equals(System.Object obj)
+        {
+            if (obj == null || !(obj is EcsEditorValueInfo))
+                return false;
+
+            EcsEditorValueInfo o = (EcsEditorValueInfo)obj;
+
+            return
+            (
+                this.Children == o.Children &&
+                this.Key == o.Key &&
+                this.StableId == o.StableId &&
+                this.VariantStatus == o.VariantStatus &&
+                this.KeyHash == o.KeyHash
+            );
+        }
+        /// <summary>
+        /// Uses FNV-1a style constants: starts at the offset basis and multiplies by the prime
+        /// before each xor, with arithmetic left to wrap.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hash = (int)2166136261;
+
+                hash = (hash * 16777619) ^ this.Children.GetHashCode();
+                // Throws when Key or StableId is null, because GetHashCode is called on them
+                // directly.
+                hash = (hash * 16777619) ^ this.Key.GetHashCode();
+                hash = (hash * 16777619) ^ this.StableId.GetHashCode();
+                hash = (hash * 16777619) ^ this.VariantStatus.GetHashCode();
+                hash = (hash * 16777619) ^ this.KeyHash.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+
+}

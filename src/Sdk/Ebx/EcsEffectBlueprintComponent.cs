@@ -1,0 +1,78 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Attaches an effect blueprint to an entity, together with its parameters and a property bag
+    /// prototype.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "Effect")]
+    [global::GuidAttribute("d7b49373-e27d-4f8f-a9b6-6422e5085ffe")]
+    [global::HashAttribute(-186820665)]
+    public class EcsEffectBlueprintComponent : Sdk.Ebx.EcsComponent
+    {
+        public EcsEffectBlueprintComponent()
+        {
+        }
+
+        //0 - 24
+        [global::HashAttribute(1810458489), global::EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(Sdk.Ebx.EffectBlueprint), false, (ushort)0), global::FieldIndexAttribute(0)]
+        public Sdk.PointerRef Effect
+        {
+            get
+            {
+                return _Effect;
+            }
+            set
+            {
+                _Effect = value;
+            }
+        }
+        //3 - 32
+        [global::HashAttribute(-685037533), global::EbxFieldMetaAttribute((ushort)34, (uint)32, null, false, (ushort)0), global::FieldIndexAttribute(3)]
+        public Sdk.Ebx.EcsPropertyBagEdit ExtendableStoragePrototype
+        {
+            get
+            {
+                return _ExtendableStoragePrototype;
+            }
+            set
+            {
+                _ExtendableStoragePrototype = value;
+            }
+        }
+        //1 - 48
+        [global::HashAttribute(1699336562), global::EbxFieldMetaAttribute((ushort)16547, (uint)48, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        public bool AutoStart
+        {
+            get
+            {
+                return _AutoStart;
+            }
+            set
+            {
+                _AutoStart = value;
+            }
+        }
+        //2 - 64
+        [global::HashAttribute(516290411), global::EbxFieldMetaAttribute((ushort)16418, (uint)64, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        public Sdk.Ebx.EcsEffectBlueprintParameters EffectParameters
+        {
+            get
+            {
+                return _EffectParameters;
+            }
+            set
+            {
+                _EffectParameters = value;
+            }
+        }
+
+        protected Sdk.PointerRef _Effect;
+        protected bool _AutoStart;
+        protected Sdk.Ebx.EcsPropertyBagEdit _ExtendableStoragePrototype = new Sdk.Ebx.EcsPropertyBagEdit();
+        /// <summary>
+        /// Both nested values are created here so a fresh component never exposes null parameters
+        /// or a null prototype.
+        /// </summary>
+        protected Sdk.Ebx.EcsEffectBlueprintParameters _EffectParameters = new Sdk.Ebx.EcsEffectBlueprintParameters();
+    }
+}

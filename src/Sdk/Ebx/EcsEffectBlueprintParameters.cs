@@ -1,0 +1,166 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// A sixteen-byte-aligned, forty-eight-byte value type for effect emitter parameters.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "Effect")]
+    [global::GuidAttribute("09e77a75-2608-9766-821b-2255bd3baadb")]
+    [global::HashAttribute(1901999319)]
+    public class EcsEffectBlueprintParameters
+    {
+        public EcsEffectBlueprintParameters()
+        {
+        }
+
+        //4 - 0
+        [global::HashAttribute(-1039943289), global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0), global::FieldIndexAttribute(4)]
+        public Sdk.Vec3 EmitterParameterVec
+        {
+            get
+            {
+                return _EmitterParameterVec;
+            }
+            set
+            {
+                _EmitterParameterVec = value;
+            }
+        }
+        //6 - 16
+        [global::HashAttribute(-1928942265), global::EbxFieldMetaAttribute((ushort)16691, (uint)16, null, false, (ushort)0), global::FieldIndexAttribute(6)]
+        public float EmitterParameterVecDistance
+        {
+            get
+            {
+                return _EmitterParameterVecDistance;
+            }
+            set
+            {
+                _EmitterParameterVecDistance = value;
+            }
+        }
+        //0 - 20
+        [global::HashAttribute(-317073704), global::EbxFieldMetaAttribute((ushort)16691, (uint)20, null, false, (ushort)0), global::FieldIndexAttribute(0)]
+        public float EmitterParameter1
+        {
+            get
+            {
+                return _EmitterParameter1;
+            }
+            set
+            {
+                _EmitterParameter1 = value;
+            }
+        }
+        //5 - 24
+        [global::HashAttribute(-746328855), global::EbxFieldMetaAttribute((ushort)16691, (uint)24, null, false, (ushort)0), global::FieldIndexAttribute(5)]
+        public float EmitterParameterVecAverage
+        {
+            get
+            {
+                return _EmitterParameterVecAverage;
+            }
+            set
+            {
+                _EmitterParameterVecAverage = value;
+            }
+        }
+        //3 - 28
+        [global::HashAttribute(1121014413), global::EbxFieldMetaAttribute((ushort)16691, (uint)28, null, false, (ushort)0), global::FieldIndexAttribute(3)]
+        public float EmitterParameter4
+        {
+            get
+            {
+                return _EmitterParameter4;
+            }
+            set
+            {
+                _EmitterParameter4 = value;
+            }
+        }
+        //1 - 32
+        [global::HashAttribute(-1960160977), global::EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        public float EmitterParameter2
+        {
+            get
+            {
+                return _EmitterParameter2;
+            }
+            set
+            {
+                _EmitterParameter2 = value;
+            }
+        }
+        //2 - 36
+        [global::HashAttribute(-206673673), global::EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        public float EmitterParameter3
+        {
+            get
+            {
+                return _EmitterParameter3;
+            }
+            set
+            {
+                _EmitterParameter3 = value;
+            }
+        }
+
+        /// <summary>
+        /// The vector is created up front so comparing or hashing a new instance does not meet a
+        /// null vector.
+        /// </summary>
+        protected Sdk.Vec3 _EmitterParameterVec = new Vec3();
+        protected float _EmitterParameterVecDistance;
+        protected float _EmitterParameter1;
+        protected float _EmitterParameterVecAverage;
+        protected float _EmitterParameter4;
+        protected float _EmitterParameter2;
+        protected float _EmitterParameter3;
+        /// <summary>
+        /// All seven values must match exactly; float equality means NaN never equals itself, so an
+        /// instance holding NaN differs from every instance.
+        /// </summary>
+        public override bool Equals(System.Object obj)
+        {
+            if (obj == null || !(obj is EcsEffectBlueprintParameters))
+                return false;
+
+            EcsEffectBlueprintParameters o = (EcsEffectBlueprintParameters)obj;
+
+            // Vec3 is compared with ==, so the result depends on how Vec3 defines that operator.
+            return
+            (
+                this.EmitterParameterVec == o.EmitterParameterVec &&
+                this.EmitterParameterVecDistance == o.EmitterParameterVecDistance &&
+                this.EmitterParameter1 == o.EmitterParameter1 &&
+                this.EmitterParameterVecAverage == o.EmitterParameterVecAverage &&
+                this.EmitterParameter4 == o.EmitterParameter4 &&
+                this.EmitterParameter2 == o.EmitterParameter2 &&
+                this.EmitterParameter3 == o.EmitterParameter3
+            );
+        }
+        /// <summary>
+        /// Hashes the fields in declaration order with the same wrapping multiply and xor as the
+        /// other value types.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hash = (int)2166136261;
+
+                hash = (hash * 16777619) ^ this.EmitterParameterVec.GetHashCode();
+                // Float hashes separate 0.0 and -0.0 differently from ==, which treats them as
+                // equal, so equal instances can hash differently.
+                hash = (hash * 16777619) ^ this.EmitterParameterVecDistance.GetHashCode();
+                hash = (hash * 16777619) ^ this.EmitterParameter1.GetHashCode();
+                hash = (hash * 16777619) ^ this.EmitterParameterVecAverage.GetHashCode();
+                hash = (hash * 16777619) ^ this.EmitterParameter4.GetHashCode();
+                hash = (hash * 16777619) ^ this.EmitterParameter2.GetHashCode();
+                hash = (hash * 16777619) ^ this.EmitterParameter3.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+
+}

@@ -1,0 +1,148 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Effect settings covering lifetime, start delay, end behaviour, quality-scaled enable, and
+    /// kill conditions.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Effect")]
+    [global::GuidAttribute("1667ba06-f989-4df5-a965-e7068bcce0f2")]
+    [global::HashAttribute(-2024218596)]
+    public class EcsEffectComponent : EcsComponent
+    {
+        public EcsEffectComponent()
+        {
+        }
+
+        //8 - 32
+        [global::HashAttribute(-685037533), global::EbxFieldMetaAttribute((ushort)34, (uint)32, null, false, (ushort)0), global::FieldIndexAttribute(8)]
+        public EcsPropertyBagEdit ExtendableStoragePrototype
+        {
+            get
+            {
+                return _ExtendableStoragePrototype;
+            }
+            set
+            {
+                _ExtendableStoragePrototype = value;
+            }
+        }
+        //7 - 48
+        [global::HashAttribute(1921749666), global::EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0), global::FieldIndexAttribute(7)]
+        public float Lifetime
+        {
+            get
+            {
+                return _Lifetime;
+            }
+            set
+            {
+                _Lifetime = value;
+            }
+        }
+        //2 - 52
+        [global::HashAttribute(-1963751227), global::EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        public EcsEffectComponentEndBehavior EndBehavior
+        {
+            get
+            {
+                return _EndBehavior;
+            }
+            set
+            {
+                _EndBehavior = value;
+            }
+        }
+        //5 - 56
+        [global::HashAttribute(-732475497), global::EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, (ushort)0), global::FieldIndexAttribute(5)]
+        public float StartDelay
+        {
+            get
+            {
+                return _StartDelay;
+            }
+            set
+            {
+                _StartDelay = value;
+            }
+        }
+        //0 - 60
+        [global::HashAttribute(1801454726), global::EbxFieldMetaAttribute((ushort)16418, (uint)60, null, false, (ushort)0), global::FieldIndexAttribute(0)]
+        public QualityScalableBool Enable
+        {
+            get
+            {
+                return _Enable;
+            }
+            set
+            {
+                _Enable = value;
+            }
+        }
+        //3 - 64
+        [global::HashAttribute(-302506291), global::EbxFieldMetaAttribute((ushort)16547, (uint)64, null, false, (ushort)0), global::FieldIndexAttribute(3)]
+        public bool KillByWater
+        {
+            get
+            {
+                return _KillByWater;
+            }
+            set
+            {
+                _KillByWater = value;
+            }
+        }
+        //6 - 65
+        [global::HashAttribute(-1680402963), global::EbxFieldMetaAttribute((ushort)16547, (uint)65, null, false, (ushort)0), global::FieldIndexAttribute(6)]
+        public bool IsInfinite
+        {
+            get
+            {
+                return _IsInfinite;
+            }
+            set
+            {
+                _IsInfinite = value;
+            }
+        }
+        //4 - 66
+        [global::HashAttribute(445853141), global::EbxFieldMetaAttribute((ushort)16547, (uint)66, null, false, (ushort)0), global::FieldIndexAttribute(4)]
+        public bool KillOnMaxCount
+        {
+            get
+            {
+                return _KillOnMaxCount;
+            }
+            set
+            {
+                _KillOnMaxCount = value;
+            }
+        }
+        //1 - 67
+        [global::HashAttribute(1699336562), global::EbxFieldMetaAttribute((ushort)16547, (uint)67, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        public bool AutoStart
+        {
+            get
+            {
+                return _AutoStart;
+            }
+            set
+            {
+                _AutoStart = value;
+            }
+        }
+
+        /// <summary>
+        /// These field hashes match the same-named fields in the lifetime and start-delay
+        /// components, so each name hashes to the same value across types.
+        /// </summary>
+        protected Sdk.Ebx.EcsPropertyBagEdit _ExtendableStoragePrototype = new Sdk.Ebx.EcsPropertyBagEdit();
+        protected float _Lifetime;
+        protected Sdk.Ebx.EcsEffectComponentEndBehavior _EndBehavior;
+        protected float _StartDelay;
+        protected Sdk.Ebx.QualityScalableBool _Enable = new QualityScalableBool();
+        protected bool _KillByWater;
+        protected bool _IsInfinite;
+        protected bool _KillOnMaxCount;
+        protected bool _AutoStart;
+    }
+}

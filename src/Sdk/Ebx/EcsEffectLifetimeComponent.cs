@@ -1,0 +1,48 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Holds only the start delay and lifetime pair, at offsets 28 and 32.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Effect")]
+    [global::GuidAttribute("d2127814-b511-43c2-92e7-7716cbdaada5")]
+    [global::HashAttribute(-1255317465)]
+    public class EcsEffectLifetimeComponent : EcsComponent
+    {
+        public EcsEffectLifetimeComponent()
+        {
+        }
+
+        //0 - 28
+        [global::HashAttribute(-732475497), global::EbxFieldMetaAttribute((ushort)16691, (uint)28, null, false, (ushort)0), global::FieldIndexAttribute(0)]
+        public float StartDelay
+        {
+            get
+            {
+                return _StartDelay;
+            }
+            set
+            {
+                _StartDelay = value;
+            }
+        }
+        //1 - 32
+        [global::HashAttribute(1921749666), global::EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        public float Lifetime
+        {
+            get
+            {
+                return _Lifetime;
+            }
+            set
+            {
+                _Lifetime = value;
+            }
+        }
+
+        /// <summary>
+        /// Both values default to zero and are stored without validation.
+        /// </summary>
+        protected float _StartDelay;
+        protected float _Lifetime;
+    }
+}

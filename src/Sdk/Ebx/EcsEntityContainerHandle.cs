@@ -1,0 +1,37 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A four-byte handle. State is its whole content, so equality depends only on it.
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "Ecs")]
+    [Guid("cb10a07c-1ff2-133b-3157-082297cda4f8")]
+    [Hash(-1130607778)]
+    public class EcsEntityContainerHandle {
+        protected uint _State;
+
+        [Hash(-701016415)]
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+        public uint State {
+            get {
+                return _State;
+            }
+            set {
+                _State = value;
+            }
+        }
+
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is EcsEntityContainerHandle)) {
+                return false;
+            }
+            EcsEntityContainerHandle d = (EcsEntityContainerHandle)obj;
+            return State == d.State;
+        }
+
+        public override int GetHashCode() {
+            // This is one FNV round over State. Equal States give equal hashes, which matches
+            // Equals.
+            return unchecked(-2128831035 * 16777619) ^ State.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx {
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Ecs")]
+    [Guid("25b2be11-94dc-1396-e225-5ce792e3c3ee")]
+    [Hash(-55464128)]
+    public class EcsEntityEdit {
+        protected EcsEntityRef _ChildPath = new EcsEntityRef();
+        protected List<EcsComponentEdit> _ComponentEdits = new List<EcsComponentEdit>();
+
+        [Hash(-1692670471)]
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+        public EcsEntityRef ChildPath {
+            get {
+                return _ChildPath;
+            }
+            set {
+                _ChildPath = value;
+            }
+        }
+
+        [Hash(-1580067297)]
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)68, 8u, typeof(EcsComponentEdit), true, (ushort)34)]
+        public List<EcsComponentEdit> ComponentEdits {
+            get {
+                return _ComponentEdits;
+            }
+            set {
+                _ComponentEdits = value;
+            }
+        }
+
+        /// <summary>
+        /// Both members compare by reference. Two edits holding equal but distinct ChildPath or
+        /// list objects are not equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is EcsEntityEdit)) {
+                return false;
+            }
+            EcsEntityEdit d = (EcsEntityEdit)obj;
+            return (object)ChildPath == (object)d.ChildPath && (object)ComponentEdits == (object)d.ComponentEdits;
+        }
+
+        public override int GetHashCode() {
+            // The list's hash is taken through object, so it is the reference hash and not one
+            // over the contents. This matches the reference equality in Equals.
+            return (unchecked(-2128831035 * 16777619) ^ ChildPath.GetHashCode()) * 16777619 ^ ((object)ComponentEdits).GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Same 16-byte shape as the other edit records: the ChildPath reference at 0 and the payload
+    /// at 8.
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Ecs")]
+    [Guid("f1e507e4-03a6-396a-6bcd-1b285e25723d")]
+    [Hash(1841005065)]
+    public class EcsEntityEnabledEdit {
+        protected EcsEntityRef _ChildPath = new EcsEntityRef();
+        protected bool _EnabledState;
+
+        [Hash(-1692670471)]
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+        public EcsEntityRef ChildPath {
+            get {
+                return _ChildPath;
+            }
+            set {
+                _ChildPath = value;
+            }
+        }
+
+        [Hash(-2046015037)]
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)16547, 8u, (System.Type)null, false, (ushort)0)]
+        public bool EnabledState {
+            get {
+                return _EnabledState;
+            }
+            set {
+                _EnabledState = value;
+            }
+        }
+
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is EcsEntityEnabledEdit)) {
+                return false;
+            }
+            EcsEntityEnabledEdit d = (EcsEntityEnabledEdit)obj;
+            // ChildPath compares by reference, while EnabledState compares by value.
+            return (object)ChildPath == (object)d.ChildPath && EnabledState == d.EnabledState;
+        }
+
+        public override int GetHashCode() {
+            return (unchecked(-2128831035 * 16777619) ^ ChildPath.GetHashCode()) * 16777619 ^ EnabledState.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace Sdk.Ebx {
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "Ecs")]
+    [Guid("34421fcb-945f-cdcf-2e85-7a73736c10be")]
+    [Hash(1266928269)]
+    public class EcsEntityNameEdit {
+        protected EcsEntityRef _ChildPath = new EcsEntityRef();
+        protected CString _Name;
+
+        [Hash(-1692670471)]
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+        public EcsEntityRef ChildPath {
+            get {
+                return _ChildPath;
+            }
+            set {
+                _ChildPath = value;
+            }
+        }
+
+        [Hash(1311829619)]
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)115, 8u, (System.Type)null, false, (ushort)0)]
+        public CString Name {
+            get {
+                return _Name;
+            }
+            set {
+                _Name = value;
+            }
+        }
+
+        /// <summary>
+        /// ChildPath compares by reference and Name compares by string content.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is EcsEntityNameEdit)) {
+                return false;
+            }
+            EcsEntityNameEdit d = (EcsEntityNameEdit)obj;
+            return (object)ChildPath == (object)d.ChildPath && (string)Name == (string)d.Name;
+        }
+
+        public override int GetHashCode() {
+            // Name.GetHashCode is called directly. Hashing an edit whose Name was never assigned
+            // depends on how CString behaves when unset.
+            return (unchecked(-2128831035 * 16777619) ^ ChildPath.GetHashCode()) * 16777619 ^ Name.GetHashCode();
+        }
+    }
+}

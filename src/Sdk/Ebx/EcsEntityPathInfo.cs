@@ -1,0 +1,115 @@
+namespace Sdk.Ebx
+{
+    using global::System;
+    using global::System.Reflection;
+
+    /// <summary>
+    /// Named data container that records which partition and root entity an entity path belongs to.
+    /// </summary>
+    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)48, (global::System.Byte)8, (global::Sdk.EbxClassFlags)48, "Ecs")]
+    [global::System.Runtime.InteropServices.GuidAttribute("be62bf1f-54b8-0692-4d16-8ba4fc56c60c")]
+    [global::Sdk.TypeInfoGuid("069254b8-164d-a48b-fc56-c60c6529405e")]
+    [global::Sdk.Hash(1871989029)]
+    public class EcsEntityPathInfo : global::Sdk.Ebx.DataContainer
+    {
+        [global::System.ComponentModel.CategoryAttribute("Annotations")]
+        [global::System.ComponentModel.DisplayNameAttribute("Id")]
+        [global::Sdk.IsTransient()]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)8310, (global::System.UInt32)8, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(-2)]
+        public global::Sdk.CString __Id
+        {
+            get
+            {
+                return this.GetId();
+            }
+            set
+            {
+                this.__id = value;
+            }
+        }
+        protected global::Sdk.CString __id;
+
+        [global::Sdk.Hash(1311829619)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)115, (global::System.UInt32)24, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(1)]
+        public global::Sdk.CString Name
+        {
+            get
+            {
+                return this._Name;
+            }
+            set
+            {
+                this._Name = value;
+            }
+        }
+        protected global::Sdk.CString _Name;
+
+        /// <summary>
+        /// Id priority: explicit id, then the sanitized Name, then the class name (optionally
+        /// namespace-prefixed).
+        /// </summary>
+        protected virtual global::Sdk.CString GetId()
+        {
+            if ((string)this.__id != "")
+            {
+                return this.__id;
+            }
+
+            // The Name is sanitized before use as an id, so the id can differ from the raw Name
+            // text.
+            if ((string)this._Name != "")
+            {
+                return this._Name.Sanitize();
+            }
+
+            if (global::GlobalAttributes.DisplayModuleInClassId)
+            {
+                global::Sdk.EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<global::Sdk.EbxClassMetaAttribute>();
+                if ((((object)attribute != null) && (attribute.Namespace != "")))
+                {
+                    return attribute.Namespace + "." + this.GetType().Name;
+                }
+            }
+            return this.GetType().Name;
+        }
+
+        /// <summary>
+        /// Layout offset 32 comes before PartitionGuid at 48, although PartitionGuid has FieldIndex
+        /// 0.
+        /// </summary>
+        [global::Sdk.Hash(1829996680)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16723, (global::System.UInt32)32, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(2)]
+        public global::System.Guid RootEntityGuid
+        {
+            get
+            {
+                return this._RootEntityGuid;
+            }
+            set
+            {
+                this._RootEntityGuid = value;
+            }
+        }
+        protected global::System.Guid _RootEntityGuid;
+
+        [global::Sdk.Hash(1906814920)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16723, (global::System.UInt32)48, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(0)]
+        public global::System.Guid PartitionGuid
+        {
+            get
+            {
+                return this._PartitionGuid;
+            }
+            set
+            {
+                this._PartitionGuid = value;
+            }
+        }
+        protected global::System.Guid _PartitionGuid;
+
+    }
+}

@@ -1,0 +1,273 @@
+namespace Sdk.Ebx
+{
+    using global::System;
+
+    /// <summary>
+    /// One row of a flat entity table. The hierarchy is encoded by index fields pointing at other
+    /// rows rather than by nesting.
+    /// </summary>
+    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)32, (global::System.Byte)8, (global::Sdk.EbxClassFlags)56, "Ecs")]
+    [global::System.Runtime.InteropServices.GuidAttribute("e1b42c3b-f446-f7c0-ebd9-87b81d12db7e")]
+    [global::Sdk.TypeInfoGuid("f7c0f446-d9eb-b887-1d12-db7e74b51345")]
+    [global::Sdk.Hash(1210902615)]
+    public class EcsEntityTableEntry
+    {
+        /// <summary>
+        /// Pointer to an EcsEntityPathInfo object, stored first in the layout (offset 0) though it
+        /// is logical field 6.
+        /// </summary>
+        [global::Sdk.Hash(-1280123240)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)49, (global::System.UInt32)0, typeof(global::Sdk.Ebx.EcsEntityPathInfo), false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(6)]
+        public global::Sdk.PointerRef PathInfo
+        {
+            get
+            {
+                return this._PathInfo;
+            }
+            set
+            {
+                this._PathInfo = value;
+            }
+        }
+        protected global::Sdk.PointerRef _PathInfo;
+
+        [global::Sdk.Hash(-2059900906)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16723, (global::System.UInt32)8, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(0)]
+        public global::System.Guid EntityGuid
+        {
+            get
+            {
+                return this._EntityGuid;
+            }
+            set
+            {
+                this._EntityGuid = value;
+            }
+        }
+        protected global::System.Guid _EntityGuid;
+
+        /// <summary>
+        /// Next and first-child indices are unsigned, while previous-sibling and parent indices are
+        /// signed. Only the signed ones can hold a negative value such as -1.
+        /// </summary>
+        [global::Sdk.Hash(1448840959)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16643, (global::System.UInt32)24, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(4)]
+        public global::System.UInt32 NextSiblingIndex
+        {
+            get
+            {
+                return this._NextSiblingIndex;
+            }
+            set
+            {
+                this._NextSiblingIndex = value;
+            }
+        }
+        protected global::System.UInt32 _NextSiblingIndex;
+
+        [global::Sdk.Hash(2023313726)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16517, (global::System.UInt32)28, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(9)]
+        public global::Sdk.Ebx.EcsNetworkLifetimeReplication NetworkLifetimeReplication
+        {
+            get
+            {
+                return this._NetworkLifetimeReplication;
+            }
+            set
+            {
+                this._NetworkLifetimeReplication = value;
+            }
+        }
+        protected global::Sdk.Ebx.EcsNetworkLifetimeReplication _NetworkLifetimeReplication;
+
+        /// <summary>
+        /// Signed Int32, unlike NextSiblingIndex. Keep the sign when editing, because the two are
+        /// not interchangeable.
+        /// </summary>
+        [global::Sdk.Hash(-888293852)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16627, (global::System.UInt32)32, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(5)]
+        public global::System.Int32 PrevSiblingIndex
+        {
+            get
+            {
+                return this._PrevSiblingIndex;
+            }
+            set
+            {
+                this._PrevSiblingIndex = value;
+            }
+        }
+        protected global::System.Int32 _PrevSiblingIndex;
+
+        [global::Sdk.Hash(-1492555677)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16643, (global::System.UInt32)36, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(1)]
+        public global::System.UInt32 ArchetypeIndex
+        {
+            get
+            {
+                return this._ArchetypeIndex;
+            }
+            set
+            {
+                this._ArchetypeIndex = value;
+            }
+        }
+        protected global::System.UInt32 _ArchetypeIndex;
+
+        [global::Sdk.Hash(308958648)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16517, (global::System.UInt32)40, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(10)]
+        public global::Sdk.Ebx.Realm InstantiationRealm
+        {
+            get
+            {
+                return this._InstantiationRealm;
+            }
+            set
+            {
+                this._InstantiationRealm = value;
+            }
+        }
+        protected global::Sdk.Ebx.Realm _InstantiationRealm;
+
+        /// <summary>
+        /// Signed, so a row can carry a negative parent value. The unsigned child and sibling
+        /// fields cannot.
+        /// </summary>
+        [global::Sdk.Hash(-981297927)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16627, (global::System.UInt32)44, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(2)]
+        public global::System.Int32 ParentIndex
+        {
+            get
+            {
+                return this._ParentIndex;
+            }
+            set
+            {
+                this._ParentIndex = value;
+            }
+        }
+        protected global::System.Int32 _ParentIndex;
+
+        [global::Sdk.Hash(1374751326)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16643, (global::System.UInt32)48, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(3)]
+        public global::System.UInt32 FirstChildIndex
+        {
+            get
+            {
+                return this._FirstChildIndex;
+            }
+            set
+            {
+                this._FirstChildIndex = value;
+            }
+        }
+        protected global::System.UInt32 _FirstChildIndex;
+
+        /// <summary>
+        /// The two booleans share adjacent single-byte offsets 52 and 53.
+        /// </summary>
+        [global::Sdk.Hash(-1210444581)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16547, (global::System.UInt32)52, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(8)]
+        public global::System.Boolean IsVariantAdd
+        {
+            get
+            {
+                return this._IsVariantAdd;
+            }
+            set
+            {
+                this._IsVariantAdd = value;
+            }
+        }
+        protected global::System.Boolean _IsVariantAdd;
+
+        [global::Sdk.Hash(-1377775483)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16547, (global::System.UInt32)53, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(7)]
+        public global::System.Boolean Enabled
+        {
+            get
+            {
+                return this._Enabled;
+            }
+            set
+            {
+                this._Enabled = value;
+            }
+        }
+        protected global::System.Boolean _Enabled;
+
+        /// <summary>
+        /// Value equality over every field. PathInfo relies on PointerRef's own != operator.
+        /// </summary>
+        public override Boolean Equals(System.Object obj)
+        {
+            if (((obj == null) || (obj is global::Sdk.Ebx.EcsEntityTableEntry) == false))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.EcsEntityTableEntry o = (global::Sdk.Ebx.EcsEntityTableEntry)obj;
+            if (this.PathInfo != o.PathInfo) return false;
+            if (this.EntityGuid != o.EntityGuid) return false;
+            if (this.NextSiblingIndex != o.NextSiblingIndex) return false;
+            if (this.NetworkLifetimeReplication != o.NetworkLifetimeReplication) return false;
+            if (this.PrevSiblingIndex != o.PrevSiblingIndex) return false;
+            if (this.ArchetypeIndex != o.ArchetypeIndex) return false;
+            if (this.InstantiationRealm != o.InstantiationRealm) return false;
+            if (this.ParentIndex != o.ParentIndex) return false;
+            if (this.FirstChildIndex != o.FirstChildIndex) return false;
+            if (this.IsVariantAdd != o.IsVariantAdd) return false;
+            if (this.Enabled != o.Enabled) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// FNV-style fold in the same field order as Equals. Keep the two in step when adding
+        /// fields, or equal rows may hash differently.
+        /// </summary>
+        public override Int32 GetHashCode()
+        {
+            unchecked
+            {
+                // 2166136261 exceeds Int32.MaxValue and becomes negative here. The unchecked block
+                // keeps this and the multiplications from throwing.
+                Int32 hash = (Int32)2166136261;
+                Int32 temp;
+                temp = this.PathInfo.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.EntityGuid.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.NextSiblingIndex.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.NetworkLifetimeReplication.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.PrevSiblingIndex.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.ArchetypeIndex.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.InstantiationRealm.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.ParentIndex.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.FirstChildIndex.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.IsVariantAdd.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.Enabled.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                return hash;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,229 @@
+namespace Sdk.Ebx {
+
+	/// <summary>
+	/// Properties are declared in ascending offset order, from 24 to 100. FieldIndex gives a
+	/// separate order in which indices 0 to 11 each appear once, so a new field needs both a free
+	/// offset and an unused index.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "DecalVolumeSim")]
+	[global::GuidAttribute("567e1476-0f0f-4173-cee5-c8ade6f37d0f")]
+	[global::HashAttribute(-898059183)]
+	public class EcsEnvironmentDecalVolumeComponent : EcsComponent
+	{
+		/// <summary>
+		/// The field initializer creates this value, so reading it on a new instance returns an
+		/// object, not null.
+		/// </summary>
+		[global::HashAttribute(494930922)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public QualityScalableFloat CullingDistance
+		{
+			get
+			{
+				return this._CullingDistance;
+			}
+			set
+			{
+				this._CullingDistance = value;
+			}
+		}
+
+		[global::HashAttribute(-81436499)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 40u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public byte OverrideSortingPriority
+		{
+			get
+			{
+				return this._OverrideSortingPriority;
+			}
+			set
+			{
+				this._OverrideSortingPriority = value;
+			}
+		}
+
+		/// <summary>
+		/// Flagged as an array of ParamDbBlockHandle; the next field, InstanceParams, starts at
+		/// offset 64.
+		/// </summary>
+		[global::HashAttribute(1297886846)]
+		[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.ParamDbBlockHandle), true, (ushort)32)]
+		[global::FieldIndexAttribute(10)]
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.ParamDbBlockHandle> Blocks
+		{
+			get
+			{
+				return this._Blocks;
+			}
+			set
+			{
+				this._Blocks = value;
+			}
+		}
+
+		[global::HashAttribute(-1621776894)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public Vec3 InstanceParams
+		{
+			get
+			{
+				return this._InstanceParams;
+			}
+			set
+			{
+				this._InstanceParams = value;
+			}
+		}
+
+		[global::HashAttribute(786732577)]
+		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.EnvironmentDecalVolumeTemplateBaseData), false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public global::Sdk.PointerRef Template
+		{
+			get
+			{
+				return this._Template;
+			}
+			set
+			{
+				this._Template = value;
+			}
+		}
+
+		/// <summary>
+		/// Offsets 88 and 92 give each float four bytes, so the one-byte fields start at 96.
+		/// </summary>
+		[global::HashAttribute(-1124435766)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float OverrideTemplateCullingDistance
+		{
+			get
+			{
+				return this._OverrideTemplateCullingDistance;
+			}
+			set
+			{
+				this._OverrideTemplateCullingDistance = value;
+			}
+		}
+
+		[global::HashAttribute(-1778745337)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float Alpha
+		{
+			get
+			{
+				return this._Alpha;
+			}
+			set
+			{
+				this._Alpha = value;
+			}
+		}
+
+		[global::HashAttribute(943497251)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public bool EnableOverrideTemplateCullingDistance
+		{
+			get
+			{
+				return this._EnableOverrideTemplateCullingDistance;
+			}
+			set
+			{
+				this._EnableOverrideTemplateCullingDistance = value;
+			}
+		}
+
+		/// <summary>
+		/// The bools and bytes take offsets 96 to 100, one byte each, in the order bool, bool,
+		/// byte, bool, byte.
+		/// </summary>
+		[global::HashAttribute(1839874897)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 97u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public bool IsDetached
+		{
+			get
+			{
+				return this._IsDetached;
+			}
+			set
+			{
+				this._IsDetached = value;
+			}
+		}
+
+		[global::HashAttribute(1792663808)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 98u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public byte Row
+		{
+			get
+			{
+				return this._Row;
+			}
+			set
+			{
+				this._Row = value;
+			}
+		}
+
+		[global::HashAttribute(1006933623)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 99u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool IsEnabled
+		{
+			get
+			{
+				return this._IsEnabled;
+			}
+			set
+			{
+				this._IsEnabled = value;
+			}
+		}
+
+		[global::HashAttribute(2104747155)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 100u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public byte Column
+		{
+			get
+			{
+				return this._Column;
+			}
+			set
+			{
+				this._Column = value;
+			}
+		}
+
+		/// <summary>
+		/// CullingDistance, Blocks and InstanceParams start as fresh instances. The other fields
+		/// keep the language defaults (zero, false, or the default PointerRef) until a setter
+		/// assigns them.
+		/// </summary>
+		protected global::Sdk.Ebx.QualityScalableFloat _CullingDistance = new global::Sdk.Ebx.QualityScalableFloat();
+		protected byte _OverrideSortingPriority;
+
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.ParamDbBlockHandle> _Blocks = new global::System.Collections.Generic.List<global::Sdk.Ebx.ParamDbBlockHandle>();
+
+		protected Vec3 _InstanceParams = new Vec3();
+		protected global::Sdk.PointerRef _Template;
+		protected float _OverrideTemplateCullingDistance;
+		protected float _Alpha;
+		protected bool _EnableOverrideTemplateCullingDistance;
+		protected bool _IsDetached;
+		protected byte _Row;
+		protected bool _IsEnabled;
+		protected byte _Column;
+	}
+
+}

@@ -1,0 +1,64 @@
+namespace Sdk.Ebx {
+
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "WorldBase")]
+	[global::GuidAttribute("96320aed-6599-69fe-f72c-775a97ac6ec7")]
+	[global::HashAttribute(911624810)]
+	public class EcsEsValuePair
+	{
+		/// <summary>
+		/// Value sits at offset 0 with index 1 and Key sits at 16 with index 0, so index order and
+		/// offset order differ.
+		/// </summary>
+		[global::HashAttribute(883009459)]
+		[global::EbxFieldMetaAttribute((ushort)419, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public global::Sdk.Ebx.BoxedValueRef Value
+		{
+			get
+			{
+				return this._Value;
+			}
+			set
+			{
+				this._Value = value;
+			}
+		}
+
+		[global::HashAttribute(-632997922)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::Sdk.Ebx.ParamDbKeySerialized Key
+		{
+			get
+			{
+				return this._Key;
+			}
+			set
+			{
+				this._Key = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is EcsEsValuePair))
+			{
+				return false;
+			}
+			EcsEsValuePair other = (EcsEsValuePair)obj;
+			// Both members are compared by reference, so pairs with equal but separate Value or
+			// Key objects are unequal.
+			return (object)this.Value == (object)other.Value && (object)this.Key == (object)other.Key;
+		}
+
+		public override int GetHashCode()
+		{
+			// Uses the same mixing as EcsEsPropertyBagEdit; both members must be non-null.
+			return (unchecked((int)0x811c9dc5 * 0x1000193) ^ this.Value.GetHashCode()) * 0x1000193 ^ this.Key.GetHashCode();
+		}
+
+		protected global::Sdk.Ebx.BoxedValueRef _Value = new global::Sdk.Ebx.BoxedValueRef();
+		protected global::Sdk.Ebx.ParamDbKeySerialized _Key = new global::Sdk.Ebx.ParamDbKeySerialized();
+	}
+
+}

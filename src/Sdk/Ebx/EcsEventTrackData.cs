@@ -1,0 +1,110 @@
+namespace Sdk.Ebx
+{
+    using global::System;
+
+    /// <summary>
+    /// Timeline track that fires an event asset, with default parameters and per-keyframe
+    /// overrides.
+    /// </summary>
+    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)48, (global::System.Byte)8, (global::Sdk.EbxClassFlags)80, "Timeline")]
+    [global::System.Runtime.InteropServices.GuidAttribute("49886995-f0e7-51a6-578b-c75168a84d1f")]
+    [global::Sdk.TypeInfoGuid("51a6f0e7-8b57-51c7-68a8-4d1f81b5c1d5")]
+    [global::Sdk.Hash(-34865345)]
+    public class EcsEventTrackData : global::Sdk.Ebx.TimelineTrackData
+    {
+        /// <summary>
+        /// Type reference to the event asset. It is initialised so that it is never null on a new
+        /// track.
+        /// </summary>
+        [global::Sdk.Hash(-1343150217)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)32, (global::System.UInt32)64, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(11)]
+        public global::Sdk.TypeInfoRef EventAssetRef
+        {
+            get
+            {
+                return this._EventAssetRef;
+            }
+            set
+            {
+                this._EventAssetRef = value;
+            }
+        }
+        protected global::Sdk.TypeInfoRef _EventAssetRef = new global::Sdk.TypeInfoRef();
+
+        /// <summary>
+        /// Defaults apply to the track. Keyframes carry their own KeyParameters to override them.
+        /// </summary>
+        [global::Sdk.Hash(-553146339)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TimelineKeyBoxedValuePair), true, (global::Sdk.EbxFieldFlags)32)]
+        [global::Sdk.FieldIndex(13)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.TimelineKeyBoxedValuePair> DefaultParameters
+        {
+            get
+            {
+                return this._DefaultParameters;
+            }
+            set
+            {
+                this._DefaultParameters = value;
+            }
+        }
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.TimelineKeyBoxedValuePair> _DefaultParameters = new System.Collections.Generic.List<global::Sdk.Ebx.TimelineKeyBoxedValuePair>();
+
+        /// <summary>
+        /// Same hash as ChildTracks on EcsEntityTrackData, but at a different offset (88 rather
+        /// than 80) and a different FieldIndex (9 rather than 10).
+        /// </summary>
+        [global::Sdk.Hash(-465197158)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)88, typeof(global::Sdk.Ebx.TimelineTrackData), true, (global::Sdk.EbxFieldFlags)48)]
+        [global::Sdk.FieldIndex(9)]
+        public global::System.Collections.Generic.List<global::Sdk.PointerRef> ChildTracks
+        {
+            get
+            {
+                return this._ChildTracks;
+            }
+            set
+            {
+                this._ChildTracks = value;
+            }
+        }
+        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _ChildTracks = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+
+        /// <summary>
+        /// Pointers are expected to reference EcsEventTrackKeyframeData objects.
+        /// </summary>
+        [global::Sdk.Hash(-1057688033)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)96, typeof(global::Sdk.Ebx.EcsEventTrackKeyframeData), true, (global::Sdk.EbxFieldFlags)48)]
+        [global::Sdk.FieldIndex(10)]
+        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Keyframes
+        {
+            get
+            {
+                return this._Keyframes;
+            }
+            set
+            {
+                this._Keyframes = value;
+            }
+        }
+        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Keyframes = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+
+        [global::Sdk.Hash(-337039772)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16723, (global::System.UInt32)104, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(12)]
+        public global::System.Guid EcsEntityLookupKey
+        {
+            get
+            {
+                return this._EcsEntityLookupKey;
+            }
+            set
+            {
+                this._EcsEntityLookupKey = value;
+            }
+        }
+        protected global::System.Guid _EcsEntityLookupKey;
+
+    }
+}

@@ -1,0 +1,885 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx {
+
+    /// <summary>
+    /// One player card as a game-data editor reads and writes it. Every property is a plain get/set
+    /// over its backing field with no checks, and Equals and GetHashCode both cover all fifty-two
+    /// properties. A property added here needs adding to both methods, or instances that differ
+    /// only in that property will compare equal.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)344, "TormetroUltimateTeamShared")]
+    [global::GuidAttribute("f1b71aa5-0f98-3453-453b-5f694af28668")]
+    [global::TypeInfoGuid("34530f98-3b45-695f-4af2-8668340ce8d5")]
+    [global::HashAttribute(1490984810)]
+    public class EcsFUTPlayerItemData
+    {
+        /// <summary>
+        /// Every list field starts as a new empty list, so a fresh instance holds empty lists
+        /// rather than null ones. Each instance gets its own lists, so adding to one card's list
+        /// never touches another card's.
+        /// </summary>
+        protected List<CString> _TraitNames = new List<CString>();
+        protected CString _DynamicPortrait;
+        protected List<int> _BestAttrACDMBonuses = new List<int>();
+        protected List<bool> _TraitIsAvailable = new List<bool>();
+        protected CString _WeakFootAttrAbbrName;
+        protected List<int> _BestAttrValues = new List<int>();
+        protected CString _NationalityLongAbbr;
+        protected List<int> _ItemAttributes = new List<int>();
+        protected CString _AvgPriceStr;
+        protected List<int> _StyleAttrValues = new List<int>();
+        protected List<bool> _BestAttrIsSkillmoveFootnessVec = new List<bool>();
+        protected List<bool> _TraitIsIconVec = new List<bool>();
+        protected CString _WeakFootAttrName;
+        protected CString _ItemPosition;
+        protected CString _MoreTraitsTxt;
+        protected CString _LeagueAbbr;
+        protected CString _PlayStyleStr;
+        protected CString _ItemName;
+        protected CString _ContractsRemainingStr;
+        protected CString _DynamicBGFrame;
+        protected List<CString> _AltPositions = new List<CString>();
+        protected CString _NationalityAbbr;
+        protected CString _ClubLongAbbr;
+        protected List<int> _TraitIds = new List<int>();
+        protected List<CString> _BestAttrNames = new List<CString>();
+        protected CString _DynamicItemAnim;
+        protected CString _DynamicVFX;
+        protected CString _DynamicEmbellishment;
+        protected CString _ClubAbbr;
+        protected List<bool> _BestAttrIsKeyAttrVec = new List<bool>();
+        protected EcsFUTItemColors _ItemColors = new EcsFUTItemColors();
+        /// <summary>
+        /// The value-type fields start at their defaults: zero for ints, false for bools. A card
+        /// built but never filled therefore has zero ratings, zero chemistry points and all flags
+        /// off.
+        /// </summary>
+        protected int _ItemRarity;
+        protected int _ItemLeagueID;
+        protected ItemView _CurrentView;
+        protected int _ItemType;
+        protected int _ItemOvr;
+        protected int _SkillMoves;
+        /// <summary>
+        /// Nothing in this class ties NumAltPositions to AltPositions.Count. Code that changes one
+        /// has to update the other itself.
+        /// </summary>
+        protected int _NumAltPositions;
+        protected int _ItemClubID;
+        protected int _ItemPlayerPhotoID;
+        protected int _NationChemPoints;
+        protected int _ItemNationID;
+        protected int _ChemBoost;
+        protected int _ItemLevel;
+        protected int _ClubChemPoints;
+        protected int _LeagueChemPoints;
+        protected int _WeakFoot;
+        protected int _PlayStyle;
+        protected bool _IsAvgPriceEnabled;
+        protected bool _IsFirstOwner;
+        protected bool _IsDreamPlayer;
+        protected bool _IsGK;
+        
+        [global::FieldIndexAttribute(34)]
+        [global::HashAttribute(404876103)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)115)]
+        public List<CString> TraitNames {
+            get {
+                return this._TraitNames;
+            }
+            // The setter stores the given list reference as is. The caller and this object then
+            // share one list, so later edits by either side show through the other, and the hash
+            // changes with them.
+            set {
+                this._TraitNames = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(46)]
+        [global::HashAttribute(-389437592)]
+        [global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+        public CString DynamicPortrait {
+            get {
+                return this._DynamicPortrait;
+            }
+            set {
+                this._DynamicPortrait = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(33)]
+        [global::HashAttribute(1512073951)]
+        [global::EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)16627)]
+        public List<int> BestAttrACDMBonuses {
+            get {
+                return this._BestAttrACDMBonuses;
+            }
+            set {
+                this._BestAttrACDMBonuses = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(38)]
+        [global::HashAttribute(176574299)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16547)]
+        public List<bool> TraitIsAvailable {
+            get {
+                return this._TraitIsAvailable;
+            }
+            set {
+                this._TraitIsAvailable = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(40)]
+        [global::HashAttribute(446894110)]
+        [global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        public CString WeakFootAttrAbbrName {
+            get {
+                return this._WeakFootAttrAbbrName;
+            }
+            set {
+                this._WeakFootAttrAbbrName = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(30)]
+        [global::HashAttribute(886372044)]
+        [global::EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)16627)]
+        public List<int> BestAttrValues {
+            get {
+                return this._BestAttrValues;
+            }
+            set {
+                this._BestAttrValues = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(17)]
+        [global::HashAttribute(-76822415)]
+        [global::EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+        public CString NationalityLongAbbr {
+            get {
+                return this._NationalityLongAbbr;
+            }
+            set {
+                this._NationalityLongAbbr = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(10)]
+        [global::HashAttribute(538125340)]
+        [global::EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16627)]
+        public List<int> ItemAttributes {
+            get {
+                return this._ItemAttributes;
+            }
+            set {
+                this._ItemAttributes = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(44)]
+        [global::HashAttribute(-1241157193)]
+        [global::EbxFieldMetaAttribute((ushort)115, 64u, null, false, (ushort)0)]
+        public CString AvgPriceStr {
+            get {
+                return this._AvgPriceStr;
+            }
+            set {
+                this._AvgPriceStr = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(27)]
+        [global::HashAttribute(561881717)]
+        [global::EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)16627)]
+        public List<int> StyleAttrValues {
+            get {
+                return this._StyleAttrValues;
+            }
+            set {
+                this._StyleAttrValues = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(32)]
+        [global::HashAttribute(1641318546)]
+        [global::EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16547)]
+        public List<bool> BestAttrIsSkillmoveFootnessVec {
+            get {
+                return this._BestAttrIsSkillmoveFootnessVec;
+            }
+            set {
+                this._BestAttrIsSkillmoveFootnessVec = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(36)]
+        [global::HashAttribute(-1496403987)]
+        [global::EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)16547)]
+        public List<bool> TraitIsIconVec {
+            get {
+                return this._TraitIsIconVec;
+            }
+            set {
+                this._TraitIsIconVec = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(39)]
+        [global::HashAttribute(-1640943951)]
+        [global::EbxFieldMetaAttribute((ushort)115, 96u, null, false, (ushort)0)]
+        public CString WeakFootAttrName {
+            get {
+                return this._WeakFootAttrName;
+            }
+            set {
+                this._WeakFootAttrName = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(6)]
+        [global::HashAttribute(1809619474)]
+        [global::EbxFieldMetaAttribute((ushort)115, 104u, null, false, (ushort)0)]
+        public CString ItemPosition {
+            get {
+                return this._ItemPosition;
+            }
+            set {
+                this._ItemPosition = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(37)]
+        [global::HashAttribute(-1007075818)]
+        [global::EbxFieldMetaAttribute((ushort)115, 112u, null, false, (ushort)0)]
+        public CString MoreTraitsTxt {
+            get {
+                return this._MoreTraitsTxt;
+            }
+            set {
+                this._MoreTraitsTxt = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(18)]
+        [global::HashAttribute(-1632476282)]
+        [global::EbxFieldMetaAttribute((ushort)115, 120u, null, false, (ushort)0)]
+        public CString LeagueAbbr {
+            get {
+                return this._LeagueAbbr;
+            }
+            set {
+                this._LeagueAbbr = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(26)]
+        [global::HashAttribute(-579140675)]
+        [global::EbxFieldMetaAttribute((ushort)115, 128u, null, false, (ushort)0)]
+        public CString PlayStyleStr {
+            get {
+                return this._PlayStyleStr;
+            }
+            set {
+                this._PlayStyleStr = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(4)]
+        [global::HashAttribute(-930322669)]
+        [global::EbxFieldMetaAttribute((ushort)115, 136u, null, false, (ushort)0)]
+        public CString ItemName {
+            get {
+                return this._ItemName;
+            }
+            set {
+                this._ItemName = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(41)]
+        [global::HashAttribute(2034503904)]
+        [global::EbxFieldMetaAttribute((ushort)115, 144u, null, false, (ushort)0)]
+        public CString ContractsRemainingStr {
+            get {
+                return this._ContractsRemainingStr;
+            }
+            set {
+                this._ContractsRemainingStr = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(48)]
+        [global::HashAttribute(-590075965)]
+        [global::EbxFieldMetaAttribute((ushort)115, 152u, null, false, (ushort)0)]
+        public CString DynamicBGFrame {
+            get {
+                return this._DynamicBGFrame;
+            }
+            set {
+                this._DynamicBGFrame = value;
+            }
+        }
+        
+        /// <summary>
+        /// AltPositions holds strings, while NumAltPositions further down holds a separate int
+        /// count. Both are written independently.
+        /// </summary>
+        [global::FieldIndexAttribute(21)]
+        [global::HashAttribute(508612351)]
+        [global::EbxFieldMetaAttribute((ushort)68, 160u, null, true, (ushort)115)]
+        public List<CString> AltPositions {
+            get {
+                return this._AltPositions;
+            }
+            set {
+                this._AltPositions = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(16)]
+        [global::HashAttribute(692319695)]
+        [global::EbxFieldMetaAttribute((ushort)115, 168u, null, false, (ushort)0)]
+        public CString NationalityAbbr {
+            get {
+                return this._NationalityAbbr;
+            }
+            set {
+                this._NationalityAbbr = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(20)]
+        [global::HashAttribute(-662549207)]
+        [global::EbxFieldMetaAttribute((ushort)115, 176u, null, false, (ushort)0)]
+        public CString ClubLongAbbr {
+            get {
+                return this._ClubLongAbbr;
+            }
+            set {
+                this._ClubLongAbbr = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(35)]
+        [global::HashAttribute(24724859)]
+        [global::EbxFieldMetaAttribute((ushort)68, 184u, null, true, (ushort)16627)]
+        public List<int> TraitIds {
+            get {
+                return this._TraitIds;
+            }
+            set {
+                this._TraitIds = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(29)]
+        [global::HashAttribute(612300830)]
+        [global::EbxFieldMetaAttribute((ushort)68, 192u, null, true, (ushort)115)]
+        public List<CString> BestAttrNames {
+            get {
+                return this._BestAttrNames;
+            }
+            set {
+                this._BestAttrNames = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(49)]
+        [global::HashAttribute(1313607701)]
+        [global::EbxFieldMetaAttribute((ushort)115, 200u, null, false, (ushort)0)]
+        public CString DynamicItemAnim {
+            get {
+                return this._DynamicItemAnim;
+            }
+            set {
+                this._DynamicItemAnim = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(50)]
+        [global::HashAttribute(104242723)]
+        [global::EbxFieldMetaAttribute((ushort)115, 208u, null, false, (ushort)0)]
+        public CString DynamicVFX {
+            get {
+                return this._DynamicVFX;
+            }
+            set {
+                this._DynamicVFX = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(47)]
+        [global::HashAttribute(1052146562)]
+        [global::EbxFieldMetaAttribute((ushort)115, 216u, null, false, (ushort)0)]
+        public CString DynamicEmbellishment {
+            get {
+                return this._DynamicEmbellishment;
+            }
+            set {
+                this._DynamicEmbellishment = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(19)]
+        [global::HashAttribute(759396731)]
+        [global::EbxFieldMetaAttribute((ushort)115, 224u, null, false, (ushort)0)]
+        public CString ClubAbbr {
+            get {
+                return this._ClubAbbr;
+            }
+            set {
+                this._ClubAbbr = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(31)]
+        [global::HashAttribute(-1816485906)]
+        [global::EbxFieldMetaAttribute((ushort)68, 232u, null, true, (ushort)16547)]
+        public List<bool> BestAttrIsKeyAttrVec {
+            get {
+                return this._BestAttrIsKeyAttrVec;
+            }
+            set {
+                this._BestAttrIsKeyAttrVec = value;
+            }
+        }
+        
+        /// <summary>
+        /// ItemColors is the only nested object field. Like the lists, it starts as a fresh
+        /// instance, so it is never null unless a caller assigns null.
+        /// </summary>
+        [global::FieldIndexAttribute(15)]
+        [global::HashAttribute(2071494700)]
+        [global::EbxFieldMetaAttribute((ushort)32, 240u, null, false, (ushort)0)]
+        public EcsFUTItemColors ItemColors {
+            get {
+                return this._ItemColors;
+            }
+            set {
+                this._ItemColors = value;
+            }
+        }
+        
+        /// <summary>
+        /// The int and bool properties below are declared in a different order from their
+        /// FieldIndex values. For example, ItemType has index 0 but appears after ItemRarity, which
+        /// has index 1. Declaration order here does not decide the index, so reordering these
+        /// properties does not change any FieldIndex.
+        /// </summary>
+        [global::FieldIndexAttribute(1)]
+        [global::HashAttribute(-1697065330)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 388u, null, false, (ushort)0)]
+        public int ItemRarity {
+            get {
+                return this._ItemRarity;
+            }
+            set {
+                this._ItemRarity = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(8)]
+        [global::HashAttribute(1415299225)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 392u, null, false, (ushort)0)]
+        public int ItemLeagueID {
+            get {
+                return this._ItemLeagueID;
+            }
+            set {
+                this._ItemLeagueID = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(51)]
+        [global::HashAttribute(-2065457184)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 396u, null, false, (ushort)0)]
+        public ItemView CurrentView {
+            get {
+                return this._CurrentView;
+            }
+            set {
+                this._CurrentView = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(0)]
+        [global::HashAttribute(1738192071)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 400u, null, false, (ushort)0)]
+        public int ItemType {
+            get {
+                return this._ItemType;
+            }
+            set {
+                this._ItemType = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(5)]
+        [global::HashAttribute(-2121404205)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 404u, null, false, (ushort)0)]
+        public int ItemOvr {
+            get {
+                return this._ItemOvr;
+            }
+            set {
+                this._ItemOvr = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(42)]
+        [global::HashAttribute(418666619)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 408u, null, false, (ushort)0)]
+        public int SkillMoves {
+            get {
+                return this._SkillMoves;
+            }
+            set {
+                this._SkillMoves = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(22)]
+        [global::HashAttribute(-2100905483)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 412u, null, false, (ushort)0)]
+        public int NumAltPositions {
+            get {
+                return this._NumAltPositions;
+            }
+            set {
+                this._NumAltPositions = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(9)]
+        [global::HashAttribute(-30238130)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 416u, null, false, (ushort)0)]
+        public int ItemClubID {
+            get {
+                return this._ItemClubID;
+            }
+            set {
+                this._ItemClubID = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(3)]
+        [global::HashAttribute(-293447100)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 420u, null, false, (ushort)0)]
+        public int ItemPlayerPhotoID {
+            get {
+                return this._ItemPlayerPhotoID;
+            }
+            set {
+                this._ItemPlayerPhotoID = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(23)]
+        [global::HashAttribute(1171170422)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 424u, null, false, (ushort)0)]
+        public int NationChemPoints {
+            get {
+                return this._NationChemPoints;
+            }
+            set {
+                this._NationChemPoints = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(7)]
+        [global::HashAttribute(482858227)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 428u, null, false, (ushort)0)]
+        public int ItemNationID {
+            get {
+                return this._ItemNationID;
+            }
+            set {
+                this._ItemNationID = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(28)]
+        [global::HashAttribute(566429433)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 432u, null, false, (ushort)0)]
+        public int ChemBoost {
+            get {
+                return this._ChemBoost;
+            }
+            set {
+                this._ChemBoost = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(2)]
+        [global::HashAttribute(-2014984950)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 436u, null, false, (ushort)0)]
+        public int ItemLevel {
+            get {
+                return this._ItemLevel;
+            }
+            set {
+                this._ItemLevel = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(25)]
+        [global::HashAttribute(-26673240)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 440u, null, false, (ushort)0)]
+        public int ClubChemPoints {
+            get {
+                return this._ClubChemPoints;
+            }
+            set {
+                this._ClubChemPoints = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(24)]
+        [global::HashAttribute(1405546326)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 444u, null, false, (ushort)0)]
+        public int LeagueChemPoints {
+            get {
+                return this._LeagueChemPoints;
+            }
+            set {
+                this._LeagueChemPoints = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(43)]
+        [global::HashAttribute(-566452652)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 448u, null, false, (ushort)0)]
+        public int WeakFoot {
+            get {
+                return this._WeakFoot;
+            }
+            set {
+                this._WeakFoot = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(11)]
+        [global::HashAttribute(1616559778)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 452u, null, false, (ushort)0)]
+        public int PlayStyle {
+            get {
+                return this._PlayStyle;
+            }
+            set {
+                this._PlayStyle = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(45)]
+        [global::HashAttribute(2010645793)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 456u, null, false, (ushort)0)]
+        public bool IsAvgPriceEnabled {
+            get {
+                return this._IsAvgPriceEnabled;
+            }
+            set {
+                this._IsAvgPriceEnabled = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(13)]
+        [global::HashAttribute(295335505)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 457u, null, false, (ushort)0)]
+        public bool IsFirstOwner {
+            get {
+                return this._IsFirstOwner;
+            }
+            set {
+                this._IsFirstOwner = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(14)]
+        [global::HashAttribute(-2026329895)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 458u, null, false, (ushort)0)]
+        public bool IsDreamPlayer {
+            get {
+                return this._IsDreamPlayer;
+            }
+            set {
+                this._IsDreamPlayer = value;
+            }
+        }
+        
+        [global::FieldIndexAttribute(12)]
+        [global::HashAttribute(46086032)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 459u, null, false, (ushort)0)]
+        public bool IsGK {
+            get {
+                return this._IsGK;
+            }
+            set {
+                this._IsGK = value;
+            }
+        }
+        
+        /// <summary>
+        /// Value equality over every property, taken in declaration order. It returns false for
+        /// null and for any object that is not an EcsFUTPlayerItemData. An instance of a derived
+        /// type still passes the type check and is compared only on the properties declared here.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if ((obj == null)) {
+                return false;
+            }
+            // The `is` test must come before the cast on the next line. Without it, a foreign type
+            // would throw InvalidCastException instead of returning false.
+            if (!(obj is EcsFUTPlayerItemData)) {
+                return false;
+            }
+            EcsFUTPlayerItemData o = ((EcsFUTPlayerItemData)(obj));
+            // The && chain stops at the first property that differs. Properties nearer the top are
+            // therefore compared first, and later ones are skipped once a mismatch is found. The
+            // order does not change the result, only how much work is done.
+            return ((((((((((((((((((((((((((((((((((((((((((((((((((((this.TraitNames == o.TraitNames) 
+                            && (this.DynamicPortrait == o.DynamicPortrait)) 
+                            && (this.BestAttrACDMBonuses == o.BestAttrACDMBonuses)) 
+                            && (this.TraitIsAvailable == o.TraitIsAvailable)) 
+                            && (this.WeakFootAttrAbbrName == o.WeakFootAttrAbbrName)) 
+                            && (this.BestAttrValues == o.BestAttrValues)) 
+                            && (this.NationalityLongAbbr == o.NationalityLongAbbr)) 
+                            && (this.ItemAttributes == o.ItemAttributes)) 
+                            && (this.AvgPriceStr == o.AvgPriceStr)) 
+                            && (this.StyleAttrValues == o.StyleAttrValues)) 
+                            && (this.BestAttrIsSkillmoveFootnessVec == o.BestAttrIsSkillmoveFootnessVec)) 
+                            && (this.TraitIsIconVec == o.TraitIsIconVec)) 
+                            && (this.WeakFootAttrName == o.WeakFootAttrName)) 
+                            && (this.ItemPosition == o.ItemPosition)) 
+                            && (this.MoreTraitsTxt == o.MoreTraitsTxt)) 
+                            && (this.LeagueAbbr == o.LeagueAbbr)) 
+                            && (this.PlayStyleStr == o.PlayStyleStr)) 
+                            && (this.ItemName == o.ItemName)) 
+                            && (this.ContractsRemainingStr == o.ContractsRemainingStr)) 
+                            && (this.DynamicBGFrame == o.DynamicBGFrame)) 
+                            && (this.AltPositions == o.AltPositions)) 
+                            && (this.NationalityAbbr == o.NationalityAbbr)) 
+                            && (this.ClubLongAbbr == o.ClubLongAbbr)) 
+                            && (this.TraitIds == o.TraitIds)) 
+                            && (this.BestAttrNames == o.BestAttrNames)) 
+                            && (this.DynamicItemAnim == o.DynamicItemAnim)) 
+                            && (this.DynamicVFX == o.DynamicVFX)) 
+                            && (this.DynamicEmbellishment == o.DynamicEmbellishment)) 
+                            && (this.ClubAbbr == o.ClubAbbr)) 
+                            && (this.BestAttrIsKeyAttrVec == o.BestAttrIsKeyAttrVec)) 
+                            && (this.ItemColors == o.ItemColors)) 
+                            && (this.ItemRarity == o.ItemRarity)) 
+                            && (this.ItemLeagueID == o.ItemLeagueID)) 
+                            && (this.CurrentView == o.CurrentView)) 
+                            && (this.ItemType == o.ItemType)) 
+                            && (this.ItemOvr == o.ItemOvr)) 
+                            && (this.SkillMoves == o.SkillMoves)) 
+                            && (this.NumAltPositions == o.NumAltPositions)) 
+                            && (this.ItemClubID == o.ItemClubID)) 
+                            && (this.ItemPlayerPhotoID == o.ItemPlayerPhotoID)) 
+                            && (this.NationChemPoints == o.NationChemPoints)) 
+                            && (this.ItemNationID == o.ItemNationID)) 
+                            && (this.ChemBoost == o.ChemBoost)) 
+                            && (this.ItemLevel == o.ItemLevel)) 
+                            && (this.ClubChemPoints == o.ClubChemPoints)) 
+                            && (this.LeagueChemPoints == o.LeagueChemPoints)) 
+                            && (this.WeakFoot == o.WeakFoot)) 
+                            && (this.PlayStyle == o.PlayStyle)) 
+                            && (this.IsAvgPriceEnabled == o.IsAvgPriceEnabled)) 
+                            && (this.IsFirstOwner == o.IsFirstOwner)) 
+                            && (this.IsDreamPlayer == o.IsDreamPlayer)) 
+                            && (this.IsGK == o.IsGK));
+        }
+        
+        /// <summary>
+        /// Builds the hash in the FNV-1 style: start from the 32-bit offset basis, then for each
+        /// property multiply by the FNV prime and XOR in that property's hash. It covers the same
+        /// properties as Equals, in the same order, so equal values give equal hashes as long as
+        /// each property's own hash agrees with its equality. Every property has a public setter,
+        /// so changing an instance after it is placed in a hash-based collection changes its hash,
+        /// and later lookups of that instance can fail.
+        /// </summary>
+        public override int GetHashCode() {
+            // The unchecked block is needed twice over. Casting the constant 2166136261, which is
+            // above int.MaxValue, to int would not compile in a checked context. The repeated
+            // multiplications also overflow by design and would throw OverflowException if the
+            // project compiled with overflow checking on.
+            unchecked {
+                // 2166136261 does not fit in an int, so the cast wraps it to -2128831035. The bit
+                // pattern is kept, and only its signed reading changes.
+                int hash = ((int)(2166136261));
+                // Each step first multiplies by 16777619, keeping the low 32 bits, and then XORs
+                // in the next hash. For example, with the running hash at 1, the step gives
+                // 16777619 XOR h. The steps do not commute, so swapping two lines changes the
+                // resulting hash even though Equals is unaffected.
+                hash = ((hash * 16777619) ^ this.TraitNames.GetHashCode());
+                hash = ((hash * 16777619) ^ this.DynamicPortrait.GetHashCode());
+                hash = ((hash * 16777619) ^ this.BestAttrACDMBonuses.GetHashCode());
+                hash = ((hash * 16777619) ^ this.TraitIsAvailable.GetHashCode());
+                hash = ((hash * 16777619) ^ this.WeakFootAttrAbbrName.GetHashCode());
+                hash = ((hash * 16777619) ^ this.BestAttrValues.GetHashCode());
+                hash = ((hash * 16777619) ^ this.NationalityLongAbbr.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ItemAttributes.GetHashCode());
+                hash = ((hash * 16777619) ^ this.AvgPriceStr.GetHashCode());
+                hash = ((hash * 16777619) ^ this.StyleAttrValues.GetHashCode());
+                hash = ((hash * 16777619) ^ this.BestAttrIsSkillmoveFootnessVec.GetHashCode());
+                hash = ((hash * 16777619) ^ this.TraitIsIconVec.GetHashCode());
+                hash = ((hash * 16777619) ^ this.WeakFootAttrName.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ItemPosition.GetHashCode());
+                hash = ((hash * 16777619) ^ this.MoreTraitsTxt.GetHashCode());
+                hash = ((hash * 16777619) ^ this.LeagueAbbr.GetHashCode());
+                hash = ((hash * 16777619) ^ this.PlayStyleStr.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ItemName.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ContractsRemainingStr.GetHashCode());
+                hash = ((hash * 16777619) ^ this.DynamicBGFrame.GetHashCode());
+                hash = ((hash * 16777619) ^ this.AltPositions.GetHashCode());
+                hash = ((hash * 16777619) ^ this.NationalityAbbr.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ClubLongAbbr.GetHashCode());
+                hash = ((hash * 16777619) ^ this.TraitIds.GetHashCode());
+                hash = ((hash * 16777619) ^ this.BestAttrNames.GetHashCode());
+                hash = ((hash * 16777619) ^ this.DynamicItemAnim.GetHashCode());
+                hash = ((hash * 16777619) ^ this.DynamicVFX.GetHashCode());
+                hash = ((hash * 16777619) ^ this.DynamicEmbellishment.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ClubAbbr.GetHashCode());
+                hash = ((hash * 16777619) ^ this.BestAttrIsKeyAttrVec.GetHashCode());
+                // ItemColors contributes through its own GetHashCode. Hash agreement with Equals
+                // for this property depends on that type's hash matching its == comparison.
+                hash = ((hash * 16777619) ^ this.ItemColors.GetHashCode());
+                // The int properties below hash to their own value, since int.GetHashCode returns
+                // the int itself. ItemOvr = 90, for example, XORs in exactly 90 after the
+                // multiply.
+                hash = ((hash * 16777619) ^ this.ItemRarity.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ItemLeagueID.GetHashCode());
+                hash = ((hash * 16777619) ^ this.CurrentView.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ItemType.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ItemOvr.GetHashCode());
+                hash = ((hash * 16777619) ^ this.SkillMoves.GetHashCode());
+                hash = ((hash * 16777619) ^ this.NumAltPositions.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ItemClubID.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ItemPlayerPhotoID.GetHashCode());
+                hash = ((hash * 16777619) ^ this.NationChemPoints.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ItemNationID.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ChemBoost.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ItemLevel.GetHashCode());
+                hash = ((hash * 16777619) ^ this.ClubChemPoints.GetHashCode());
+                hash = ((hash * 16777619) ^ this.LeagueChemPoints.GetHashCode());
+                hash = ((hash * 16777619) ^ this.WeakFoot.GetHashCode());
+                hash = ((hash * 16777619) ^ this.PlayStyle.GetHashCode());
+                // bool.GetHashCode yields 1 for true and 0 for false. A false flag therefore
+                // leaves the multiplied hash unchanged at its step, and only the multiply moves
+                // the value on.
+                hash = ((hash * 16777619) ^ this.IsAvgPriceEnabled.GetHashCode());
+                hash = ((hash * 16777619) ^ this.IsFirstOwner.GetHashCode());
+                hash = ((hash * 16777619) ^ this.IsDreamPlayer.GetHashCode());
+                hash = ((hash * 16777619) ^ this.IsGK.GetHashCode());
+                // The result may be any int, negative included. Callers that use it as an index
+                // have to reduce it themselves, for example by taking the absolute value or
+                // masking the sign bit before applying a modulo.
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Sdk.Ebx
+{
+    using System;
+
+    /// <summary>
+    /// Message type with no fields and a declared size of 0.
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "NetworkEcsSystem")]
+    [Guid("E1E7DD0C-60E6-8C58-0140-3B4FC46DFEA3")]
+    [Hash(1803797372)]
+    public class EcsNetworkTestCaseEntityStringPayloadMessage
+    {
+    }
+}

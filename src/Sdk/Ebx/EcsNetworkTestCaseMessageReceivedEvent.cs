@@ -1,0 +1,48 @@
+namespace Sdk.Ebx
+{
+    using System;
+
+    /// <summary>
+    /// Event holding one CString payload at offset 0.
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "NetworkEcsSystem")]
+    [Guid("7B5ED6A8-E587-43B4-BF11-4C98591F431A")]
+    [Hash(2001819819)]
+    public class EcsNetworkTestCaseMessageReceivedEvent
+    {
+        protected CString _Payload;
+        [Hash(-973568485)]
+        [EbxFieldMeta((ushort)115, 0U, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public CString Payload
+        {
+            get { return _Payload; }
+            set { _Payload = value; }
+        }
+
+        /// <summary>
+        /// Compares payloads after casting both to string, so equality is by text.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is EcsNetworkTestCaseMessageReceivedEvent))
+            {
+                return false;
+            }
+
+            EcsNetworkTestCaseMessageReceivedEvent other = (EcsNetworkTestCaseMessageReceivedEvent)obj;
+            return 
+                (string)this.Payload == (string)other.Payload;
+        }
+
+        /// <summary>
+        /// Calls GetHashCode on the CString itself, not on the cast string that Equals compares.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            hash = (hash * 16777619) ^ this.Payload.GetHashCode();
+            return hash;
+        }
+    }
+}

@@ -1,0 +1,380 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx {
+    [EbxClassMeta((ushort)(0x31), (byte)(8), (ushort)(0x10), "EcsInterop")]
+    [GuidAttribute("e595166e-615a-4666-9cd9-ecc6b5d991fd"), HashAttribute(1896903743)]
+    public class EcsNoteComponent : EcsComponent {
+        
+        /// <summary>
+        /// Left unset until assigned, so Note holds the CString default until a reader or caller
+        /// sets it.
+        /// </summary>
+        protected global::Sdk.Ebx.CString _Note;
+        
+        [HashAttribute(782760764), EbxFieldMetaAttribute((ushort) 0x73, 32u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        public global::Sdk.Ebx.CString Note {
+            get {
+                return _Note;
+            }
+            set {
+                _Note = value;
+            }
+        }
+    }
+    
+    [EbxClassMetaAttribute((ushort)(0x22), (byte)(16), (ushort)(0x50), "Debris")]
+    [GuidAttribute("70fcb917-7c06-48cb-835b-ae5bf862c847"), HashAttribute(-596810431)]
+    public class EcsOnDebrisSplitEvent {
+        
+        /// <summary>
+        /// Each vector field starts with a fresh instance, so a newly built event has no null
+        /// properties before a read fills them.
+        /// </summary>
+        protected global::Sdk.Ebx.Quat _WorldSpaceParentOrientation = new global::Sdk.Ebx.Quat();
+        
+        
+        protected global::Sdk.Ebx.Vec3 _WorldSpaceParentPosition = new global::Sdk.Ebx.Vec3();
+        
+        
+        protected global::Sdk.Ebx.Vec3 _ParentLinearVelocity = new global::Sdk.Ebx.Vec3();
+        
+        
+        protected global::Sdk.Ebx.Vec3 _ParentAngularVelocity = new global::Sdk.Ebx.Vec3();
+        
+        
+        /// <summary>
+        /// Starts empty rather than null, so GetHashCode and Equals can run on a new event before
+        /// any handles are added.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> _SpawnedEntities = new System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle>();
+        
+        
+        /// <summary>
+        /// Field indices are not in declaration order: the list is index 0 and this orientation is
+        /// index 4, while the offsets run 0, 16, 32, 48, 64 in declaration order.
+        /// </summary>
+        [HashAttribute(-282082544), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 0u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        public global::Sdk.Ebx.Quat WorldSpaceParentOrientation {
+            get {
+                return _WorldSpaceParentOrientation;
+            }
+            set {
+                _WorldSpaceParentOrientation = value;
+            }
+        }
+        
+        [HashAttribute(1398464509), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 16u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        public global::Sdk.Ebx.Vec3 WorldSpaceParentPosition {
+            get {
+                return _WorldSpaceParentPosition;
+            }
+            set {
+                _WorldSpaceParentPosition = value;
+            }
+        }
+        
+        [HashAttribute(189318323), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 32u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.Vec3 ParentLinearVelocity {
+            get {
+                return _ParentLinearVelocity;
+            }
+            set {
+                _ParentLinearVelocity = value;
+            }
+        }
+        
+        [HashAttribute(496792724), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 48u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        public global::Sdk.Ebx.Vec3 ParentAngularVelocity {
+            get {
+                return _ParentAngularVelocity;
+            }
+            set {
+                _ParentAngularVelocity = value;
+            }
+        }
+        
+        /// <summary>
+        /// The list sits at offset 64, after four 16-byte vector slots; the true flag and 16416
+        /// (0x4022) go with its element type, EcsEntityHandle.
+        /// </summary>
+        [HashAttribute(-60971885), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 64u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, (ushort)16416), FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> SpawnedEntities {
+            get {
+                return _SpawnedEntities;
+            }
+            set {
+                _SpawnedEntities = value;
+            }
+        }
+        
+        /// <inheritdoc/>
+        public override bool Equals(object obj) {
+            if ((obj == null)) {
+                return false;
+            }
+            if ((object.ReferenceEquals(this, obj) == true)) {
+                return true;
+            }
+            EcsOnDebrisSplitEvent tempObj = obj as EcsOnDebrisSplitEvent;
+            if ((tempObj == null)) {
+                return false;
+            }
+            // Compares with ==, which for the list property is reference equality on List<T>, so
+            // two events holding separate lists with identical handles are not equal.
+            return (((((this.WorldSpaceParentOrientation == tempObj.WorldSpaceParentOrientation) 
+                        && (this.WorldSpaceParentPosition == tempObj.WorldSpaceParentPosition)) 
+                        && (this.ParentLinearVelocity == tempObj.ParentLinearVelocity)) 
+                        && (this.ParentAngularVelocity == tempObj.ParentAngularVelocity)) 
+                        && (this.SpawnedEntities == tempObj.SpawnedEntities));
+        }
+        
+        /// <inheritdoc/>
+        public override int GetHashCode() {
+            // Seeds an FNV-1a style combine: the offset basis 2166136261 is cast to int, then
+            // multiplied by the prime 16777619 inside unchecked so the overflow wraps.
+            int result = unchecked((int)(2166136261) * 16777619);
+            // Each step XORs one field hash into the running value and multiplies by the FNV
+            // prime, so swapping two fields' values usually yields a different hash.
+            result = ((result ^ (this.WorldSpaceParentOrientation.GetHashCode())) * 16777619);
+            result = ((result ^ (this.WorldSpaceParentPosition.GetHashCode())) * 16777619);
+            result = ((result ^ (this.ParentLinearVelocity.GetHashCode())) * 16777619);
+            result = ((result ^ (this.ParentAngularVelocity.GetHashCode())) * 16777619);
+            // Hashes the list object itself, not its contents, matching the reference comparison
+            // in Equals; replacing the list through the setter changes the hash.
+            return (result ^ (this.SpawnedEntities.GetHashCode()));
+        }
+    }
+    
+    [EbxClassMetaAttribute((ushort)(0x22), (byte)(8), (ushort)(0x10), "Destruction")]
+    [GuidAttribute("5fe44240-c2e2-491e-b3ca-055611597785"), HashAttribute(1652374074)]
+    public class EcsOnHealthChangedEvent {
+        
+        protected global::Sdk.PointerRef _DamageDone;
+        
+        protected global::Sdk.Ebx.EcsEntityHandle _DamagedEntity = new global::Sdk.Ebx.EcsEntityHandle();
+        
+        /// <summary>
+        /// Offset 0 holds the pointer to the damage data; the entity handle follows at offset 8.
+        /// </summary>
+        [HashAttribute(734717251), EbxFieldMetaAttribute((ushort)(0x31 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsComputedDamage), false, (ushort)0), FieldIndexAttribute(0)]
+        public global::Sdk.PointerRef DamageDone {
+            get {
+                return _DamageDone;
+            }
+            set {
+                _DamageDone = value;
+            }
+        }
+        
+        [HashAttribute(-1365402382), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort) (0x0)), 8u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.EcsEntityHandle DamagedEntity {
+            get {
+                return _DamagedEntity;
+            }
+            set {
+                _DamagedEntity = value;
+            }
+        }
+        
+        /// <inheritdoc/>
+        public override bool Equals(object obj) {
+            if ((obj == null)) {
+                return false;
+            }
+            if ((object.ReferenceEquals(this, obj) == true)) {
+                return true;
+            }
+            EcsOnHealthChangedEvent tempObj = obj as EcsOnHealthChangedEvent;
+            if ((tempObj == null)) {
+                return false;
+            }
+            // DamageDone is a PointerRef, so this compares whatever equality PointerRef defines,
+            // not the contents of the EcsComputedDamage it points to.
+            return ((this.DamageDone == tempObj.DamageDone) 
+                        && (this.DamagedEntity == tempObj.DamagedEntity));
+        }
+        
+        /// <inheritdoc/>
+        public override int GetHashCode() {
+            int result = unchecked((int)(2166136261) * 16777619);
+            result = ((result ^ (this.DamageDone.GetHashCode())) * 16777619);
+            return (result ^ (this.DamagedEntity.GetHashCode()));
+        }
+    }
+    
+    [EbxClassMetaAttribute((ushort)(0x22), (byte)(8), (ushort)(0x8), "EcsIntegration")]
+    [GuidAttribute("e38dc829-0d4d-ce9f-2b0f-c5fbddcdb80d"), HashAttribute(556980291)]
+    public class EcsOnSpawnedPrefabs {
+        
+        /// <summary>
+        /// Starts empty so GetHashCode can call into the list without a null check.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> _SpawnedPrefabs = new System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle>();
+        
+        [HashAttribute(1051665977), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, (ushort)16416), FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> SpawnedPrefabs {
+            get {
+                return _SpawnedPrefabs;
+            }
+            set {
+                _SpawnedPrefabs = value;
+            }
+        }
+        
+        /// <inheritdoc/>
+        public override bool Equals(object obj) {
+            if ((obj == null)) {
+                return false;
+            }
+            if ((object.ReferenceEquals(this, obj) == true)) {
+                return true;
+            }
+            EcsOnSpawnedPrefabs tempObj = obj as EcsOnSpawnedPrefabs;
+            if ((tempObj == null)) {
+                return false;
+            }
+            // Two events are equal only when they share the same list instance, since List<T> does
+            // not override ==.
+            return (this.SpawnedPrefabs == tempObj.SpawnedPrefabs);
+        }
+        
+        /// <inheritdoc/>
+        public override int GetHashCode() {
+            int result = unchecked((int)(2166136261) * 16777619);
+            // Only one field is combined, so the seed is XORed once with no trailing multiply.
+            return (result ^ (this.SpawnedPrefabs.GetHashCode()));
+        }
+    }
+    
+    [EbxClassMetaAttribute((ushort)(0x22), (byte)(8), (ushort)(0x8), "EcsIntegration")]
+    [GuidAttribute("0bdc842d-c2f6-9e75-2cea-8bdbd5069fe9"), HashAttribute(-974560954)]
+    public class EcsOnUnspawnedPrefabs {
+        
+        /// <summary>
+        /// Starts empty for the same reason as the spawned list.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> _UnspawnedPrefabs = new System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle>();
+        
+        [HashAttribute(1285072037), EbxFieldMetaAttribute((ushort)(0x44 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsEntityHandle), true, (ushort)16416), FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEntityHandle> UnspawnedPrefabs {
+            get {
+                return _UnspawnedPrefabs;
+            }
+            set {
+                _UnspawnedPrefabs = value;
+            }
+        }
+        
+        /// <inheritdoc/>
+        public override bool Equals(object obj) {
+            if ((obj == null)) {
+                return false;
+            }
+            if ((object.ReferenceEquals(this, obj) == true)) {
+                return true;
+            }
+            EcsOnUnspawnedPrefabs tempObj = obj as EcsOnUnspawnedPrefabs;
+            if ((tempObj == null)) {
+                return false;
+            }
+            // Same reference rule as the spawned event: separate lists with the same handles
+            // compare unequal.
+            return (this.UnspawnedPrefabs == tempObj.UnspawnedPrefabs);
+        }
+        
+        /// <inheritdoc/>
+        public override int GetHashCode() {
+            int result = unchecked((int)(2166136261) * 16777619);
+            return (result ^ (this.UnspawnedPrefabs.GetHashCode()));
+        }
+    }
+    
+    /// <summary>
+    /// The two enums sit at offsets 0 and 4 with four-byte alignment, giving an eight-byte layout.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)(0x4022), (byte)(4), (ushort)(0x8), "EcsIntegration")]
+    [GuidAttribute("8de8d201-77aa-8bd8-8111-ca56a6c069e5"), HashAttribute(1260897072)]
+    public class EcsOptimizationHintSettings {
+        
+        protected global::Sdk.Ebx.EcsOptimizationStateType _MobilityState;
+        
+        protected global::Sdk.Ebx.EcsOptimizationMobilityType _Mobility;
+
+        [HashAttribute(289649279), EbxFieldMetaAttribute((ushort)(0x4085 | (ushort)(0x0)), 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        public global::Sdk.Ebx.EcsOptimizationStateType MobilityState {
+            get {
+                return _MobilityState;
+            }
+            set {
+                _MobilityState = value;
+            }
+        }
+        
+        [HashAttribute(-2132034212), EbxFieldMetaAttribute((ushort)(0x4085 | (ushort)(0x0)), 4u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.EcsOptimizationMobilityType Mobility {
+            get {
+                return _Mobility;
+            }
+            set {
+                _Mobility = value;
+            }
+        }
+        
+        /// <inheritdoc/>
+        public override bool Equals(object obj) {
+            if ((obj == null)) {
+                return false;
+            }
+            if ((object.ReferenceEquals(this, obj) == true)) {
+                return true;
+            }
+            EcsOptimizationHintSettings tempObj = obj as EcsOptimizationHintSettings;
+            if ((tempObj == null)) {
+                return false;
+            }
+            return ((this.MobilityState == tempObj.MobilityState) 
+                        && (this.Mobility == tempObj.Mobility));
+        }
+        
+        /// <inheritdoc/>
+        public override int GetHashCode() {
+            // Enum hashes come from their underlying values, so two settings with the same state
+            // and mobility hash the same.
+            int result = unchecked((int)(2166136261) * 16777619);
+            result = ((result ^ (this.MobilityState.GetHashCode())) * 16777619);
+            return (result ^ (this.Mobility.GetHashCode()));
+        }
+    }
+    
+    [EbxClassMetaAttribute((ushort)(0x31), (byte)(8), (ushort)(0x10), "EcsIntegration")]
+    [GuidAttribute("ca1f4298-6457-8e49-42a9-3c659598f7e2"), HashAttribute(1871704448)]
+    public class EcsOptimizationHintComponent : EcsComponent {
+        
+        /// <summary>
+        /// Starts with a default settings instance, so the property is never null unless the setter
+        /// assigns null.
+        /// </summary>
+        protected global::Sdk.Ebx.EcsOptimizationHintSettings _Settings = new global::Sdk.Ebx.EcsOptimizationHintSettings();
+        
+        /// <summary>
+        /// The settings struct is placed at offset 28 within the component's layout.
+        /// </summary>
+        [HashAttribute(1006203450), EbxFieldMetaAttribute((ushort)(0x4022 | (ushort)(0x0)), 28u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        public global::Sdk.Ebx.EcsOptimizationHintSettings Settings {
+            get {
+                return _Settings;
+            }
+            set {
+                _Settings = value;
+            }
+        }
+    }
+    
+    /// <summary>
+    /// Has no fields, so instances carry only their type identity.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)(0x4022), (byte)(1), (ushort)(0x0), "EcsIntegration")]
+    [GuidAttribute("152f5004-5074-c8a1-01f6-238e287faa30"), HashAttribute(530949980)]
+    public class EcsOptimizationHints {
+    }
+}

@@ -1,0 +1,76 @@
+using System;
+using Sdk;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Only two fields, CachedRealm and a one-byte FieldFlagChanged0, make up the equality and the
+	/// hash.
+	/// </summary>
+	[EbxClassMeta((ushort)0x4022, (byte)4, (ushort)8, "RimeElements")]
+	[Guid("3e0eab8e-c200-d18c-79c8-6268afc9a45b")]
+	[Hash(-229986662)]
+	public class EcsRimeLabelStaticState
+	{
+		[Hash(-288371425)]
+		[EbxFieldMeta((ushort)0x4085, 0, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort) 0)]
+		public RealmEx CachedRealm
+		{
+			get
+			{
+				return _CachedRealm;
+			}
+			set
+			{
+				_CachedRealm = value;
+			}
+		}
+
+
+		[Hash(20281195)]
+		[EbxFieldMeta((ushort)0x40c3, 4, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort) 1)]
+		public byte FieldFlagChanged0
+		{
+			get
+			{
+				return _FieldFlagChanged0;
+			}
+			set
+			{
+				_FieldFlagChanged0 = value;
+			}
+		}
+
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is EcsRimeLabelStaticState))
+				return false;
+
+			EcsRimeLabelStaticState other = (EcsRimeLabelStaticState)obj;
+
+			// Equality is value equality on both fields, with no reference check.
+			return CachedRealm == other.CachedRealm
+				&& FieldFlagChanged0 == other.FieldFlagChanged0;
+		}
+
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				// This uses the same FNV-1 style seed and prime as the other state types.
+				int hash = (int)2166136261;
+				hash = (hash * 16777619) ^ CachedRealm.GetHashCode();
+				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				return hash;
+			}
+		}
+
+
+		protected RealmEx _CachedRealm;
+		protected byte _FieldFlagChanged0;
+	}
+}

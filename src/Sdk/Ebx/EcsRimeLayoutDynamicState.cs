@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using Sdk;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Both lists start empty. Equality and the hash use the list properties together with the
+	/// counter and the two flag bytes.
+	/// </summary>
+	[EbxClassMeta((ushort)0x22, (byte)8, (ushort)16, "Rime")]
+	[Guid("0e1f3316-4a80-6ec9-b1b2-63f64af7bd79")]
+	[Hash(-380227485)]
+	public class EcsRimeLayoutDynamicState
+	{
+		[Hash(114235986)]
+		[EbxFieldMeta((ushort)0x44, 0, typeof(EcsRimeHierarchyStateStreamDatum), true, (ushort)0x4022)]
+		[FieldIndexAttribute((ushort) 1)]
+		public List<EcsRimeHierarchyStateStreamDatum> HierarchyData
+		{
+			get
+			{
+				return _HierarchyData;
+			}
+			set
+			{
+				_HierarchyData = value;
+			}
+		}
+
+
+		[Hash(1734568421)]
+		[EbxFieldMeta((ushort)0x44, 8, typeof(EcsRimeLayoutStateStreamDatum), true, (ushort)0x4022)]
+		[FieldIndexAttribute((ushort) 2)]
+		public List<EcsRimeLayoutStateStreamDatum> LayoutData
+		{
+			get
+			{
+				return _LayoutData;
+			}
+			set
+			{
+				_LayoutData = value;
+			}
+		}
+
+
+		[Hash(-791592947)]
+		[EbxFieldMeta((ushort)0x4103, 16, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort) 0)]
+		public uint HierarchyEditCounter
+		{
+			get
+			{
+				return _HierarchyEditCounter;
+			}
+			set
+			{
+				_HierarchyEditCounter = value;
+			}
+		}
+
+
+		[Hash(20281195)]
+		[EbxFieldMeta((ushort)0x40c3, 20, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort) 4)]
+		public byte FieldFlagChanged0
+		{
+			get
+			{
+				return _FieldFlagChanged0;
+			}
+			set
+			{
+				_FieldFlagChanged0 = value;
+			}
+		}
+
+
+		[Hash(1913688855)]
+		[EbxFieldMeta((ushort)0x40c3, 21, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort) 3)]
+		public byte FieldFlagTeleported0
+		{
+			get
+			{
+				return _FieldFlagTeleported0;
+			}
+			set
+			{
+				_FieldFlagTeleported0 = value;
+			}
+		}
+
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is EcsRimeLayoutDynamicState))
+				return false;
+
+			EcsRimeLayoutDynamicState other = (EcsRimeLayoutDynamicState)obj;
+
+			// The lists are compared with ==, and the hash takes each list's own GetHashCode.
+			return HierarchyData == other.HierarchyData
+				&& LayoutData == other.LayoutData
+				&& HierarchyEditCounter == other.HierarchyEditCounter
+				&& FieldFlagChanged0 == other.FieldFlagChanged0
+				&& FieldFlagTeleported0 == other.FieldFlagTeleported0;
+		}
+
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				// This uses the same FNV-1 style hash as the label states, with the fields in
+				// Equals order.
+				int hash = (int)2166136261;
+				hash = (hash * 16777619) ^ HierarchyData.GetHashCode();
+				hash = (hash * 16777619) ^ LayoutData.GetHashCode();
+				hash = (hash * 16777619) ^ HierarchyEditCounter.GetHashCode();
+				hash = (hash * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				hash = (hash * 16777619) ^ FieldFlagTeleported0.GetHashCode();
+				return hash;
+			}
+		}
+
+
+		protected List<EcsRimeHierarchyStateStreamDatum> _HierarchyData = new List<EcsRimeHierarchyStateStreamDatum>();
+		protected List<EcsRimeLayoutStateStreamDatum> _LayoutData = new List<EcsRimeLayoutStateStreamDatum>();
+		protected uint _HierarchyEditCounter;
+		/// <summary>
+		/// FieldFlagChanged0 and FieldFlagTeleported0 are single bytes with adjacent meta values.
+		/// </summary>
+		protected byte _FieldFlagChanged0;
+		protected byte _FieldFlagTeleported0;
+	}
+}

@@ -1,0 +1,96 @@
+using System;
+using Sdk;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// The field order here is vertical then horizontal, the reverse of the component. Equals and
+	/// the hash follow this order.
+	/// </summary>
+	[EbxClassMeta((ushort)0x4022, (byte)4, (ushort)28, "RimeShared")]
+	[Guid("71164e69-7574-e707-cc74-fc4c0bbb61b8")]
+	[Hash(2100940088)]
+	public class EcsRimeLayoutItemDynamicData
+	{
+		[Hash(244125412)]
+		[EbxFieldMeta((ushort)0x4022, 0, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort) 2)]
+		public RimeLayoutSizeData VerticalSize
+		{
+			get
+			{
+				return _VerticalSize;
+			}
+			set
+			{
+				_VerticalSize = value;
+			}
+		}
+
+
+		[Hash(-1365404398)]
+		[EbxFieldMeta((ushort)0x4022, 12, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort) 1)]
+		public RimeLayoutSizeData HorizontalSize
+		{
+			get
+			{
+				return _HorizontalSize;
+			}
+			set
+			{
+				_HorizontalSize = value;
+			}
+		}
+
+
+		[Hash(3909559)]
+		[EbxFieldMeta((ushort)0x40a3, 24, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort) 0)]
+		public bool Visible
+		{
+			get
+			{
+				return _Visible;
+			}
+			set
+			{
+				_Visible = value;
+			}
+		}
+
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is EcsRimeLayoutItemDynamicData))
+				return false;
+
+			EcsRimeLayoutItemDynamicData other = (EcsRimeLayoutItemDynamicData)obj;
+
+			// Size data is compared with ==, which depends on how RimeLayoutSizeData defines
+			// equality.
+			return VerticalSize == other.VerticalSize
+				&& HorizontalSize == other.HorizontalSize
+				&& Visible == other.Visible;
+		}
+
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				// This uses the same FNV-1 style seed and prime as the other state types.
+				int hash = (int)2166136261;
+				hash = (hash * 16777619) ^ VerticalSize.GetHashCode();
+				hash = (hash * 16777619) ^ HorizontalSize.GetHashCode();
+				hash = (hash * 16777619) ^ Visible.GetHashCode();
+				return hash;
+			}
+		}
+
+
+		protected RimeLayoutSizeData _VerticalSize = new RimeLayoutSizeData();
+		protected RimeLayoutSizeData _HorizontalSize = new RimeLayoutSizeData();
+		protected bool _Visible;
+	}
+}

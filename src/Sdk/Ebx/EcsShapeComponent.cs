@@ -1,0 +1,17 @@
+using System;
+using Sdk;
+using Sdk.Interop;
+using Sdk.Ebx;
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Adds no fields of its own; the type is identified by its attributes alone.
+	/// </summary>
+	[Hash(511124289)]
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)8, "EcsIntegration")]
+	[Guid("5c234af1-ad40-f95a-8ae1-33c642a2ba39")]
+	public class EcsShapeComponent : EcsComponent
+	{
+		public EcsShapeComponent() { }
+	}
+}

@@ -1,0 +1,69 @@
+using System;
+
+namespace Sdk.Ebx
+{
+  /// <summary>
+  /// Not derived from EcsComponent and uses class code 16418, the same as its NewPartState field.
+  /// </summary>
+  [EbxClassMeta(16418, 8, 16, "Destruction")]
+  [Guid("c8356e64-1080-48a3-8548-c34d46469c7d")]
+  [Hash(-1421088305)]
+  public class EcsSwitchToNewStateEvent {
+    /// <summary>
+    /// Initialized so the getter never returns null on a new instance, though the setter accepts
+    /// null.
+    /// </summary>
+    protected EcsEntityHandle _NewPartState = new EcsEntityHandle();
+    protected bool _DestroyPart;
+    /// <summary>
+    /// Offset 0 with DestroyPart at 8, so the handle takes eight bytes.
+    /// </summary>
+    [EbxFieldMeta(16418, 0, null, false, 0)]
+    [Hash(-671159317)]
+    [FieldIndex(1)]
+    public EcsEntityHandle NewPartState {
+      get {
+        return _NewPartState;
+      }
+      set {
+        _NewPartState = value;
+      }
+    }
+    [EbxFieldMeta(16547, 8, null, false, 0)]
+    [Hash(-96109113)]
+    [FieldIndex(0)]
+    public bool DestroyPart {
+      get {
+        return _DestroyPart;
+      }
+      set {
+        _DestroyPart = value;
+      }
+    }
+
+    /// <summary>
+    /// Compares NewPartState by reference, so two events with equal but distinct handles are
+    /// unequal.
+    /// </summary>
+    public override bool Equals(object obj) {
+      if (obj == null || !(obj is EcsSwitchToNewStateEvent)) {
+        return false;
+      }
+      var other = (EcsSwitchToNewStateEvent)obj;
+      return ReferenceEquals(NewPartState, other.NewPartState)
+          && DestroyPart == other.DestroyPart;
+    }
+
+    public override int GetHashCode() {
+      unchecked {
+        // FNV-1a offset basis, cast in an unchecked block so the overflowing constant fits an int.
+        int hash = (int)2166136261;
+        const int fnvPrime = 16777619;
+        // Throws if NewPartState was set to null.
+        hash = (hash * fnvPrime) ^ NewPartState.GetHashCode();
+        hash = (hash * fnvPrime) ^ DestroyPart.GetHashCode();
+        return hash;
+      }
+    }
+  }
+}

@@ -1,0 +1,56 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The input root ties a UI subtree to an input layer and can switch it on and off.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Input")]
+    [global::GuidAttribute("a95e81d7-7f5b-4289-9290-34c3f7c950a8")]
+    [global::HashAttribute(1036801609)]
+    public class EcsUIInputRootComponent : EcsComponent
+    {
+        
+        /// <summary>
+        /// An enum-typed value serialized at offset 24, before the enable flag.
+        /// </summary>
+        protected InputLayer _InputLayer;
+        
+        protected bool _IsEnabled;
+        
+        /// <summary>
+        /// InputLayer has index 0 and IsEnabled index 1, so the layer is written first.
+        /// </summary>
+        [global::HashAttribute(492464231)]
+        [global::EbxFieldMetaAttribute((System.UInt16)16517, 24, null, false, (System.UInt16)0)]
+        [global::FieldIndexAttribute(0)]
+        public InputLayer InputLayer
+        {
+            get
+            {
+                return this._InputLayer;
+            }
+            set
+            {
+                this._InputLayer = value;
+            }
+        }
+        
+        /// <summary>
+        /// The flag is at offset 28 here, not 25 as on the gate and base components, because
+        /// InputLayer takes the bytes before it.
+        /// </summary>
+        [global::HashAttribute(1006933623)]
+        [global::EbxFieldMetaAttribute((System.UInt16)16547, 28, null, false, (System.UInt16)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool IsEnabled
+        {
+            get
+            {
+                return this._IsEnabled;
+            }
+            set
+            {
+                this._IsEnabled = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value record compared field by field. Equality and hashing both cover ViewHandle and
+    /// TransitionDirection, so a new field must be added to both.
+    /// </summary>
+    [EbxClassMeta(16418, 8, 16, "EcsViewSystem")]
+    [Guid("25fa7d94-c9b5-945f-6524-e997d9898c55")]
+    [Hash(-635453926)]
+    public class EcsViewTransitionOutStart
+    {
+        protected EcsEntityHandle _ViewHandle = new EcsEntityHandle();
+        protected EcsViewTransitionDirection _TransitionDirection;
+
+        [Hash(-1310771843)]
+        [FieldIndex(0)]
+        [EbxFieldMeta(16418, (uint)0, null, false, 0)]
+        public EcsEntityHandle ViewHandle
+        {
+            get { return _ViewHandle; }
+            set { _ViewHandle = value; }
+        }
+
+        [Hash(1455349245)]
+        [FieldIndex(1)]
+        [EbxFieldMeta(16517, (uint)8, null, false, 0)]
+        public EcsViewTransitionDirection TransitionDirection
+        {
+            get { return _TransitionDirection; }
+            set { _TransitionDirection = value; }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is EcsViewTransitionOutStart))
+            {
+                return false;
+            }
+            EcsViewTransitionOutStart val = (EcsViewTransitionOutStart)obj;
+            // Uses == on EcsEntityHandle, which compares by reference unless that type overloads
+            // the operator.
+            return ViewHandle == val.ViewHandle && TransitionDirection == val.TransitionDirection;
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-style mix: start from the offset basis times the prime, XOR each field hash,
+            // then multiply again before the next field.
+            return (unchecked((int)2166136261u * 16777619) ^ ViewHandle.GetHashCode()) * 16777619 ^ TransitionDirection.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,210 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Value record whose equality covers every field. Two instances with the same field values
+	/// compare equal even if they are different objects.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "SportsZALLENIXCraniumShared")]
+	[global::GuidAttribute("659c59d1-dbf7-48d9-a69b-141cdb51948e")]
+	[global::HashAttribute(-9861360)]
+	public class EditAssetMetadata {
+		/// <summary>
+		/// Fields are declared in layout order. The CStrings sit at offsets 0, 8, 16 and 32, the
+		/// pointer at 24, the int and enums at 40 to 52, and the bools pack into bytes 56 to 58.
+		/// </summary>
+		protected CString _UniqueId;
+		protected CString _PresetSlotTag;
+		protected CString _PresetTitle;
+		protected global::Sdk.PointerRef _WidgetPrefab;
+		protected CString _CameraPreset;
+		protected int _PresetEventIndex;
+		protected global::Sdk.Ebx.CraniumUIPresetType _CraniumUIPreset;
+		protected global::Sdk.Ebx.CraniumEditOptionsType _Category;
+		protected global::Sdk.Ebx.PresetEventType _Event;
+		protected bool _ShowColorPreview;
+		protected bool _IsVisible;
+		protected bool _HasFilters;
+		[global::HashAttribute(-1400639963)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public CString UniqueId {
+			get {
+				return _UniqueId;
+			}
+			set {
+				_UniqueId = value;
+			}
+		}
+		[global::HashAttribute(-2019216588)]
+		[global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CString PresetSlotTag {
+			get {
+				return _PresetSlotTag;
+			}
+			set {
+				_PresetSlotTag = value;
+			}
+		}
+		/// <summary>
+		/// Field index 9 differs from the byte offset. Display order and binary position are kept
+		/// separately.
+		/// </summary>
+		[global::HashAttribute(-573844236)]
+		[global::EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public CString PresetTitle {
+			get {
+				return _PresetTitle;
+			}
+			set {
+				_PresetTitle = value;
+			}
+		}
+		/// <summary>
+		/// A reference to a prefab asset, compared by its own equality and not by the asset it
+		/// points to.
+		/// </summary>
+		[global::HashAttribute(-96015542)]
+		[global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EcsPrefabAssetBase), false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public global::Sdk.PointerRef WidgetPrefab {
+			get {
+				return _WidgetPrefab;
+			}
+			set {
+				_WidgetPrefab = value;
+			}
+		}
+		[global::HashAttribute(262804234)]
+		[global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public CString CameraPreset {
+			get {
+				return _CameraPreset;
+			}
+			set {
+				_CameraPreset = value;
+			}
+		}
+		/// <summary>
+		/// Signed int, so negative values pass through without any range check here.
+		/// </summary>
+		[global::HashAttribute(-1113815520)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public int PresetEventIndex {
+			get {
+				return _PresetEventIndex;
+			}
+			set {
+				_PresetEventIndex = value;
+			}
+		}
+		[global::HashAttribute(600794520)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public global::Sdk.Ebx.CraniumUIPresetType CraniumUIPreset {
+			get {
+				return _CraniumUIPreset;
+			}
+			set {
+				_CraniumUIPreset = value;
+			}
+		}
+		[global::HashAttribute(-501003359)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public global::Sdk.Ebx.CraniumEditOptionsType Category {
+			get {
+				return _Category;
+			}
+			set {
+				_Category = value;
+			}
+		}
+		[global::HashAttribute(-1553749840)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public global::Sdk.Ebx.PresetEventType Event {
+			get {
+				return _Event;
+			}
+			set {
+				_Event = value;
+			}
+		}
+		/// <summary>
+		/// The three bools are one byte each at offsets 56, 57 and 58, inside the class size of 40.
+		/// </summary>
+		[global::HashAttribute(-425642748)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public bool ShowColorPreview {
+			get {
+				return _ShowColorPreview;
+			}
+			set {
+				_ShowColorPreview = value;
+			}
+		}
+		[global::HashAttribute(-1532746847)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 57u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool IsVisible {
+			get {
+				return _IsVisible;
+			}
+			set {
+				_IsVisible = value;
+			}
+		}
+		[global::HashAttribute(861488762)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 58u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public bool HasFilters {
+			get {
+				return _HasFilters;
+			}
+			set {
+				_HasFilters = value;
+			}
+		}
+		
+		/// <summary>
+		/// Any other type, or null, is unequal. A derived type still passes the is-check.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (((obj == null) 
+						|| !(obj is global::Sdk.Ebx.EditAssetMetadata))) {
+				return false;
+			}
+			global::Sdk.Ebx.EditAssetMetadata right = ((global::Sdk.Ebx.EditAssetMetadata)(obj));
+			// CStrings are compared as strings, so two separate instances holding the same text
+			// count as equal.
+			return ((string)(this.UniqueId) == (string)(right.UniqueId)) 
+						&& ((string)(this.PresetSlotTag) == (string)(right.PresetSlotTag)) 
+						&& ((string)(this.PresetTitle) == (string)(right.PresetTitle)) 
+						&& (this.WidgetPrefab == right.WidgetPrefab) 
+						&& ((string)(this.CameraPreset) == (string)(right.CameraPreset)) 
+						&& (this.PresetEventIndex == right.PresetEventIndex) 
+						&& (this.CraniumUIPreset == right.CraniumUIPreset) 
+						&& (this.Category == right.Category) 
+						&& (this.Event == right.Event) 
+						&& (this.ShowColorPreview == right.ShowColorPreview) 
+						&& (this.IsVisible == right.IsVisible) 
+						&& (this.HasFilters == right.HasFilters);
+		}
+		
+		/// <summary>
+		/// FNV-1a style mixing with offset basis -2128831035 and prime 16777619, wrapped with
+		/// unchecked so overflow wraps instead of throwing. GetHashCode is called on each CString
+		/// and on WidgetPrefab directly. Any field added to Equals must also be added here, or
+		/// equal objects could hash differently.
+		/// </summary>
+		public override int GetHashCode() {
+			return (((((((((((unchecked(-2128831035 * 16777619) ^ this.UniqueId.GetHashCode()) * 16777619 ^ this.PresetSlotTag.GetHashCode()) * 16777619 ^ this.PresetTitle.GetHashCode()) * 16777619 ^ this.WidgetPrefab.GetHashCode()) * 16777619 ^ this.CameraPreset.GetHashCode()) * 16777619 ^ this.PresetEventIndex.GetHashCode()) * 16777619 ^ this.CraniumUIPreset.GetHashCode()) * 16777619 ^ this.Category.GetHashCode()) * 16777619 ^ this.Event.GetHashCode()) * 16777619 ^ this.ShowColorPreview.GetHashCode()) * 16777619 ^ this.IsVisible.GetHashCode()) * 16777619 ^ this.HasFilters.GetHashCode();
+		}
+	}
+}
+
+#pragma warning restore 108, 109

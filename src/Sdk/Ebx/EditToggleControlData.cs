@@ -1,0 +1,39 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Control record keyed only by UniqueId. Equality and hash use that one field.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+	[global::GuidAttribute("08622fa1-5927-14b3-63b1-6fc6315d7d4e")]
+	[global::HashAttribute(877520741)]
+	public class EditToggleControlData {
+		protected CString _UniqueId;
+		[global::HashAttribute(-1400639963)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public CString UniqueId {
+			get {
+				return _UniqueId;
+			}
+			set {
+				_UniqueId = value;
+			}
+		}
+		
+		public override bool Equals(object obj) {
+			if (((obj == null) 
+						|| !(obj is global::Sdk.Ebx.EditToggleControlData))) {
+				return false;
+			}
+			global::Sdk.Ebx.EditToggleControlData right = ((global::Sdk.Ebx.EditToggleControlData)(obj));
+			// String comparison, so equal text means equal records.
+			return ((string)(this.UniqueId) == (string)(right.UniqueId));
+		}
+		
+		public override int GetHashCode() {
+			// Same seed and prime as the other records. It calls UniqueId.GetHashCode directly.
+			return (unchecked(-2128831035 * 16777619) ^ this.UniqueId.GetHashCode());
+		}
+	}
+}
+
+#pragma warning restore 108, 109

@@ -1,0 +1,130 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Timeline playback state of 16 bytes: three floats at offsets 0 to 8, then four one-byte
+	/// bools at 12 to 15.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "Timeline")]
+	[global::GuidAttribute("ea7c4342-519e-b785-29ab-6184f85f64d9")]
+	[global::HashAttribute(275218542)]
+	public class EditorPlaybackState {
+		/// <summary>
+		/// No check here enforces that RegionStart is at most RegionEnd.
+		/// </summary>
+		protected float _RegionStart;
+		protected float _RegionEnd;
+		protected float _RegionPlaybackRate;
+		protected bool _IsValid;
+		protected bool _ShowCameraDebugFocusPlanes;
+		protected bool _RegionLooping;
+		protected bool _FireEventsWhileScrubbing;
+		[global::HashAttribute(925112540)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float RegionStart {
+			get {
+				return _RegionStart;
+			}
+			set {
+				_RegionStart = value;
+			}
+		}
+		[global::HashAttribute(1835669218)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float RegionEnd {
+			get {
+				return _RegionEnd;
+			}
+			set {
+				_RegionEnd = value;
+			}
+		}
+		/// <summary>
+		/// Any float is accepted, including zero and negative rates.
+		/// </summary>
+		[global::HashAttribute(-301313718)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float RegionPlaybackRate {
+			get {
+				return _RegionPlaybackRate;
+			}
+			set {
+				_RegionPlaybackRate = value;
+			}
+		}
+		/// <summary>
+		/// Field index 6 places IsValid last in display order, although it comes first among the
+		/// bools in memory.
+		/// </summary>
+		[global::HashAttribute(215033210)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 12u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public bool IsValid {
+			get {
+				return _IsValid;
+			}
+			set {
+				_IsValid = value;
+			}
+		}
+		[global::HashAttribute(-1014015235)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 13u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public bool ShowCameraDebugFocusPlanes {
+			get {
+				return _ShowCameraDebugFocusPlanes;
+			}
+			set {
+				_ShowCameraDebugFocusPlanes = value;
+			}
+		}
+		[global::HashAttribute(523734096)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 14u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool RegionLooping {
+			get {
+				return _RegionLooping;
+			}
+			set {
+				_RegionLooping = value;
+			}
+		}
+		[global::HashAttribute(1112060279)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 15u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public bool FireEventsWhileScrubbing {
+			get {
+				return _FireEventsWhileScrubbing;
+			}
+			set {
+				_FireEventsWhileScrubbing = value;
+			}
+		}
+		
+		public override bool Equals(object obj) {
+			if (((obj == null) 
+						|| !(obj is global::Sdk.Ebx.EditorPlaybackState))) {
+				return false;
+			}
+			global::Sdk.Ebx.EditorPlaybackState right = ((global::Sdk.Ebx.EditorPlaybackState)(obj));
+			// Floats are compared with ==, so a NaN field makes a record unequal even to itself.
+			// On the other hand, 0.0 and -0.0 compare equal.
+			return (this.RegionStart == right.RegionStart) 
+						&& (this.RegionEnd == right.RegionEnd) 
+						&& (this.RegionPlaybackRate == right.RegionPlaybackRate) 
+						&& (this.IsValid == right.IsValid) 
+						&& (this.ShowCameraDebugFocusPlanes == right.ShowCameraDebugFocusPlanes) 
+						&& (this.RegionLooping == right.RegionLooping) 
+						&& (this.FireEventsWhileScrubbing == right.FireEventsWhileScrubbing);
+		}
+		
+		public override int GetHashCode() {
+			// float.GetHashCode gives different hashes for 0.0 and -0.0. Two records that are
+			// equal under Equals can therefore hash differently.
+			return ((((((unchecked(-2128831035 * 16777619) ^ this.RegionStart.GetHashCode()) * 16777619 ^ this.RegionEnd.GetHashCode()) * 16777619 ^ this.RegionPlaybackRate.GetHashCode()) * 16777619 ^ this.IsValid.GetHashCode()) * 16777619 ^ this.ShowCameraDebugFocusPlanes.GetHashCode()) * 16777619 ^ this.RegionLooping.GetHashCode()) * 16777619 ^ this.FireEventsWhileScrubbing.GetHashCode();
+		}
+	}
+}
+
+#pragma warning restore 108, 109

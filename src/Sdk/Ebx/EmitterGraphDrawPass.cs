@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Enum type.
+    /// Type GUID: c9450242-9851-5e84-7031-ddbae5f0f655
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
+    [global::GuidAttribute("c9450242-9851-5e84-7031-ddbae5f0f655")]
+    [global::TypeInfoGuidAttribute("5e849851-3170-badd-e5f0-f6553eb48bcd")]
+    [global::HashAttribute(1341332859)]
+    public enum EmitterGraphDrawPass : int
+    {
+        /// <summary>
+        /// Stored as int, so the value 1 always means HalfResolution. Renumbering would silently
+        /// move existing data to another pass.
+        /// </summary>
+        EmitterGraphDrawPass_Main = 0,
+        EmitterGraphDrawPass_HalfResolution = 1,
+        EmitterGraphDrawPass_Foreground = 2,
+    };
+}

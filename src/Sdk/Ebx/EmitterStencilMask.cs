@@ -1,0 +1,24 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Enum type.
+    /// Type GUID: b634d389-a09b-8672-d1c3-ac1ef31297d1
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
+    [global::GuidAttribute("b634d389-a09b-8672-d1c3-ac1ef31297d1")]
+    [global::TypeInfoGuidAttribute("8672a09b-c3d1-1eac-f312-97d1cba0f429")]
+    [global::HashAttribute(586220883)]
+    public enum EmitterStencilMask : int
+    {
+        /// <summary>
+        /// None is 0. Static and Dynamic take 1 and 2, so the two can be ORed to 3, a value with no
+        /// name.
+        /// </summary>
+        EmitterStencilMask_None = 0,
+        EmitterStencilMask_Static = 1,
+        EmitterStencilMask_Dynamic = 2,
+    };
+}

@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Enum type.
+    /// Type GUID: 3b389524-73ac-00bb-0d07-1f6234a93c45
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
+    [global::GuidAttribute("3b389524-73ac-00bb-0d07-1f6234a93c45")]
+    [global::HashAttribute(473120946)]
+    public enum EnlightenColorMode : int
+    {
+        /// <summary>
+        /// Multiply is 0, so a zeroed field multiplies rather than overrides the colour.
+        /// </summary>
+        EnlightenColorMode_Multiply = 0,
+        EnlightenColorMode_Override = 1,
+    };
+}

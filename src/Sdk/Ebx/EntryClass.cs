@@ -1,0 +1,21 @@
+using System;
+using System.Runtime.CompilerServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Enum type.
+    /// Type GUID: 87dacecc-ac63-be8f-034a-892db16a43b2
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [global::GuidAttribute("87dacecc-ac63-be8f-034a-892db16a43b2")]
+    [global::HashAttribute(-1927688280)]
+    public enum EntryClass : int
+    {
+        /// <summary>
+        /// The lowercase ec prefix on these names must stay as written. Primary is 0.
+        /// </summary>
+        ecPrimary = 0,
+        ecSecondary = 1,
+    };
+}

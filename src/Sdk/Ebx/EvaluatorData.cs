@@ -1,0 +1,92 @@
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Emitter evaluator that points at an EffectParameter and carries a schematics switch.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Emitter")]
+    [global::GuidAttribute("4f704e9a-6334-d2e1-c0b6-958e5ca108ce")]
+    [global::TypeInfoGuidAttribute("d2e16334-b6c0-8e95-5ca1-08ce028f6a06")]
+    [global::HashAttribute(-1757354831)]
+	public class EvaluatorData : DataContainer
+	{
+		/// <summary>
+		/// Editor-only id that is transient, so it is never written as a real field; index -2 keeps
+		/// it out of the stored field order.
+		/// </summary>
+		[global::IsTransientAttribute()]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(-2)]
+		public CString __Id
+		{
+			 get
+			 {
+				 return GetId();
+			 }
+			 set
+			 {
+				 __id = value;
+			 }
+		}
+
+        [global::HashAttribute(769401695)]
+        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EffectParameter), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.PointerRef Parameter
+        {
+            get
+            {
+                return _Parameter;
+            }
+            set
+            {
+                _Parameter = value;
+            }
+        }
+
+        [global::HashAttribute(93684183)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool SchematicsEnable
+        {
+            get
+            {
+                return _SchematicsEnable;
+            }
+            set
+            {
+                _SchematicsEnable = value;
+            }
+        }
+
+		/// <summary>
+		/// Returns the set id; with none set, returns the type name, prefixed by the module
+		/// namespace when that display option is on.
+		/// </summary>
+		protected virtual CString GetId()
+		{
+			if (__id == "")
+			{
+				if (GlobalAttributes.DisplayModuleInClassId)
+				{
+					EbxClassMetaAttribute[] attributes = (EbxClassMetaAttribute[])this.GetType().GetCustomAttributes(typeof(EbxClassMetaAttribute), true);
+					// Falls back to the plain type name when the attribute is missing or its
+					// namespace is empty.
+					if (attributes.Length != 0 && attributes[0].Namespace != "")
+						return attributes[0].Namespace + "." + this.GetType().Name;
+				}
+
+				return this.GetType().Name;
+			}
+
+			return __id;
+		}
+
+        protected CString __id;
+        protected global::Sdk.PointerRef _Parameter;
+        protected bool _SchematicsEnable;
+	}
+}

@@ -1,0 +1,104 @@
+namespace Sdk.Ebx
+{
+    using global::System;
+
+    /// <summary>
+    /// Four-byte-aligned value record (alignment 4, unlike the 8 used elsewhere). It holds both a
+    /// frame count and a seconds value, and DelayType selects between them.
+    /// </summary>
+    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)16416, (global::System.Byte)4, (global::Sdk.EbxClassFlags)12, "Reflection")]
+    [global::System.Runtime.InteropServices.GuidAttribute("35721c9f-1f8c-8116-c907-1398cfb55370")]
+    [global::Sdk.TypeInfoGuid("81161f8c-07c9-9813-cfb5-5370586a1c85")]
+    [global::Sdk.Hash(1414575680)]
+    public class EventDelay
+    {
+        /// <summary>
+        /// Unsigned, so a frame delay can never be negative.
+        /// </summary>
+        [global::Sdk.Hash(880623980)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16643, (global::System.UInt32)0, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(2)]
+        public global::System.UInt32 Frames
+        {
+            get
+            {
+                return this._Frames;
+            }
+            set
+            {
+                this._Frames = value;
+            }
+        }
+        protected global::System.UInt32 _Frames;
+
+        [global::Sdk.Hash(1586967998)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16517, (global::System.UInt32)4, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(0)]
+        public global::Sdk.Ebx.EventDelayType DelayType
+        {
+            get
+            {
+                return this._DelayType;
+            }
+            set
+            {
+                this._DelayType = value;
+            }
+        }
+        protected global::Sdk.Ebx.EventDelayType _DelayType;
+
+        [global::Sdk.Hash(333352594)]
+        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16691, (global::System.UInt32)8, null, false, (global::Sdk.EbxFieldFlags)0)]
+        [global::Sdk.FieldIndex(1)]
+        public global::System.Single Seconds
+        {
+            get
+            {
+                return this._Seconds;
+            }
+            set
+            {
+                this._Seconds = value;
+            }
+        }
+        protected global::System.Single _Seconds;
+
+        /// <summary>
+        /// Compares all three fields, including the one DelayType does not select. Delays that
+        /// differ only in the unused unit are unequal.
+        /// </summary>
+        public override Boolean Equals(System.Object obj)
+        {
+            if (((obj == null) || (obj is global::Sdk.Ebx.EventDelay) == false))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.EventDelay o = (global::Sdk.Ebx.EventDelay)obj;
+            if (this.Frames != o.Frames) return false;
+            if (this.DelayType != o.DelayType) return false;
+            // An exact float comparison: NaN never equals itself here, and 0.0 equals -0.0.
+            if (this.Seconds != o.Seconds) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// FNV-style fold in the same order as Equals.
+        /// </summary>
+        public override Int32 GetHashCode()
+        {
+            unchecked
+            {
+                Int32 hash = (Int32)2166136261;
+                Int32 temp;
+                temp = this.Frames.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.DelayType.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                temp = this.Seconds.GetHashCode();
+                hash = (hash * 16777619) ^ temp;
+                return hash;
+            }
+        }
+
+    }
+}

@@ -1,0 +1,40 @@
+namespace Sdk.Ebx {
+
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Reflection")]
+	[global::GuidAttribute("87a28630-2271-622c-29e3-ea029a784655")]
+	[global::HashAttribute(-718355921)]
+	public class EventDispatcher
+	{
+		/// <summary>
+		/// Index -1 and the transient flag keep this out of the ordered fields. Only
+		/// SetInstanceGuid changes the value behind it.
+		/// </summary>
+		[global::IsTransientAttribute]
+		[global::IsReadOnlyAttribute]
+		[global::DisplayNameAttribute("Guid")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EditorAttribute("Struct")]
+		[global::EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(-1)]
+		public AssetClassGuid __InstanceGuid
+		{
+			get
+			{
+				return this.__Guid;
+			}
+		}
+
+		public AssetClassGuid GetInstanceGuid()
+		{
+			return this.__Guid;
+		}
+
+		public void SetInstanceGuid(AssetClassGuid newGuid)
+		{
+			this.__Guid = newGuid;
+		}
+
+		protected AssetClassGuid __Guid;
+	}
+
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx
+{
+	[EbxClassMeta((ushort)32, (byte)8, (ushort)16, "SportsZALLENIXCraniumShared")]
+	[Guid("70b1d977-c6a5-45e9-992a-3cbdc33eaccb")]
+	[TypeInfoGuid("45e9c6a5-2a99-bd3c-c33e-accb25c6d2a9")]
+	[Hash(-1885654983)]
+	public class EyebrowArchData
+	{
+		[Hash(-648855821)]
+		[EbxFieldMeta((ushort)32, 0u, null, false, (ushort)0)]
+		[FieldIndex(0)]
+		public EyebrowOptionData Data
+		{
+			get
+			{
+				return _Data;
+			}
+			set
+			{
+				_Data = value;
+			}
+		}
+
+		[Hash(834961084)]
+		[EbxFieldMeta((ushort)16517, 16u, null, false, (ushort)0)]
+		[FieldIndex(1)]
+		public EyebrowArchType ArchType
+		{
+			get
+			{
+				return _ArchType;
+			}
+			set
+			{
+				_ArchType = value;
+			}
+		}
+
+		/// <summary>
+		/// Each instance starts with its own empty option record, so Data is non-null until a
+		/// setter assigns null.
+		/// </summary>
+		protected EyebrowOptionData _Data = new EyebrowOptionData();
+
+		protected EyebrowArchType _ArchType;
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is EyebrowArchData))
+			{
+				return false;
+			}
+			EyebrowArchData eyebrowArchData = (EyebrowArchData)obj;
+			if (Data == eyebrowArchData.Data)
+			{
+				return ArchType == eyebrowArchData.ArchType;
+			}
+			return false;
+		}
+
+		public override int GetHashCode()
+		{
+			// Mixes Data, then ArchType. Changing either while the object sits in a hashed
+			// collection makes it unfindable there.
+			return (unchecked((int)2166136261u * 16777619) ^ Data.GetHashCode()) * 16777619 ^ ArchType.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,38 @@
+namespace Sdk.Ebx {
+
+/// <summary>
+/// Wraps one uint id. Equality and hash depend only on InternalId.
+/// </summary>
+[global::HashAttribute(567096006), global::GuidAttribute("b68a3433-feba-13bd-61f1-e722ba4d04b2"), global::EbxClassMetaAttribute(0x4022, 4, 4, "FBMorph")]
+public class FBMorphPresetId
+{
+	protected uint _InternalId;
+	
+	#region Properties
+	[global::FieldIndexAttribute(0), global::HashAttribute(-380177066), global::EbxFieldMetaAttribute(0x4103, 0, null, false, 0x0)]
+	public uint InternalId { get { return _InternalId; } set { _InternalId = value; } }
+	#endregion
+	
+	#region Methods
+	
+	public override bool Equals(object obj)
+	{
+		if (obj == null || !(obj is FBMorphPresetId)) {
+			return false;
+		}
+
+		FBMorphPresetId other = (FBMorphPresetId)obj;
+		return InternalId == other.InternalId;
+	}
+	
+	public override int GetHashCode()
+	{
+		unchecked {
+			int hash = (int)2166136261;
+			hash = (hash * 16777619) ^ InternalId.GetHashCode();
+			return hash;
+		}
+	}
+	#endregion
+}
+}

@@ -1,0 +1,59 @@
+namespace Sdk.Ebx {
+
+/// <summary>
+/// Names a blend input and the node field and value it sets.
+/// </summary>
+[global::HashAttribute(218006539), global::GuidAttribute("49c72609-8c5a-5024-fc65-f426ec040d94"), global::EbxClassMetaAttribute(0x22, 8, 32, "FBMorphAppearance")]
+public class FBMorphRecipeBlendInputParameter
+{
+	protected global::CString _BlendInputName;	
+	protected global::System.Guid _NodeId;	
+	protected uint _FieldId;	
+	protected float _Value;
+	
+	#region Properties
+	/// <summary>
+	/// Field index 0 sits at offset 0, but Value (index 1) is stored last at offset 28.
+	/// </summary>
+	[global::FieldIndexAttribute(0), global::HashAttribute(-941570435), global::EbxFieldMetaAttribute(0x73, 0, null, false, 0x0)]
+	public global::CString BlendInputName { get { return _BlendInputName; } set { _BlendInputName = value; } }
+	
+	[global::FieldIndexAttribute(2), global::HashAttribute(-1526156454), global::EbxFieldMetaAttribute(0x4153, 8, null, false, 0x0)]
+	public global::System.Guid NodeId { get { return _NodeId; } set { _NodeId = value; } }
+	
+	[global::FieldIndexAttribute(3), global::HashAttribute(-1353838022), global::EbxFieldMetaAttribute(0x4103, 24, null, false, 0x0)]
+	public uint FieldId { get { return _FieldId; } set { _FieldId = value; } }
+	
+	[global::FieldIndexAttribute(1), global::HashAttribute(883009459), global::EbxFieldMetaAttribute(0x4133, 28, null, false, 0x0)]
+	public float Value { get { return _Value; } set { _Value = value; } }
+	#endregion
+	
+	#region Methods
+	
+	public override bool Equals(object obj)
+	{
+		if (obj == null || !(obj is FBMorphRecipeBlendInputParameter)) {
+			return false;
+		}
+
+		FBMorphRecipeBlendInputParameter other = (FBMorphRecipeBlendInputParameter)obj;
+		// Names compare as strings. Value compares as float, so NaN never matches.
+		return (string)BlendInputName == (string)other.BlendInputName && NodeId == other.NodeId && FieldId == other.FieldId && Value == other.Value;
+	}
+	
+	public override int GetHashCode()
+	{
+		unchecked {
+			int hash = (int)2166136261;
+			// This hashes the CString object directly, while Equals compares string casts. The
+			// hash must match for equal names.
+			hash = (hash * 16777619) ^ BlendInputName.GetHashCode();
+			hash = (hash * 16777619) ^ NodeId.GetHashCode();
+			hash = (hash * 16777619) ^ FieldId.GetHashCode();
+			hash = (hash * 16777619) ^ Value.GetHashCode();
+			return hash;
+		}
+	}
+	#endregion
+}
+}

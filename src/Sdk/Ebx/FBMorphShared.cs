@@ -1,0 +1,964 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Base of the preset parameters. Its fields take field indices 0 to 4, and subclasses continue
+  /// at index 5 with a Value field.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "FBMorphShared")]
+  [global::GuidAttribute("66882523-e1bb-ff69-20a1-b31f723ab966")]
+  [global::TypeInfoGuidAttribute("ff69e1bb-a120-1fb3-723a-b96668e1a047")]
+  [global::HashAttribute(581817500)]
+  public class FBMorphPresetParameter : DataContainer {
+    /// <summary>
+    /// Display id for the editor, marked transient. The setter stores the raw text and the getter
+    /// derives a fallback, so reading it back does not always return what was set.
+    /// </summary>
+    [global::IsTransientAttribute]
+    [global::DisplayNameAttribute("Id")]
+    [global::CategoryAttribute("Annotations")]
+    [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(-2)]
+    public CString __Id {
+      get {
+        return GetId();
+      }
+      set {
+        __id = value;
+      }
+    }
+
+    [global::HashAttribute(-94586065)]
+    [global::EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(0)]
+    public CString ParameterName {
+      get {
+        return _ParameterName;
+      }
+      set {
+        _ParameterName = value;
+      }
+    }
+
+    /// <summary>
+    /// A Guid is 16 bytes, which is why the next layout value jumps from 32 to 48.
+    /// </summary>
+    [global::HashAttribute(-1526156454)]
+    [global::EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(2)]
+    public System.Guid NodeId {
+      get {
+        return _NodeId;
+      }
+      set {
+        _NodeId = value;
+      }
+    }
+
+    [global::HashAttribute(-520151233)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(3)]
+    public uint NodeIndex {
+      get {
+        return _NodeIndex;
+      }
+      set {
+        _NodeIndex = value;
+      }
+    }
+
+    /// <summary>
+    /// FieldIndex gives this field index 1 although it is declared after NodeIndex. Field order
+    /// comes from these indices, not from the order in the source, so reordering declarations
+    /// changes nothing.
+    /// </summary>
+    [global::HashAttribute(-1692934917)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(1)]
+    public uint FieldHash {
+      get {
+        return _FieldHash;
+      }
+      set {
+        _FieldHash = value;
+      }
+    }
+
+    [global::HashAttribute(-2020056497)]
+    [global::EbxFieldMetaAttribute((ushort)16547, 56u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(4)]
+    public bool IsGlobal {
+      get {
+        return _IsGlobal;
+      }
+      set {
+        _IsGlobal = value;
+      }
+    }
+    protected CString __id;
+    protected CString _ParameterName;
+    protected System.Guid _NodeId;
+    protected uint _NodeIndex;
+    protected uint _FieldHash;
+    protected bool _IsGlobal;
+
+    /// <summary>
+    /// Falls back to a name derived from the runtime type whenever no id was set. For the empty
+    /// subclass FBMorphBaseReferenceMeshParameter this gives "FBMorphBaseReferenceMeshParameter",
+    /// not the base class name.
+    /// </summary>
+    protected virtual CString GetId() {
+      if ((string)__id == "") {
+        // The module prefix is added only while this global switch is on and the class attribute
+        // has a non-empty Namespace. If Namespace were "FBMorphShared", the id would read
+        // "FBMorphShared.FBMorphPresetParameter".
+        if (global::GlobalAttributes.DisplayModuleInClassId) {
+          global::EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(global::EbxClassMetaAttribute)) as global::EbxClassMetaAttribute;
+          if ((object)d != null && (string)d.Namespace != "") {
+            return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
+          }
+        }
+        return (CString)((System.Type)this.GetType()).Name;
+      }
+      // A non-empty stored id is returned as is, with no prefix and no sanitizing.
+      return (CString)(string)__id;
+    }
+  }
+
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [global::GuidAttribute("8535ff5d-9591-9dff-5f5a-1631a34873dd")]
+  [global::TypeInfoGuidAttribute("9dff9591-5a5f-3116-a348-73dd5137049a")]
+  [global::HashAttribute(1839779256)]
+  public class FBMorphBasePresetParameter : FBMorphPresetParameter {
+    /// <summary>
+    /// This field hash equals the one on FBMorphFloatParameter.Value even though the types differ.
+    /// The hash follows the field name, not its type or class.
+    /// </summary>
+    [global::HashAttribute(883009459)]
+    [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(DataContainer), false, (ushort)0)]
+    [global::FieldIndexAttribute(5)]
+    public Sdk.PointerRef Value {
+      get {
+        return _Value;
+      }
+      set {
+        _Value = value;
+      }
+    }
+    protected Sdk.PointerRef _Value;
+  }
+
+  /// <summary>
+  /// Adds no fields. Only its type identity and hash set it apart from its base, and its derived id
+  /// uses this class name.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [global::GuidAttribute("db6b169d-9741-2d93-a585-cf41ae9e4621")]
+  [global::TypeInfoGuidAttribute("2d939741-85a5-41cf-ae9e-4621673f6659")]
+  [global::HashAttribute(-622639139)]
+  public class FBMorphBaseReferenceMeshParameter : FBMorphBasePresetParameter {}
+
+  /// <summary>
+  /// An asset that holds one resource reference, stored after the base Asset fields at field index
+  /// 1.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "FBMorphShared")]
+  [global::GuidAttribute("91041a7a-2667-c9f0-d504-768f2aeb5d05")]
+  [global::TypeInfoGuidAttribute("c9f02667-04d5-8f76-2aeb-5d053aec0a74")]
+  [global::HashAttribute(1245695392)]
+  public class FBMorphResourceAsset : Asset {
+    [global::HashAttribute(-2142730843)]
+    [global::EbxFieldMetaAttribute((ushort)371, 32u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(1)]
+    public ResourceRef Resource {
+      get {
+        return _Resource;
+      }
+      set {
+        _Resource = value;
+      }
+    }
+    protected ResourceRef _Resource;
+  }
+
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FBMorphShared")]
+  [global::GuidAttribute("373a3806-ccad-281c-904f-6defa57f7ac9")]
+  [global::TypeInfoGuidAttribute("281cccad-4f90-ef6d-a57f-7ac995cb7e9a")]
+  [global::HashAttribute(912783323)]
+  public class FBMorphBlendsAsset : FBMorphResourceAsset {
+    /// <summary>
+    /// Field index 2 follows this class's own base, which ends at index 1 with Resource.
+    /// </summary>
+    [global::HashAttribute(-8428094)]
+    [global::EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(2)]
+    public FBMorphDataUsage DataUsage {
+      get {
+        return _DataUsage;
+      }
+      set {
+        _DataUsage = value;
+      }
+    }
+    protected FBMorphDataUsage _DataUsage;
+  }
+
+  /// <summary>
+  /// A data container whose only stored field points at a blends asset.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "FBMorphShared")]
+  [global::GuidAttribute("0339567e-42e6-ffa6-45ba-2f32fc4b1571")]
+  [global::TypeInfoGuidAttribute("ffa642e6-ba45-322f-fc4b-15714a21ca50")]
+  [global::HashAttribute(-1155408773)]
+  public class FBMorphBlendsDataProvider : DataContainer {
+    [global::IsTransientAttribute]
+    [global::DisplayNameAttribute("Id")]
+    [global::CategoryAttribute("Annotations")]
+    [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(-2)]
+    public CString __Id {
+      get {
+        return GetId();
+      }
+      set {
+        __id = value;
+      }
+    }
+
+    /// <summary>
+    /// The declared target type limits this pointer to FBMorphBlendsAsset. The same field hash on
+    /// FBMorphMeshResourceAssetProvider is declared with a different target type.
+    /// </summary>
+    [global::HashAttribute(-274643012)]
+    [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(FBMorphBlendsAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(0)]
+    public Sdk.PointerRef ResourceAsset {
+      get {
+        return _ResourceAsset;
+      }
+      set {
+        _ResourceAsset = value;
+      }
+    }
+    protected CString __id;
+    protected Sdk.PointerRef _ResourceAsset;
+
+    /// <summary>
+    /// Same fallback as FBMorphPresetParameter.GetId: the stored id if non-empty, else the
+    /// optionally module-prefixed type name.
+    /// </summary>
+    protected virtual CString GetId() {
+      if ((string)__id == "") {
+        if (global::GlobalAttributes.DisplayModuleInClassId) {
+          global::EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(global::EbxClassMetaAttribute)) as global::EbxClassMetaAttribute;
+          if ((object)d != null && (string)d.Namespace != "") {
+            return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
+          }
+        }
+        return (CString)((System.Type)this.GetType()).Name;
+      }
+      return (CString)(string)__id;
+    }
+  }
+
+  /// <summary>
+  /// Base of all graph nodes. Subclasses add their own fields from field index 4 on.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "FBMorphShared")]
+  [global::GuidAttribute("a0b2cd86-c614-e685-1a42-e14726af58de")]
+  [global::TypeInfoGuidAttribute("e685c614-421a-47e1-26af-58de6f5267a5")]
+  [global::HashAttribute(447308135)]
+  public class FBMorphNodeData : DataContainer {
+    [global::IsTransientAttribute]
+    [global::DisplayNameAttribute("Id")]
+    [global::CategoryAttribute("Annotations")]
+    [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(-2)]
+    public CString __Id {
+      get {
+        return GetId();
+      }
+      set {
+        __id = value;
+      }
+    }
+
+    [global::HashAttribute(1311829619)]
+    [global::EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(1)]
+    public CString Name {
+      get {
+        return _Name;
+      }
+      set {
+        _Name = value;
+      }
+    }
+
+    /// <summary>
+    /// The stored Guid of the node. It is separate from the transient display id __Id.
+    /// </summary>
+    [global::HashAttribute(1663446398)]
+    [global::EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(0)]
+    public System.Guid Id {
+      get {
+        return _Id;
+      }
+      set {
+        _Id = value;
+      }
+    }
+
+    [global::HashAttribute(2129673415)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(2)]
+    public uint NameHash {
+      get {
+        return _NameHash;
+      }
+      set {
+        _NameHash = value;
+      }
+    }
+
+    [global::HashAttribute(-2020056497)]
+    [global::EbxFieldMetaAttribute((ushort)16547, 52u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(3)]
+    public bool IsGlobal {
+      get {
+        return _IsGlobal;
+      }
+      set {
+        _IsGlobal = value;
+      }
+    }
+    protected CString __id;
+    protected CString _Name;
+    protected System.Guid _Id;
+    protected uint _NameHash;
+    protected bool _IsGlobal;
+
+    /// <summary>
+    /// The order matters: an explicit id wins, then the sanitized Name, then the type name. Moving
+    /// the Name check below the type-name return would hide every node's name in the editor.
+    /// </summary>
+    protected virtual CString GetId() {
+      if ((string)__id != "") {
+        return (CString)__id;
+      }
+      // Only nodes with an empty Name fall through to the type-derived id.
+      if ((string)_Name != "") {
+        return (CString)_Name.Sanitize();
+      }
+      if (global::GlobalAttributes.DisplayModuleInClassId) {
+        global::EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(global::EbxClassMetaAttribute)) as global::EbxClassMetaAttribute;
+        if ((object)d != null && (string)d.Namespace != "") {
+          return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
+        }
+      }
+      return (CString)((System.Type)this.GetType()).Name;
+    }
+  }
+
+  /// <summary>
+  /// Node that applies blend weights from a blends asset.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "FBMorphShared")]
+  [global::GuidAttribute("7cff28ba-cea1-b09e-e0e2-37ed7c474930")]
+  [global::TypeInfoGuidAttribute("b09ecea1-e2e0-ed37-7c47-493026e32484")]
+  [global::HashAttribute(1802749927)]
+  public class FBMorphBlendsNodeData : FBMorphNodeData {
+    /// <summary>
+    /// Field index 7 although it has the lowest layout value. The other three fields take indices 4
+    /// to 6.
+    /// </summary>
+    [global::HashAttribute(216507864)]
+    [global::EbxFieldMetaAttribute((ushort)49, 56u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(7)]
+    public Sdk.PointerRef MorphBlends {
+      get {
+        return _MorphBlends;
+      }
+      set {
+        _MorphBlends = value;
+      }
+    }
+
+    [global::HashAttribute(1826907089)]
+    [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(FBMorphBlendsAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(4)]
+    public Sdk.PointerRef Asset {
+      get {
+        return _Asset;
+      }
+      set {
+        _Asset = value;
+      }
+    }
+
+    /// <summary>
+    /// The last value, 16691, is the same code the float Value field of FBMorphFloatParameter
+    /// carries, matching the float elements of this list.
+    /// </summary>
+    [global::HashAttribute(-199708691)]
+    [global::EbxFieldMetaAttribute((ushort)68, 72u, (System.Type)null, true, (ushort)16691)]
+    [global::FieldIndexAttribute(5)]
+    public System.Collections.Generic.List<float> Weights {
+      get {
+        return _Weights;
+      }
+      set {
+        _Weights = value;
+      }
+    }
+
+    [global::HashAttribute(-1074193043)]
+    [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(FBMorphBlendsDataProvider), false, (ushort)0)]
+    [global::FieldIndexAttribute(6)]
+    public Sdk.PointerRef MorphBlendsResource {
+      get {
+        return _MorphBlendsResource;
+      }
+      set {
+        _MorphBlendsResource = value;
+      }
+    }
+    protected Sdk.PointerRef _MorphBlends;
+    protected Sdk.PointerRef _Asset;
+    /// <summary>
+    /// Starts as an empty list, so a fresh node has zero weights and no null. The setter still
+    /// accepts any list, null included.
+    /// </summary>
+    protected System.Collections.Generic.List<float> _Weights = new System.Collections.Generic.List<float>();
+    protected Sdk.PointerRef _MorphBlendsResource;
+  }
+
+  /// <summary>
+  /// Node that passes result data from input to output. It keeps the weights seen before.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "FBMorphShared")]
+  [global::GuidAttribute("c7b4250d-45fd-9030-56ba-1db7478a39e3")]
+  [global::TypeInfoGuidAttribute("903045fd-ba56-b71d-478a-39e392bf8379")]
+  [global::HashAttribute(1240036754)]
+  public class FBMorphCompositorNodeData : FBMorphNodeData {
+    [global::HashAttribute(-557567226)]
+    [global::EbxFieldMetaAttribute((ushort)49, 56u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(7)]
+    public Sdk.PointerRef OutputResultData {
+      get {
+        return _OutputResultData;
+      }
+      set {
+        _OutputResultData = value;
+      }
+    }
+
+    [global::HashAttribute(-257229653)]
+    [global::EbxFieldMetaAttribute((ushort)68, 64u, (System.Type)null, true, (ushort)16691)]
+    [global::FieldIndexAttribute(4)]
+    public System.Collections.Generic.List<float> PreviousWeights {
+      get {
+        return _PreviousWeights;
+      }
+      set {
+        _PreviousWeights = value;
+      }
+    }
+
+    /// <summary>
+    /// Same field hash as FBMorphBlendsNodeData.MorphBlends, but stored at a different layout value
+    /// and field index.
+    /// </summary>
+    [global::HashAttribute(216507864)]
+    [global::EbxFieldMetaAttribute((ushort)49, 72u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(5)]
+    public Sdk.PointerRef MorphBlends {
+      get {
+        return _MorphBlends;
+      }
+      set {
+        _MorphBlends = value;
+      }
+    }
+
+    [global::HashAttribute(130089017)]
+    [global::EbxFieldMetaAttribute((ushort)49, 80u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(6)]
+    public Sdk.PointerRef InputResultData {
+      get {
+        return _InputResultData;
+      }
+      set {
+        _InputResultData = value;
+      }
+    }
+    protected Sdk.PointerRef _OutputResultData;
+    protected System.Collections.Generic.List<float> _PreviousWeights = new System.Collections.Generic.List<float>();
+    protected Sdk.PointerRef _MorphBlends;
+    protected Sdk.PointerRef _InputResultData;
+  }
+
+  /// <summary>
+  /// An edge between two nodes, held by value inside FBMorphGraphData.Connections, which is why it
+  /// defines equality on its fields.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "FBMorphShared")]
+  [global::GuidAttribute("4b7bf3b1-959b-29ee-1ba5-3527c1b7086a")]
+  [global::TypeInfoGuidAttribute("29ee959b-a51b-2735-c1b7-086ac5d2cba3")]
+  [global::HashAttribute(-747768730)]
+  public class FBMorphConnection {
+    [global::HashAttribute(1411197140)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(3)]
+    public uint DstMemberHash {
+      get {
+        return _DstMemberHash;
+      }
+      set {
+        _DstMemberHash = value;
+      }
+    }
+
+    [global::HashAttribute(-1884327649)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(0)]
+    public uint SrcNode {
+      get {
+        return _SrcNode;
+      }
+      set {
+        _SrcNode = value;
+      }
+    }
+
+    [global::HashAttribute(-127035499)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(1)]
+    public uint DstNode {
+      get {
+        return _DstNode;
+      }
+      set {
+        _DstNode = value;
+      }
+    }
+
+    [global::HashAttribute(-1274845348)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(2)]
+    public uint SrcMemberHash {
+      get {
+        return _SrcMemberHash;
+      }
+      set {
+        _SrcMemberHash = value;
+      }
+    }
+    protected uint _DstMemberHash;
+    protected uint _SrcNode;
+    protected uint _DstNode;
+    protected uint _SrcMemberHash;
+
+    /// <summary>
+    /// Two connections are equal when all four uint fields match. Any instance that `is` an
+    /// FBMorphConnection is compared this way.
+    /// </summary>
+    public override bool Equals(object obj) {
+      if (obj == null || !(obj is FBMorphConnection)) {
+        return false;
+      }
+      FBMorphConnection d = (FBMorphConnection)obj;
+      return (uint)DstMemberHash == (uint)d.DstMemberHash && (uint)SrcNode == (uint)d.SrcNode && (uint)DstNode == (uint)d.DstNode && (uint)SrcMemberHash == (uint)d.SrcMemberHash;
+    }
+
+    /// <summary>
+    /// Mixes the fields with the FNV offset basis and prime, wrapping on overflow. Equal
+    /// connections hash equally. Changing a field after the connection is placed in a hashed set or
+    /// dictionary changes its hash, so it will not be found there.
+    /// </summary>
+    public override int GetHashCode() {
+      return (((unchecked((int)2166136261U * 16777619) ^ DstMemberHash.GetHashCode()) * 16777619 ^ SrcNode.GetHashCode()) * 16777619 ^ DstNode.GetHashCode()) * 16777619 ^ SrcMemberHash.GetHashCode();
+    }
+  }
+
+  /// <summary>
+  /// Preset parameter holding a plain float. It reuses field index 5 and the Value hash of the
+  /// pointer-valued subclass.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [global::GuidAttribute("4f702c9f-a722-79e0-4006-c70be0b279fc")]
+  [global::TypeInfoGuidAttribute("79e0a722-0640-0bc7-e0b2-79fc158f5dcd")]
+  [global::HashAttribute(330490808)]
+  public class FBMorphFloatParameter : FBMorphPresetParameter {
+    [global::HashAttribute(883009459)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(5)]
+    public float Value {
+      get {
+        return _Value;
+      }
+      set {
+        _Value = value;
+      }
+    }
+    protected float _Value;
+  }
+
+  /// <summary>
+  /// A node graph asset: a node list, the edges between them, and two node indices.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FBMorphShared")]
+  [global::GuidAttribute("e2d8dd15-d9fd-7344-e673-0b093b99d16c")]
+  [global::TypeInfoGuidAttribute("7344d9fd-73e6-090b-3b99-d16c8188e96e")]
+  [global::HashAttribute(-1624563006)]
+  public class FBMorphGraphData : Asset {
+    /// <summary>
+    /// The element code 48 is the one the node data classes carry in their class attribute, and the
+    /// declared type limits entries to FBMorphNodeData.
+    /// </summary>
+    [global::HashAttribute(436363231)]
+    [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(FBMorphNodeData), true, (ushort)48)]
+    [global::FieldIndexAttribute(1)]
+    public System.Collections.Generic.List<Sdk.PointerRef> Nodes {
+      get {
+        return _Nodes;
+      }
+      set {
+        _Nodes = value;
+      }
+    }
+
+    /// <summary>
+    /// The element code 16416 matches the class attribute of FBMorphConnection, whose items are
+    /// stored inline rather than as pointers.
+    /// </summary>
+    [global::HashAttribute(-1471213593)]
+    [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(FBMorphConnection), true, (ushort)16416)]
+    [global::FieldIndexAttribute(2)]
+    public System.Collections.Generic.List<FBMorphConnection> Connections {
+      get {
+        return _Connections;
+      }
+      set {
+        _Connections = value;
+      }
+    }
+
+    [global::HashAttribute(-1846721445)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(4)]
+    public uint OutputNodeIndex {
+      get {
+        return _OutputNodeIndex;
+      }
+      set {
+        _OutputNodeIndex = value;
+      }
+    }
+
+    [global::HashAttribute(-426751304)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(3)]
+    public uint InputNodeIndex {
+      get {
+        return _InputNodeIndex;
+      }
+      set {
+        _InputNodeIndex = value;
+      }
+    }
+    protected System.Collections.Generic.List<Sdk.PointerRef> _Nodes = new System.Collections.Generic.List<Sdk.PointerRef>();
+    protected System.Collections.Generic.List<FBMorphConnection> _Connections = new System.Collections.Generic.List<FBMorphConnection>();
+    protected uint _OutputNodeIndex;
+    protected uint _InputNodeIndex;
+  }
+
+  /// <summary>
+  /// Maps one data field, named by its hash, to any number of graph targets.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "FBMorphShared")]
+  [global::GuidAttribute("80ad5560-c017-e9eb-4d37-c83bbd887167")]
+  [global::TypeInfoGuidAttribute("e9ebc017-374d-3bc8-bd88-7167ec791870")]
+  [global::HashAttribute(1138458235)]
+  public class FBMorphGraphDataMapping {
+    [global::HashAttribute(809896805)]
+    [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(FBMorphGraphDataMappingTarget), true, (ushort)16416)]
+    [global::FieldIndexAttribute(1)]
+    public System.Collections.Generic.List<FBMorphGraphDataMappingTarget> Targets {
+      get {
+        return _Targets;
+      }
+      set {
+        _Targets = value;
+      }
+    }
+
+    [global::HashAttribute(-1210736090)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(0)]
+    public uint DataFieldNameHash {
+      get {
+        return _DataFieldNameHash;
+      }
+      set {
+        _DataFieldNameHash = value;
+      }
+    }
+
+    /// <summary>
+    /// Targets is compared by reference. Two mappings with equal-content but separate lists are not
+    /// equal.
+    /// </summary>
+    public override bool Equals(object obj) {
+      if (obj == null || !(obj is FBMorphGraphDataMapping)) {
+        return false;
+      }
+      FBMorphGraphDataMapping d = (FBMorphGraphDataMapping)obj;
+      return (object)Targets == (object)d.Targets && (uint)DataFieldNameHash == (uint)d.DataFieldNameHash;
+    }
+
+    /// <summary>
+    /// Uses the list's reference hash, so it agrees with Equals. Replacing the list through the
+    /// setter changes the hash.
+    /// </summary>
+    public override int GetHashCode() {
+      return (unchecked((int)2166136261U * 16777619) ^ ((object)Targets).GetHashCode()) * 16777619 ^ DataFieldNameHash.GetHashCode();
+    }
+    protected System.Collections.Generic.List<FBMorphGraphDataMappingTarget> _Targets = new System.Collections.Generic.List<FBMorphGraphDataMappingTarget>();
+    protected uint _DataFieldNameHash;
+  }
+
+  /// <summary>
+  /// Asset that holds the data mappings. Each mapping is stored inline, with element code 32
+  /// matching FBMorphGraphDataMapping's class attribute.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "FBMorphShared")]
+  [global::GuidAttribute("15d46023-5fb5-49e0-3fd2-0b70d593817d")]
+  [global::TypeInfoGuidAttribute("49e05fb5-d23f-700b-d593-817d54ddd809")]
+  [global::HashAttribute(56019939)]
+  public class FBMorphGraphDataMappingAsset : Asset {
+    [global::HashAttribute(2137234644)]
+    [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(FBMorphGraphDataMapping), true, (ushort)32)]
+    [global::FieldIndexAttribute(1)]
+    public System.Collections.Generic.List<FBMorphGraphDataMapping> DataMapping {
+      get {
+        return _DataMapping;
+      }
+      set {
+        _DataMapping = value;
+      }
+    }
+
+    [global::HashAttribute(1486457018)]
+    [global::EbxFieldMetaAttribute((ushort)16547, 40u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(2)]
+    public bool EnablePropertyPins {
+      get {
+        return _EnablePropertyPins;
+      }
+      set {
+        _EnablePropertyPins = value;
+      }
+    }
+    protected System.Collections.Generic.List<FBMorphGraphDataMapping> _DataMapping = new System.Collections.Generic.List<FBMorphGraphDataMapping>();
+    protected bool _EnablePropertyPins;
+  }
+
+  /// <summary>
+  /// One mapping target: a graph node and field, both named by hash, with a value range and
+  /// multiplier.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "FBMorphShared")]
+  [global::GuidAttribute("955dd563-e99c-c16d-5d95-b1b3e729c6c9")]
+  [global::TypeInfoGuidAttribute("c16de99c-955d-b3b1-e729-c6c98cfa4e8e")]
+  [global::HashAttribute(-1773894613)]
+  public class FBMorphGraphDataMappingTarget {
+    [global::HashAttribute(-327206549)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(4)]
+    public float MaxValue {
+      get {
+        return _MaxValue;
+      }
+      set {
+        _MaxValue = value;
+      }
+    }
+
+    [global::HashAttribute(-566907732)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(3)]
+    public float MinValue {
+      get {
+        return _MinValue;
+      }
+      set {
+        _MinValue = value;
+      }
+    }
+
+    [global::HashAttribute(1305097332)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(0)]
+    public uint GraphFieldHash {
+      get {
+        return _GraphFieldHash;
+      }
+      set {
+        _GraphFieldHash = value;
+      }
+    }
+
+    [global::HashAttribute(-1276135735)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(1)]
+    public uint GraphNodeNameHash {
+      get {
+        return _GraphNodeNameHash;
+      }
+      set {
+        _GraphNodeNameHash = value;
+      }
+    }
+
+    [global::HashAttribute(-1909875075)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(2)]
+    public float Multiplier {
+      get {
+        return _Multiplier;
+      }
+      set {
+        _Multiplier = value;
+      }
+    }
+    protected float _MaxValue;
+    protected float _MinValue;
+    protected uint _GraphFieldHash;
+    protected uint _GraphNodeNameHash;
+    protected float _Multiplier;
+
+    /// <summary>
+    /// Floats are compared with ==, so a NaN in any float field never equals another NaN, and 0
+    /// equals -0.
+    /// </summary>
+    public override bool Equals(object obj) {
+      if (obj == null || !(obj is FBMorphGraphDataMappingTarget)) {
+        return false;
+      }
+      FBMorphGraphDataMappingTarget d = (FBMorphGraphDataMappingTarget)obj;
+      return MaxValue == d.MaxValue && MinValue == d.MinValue && (uint)GraphFieldHash == (uint)d.GraphFieldHash && (uint)GraphNodeNameHash == (uint)d.GraphNodeNameHash && Multiplier == d.Multiplier;
+    }
+
+    public override int GetHashCode() {
+      return ((((unchecked((int)2166136261U * 16777619) ^ MaxValue.GetHashCode()) * 16777619 ^ MinValue.GetHashCode()) * 16777619 ^ GraphFieldHash.GetHashCode()) * 16777619 ^ GraphNodeNameHash.GetHashCode()) * 16777619 ^ Multiplier.GetHashCode();
+    }
+  }
+
+  /// <summary>
+  /// Node tying an object blueprint target to a mesh provider output.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [global::GuidAttribute("bfb17c26-6d57-3db4-2df4-d86382289bec")]
+  [global::TypeInfoGuidAttribute("3db46d57-f42d-63d8-8228-9bec3f334fc4")]
+  [global::HashAttribute(-288781854)]
+  public class FBMorphInputTargetReferenceNodeData : FBMorphNodeData {
+    [global::HashAttribute(-1387760025)]
+    [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(ObjectBlueprint), false, (ushort)0)]
+    [global::FieldIndexAttribute(4)]
+    public Sdk.PointerRef Target {
+      get {
+        return _Target;
+      }
+      set {
+        _Target = value;
+      }
+    }
+
+    [global::HashAttribute(658313997)]
+    [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(FBMorphMeshProvider), false, (ushort)0)]
+    [global::FieldIndexAttribute(5)]
+    public Sdk.PointerRef OutputTarget {
+      get {
+        return _OutputTarget;
+      }
+      set {
+        _OutputTarget = value;
+      }
+    }
+    protected Sdk.PointerRef _Target;
+    protected Sdk.PointerRef _OutputTarget;
+  }
+
+  /// <summary>
+  /// Base of mesh providers. Its only member is the transient display id.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "FBMorphShared")]
+  [global::GuidAttribute("784641f9-9c03-364b-43dd-0bbf1fd9d5ed")]
+  [global::TypeInfoGuidAttribute("364b9c03-dd43-bf0b-1fd9-d5ed130a992f")]
+  [global::HashAttribute(-1554701149)]
+  public class FBMorphMeshProvider : DataContainer {
+    [global::IsTransientAttribute]
+    [global::DisplayNameAttribute("Id")]
+    [global::CategoryAttribute("Annotations")]
+    [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(-2)]
+    public CString __Id {
+      get {
+        return GetId();
+      }
+      set {
+        __id = value;
+      }
+    }
+    protected CString __id;
+
+    /// <summary>
+    /// Same fallback order as the other containers without a Name: the stored id, else the
+    /// optionally module-prefixed type name.
+    /// </summary>
+    protected virtual CString GetId() {
+      if ((string)__id == "") {
+        if (global::GlobalAttributes.DisplayModuleInClassId) {
+          global::EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(global::EbxClassMetaAttribute)) as global::EbxClassMetaAttribute;
+          if ((object)d != null && (string)d.Namespace != "") {
+            return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
+          }
+        }
+        return (CString)((System.Type)this.GetType()).Name;
+      }
+      return (CString)__id;
+    }
+  }
+
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "FBMorphShared")]
+  [global::GuidAttribute("e265d0ab-3009-c076-b21a-26784fdb3691")]
+  [global::TypeInfoGuidAttribute("c0763009-1ab2-7826-4fdb-36912d2ac02c")]
+  [global::HashAttribute(1396691528)]
+  public class FBMorphMeshResourceAssetProvider : FBMorphMeshProvider {
+    /// <summary>
+    /// Shares ResourceAsset's field hash with FBMorphBlendsDataProvider, but here the pointer is
+    /// declared to target FBMorphTargetMeshResourceAsset.
+    /// </summary>
+    [global::HashAttribute(-274643012)]
+    [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(FBMorphTargetMeshResourceAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(0)]
+    public Sdk.PointerRef ResourceAsset {
+      get {
+        return _ResourceAsset;
+      }
+      set {
+        _ResourceAsset = value;
+      }
+    }
+    protected Sdk.PointerRef _ResourceAsset;
+  }
+
+  /// <summary>
+  /// Unlike the other types here, its class attribute names the "Core" module.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Core")]
+  [global::GuidAttribute("3bfba58e-35d4-bc85-6c26-de18fe3e4915")]
+  [global::TypeInfoGuidAttribute("bc8535d4-266c-18de-fe3e-491531fd65e8")]
+  [global::HashAttribute(1915318255)]
+  public class NodeGraph : Asset {}
+}

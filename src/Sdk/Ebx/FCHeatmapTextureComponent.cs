@@ -1,0 +1,104 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Fields start at offset 32, after the EcsComponent part.
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [HashAttribute(1218407344)]
+    [GuidAttribute("8ac2bab2-e52b-48c7-a750-cc0ad74532d7")]
+    public class FCHeatmapTextureComponent : EcsComponent
+    {
+        protected Sdk.PointerRef _OutputTexture;
+        [HashAttribute(1865219537)]
+        [EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndex(4)]
+        public Sdk.PointerRef OutputTexture
+        {
+            get
+            {
+                return this._OutputTexture;
+            }
+            set
+            {
+                this._OutputTexture = value;
+            }
+        }
+
+        /// <summary>
+        /// An 8-byte list reference at offset 40, filling the gap between OutputTexture at 32 and
+        /// Columns at 48.
+        /// </summary>
+        protected List<EcsVectorShapeData> _AlphaValues = new List<EcsVectorShapeData>();
+        [HashAttribute(1200985307)]
+        [EbxFieldMeta((ushort)68, 40u, typeof(EcsVectorShapeData), true, (ushort)16418)]
+        [FieldIndex(1)]
+        public List<EcsVectorShapeData> AlphaValues
+        {
+            get
+            {
+                return this._AlphaValues;
+            }
+            set
+            {
+                this._AlphaValues = value;
+            }
+        }
+
+        /// <summary>
+        /// Columns at 48 and Rows at 56 sit either side of Shape at 52; each takes 4 bytes. This
+        /// code does not tie AlphaValues to Rows times Columns.
+        /// </summary>
+        protected int _Columns;
+        [HashAttribute(-1422191959)]
+        [EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
+        [FieldIndex(3)]
+        public int Columns
+        {
+            get
+            {
+                return this._Columns;
+            }
+            set
+            {
+                this._Columns = value;
+            }
+        }
+
+        /// <summary>
+        /// FieldIndex 0 although stored in the middle; the enum takes 4 bytes.
+        /// </summary>
+        protected FCHeatmapTextureComponentShapeType _Shape;
+        [HashAttribute(370432442)]
+        [EbxFieldMeta((ushort)16517, 52u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public FCHeatmapTextureComponentShapeType Shape
+        {
+            get
+            {
+                return this._Shape;
+            }
+            set
+            {
+                this._Shape = value;
+            }
+        }
+
+        protected int _Rows;
+        [HashAttribute(1991530016)]
+        [EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+        [FieldIndex(2)]
+        public int Rows
+        {
+            get
+            {
+                return this._Rows;
+            }
+            set
+            {
+                this._Rows = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Adds only the library list to the base asset; its offset 40 follows the base class layout.
+    /// </summary>
+    [EbxClassMeta((ushort)49, 8, (ushort)24, "AnimationCommon")]
+    [Guid("8e98d052-0219-57ee-cb33-9b7ff2f7e8e2")]
+    [Hash(-299068851)]
+    public class FacePoseAnimatableFeatureAsset : AnimatableFeatureAsset
+    {
+        protected List<Sdk.PointerRef> _LibraryAssetList = new List<Sdk.PointerRef>();
+
+        /// <summary>
+        /// Each entry points to a FacePoseLibraryAsset; the list may be empty.
+        /// </summary>
+        [Hash(519942132)]
+        [EbxFieldMeta((ushort)68, 40u, typeof(FacePoseLibraryAsset), true, (ushort)49)]
+        [FieldIndex(1)]
+        public List<Sdk.PointerRef> LibraryAssetList
+        {
+            get
+            {
+                return _LibraryAssetList;
+            }
+            set
+            {
+                _LibraryAssetList = value;
+            }
+        }
+    }
+}

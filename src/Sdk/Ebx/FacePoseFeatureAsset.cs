@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Adds only the pose config list; offset 48 follows the base rig feature layout.
+    /// </summary>
+    [EbxClassMeta((ushort)49, 8, (ushort)32, "AnimationCommon")]
+    [Guid("a6c059fa-736e-9f3a-9ea1-2ed16bc49112")]
+    [Hash(-758942567)]
+    public class FacePoseFeatureAsset : RigFeatureAsset
+    {
+        protected List<Sdk.PointerRef> _PoseConfigs = new List<Sdk.PointerRef>();
+
+        /// <summary>
+        /// Each entry points to a PoseConfigAsset; the list may be empty.
+        /// </summary>
+        [Hash(110434658)]
+        [EbxFieldMeta((ushort)68, 48u, typeof(PoseConfigAsset), true, (ushort)49)]
+        [FieldIndex(2)]
+        public List<Sdk.PointerRef> PoseConfigs
+        {
+            get
+            {
+                return _PoseConfigs;
+            }
+            set
+            {
+                _PoseConfigs = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using System;
+using Stride = Sdk.Stride;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Component that binds a named data context to an asset.
+	/// </summary>
+	[global::EbxClassMetaAttribute(49, 8, 24, "BindingEngineShared"),Guid("388c4e89-e170-1cef-6b52-15e779b53e56")]
+	[global::HashAttribute(1664679655)]
+	public class FbAssetDataContextComponent : EcsComponent
+	{
+		[global::HashAttribute(-1846192151)]
+		[global::FieldIndexAttribute(0)]
+		[global::EbxFieldMetaAttribute(115, 24u)]
+		public CString ContextName
+		{
+			get
+			{
+				return _ContextName;
+			}
+			set
+			{
+				_ContextName = value;
+			}
+		}
+		
+		[global::HashAttribute(-1396789712)]
+		[global::FieldIndexAttribute(1)]
+		[global::EbxFieldMetaAttribute(115, 32u)]
+		public CString OverrideContextName
+		{
+			get
+			{
+				return _OverrideContextName;
+			}
+			set
+			{
+				_OverrideContextName = value;
+			}
+		}
+		
+		/// <summary>
+		/// Stored inline as a value type, meta kind 34, not as a pointer.
+		/// </summary>
+		[global::HashAttribute(1826907089)]
+		[global::FieldIndexAttribute(2)]
+		[global::EbxFieldMetaAttribute(34, 40u)]
+		public ObjectField_EcsWorkaround Asset
+		{
+			get
+			{
+				return _Asset;
+			}
+			set
+			{
+				_Asset = value;
+			}
+		}
+		
+		protected CString _ContextName;
+		protected CString _OverrideContextName;
+		/// <summary>
+		/// Created up front so Asset is never null on a new instance.
+		/// </summary>
+		protected ObjectField_EcsWorkaround _Asset = new ObjectField_EcsWorkaround();
+	}
+}

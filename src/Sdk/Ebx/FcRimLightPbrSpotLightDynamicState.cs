@@ -1,0 +1,1093 @@
+namespace Sdk.Ebx {
+/// <summary>
+/// Layout metadata for the binary reader and writer. Each property's EbxFieldMeta gives its byte
+/// offset inside this record. The offsets increase in declaration order, which is a different order
+/// from the FieldIndex values.
+/// </summary>
+[global::EbxClassMetaAttribute(Flags=(ushort)34, Alignment=(byte)16, Size=(ushort)240, Namespace="TormetroRendering")]
+[global::GuidAttribute("ea670be7-3a05-2858-d576-d8933c9d58c2")]
+[global::HashAttribute(-42742948)]
+public class FcRimLightPbrSpotLightDynamicState
+{
+	#region Properties
+	/// <summary>
+	/// The first Vec3 sits at offset 0. The three Vec3 members take 16 bytes each, at 0, 16 and 32,
+	/// which matches the 16-byte alignment of the record.
+	/// </summary>
+	[global::HashAttribute(-274670312)]
+	[global::EbxFieldMetaAttribute((ushort)16418, 0u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(12)]
+	public global::Sdk.Vec3 Color {
+		get {
+			return this._Color;
+		}
+		set {
+			this._Color = value;
+		}
+	}
+
+	[global::HashAttribute(106569212)]
+	[global::EbxFieldMetaAttribute((ushort)16418, 16u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(20)]
+	public global::Sdk.Vec3 ParticleColorScale {
+		get {
+			return this._ParticleColorScale;
+		}
+		set {
+			this._ParticleColorScale = value;
+		}
+	}
+
+	[global::HashAttribute(-896377510)]
+	[global::EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(38)]
+	public global::Sdk.Vec3 RadiosityColorScale {
+		get {
+			return this._RadiosityColorScale;
+		}
+		set {
+			this._RadiosityColorScale = value;
+		}
+	}
+
+	/// <summary>
+	/// This field points at an IesProfileAsset, as the type argument in its metadata says. It fills
+	/// bytes 48 to 55, and the next field starts at 56.
+	/// </summary>
+	[global::HashAttribute(-1370645443)]
+	[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(IesProfileAsset), false, (ushort)0)]
+	[global::FieldIndexAttribute(4)]
+	public global::Sdk.PointerRef IESProfile {
+		get {
+			return this._IESProfile;
+		}
+		set {
+			this._IESProfile = value;
+		}
+	}
+
+	/// <summary>
+	/// The scalar floats are 4 bytes each, so from here on the offsets step by 4.
+	/// </summary>
+	[global::HashAttribute(1153668757)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 56u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(57)]
+	public float CullScreenArea {
+		get {
+			return this._CullScreenArea;
+		}
+		set {
+			this._CullScreenArea = value;
+		}
+	}
+
+	/// <summary>
+	/// Quality-scalable switch stored as an enum at offset 60. It sits next to the plain bool
+	/// CastContactShadowsEnable at 217, and both are kept and compared separately.
+	/// </summary>
+	[global::HashAttribute(1527439099)]
+	[global::EbxFieldMetaAttribute((ushort)16517, 60u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(27)]
+	public global::Sdk.Ebx.QualityScalableEnabled CastContactShadows {
+		get {
+			return this._CastContactShadows;
+		}
+		set {
+			this._CastContactShadows = value;
+		}
+	}
+
+	[global::HashAttribute(-1368918827)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 64u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(0)]
+	public float DiscRadius {
+		get {
+			return this._DiscRadius;
+		}
+		set {
+			this._DiscRadius = value;
+		}
+	}
+
+	[global::HashAttribute(82205097)]
+	[global::EbxFieldMetaAttribute((ushort)16517, 68u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(11)]
+	public global::Sdk.Ebx.ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel {
+		get {
+			return this._HairHeroExponentialShadowPrefilterKernel;
+		}
+		set {
+			this._HairHeroExponentialShadowPrefilterKernel = value;
+		}
+	}
+
+	/// <summary>
+	/// Stored at offset 72 between the enum and float fields. It is part of Equals and GetHashCode
+	/// like any other member.
+	/// </summary>
+	[global::HashAttribute(20281195)]
+	[global::EbxFieldMetaAttribute((ushort)16643, 72u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(62)]
+	public uint FieldFlagChanged0 {
+		get {
+			return this._FieldFlagChanged0;
+		}
+		set {
+			this._FieldFlagChanged0 = value;
+		}
+	}
+
+	/// <summary>
+	/// The LightUnit enum at offset 76 sets the unit in which Intensity, stored at 80, is given.
+	/// This class does not convert between units.
+	/// </summary>
+	[global::HashAttribute(-1142069690)]
+	[global::EbxFieldMetaAttribute((ushort)16517, 76u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(17)]
+	public global::Sdk.Ebx.LightUnitType LightUnit {
+		get {
+			return this._LightUnit;
+		}
+		set {
+			this._LightUnit = value;
+		}
+	}
+
+	[global::HashAttribute(-1482574217)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 80u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(13)]
+	public float Intensity {
+		get {
+			return this._Intensity;
+		}
+		set {
+			this._Intensity = value;
+		}
+	}
+
+	[global::HashAttribute(-931312072)]
+	[global::EbxFieldMetaAttribute((ushort)16517, 84u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(22)]
+	public global::Sdk.Ebx.QualityScalableEnabled CastVolumetric {
+		get {
+			return this._CastVolumetric;
+		}
+		set {
+			this._CastVolumetric = value;
+		}
+	}
+
+	[global::HashAttribute(-1470397198)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 88u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(41)]
+	public float ShadowFadeScreenArea {
+		get {
+			return this._ShadowFadeScreenArea;
+		}
+		set {
+			this._ShadowFadeScreenArea = value;
+		}
+	}
+
+	/// <summary>
+	/// OuterAngle at 92 and InnerAngle at 124 are two separate floats. No ordering between them is
+	/// enforced here.
+	/// </summary>
+	[global::HashAttribute(-1298187864)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 92u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(2)]
+	public float OuterAngle {
+		get {
+			return this._OuterAngle;
+		}
+		set {
+			this._OuterAngle = value;
+		}
+	}
+
+	/// <summary>
+	/// The enum picks a quality level for shadow resolution. It is stored at offset 96.
+	/// </summary>
+	[global::HashAttribute(1581391672)]
+	[global::EbxFieldMetaAttribute((ushort)16517, 96u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(29)]
+	public global::Sdk.Ebx.QualityLevel ShadowResolution {
+		get {
+			return this._ShadowResolution;
+		}
+		set {
+			this._ShadowResolution = value;
+		}
+	}
+
+	[global::HashAttribute(-659654551)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 100u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(31)]
+	public float ShadowFarRadius {
+		get {
+			return this._ShadowFarRadius;
+		}
+		set {
+			this._ShadowFarRadius = value;
+		}
+	}
+
+	[global::HashAttribute(565242492)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 104u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(7)]
+	public float ShadowMaxAngle {
+		get {
+			return this._ShadowMaxAngle;
+		}
+		set {
+			this._ShadowMaxAngle = value;
+		}
+	}
+
+	[global::HashAttribute(-978671644)]
+	[global::EbxFieldMetaAttribute((ushort)16517, 108u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(25)]
+	public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetric {
+		get {
+			return this._CastRtVolumetric;
+		}
+		set {
+			this._CastRtVolumetric = value;
+		}
+	}
+
+	/// <summary>
+	/// Second uint of the same name pattern, at offset 112. It also takes part in Equals and
+	/// GetHashCode.
+	/// </summary>
+	[global::HashAttribute(-1942098821)]
+	[global::EbxFieldMetaAttribute((ushort)16643, 112u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(63)]
+	public uint FieldFlagChanged1 {
+		get {
+			return this._FieldFlagChanged1;
+		}
+		set {
+			this._FieldFlagChanged1 = value;
+		}
+	}
+
+	[global::HashAttribute(-1945218861)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 116u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(40)]
+	public float ShadowCullScreenArea {
+		get {
+			return this._ShadowCullScreenArea;
+		}
+		set {
+			this._ShadowCullScreenArea = value;
+		}
+	}
+
+	[global::HashAttribute(-1705925904)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 120u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(46)]
+	public float OverrideExposure {
+		get {
+			return this._OverrideExposure;
+		}
+		set {
+			this._OverrideExposure = value;
+		}
+	}
+
+	[global::HashAttribute(-1937609839)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 124u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(1)]
+	public float InnerAngle {
+		get {
+			return this._InnerAngle;
+		}
+		set {
+			this._InnerAngle = value;
+		}
+	}
+
+	[global::HashAttribute(-2036861721)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 128u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(8)]
+	public float ShadowFadeOutRange {
+		get {
+			return this._ShadowFadeOutRange;
+		}
+		set {
+			this._ShadowFadeOutRange = value;
+		}
+	}
+
+	[global::HashAttribute(1453795681)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 132u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(42)]
+	public float ShadowCullDistance {
+		get {
+			return this._ShadowCullDistance;
+		}
+		set {
+			this._ShadowCullDistance = value;
+		}
+	}
+
+	[global::HashAttribute(1749323153)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 136u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(58)]
+	public float FadeScreenArea {
+		get {
+			return this._FadeScreenArea;
+		}
+		set {
+			this._FadeScreenArea = value;
+		}
+	}
+
+	[global::HashAttribute(-1792560905)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 140u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(43)]
+	public float ShadowFadeDistance {
+		get {
+			return this._ShadowFadeDistance;
+		}
+		set {
+			this._ShadowFadeDistance = value;
+		}
+	}
+
+	/// <summary>
+	/// ShadowNearRadius at 144 and ShadowFarRadius at 100 are independent values. Nothing here
+	/// checks that near is below far.
+	/// </summary>
+	[global::HashAttribute(-128406291)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 144u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(30)]
+	public float ShadowNearRadius {
+		get {
+			return this._ShadowNearRadius;
+		}
+		set {
+			this._ShadowNearRadius = value;
+		}
+	}
+
+	[global::HashAttribute(-199246828)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 148u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(54)]
+	public float ShadowUserSortPriority {
+		get {
+			return this._ShadowUserSortPriority;
+		}
+		set {
+			this._ShadowUserSortPriority = value;
+		}
+	}
+
+	[global::HashAttribute(185942493)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 152u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(10)]
+	public float HairHeroExponentialShadowExponent {
+		get {
+			return this._HairHeroExponentialShadowExponent;
+		}
+		set {
+			this._HairHeroExponentialShadowExponent = value;
+		}
+	}
+
+	[global::HashAttribute(-1872891123)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 156u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(39)]
+	public float Dimmer {
+		get {
+			return this._Dimmer;
+		}
+		set {
+			this._Dimmer = value;
+		}
+	}
+
+	[global::HashAttribute(-1207488624)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 160u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(6)]
+	public float IESMultiplier {
+		get {
+			return this._IESMultiplier;
+		}
+		set {
+			this._IESMultiplier = value;
+		}
+	}
+
+	[global::HashAttribute(-847448711)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 164u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(16)]
+	public float AttenuationOffset {
+		get {
+			return this._AttenuationOffset;
+		}
+		set {
+			this._AttenuationOffset = value;
+		}
+	}
+
+	[global::HashAttribute(184658771)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 168u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(51)]
+	public float IntensityMultiplier {
+		get {
+			return this._IntensityMultiplier;
+		}
+		set {
+			this._IntensityMultiplier = value;
+		}
+	}
+
+	/// <summary>
+	/// The uint stored at offset 172 is kept as raw bits. No meaning is given to individual bits in
+	/// this class.
+	/// </summary>
+	[global::HashAttribute(-693570974)]
+	[global::EbxFieldMetaAttribute((ushort)16643, 172u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(47)]
+	public uint ShadowMask {
+		get {
+			return this._ShadowMask;
+		}
+		set {
+			this._ShadowMask = value;
+		}
+	}
+
+	[global::HashAttribute(-1754240306)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 176u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(28)]
+	public float ContactShadowLength {
+		get {
+			return this._ContactShadowLength;
+		}
+		set {
+			this._ContactShadowLength = value;
+		}
+	}
+
+	/// <summary>
+	/// FadeDistance at 180 and CullDistance at 200 are stored independently. Any relation between
+	/// them is left to the data.
+	/// </summary>
+	[global::HashAttribute(1200160372)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 180u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(60)]
+	public float FadeDistance {
+		get {
+			return this._FadeDistance;
+		}
+		set {
+			this._FadeDistance = value;
+		}
+	}
+
+	[global::HashAttribute(-1056845748)]
+	[global::EbxFieldMetaAttribute((ushort)16517, 184u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(21)]
+	public global::Sdk.Ebx.QualityScalableEnabled CastShadows {
+		get {
+			return this._CastShadows;
+		}
+		set {
+			this._CastShadows = value;
+		}
+	}
+
+	[global::HashAttribute(-345084179)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 188u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(32)]
+	public float ShadowDimmer {
+		get {
+			return this._ShadowDimmer;
+		}
+		set {
+			this._ShadowDimmer = value;
+		}
+	}
+
+	[global::HashAttribute(648719875)]
+	[global::EbxFieldMetaAttribute((ushort)16517, 192u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(26)]
+	public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetricShadows {
+		get {
+			return this._CastRtVolumetricShadows;
+		}
+		set {
+			this._CastRtVolumetricShadows = value;
+		}
+	}
+
+	[global::HashAttribute(-85067307)]
+	[global::EbxFieldMetaAttribute((ushort)16517, 196u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(24)]
+	public global::Sdk.Ebx.QualityScalableEnabled CastVolumetricShadows {
+		get {
+			return this._CastVolumetricShadows;
+		}
+		set {
+			this._CastVolumetricShadows = value;
+		}
+	}
+
+	[global::HashAttribute(-177539822)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 200u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(59)]
+	public float CullDistance {
+		get {
+			return this._CullDistance;
+		}
+		set {
+			this._CullDistance = value;
+		}
+	}
+
+	/// <summary>
+	/// Stored as a uint at offset 204. Two states that differ only in this counter compare unequal
+	/// and will usually hash differently.
+	/// </summary>
+	[global::HashAttribute(-140683229)]
+	[global::EbxFieldMetaAttribute((ushort)16643, 204u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(53)]
+	public uint ShadowCacheUpdateCounter {
+		get {
+			return this._ShadowCacheUpdateCounter;
+		}
+		set {
+			this._ShadowCacheUpdateCounter = value;
+		}
+	}
+
+	[global::HashAttribute(122695422)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 208u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(14)]
+	public float AttenuationRadius {
+		get {
+			return this._AttenuationRadius;
+		}
+		set {
+			this._AttenuationRadius = value;
+		}
+	}
+
+	[global::HashAttribute(-1479721218)]
+	[global::EbxFieldMetaAttribute((ushort)16691, 212u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(23)]
+	public float VolumetricScatteringIntensity {
+		get {
+			return this._VolumetricScatteringIntensity;
+		}
+		set {
+			this._VolumetricScatteringIntensity = value;
+		}
+	}
+
+	/// <summary>
+	/// The booleans are packed one byte apart, from offset 216 through 233, with no padding between
+	/// them.
+	/// </summary>
+	[global::HashAttribute(2003220366)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 216u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(49)]
+	public bool IsFirstPerson {
+		get {
+			return this._IsFirstPerson;
+		}
+		set {
+			this._IsFirstPerson = value;
+		}
+	}
+
+	[global::HashAttribute(394258169)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 217u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(35)]
+	public bool CastContactShadowsEnable {
+		get {
+			return this._CastContactShadowsEnable;
+		}
+		set {
+			this._CastContactShadowsEnable = value;
+		}
+	}
+
+	[global::HashAttribute(1006933623)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 218u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(50)]
+	public bool IsEnabled {
+		get {
+			return this._IsEnabled;
+		}
+		set {
+			this._IsEnabled = value;
+		}
+	}
+
+	[global::HashAttribute(415521311)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 219u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(19)]
+	public bool AffectSpecular {
+		get {
+			return this._AffectSpecular;
+		}
+		set {
+			this._AffectSpecular = value;
+		}
+	}
+
+	[global::HashAttribute(-347183842)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 220u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(44)]
+	public bool AllowGlobalShadowCullFadeScale {
+		get {
+			return this._AllowGlobalShadowCullFadeScale;
+		}
+		set {
+			this._AllowGlobalShadowCullFadeScale = value;
+		}
+	}
+
+	[global::HashAttribute(1604079665)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 221u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(52)]
+	public bool ShadowCacheEnable {
+		get {
+			return this._ShadowCacheEnable;
+		}
+		set {
+			this._ShadowCacheEnable = value;
+		}
+	}
+
+	[global::HashAttribute(871406680)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 222u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(18)]
+	public bool AffectDiffuse {
+		get {
+			return this._AffectDiffuse;
+		}
+		set {
+			this._AffectDiffuse = value;
+		}
+	}
+
+	[global::HashAttribute(-1166006531)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 223u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(34)]
+	public bool CastVolumetricShadowsEnable {
+		get {
+			return this._CastVolumetricShadowsEnable;
+		}
+		set {
+			this._CastVolumetricShadowsEnable = value;
+		}
+	}
+
+	[global::HashAttribute(1097686174)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 224u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(15)]
+	public bool EmissiveShapeEnable {
+		get {
+			return this._EmissiveShapeEnable;
+		}
+		set {
+			this._EmissiveShapeEnable = value;
+		}
+	}
+
+	/// <summary>
+	/// This bool works together with IESProfile. The flag can be set even when no profile is
+	/// referenced.
+	/// </summary>
+	[global::HashAttribute(1914031786)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 225u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(5)]
+	public bool UseIESProfileAsMask {
+		get {
+			return this._UseIESProfileAsMask;
+		}
+		set {
+			this._UseIESProfileAsMask = value;
+		}
+	}
+
+	[global::HashAttribute(217997992)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 226u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(48)]
+	public bool DoNotBakeShadowMask {
+		get {
+			return this._DoNotBakeShadowMask;
+		}
+		set {
+			this._DoNotBakeShadowMask = value;
+		}
+	}
+
+	[global::HashAttribute(-1350414498)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 227u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(33)]
+	public bool CastShadowsEnable {
+		get {
+			return this._CastShadowsEnable;
+		}
+		set {
+			this._CastShadowsEnable = value;
+		}
+	}
+
+	[global::HashAttribute(1403378456)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 228u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(9)]
+	public bool CastHairHeroShadow {
+		get {
+			return this._CastHairHeroShadow;
+		}
+		set {
+			this._CastHairHeroShadow = value;
+		}
+	}
+
+	[global::HashAttribute(-577085717)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 229u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(36)]
+	public bool AffectRadiosity {
+		get {
+			return this._AffectRadiosity;
+		}
+		set {
+			this._AffectRadiosity = value;
+		}
+	}
+
+	[global::HashAttribute(-666108228)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 230u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(3)]
+	public bool ReflectorEnable {
+		get {
+			return this._ReflectorEnable;
+		}
+		set {
+			this._ReflectorEnable = value;
+		}
+	}
+
+	[global::HashAttribute(109770083)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 231u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(45)]
+	public bool DirectLightmapEnable {
+		get {
+			return this._DirectLightmapEnable;
+		}
+		set {
+			this._DirectLightmapEnable = value;
+		}
+	}
+
+	[global::HashAttribute(-1111076675)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 232u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(37)]
+	public bool AffectDynamicEnlighten {
+		get {
+			return this._AffectDynamicEnlighten;
+		}
+		set {
+			this._AffectDynamicEnlighten = value;
+		}
+	}
+
+	[global::HashAttribute(2122573011)]
+	[global::EbxFieldMetaAttribute((ushort)16547, 233u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(61)]
+	public bool AllowGlobalCullFadeScale {
+		get {
+			return this._AllowGlobalCullFadeScale;
+		}
+		set {
+			this._AllowGlobalCullFadeScale = value;
+		}
+	}
+
+	/// <summary>
+	/// Comes after the last boolean at 233, starting at offset 236. The two CullIdHandle members
+	/// sit at 236 and 244.
+	/// </summary>
+	[global::HashAttribute(42830868)]
+	[global::EbxFieldMetaAttribute((ushort)34, 236u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(55)]
+	public global::Sdk.Ebx.CullIdHandle IncludedCullId {
+		get {
+			return this._IncludedCullId;
+		}
+		set {
+			this._IncludedCullId = value;
+		}
+	}
+
+	[global::HashAttribute(447085693)]
+	[global::EbxFieldMetaAttribute((ushort)34, 244u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(56)]
+	public global::Sdk.Ebx.CullIdHandle ExcludedCullId {
+		get {
+			return this._ExcludedCullId;
+		}
+		set {
+			this._ExcludedCullId = value;
+		}
+	}
+	#endregion
+
+	#region Methods
+
+	/// <summary>
+	/// Leaves the scalar fields at their zero or false defaults. Only the three Vec3 fields and the
+	/// two CullIdHandle fields get fresh instances through their initializers.
+	/// </summary>
+	public FcRimLightPbrSpotLightDynamicState()
+	{
+	}
+
+	/// <summary>
+	/// Compares every property in declaration order and stops at the first mismatch. A null
+	/// argument or one of another type gives false. A derived type passes the is check, but only
+	/// the properties declared here are compared.
+	/// </summary>
+	public override bool Equals(object obj)
+	{
+		if (obj == null || !(obj is global::Sdk.Ebx.FcRimLightPbrSpotLightDynamicState))
+		{
+			return false;
+		}
+		global::Sdk.Ebx.FcRimLightPbrSpotLightDynamicState inst = (global::Sdk.Ebx.FcRimLightPbrSpotLightDynamicState)obj;
+		return (object)this.Color == (object)inst.Color
+		 && (object)this.ParticleColorScale == (object)inst.ParticleColorScale
+		 && (object)this.RadiosityColorScale == (object)inst.RadiosityColorScale
+		 && this.IESProfile == inst.IESProfile
+		 && this.CullScreenArea == inst.CullScreenArea
+		 && this.CastContactShadows == inst.CastContactShadows
+		 && this.DiscRadius == inst.DiscRadius
+		 && this.HairHeroExponentialShadowPrefilterKernel == inst.HairHeroExponentialShadowPrefilterKernel
+		 && this.FieldFlagChanged0 == inst.FieldFlagChanged0
+		 && this.LightUnit == inst.LightUnit
+		 && this.Intensity == inst.Intensity
+		 && this.CastVolumetric == inst.CastVolumetric
+		 && this.ShadowFadeScreenArea == inst.ShadowFadeScreenArea
+		 && this.OuterAngle == inst.OuterAngle
+		 && this.ShadowResolution == inst.ShadowResolution
+		 && this.ShadowFarRadius == inst.ShadowFarRadius
+		 && this.ShadowMaxAngle == inst.ShadowMaxAngle
+		 && this.CastRtVolumetric == inst.CastRtVolumetric
+		 && this.FieldFlagChanged1 == inst.FieldFlagChanged1
+		 && this.ShadowCullScreenArea == inst.ShadowCullScreenArea
+		 && this.OverrideExposure == inst.OverrideExposure
+		 && this.InnerAngle == inst.InnerAngle
+		 && this.ShadowFadeOutRange == inst.ShadowFadeOutRange
+		 && this.ShadowCullDistance == inst.ShadowCullDistance
+		 && this.FadeScreenArea == inst.FadeScreenArea
+		 && this.ShadowFadeDistance == inst.ShadowFadeDistance
+		 && this.ShadowNearRadius == inst.ShadowNearRadius
+		 && this.ShadowUserSortPriority == inst.ShadowUserSortPriority
+		 && this.HairHeroExponentialShadowExponent == inst.HairHeroExponentialShadowExponent
+		 && this.Dimmer == inst.Dimmer
+		 && this.IESMultiplier == inst.IESMultiplier
+		 && this.AttenuationOffset == inst.AttenuationOffset
+		 && this.IntensityMultiplier == inst.IntensityMultiplier
+		 && this.ShadowMask == inst.ShadowMask
+		 && this.ContactShadowLength == inst.ContactShadowLength
+		 && this.FadeDistance == inst.FadeDistance
+		 && this.CastShadows == inst.CastShadows
+		 && this.ShadowDimmer == inst.ShadowDimmer
+		 && this.CastRtVolumetricShadows == inst.CastRtVolumetricShadows
+		 && this.CastVolumetricShadows == inst.CastVolumetricShadows
+		 && this.CullDistance == inst.CullDistance
+		 && this.ShadowCacheUpdateCounter == inst.ShadowCacheUpdateCounter
+		 && this.AttenuationRadius == inst.AttenuationRadius
+		 && this.VolumetricScatteringIntensity == inst.VolumetricScatteringIntensity
+		 && this.IsFirstPerson == inst.IsFirstPerson
+		 && this.CastContactShadowsEnable == inst.CastContactShadowsEnable
+		 && this.IsEnabled == inst.IsEnabled
+		 && this.AffectSpecular == inst.AffectSpecular
+		 && this.AllowGlobalShadowCullFadeScale == inst.AllowGlobalShadowCullFadeScale
+		 && this.ShadowCacheEnable == inst.ShadowCacheEnable
+		 && this.AffectDiffuse == inst.AffectDiffuse
+		 && this.CastVolumetricShadowsEnable == inst.CastVolumetricShadowsEnable
+		 && this.EmissiveShapeEnable == inst.EmissiveShapeEnable
+		 && this.UseIESProfileAsMask == inst.UseIESProfileAsMask
+		 && this.DoNotBakeShadowMask == inst.DoNotBakeShadowMask
+		 && this.CastShadowsEnable == inst.CastShadowsEnable
+		 && this.CastHairHeroShadow == inst.CastHairHeroShadow
+		 && this.AffectRadiosity == inst.AffectRadiosity
+		 && this.ReflectorEnable == inst.ReflectorEnable
+		 && this.DirectLightmapEnable == inst.DirectLightmapEnable
+		 && this.AffectDynamicEnlighten == inst.AffectDynamicEnlighten
+		 && this.AllowGlobalCullFadeScale == inst.AllowGlobalCullFadeScale
+		 && (object)this.IncludedCullId == (object)inst.IncludedCullId
+		 && (object)this.ExcludedCullId == (object)inst.ExcludedCullId;
+	}
+	
+	public override int GetHashCode()
+	{
+		// Starts from the 32-bit FNV offset basis. The constant is above int.MaxValue, so
+		// unchecked is needed to reinterpret its bits as the negative int -2128831035.
+		int hash = unchecked((int)2166136261);
+		// Each step multiplies by the 32-bit FNV prime and then XORs in one member's hash, so the
+		// result depends on the order of these lines. With the default unchecked context the
+		// multiply wraps silently instead of throwing.
+		hash = (hash * 16777619) ^ this.Color.GetHashCode();
+		hash = (hash * 16777619) ^ this.ParticleColorScale.GetHashCode();
+		hash = (hash * 16777619) ^ this.RadiosityColorScale.GetHashCode();
+		hash = (hash * 16777619) ^ this.IESProfile.GetHashCode();
+		hash = (hash * 16777619) ^ this.CullScreenArea.GetHashCode();
+		hash = (hash * 16777619) ^ this.CastContactShadows.GetHashCode();
+		hash = (hash * 16777619) ^ this.DiscRadius.GetHashCode();
+		hash = (hash * 16777619) ^ this.HairHeroExponentialShadowPrefilterKernel.GetHashCode();
+		hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+		hash = (hash * 16777619) ^ this.LightUnit.GetHashCode();
+		hash = (hash * 16777619) ^ this.Intensity.GetHashCode();
+		hash = (hash * 16777619) ^ this.CastVolumetric.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowFadeScreenArea.GetHashCode();
+		hash = (hash * 16777619) ^ this.OuterAngle.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowResolution.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowFarRadius.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowMaxAngle.GetHashCode();
+		hash = (hash * 16777619) ^ this.CastRtVolumetric.GetHashCode();
+		hash = (hash * 16777619) ^ this.FieldFlagChanged1.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowCullScreenArea.GetHashCode();
+		hash = (hash * 16777619) ^ this.OverrideExposure.GetHashCode();
+		hash = (hash * 16777619) ^ this.InnerAngle.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowFadeOutRange.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowCullDistance.GetHashCode();
+		hash = (hash * 16777619) ^ this.FadeScreenArea.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowFadeDistance.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowNearRadius.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowUserSortPriority.GetHashCode();
+		hash = (hash * 16777619) ^ this.HairHeroExponentialShadowExponent.GetHashCode();
+		hash = (hash * 16777619) ^ this.Dimmer.GetHashCode();
+		hash = (hash * 16777619) ^ this.IESMultiplier.GetHashCode();
+		hash = (hash * 16777619) ^ this.AttenuationOffset.GetHashCode();
+		hash = (hash * 16777619) ^ this.IntensityMultiplier.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowMask.GetHashCode();
+		hash = (hash * 16777619) ^ this.ContactShadowLength.GetHashCode();
+		hash = (hash * 16777619) ^ this.FadeDistance.GetHashCode();
+		hash = (hash * 16777619) ^ this.CastShadows.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowDimmer.GetHashCode();
+		hash = (hash * 16777619) ^ this.CastRtVolumetricShadows.GetHashCode();
+		hash = (hash * 16777619) ^ this.CastVolumetricShadows.GetHashCode();
+		hash = (hash * 16777619) ^ this.CullDistance.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowCacheUpdateCounter.GetHashCode();
+		hash = (hash * 16777619) ^ this.AttenuationRadius.GetHashCode();
+		hash = (hash * 16777619) ^ this.VolumetricScatteringIntensity.GetHashCode();
+		hash = (hash * 16777619) ^ this.IsFirstPerson.GetHashCode();
+		hash = (hash * 16777619) ^ this.CastContactShadowsEnable.GetHashCode();
+		hash = (hash * 16777619) ^ this.IsEnabled.GetHashCode();
+		hash = (hash * 16777619) ^ this.AffectSpecular.GetHashCode();
+		hash = (hash * 16777619) ^ this.AllowGlobalShadowCullFadeScale.GetHashCode();
+		hash = (hash * 16777619) ^ this.ShadowCacheEnable.GetHashCode();
+		hash = (hash * 16777619) ^ this.AffectDiffuse.GetHashCode();
+		hash = (hash * 16777619) ^ this.CastVolumetricShadowsEnable.GetHashCode();
+		hash = (hash * 16777619) ^ this.EmissiveShapeEnable.GetHashCode();
+		hash = (hash * 16777619) ^ this.UseIESProfileAsMask.GetHashCode();
+		hash = (hash * 16777619) ^ this.DoNotBakeShadowMask.GetHashCode();
+		hash = (hash * 16777619) ^ this.CastShadowsEnable.GetHashCode();
+		hash = (hash * 16777619) ^ this.CastHairHeroShadow.GetHashCode();
+		hash = (hash * 16777619) ^ this.AffectRadiosity.GetHashCode();
+		hash = (hash * 16777619) ^ this.ReflectorEnable.GetHashCode();
+		hash = (hash * 16777619) ^ this.DirectLightmapEnable.GetHashCode();
+		hash = (hash * 16777619) ^ this.AffectDynamicEnlighten.GetHashCode();
+		hash = (hash * 16777619) ^ this.AllowGlobalCullFadeScale.GetHashCode();
+		hash = (hash * 16777619) ^ this.IncludedCullId.GetHashCode();
+		// Every member compared in Equals also feeds the hash, so objects that are equal produce
+		// the same hash. Adding or removing a member in one method without the other breaks that
+		// rule.
+		hash = (hash * 16777619) ^ this.ExcludedCullId.GetHashCode();
+		return hash;
+	}
+	#endregion
+
+	#region Fields
+	/// <summary>
+	/// Each instance gets its own Vec3 from this initializer, so the property never starts out as
+	/// null.
+	/// </summary>
+	protected global::Sdk.Vec3 _Color = new global::Sdk.Vec3();
+	protected global::Sdk.Vec3 _ParticleColorScale = new global::Sdk.Vec3();
+	protected global::Sdk.Vec3 _RadiosityColorScale = new global::Sdk.Vec3();
+	/// <summary>
+	/// No initializer here, so this field holds the default PointerRef until it is set.
+	/// </summary>
+	protected global::Sdk.PointerRef _IESProfile;
+	protected float _CullScreenArea;
+	protected global::Sdk.Ebx.QualityScalableEnabled _CastContactShadows;
+	protected float _DiscRadius;
+	protected global::Sdk.Ebx.ExponentialShadowmapPrefilterKernel _HairHeroExponentialShadowPrefilterKernel;
+	protected uint _FieldFlagChanged0;
+	protected global::Sdk.Ebx.LightUnitType _LightUnit;
+	protected float _Intensity;
+	protected global::Sdk.Ebx.QualityScalableEnabled _CastVolumetric;
+	protected float _ShadowFadeScreenArea;
+	protected float _OuterAngle;
+	protected global::Sdk.Ebx.QualityLevel _ShadowResolution;
+	protected float _ShadowFarRadius;
+	protected float _ShadowMaxAngle;
+	protected global::Sdk.Ebx.QualityScalableEnabled _CastRtVolumetric;
+	protected uint _FieldFlagChanged1;
+	protected float _ShadowCullScreenArea;
+	protected float _OverrideExposure;
+	protected float _InnerAngle;
+	protected float _ShadowFadeOutRange;
+	protected float _ShadowCullDistance;
+	protected float _FadeScreenArea;
+	protected float _ShadowFadeDistance;
+	protected float _ShadowNearRadius;
+	protected float _ShadowUserSortPriority;
+	protected float _HairHeroExponentialShadowExponent;
+	protected float _Dimmer;
+	protected float _IESMultiplier;
+	protected float _AttenuationOffset;
+	protected float _IntensityMultiplier;
+	protected uint _ShadowMask;
+	protected float _ContactShadowLength;
+	protected float _FadeDistance;
+	protected global::Sdk.Ebx.QualityScalableEnabled _CastShadows;
+	protected float _ShadowDimmer;
+	protected global::Sdk.Ebx.QualityScalableEnabled _CastRtVolumetricShadows;
+	protected global::Sdk.Ebx.QualityScalableEnabled _CastVolumetricShadows;
+	protected float _CullDistance;
+	protected uint _ShadowCacheUpdateCounter;
+	protected float _AttenuationRadius;
+	protected float _VolumetricScatteringIntensity;
+	/// <summary>
+	/// Boolean flags start as false, so a new state reports IsEnabled and every Cast or Affect flag
+	/// as off until they are set.
+	/// </summary>
+	protected bool _IsFirstPerson;
+	protected bool _CastContactShadowsEnable;
+	protected bool _IsEnabled;
+	protected bool _AffectSpecular;
+	protected bool _AllowGlobalShadowCullFadeScale;
+	protected bool _ShadowCacheEnable;
+	protected bool _AffectDiffuse;
+	protected bool _CastVolumetricShadowsEnable;
+	protected bool _EmissiveShapeEnable;
+	protected bool _UseIESProfileAsMask;
+	protected bool _DoNotBakeShadowMask;
+	protected bool _CastShadowsEnable;
+	protected bool _CastHairHeroShadow;
+	protected bool _AffectRadiosity;
+	protected bool _ReflectorEnable;
+	protected bool _DirectLightmapEnable;
+	protected bool _AffectDynamicEnlighten;
+	protected bool _AllowGlobalCullFadeScale;
+	/// <summary>
+	/// Fresh handles are created per instance, like the Vec3 fields. A new object therefore has
+	/// non-null IncludedCullId and ExcludedCullId.
+	/// </summary>
+	protected global::Sdk.Ebx.CullIdHandle _IncludedCullId = new global::Sdk.Ebx.CullIdHandle();
+	protected global::Sdk.Ebx.CullIdHandle _ExcludedCullId = new global::Sdk.Ebx.CullIdHandle();
+	#endregion
+}
+}

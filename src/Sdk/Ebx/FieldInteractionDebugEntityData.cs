@@ -1,0 +1,104 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// EBX data class for the TORMETRO EBX class "FieldInteractionDebugEntityData"
+	/// </summary>
+	[global::EbxClassMetaAttribute(49, 8, 40, "PlanarGrassShared")]
+	[global::GuidAttribute("3793d5dd-8cc6-c636-e858-d1688a71c27d")]
+	[global::HashAttribute(850561574)]
+	public class FieldInteractionDebugEntityData : global::EntityData
+	{
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "XZOffset"
+		/// </summary>
+		[global::HashAttribute(-321731713)]
+		[global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+		[global::FieldIndexAttribute(2)]
+		public global::Vec2 XZOffset
+		{
+			get
+			{
+				return this._XZOffset;
+			}
+			set
+			{
+				this._XZOffset = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "Count"
+		/// </summary>
+		[global::HashAttribute(707760948)]
+		[global::EbxFieldMetaAttribute(16643, 40, null, false, 0)]
+		[global::FieldIndexAttribute(4)]
+		public uint Count
+		{
+			get
+			{
+				return this._Count;
+			}
+			set
+			{
+				this._Count = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "Realm"
+		/// </summary>
+		[global::HashAttribute(1006414986)]
+		[global::EbxFieldMetaAttribute(16517, 44, null, false, 0)]
+		[global::FieldIndexAttribute(1)]
+		public global::Realm Realm
+		{
+			get
+			{
+				return this._Realm;
+			}
+			set
+			{
+				this._Realm = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "Frequency"
+		/// </summary>
+		[global::HashAttribute(289633748)]
+		[global::EbxFieldMetaAttribute(16643, 48, null, false, 0)]
+		[global::FieldIndexAttribute(3)]
+		public uint Frequency
+		{
+			get
+			{
+				return this._Frequency;
+			}
+			set
+			{
+				this._Frequency = value;
+			}
+		}
+		
+		/// <summary>
+		/// Starts as a new Vec2 so XZOffset is non-null on a fresh object; assigning null through
+		/// the setter is not blocked.
+		/// </summary>
+		protected global::Vec2 _XZOffset = new global::Vec2();
+		
+		/// <summary>
+		/// Count and Frequency are uint, so a negative value cannot be stored; a zero value is kept
+		/// as is.
+		/// </summary>
+		protected uint _Count;
+		
+		/// <summary>
+		/// Backing fields are listed in a different order from both FieldIndex and the second meta
+		/// number, so reordering them here changes nothing those attributes describe.
+		/// </summary>
+		protected global::Realm _Realm;
+		
+		protected uint _Frequency;
+	}
+}

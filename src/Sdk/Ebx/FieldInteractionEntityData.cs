@@ -1,0 +1,190 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// EBX data class for the TORMETRO EBX class "FieldInteractionEntityData"
+	/// </summary>
+	[global::EbxClassMetaAttribute(49, 8, 48, "PlanarGrassShared")]
+	[global::GuidAttribute("60311105-68df-a9b9-c335-00cb3c74d0db")]
+	[global::HashAttribute(990223938)]
+	public class FieldInteractionEntityData : global::EntityData
+	{
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "InitialInteractionTexture"
+		/// </summary>
+		[global::HashAttribute(1736506692)]
+		[global::EbxFieldMetaAttribute(49, 48, typeof(global::TextureAsset), false, 0)]
+		[global::FieldIndexAttribute(2)]
+		public global::Sdk.PointerRef InitialInteractionTexture
+		{
+			get
+			{
+				return this._InitialInteractionTexture;
+			}
+			set
+			{
+				this._InitialInteractionTexture = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "InteractionTextureName"
+		/// </summary>
+		[global::HashAttribute(-1791322860)]
+		[global::EbxFieldMetaAttribute(115, 32, null, false, 0)]
+		[global::FieldIndexAttribute(7)]
+		public global::CString InteractionTextureName
+		{
+			get
+			{
+				return this._InteractionTextureName;
+			}
+			set
+			{
+				this._InteractionTextureName = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "InteractionInfo"
+		/// </summary>
+		[global::HashAttribute(-1233391797)]
+		[global::EbxFieldMetaAttribute(68, 40, typeof(global::InteractionInfoData), true, 34)]
+		[global::FieldIndexAttribute(8)]
+		public global::System.Collections.Generic.List<global::InteractionInfoData> InteractionInfo
+		{
+			get
+			{
+				return this._InteractionInfo;
+			}
+			set
+			{
+				this._InteractionInfo = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "Realm"
+		/// </summary>
+		[global::HashAttribute(1006414986)]
+		[global::EbxFieldMetaAttribute(16517, 56, null, false, 0)]
+		[global::FieldIndexAttribute(1)]
+		public global::Realm Realm
+		{
+			get
+			{
+				return this._Realm;
+			}
+			set
+			{
+				this._Realm = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "SnapshotTextureWidth"
+		/// </summary>
+		[global::HashAttribute(2021893546)]
+		[global::EbxFieldMetaAttribute(16643, 60, null, false, 0)]
+		[global::FieldIndexAttribute(6)]
+		public uint SnapshotTextureWidth
+		{
+			get
+			{
+				return this._SnapshotTextureWidth;
+			}
+			set
+			{
+				this._SnapshotTextureWidth = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "InteractionTextureWidth"
+		/// </summary>
+		[global::HashAttribute(881235389)]
+		[global::EbxFieldMetaAttribute(16643, 64, null, false, 0)]
+		[global::FieldIndexAttribute(4)]
+		public uint InteractionTextureWidth
+		{
+			get
+			{
+				return this._InteractionTextureWidth;
+			}
+			set
+			{
+				this._InteractionTextureWidth = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "InteractionTextureHeight"
+		/// </summary>
+		[global::HashAttribute(445990182)]
+		[global::EbxFieldMetaAttribute(16643, 68, null, false, 0)]
+		[global::FieldIndexAttribute(3)]
+		public uint InteractionTextureHeight
+		{
+			get
+			{
+				return this._InteractionTextureHeight;
+			}
+			set
+			{
+				this._InteractionTextureHeight = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "SnapshotTextureHeight"
+		/// </summary>
+		[global::HashAttribute(1356027801)]
+		[global::EbxFieldMetaAttribute(16643, 72, null, false, 0)]
+		[global::FieldIndexAttribute(5)]
+		public uint SnapshotTextureHeight
+		{
+			get
+			{
+				return this._SnapshotTextureHeight;
+			}
+			set
+			{
+				this._SnapshotTextureHeight = value;
+			}
+		}
+		
+		/// <summary>
+		/// Stays null until it is set, since no default value is assigned.
+		/// </summary>
+		protected global::CString _InteractionTextureName;
+		
+		/// <summary>
+		/// Starts as an empty list so InteractionInfo is non-null on a new object; the setter
+		/// accepts any list, including null.
+		/// </summary>
+		protected global::System.Collections.Generic.List<global::InteractionInfoData> _InteractionInfo = new global::System.Collections.Generic.List<global::InteractionInfoData>();
+		
+		/// <summary>
+		/// PointerRef field with no initializer; it stays at its default until a reference is
+		/// assigned through InitialInteractionTexture.
+		/// </summary>
+		protected global::Sdk.PointerRef _InitialInteractionTexture;
+		
+		protected global::Realm _Realm;
+		
+		/// <summary>
+		/// Snapshot and interaction sizes are separate uint pairs with no check tying them
+		/// together, so they can differ, and zero is accepted.
+		/// </summary>
+		protected uint _SnapshotTextureWidth;
+		
+		/// <summary>
+		/// Width comes before height here, while FieldIndex numbers height before width.
+		/// </summary>
+		protected uint _InteractionTextureWidth;
+		
+		protected uint _InteractionTextureHeight;
+		
+		protected uint _SnapshotTextureHeight;
+	}
+}

@@ -1,0 +1,234 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// EBX data class for the TORMETRO EBX class "FieldInteractionStaticState"
+	/// </summary>
+	[global::EbxClassMetaAttribute(34, 8, 40, "PlanarGrass")]
+	[global::GuidAttribute("7a824ca5-7ea1-22c8-095a-7375a4713c7e")]
+	[global::HashAttribute(1770587501)]
+	public class FieldInteractionStaticState
+	{
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "InteractionConfigs"
+		/// </summary>
+		[global::HashAttribute(-1795096089)]
+		[global::EbxFieldMetaAttribute(68, 0, typeof(global::InteractionInfoData), true, 34)]
+		[global::FieldIndexAttribute(0)]
+		public global::System.Collections.Generic.List<global::InteractionInfoData> InteractionConfigs
+		{
+			get
+			{
+				return this._InteractionConfigs;
+			}
+			set
+			{
+				this._InteractionConfigs = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "InteractionTextureName"
+		/// </summary>
+		[global::HashAttribute(-1791322860)]
+		[global::EbxFieldMetaAttribute(115, 8, null, false, 0)]
+		[global::FieldIndexAttribute(6)]
+		public global::CString InteractionTextureName
+		{
+			get
+			{
+				return this._InteractionTextureName;
+			}
+			set
+			{
+				this._InteractionTextureName = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "InitialInteractionTexture"
+		/// </summary>
+		[global::HashAttribute(1736506692)]
+		[global::EbxFieldMetaAttribute(49, 16, typeof(global::TextureAsset), false, 0)]
+		[global::FieldIndexAttribute(5)]
+		public global::Sdk.PointerRef InitialInteractionTexture
+		{
+			get
+			{
+				return this._InitialInteractionTexture;
+			}
+			set
+			{
+				this._InitialInteractionTexture = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "InstanceID"
+		/// </summary>
+		[global::HashAttribute(815724337)]
+		[global::EbxFieldMetaAttribute(16643, 24, null, false, 0)]
+		[global::FieldIndexAttribute(7)]
+		public uint InstanceID
+		{
+			get
+			{
+				return this._InstanceID;
+			}
+			set
+			{
+				this._InstanceID = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "SnapshotTextureHeight"
+		/// </summary>
+		[global::HashAttribute(1356027801)]
+		[global::EbxFieldMetaAttribute(16643, 28, null, false, 0)]
+		[global::FieldIndexAttribute(3)]
+		public uint SnapshotTextureHeight
+		{
+			get
+			{
+				return this._SnapshotTextureHeight;
+			}
+			set
+			{
+				this._SnapshotTextureHeight = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "SnapshotTextureWidth"
+		/// </summary>
+		[global::HashAttribute(2021893546)]
+		[global::EbxFieldMetaAttribute(16643, 32, null, false, 0)]
+		[global::FieldIndexAttribute(4)]
+		public uint SnapshotTextureWidth
+		{
+			get
+			{
+				return this._SnapshotTextureWidth;
+			}
+			set
+			{
+				this._SnapshotTextureWidth = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "InteractionTextureHeight"
+		/// </summary>
+		[global::HashAttribute(445990182)]
+		[global::EbxFieldMetaAttribute(16643, 36, null, false, 0)]
+		[global::FieldIndexAttribute(1)]
+		public uint InteractionTextureHeight
+		{
+			get
+			{
+				return this._InteractionTextureHeight;
+			}
+			set
+			{
+				this._InteractionTextureHeight = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "InteractionTextureWidth"
+		/// </summary>
+		[global::HashAttribute(881235389)]
+		[global::EbxFieldMetaAttribute(16643, 40, null, false, 0)]
+		[global::FieldIndexAttribute(2)]
+		public uint InteractionTextureWidth
+		{
+			get
+			{
+				return this._InteractionTextureWidth;
+			}
+			set
+			{
+				this._InteractionTextureWidth = value;
+			}
+		}
+		
+		/// <summary>
+		/// Property class for the TORMETRO EBX attribute "FieldFlagChanged0"
+		/// </summary>
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute(16579, 44, null, false, 0)]
+		[global::FieldIndexAttribute(8)]
+		public byte FieldFlagChanged0
+		{
+			get
+			{
+				return this._FieldFlagChanged0;
+			}
+			set
+			{
+				this._FieldFlagChanged0 = value;
+			}
+		}
+		
+		/// <summary>
+		/// Equal only when all nine properties match. InteractionConfigs is compared with ==, which
+		/// for List is reference identity, so lists with the same contents held in different
+		/// instances make the states unequal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			// If obj is null or not an EBX object
+			if ((obj == null) || (!(obj is global::Sdk.Ebx.FieldInteractionStaticState))) {
+				// A null object or an object of any other type is never equal.
+				return false;
+			}
+			global::Sdk.Ebx.FieldInteractionStaticState d = ((global::Sdk.Ebx.FieldInteractionStaticState)(obj));
+			// Comparison stops at the first property that differs, in the listed order; the
+			// texture name and the texture reference use their own == operators.
+			return ((((((((((this.InteractionConfigs == d.InteractionConfigs) && (this.InteractionTextureName == d.InteractionTextureName)) && (this.InitialInteractionTexture == d.InitialInteractionTexture)) && (this.InstanceID == d.InstanceID)) && (this.SnapshotTextureHeight == d.SnapshotTextureHeight)) && (this.SnapshotTextureWidth == d.SnapshotTextureWidth)) && (this.InteractionTextureHeight == d.InteractionTextureHeight)) && (this.InteractionTextureWidth == d.InteractionTextureWidth)) && (this.FieldFlagChanged0 == d.FieldFlagChanged0)));
+		}
+		
+		/// <summary>
+		/// Same FNV-style fold as the dynamic state: offset basis times 16777619, then for each
+		/// property XOR its hash and multiply by the prime, wrapping because of unchecked.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			// InteractionConfigs, InteractionTextureName and InitialInteractionTexture have
+			// GetHashCode called on them directly, so a null list or a null name throws
+			// NullReferenceException. Keep the properties in the same order as Equals when adding
+			// one.
+			return (((((((((((((((((unchecked(-2128831035 * 16777619) ^ this.InteractionConfigs.GetHashCode()) * 16777619) ^ this.InteractionTextureName.GetHashCode()) * 16777619) ^ this.InitialInteractionTexture.GetHashCode()) * 16777619) ^ this.InstanceID.GetHashCode()) * 16777619) ^ this.SnapshotTextureHeight.GetHashCode()) * 16777619) ^ this.SnapshotTextureWidth.GetHashCode()) * 16777619) ^ this.InteractionTextureHeight.GetHashCode()) * 16777619) ^ this.InteractionTextureWidth.GetHashCode()) * 16777619) ^ this.FieldFlagChanged0.GetHashCode());
+		}
+		
+		/// <summary>
+		/// Created empty so hashing and equality work on a new object; InteractionTextureName has
+		/// no default.
+		/// </summary>
+		protected global::System.Collections.Generic.List<global::InteractionInfoData> _InteractionConfigs = new global::System.Collections.Generic.List<global::InteractionInfoData>();
+		
+		protected global::CString _InteractionTextureName;
+		
+		protected global::Sdk.PointerRef _InitialInteractionTexture;
+		
+		/// <summary>
+		/// InstanceID is part of equality, so two otherwise identical states with different ids are
+		/// not equal.
+		/// </summary>
+		protected uint _InstanceID;
+		
+		protected uint _SnapshotTextureHeight;
+		
+		protected uint _SnapshotTextureWidth;
+		
+		protected uint _InteractionTextureHeight;
+		
+		protected uint _InteractionTextureWidth;
+		
+		/// <summary>
+		/// The one-byte flag is the last field and the last value mixed into the hash.
+		/// </summary>
+		protected byte _FieldFlagChanged0;
+	}
+}

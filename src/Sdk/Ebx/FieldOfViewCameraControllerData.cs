@@ -1,0 +1,72 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Adds field-of-view settings to the base camera controller; own fields start at offset 32,
+    /// after the base data.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "CamerasShared")]
+    [global::GuidAttribute("5a3962fb-a6b5-b45b-2f17-4e27dd3dfa36")]
+    [global::TypeInfoGuidAttribute("b45ba6b5-172f-274e-dd3d-fa367b4260e1")]
+    [global::HashAttribute(-2056439566)]
+    public class FieldOfViewCameraControllerData : CameraControllerData {
+        /// <summary>
+        /// Backing fields for FOV and FOVMultiplier are declared at the end of the class and start
+        /// as new instances, so those getters never return null unless a setter assigns null.
+        /// </summary>
+        protected Sdk.PointerRef _InputComponent;
+        protected bool _IsAdditive;
+        /// <summary>
+        /// Occupies offsets 32 to 47; FOVMultiplier follows at 48, so each DynamicCameraFloat spans
+        /// 16 bytes.
+        /// </summary>
+        [global::HashAttribute(1817640655)]
+        [global::EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public DynamicCameraFloat FOV {
+            get {
+                return _FOV;
+            }
+            set {
+                _FOV = value;
+            }
+        }
+        [global::HashAttribute(1569592652)]
+        [global::EbxFieldMetaAttribute((ushort)32, 48u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public DynamicCameraFloat FOVMultiplier {
+            get {
+                return _FOVMultiplier;
+            }
+            set {
+                _FOVMultiplier = value;
+            }
+        }
+        /// <summary>
+        /// Stored at 64, after IsAdditive in FieldIndex order but before it in offset order
+        /// (IsAdditive is at 72).
+        /// </summary>
+        [global::HashAttribute(1607103897)]
+        [global::EbxFieldMetaAttribute((ushort)49, 64u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public Sdk.PointerRef InputComponent {
+            get {
+                return _InputComponent;
+            }
+            set {
+                _InputComponent = value;
+            }
+        }
+        [global::HashAttribute(2043453404)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 72u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool IsAdditive {
+            get {
+                return _IsAdditive;
+            }
+            set {
+                _IsAdditive = value;
+            }
+        }
+        protected DynamicCameraFloat _FOV = new DynamicCameraFloat();
+        protected DynamicCameraFloat _FOVMultiplier = new DynamicCameraFloat();
+    }
+}

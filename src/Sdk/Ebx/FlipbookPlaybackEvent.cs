@@ -1,0 +1,65 @@
+using System;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Equals and GetHashCode both use EntityHandle, then FlipbookState. A new member must go into
+	/// both, or equal events could hash differently.
+	/// </summary>
+	[EbxClassMeta((ushort)16418, (byte)8, (ushort)16, "RimeElementsShared")]
+	[Guid("a0674915-2f04-4461-9e85-ee1a28e301f5")]
+	[Hash(1370139703)]
+	public class FlipbookPlaybackEvent
+	{
+		[Hash(-596503923)]
+		[EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+		[FieldIndex(0)]
+		public EcsEntityHandle EntityHandle
+		{
+			get
+			{
+				return this._EntityHandle;
+			}
+			set
+			{
+				this._EntityHandle = value;
+			}
+		}
+
+		[Hash(1548495447)]
+		[EbxFieldMeta((ushort)16517, 8u, null, false, (ushort)0)]
+		[FieldIndex(1)]
+		public FlipbookPlaybackState FlipbookState
+		{
+			get
+			{
+				return this._FlipbookState;
+			}
+			set
+			{
+				this._FlipbookState = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is FlipbookPlaybackEvent))
+			{
+				return false;
+			}
+			FlipbookPlaybackEvent flipbookPlaybackEvent = (FlipbookPlaybackEvent)obj;
+			return this.EntityHandle == flipbookPlaybackEvent.EntityHandle && this.FlipbookState == flipbookPlaybackEvent.FlipbookState;
+		}
+
+		public override int GetHashCode()
+		{
+			// The unchecked is needed because the constant product overflows at compile time and
+			// wraps to 0x050C5D1F. The later multiply lies outside it.
+			return (unchecked((int)2166136261U * 16777619) ^ this.EntityHandle.GetHashCode()) * 16777619 ^ this.FlipbookState.GetHashCode();
+		}
+
+		protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
+
+		protected FlipbookPlaybackState _FlipbookState;
+	}
+}

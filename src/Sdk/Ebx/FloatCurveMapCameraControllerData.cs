@@ -1,0 +1,66 @@
+using System;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// OutputValue at 32 and Value at 40 both reference a CameraFloatAsset, and Curve at 48
+	/// references a FloatCurve. FieldIndex order (Value, Curve, OutputValue) differs from the
+	/// offset order.
+	/// </summary>
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+	[Guid("fc430388-6d10-db81-a0c1-5e9507b301b9")]
+	[Hash(927407393)]
+	public class FloatCurveMapCameraControllerData : CameraControllerData
+	{
+		[Hash(883009459)]
+		[EbxFieldMeta((ushort)49, 40u, typeof(CameraFloatAsset), false, (ushort)0)]
+		[FieldIndex(1)]
+		public Sdk.PointerRef Value
+		{
+			get
+			{
+				return this._Value;
+			}
+			set
+			{
+				this._Value = value;
+			}
+		}
+
+		[Hash(-964337067)]
+		[EbxFieldMeta((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+		[FieldIndex(2)]
+		public Sdk.PointerRef Curve
+		{
+			get
+			{
+				return this._Curve;
+			}
+			set
+			{
+				this._Curve = value;
+			}
+		}
+
+		[Hash(-790460522)]
+		[EbxFieldMeta((ushort)49, 32u, typeof(CameraFloatAsset), false, (ushort)0)]
+		[FieldIndex(3)]
+		public Sdk.PointerRef OutputValue
+		{
+			get
+			{
+				return this._OutputValue;
+			}
+			set
+			{
+				this._OutputValue = value;
+			}
+		}
+
+		protected PointerRef _OutputValue;
+
+		protected PointerRef _Value;
+
+		protected PointerRef _Curve;
+	}
+}

@@ -1,0 +1,47 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Class layout is 16 bytes with 8-byte alignment. A at offset 24 and B at offset 32 are both
+    /// FloatProvider pointers.
+    /// </summary>
+    [EbxClassMeta((ushort)49, 8, 16, "DataProviders")]
+    [Guid("a552c151-0255-e673-3576-3006f58ffc2e")]
+    [Hash(-321053078)]
+    public class FloatProvider_Divide : FloatProvider
+    {
+        /// <summary>
+        /// A is field 0 and B is field 1, so storage order matches field order here.
+        /// </summary>
+        protected Sdk.PointerRef _A;
+        [Hash(-1010228625)]
+        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [FieldIndex(0)]
+        public Sdk.PointerRef A
+        {
+            get
+            {
+                return _A;
+            }
+            set
+            {
+                _A = value;
+            }
+        }
+
+        protected Sdk.PointerRef _B;
+        [Hash(1143981540)]
+        [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [FieldIndex(1)]
+        public Sdk.PointerRef B
+        {
+            get
+            {
+                return _B;
+            }
+            set
+            {
+                _B = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Class layout is 16 bytes. A and B point to Vector3Provider assets rather than FloatProvider
+    /// assets, at offsets 24 and 32.
+    /// </summary>
+    [EbxClassMeta((ushort)49, 8, 16, "DataProviders")]
+    [Guid("3d938f87-6ed5-9b71-3126-b78686cfce89")]
+    [Hash(140905354)]
+    public class FloatProvider_DotProduct : FloatProvider
+    {
+        /// <summary>
+        /// These fields share their name hashes with the A and B fields in FloatProvider_Divide,
+        /// but they have a different element type.
+        /// </summary>
+        protected Sdk.PointerRef _A;
+        [Hash(-1010228625)]
+        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
+        [FieldIndex(0)]
+        public Sdk.PointerRef A
+        {
+            get
+            {
+                return _A;
+            }
+            set
+            {
+                _A = value;
+            }
+        }
+
+        protected Sdk.PointerRef _B;
+        [Hash(1143981540)]
+        [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
+        [FieldIndex(1)]
+        public Sdk.PointerRef B
+        {
+            get
+            {
+                return _B;
+            }
+            set
+            {
+                _B = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,31 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Class layout is 16 bytes. The list at offset 24 is an array field whose elements are
+    /// FloatProviders.
+    /// </summary>
+    [EbxClassMeta((ushort)49, 8, 16, "DataProviders")]
+    [Guid("4fb62f5c-1790-750d-c6dc-a295833fefdf")]
+    [Hash(-632454035)]
+    public class FloatProvider_Min : FloatProvider
+    {
+        /// <summary>
+        /// The list is created empty, so Values is non-null until a caller assigns null.
+        /// </summary>
+        protected System.Collections.Generic.List<Sdk.PointerRef> _Values = new System.Collections.Generic.List<Sdk.PointerRef>();
+        [Hash(-1993161060)]
+        [EbxFieldMeta((ushort)68, 24, typeof(Sdk.Ebx.FloatProvider), true, 48)]
+        [FieldIndex(0)]
+        public System.Collections.Generic.List<Sdk.PointerRef> Values
+        {
+            get
+            {
+                return _Values;
+            }
+            set
+            {
+                _Values = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,83 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Class layout is 24 bytes with 8-byte alignment. The four pointer fields sit at offsets 24,
+    /// 32, 40 and 48.
+    /// </summary>
+    [EbxClassMeta((ushort)49, 8, 24, "DataProviders")]
+    [Guid("c94161ed-39fc-0b0e-8878-e2deeb040737")]
+    [Hash(-1534944282)]
+    public class FloatProvider_Sin : FloatProvider
+    {
+        /// <summary>
+        /// Magnitude is first in memory but last in field order (index 3). The offsets and indices
+        /// match FloatProvider_Cos field for field.
+        /// </summary>
+        protected Sdk.PointerRef _Magnitude;
+        [Hash(-774008796)]
+        [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [FieldIndex(3)]
+        public Sdk.PointerRef Magnitude
+        {
+            get
+            {
+                return _Magnitude;
+            }
+            set
+            {
+                _Magnitude = value;
+            }
+        }
+
+        /// <summary>
+        /// Value is field index 0 although it is stored at offset 32.
+        /// </summary>
+        protected Sdk.PointerRef _Value;
+        [Hash(883009459)]
+        [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [FieldIndex(0)]
+        public Sdk.PointerRef Value
+        {
+            get
+            {
+                return _Value;
+            }
+            set
+            {
+                _Value = value;
+            }
+        }
+
+        protected Sdk.PointerRef _PhaseOffset;
+        [Hash(464078892)]
+        [EbxFieldMeta((ushort)49, 40, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [FieldIndex(1)]
+        public Sdk.PointerRef PhaseOffset
+        {
+            get
+            {
+                return _PhaseOffset;
+            }
+            set
+            {
+                _PhaseOffset = value;
+            }
+        }
+
+        protected Sdk.PointerRef _Frequency;
+        [Hash(289633748)]
+        [EbxFieldMeta((ushort)49, 48, typeof(Sdk.Ebx.FloatProvider), false, 0)]
+        [FieldIndex(2)]
+        public Sdk.PointerRef Frequency
+        {
+            get
+            {
+                return _Frequency;
+            }
+            set
+            {
+                _Frequency = value;
+            }
+        }
+    }
+}

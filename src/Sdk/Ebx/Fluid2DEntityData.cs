@@ -1,0 +1,499 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Flattens the 3D and 2D solver fields into the entity data, starting at offset 96 after the
+    /// SpatialEntityData base; total size 208.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "FluidBase")]
+    [global::GuidAttribute("d1aa056a-487e-0470-5b69-30723e9eaa6f")]
+    [global::HashAttribute(1450322691)]
+    public class Fluid2DEntityData : SpatialEntityData
+    {
+        /// <summary>
+        /// Property hashes match those of FluidSolveParameters, so fields of the same name share
+        /// their identity across both classes even though offsets and indices differ.
+        /// </summary>
+        [global::HashAttribute(1955301399)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 96u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public Vec3 BulkVelocity
+        {
+            get
+            {
+                return _BulkVelocity;
+            }
+            set
+            {
+                _BulkVelocity = value;
+            }
+        }
+
+
+        /// <summary>
+        /// A single, non-array reference to a texture asset, eight bytes at offset 112.
+        /// </summary>
+        [global::HashAttribute(-1189614189)]
+        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(TextureAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public PointerRef InitialTemperatureField
+        {
+            get
+            {
+                return _InitialTemperatureField;
+            }
+            set
+            {
+                _InitialTemperatureField = value;
+            }
+        }
+
+
+        [global::HashAttribute(1692374356)]
+        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(TextureAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public PointerRef InitialDensityField
+        {
+            get
+            {
+                return _InitialDensityField;
+            }
+            set
+            {
+                _InitialDensityField = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1101971467)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 128u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(20)]
+        public float TemperatureDecayRate
+        {
+            get
+            {
+                return _TemperatureDecayRate;
+            }
+            set
+            {
+                _TemperatureDecayRate = value;
+            }
+        }
+
+
+        [global::HashAttribute(2118421163)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 132u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public float DensityBoundaryDecayDistance
+        {
+            get
+            {
+                return _DensityBoundaryDecayDistance;
+            }
+            set
+            {
+                _DensityBoundaryDecayDistance = value;
+            }
+        }
+
+
+        [global::HashAttribute(285589956)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 136u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public float AmbientSootDensity
+        {
+            get
+            {
+                return _AmbientSootDensity;
+            }
+            set
+            {
+                _AmbientSootDensity = value;
+            }
+        }
+
+
+        [global::HashAttribute(-840739488)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 140u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public float DensityDecayRate
+        {
+            get
+            {
+                return _DensityDecayRate;
+            }
+            set
+            {
+                _DensityDecayRate = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1583860688)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 144u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(22)]
+        public float DensityBoundaryDecayConstant
+        {
+            get
+            {
+                return _DensityBoundaryDecayConstant;
+            }
+            set
+            {
+                _DensityBoundaryDecayConstant = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Same hash as Fluid2DSolveParameters.ProximityDistance; here it is stored inline at
+        /// offset 148 instead of in a nested block.
+        /// </summary>
+        [global::HashAttribute(-1595247262)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 148u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(28)]
+        public float ProximityDistance
+        {
+            get
+            {
+                return _ProximityDistance;
+            }
+            set
+            {
+                _ProximityDistance = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Stored as uint at offset 152; nothing here shows how the mask bits are read.
+        /// </summary>
+        [global::HashAttribute(-1284892758)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 152u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public UInt32 WindVectorFieldMask
+        {
+            get
+            {
+                return _WindVectorFieldMask;
+            }
+            set
+            {
+                _WindVectorFieldMask = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1510113954)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 156u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public float AirDensity
+        {
+            get
+            {
+                return _AirDensity;
+            }
+            set
+            {
+                _AirDensity = value;
+            }
+        }
+
+
+        [global::HashAttribute(657391454)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 160u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public UInt32 StepsPerFrame
+        {
+            get
+            {
+                return _StepsPerFrame;
+            }
+            set
+            {
+                _StepsPerFrame = value;
+            }
+        }
+
+
+        [global::HashAttribute(-479174269)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 164u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public FluidBoundaryMode BoundaryMode
+        {
+            get
+            {
+                return _BoundaryMode;
+            }
+            set
+            {
+                _BoundaryMode = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Only the X resolution is a field of this class.
+        /// </summary>
+        [global::HashAttribute(-2118950588)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 168u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public UInt32 SimulationTextureResolutionX
+        {
+            get
+            {
+                return _SimulationTextureResolutionX;
+            }
+            set
+            {
+                _SimulationTextureResolutionX = value;
+            }
+        }
+
+
+        [global::HashAttribute(-436446238)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 172u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public float SecondOrderAccuracy
+        {
+            get
+            {
+                return _SecondOrderAccuracy;
+            }
+            set
+            {
+                _SecondOrderAccuracy = value;
+            }
+        }
+
+
+        [global::HashAttribute(-227435298)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 176u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public float DeltaTime
+        {
+            get
+            {
+                return _DeltaTime;
+            }
+            set
+            {
+                _DeltaTime = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1181040604)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 180u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public float AmbientTemperature
+        {
+            get
+            {
+                return _AmbientTemperature;
+            }
+            set
+            {
+                _AmbientTemperature = value;
+            }
+        }
+
+
+        [global::HashAttribute(469819303)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 184u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public float SootDensity
+        {
+            get
+            {
+                return _SootDensity;
+            }
+            set
+            {
+                _SootDensity = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1011054569)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 188u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(26)]
+        public PhysicsQueryPreset PhysicsQueryPreset
+        {
+            get
+            {
+                return _PhysicsQueryPreset;
+            }
+            set
+            {
+                _PhysicsQueryPreset = value;
+            }
+        }
+
+
+        [global::HashAttribute(1448716234)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 192u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(27)]
+        public float Vorticity
+        {
+            get
+            {
+                return _Vorticity;
+            }
+            set
+            {
+                _Vorticity = value;
+            }
+        }
+
+
+        [global::HashAttribute(-592547833)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 196u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(24)]
+        public float CollisionImpulseScale
+        {
+            get
+            {
+                return _CollisionImpulseScale;
+            }
+            set
+            {
+                _CollisionImpulseScale = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1034542368)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 200u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(23)]
+        public float DensityBoundaryDecayMax
+        {
+            get
+            {
+                return _DensityBoundaryDecayMax;
+            }
+            set
+            {
+                _DensityBoundaryDecayMax = value;
+            }
+        }
+
+
+        [global::HashAttribute(554011527)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 204u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public UInt32 SolveIterationCount
+        {
+            get
+            {
+                return _SolveIterationCount;
+            }
+            set
+            {
+                _SolveIterationCount = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1530205278)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 208u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public float WindWeighting
+        {
+            get
+            {
+                return _WindWeighting;
+            }
+            set
+            {
+                _WindWeighting = value;
+            }
+        }
+
+
+        [global::HashAttribute(1716933081)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 212u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public float Gravity
+        {
+            get
+            {
+                return _Gravity;
+            }
+            set
+            {
+                _Gravity = value;
+            }
+        }
+
+
+        /// <summary>
+        /// The bools end at offset 217, beyond the declared 208 size, like the trailing field in
+        /// the dynamic state.
+        /// </summary>
+        [global::HashAttribute(-1377775483)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 216u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool Enabled
+        {
+            get
+            {
+                return _Enabled;
+            }
+            set
+            {
+                _Enabled = value;
+            }
+        }
+
+
+        [global::HashAttribute(-723920371)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 217u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(25)]
+        public bool EnabledDynamicPhysicsCollision
+        {
+            get
+            {
+                return _EnabledDynamicPhysicsCollision;
+            }
+            set
+            {
+                _EnabledDynamicPhysicsCollision = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Unlike the parameter classes, this class defines no Equals or GetHashCode override, so
+        /// comparison falls to whatever the base provides.
+        /// </summary>
+        protected Vec3 _BulkVelocity = new Vec3();
+        protected PointerRef _InitialTemperatureField;
+        protected PointerRef _InitialDensityField;
+        protected float _TemperatureDecayRate;
+        protected float _DensityBoundaryDecayDistance;
+        protected float _AmbientSootDensity;
+        protected float _DensityDecayRate;
+        protected float _DensityBoundaryDecayConstant;
+        protected float _ProximityDistance;
+        protected UInt32 _WindVectorFieldMask;
+        protected float _AirDensity;
+        protected UInt32 _StepsPerFrame;
+        protected FluidBoundaryMode _BoundaryMode;
+        protected UInt32 _SimulationTextureResolutionX;
+        protected float _SecondOrderAccuracy;
+        protected float _DeltaTime;
+        protected float _AmbientTemperature;
+        protected float _SootDensity;
+        protected PhysicsQueryPreset _PhysicsQueryPreset;
+        protected float _Vorticity;
+        protected float _CollisionImpulseScale;
+        protected float _DensityBoundaryDecayMax;
+        protected UInt32 _SolveIterationCount;
+        protected float _WindWeighting;
+        protected float _Gravity;
+        protected bool _Enabled;
+        protected bool _EnabledDynamicPhysicsCollision;
+    }
+}

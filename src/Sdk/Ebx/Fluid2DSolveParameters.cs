@@ -1,0 +1,58 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Class size is 4 with alignment 4, exactly the one float at offset 0.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FluidBase")]
+    [global::GuidAttribute("52248058-7fcf-69fa-9084-c9ef1c781b9b")]
+    [global::HashAttribute(1110343160)]
+    public class Fluid2DSolveParameters
+    {
+        [global::HashAttribute(-1595247262)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float ProximityDistance
+        {
+            get
+            {
+                return _ProximityDistance;
+            }
+            set
+            {
+                _ProximityDistance = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Same equality rule as the 3D parameters: a NaN distance makes an object unequal to
+        /// itself.
+        /// </summary>
+        public override bool Equals(Object obj)
+        {
+            if (obj == null || !(obj is Fluid2DSolveParameters))
+            {
+                return false;
+            }
+
+            Fluid2DSolveParameters casted = (Fluid2DSolveParameters)obj;
+            return
+                (this.ProximityDistance == casted.ProximityDistance);
+        }
+
+        /// <summary>
+        /// Single-step version of the same multiply-then-XOR hash used by the other parameter
+        /// classes.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return unchecked((int)2166136261 * 16777619
+                ^ this.ProximityDistance.GetHashCode());
+        }
+
+
+        protected float _ProximityDistance;
+    }
+}

@@ -1,0 +1,496 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Class metadata gives alignment 16 and size 96; field offsets below run 0 to 93, so the last
+    /// two bools end inside that 96-byte block and any added field must keep within it or change
+    /// the size.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)96, "FluidBase")]
+    [global::GuidAttribute("fcf5945f-424c-f14b-03e8-d0e991aa6dd7")]
+    [global::HashAttribute(-2049512058)]
+    public class FluidSolveParameters
+    {
+        /// <summary>
+        /// Offset 0 holds the Vec3, and the next field starts at 16, so this vector occupies
+        /// sixteen bytes in the binary layout.
+        /// </summary>
+        [global::HashAttribute(1955301399)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public Vec3 BulkVelocity
+        {
+            get
+            {
+                return _BulkVelocity;
+            }
+            set
+            {
+                _BulkVelocity = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Declaration order here is not the serialized order; FieldIndexAttribute gives that
+        /// order, while the offset gives the byte position, so reordering properties alone changes
+        /// neither.
+        /// </summary>
+        [global::HashAttribute(-479174269)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public FluidBoundaryMode BoundaryMode
+        {
+            get
+            {
+                return _BoundaryMode;
+            }
+            set
+            {
+                _BoundaryMode = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1530205278)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 20u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float WindWeighting
+        {
+            get
+            {
+                return _WindWeighting;
+            }
+            set
+            {
+                _WindWeighting = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Field index 2 sits at offset 24, showing index and offset are independent; keep both
+        /// attributes unchanged when editing.
+        /// </summary>
+        [global::HashAttribute(-436446238)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 24u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float SecondOrderAccuracy
+        {
+            get
+            {
+                return _SecondOrderAccuracy;
+            }
+            set
+            {
+                _SecondOrderAccuracy = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1510113954)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 28u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public float AirDensity
+        {
+            get
+            {
+                return _AirDensity;
+            }
+            set
+            {
+                _AirDensity = value;
+            }
+        }
+
+
+        /// <summary>
+        /// A uint field at offset 32; the type code differs from the float fields, so changing the
+        /// C# type without the metadata would misread four bytes.
+        /// </summary>
+        [global::HashAttribute(554011527)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint SolveIterationCount
+        {
+            get
+            {
+                return _SolveIterationCount;
+            }
+            set
+            {
+                _SolveIterationCount = value;
+            }
+        }
+
+
+        [global::HashAttribute(1448716234)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 36u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public float Vorticity
+        {
+            get
+            {
+                return _Vorticity;
+            }
+            set
+            {
+                _Vorticity = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1101971467)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public float TemperatureDecayRate
+        {
+            get
+            {
+                return _TemperatureDecayRate;
+            }
+            set
+            {
+                _TemperatureDecayRate = value;
+            }
+        }
+
+
+        [global::HashAttribute(285589956)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 44u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public float AmbientSootDensity
+        {
+            get
+            {
+                return _AmbientSootDensity;
+            }
+            set
+            {
+                _AmbientSootDensity = value;
+            }
+        }
+
+
+        [global::HashAttribute(1716933081)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public float Gravity
+        {
+            get
+            {
+                return _Gravity;
+            }
+            set
+            {
+                _Gravity = value;
+            }
+        }
+
+
+        [global::HashAttribute(2118421163)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 52u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public float DensityBoundaryDecayDistance
+        {
+            get
+            {
+                return _DensityBoundaryDecayDistance;
+            }
+            set
+            {
+                _DensityBoundaryDecayDistance = value;
+            }
+        }
+
+
+        [global::HashAttribute(-592547833)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 56u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public float CollisionImpulseScale
+        {
+            get
+            {
+                return _CollisionImpulseScale;
+            }
+            set
+            {
+                _CollisionImpulseScale = value;
+            }
+        }
+
+
+        [global::HashAttribute(-227435298)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 60u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float DeltaTime
+        {
+            get
+            {
+                return _DeltaTime;
+            }
+            set
+            {
+                _DeltaTime = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1181040604)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public float AmbientTemperature
+        {
+            get
+            {
+                return _AmbientTemperature;
+            }
+            set
+            {
+                _AmbientTemperature = value;
+            }
+        }
+
+
+        [global::HashAttribute(469819303)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public float SootDensity
+        {
+            get
+            {
+                return _SootDensity;
+            }
+            set
+            {
+                _SootDensity = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Enum field stored in four bytes at offset 72, sharing the type code used for
+        /// BoundaryMode.
+        /// </summary>
+        [global::HashAttribute(-1011054569)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(20)]
+        public PhysicsQueryPreset PhysicsQueryPreset
+        {
+            get
+            {
+                return _PhysicsQueryPreset;
+            }
+            set
+            {
+                _PhysicsQueryPreset = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1034542368)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 76u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public float DensityBoundaryDecayMax
+        {
+            get
+            {
+                return _DensityBoundaryDecayMax;
+            }
+            set
+            {
+                _DensityBoundaryDecayMax = value;
+            }
+        }
+
+
+        [global::HashAttribute(-1583860688)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 80u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public float DensityBoundaryDecayConstant
+        {
+            get
+            {
+                return _DensityBoundaryDecayConstant;
+            }
+            set
+            {
+                _DensityBoundaryDecayConstant = value;
+            }
+        }
+
+
+        [global::HashAttribute(657391454)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 84u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public uint StepsPerFrame
+        {
+            get
+            {
+                return _StepsPerFrame;
+            }
+            set
+            {
+                _StepsPerFrame = value;
+            }
+        }
+
+
+        [global::HashAttribute(-840739488)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 88u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public float DensityDecayRate
+        {
+            get
+            {
+                return _DensityDecayRate;
+            }
+            set
+            {
+                _DensityDecayRate = value;
+            }
+        }
+
+
+        /// <summary>
+        /// The two bools pack at offsets 92 and 93, one byte each, followed by padding up to the
+        /// 96-byte class size.
+        /// </summary>
+        [global::HashAttribute(-1377775483)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 92u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public bool Enabled
+        {
+            get
+            {
+                return _Enabled;
+            }
+            set
+            {
+                _Enabled = value;
+            }
+        }
+
+
+        [global::HashAttribute(-723920371)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 93u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public bool EnabledDynamicPhysicsCollision
+        {
+            get
+            {
+                return _EnabledDynamicPhysicsCollision;
+            }
+            set
+            {
+                _EnabledDynamicPhysicsCollision = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Equality compares every serialized field by value; a new field must be added here and to
+        /// GetHashCode so equal objects keep equal hashes.
+        /// </summary>
+        public override bool Equals(Object obj)
+        {
+            // Null or any other type yields false; a derived type passes the is check and is
+            // compared on these fields only.
+            if (obj == null || !(obj is FluidSolveParameters))
+            {
+                return false;
+            }
+
+            FluidSolveParameters casted = (FluidSolveParameters)obj;
+            // Float fields use ==, so NaN never equals itself and an object holding a NaN field is
+            // not equal to its own copy, while 0.0 and -0.0 compare equal.
+            return
+                (this.BulkVelocity == casted.BulkVelocity) &&
+                (this.BoundaryMode == casted.BoundaryMode) &&
+                (this.WindWeighting == casted.WindWeighting) &&
+                (this.SecondOrderAccuracy == casted.SecondOrderAccuracy) &&
+                (this.AirDensity == casted.AirDensity) &&
+                (this.SolveIterationCount == casted.SolveIterationCount) &&
+                (this.Vorticity == casted.Vorticity) &&
+                (this.TemperatureDecayRate == casted.TemperatureDecayRate) &&
+                (this.AmbientSootDensity == casted.AmbientSootDensity) &&
+                (this.Gravity == casted.Gravity) &&
+                (this.DensityBoundaryDecayDistance == casted.DensityBoundaryDecayDistance) &&
+                (this.CollisionImpulseScale == casted.CollisionImpulseScale) &&
+                (this.DeltaTime == casted.DeltaTime) &&
+                (this.AmbientTemperature == casted.AmbientTemperature) &&
+                (this.SootDensity == casted.SootDensity) &&
+                (this.PhysicsQueryPreset == casted.PhysicsQueryPreset) &&
+                (this.DensityBoundaryDecayMax == casted.DensityBoundaryDecayMax) &&
+                (this.DensityBoundaryDecayConstant == casted.DensityBoundaryDecayConstant) &&
+                (this.StepsPerFrame == casted.StepsPerFrame) &&
+                (this.DensityDecayRate == casted.DensityDecayRate) &&
+                (this.Enabled == casted.Enabled) &&
+                (this.EnabledDynamicPhysicsCollision == casted.EnabledDynamicPhysicsCollision);
+        }
+
+        /// <summary>
+        /// FNV-style fold: start from the offset basis 2166136261, then for each field multiply by
+        /// 16777619 and XOR the field hash. The field order matters, so it must match across edits
+        /// to keep hashes stable.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // unchecked lets the multiplications wrap instead of throwing in a checked build; the
+            // cast of 2166136261 to int yields a negative value and is also permitted only in an
+            // unchecked context.
+            return unchecked(((((((((((((((((((((((int)2166136261 * 16777619
+                ^ this.BulkVelocity.GetHashCode()) * 16777619
+                ^ this.BoundaryMode.GetHashCode()) * 16777619
+                ^ this.WindWeighting.GetHashCode()) * 16777619
+                ^ this.SecondOrderAccuracy.GetHashCode()) * 16777619
+                ^ this.AirDensity.GetHashCode()) * 16777619
+                ^ this.SolveIterationCount.GetHashCode()) * 16777619
+                ^ this.Vorticity.GetHashCode()) * 16777619
+                ^ this.TemperatureDecayRate.GetHashCode()) * 16777619
+                ^ this.AmbientSootDensity.GetHashCode()) * 16777619
+                ^ this.Gravity.GetHashCode()) * 16777619
+                ^ this.DensityBoundaryDecayDistance.GetHashCode()) * 16777619
+                ^ this.CollisionImpulseScale.GetHashCode()) * 16777619
+                ^ this.DeltaTime.GetHashCode()) * 16777619
+                ^ this.AmbientTemperature.GetHashCode()) * 16777619
+                ^ this.SootDensity.GetHashCode()) * 16777619
+                ^ this.PhysicsQueryPreset.GetHashCode()) * 16777619
+                ^ this.DensityBoundaryDecayMax.GetHashCode()) * 16777619
+                ^ this.DensityBoundaryDecayConstant.GetHashCode()) * 16777619
+                ^ this.StepsPerFrame.GetHashCode()) * 16777619
+                ^ this.DensityDecayRate.GetHashCode()) * 16777619
+                ^ this.Enabled.GetHashCode()) * 16777619
+                ^ this.EnabledDynamicPhysicsCollision.GetHashCode());
+        }
+
+
+        /// <summary>
+        /// The Vec3 is created up front so BulkVelocity is never null on a new object; other fields
+        /// start at their type defaults.
+        /// </summary>
+        protected Vec3 _BulkVelocity = new Vec3();
+        protected FluidBoundaryMode _BoundaryMode;
+        protected float _WindWeighting;
+        protected float _SecondOrderAccuracy;
+        protected float _AirDensity;
+        protected UInt32 _SolveIterationCount;
+        protected float _Vorticity;
+        protected float _TemperatureDecayRate;
+        protected float _AmbientSootDensity;
+        protected float _Gravity;
+        protected float _DensityBoundaryDecayDistance;
+        protected float _CollisionImpulseScale;
+        protected float _DeltaTime;
+        protected float _AmbientTemperature;
+        protected float _SootDensity;
+        protected PhysicsQueryPreset _PhysicsQueryPreset;
+        protected float _DensityBoundaryDecayMax;
+        protected float _DensityBoundaryDecayConstant;
+        protected UInt32 _StepsPerFrame;
+        protected float _DensityDecayRate;
+        protected bool _Enabled;
+        protected bool _EnabledDynamicPhysicsCollision;
+    }
+}

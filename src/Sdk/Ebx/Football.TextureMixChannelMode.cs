@@ -1,0 +1,17 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// R, G, B, A map to 0..3 in channel order; reordering changes which channel each value
+    /// selects.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballRenderingShared")]
+    [global::GuidAttribute("4e23ffc6-2d66-df03-aa6c-6baa9ddb1524")]
+    [global::HashAttribute(1203641252)]
+    public enum TextureMixChannelMode
+    {
+        TextureMixChannelMode_R = 0,
+        TextureMixChannelMode_G,
+        TextureMixChannelMode_B,
+        TextureMixChannelMode_A
+    }
+}

@@ -1,0 +1,17 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Tiers run 0..4 from Common to Legendary, so a higher value is a higher tier.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [global::GuidAttribute("9dff777c-43e5-f821-43b3-8adfff746de5")]
+    [global::HashAttribute(1520143682)]
+    public enum Tier
+    {
+        Common = 0,
+        Uncommon,
+        Rare,
+        Epic,
+        Legendary
+    }
+}

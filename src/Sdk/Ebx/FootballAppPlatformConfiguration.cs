@@ -1,0 +1,83 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Per-platform paths for the football app. Unlike the entity classes here it has no base type,
+    /// and it defines value equality over all three fields.
+    /// </summary>
+    [global::EbxClassMetaAttribute(34, 8, 16, "FootballShared")]
+    [global::GuidAttribute("07cbc415-60f8-221c-e4f7-aac4cea1ba1c")]
+    [global::TypeInfoGuidAttribute("221c60f8-f7e4-c4aa-cea1-ba1ca908b74d")]
+    [global::HashAttribute(-1711903591)]
+    public class FootballAppPlatformConfiguration {
+        /// <summary>
+        /// FieldIndex sets the field order, not the declaration order. Platform is 0,
+        /// BotfileNetworkPath is 1 and this field is 2.
+        /// </summary>
+        [global::HashAttribute(-2014053487)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 0, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public CString JuiceVisionNetworkDirectory {
+            get {
+                return _JuiceVisionNetworkDirectory;
+            }
+            set {
+                _JuiceVisionNetworkDirectory = (CString)value;
+            }
+        }
+        
+        protected CString _JuiceVisionNetworkDirectory = new CString();
+        
+        [global::HashAttribute(-898135245)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 8, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public CString BotfileNetworkPath {
+            get {
+                return _BotfileNetworkPath;
+            }
+            set {
+                _BotfileNetworkPath = (CString)value;
+            }
+        }
+        
+        protected CString _BotfileNetworkPath = new CString();
+        
+        [global::HashAttribute(-1519693798)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 16, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public GamePlatform Platform {
+            get {
+                return _Platform;
+            }
+            set {
+                _Platform = (GamePlatform)value;
+            }
+        }
+        
+        protected GamePlatform _Platform = new GamePlatform();
+        /// <summary>
+        /// Two configurations are equal when both paths match as strings and the platforms match.
+        /// If a field is added, add it here and in GetHashCode as well.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if ((obj == null) || (obj is FootballAppPlatformConfiguration == false)) {
+                return false;
+            }
+            FootballAppPlatformConfiguration ___o = (FootballAppPlatformConfiguration)obj;
+            // The CString values are cast to string so that text is compared rather than
+            // references.
+            return ((((string)(this.JuiceVisionNetworkDirectory) == (string)(___o.JuiceVisionNetworkDirectory)) 
+                        && ((string)(this.BotfileNetworkPath) == (string)(___o.BotfileNetworkPath))) 
+                        && (this.Platform == ___o.Platform));
+        }
+        
+        public override int GetHashCode() {
+            // This is an FNV-style fold: h = ((2166136261 * 16777619) ^ a) * 16777619, then h ^ b,
+            // times 16777619 again, then ^ c. The seed is multiplied before the first XOR, and the
+            // last field is not multiplied afterwards. Unchecked arithmetic lets the products wrap
+            // instead of throwing.
+            return (((((((unchecked(((int)(2166136261))*((int)(16777619)))) 
+                        ^ this.JuiceVisionNetworkDirectory.GetHashCode())*((int)(16777619))) 
+                        ^ this.BotfileNetworkPath.GetHashCode())*((int)(16777619))) 
+                        ^ this.Platform.GetHashCode()));
+        }
+    }
+}

@@ -1,0 +1,57 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Value type compared by content: two snapshots are equal when Name and SnapshotType both match.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballAudioExtensionShared")]
+[global::GuidAttribute("27c8cb7e-26d4-b645-00b9-b3b9f2c9beae")]
+[global::HashAttribute(-811989186)]
+public class FootballAudioFmvSnapshot
+{
+    public override bool Equals(object obj)
+    {
+        if (obj == null || !(obj is FootballAudioFmvSnapshot))
+            return false;
+        FootballAudioFmvSnapshot objT = (FootballAudioFmvSnapshot)obj;
+        // The leading false is inert; the result is true only when both fields are equal.
+        return (false || (Name != objT.Name)) == false && (SnapshotType != objT.SnapshotType) == false;
+    }
+
+    public override int GetHashCode()
+    {
+        // FNV-style mix of the same two fields as Equals, so equal values hash alike. Name must be
+        // non-null here.
+        return ((unchecked(((int)2166136261 * 16777619) ^ Name.GetHashCode())) * 16777619 ^ SnapshotType.GetHashCode());
+    }
+
+    protected CString _Name;
+    /// <summary>
+    /// Name at offset 0, SnapshotType at offset 8.
+    /// </summary>
+    [global::EbxFieldMetaAttribute((ushort)8307, (uint)0, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute((int)0)]
+    [global::HashAttribute(1835484523)]
+    public CString Name
+    {
+        get {
+            return _Name;
+        }
+        set {
+            _Name = value;
+        }
+    }
+
+    protected int _SnapshotType;
+    [global::EbxFieldMetaAttribute((ushort)24819, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute((int)1)]
+    [global::HashAttribute(1082242290)]
+    public int SnapshotType
+    {
+        get {
+            return _SnapshotType;
+        }
+        set {
+            _SnapshotType = value;
+        }
+    }
+}

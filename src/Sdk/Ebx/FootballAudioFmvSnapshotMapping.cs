@@ -1,0 +1,83 @@
+using System.Reflection;
+
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Maps a name to one snapshot; the Id falls back to the name when no explicit Id is set.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballAudioExtensionShared")]
+[global::GuidAttribute("6c82cbdc-c4ba-d0be-e53c-73a46580a3ea")]
+[global::HashAttribute(-575435690)]
+public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
+{
+    /// <summary>
+    /// Order is explicit Id, then the sanitized Name, then the class name, prefixed with the
+    /// namespace if enabled.
+    /// </summary>
+    protected virtual CString GetId()
+    {
+        if (__id != "")
+            return __id;
+        // Sanitize keeps the name-derived Id usable as an identifier.
+        if (_Name != "")
+            return _Name.Sanitize();
+        if (global::GlobalAttributes.DisplayModuleInClassId)
+        {
+            var attr = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+            if (attr != null && attr.Namespace != "")
+                return attr.Namespace + "." + GetType().Name;
+        }
+        return GetType().Name;
+    }
+    protected CString __id;
+    [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute( -2)]
+    [global::DisplayNameAttribute("Id")]
+    [global::CategoryAttribute("Annotations")]
+    [global::IsTransientAttribute]
+    public CString __Id
+    {
+        get
+        {
+            return GetId();
+        }
+        set
+        {
+            __id = value;
+        }
+    }
+
+    /// <summary>
+    /// Starts with a fresh instance, so Snapshot is never null unless a caller assigns null.
+    /// </summary>
+    protected FootballAudioFmvSnapshot _Snapshot = new FootballAudioFmvSnapshot();
+    [global::EbxFieldMetaAttribute((ushort)34, (uint)24, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute((int)1)]
+    [global::HashAttribute(1970024400)]
+    public FootballAudioFmvSnapshot Snapshot
+    {
+        get {
+            return _Snapshot;
+        }
+        set {
+            _Snapshot = value;
+        }
+    }
+
+    protected CString _Name;
+    /// <summary>
+    /// Name is stored after Snapshot at offset 40 but has field index 0.
+    /// </summary>
+    [global::EbxFieldMetaAttribute((ushort)8307, (uint)40, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute((int)0)]
+    [global::HashAttribute(1835484523)]
+    public CString Name
+    {
+        get {
+            return _Name;
+        }
+        set {
+            _Name = value;
+        }
+    }
+}

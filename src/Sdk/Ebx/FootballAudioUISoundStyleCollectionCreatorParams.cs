@@ -1,0 +1,72 @@
+using System.Reflection;
+
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Creator parameters carrying one asset name; the Id annotation is computed, not stored.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballAudioExtensionShared")]
+[global::GuidAttribute("d6823c55-4eb2-d549-81b0-8c9ab7abcd1b")]
+[global::HashAttribute(488982344)]
+public class FootballAudioUISoundStyleCollectionCreatorParams : global::Sdk.Ebx.DataContainer
+{
+    /// <summary>
+    /// Empty means no explicit Id, so GetId falls back to the class name.
+    /// </summary>
+    protected CString __id;
+    /// <summary>
+    /// Transient annotation at index -2, shown as "Id" in the editor; reading it goes through
+    /// GetId.
+    /// </summary>
+    [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute( -2)]
+    [global::DisplayNameAttribute("Id")]
+    [global::CategoryAttribute("Annotations")]
+    [global::IsTransientAttribute]
+    public CString __Id
+    {
+        get
+        {
+            return GetId();
+        }
+        set
+        {
+            __id = value;
+        }
+    }
+    [global::HashAttribute(975773265)]
+    [global::EbxFieldMetaAttribute((ushort)8307, (uint)24, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute((int)0)]
+    public CString AssetName
+    {
+        get {
+            return _AssetName;
+        }
+        set {
+            _AssetName = value;
+        }
+    }
+
+    protected CString _AssetName;
+    /// <summary>
+    /// Explicit Id wins; otherwise class name, namespace-prefixed when DisplayModuleInClassId is
+    /// set.
+    /// </summary>
+    protected virtual CString GetId()
+    {
+        if (__id == "")
+        {
+            if (global::GlobalAttributes.DisplayModuleInClassId)
+            {
+                var attr = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                // An empty namespace would leave a bare leading dot, so it falls back to the plain
+                // name.
+                if (attr != null && attr.Namespace != "")
+                    return attr.Namespace + "." + GetType().Name;
+            }
+            return GetType().Name;
+        }
+        else
+            return __id;
+    }
+}

@@ -1,0 +1,74 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// 624-byte state, 16-aligned: banner state at 0, common state at 320, change flags at 608.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)624, "FootballBannerDecal")]
+[global::GuidAttribute("27832899-b2e2-194f-ce05-b0ccffe8b0b4")]
+[global::HashAttribute(-869288728)]
+public class FootballBannerDecalDynamicState
+{
+    protected global::Sdk.Ebx.BannerDecalSpecificStateData _BannerState = new global::Sdk.Ebx.BannerDecalSpecificStateData();
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute((int)1)]
+    [global::HashAttribute(909488698)]
+    public global::Sdk.Ebx.BannerDecalSpecificStateData BannerState
+    {
+        get {
+            return _BannerState;
+        }
+        set {
+            _BannerState = value;
+        }
+    }
+
+    protected global::Sdk.Ebx.BannerDecalCommonStateData _CommonState = new global::Sdk.Ebx.BannerDecalCommonStateData();
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)320, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute((int)0)]
+    [global::HashAttribute(1564850650)]
+    public global::Sdk.Ebx.BannerDecalCommonStateData CommonState
+    {
+        get {
+            return _CommonState;
+        }
+        set {
+            _CommonState = value;
+        }
+    }
+
+    /// <summary>
+    /// Changed-field flags are compared like any other field, so a flag-only difference makes the
+    /// states unequal.
+    /// </summary>
+    protected byte _FieldFlagChanged0;
+    [global::EbxFieldMetaAttribute((ushort)24771, (uint)608, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute((int)2)]
+    [global::HashAttribute(-673607336)]
+    public byte FieldFlagChanged0
+    {
+        get {
+            return _FieldFlagChanged0;
+        }
+        set {
+            _FieldFlagChanged0 = value;
+        }
+    }
+
+    /// <summary>
+    /// Sub-states compare by reference, so two separately built but identical states are unequal.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+        if (obj == null || !(obj is FootballBannerDecalDynamicState))
+            return false;
+        FootballBannerDecalDynamicState objT = (FootballBannerDecalDynamicState)obj;
+        return ReferenceEquals(BannerState, objT.BannerState) && ReferenceEquals(CommonState, objT.CommonState) && (FieldFlagChanged0 != objT.FieldFlagChanged0) == false;
+    }
+
+    public override int GetHashCode()
+    {
+        // Uses the sub-states' own hash codes while Equals uses identity, so equal objects still
+        // hash alike. Sub-states must be non-null.
+        return ((unchecked(((int)2166136261 * 16777619) ^ BannerState.GetHashCode())) * 16777619 ^ CommonState.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+    }
+}

@@ -1,0 +1,72 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// 400-byte state, 16-aligned: common state at 0, model banner state at 288, change flags at 384.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)400, "FootballBannerDecal")]
+[global::GuidAttribute("fa87f8ea-0bfe-626e-96b8-170f553babe5")]
+[global::HashAttribute(-78134547)]
+public class FootballBannerDecalModelDynamicState
+{
+    protected global::Sdk.Ebx.BannerDecalCommonStateData _CommonState = new global::Sdk.Ebx.BannerDecalCommonStateData();
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute((int)0)]
+    [global::HashAttribute(1564850650)]
+    public global::Sdk.Ebx.BannerDecalCommonStateData CommonState
+    {
+        get {
+            return _CommonState;
+        }
+        set {
+            _CommonState = value;
+        }
+    }
+
+    protected global::Sdk.Ebx.BannerDecalModelStateData _BannerState = new global::Sdk.Ebx.BannerDecalModelStateData();
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)288, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute((int)1)]
+    [global::HashAttribute(909488698)]
+    public global::Sdk.Ebx.BannerDecalModelStateData BannerState
+    {
+        get {
+            return _BannerState;
+        }
+        set {
+            _BannerState = value;
+        }
+    }
+
+    /// <summary>
+    /// Changed-field flags take part in equality and hashing.
+    /// </summary>
+    protected byte _FieldFlagChanged0;
+    [global::EbxFieldMetaAttribute((ushort)24771, (uint)384, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute((int)2)]
+    [global::HashAttribute(-673607336)]
+    public byte FieldFlagChanged0
+    {
+        get {
+            return _FieldFlagChanged0;
+        }
+        set {
+            _FieldFlagChanged0 = value;
+        }
+    }
+
+    /// <summary>
+    /// Sub-states compare by reference, not content.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+        if (obj == null || !(obj is FootballBannerDecalModelDynamicState))
+            return false;
+        FootballBannerDecalModelDynamicState objT = (FootballBannerDecalModelDynamicState)obj;
+        return ReferenceEquals(CommonState, objT.CommonState) && ReferenceEquals(BannerState, objT.BannerState) && (FieldFlagChanged0 != objT.FieldFlagChanged0) == false;
+    }
+
+    public override int GetHashCode()
+    {
+        // Mixes the same three fields that Equals checks; sub-states must be non-null.
+        return ((unchecked(((int)2166136261 * 16777619) ^ CommonState.GetHashCode()) * 16777619 ^ BannerState.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode());
+    }
+}

@@ -1,0 +1,47 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value-compared wrapper around a single float weight.
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "FootballMetaMorphShared")]
+    [Guid("71795fe2-2af3-36dc-308c-1292dac37d87")]
+    [Hash(-281884024)]
+    public class FootballMetaMorphTuningStaticBlend
+    {
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is FootballMetaMorphTuningStaticBlend))
+            {
+                return false;
+            }
+            FootballMetaMorphTuningStaticBlend a = (FootballMetaMorphTuningStaticBlend)obj;
+            // Float ==, so a NaN Weight never equals anything, itself included.
+            return this.Weight == a.Weight;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hash uses only Weight, the same field Equals compares.
+            return unchecked(-2128831035 * 16777619) ^ this.Weight.GetHashCode();
+        }
+
+        [Hash(-1887255543)]
+        [EbxFieldMeta((ushort)24883, 0u, (Type) null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public float Weight
+        {
+            get
+            {
+                return this._Weight;
+            }
+            set
+            {
+                this._Weight = value;
+            }
+        }
+
+        protected float _Weight;
+    }
+}

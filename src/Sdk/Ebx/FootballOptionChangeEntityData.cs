@@ -1,0 +1,94 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The five value fields are four bytes apart from 32 to 48, the bool at 48 being the last.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballShared")]
+    [global::GuidAttribute("0401fe81-875e-1b39-c247-467fa5d7fd76")]
+    [global::TypeInfoGuidAttribute("1b39875e-47c2-7f46-a5d7-fd7678969a57")]
+    [global::HashAttribute(-1028530679)]
+    public class FootballOptionChangeEntityData : EntityData {
+        /// <summary>
+        /// The first number in each field's meta differs by type here (int, enum, bool), so
+        /// changing a property's C# type also means changing that number.
+        /// </summary>
+        protected int _SettingValue;
+        protected global::Sdk.Ebx.OptionType _SettingType;
+        protected global::Sdk.Ebx.OptionId _SettingIndex;
+        protected global::Sdk.Ebx.TeamToQueryForOption _TeamToAffect;
+        protected bool _KeepInSettings;
+
+        /// <summary>
+        /// SettingValue is stored first at offset 32 but carries index 5; reordering offsets must
+        /// leave the indices alone.
+        /// </summary>
+        [global::HashAttribute(1998752183)]
+        [global::EbxFieldMetaAttribute((ushort)24819, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public int SettingValue {
+            get {
+                return this._SettingValue;
+            }
+
+            set {
+                this._SettingValue = value;
+            }
+        }
+        /// <summary>
+        /// SettingType and SettingIndex use the same hashes, offsets and indices as the matching
+        /// fields in FootballOptionQueryEntityData, so the two classes stay aligned on these
+        /// fields.
+        /// </summary>
+        [global::HashAttribute(91467874)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 36u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.OptionType SettingType {
+            get {
+                return this._SettingType;
+            }
+
+            set {
+                this._SettingType = value;
+            }
+        }
+        [global::HashAttribute(-1973236463)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 40u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.Ebx.OptionId SettingIndex {
+            get {
+                return this._SettingIndex;
+            }
+
+            set {
+                this._SettingIndex = value;
+            }
+        }
+        [global::HashAttribute(614322340)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 44u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.Ebx.TeamToQueryForOption TeamToAffect {
+            get {
+                return this._TeamToAffect;
+            }
+
+            set {
+                this._TeamToAffect = value;
+            }
+        }
+        /// <summary>
+        /// KeepInSettings is stored at offset 48, after the four 4-byte values at 32, 36, 40 and
+        /// 44.
+        /// </summary>
+        [global::HashAttribute(2069726529)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 48u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public bool KeepInSettings {
+            get {
+                return this._KeepInSettings;
+            }
+
+            set {
+                this._KeepInSettings = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,55 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Size 32 with fields at offsets 32, 36 and 40 beyond the base; the size figure and last
+    /// offset must be kept consistent.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [global::GuidAttribute("6219398f-18e0-fa3d-fb9e-851906513f54")]
+    [global::TypeInfoGuidAttribute("fa3d18e0-9efb-1985-0651-3f54daf3ef74")]
+    [global::HashAttribute(850325725)]
+    public class FootballOptionQueryEntityData : EntityData {
+        protected global::Sdk.Ebx.TeamToQueryForOption _TeamToQuery;
+        protected global::Sdk.Ebx.OptionType _SettingType;
+        protected global::Sdk.Ebx.OptionId _SettingIndex;
+
+        /// <summary>
+        /// TeamToQuery comes first in storage but has index 3, after the two shared setting fields.
+        /// </summary>
+        [global::HashAttribute(1520474010)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.Ebx.TeamToQueryForOption TeamToQuery {
+            get {
+                return this._TeamToQuery;
+            }
+
+            set {
+                this._TeamToQuery = value;
+            }
+        }
+        [global::HashAttribute(91467874)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 36u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.OptionType SettingType {
+            get {
+                return this._SettingType;
+            }
+
+            set {
+                this._SettingType = value;
+            }
+        }
+        [global::HashAttribute(-1973236463)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 40u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.Ebx.OptionId SettingIndex {
+            get {
+                return this._SettingIndex;
+            }
+
+            set {
+                this._SettingIndex = value;
+            }
+        }
+    }
+}

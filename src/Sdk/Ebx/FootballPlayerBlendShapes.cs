@@ -1,0 +1,348 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Derives from Asset rather than EntityData; fields run in four-byte steps from offset 32 to
+    /// 120, twenty-three values in all.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)112, "FootballShared")]
+    [global::GuidAttribute("7be84add-8292-ff94-5486-5168b9dad34c")]
+    [global::TypeInfoGuidAttribute("ff948292-8654-6851-b9da-d34ceee2d2bc")]
+    [global::HashAttribute(-323249777)]
+    public class FootballPlayerBlendShapes : Asset {
+        /// <summary>
+        /// Backing field order here follows neither offset nor index, so neither can be inferred
+        /// from where a field is declared.
+        /// </summary>
+        protected float _ChestBase;
+        protected float _ReservedBase;
+        protected int _FlakJacket;
+        protected float _GutBase;
+        protected float _CalfsBase;
+        protected float _GutBarycentric;
+        protected float _FeetBase;
+        protected float _ReservedBarycentric;
+        protected float _QuadMass;
+        protected float _ChestBarycentric;
+        protected int _Backplate;
+        protected float _ShoulderWidth;
+        protected float _GutMass;
+        protected float _ThighsBarycentric;
+        protected float _ArmsBarycentric;
+        protected float _FeetBarycentric;
+        protected float _GluteBarycentric;
+        protected float _ThighsBase;
+        protected float _ShoulderMass;
+        protected float _ShoulderHeight;
+        protected float _GluteBase;
+        protected float _CalfsBarycentric;
+        protected float _ArmsBase;
+
+        /// <summary>
+        /// Each float field carries the same type number, 24883; the two int fields use 24819
+        /// instead.
+        /// </summary>
+        [global::HashAttribute(1985845031)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float ChestBase {
+            get {
+                return this._ChestBase;
+            }
+
+            set {
+                this._ChestBase = value;
+            }
+        }
+        /// <summary>
+        /// Index 16 while offset 36 is second; for example FlakJacket at offset 40 has index 22, so
+        /// storage order and index order differ throughout.
+        /// </summary>
+        [global::HashAttribute(1669553330)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 36u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public float ReservedBase {
+            get {
+                return this._ReservedBase;
+            }
+
+            set {
+                this._ReservedBase = value;
+            }
+        }
+        /// <summary>
+        /// FlakJacket and Backplate are the only int fields, taking indices 22 and 23, the highest
+        /// in the class.
+        /// </summary>
+        [global::HashAttribute(-1900953387)]
+        [global::EbxFieldMetaAttribute((ushort)24819, 40u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(22)]
+        public int FlakJacket {
+            get {
+                return this._FlakJacket;
+            }
+
+            set {
+                this._FlakJacket = value;
+            }
+        }
+        [global::HashAttribute(20028290)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 44u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float GutBase {
+            get {
+                return this._GutBase;
+            }
+
+            set {
+                this._GutBase = value;
+            }
+        }
+        [global::HashAttribute(-1369640192)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 48u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public float CalfsBase {
+            get {
+                return this._CalfsBase;
+            }
+
+            set {
+                this._CalfsBase = value;
+            }
+        }
+        [global::HashAttribute(-714236961)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 52u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float GutBarycentric {
+            get {
+                return this._GutBarycentric;
+            }
+
+            set {
+                this._GutBarycentric = value;
+            }
+        }
+        [global::HashAttribute(2091204446)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 56u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public float FeetBase {
+            get {
+                return this._FeetBase;
+            }
+
+            set {
+                this._FeetBase = value;
+            }
+        }
+        [global::HashAttribute(-1545782187)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 60u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public float ReservedBarycentric {
+            get {
+                return this._ReservedBarycentric;
+            }
+
+            set {
+                this._ReservedBarycentric = value;
+            }
+        }
+        /// <summary>
+        /// QuadMass has index 21, placing it after the other mass fields GutMass (20) and
+        /// ShoulderMass (19) in index order.
+        /// </summary>
+        [global::HashAttribute(-1844781881)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 64u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public float QuadMass {
+            get {
+                return this._QuadMass;
+            }
+
+            set {
+                this._QuadMass = value;
+            }
+        }
+        /// <summary>
+        /// ChestBarycentric holds index 1 and ChestBase index 2; the Barycentric and Base pairs for
+        /// one body part tend to take adjacent indices.
+        /// </summary>
+        [global::HashAttribute(-585802483)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 68u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float ChestBarycentric {
+            get {
+                return this._ChestBarycentric;
+            }
+
+            set {
+                this._ChestBarycentric = value;
+            }
+        }
+        /// <summary>
+        /// Backplate sits between floats at offset 72, so an int field takes the same four bytes as
+        /// a float in this layout.
+        /// </summary>
+        [global::HashAttribute(1661119259)]
+        [global::EbxFieldMetaAttribute((ushort)24819, 72u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(23)]
+        public int Backplate {
+            get {
+                return this._Backplate;
+            }
+
+            set {
+                this._Backplate = value;
+            }
+        }
+        [global::HashAttribute(163242355)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 76u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public float ShoulderWidth {
+            get {
+                return this._ShoulderWidth;
+            }
+
+            set {
+                this._ShoulderWidth = value;
+            }
+        }
+        [global::HashAttribute(-755639845)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 80u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(20)]
+        public float GutMass {
+            get {
+                return this._GutMass;
+            }
+
+            set {
+                this._GutMass = value;
+            }
+        }
+        [global::HashAttribute(-513605957)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 84u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public float ThighsBarycentric {
+            get {
+                return this._ThighsBarycentric;
+            }
+
+            set {
+                this._ThighsBarycentric = value;
+            }
+        }
+        [global::HashAttribute(861962803)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 88u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public float ArmsBarycentric {
+            get {
+                return this._ArmsBarycentric;
+            }
+
+            set {
+                this._ArmsBarycentric = value;
+            }
+        }
+        [global::HashAttribute(-1580197598)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 92u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public float FeetBarycentric {
+            get {
+                return this._FeetBarycentric;
+            }
+
+            set {
+                this._FeetBarycentric = value;
+            }
+        }
+        [global::HashAttribute(413754364)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 96u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float GluteBarycentric {
+            get {
+                return this._GluteBarycentric;
+            }
+
+            set {
+                this._GluteBarycentric = value;
+            }
+        }
+        [global::HashAttribute(2144157576)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 100u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public float ThighsBase {
+            get {
+                return this._ThighsBase;
+            }
+
+            set {
+                this._ThighsBase = value;
+            }
+        }
+        [global::HashAttribute(595361640)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 104u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public float ShoulderMass {
+            get {
+                return this._ShoulderMass;
+            }
+
+            set {
+                this._ShoulderMass = value;
+            }
+        }
+        [global::HashAttribute(643996182)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 108u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public float ShoulderHeight {
+            get {
+                return this._ShoulderHeight;
+            }
+
+            set {
+                this._ShoulderHeight = value;
+            }
+        }
+        /// <summary>
+        /// GluteBase at offset 112 equals the class size figure of 112, so offsets are not bounded
+        /// by that figure; keep both as given when editing.
+        /// </summary>
+        [global::HashAttribute(-2039245878)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 112u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float GluteBase {
+            get {
+                return this._GluteBase;
+            }
+
+            set {
+                this._GluteBase = value;
+            }
+        }
+        [global::HashAttribute(-2050579647)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 116u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public float CalfsBarycentric {
+            get {
+                return this._CalfsBarycentric;
+            }
+
+            set {
+                this._CalfsBarycentric = value;
+            }
+        }
+        /// <summary>
+        /// ArmsBase at offset 120 is the last stored field; a new field would go at 124 and need a
+        /// new unused index, 24 being the next free.
+        /// </summary>
+        [global::HashAttribute(757333684)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 120u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public float ArmsBase {
+            get {
+                return this._ArmsBase;
+            }
+
+            set {
+                this._ArmsBase = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+  #region Classes
+
+  /// <summary>
+  /// Blueprint creator parameters: an asset name at offset 24 and an int at 32.
+  /// </summary>
+  [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballSLCShared"), Guid("e8b917fd-0744-c2f0-3360-d2f0ce04d27e"), HashAttribute(-1939556092)]
+  public class FootballSLCAnimatableWrapperEntityBlueprintCreatorParameters : DataContainer
+  {
+    protected CString __id;
+
+    /// <summary>
+    /// Editor-only id; it is never stored, and FieldIndex -2 keeps it out of field order.
+    /// </summary>
+    [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta((ushort)8310, (uint)8, null, false, (ushort)0), FieldIndex(-2)]
+    public CString __Id
+    {
+      get
+      {
+        // An empty stored id reads back as a name derived from the type.
+        return this.GetId();
+      }
+      set
+      {
+        this.__id = value;
+      }
+    }
+
+    protected CString _AssetName;
+
+    [Hash(975773265), EbxFieldMeta((ushort)8307, (uint)24, null, false, (ushort)0), FieldIndex(0)]
+    public CString AssetName
+    {
+      get
+      {
+        return this._AssetName;
+      }
+      set
+      {
+        this._AssetName = value;
+      }
+    }
+
+    protected int _BlueprintIntField;
+
+    /// <summary>
+    /// Int at offset 32, directly after the 8-byte name slot at 24.
+    /// </summary>
+    [Hash(876253323), EbxFieldMeta((ushort)24819, (uint)32, null, false, (ushort)0), FieldIndex(1)]
+    public int BlueprintIntField
+    {
+      get
+      {
+        return this._BlueprintIntField;
+      }
+      set
+      {
+        this._BlueprintIntField = value;
+      }
+    }
+
+    /// <summary>
+    /// Same fallback as other containers: the set id first, then the module-qualified or bare type
+    /// name.
+    /// </summary>
+    protected virtual CString GetId()
+    {
+      if ((string)this.__id == "")
+      {
+        if (global::GlobalAttributes.DisplayModuleInClassId)
+        {
+          global::EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+          // An empty module name gives the bare type name, so no leading dot appears.
+          if (customAttribute != null && customAttribute.Namespace != "")
+            return (CString)(customAttribute.Namespace + "." + this.GetType().Name);
+        }
+        return (CString)this.GetType().Name;
+      }
+      else
+        return this.__id;
+    }
+  }
+
+  #endregion
+}

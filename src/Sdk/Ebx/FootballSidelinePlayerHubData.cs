@@ -1,0 +1,40 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Extends IClothSimAdjusterEntityData, so its own fields start at offset 40, not 32 as in the
+    /// EntityData classes here.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballMatchLifeShared")]
+    [global::GuidAttribute("5995e793-aa45-8ba2-48f4-ff2df425c711")]
+    [global::TypeInfoGuidAttribute("8ba2aa45-f448-2dff-f425-c71187b1ddab")]
+    [global::HashAttribute(-1803487471)]
+    public class FootballSidelinePlayerHubData : IClothSimAdjusterEntityData {
+        protected int _TeamSide;
+        /// <summary>
+        /// An unsigned 32-bit handle at offset 44; no value is checked here, so zero is stored the
+        /// same as any other.
+        /// </summary>
+        protected uint _PlayerCObjHandle;
+        [global::HashAttribute(635778985)]
+        [global::EbxFieldMetaAttribute((ushort)24819, 40u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int TeamSide {
+            get {
+                return this._TeamSide;
+            }
+            set {
+                this._TeamSide = value;
+            }
+        }
+        [global::HashAttribute(-2073679630)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 44u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public uint PlayerCObjHandle {
+            get {
+                return this._PlayerCObjHandle;
+            }
+            set {
+                this._PlayerCObjHandle = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The four fields fill offsets 256 to 280, past the base layout; the declared size of 256 is
+    /// smaller than that, so the meta values must be kept as they are, not recomputed.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballSLCShared")]
+    [global::GuidAttribute("2f3b94f9-1d10-2d97-b751-7782565a1c82")]
+    [global::TypeInfoGuidAttribute("2d971d10-51b7-8277-565a-1c820286a4c6")]
+    [global::HashAttribute(638193920)]
+    public class FootballSlcAnimationComponentData : CrowdAnimationComponentData {
+        protected Sdk.PointerRef _CrowdAnimationPool_CalririoSLCCharacters;
+        protected Sdk.PointerRef _CrowdAnimationPool_CalririoStadium;
+        protected Sdk.PointerRef _CrowdAnimationPool_CalririoSLCPlayers;
+        protected FootballSlcAnimationComponentAnimatableType _ComponentAnimatableType;
+        /// <summary>
+        /// Field offsets step by 8 because each PointerRef takes an 8-byte slot: 256, then 264,
+        /// then 272.
+        /// </summary>
+        [global::HashAttribute(1570290263)][global::EbxFieldMetaAttribute((ushort)49, 256u, typeof(SwarmAnimationPool), false, (ushort)0)][global::FieldIndexAttribute(41)]
+        public Sdk.PointerRef CrowdAnimationPool_CalririoSLCCharacters {
+            get {
+                return _CrowdAnimationPool_CalririoSLCCharacters;
+            }
+            set {
+                _CrowdAnimationPool_CalririoSLCCharacters = value;
+            }
+        }
+        /// <summary>
+        /// The field index (39) differs from declaration order, so serialisation follows
+        /// FieldIndex, not the order of the source.
+        /// </summary>
+        [global::HashAttribute(-592078155)][global::EbxFieldMetaAttribute((ushort)49, 264u, typeof(SwarmAnimationPool), false, (ushort)0)][global::FieldIndexAttribute(39)]
+        public Sdk.PointerRef CrowdAnimationPool_CalririoStadium {
+            get {
+                return _CrowdAnimationPool_CalririoStadium;
+            }
+            set {
+                _CrowdAnimationPool_CalririoStadium = value;
+            }
+        }
+        [global::HashAttribute(737106994)][global::EbxFieldMetaAttribute((ushort)49, 272u, typeof(SwarmAnimationPool), false, (ushort)0)][global::FieldIndexAttribute(40)]
+        public Sdk.PointerRef CrowdAnimationPool_CalririoSLCPlayers {
+            get {
+                return _CrowdAnimationPool_CalririoSLCPlayers;
+            }
+            set {
+                _CrowdAnimationPool_CalririoSLCPlayers = value;
+            }
+        }
+        /// <summary>
+        /// The enum sits at 280, right after the last pointer slot at 272 plus 8.
+        /// </summary>
+        [global::HashAttribute(-2088190772)][global::EbxFieldMetaAttribute((ushort)24709, 280u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(38)]
+        public FootballSlcAnimationComponentAnimatableType ComponentAnimatableType {
+            get {
+                return _ComponentAnimatableType;
+            }
+            set {
+                _ComponentAnimatableType = value;
+            }
+        }
+        public FootballSlcAnimationComponentData() {
+        }
+    }
+}

@@ -1,0 +1,85 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The declared size of 208 is below the last field offset of 232, so the layout values are
+    /// read as given and not checked against each other.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "FootballSLCShared")]
+    [global::GuidAttribute("9e2c1559-586b-023d-1bc1-ada8c6bc0164")]
+    [global::TypeInfoGuidAttribute("023d586b-c11b-a8ad-c6bc-0164e5f34f2c")]
+    [global::HashAttribute(22351150)]
+    public class FootballSlcVariationComponentData : CrowdVariationComponentData {
+        protected bool _CrowdUserDataAllocateEnabled;
+        /// <summary>
+        /// Each Vec3 takes a 16-byte slot, which is why these offsets go 160, 176, 192, 208.
+        /// </summary>
+        [global::HashAttribute(1698227099)][global::EbxFieldMetaAttribute((ushort)34, 160u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(16)]
+        public Vec3 AwaySecondaryColor {
+            get {
+                return _AwaySecondaryColor;
+            }
+            set {
+                _AwaySecondaryColor = value;
+            }
+        }
+        [global::HashAttribute(-1426639758)][global::EbxFieldMetaAttribute((ushort)34, 176u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(14)]
+        public Vec3 HomeSecondaryColor {
+            get {
+                return _HomeSecondaryColor;
+            }
+            set {
+                _HomeSecondaryColor = value;
+            }
+        }
+        [global::HashAttribute(-686657047)][global::EbxFieldMetaAttribute((ushort)34, 192u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(13)]
+        public Vec3 HomePrimaryColor {
+            get {
+                return _HomePrimaryColor;
+            }
+            set {
+                _HomePrimaryColor = value;
+            }
+        }
+        [global::HashAttribute(675618084)][global::EbxFieldMetaAttribute((ushort)34, 208u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(15)]
+        public Vec3 AwayPrimaryColor {
+            get {
+                return _AwayPrimaryColor;
+            }
+            set {
+                _AwayPrimaryColor = value;
+            }
+        }
+        /// <summary>
+        /// The list holds references to SlcVariation and takes an 8-byte slot at 224, so the bool
+        /// after it lands at 232.
+        /// </summary>
+        [global::HashAttribute(-1748470495)][global::EbxFieldMetaAttribute((ushort)68, 224u, typeof(SlcVariation), true, (ushort)49)][global::FieldIndexAttribute(12)]
+        public System.Collections.Generic.List<Sdk.PointerRef> SlcVariations {
+            get {
+                return _SlcVariations;
+            }
+            set {
+                _SlcVariations = value;
+            }
+        }
+        [global::HashAttribute(599735405)][global::EbxFieldMetaAttribute((ushort)24739, 232u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(17)]
+        public bool CrowdUserDataAllocateEnabled {
+            get {
+                return _CrowdUserDataAllocateEnabled;
+            }
+            set {
+                _CrowdUserDataAllocateEnabled = value;
+            }
+        }
+        /// <summary>
+        /// Vec3 and list fields start out as fresh instances, so a newly built object never holds
+        /// null here; the setters still accept null.
+        /// </summary>
+        protected Vec3 _AwaySecondaryColor = new Vec3();
+        protected Vec3 _HomeSecondaryColor = new Vec3();
+        protected Vec3 _HomePrimaryColor = new Vec3();
+        protected Vec3 _AwayPrimaryColor = new Vec3();
+        protected System.Collections.Generic.List<Sdk.PointerRef> _SlcVariations = new System.Collections.Generic.List<Sdk.PointerRef>();
+        public FootballSlcVariationComponentData() {
+        }
+    }
+}

@@ -1,0 +1,34 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The pointer takes the slot at 32, so the enum GameMode sits at 40 within a declared size of
+    /// 24.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [global::GuidAttribute("b89fd93b-6330-1779-d42b-cec21111a13f")]
+    [global::TypeInfoGuidAttribute("17796330-2bd4-c2ce-1111-a13f79790a32")]
+    [global::HashAttribute(1239677673)]
+    public class FootballSportsPlayerMapData : EntityData {
+        protected Sdk.PointerRef _SportsPlayerMap;
+        protected SportsPlayerMapGameMode _GameMode;
+        [global::HashAttribute(727476281)][global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(SportsPlayerSceneEntityMap), false, (ushort)0)][global::FieldIndexAttribute(1)]
+        public Sdk.PointerRef SportsPlayerMap {
+            get {
+                return _SportsPlayerMap;
+            }
+            set {
+                _SportsPlayerMap = value;
+            }
+        }
+        [global::HashAttribute(987230850)][global::EbxFieldMetaAttribute((ushort)24709, 40u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(2)]
+        public SportsPlayerMapGameMode GameMode {
+            get {
+                return _GameMode;
+            }
+            set {
+                _GameMode = value;
+            }
+        }
+        public FootballSportsPlayerMapData() {
+        }
+    }
+}

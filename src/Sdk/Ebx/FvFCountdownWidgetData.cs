@@ -1,0 +1,56 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value type with no base class, so equality and hashing are defined here.
+    /// </summary>
+    [EbxClassMeta(16418, 4, 32, "TormetroIndicatorSystemShared")]
+    [Guid("79d8eb64-f4c0-2957-e8af-e0d772a49adb")]
+    [Hash(-1144194001)]
+    public class FvFCountdownWidgetData
+    {
+        protected CommonWidgetData _CommonWidgetData = new CommonWidgetData();
+        protected int _CountNumber;
+        protected FvFCountdownType _CountdownType;
+
+        [FieldIndex(0)]
+        [Hash(-554451280)]
+        [EbxFieldMeta(16418, 0, null, false, 0)]
+        public CommonWidgetData CommonWidgetData { get => _CommonWidgetData; set => _CommonWidgetData = value; }
+        
+        [FieldIndex(2)]
+        [Hash(-2068841789)]
+        [EbxFieldMeta(16627, 24, null, false, 0)]
+        public int CountNumber { get => _CountNumber; set => _CountNumber = value; }
+        
+        [FieldIndex(1)]
+        [Hash(-1199029441)]
+        [EbxFieldMeta(16517, 28, null, false, 0)]
+        public FvFCountdownType CountdownType { get => _CountdownType; set => _CountdownType = value; }
+
+        public override bool Equals(object obj)
+        {
+            // Null or a different type never compares equal.
+            if (null == obj || false == (obj is FvFCountdownWidgetData val2))
+            {
+                return false;
+            }
+
+            // CommonWidgetData is compared by reference, so two equal-content copies count as
+            // unequal.
+            return 
+                ((object)CommonWidgetData == (object)val2.CommonWidgetData) &&
+                (CountNumber == val2.CountNumber) &&
+                (CountdownType == val2.CountdownType);
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-style mixing: start at 2166136261, multiply by 16777619, xor each field.
+            var result = unchecked((int)2166136261);
+            result = unchecked(result * 16777619 ^ CommonWidgetData.GetHashCode());
+            result = unchecked(result * 16777619 ^ CountNumber.GetHashCode());
+            result = unchecked(result * 16777619 ^ CountdownType.GetHashCode());
+            return result;
+        }
+    }
+}

@@ -1,0 +1,234 @@
+#pragma warning disable 1591
+
+namespace Sdk.Ebx {
+
+    /// <summary>
+    /// Value-type record with a size of 40 and an alignment of 4. Each field's byte offset comes
+    /// from EbxFieldMetaAttribute, and the serialized order comes from FieldIndexAttribute, which
+    /// differs from the offset order.
+    /// </summary>
+    [global::EbxClassMetaAttribute(0x4022, 4, 40, "AudioCore")]
+    [global::GuidAttribute("4827b2d5-c027-6644-4d2d-2b91e906204e")]
+    [global::HashAttribute(-147878079)]
+    public class GainFaderNodeState {
+
+        /// <summary>
+        /// The backing fields are declared in offset order (0, 4, 8 and so on up to 36). The
+        /// declaration order itself has no effect on serialization.
+        /// </summary>
+        protected GainFaderNodeFadeState _FadeState;
+
+        protected uint _CurrentFadeSampleIndex;
+
+        protected float _MinClamp;
+
+        protected float _LastGain;
+
+        protected uint _DelaySamplesRemaining;
+
+        protected float _MaxClamp;
+
+        protected float _EndGain;
+
+        protected GainFaderNodeFadeType _FadeType;
+
+        protected uint _FadeSampleCount;
+
+        protected float _StartGain;
+
+        /// <summary>
+        /// Offset 0 is the first of ten 4-byte slots. The last slot, StartGain at 36, ends at 40,
+        /// which matches the class size.
+        /// </summary>
+        [global::HashAttribute(1563000750)]
+        [global::EbxFieldMetaAttribute(16517, 0)]
+        [global::FieldIndexAttribute(0)]
+        public GainFaderNodeFadeState FadeState {
+            get {
+                return this._FadeState;
+            }
+            set {
+                this._FadeState = value;
+            }
+        }
+
+        [global::HashAttribute(1153687127)]
+        [global::EbxFieldMetaAttribute(16643, 4)]
+        [global::FieldIndexAttribute(4)]
+        public uint CurrentFadeSampleIndex {
+            get {
+                return this._CurrentFadeSampleIndex;
+            }
+            set {
+                this._CurrentFadeSampleIndex = value;
+            }
+        }
+
+        [global::HashAttribute(644118977)]
+        [global::EbxFieldMetaAttribute(16691, 8)]
+        [global::FieldIndexAttribute(8)]
+        public float MinClamp {
+            get {
+                return this._MinClamp;
+            }
+            set {
+                this._MinClamp = value;
+            }
+        }
+
+        /// <summary>
+        /// The field index is 7 while the offset is 12. Editors sort by the index, so LastGain is
+        /// listed after EndGain.
+        /// </summary>
+        [global::HashAttribute(-2043315229)]
+        [global::EbxFieldMetaAttribute(16691, 12)]
+        [global::FieldIndexAttribute(7)]
+        public float LastGain {
+            get {
+                return this._LastGain;
+            }
+            set {
+                this._LastGain = value;
+            }
+        }
+
+        [global::HashAttribute(-1074799088)]
+        [global::EbxFieldMetaAttribute(16643, 16)]
+        [global::FieldIndexAttribute(2)]
+        public uint DelaySamplesRemaining {
+            get {
+                return this._DelaySamplesRemaining;
+            }
+            set {
+                this._DelaySamplesRemaining = value;
+            }
+        }
+
+        [global::HashAttribute(-1425617234)]
+        [global::EbxFieldMetaAttribute(16691, 20)]
+        [global::FieldIndexAttribute(9)]
+        public float MaxClamp {
+            get {
+                return this._MaxClamp;
+            }
+            set {
+                this._MaxClamp = value;
+            }
+        }
+
+        [global::HashAttribute(1538027476)]
+        [global::EbxFieldMetaAttribute(16691, 24)]
+        [global::FieldIndexAttribute(6)]
+        public float EndGain {
+            get {
+                return this._EndGain;
+            }
+            set {
+                this._EndGain = value;
+            }
+        }
+
+        [global::HashAttribute(-680988718)]
+        [global::EbxFieldMetaAttribute(16517, 28)]
+        [global::FieldIndexAttribute(1)]
+        public GainFaderNodeFadeType FadeType {
+            get {
+                return this._FadeType;
+            }
+            set {
+                this._FadeType = value;
+            }
+        }
+
+        [global::HashAttribute(1145407427)]
+        [global::EbxFieldMetaAttribute(16643, 32)]
+        [global::FieldIndexAttribute(3)]
+        public uint FadeSampleCount {
+            get {
+                return this._FadeSampleCount;
+            }
+            set {
+                this._FadeSampleCount = value;
+            }
+        }
+
+        [global::HashAttribute(2112566943)]
+        [global::EbxFieldMetaAttribute(16691, 36)]
+        [global::FieldIndexAttribute(5)]
+        public float StartGain {
+            get {
+                return this._StartGain;
+            }
+            set {
+                this._StartGain = value;
+            }
+        }
+
+        /// <summary>
+        /// Compares every field by value. Floats use ==, so two NaN gains never compare equal, even
+        /// when they have the same bits.
+        /// </summary>
+        public override bool Equals(object obj) {
+
+            if ((((obj == null) 
+                        || (obj is GainFaderNodeState) == false))) {
+                    return false;
+                }
+            GainFaderNodeState val = ((GainFaderNodeState)(obj));
+            // Any field added to the class must also be added here and to GetHashCode, or equal
+            // records could hash differently.
+            return ((((((((((this.FadeState == val.FadeState)
+                        && (this.CurrentFadeSampleIndex == val.CurrentFadeSampleIndex))
+                        && (this.MinClamp == val.MinClamp))
+                        && (this.LastGain == val.LastGain))
+                        && (this.DelaySamplesRemaining == val.DelaySamplesRemaining))
+                        && (this.MaxClamp == val.MaxClamp))
+                        && (this.EndGain == val.EndGain))
+                        && (this.FadeType == val.FadeType))
+                        && (this.FadeSampleCount == val.FadeSampleCount))
+                        && (this.StartGain == val.StartGain));
+        }
+
+        /// <summary>
+        /// FNV-1a style folding: start from 2166136261 and multiply by 16777619 each step, with
+        /// overflow wrapping inside unchecked. The order of the fields changes the result.
+        /// </summary>
+        public override int GetHashCode() {
+
+            // The unchecked cast keeps the unsigned offset basis as the int -2128831035 instead of
+            // raising a constant-overflow error.
+            int hashcode = unchecked(((int)(2166136261)));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.FadeState.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.CurrentFadeSampleIndex.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.MinClamp.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.LastGain.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.DelaySamplesRemaining.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.MaxClamp.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.EndGain.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.FadeType.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.FadeSampleCount.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.StartGain.GetHashCode()));
+            return hashcode;
+        }
+    }
+}

@@ -1,0 +1,53 @@
+#pragma warning disable 1591
+
+namespace Sdk.Ebx {
+
+    /// <summary>
+    /// Class size is 8 with alignment 8, and it has no data fields of its own beyond the id.
+    /// </summary>
+    [global::EbxClassMetaAttribute(0x0031, 8, 8, "ExampleGameplayShared")]
+    [global::GuidAttribute("716f9b1f-5ff3-04ca-d64f-fb07b9828451")]
+    [global::HashAttribute(-306184364)]
+    public class GameAIDifficultyData : DataContainer {
+
+        [global::IsTransientAttribute()]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute(8310, 8)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id {
+            get {
+                return this.GetId();
+            }
+            set {
+                this.__id = value;
+            }
+        }
+
+        protected CString __id;
+
+        /// <summary>
+        /// An empty __id falls back to the type name. When DisplayModuleInClassId is set and the
+        /// class attribute has a namespace, the result is "Namespace.TypeName", for example
+        /// "ExampleGameplayShared.GameAIDifficultyData".
+        /// </summary>
+        protected virtual CString GetId() {
+            if (((string)(this.__id) == "")) {
+                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                    global::EbxClassMetaAttribute e = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    // The flag is checked again here, so both checks must pass before the module
+                    // prefix is used.
+                    if (((!(e == null) 
+                                && (e.Namespace != ""))
+                                && global::GlobalAttributes.DisplayModuleInClassId)) {
+                        return ((CString)((string)e.Namespace + "." + this.GetType().Name));
+                    }
+                }
+                return ((CString)(this.GetType().Name));
+            }
+            else {
+                return this.__id;
+            }
+        }
+    }
+}

@@ -1,0 +1,174 @@
+#pragma warning disable 1591
+
+namespace Sdk.Ebx {
+
+    /// <summary>
+    /// Size 12 with alignment 2. It is laid out as three ushorts (0–5), two 2-byte sticks (6, 8)
+    /// and two trigger bytes (10, 11).
+    /// </summary>
+    [global::EbxClassMetaAttribute(0x4022, 2, 12, "TormetroGPBaseShared")]
+    [global::GuidAttribute("9636d8b9-7e03-feba-7faf-6feb0677348b")]
+    [global::HashAttribute(624683345)]
+    public class GamePad_State {
+
+        protected ushort _Id;
+
+        protected ushort _CameraHeading;
+
+        protected ushort _ButtonState;
+
+        protected byte _RightTrigger;
+
+        protected byte _LeftTrigger;
+
+        [global::HashAttribute(1663446398)]
+        [global::EbxFieldMetaAttribute(16611, 0)]
+        [global::FieldIndexAttribute(0)]
+        public ushort Id {
+            get {
+                return this._Id;
+            }
+            set {
+                this._Id = value;
+            }
+        }
+
+        [global::HashAttribute(-1914032876)]
+        [global::EbxFieldMetaAttribute(16611, 2)]
+        [global::FieldIndexAttribute(1)]
+        public ushort CameraHeading {
+            get {
+                return this._CameraHeading;
+            }
+            set {
+                this._CameraHeading = value;
+            }
+        }
+
+        [global::HashAttribute(-973123914)]
+        [global::EbxFieldMetaAttribute(16611, 4)]
+        [global::FieldIndexAttribute(2)]
+        public ushort ButtonState {
+            get {
+                return this._ButtonState;
+            }
+            set {
+                this._ButtonState = value;
+            }
+        }
+
+        /// <summary>
+        /// The stick is embedded by value at offset 6 and takes 2 bytes.
+        /// </summary>
+        [global::HashAttribute(1093240588)]
+        [global::EbxFieldMetaAttribute(16418, 6)]
+        [global::FieldIndexAttribute(3)]
+        public GamePad_StickState LeftStick {
+            get {
+                return this._LeftStick;
+            }
+            set {
+                this._LeftStick = value;
+            }
+        }
+
+        [global::HashAttribute(-1557051467)]
+        [global::EbxFieldMetaAttribute(16418, 8)]
+        [global::FieldIndexAttribute(4)]
+        public GamePad_StickState RightStick {
+            get {
+                return this._RightStick;
+            }
+            set {
+                this._RightStick = value;
+            }
+        }
+
+        /// <summary>
+        /// RightTrigger is at offset 10 but index 6, so LeftTrigger (index 5) is serialized before
+        /// it.
+        /// </summary>
+        [global::HashAttribute(-266007033)]
+        [global::EbxFieldMetaAttribute(16579, 10)]
+        [global::FieldIndexAttribute(6)]
+        public byte RightTrigger {
+            get {
+                return this._RightTrigger;
+            }
+            set {
+                this._RightTrigger = value;
+            }
+        }
+
+        [global::HashAttribute(-1159780489)]
+        [global::EbxFieldMetaAttribute(16579, 11)]
+        [global::FieldIndexAttribute(5)]
+        public byte LeftTrigger {
+            get {
+                return this._LeftTrigger;
+            }
+            set {
+                this._LeftTrigger = value;
+            }
+        }
+
+        /// <summary>
+        /// The sticks are compared with ==, which for this class checks reference identity, not the
+        /// stick's overridden Equals. Two separate stick objects with the same axes therefore make
+        /// this return false.
+        /// </summary>
+        public override bool Equals(object obj) {
+
+            if ((((obj == null) 
+                        || (obj is GamePad_State) == false))) {
+                    return false;
+                }
+            GamePad_State val = ((GamePad_State)(obj));
+            return ((((((this.Id == val.Id)
+                        && (this.CameraHeading == val.CameraHeading))
+                        && (this.ButtonState == val.ButtonState))
+                        && (this.LeftStick == val.LeftStick))
+                        && (this.RightStick == val.RightStick))
+                        && ((this.RightTrigger == val.RightTrigger)
+                        && (this.LeftTrigger == val.LeftTrigger)));
+        }
+
+        /// <summary>
+        /// The stick hashes use GamePad_StickState's value-based GetHashCode.
+        /// </summary>
+        public override int GetHashCode() {
+
+            int hashcode = unchecked(((int)(2166136261)));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.Id.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.CameraHeading.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.ButtonState.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.LeftStick.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.RightStick.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.RightTrigger.GetHashCode()));
+            hashcode= unchecked(((hashcode
+                        * ((int)(16777619)))
+                        ^ this.LeftTrigger.GetHashCode()));
+            return hashcode;
+        }
+
+        /// <summary>
+        /// The stick fields start as new objects, so the getters return a default stick instead of
+        /// null until they are assigned.
+        /// </summary>
+        protected GamePad_StickState _LeftStick = new Sdk.Ebx.GamePad_StickState();
+
+        protected GamePad_StickState _RightStick = new Sdk.Ebx.GamePad_StickState();
+    }
+}

@@ -1,0 +1,99 @@
+#pragma warning disable 1591
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Two strings at offsets 0 and 8, then two ints at 0x10 and 0x14.
+	/// </summary>
+	[global::EbxClassMetaAttribute(0x0022, 0x08, 0x0010, "FootballShared")]
+	[global::GuidAttribute("4aeaa02f-880f-a113-fe0b-e9fde6e471ac")]
+	[global::HashAttribute(-647279426)]
+	public class GameplanData
+	{
+		protected global::CString _Title;
+		protected global::CString _Description;
+		protected int _LibraryId;
+		protected int _ImageId;
+
+		[global::HashAttribute(947981428)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
+		[global::FieldIndexAttribute(0)]
+		public global::CString Title
+		{
+			get
+			{
+				return _Title;
+			}
+			set
+			{
+				_Title = value;
+			}
+		}
+
+		[global::HashAttribute(1874231661)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000008, null, false)]
+		[global::FieldIndexAttribute(1)]
+		public global::CString Description
+		{
+			get
+			{
+				return _Description;
+			}
+			set
+			{
+				_Description = value;
+			}
+		}
+
+		/// <summary>
+		/// LibraryId sits before ImageId in the layout but after it in FieldIndex.
+		/// </summary>
+		[global::HashAttribute(1000898942)]
+		[global::EbxFieldMetaAttribute(0x60F3, 0x00000010, null, false)]
+		[global::FieldIndexAttribute(3)]
+		public int LibraryId
+		{
+			get
+			{
+				return _LibraryId;
+			}
+			set
+			{
+				_LibraryId = value;
+			}
+		}
+
+		[global::HashAttribute(-530233638)]
+		[global::EbxFieldMetaAttribute(0x60F3, 0x00000014, null, false)]
+		[global::FieldIndexAttribute(2)]
+		public int ImageId
+		{
+			get
+			{
+				return _ImageId;
+			}
+			set
+			{
+				_ImageId = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is GameplanData))
+			{
+				return false;
+			}
+			GameplanData cast = (GameplanData)obj;
+			return (string)this.Title == (string)cast.Title && (string)this.Description == (string)cast.Description && this.LibraryId == cast.LibraryId && this.ImageId == cast.ImageId;
+		}
+
+		/// <summary>
+		/// Hash fold over all four compared fields, matching Equals.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return (((unchecked((int)2166136261 * (int)16777619) ^ this.Title.GetHashCode()) * (int)16777619 ^ this.Description.GetHashCode()) * (int)16777619 ^ this.LibraryId.GetHashCode()) * (int)16777619 ^ this.ImageId.GetHashCode();
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,166 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Value-style record: Equals and GetHashCode are overridden over all eight properties.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TormetroIndicatorSystem")]
+    [global::GuidAttribute("4c317089-8b35-3648-dc08-abd6966934f0")]
+    [global::HashAttribute(741263844)]
+    public class GameplayIndicatorsStaticState {
+        protected Sdk.PointerRef _TailForPadArrowTexture;
+        protected Sdk.PointerRef _HeadForPadArrowTexture;
+        protected byte _FieldFlagChanged0;
+
+        /// <summary>
+        /// Single texture references sit at offsets 0 and 16, interleaved with the texture lists at
+        /// 8 and 24 through 48.
+        /// </summary>
+        [global::HashAttribute(-1120134720)]
+        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public Sdk.PointerRef TailForPadArrowTexture {
+            get {
+                return _TailForPadArrowTexture;
+            }
+            set {
+                _TailForPadArrowTexture = value;
+            }
+        }
+
+        [global::HashAttribute(448717465)]
+        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<Sdk.PointerRef> StraightArrowTextures {
+            get {
+                return _StraightArrowTextures;
+            }
+            set {
+                _StraightArrowTextures = value;
+            }
+        }
+
+        [global::HashAttribute(-79653753)]
+        [global::EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public Sdk.PointerRef HeadForPadArrowTexture {
+            get {
+                return _HeadForPadArrowTexture;
+            }
+            set {
+                _HeadForPadArrowTexture = value;
+            }
+        }
+
+        [global::HashAttribute(1777128764)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [global::FieldIndexAttribute(3)]
+        public global::System.Collections.Generic.List<Sdk.PointerRef> SolidLineTextures {
+            get {
+                return _SolidLineTextures;
+            }
+            set {
+                _SolidLineTextures = value;
+            }
+        }
+
+        [global::HashAttribute(-231028702)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<Sdk.PointerRef> CurveArrowTextures {
+            get {
+                return _CurveArrowTextures;
+            }
+            set {
+                _CurveArrowTextures = value;
+            }
+        }
+
+        [global::HashAttribute(-98106293)]
+        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [global::FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<Sdk.PointerRef> DashedLineTextures {
+            get {
+                return _DashedLineTextures;
+            }
+            set {
+                _DashedLineTextures = value;
+            }
+        }
+
+        [global::HashAttribute(1758519493)]
+        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [global::FieldIndexAttribute(4)]
+        public global::System.Collections.Generic.List<Sdk.PointerRef> IconIndicatorTextures {
+            get {
+                return _IconIndicatorTextures;
+            }
+            set {
+                _IconIndicatorTextures = value;
+            }
+        }
+
+        /// <summary>
+        /// Byte at offset 56 after the last list; compared and hashed like the other fields.
+        /// </summary>
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 56u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public byte FieldFlagChanged0 {
+            get {
+                return _FieldFlagChanged0;
+            }
+            set {
+                _FieldFlagChanged0 = value;
+            }
+        }
+
+        /// <summary>
+        /// Lists are compared with ==, which for List is reference equality, so two states with
+        /// equal contents in separate lists are not equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is GameplayIndicatorsStaticState)) {
+                return false;
+            }
+            GameplayIndicatorsStaticState o = (GameplayIndicatorsStaticState)obj;
+            // Changing the set of fields compared here must be mirrored in GetHashCode so equal
+            // objects keep equal hashes.
+            return this.TailForPadArrowTexture == o.TailForPadArrowTexture
+                && this.StraightArrowTextures == o.StraightArrowTextures
+                && this.HeadForPadArrowTexture == o.HeadForPadArrowTexture
+                && this.SolidLineTextures == o.SolidLineTextures
+                && this.CurveArrowTextures == o.CurveArrowTextures
+                && this.DashedLineTextures == o.DashedLineTextures
+                && this.IconIndicatorTextures == o.IconIndicatorTextures
+                && this.FieldFlagChanged0 == o.FieldFlagChanged0;
+        }
+
+        /// <summary>
+        /// FNV-1a style mixing: start from offset basis 2166136261, multiply by prime 16777619 per
+        /// field, then XOR the field hash; unchecked lets the product wrap.
+        /// </summary>
+        public override int GetHashCode() {
+            int hash = unchecked((int)2166136261);
+            hash = unchecked(hash * 16777619) ^ this.TailForPadArrowTexture.GetHashCode();
+            // List hash codes are reference-based, matching the reference comparison in Equals; a
+            // null list throws here.
+            hash = unchecked(hash * 16777619) ^ this.StraightArrowTextures.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ this.HeadForPadArrowTexture.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ this.SolidLineTextures.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ this.CurveArrowTextures.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ this.DashedLineTextures.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ this.IconIndicatorTextures.GetHashCode();
+            hash = unchecked(hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+            return hash;
+        }
+
+        /// <summary>
+        /// Lists start empty so hashing a fresh instance does not throw.
+        /// </summary>
+        protected global::System.Collections.Generic.List<Sdk.PointerRef> _StraightArrowTextures = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<Sdk.PointerRef> _SolidLineTextures = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<Sdk.PointerRef> _CurveArrowTextures = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<Sdk.PointerRef> _DashedLineTextures = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<Sdk.PointerRef> _IconIndicatorTextures = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+
+    }
+}

@@ -1,0 +1,46 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Holds one list of transforms; equality is by list reference.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "PlanarGrassShared")]
+    [global::GuidAttribute("c5e69702-995c-7956-3a11-c2e1149496ea")]
+    [global::HashAttribute(241843409)]
+    public class GameplayResult {
+        [global::HashAttribute(475164751)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(LinearTransform), true, (ushort)26656)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<LinearTransform> LinearTransforms {
+            get {
+                return _LinearTransforms;
+            }
+            set {
+                _LinearTransforms = value;
+            }
+        }
+
+        /// <summary>
+        /// Two results are equal only when they share the same list instance, not when their
+        /// transforms match.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is GameplayResult)) {
+                return false;
+            }
+            GameplayResult o = (GameplayResult)obj;
+            return this.LinearTransforms == o.LinearTransforms;
+        }
+
+        /// <summary>
+        /// Same FNV-style mix over one field; a null list throws here, so setters must not assign
+        /// null.
+        /// </summary>
+        public override int GetHashCode() {
+            int hash = unchecked((int)2166136261);
+            hash = unchecked(hash * 16777619) ^ this.LinearTransforms.GetHashCode();
+            return hash;
+        }
+
+        protected global::System.Collections.Generic.List<LinearTransform> _LinearTransforms = new global::System.Collections.Generic.List<LinearTransform>();
+
+    }
+}

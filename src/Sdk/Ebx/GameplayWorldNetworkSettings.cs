@@ -1,0 +1,61 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute((ushort)49, 0x08, 32, "GameplayWorldSim")]
+	[global::GuidAttribute("26b0c8f8-77da-9335-5246-9786ce12d636")]
+	[global::HashAttribute(-1991990593)]
+	public class GameplayWorldNetworkSettings : SystemSettings {
+		#region backing fields
+
+		/// <summary>
+		/// Display order differs from storage order: this field is stored first, at offset 32, but
+		/// carries field index 4, after the three distances.
+		/// </summary>
+		protected float _DynamicObjectCullAreaFactor = 0f;
+		protected float _DynamicObjectCullDistanceNear = 0f;
+		protected float _DynamicObjectCullDistanceFar = 0f;
+		/// <summary>
+		/// Stored last, at offset 44; the four floats take four bytes each, filling 32 through 47.
+		/// </summary>
+		protected float _DynamicObjectCullDistanceFarSp = 0f;
+
+		#endregion
+
+		#region properties
+
+		[global::HashAttribute(-129703097)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public float DynamicObjectCullAreaFactor  {
+            get => _DynamicObjectCullAreaFactor;
+            set => _DynamicObjectCullAreaFactor = value;
+        }
+
+		[global::HashAttribute(-1963184457)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 36, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public float DynamicObjectCullDistanceNear  {
+            get => _DynamicObjectCullDistanceNear;
+            set => _DynamicObjectCullDistanceNear = value;
+        }
+
+		[global::HashAttribute(-1482725249)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public float DynamicObjectCullDistanceFar  {
+            get => _DynamicObjectCullDistanceFar;
+            set => _DynamicObjectCullDistanceFar = value;
+        }
+
+		[global::HashAttribute(-736330660)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public float DynamicObjectCullDistanceFarSp  {
+            get => _DynamicObjectCullDistanceFarSp;
+            set => _DynamicObjectCullDistanceFarSp = value;
+        }
+
+		#endregion
+
+		public GameplayWorldNetworkSettings() {
+		}
+	}
+}

@@ -1,0 +1,30 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute((ushort)49, 0x08, 24, "GameplayWorldSim")]
+	[global::GuidAttribute("c11634af-ae53-8378-e63d-2bf8aa4650a3")]
+	[global::HashAttribute(-586965003)]
+	public class GameplayWorldSettings : SystemSettings {
+		#region backing fields
+
+		/// <summary>
+		/// Defaults to false, so ghost culling stays off unless an asset turns it on.
+		/// </summary>
+		protected bool _AutoCullBangerGhosts = false;
+
+		#endregion
+
+		#region properties
+
+		[global::HashAttribute(212346956)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public bool AutoCullBangerGhosts  {
+            get => _AutoCullBangerGhosts;
+            set => _AutoCullBangerGhosts = value;
+        }
+
+		#endregion
+
+		public GameplayWorldSettings() {
+		}
+	}
+}

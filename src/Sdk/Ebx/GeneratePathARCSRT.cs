@@ -1,0 +1,382 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Layout of this asset as the binary reader and writer see it. Subclass fields start at offset
+  /// 40, after the base part. Thirteen 8-byte references fill 40 to 143, ten 4-byte floats fill 144
+  /// to 183, and two 1-byte flags sit at 184 and 185. Moving a field means changing its offset
+  /// attribute too.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)112, "AnimationMotionSynthesis")]
+  [global::GuidAttribute("bd36dfe6-7176-de79-1265-18d0bfab06dc")]
+  [global::HashAttribute(-208755816)]
+  public class GeneratePathARCSRT : GeneratePathBaseAsset {
+    /// <summary>
+    /// Backing fields follow the same order as the FieldIndex values, from 1 to 25. Keep the two in
+    /// step when inserting a member.
+    /// </summary>
+    protected global::Sdk.PointerRef _GamepadStickLeft;
+    protected global::Sdk.PointerRef _GamepadStickRight;
+    protected global::Sdk.PointerRef _UseWalkSpeedGS;
+    protected global::Sdk.PointerRef _AutoFaceVelocity;
+    protected global::Sdk.PointerRef _DesiredFacing;
+    protected global::Sdk.PointerRef _VelocityHalflifeGS;
+    protected global::Sdk.PointerRef _RunForwardSpeedGS;
+    protected global::Sdk.PointerRef _RunSidewaysSpeedGS;
+    protected global::Sdk.PointerRef _RunBackwardsSpeedGS;
+    protected global::Sdk.PointerRef _WalkForwardSpeedGS;
+    protected global::Sdk.PointerRef _WalkSidewaysSpeedGS;
+    protected global::Sdk.PointerRef _WalkBackwardsSpeedGS;
+    protected global::Sdk.PointerRef _RequestBlendWeightGS;
+    /// <summary>
+    /// Each "GS" reference above pairs with a plain float below, for example RunForwardSpeedGS with
+    /// RunForwardSpeed. Both are kept, so an asset can carry a reference and a literal value side
+    /// by side.
+    /// </summary>
+    protected float _PathTicks;
+    protected float _FacingRotationSpeed;
+    protected float _VelocityHalflife;
+    protected float _RunForwardSpeed;
+    protected float _RunSidewaysSpeed;
+    protected float _RunBackwardsSpeed;
+    protected float _WalkForwardSpeed;
+    protected float _WalkSidewaysSpeed;
+    protected float _WalkBackwardsSpeed;
+    protected float _RequestBlendWeight;
+    /// <summary>
+    /// The two flags are single bytes, which is why they are packed at consecutive offsets 184 and
+    /// 185 rather than 4 apart.
+    /// </summary>
+    protected bool _UseWalkSpeedConstant;
+    protected bool _AutoFaceVelocityConstant;
+
+    /// <summary>
+    /// Every reference field uses type code 49 with AntAsset as the target type. The offset grows
+    /// by 8 per field, so this first one at 40 puts the last (index 13) at 40 + 12 * 8 = 136.
+    /// </summary>
+    [global::HashAttribute(833163802)]
+    [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(1)]
+    public global::Sdk.PointerRef GamepadStickLeft {
+      get {
+        return _GamepadStickLeft;
+      }
+      set {
+        _GamepadStickLeft = value;
+      }
+    }
+
+    [global::HashAttribute(366194689)]
+    [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(2)]
+    public global::Sdk.PointerRef GamepadStickRight {
+      get {
+        return _GamepadStickRight;
+      }
+      set {
+        _GamepadStickRight = value;
+      }
+    }
+
+    /// <summary>
+    /// References are laid out in FieldIndex order. Swapping two of them without swapping their
+    /// offsets would make the file read them into each other's slots.
+    /// </summary>
+    [global::HashAttribute(1804156244)]
+    [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(3)]
+    public global::Sdk.PointerRef UseWalkSpeedGS {
+      get {
+        return _UseWalkSpeedGS;
+      }
+      set {
+        _UseWalkSpeedGS = value;
+      }
+    }
+
+    [global::HashAttribute(1180641525)]
+    [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(4)]
+    public global::Sdk.PointerRef AutoFaceVelocity {
+      get {
+        return _AutoFaceVelocity;
+      }
+      set {
+        _AutoFaceVelocity = value;
+      }
+    }
+
+    [global::HashAttribute(127163683)]
+    [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(5)]
+    public global::Sdk.PointerRef DesiredFacing {
+      get {
+        return _DesiredFacing;
+      }
+      set {
+        _DesiredFacing = value;
+      }
+    }
+
+    /// <summary>
+    /// This reference pairs with the VelocityHalflife float at offset 152.
+    /// </summary>
+    [global::HashAttribute(-938427876)]
+    [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(6)]
+    public global::Sdk.PointerRef VelocityHalflifeGS {
+      get {
+        return _VelocityHalflifeGS;
+      }
+      set {
+        _VelocityHalflifeGS = value;
+      }
+    }
+
+    [global::HashAttribute(1406112293)]
+    [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(7)]
+    public global::Sdk.PointerRef RunForwardSpeedGS {
+      get {
+        return _RunForwardSpeedGS;
+      }
+      set {
+        _RunForwardSpeedGS = value;
+      }
+    }
+
+    [global::HashAttribute(1719354429)]
+    [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(8)]
+    public global::Sdk.PointerRef RunSidewaysSpeedGS {
+      get {
+        return _RunSidewaysSpeedGS;
+      }
+      set {
+        _RunSidewaysSpeedGS = value;
+      }
+    }
+
+    [global::HashAttribute(1833516340)]
+    [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(9)]
+    public global::Sdk.PointerRef RunBackwardsSpeedGS {
+      get {
+        return _RunBackwardsSpeedGS;
+      }
+      set {
+        _RunBackwardsSpeedGS = value;
+      }
+    }
+
+    [global::HashAttribute(-1591215294)]
+    [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(10)]
+    public global::Sdk.PointerRef WalkForwardSpeedGS {
+      get {
+        return _WalkForwardSpeedGS;
+      }
+      set {
+        _WalkForwardSpeedGS = value;
+      }
+    }
+
+    [global::HashAttribute(1793600188)]
+    [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(11)]
+    public global::Sdk.PointerRef WalkSidewaysSpeedGS {
+      get {
+        return _WalkSidewaysSpeedGS;
+      }
+      set {
+        _WalkSidewaysSpeedGS = value;
+      }
+    }
+
+    [global::HashAttribute(-1281309980)]
+    [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(12)]
+    public global::Sdk.PointerRef WalkBackwardsSpeedGS {
+      get {
+        return _WalkBackwardsSpeedGS;
+      }
+      set {
+        _WalkBackwardsSpeedGS = value;
+      }
+    }
+
+    /// <summary>
+    /// This is the last 8-byte slot; it ends at 143, directly before the first float at 144.
+    /// </summary>
+    [global::HashAttribute(995770558)]
+    [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(13)]
+    public global::Sdk.PointerRef RequestBlendWeightGS {
+      get {
+        return _RequestBlendWeightGS;
+      }
+      set {
+        _RequestBlendWeightGS = value;
+      }
+    }
+
+    /// <summary>
+    /// Floats use type code 16691 and step by 4 bytes: 144, 148, and so on up to 180 for
+    /// RequestBlendWeight. The PathTicks hash 1235913010 is the same in every path asset that has a
+    /// PathTicks field, so name hashes match across classes.
+    /// </summary>
+    [global::HashAttribute(1235913010)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 144u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(14)]
+    public float PathTicks {
+      get {
+        return _PathTicks;
+      }
+      set {
+        _PathTicks = value;
+      }
+    }
+
+    /// <summary>
+    /// FacingRotationSpeed has hash -154541207 here and in the spline and extrapolate assets.
+    /// Renaming the property alone does not change the hash the file is matched on.
+    /// </summary>
+    [global::HashAttribute(-154541207)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 148u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(15)]
+    public float FacingRotationSpeed {
+      get {
+        return _FacingRotationSpeed;
+      }
+      set {
+        _FacingRotationSpeed = value;
+      }
+    }
+
+    [global::HashAttribute(-1278402968)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 152u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(16)]
+    public float VelocityHalflife {
+      get {
+        return _VelocityHalflife;
+      }
+      set {
+        _VelocityHalflife = value;
+      }
+    }
+
+    [global::HashAttribute(1385192232)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 156u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(17)]
+    public float RunForwardSpeed {
+      get {
+        return _RunForwardSpeed;
+      }
+      set {
+        _RunForwardSpeed = value;
+      }
+    }
+
+    [global::HashAttribute(1021214413)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 160u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(18)]
+    public float RunSidewaysSpeed {
+      get {
+        return _RunSidewaysSpeed;
+      }
+      set {
+        _RunSidewaysSpeed = value;
+      }
+    }
+
+    [global::HashAttribute(-1190790752)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 164u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(19)]
+    public float RunBackwardsSpeed {
+      get {
+        return _RunBackwardsSpeed;
+      }
+      set {
+        _RunBackwardsSpeed = value;
+      }
+    }
+
+    [global::HashAttribute(2099258865)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 168u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(20)]
+    public float WalkForwardSpeed {
+      get {
+        return _WalkForwardSpeed;
+      }
+      set {
+        _WalkForwardSpeed = value;
+      }
+    }
+
+    [global::HashAttribute(1978866747)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 172u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(21)]
+    public float WalkSidewaysSpeed {
+      get {
+        return _WalkSidewaysSpeed;
+      }
+      set {
+        _WalkSidewaysSpeed = value;
+      }
+    }
+
+    [global::HashAttribute(995952060)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 176u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(22)]
+    public float WalkBackwardsSpeed {
+      get {
+        return _WalkBackwardsSpeed;
+      }
+      set {
+        _WalkBackwardsSpeed = value;
+      }
+    }
+
+    [global::HashAttribute(-492612747)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(23)]
+    public float RequestBlendWeight {
+      get {
+        return _RequestBlendWeight;
+      }
+      set {
+        _RequestBlendWeight = value;
+      }
+    }
+
+    /// <summary>
+    /// Booleans use type code 16547 and take one byte each. This one sits at 184, right after the
+    /// last float, which ends at 183.
+    /// </summary>
+    [global::HashAttribute(-1455240337)]
+    [global::EbxFieldMetaAttribute((ushort)16547, 184u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(24)]
+    public bool UseWalkSpeedConstant {
+      get {
+        return _UseWalkSpeedConstant;
+      }
+      set {
+        _UseWalkSpeedConstant = value;
+      }
+    }
+
+    /// <summary>
+    /// This is the final field, at 185. The shared AutoFaceVelocity name hash is used here by the
+    /// reference, not by this flag, which has its own hash.
+    /// </summary>
+    [global::HashAttribute(-1976624490)]
+    [global::EbxFieldMetaAttribute((ushort)16547, 185u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(25)]
+    public bool AutoFaceVelocityConstant {
+      get {
+        return _AutoFaceVelocityConstant;
+      }
+      set {
+        _AutoFaceVelocityConstant = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,96 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Two references at 40 and 48, then four floats from 56 to 68 in 4-byte steps.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+  [global::GuidAttribute("74dbfe21-280e-e3be-0bec-eee8f1d57a57")]
+  [global::HashAttribute(1051392774)]
+  public class GeneratePathCircle : GeneratePathBaseAsset {
+    protected global::Sdk.PointerRef _DesiredSpeedOverride;
+    protected global::Sdk.PointerRef _RotationSpeedOverride;
+    protected float _MaxAccel;
+    protected float _DesiredSpeed;
+    protected float _RotationSpeed;
+    protected float _PathTicks;
+
+    /// <summary>
+    /// DesiredSpeedOverride pairs with DesiredSpeed at 60, and RotationSpeedOverride with
+    /// RotationSpeed at 64.
+    /// </summary>
+    [global::HashAttribute(-1029251793)]
+    [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(1)]
+    public global::Sdk.PointerRef DesiredSpeedOverride {
+      get {
+        return _DesiredSpeedOverride;
+      }
+      set {
+        _DesiredSpeedOverride = value;
+      }
+    }
+
+    [global::HashAttribute(-1519814762)]
+    [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [global::FieldIndexAttribute(2)]
+    public global::Sdk.PointerRef RotationSpeedOverride {
+      get {
+        return _RotationSpeedOverride;
+      }
+      set {
+        _RotationSpeedOverride = value;
+      }
+    }
+
+    [global::HashAttribute(846364312)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(3)]
+    public float MaxAccel {
+      get {
+        return _MaxAccel;
+      }
+      set {
+        _MaxAccel = value;
+      }
+    }
+
+    [global::HashAttribute(1746609319)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(4)]
+    public float DesiredSpeed {
+      get {
+        return _DesiredSpeed;
+      }
+      set {
+        _DesiredSpeed = value;
+      }
+    }
+
+    [global::HashAttribute(-1822228302)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(5)]
+    public float RotationSpeed {
+      get {
+        return _RotationSpeed;
+      }
+      set {
+        _RotationSpeed = value;
+      }
+    }
+
+    /// <summary>
+    /// PathTicks keeps hash 1235913010, the same as in the arc and extrapolate assets, though its
+    /// offset here is 68.
+    /// </summary>
+    [global::HashAttribute(1235913010)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(6)]
+    public float PathTicks {
+      get {
+        return _PathTicks;
+      }
+      set {
+        _PathTicks = value;
+      }
+    }
+  }
+}

@@ -1,0 +1,70 @@
+namespace Sdk.Ebx
+{
+    using System;
+
+    /// <summary>
+    /// Value type: axis at 0, threshold at 4 and a bool at 8, inside a declared size of 12.
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)4, (ushort)12, "Input")]
+    [Guid("85ABD2D3-EE59-3FA0-7AAC-EDAE965567F5")]
+    [Hash(-178865055)]
+    public class GesturePanSettings
+    {
+        protected GestureAxis _PanAxis;
+        [Hash(1406933162)]
+        [EbxFieldMeta((ushort)16517, 0U, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public GestureAxis PanAxis
+        {
+            get { return _PanAxis; }
+            set { _PanAxis = value; }
+        }
+        protected float _PanThreshold;
+        [Hash(1086898257)]
+        [EbxFieldMeta((ushort)16691, 4U, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public float PanThreshold
+        {
+            get { return _PanThreshold; }
+            set { _PanThreshold = value; }
+        }
+        protected bool _SupportsMultitouch;
+        [Hash(1913958699)]
+        [EbxFieldMeta((ushort)16547, 8U, null, false, (ushort)0)]
+        [FieldIndex(2)]
+        public bool SupportsMultitouch
+        {
+            get { return _SupportsMultitouch; }
+            set { _SupportsMultitouch = value; }
+        }
+
+        /// <summary>
+        /// Equal only when all three fields match. A NaN threshold is never equal, even to itself.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is GesturePanSettings))
+            {
+                return false;
+            }
+
+            GesturePanSettings other = (GesturePanSettings)obj;
+            return 
+                this.PanAxis == other.PanAxis &&
+                this.PanThreshold == other.PanThreshold &&
+                this.SupportsMultitouch == other.SupportsMultitouch;
+        }
+
+        /// <summary>
+        /// Same FNV-style scheme as the other settings types; unchecked overflow wraps the value.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            hash = (hash * 16777619) ^ this.PanAxis.GetHashCode();
+            hash = (hash * 16777619) ^ this.PanThreshold.GetHashCode();
+            hash = (hash * 16777619) ^ this.SupportsMultitouch.GetHashCode();
+            return hash;
+        }
+    }
+}

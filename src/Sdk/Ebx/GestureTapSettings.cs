@@ -1,0 +1,59 @@
+namespace Sdk.Ebx
+{
+    using System;
+
+    /// <summary>
+    /// An int tap count at offset 0 and a float threshold at offset 4.
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)4, (ushort)8, "Input")]
+    [Guid("ED38804A-7661-A0FA-7256-3C2F99B09764")]
+    [Hash(-665573939)]
+    public class GestureTapSettings
+    {
+        protected int _TapCount;
+        [Hash(-558197972)]
+        [EbxFieldMeta((ushort)16627, 0U, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public int TapCount
+        {
+            get { return _TapCount; }
+            set { _TapCount = value; }
+        }
+        protected float _TapThreshold;
+        [Hash(-852573502)]
+        [EbxFieldMeta((ushort)16691, 4U, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public float TapThreshold
+        {
+            get { return _TapThreshold; }
+            set { _TapThreshold = value; }
+        }
+
+        /// <summary>
+        /// The count compares exactly; the threshold uses float ==, so NaN never matches.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is GestureTapSettings))
+            {
+                return false;
+            }
+
+            GestureTapSettings other = (GestureTapSettings)obj;
+            return 
+                this.TapCount == other.TapCount &&
+                this.TapThreshold == other.TapThreshold;
+        }
+
+        /// <summary>
+        /// Same FNV-style mixing; the int count hashes to its own value.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+            hash = (hash * 16777619) ^ this.TapCount.GetHashCode();
+            hash = (hash * 16777619) ^ this.TapThreshold.GetHashCode();
+            return hash;
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Same layout as GetPlayoffRoundReached. Only the class identity differs.
+	/// </summary>
+	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
+	[global::GuidAttribute("5864abdf-f5a7-d6da-d90b-2f3ae21bf6c7")]
+	[global::HashAttribute(1621578439)]
+	public class GetPlayoffRoundReachedLastSeason : FootballIntegerProvider
+	{
+		protected global::Sdk.PointerRef _TeamId;
+		/// <summary>
+		/// The TeamId offset, hash and index match the other playoff providers.
+		/// </summary>
+		[global::HashAttribute(1337071999)]
+		[global::EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[global::FieldIndexAttribute(4)]
+		public global::Sdk.PointerRef TeamId
+		{
+			get
+			{
+				return _TeamId;
+			}
+
+			set
+			{
+				_TeamId = value;
+			}
+		}
+
+	}
+
+}

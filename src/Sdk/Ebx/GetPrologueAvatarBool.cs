@@ -1,0 +1,33 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Bool provider whose result is chosen by an integer query type input.
+	/// </summary>
+	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
+	[global::GuidAttribute("2bac3619-1cf6-1a28-3c62-220dc2569f2f")]
+	[global::HashAttribute(856378786)]
+	public class GetPrologueAvatarBool : FootballBoolProvider
+	{
+		protected global::Sdk.PointerRef _PrologueAvatarQueryType;
+		/// <summary>
+		/// The query type field hash is shared with GetPrologueAvatarFloat, at the same offset.
+		/// </summary>
+		[global::HashAttribute(-553791828)]
+		[global::EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[global::FieldIndexAttribute(4)]
+		public global::Sdk.PointerRef PrologueAvatarQueryType
+		{
+			get
+			{
+				return _PrologueAvatarQueryType;
+			}
+
+			set
+			{
+				_PrologueAvatarQueryType = value;
+			}
+		}
+
+	}
+
+}

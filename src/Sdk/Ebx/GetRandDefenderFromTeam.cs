@@ -1,0 +1,52 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Query that takes a team id and returns an int. It has the same field layout as
+    /// GetRandAttackerFromTeam.
+    /// </summary>
+    [GuidAttribute("e271731c-fe4c-99a8-36ea-8fbb03d326ec")]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
+    [HashAttribute(-1466093885)]
+    public class GetRandDefenderFromTeam : BCGameQuery
+    {
+        /// <summary>
+        /// Any int is accepted and stored as given. No validation of the team id happens in this
+        /// type.
+        /// </summary>
+        protected int _in_teamId;
+        
+        
+        protected int _out_output;
+        
+        
+        [HashAttribute(-1288610160)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        public int in_teamId
+        {
+            get
+            {
+                return this._in_teamId;
+            }
+            set
+            {
+                this._in_teamId = value;
+            }
+        }
+        
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
+        [FieldIndexAttribute(2)]
+        public int out_output
+        {
+            get
+            {
+                return this._out_output;
+            }
+            set
+            {
+                this._out_output = value;
+            }
+        }
+    }
+}

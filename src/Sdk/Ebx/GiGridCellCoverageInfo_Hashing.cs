@@ -1,0 +1,34 @@
+namespace Sdk.Ebx
+{
+        public partial class GiGridCellCoverageInfo
+        {
+            /// <summary>
+            /// Equal when index and coverage both match.
+            /// </summary>
+            public override bool Equals(object obj)
+            {
+                // Null and other types return false.
+                if( obj == null || !(obj is GiGridCellCoverageInfo) )
+                {
+                    return false;
+                }
+        
+                GiGridCellCoverageInfo other = (GiGridCellCoverageInfo)obj;
+
+                // A NaN coverage makes the object unequal to itself.
+                return (this.CellIndex == other.CellIndex) && (this.CellCoverage == other.CellCoverage);
+            }
+        
+            public override int GetHashCode()
+            {
+                unchecked
+                {
+                    // FNV-style seed, index combined before coverage.
+                    int hash = (int)2166136261;
+                    hash = hash * 16777619 ^ CellIndex.GetHashCode();
+                    hash = hash * 16777619 ^ CellCoverage.GetHashCode();
+                    return hash;
+                }
+            }
+        }
+}

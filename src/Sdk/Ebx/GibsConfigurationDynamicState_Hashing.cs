@@ -1,0 +1,61 @@
+namespace Sdk.Ebx
+{
+        public partial class GibsConfigurationDynamicState
+        {
+            /// <summary>
+            /// Equality compares every serialized field by value, so two separate instances with
+            /// identical settings are equal.
+            /// </summary>
+            public override bool Equals(object obj)
+            {
+                // The is check rejects null and unrelated types before the cast, so the cast below
+                // cannot throw.
+                if( obj == null || !(obj is GibsConfigurationDynamicState) )
+                {
+                    return false;
+                }
+        
+                GibsConfigurationDynamicState other = (GibsConfigurationDynamicState)obj;
+
+                // Float fields use ==, so NaN never equals itself and an object holding a NaN is
+                // not equal to itself.
+                return (this.GridResolution == other.GridResolution) && (this.ExplicitGridPosition == other.ExplicitGridPosition) && (this.WorldBoundsOrigin == other.WorldBoundsOrigin) && (this.WorldBoundsExtents == other.WorldBoundsExtents) && (this.FinestCellSize == other.FinestCellSize) && (this.ResetRequestVersion == other.ResetRequestVersion) && (this.SurfelGridScale == other.SurfelGridScale) && (this.GridPositionMode == other.GridPositionMode) && (this.ClipmapLevelCount == other.ClipmapLevelCount) && (this.ClipmapSliceCount == other.ClipmapSliceCount) && (this.ProbeGridSizeMode == other.ProbeGridSizeMode) && (this.FieldFlagChanged0 == other.FieldFlagChanged0);
+            }
+        
+            public override int GetHashCode()
+            {
+                // unchecked lets the multiply wrap instead of throwing when the project enables
+                // overflow checking.
+                unchecked
+                {
+                    // FNV-1a style constants: offset basis 2166136261 cast to int, then multiply
+                    // by prime 16777619 and xor each field hash.
+                    int hash = (int)2166136261;
+                    // Multiplication binds tighter than xor, so each step is (hash * prime) ^
+                    // field; field order changes the result.
+                    hash = hash * 16777619 ^ _GridResolution.GetHashCode();
+                    hash = hash * 16777619 ^ _ExplicitGridPosition.GetHashCode();
+                    hash = hash * 16777619 ^ _WorldBoundsOrigin.GetHashCode();
+                    hash = hash * 16777619 ^ _WorldBoundsExtents.GetHashCode();
+                    hash = hash * 16777619 ^ _FinestCellSize.GetHashCode();
+                    hash = hash * 16777619 ^ _ResetRequestVersion.GetHashCode();
+                    hash = hash * 16777619 ^ _SurfelGridScale.GetHashCode();
+                    hash = hash * 16777619 ^ _GridPositionMode.GetHashCode();
+                    hash = hash * 16777619 ^ _ClipmapLevelCount.GetHashCode();
+                    hash = hash * 16777619 ^ _ClipmapSliceCount.GetHashCode();
+                    hash = hash * 16777619 ^ _ProbeGridSizeMode.GetHashCode();
+                    hash = hash * 16777619 ^ _FieldFlagChanged0.GetHashCode();
+                    return hash;
+                }
+            }
+        
+            /// <summary>
+            /// Vec3 backing fields start as new instances rather than default.
+            /// </summary>
+            protected Vec3 _GridResolution = new Vec3();
+            protected Vec3 _ExplicitGridPosition = new Vec3();
+            protected Vec3 _WorldBoundsOrigin = new Vec3();
+            protected Vec3 _WorldBoundsExtents = new Vec3();
+            protected Vec3 _FinestCellSize = new Vec3();
+        }
+}

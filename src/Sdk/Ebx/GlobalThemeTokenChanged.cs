@@ -1,0 +1,44 @@
+namespace Sdk.Ebx {
+
+    using System;
+
+    /// <summary>
+    /// Compares by value on Key alone, so two instances with the same Key are equal and hash alike.
+    /// </summary>
+    [global::EbxClassMetaAttribute(16418, (byte)(4), (ushort)(4), "ThemesShared"), global::GuidAttribute("ca0a0998-1669-dd99-357d-c8f05187a07e"), global::HashAttribute(1819741423)]
+    public class GlobalThemeTokenChanged
+    {
+        [global::HashAttribute(-632997922), global::EbxFieldMetaAttribute(16643, (uint)(0), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(0))]
+        public UInt32 Key
+        {
+            get
+            {
+                return _Key;
+            }
+            
+            set
+            {
+                _Key = value;
+            }
+        }
+
+        protected UInt32 _Key;
+
+        public override Boolean Equals(Object obj)
+        {
+            if (obj == null || !(obj is Sdk.Ebx.GlobalThemeTokenChanged))
+            {
+                return false;
+            }
+            Sdk.Ebx.GlobalThemeTokenChanged d = (Sdk.Ebx.GlobalThemeTokenChanged)obj;
+            return Key == d.Key;
+        }
+
+        public override int GetHashCode()
+        {
+            // Folds Key into a fixed FNV-style seed; any change to Equals must keep this in step
+            // so equal objects still hash alike.
+            return unchecked(-2128831035 * 16777619) ^ Key.GetHashCode();
+        }
+    }
+}

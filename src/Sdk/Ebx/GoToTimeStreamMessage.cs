@@ -1,0 +1,66 @@
+namespace Sdk.Ebx {
+
+    using System;
+
+    /// <summary>
+    /// Compares by value on Time and UnitsPerSecond.
+    /// </summary>
+    [global::EbxClassMetaAttribute(16418, (byte)(8), (ushort)(16), "LiveStream"), global::GuidAttribute("7eedee45-0772-553e-dbdb-17f4d0d3473e"), global::HashAttribute(286901856)]
+    public class GoToTimeStreamMessage
+    {
+        protected Double _Time;
+
+        protected Double _UnitsPerSecond;
+
+        /// <summary>
+        /// Offsets 0 and 8 pack the two doubles back to back into the class size of 16.
+        /// </summary>
+        [global::HashAttribute(-147690574), global::EbxFieldMetaAttribute(16707, (uint)(0), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(0))]
+        public Double Time
+        {
+            get
+            {
+                return _Time;
+            }
+            
+            set
+            {
+                _Time = value;
+            }
+        }
+
+        [global::HashAttribute(2012967974), global::EbxFieldMetaAttribute(16707, (uint)(8), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(1))]
+        public Double UnitsPerSecond
+        {
+            get
+            {
+                return _UnitsPerSecond;
+            }
+            
+            set
+            {
+                _UnitsPerSecond = value;
+            }
+        }
+
+        public override Boolean Equals(Object obj)
+        {
+            if (obj == null || !(obj is Sdk.Ebx.GoToTimeStreamMessage))
+            {
+                return false;
+            }
+            Sdk.Ebx.GoToTimeStreamMessage d = (Sdk.Ebx.GoToTimeStreamMessage)obj;
+            // Uses double ==, so NaN in either field makes an object unequal even to itself, while
+            // 0.0 and -0.0 compare equal.
+            return Time == d.Time && UnitsPerSecond == d.UnitsPerSecond;
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-style chaining: seed times prime, XOR Time's hash, times the prime again, XOR
+            // UnitsPerSecond's hash. Overflow wraps because the seed product is unchecked and the
+            // rest runs in the default unchecked context.
+            return (unchecked(-2128831035 * 16777619) ^ Time.GetHashCode()) * 16777619 ^ UnitsPerSecond.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,150 @@
+#pragma warning disable 1591
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Seven strings packed at 8-byte steps from offset 0, unlike their FieldIndex order, where
+	/// Title is 0.
+	/// </summary>
+	[global::EbxClassMetaAttribute(0x0022, 0x08, 0x0020, "FootballShared")]
+	[global::GuidAttribute("bc706039-c71c-2b53-67b0-c7fb50b5afca")]
+	[global::HashAttribute(-2052155126)]
+	public class GoalsData
+	{
+		protected global::CString _Value2;
+		protected global::CString _Title;
+		protected global::CString _Value1;
+		protected global::CString _Goal2;
+		protected global::CString _Goal0;
+		protected global::CString _Goal1;
+		protected global::CString _Value0;
+
+		[global::HashAttribute(947303386)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
+		[global::FieldIndexAttribute(6)]
+		public global::CString Value2
+		{
+			get
+			{
+				return _Value2;
+			}
+			set
+			{
+				_Value2 = value;
+			}
+		}
+
+		[global::HashAttribute(947981428)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000008, null, false)]
+		[global::FieldIndexAttribute(0)]
+		public global::CString Title
+		{
+			get
+			{
+				return _Title;
+			}
+			set
+			{
+				_Title = value;
+			}
+		}
+
+		[global::HashAttribute(217029574)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000010, null, false)]
+		[global::FieldIndexAttribute(5)]
+		public global::CString Value1
+		{
+			get
+			{
+				return _Value1;
+			}
+			set
+			{
+				_Value1 = value;
+			}
+		}
+
+		[global::HashAttribute(49148825)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000018, null, false)]
+		[global::FieldIndexAttribute(3)]
+		public global::CString Goal2
+		{
+			get
+			{
+				return _Goal2;
+			}
+			set
+			{
+				_Goal2 = value;
+			}
+		}
+
+		[global::HashAttribute(-379945189)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000020, null, false)]
+		[global::FieldIndexAttribute(1)]
+		public global::CString Goal0
+		{
+			get
+			{
+				return _Goal0;
+			}
+			set
+			{
+				_Goal0 = value;
+			}
+		}
+
+		[global::HashAttribute(297932459)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000028, null, false)]
+		[global::FieldIndexAttribute(2)]
+		public global::CString Goal1
+		{
+			get
+			{
+				return _Goal1;
+			}
+			set
+			{
+				_Goal1 = value;
+			}
+		}
+
+		[global::HashAttribute(1217633117)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000030, null, false)]
+		[global::FieldIndexAttribute(4)]
+		public global::CString Value0
+		{
+			get
+			{
+				return _Value0;
+			}
+			set
+			{
+				_Value0 = value;
+			}
+		}
+
+		/// <summary>
+		/// Text equality per field through the string cast; the order of the checks only affects
+		/// short-circuiting.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is GoalsData))
+			{
+				return false;
+			}
+			GoalsData cast = (GoalsData)obj;
+			return (string)this.Value2 == (string)cast.Value2 && (string)this.Title == (string)cast.Title && (string)this.Value1 == (string)cast.Value1 && (string)this.Goal2 == (string)cast.Goal2 && (string)this.Goal0 == (string)cast.Goal0 && (string)this.Goal1 == (string)cast.Goal1 && (string)this.Value0 == (string)cast.Value0;
+		}
+
+		/// <summary>
+		/// Same FNV-style fold as the other data types. Keep the field set identical to Equals so
+		/// equal objects hash alike.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return ((((((unchecked((int)2166136261 * (int)16777619) ^ this.Value2.GetHashCode()) * (int)16777619 ^ this.Title.GetHashCode()) * (int)16777619 ^ this.Value1.GetHashCode()) * (int)16777619 ^ this.Goal2.GetHashCode()) * (int)16777619 ^ this.Goal0.GetHashCode()) * (int)16777619 ^ this.Goal1.GetHashCode()) * (int)16777619 ^ this.Value0.GetHashCode();
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,70 @@
+namespace Sdk.Ebx {
+
+    using System;
+
+    /// <summary>
+    /// The three fields sit at offsets 128, 132 and 136 and take field indices 7 to 9, after the
+    /// inherited ones.
+    /// </summary>
+    [global::EbxClassMetaAttribute(49, (byte)(16), (ushort)(128), "GpuComputeShared"), global::GuidAttribute("9ff3c579-1a86-f2fe-db4b-a8d735f56657"), global::HashAttribute(489722933)]
+    public class GpuComputeControlComponentData : VisualEnvironmentComponentData
+    {
+        protected Int32 _PriorityFilter;
+
+        protected GpuComputeControlStrategy _Strategy;
+
+        /// <summary>
+        /// Backs a raw byte read and written at offset 136 alongside the named fields.
+        /// </summary>
+        protected byte _FieldFlagOverride0;
+
+        [global::HashAttribute(-1360678359), global::EbxFieldMetaAttribute(16627, (uint)(128), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(7))]
+        public Int32 PriorityFilter
+        {
+            get
+            {
+                return _PriorityFilter;
+            }
+            
+            set
+            {
+                _PriorityFilter = value;
+            }
+        }
+
+        /// <summary>
+        /// The enum is stored at offset 132, four bytes after PriorityFilter, so it takes four
+        /// bytes in the file.
+        /// </summary>
+        [global::HashAttribute(-20370744), global::EbxFieldMetaAttribute(16517, (uint)(132), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(8))]
+        public Sdk.Ebx.GpuComputeControlStrategy Strategy
+        {
+            get
+            {
+                return _Strategy;
+            }
+            
+            set
+            {
+                _Strategy = value;
+            }
+        }
+
+        /// <summary>
+        /// Kept as a plain byte with no meaning applied here; values pass through unchanged.
+        /// </summary>
+        [global::HashAttribute(-479240043), global::EbxFieldMetaAttribute(16579, (uint)(136), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(9))]
+        public byte FieldFlagOverride0
+        {
+            get
+            {
+                return _FieldFlagOverride0;
+            }
+            
+            set
+            {
+                _FieldFlagOverride0 = value;
+            }
+        }
+    }
+}

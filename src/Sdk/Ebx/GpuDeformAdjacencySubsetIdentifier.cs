@@ -1,0 +1,126 @@
+using System.Collections.Generic;
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// An inline value record with alignment 8, where the list field takes offset 0.
+	/// </summary>
+	[global::EbxClassMetaAttribute(32, 8, 24, "GpuDeformShared")]
+	[global::GuidAttribute("97da9506-0356-27cd-fc4a-6f3adf10b55b")]
+	[global::TypeInfoGuidAttribute("27cd0356-4afc-3a6f-df10-b55b182ce555")]
+	[global::HashAttribute(-1044202053)]
+	public class GpuDeformAdjacencySubsetIdentifier
+	{
+		[global::HashAttribute(626555463)]
+		[global::EbxFieldMetaAttribute(68, 0u, null, true, 371)]
+		[global::FieldIndexAttribute(5)]
+		public List<ResourceRef> AdjacencyResources
+		{
+			get
+			{
+				return _AdjacencyResources;
+			}
+			set
+			{
+				_AdjacencyResources = value;
+			}
+		}
+		[global::HashAttribute(1582067797)]
+		[global::EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
+		[global::FieldIndexAttribute(4)]
+		public uint WeldingGeoNameHash
+		{
+			get
+			{
+				return _WeldingGeoNameHash;
+			}
+			set
+			{
+				_WeldingGeoNameHash = value;
+			}
+		}
+		[global::HashAttribute(1732430599)]
+		[global::EbxFieldMetaAttribute(16643, 12u, null, false, 0)]
+		[global::FieldIndexAttribute(2)]
+		public uint MaxValrono
+		{
+			get
+			{
+				return _MaxValrono;
+			}
+			set
+			{
+				_MaxValrono = value;
+			}
+		}
+		[global::HashAttribute(1502221880)]
+		[global::EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
+		[global::FieldIndexAttribute(0)]
+		public NormalRecomputeMode NormalMode
+		{
+			get
+			{
+				return _NormalMode;
+			}
+			set
+			{
+				_NormalMode = value;
+			}
+		}
+		[global::HashAttribute(-1339799375)]
+		[global::EbxFieldMetaAttribute(16643, 20u, null, false, 0)]
+		[global::FieldIndexAttribute(1)]
+		public uint MinValrono
+		{
+			get
+			{
+				return _MinValrono;
+			}
+			set
+			{
+				_MinValrono = value;
+			}
+		}
+		[global::HashAttribute(1482025030)]
+		[global::EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
+		[global::FieldIndexAttribute(3)]
+		public int SubsetId
+		{
+			get
+			{
+				return _SubsetId;
+			}
+			set
+			{
+				_SubsetId = value;
+			}
+		}
+		/// <summary>
+		/// Equality compares every field; for the list this compares references, so two separate
+		/// lists with the same items are unequal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is GpuDeformAdjacencySubsetIdentifier))
+			{
+				return false;
+			}
+			GpuDeformAdjacencySubsetIdentifier dst = (GpuDeformAdjacencySubsetIdentifier)obj;
+			return AdjacencyResources == dst.AdjacencyResources && WeldingGeoNameHash == dst.WeldingGeoNameHash && MaxValrono == dst.MaxValrono && NormalMode == dst.NormalMode && MinValrono == dst.MinValrono && SubsetId == dst.SubsetId;
+		}
+		/// <summary>
+		/// FNV-style mixing: start from the offset basis times the prime, then xor each field hash
+		/// and multiply by 16777619, wrapping on overflow.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			// Throws if AdjacencyResources has been set to null.
+			return (((((unchecked(-2128831035 * 16777619) ^ AdjacencyResources.GetHashCode()) * 16777619 ^ WeldingGeoNameHash.GetHashCode()) * 16777619 ^ MaxValrono.GetHashCode()) * 16777619 ^ NormalMode.GetHashCode()) * 16777619 ^ MinValrono.GetHashCode()) * 16777619 ^ SubsetId.GetHashCode();
+		}
+		protected List<ResourceRef> _AdjacencyResources = new List<ResourceRef>();
+		protected uint _WeldingGeoNameHash;
+		protected uint _MaxValrono;
+		protected NormalRecomputeMode _NormalMode;
+		protected uint _MinValrono;
+		protected int _SubsetId;
+	}
+}

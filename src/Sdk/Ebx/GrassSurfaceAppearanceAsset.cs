@@ -1,0 +1,1499 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Asset type whose fields are laid out by the attribute values rather than by declaration
+    /// order: the second EbxFieldMeta argument is the storage offset and FieldIndex gives the
+    /// position. Neither follows the order of members in this file, so moving a member here changes
+    /// nothing on disk. Changing an attribute value, however, changes where the field is read or
+    /// written.
+    /// </summary>
+    [global::GuidAttribute("4ffd1278-58e8-3d64-cd4e-185480ff614c")]
+    [global::TypeInfoGuidAttribute("3d6458e8-4ecd-5418-80ff-614cb805d9f9")]
+    [global::HashAttribute(928317212)]
+    [global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)16, (global::System.UInt16)336, "GrassShared")]
+    public class GrassSurfaceAppearanceAsset : Asset
+    {
+        /// <summary>
+        /// The field starts from a fresh Vec3 rather than a default value, so a newly made asset
+        /// always has a vector here. The offsets of this field (32) and the next colour (48) are 16
+        /// apart, which is the room each Vec3 takes in the layout.
+        /// </summary>
+        protected global::Vec3 _SlicesSecondaryColor = new global::Vec3();
+        
+        [global::HashAttribute(-1487779066)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=29)]
+        public global::Vec3 SlicesSecondaryColor
+        { 
+            get
+            {
+                return _SlicesSecondaryColor;
+            }
+            set
+            {
+                _SlicesSecondaryColor = value;
+            }
+        }
+        
+        /// <summary>
+        /// Stored at offset 48, directly after SlicesSecondaryColor at 32. It keeps FieldIndex 28,
+        /// next to that colour's 29, even though the two are declared in the other order.
+        /// </summary>
+        protected global::Vec3 _GeometrySecondaryColor = new global::Vec3();
+        
+        [global::HashAttribute(-825405461)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=28)]
+        public global::Vec3 GeometrySecondaryColor
+        { 
+            get
+            {
+                return _GeometrySecondaryColor;
+            }
+            set
+            {
+                _GeometrySecondaryColor = value;
+            }
+        }
+        
+        /// <summary>
+        /// The list is created empty, so a new asset has no layers rather than a null list. This is
+        /// the only field marked as an array: the fourth meta argument is true and the element type
+        /// is GrassSurfaceLayerData. Its offset of 64 leaves 8 bytes before BladeNormalMap at 72.
+        /// </summary>
+        protected global::System.Collections.Generic.List<GrassSurfaceLayerData> _Layers = new global::System.Collections.Generic.List<GrassSurfaceLayerData>();
+        
+        /// <summary>
+        /// The setter accepts any list, including null. The getter hands out the same list
+        /// instance, so callers that add items change this asset directly.
+        /// </summary>
+        [global::HashAttribute(-1695756230)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.GrassSurfaceLayerData), true, (global::System.UInt16)16416)]
+        [global::FieldIndexAttribute(index=1)]
+        public global::System.Collections.Generic.List<GrassSurfaceLayerData> Layers
+        { 
+            get
+            {
+                return _Layers;
+            }
+            set
+            {
+                _Layers = value;
+            }
+        }
+        
+        /// <summary>
+        /// Starts unset; no PointerRef is built here. The meta names TextureAsset as the referenced
+        /// type. References sit 8 bytes apart in the layout: 72 here, 80 for BladeColorMap, then
+        /// the first float at 88.
+        /// </summary>
+        protected global::Sdk.PointerRef _BladeNormalMap;
+        
+        [global::HashAttribute(464961888)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)72, typeof(global::Sdk.Ebx.TextureAsset), false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=10)]
+        public global::Sdk.PointerRef BladeNormalMap
+        { 
+            get
+            {
+                return _BladeNormalMap;
+            }
+            set
+            {
+                _BladeNormalMap = value;
+            }
+        }
+        
+        /// <summary>
+        /// Also a TextureAsset reference, stored at 80, just before the run of 4-byte values that
+        /// begins at 88.
+        /// </summary>
+        protected global::Sdk.PointerRef _BladeColorMap;
+        
+        [global::HashAttribute(1080112266)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TextureAsset), false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=9)]
+        public global::Sdk.PointerRef BladeColorMap
+        { 
+            get
+            {
+                return _BladeColorMap;
+            }
+            set
+            {
+                _BladeColorMap = value;
+            }
+        }
+        
+        /// <summary>
+        /// The first of the packed 4-byte values. Single fields use meta type code 16691 and UInt32
+        /// fields use 16643, and every offset in this run steps by 4: 88, 92, 96 and so on, up to
+        /// 340.
+        /// </summary>
+        protected global::System.Single _TextureUDistributionPower;
+        
+        [global::HashAttribute(805874199)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)88, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=13)]
+        public global::System.Single TextureUDistributionPower
+        { 
+            get
+            {
+                return _TextureUDistributionPower;
+            }
+            set
+            {
+                _TextureUDistributionPower = value;
+            }
+        }
+        
+        protected global::System.Single _SlicesYFarDetailNormalContribution;
+        
+        [global::HashAttribute(2100688945)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)92, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=24)]
+        public global::System.Single SlicesYFarDetailNormalContribution
+        { 
+            get
+            {
+                return _SlicesYFarDetailNormalContribution;
+            }
+            set
+            {
+                _SlicesYFarDetailNormalContribution = value;
+            }
+        }
+        
+        /// <summary>
+        /// The first of the one-byte flags. Boolean fields use type code 16547 and sit after all
+        /// the 4-byte values, at offsets 344 to 354, one byte each.
+        /// </summary>
+        protected global::System.Boolean _SlicesYEnabled;
+        
+        [global::HashAttribute(-1801409620)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)344, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=2)]
+        public global::System.Boolean SlicesYEnabled
+        { 
+            get
+            {
+                return _SlicesYEnabled;
+            }
+            set
+            {
+                _SlicesYEnabled = value;
+            }
+        }
+        
+        /// <summary>
+        /// Flag byte 345, next to SlicesYEnabled at 344.
+        /// </summary>
+        protected global::System.Boolean _StratifiedSamplingEnabled;
+        
+        [global::HashAttribute(-233093018)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)345, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=8)]
+        public global::System.Boolean StratifiedSamplingEnabled
+        { 
+            get
+            {
+                return _StratifiedSamplingEnabled;
+            }
+            set
+            {
+                _StratifiedSamplingEnabled = value;
+            }
+        }
+        
+        /// <summary>
+        /// Flag byte 346.
+        /// </summary>
+        protected global::System.Boolean _InfiniteSlicesEnabled;
+        
+        [global::HashAttribute(2070086682)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)346, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=4)]
+        public global::System.Boolean InfiniteSlicesEnabled
+        { 
+            get
+            {
+                return _InfiniteSlicesEnabled;
+            }
+            set
+            {
+                _InfiniteSlicesEnabled = value;
+            }
+        }
+        
+        protected global::System.Single _InfSlicesLowAlphaClipThreshold;
+        
+        [global::HashAttribute(647483412)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=36)]
+        public global::System.Single InfSlicesLowAlphaClipThreshold
+        { 
+            get
+            {
+                return _InfSlicesLowAlphaClipThreshold;
+            }
+            set
+            {
+                _InfSlicesLowAlphaClipThreshold = value;
+            }
+        }
+        
+        protected global::System.Single _ClumpinessMagnetBladeMassVariation;
+        
+        [global::HashAttribute(1439486702)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=17)]
+        public global::System.Single ClumpinessMagnetBladeMassVariation
+        { 
+            get
+            {
+                return _ClumpinessMagnetBladeMassVariation;
+            }
+            set
+            {
+                _ClumpinessMagnetBladeMassVariation = value;
+            }
+        }
+        
+        protected global::System.Single _WindVibrationLFO12Minimum;
+        
+        [global::HashAttribute(401255731)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)104, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=60)]
+        public global::System.Single WindVibrationLFO12Minimum
+        { 
+            get
+            {
+                return _WindVibrationLFO12Minimum;
+            }
+            set
+            {
+                _WindVibrationLFO12Minimum = value;
+            }
+        }
+        
+        protected global::System.Single _WindWLFOSpatialFrequencyX;
+        
+        [global::HashAttribute(-269899277)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)108, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=41)]
+        public global::System.Single WindWLFOSpatialFrequencyX
+        { 
+            get
+            {
+                return _WindWLFOSpatialFrequencyX;
+            }
+            set
+            {
+                _WindWLFOSpatialFrequencyX = value;
+            }
+        }
+        
+        /// <summary>
+        /// An unsigned 32-bit value, so it can never be negative. The matching maximum lives at
+        /// offset 324, not next to this field. Nothing in this class checks that the minimum stays
+        /// at or below the maximum.
+        /// </summary>
+        protected global::System.UInt32 _SoilVisibilityMinSquareIndex;
+        
+        [global::HashAttribute(1628306674)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)112, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=75)]
+        public global::System.UInt32 SoilVisibilityMinSquareIndex
+        { 
+            get
+            {
+                return _SoilVisibilityMinSquareIndex;
+            }
+            set
+            {
+                _SoilVisibilityMinSquareIndex = value;
+            }
+        }
+        
+        protected global::System.Single _GeometryReflectance;
+        
+        [global::HashAttribute(1761414469)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)116, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=18)]
+        public global::System.Single GeometryReflectance
+        { 
+            get
+            {
+                return _GeometryReflectance;
+            }
+            set
+            {
+                _GeometryReflectance = value;
+            }
+        }
+        
+        /// <summary>
+        /// Unsigned, so a negative bias cannot be stored in this field. The setter writes the value
+        /// as given.
+        /// </summary>
+        protected global::System.UInt32 _TerrainTextureVALRONOBias;
+        
+        [global::HashAttribute(1803357355)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=74)]
+        public global::System.UInt32 TerrainTextureVALRONOBias
+        { 
+            get
+            {
+                return _TerrainTextureVALRONOBias;
+            }
+            set
+            {
+                _TerrainTextureVALRONOBias = value;
+            }
+        }
+        
+        /// <summary>
+        /// A plain float with no range check. Any value, including zero or a negative number, is
+        /// stored unchanged.
+        /// </summary>
+        protected global::System.Single _MaxDensity;
+        
+        [global::HashAttribute(-1354319304)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)124, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=7)]
+        public global::System.Single MaxDensity
+        { 
+            get
+            {
+                return _MaxDensity;
+            }
+            set
+            {
+                _MaxDensity = value;
+            }
+        }
+        
+        /// <summary>
+        /// One of six independent UInt32 seeds: placement, layer choice, shape, colour, slices, and
+        /// this one. Their FieldIndex values 66 to 70 sit together even though their offsets are
+        /// scattered.
+        /// </summary>
+        protected global::System.UInt32 _PlacementRandomSeed;
+        
+        [global::HashAttribute(1267528445)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=66)]
+        public global::System.UInt32 PlacementRandomSeed
+        { 
+            get
+            {
+                return _PlacementRandomSeed;
+            }
+            set
+            {
+                _PlacementRandomSeed = value;
+            }
+        }
+        
+        protected global::System.Single _SlicesXZFarDetailNormalContribution;
+        
+        [global::HashAttribute(-1064131708)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=26)]
+        public global::System.Single SlicesXZFarDetailNormalContribution
+        { 
+            get
+            {
+                return _SlicesXZFarDetailNormalContribution;
+            }
+            set
+            {
+                _SlicesXZFarDetailNormalContribution = value;
+            }
+        }
+        
+        protected global::System.Single _SlicesTexGenLerpConstant;
+        
+        [global::HashAttribute(-983726558)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)136, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=71)]
+        public global::System.Single SlicesTexGenLerpConstant
+        { 
+            get
+            {
+                return _SlicesTexGenLerpConstant;
+            }
+            set
+            {
+                _SlicesTexGenLerpConstant = value;
+            }
+        }
+        
+        protected global::System.Single _SlicesXZNearDetailNormalContribution;
+        
+        [global::HashAttribute(1161151215)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)140, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=25)]
+        public global::System.Single SlicesXZNearDetailNormalContribution
+        { 
+            get
+            {
+                return _SlicesXZNearDetailNormalContribution;
+            }
+            set
+            {
+                _SlicesXZNearDetailNormalContribution = value;
+            }
+        }
+        
+        protected global::System.Single _WindWLFOSlicesAmplitude;
+        
+        [global::HashAttribute(-1686695067)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)144, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=44)]
+        public global::System.Single WindWLFOSlicesAmplitude
+        { 
+            get
+            {
+                return _WindWLFOSlicesAmplitude;
+            }
+            set
+            {
+                _WindWLFOSlicesAmplitude = value;
+            }
+        }
+        
+        protected global::System.Single _InfiniteSlicesNormalDetailDistanceFactor;
+        
+        [global::HashAttribute(283163827)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)148, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=38)]
+        public global::System.Single InfiniteSlicesNormalDetailDistanceFactor
+        { 
+            get
+            {
+                return _InfiniteSlicesNormalDetailDistanceFactor;
+            }
+            set
+            {
+                _InfiniteSlicesNormalDetailDistanceFactor = value;
+            }
+        }
+        
+        protected global::System.Single _DefaultSmoothness;
+        
+        [global::HashAttribute(1910401098)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)152, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=80)]
+        public global::System.Single DefaultSmoothness
+        { 
+            get
+            {
+                return _DefaultSmoothness;
+            }
+            set
+            {
+                _DefaultSmoothness = value;
+            }
+        }
+        
+        /// <summary>
+        /// Seed at offset 156. Like the other seeds, the full UInt32 range is accepted.
+        /// </summary>
+        protected global::System.UInt32 _ColorRandomSeed;
+        
+        [global::HashAttribute(48264285)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)156, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=69)]
+        public global::System.UInt32 ColorRandomSeed
+        { 
+            get
+            {
+                return _ColorRandomSeed;
+            }
+            set
+            {
+                _ColorRandomSeed = value;
+            }
+        }
+        
+        /// <summary>
+        /// Flag byte 350. It is declared here among the floats but stored in the flag block at the
+        /// end of the layout.
+        /// </summary>
+        protected global::System.Boolean _UseConstantSecondaryColor;
+        
+        [global::HashAttribute(1323594384)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)350, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=27)]
+        public global::System.Boolean UseConstantSecondaryColor
+        { 
+            get
+            {
+                return _UseConstantSecondaryColor;
+            }
+            set
+            {
+                _UseConstantSecondaryColor = value;
+            }
+        }
+        
+        protected global::System.Single _DefaultReflectance;
+        
+        [global::HashAttribute(-1901091424)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)160, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=79)]
+        public global::System.Single DefaultReflectance
+        { 
+            get
+            {
+                return _DefaultReflectance;
+            }
+            set
+            {
+                _DefaultReflectance = value;
+            }
+        }
+        
+        protected global::System.Single _GeometryDetailNormalContribution;
+        
+        [global::HashAttribute(330833156)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)164, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=22)]
+        public global::System.Single GeometryDetailNormalContribution
+        { 
+            get
+            {
+                return _GeometryDetailNormalContribution;
+            }
+            set
+            {
+                _GeometryDetailNormalContribution = value;
+            }
+        }
+        
+        protected global::System.Single _SlicesNormalJitterAmount;
+        
+        [global::HashAttribute(-1117283659)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)168, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=33)]
+        public global::System.Single SlicesNormalJitterAmount
+        { 
+            get
+            {
+                return _SlicesNormalJitterAmount;
+            }
+            set
+            {
+                _SlicesNormalJitterAmount = value;
+            }
+        }
+        
+        protected global::System.Single _LengthMultiplierAmplitude;
+        
+        [global::HashAttribute(-1655118092)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)172, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=35)]
+        public global::System.Single LengthMultiplierAmplitude
+        { 
+            get
+            {
+                return _LengthMultiplierAmplitude;
+            }
+            set
+            {
+                _LengthMultiplierAmplitude = value;
+            }
+        }
+        
+        /// <summary>
+        /// Seed at offset 176, with FieldIndex 70.
+        /// </summary>
+        protected global::System.UInt32 _SlicesRandomSeed;
+        
+        [global::HashAttribute(-1793015031)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)176, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=70)]
+        public global::System.UInt32 SlicesRandomSeed
+        { 
+            get
+            {
+                return _SlicesRandomSeed;
+            }
+            set
+            {
+                _SlicesRandomSeed = value;
+            }
+        }
+        
+        protected global::System.Single _TerrainTexGenLerpConstant;
+        
+        [global::HashAttribute(1082215978)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)180, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=73)]
+        public global::System.Single TerrainTexGenLerpConstant
+        { 
+            get
+            {
+                return _TerrainTexGenLerpConstant;
+            }
+            set
+            {
+                _TerrainTexGenLerpConstant = value;
+            }
+        }
+        
+        /// <summary>
+        /// Seed at offset 184, with FieldIndex 67.
+        /// </summary>
+        protected global::System.UInt32 _LayerChoiceRandomSeed;
+        
+        [global::HashAttribute(-818719163)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)184, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=67)]
+        public global::System.UInt32 LayerChoiceRandomSeed
+        { 
+            get
+            {
+                return _LayerChoiceRandomSeed;
+            }
+            set
+            {
+                _LayerChoiceRandomSeed = value;
+            }
+        }
+        
+        protected global::System.Single _SlicesXZAOFactor;
+        
+        [global::HashAttribute(-162228115)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)188, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=21)]
+        public global::System.Single SlicesXZAOFactor
+        { 
+            get
+            {
+                return _SlicesXZAOFactor;
+            }
+            set
+            {
+                _SlicesXZAOFactor = value;
+            }
+        }
+        
+        protected global::System.Single _WindLFO1PhaseSpread;
+        
+        [global::HashAttribute(-1831101563)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)192, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=46)]
+        public global::System.Single WindLFO1PhaseSpread
+        { 
+            get
+            {
+                return _WindLFO1PhaseSpread;
+            }
+            set
+            {
+                _WindLFO1PhaseSpread = value;
+            }
+        }
+        
+        protected global::System.Single _WindWLFOMaxFrequency;
+        
+        [global::HashAttribute(1957470207)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)196, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=40)]
+        public global::System.Single WindWLFOMaxFrequency
+        { 
+            get
+            {
+                return _WindWLFOMaxFrequency;
+            }
+            set
+            {
+                _WindWLFOMaxFrequency = value;
+            }
+        }
+        
+        protected global::System.Single _SoilVisibilityMaxHeight;
+        
+        [global::HashAttribute(485203468)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)200, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=78)]
+        public global::System.Single SoilVisibilityMaxHeight
+        { 
+            get
+            {
+                return _SoilVisibilityMaxHeight;
+            }
+            set
+            {
+                _SoilVisibilityMaxHeight = value;
+            }
+        }
+        
+        protected global::System.UInt32 _SlicesTextureVALRONOBias;
+        
+        [global::HashAttribute(-1008051609)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)204, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=72)]
+        public global::System.UInt32 SlicesTextureVALRONOBias
+        { 
+            get
+            {
+                return _SlicesTextureVALRONOBias;
+            }
+            set
+            {
+                _SlicesTextureVALRONOBias = value;
+            }
+        }
+        
+        protected global::System.Single _WindLFO1Frequency;
+        
+        [global::HashAttribute(-619728720)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)208, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=45)]
+        public global::System.Single WindLFO1Frequency
+        { 
+            get
+            {
+                return _WindLFO1Frequency;
+            }
+            set
+            {
+                _WindLFO1Frequency = value;
+            }
+        }
+        
+        /// <summary>
+        /// Unsigned count. Zero is accepted here, and nothing in this class ties the count to the
+        /// colour map reference.
+        /// </summary>
+        protected global::System.UInt32 _ColorMapVariantCount;
+        
+        [global::HashAttribute(1805340373)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)212, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=11)]
+        public global::System.UInt32 ColorMapVariantCount
+        { 
+            get
+            {
+                return _ColorMapVariantCount;
+            }
+            set
+            {
+                _ColorMapVariantCount = value;
+            }
+        }
+        
+        protected global::System.Single _SliceXZRelativeHeight;
+        
+        [global::HashAttribute(1652477904)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)216, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=31)]
+        public global::System.Single SliceXZRelativeHeight
+        { 
+            get
+            {
+                return _SliceXZRelativeHeight;
+            }
+            set
+            {
+                _SliceXZRelativeHeight = value;
+            }
+        }
+        
+        protected global::System.Single _WindVibrationGeomIntensity;
+        
+        [global::HashAttribute(1481840400)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)220, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=57)]
+        public global::System.Single WindVibrationGeomIntensity
+        { 
+            get
+            {
+                return _WindVibrationGeomIntensity;
+            }
+            set
+            {
+                _WindVibrationGeomIntensity = value;
+            }
+        }
+        
+        protected global::System.Single _WindBendingNormalYContribution;
+        
+        [global::HashAttribute(-283418233)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)224, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=56)]
+        public global::System.Single WindBendingNormalYContribution
+        { 
+            get
+            {
+                return _WindBendingNormalYContribution;
+            }
+            set
+            {
+                _WindBendingNormalYContribution = value;
+            }
+        }
+        
+        protected global::System.Single _ClumpinessMagnetSimStepLength;
+        
+        [global::HashAttribute(563017076)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)228, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=16)]
+        public global::System.Single ClumpinessMagnetSimStepLength
+        { 
+            get
+            {
+                return _ClumpinessMagnetSimStepLength;
+            }
+            set
+            {
+                _ClumpinessMagnetSimStepLength = value;
+            }
+        }
+        
+        protected global::System.Single _WindVibrationSlicesIntensity;
+        
+        [global::HashAttribute(-919804779)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)232, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=58)]
+        public global::System.Single WindVibrationSlicesIntensity
+        { 
+            get
+            {
+                return _WindVibrationSlicesIntensity;
+            }
+            set
+            {
+                _WindVibrationSlicesIntensity = value;
+            }
+        }
+        
+        protected global::System.Single _WindHFOPhaseSpread;
+        
+        [global::HashAttribute(-1240445231)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)236, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=51)]
+        public global::System.Single WindHFOPhaseSpread
+        { 
+            get
+            {
+                return _WindHFOPhaseSpread;
+            }
+            set
+            {
+                _WindHFOPhaseSpread = value;
+            }
+        }
+        
+        protected global::System.Single _CollisionWorldNormalYScale;
+        
+        [global::HashAttribute(1645644690)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)240, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=65)]
+        public global::System.Single CollisionWorldNormalYScale
+        { 
+            get
+            {
+                return _CollisionWorldNormalYScale;
+            }
+            set
+            {
+                _CollisionWorldNormalYScale = value;
+            }
+        }
+        
+        protected global::System.Single _WindSlicesNormalY;
+        
+        [global::HashAttribute(964798678)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)244, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=62)]
+        public global::System.Single WindSlicesNormalY
+        { 
+            get
+            {
+                return _WindSlicesNormalY;
+            }
+            set
+            {
+                _WindSlicesNormalY = value;
+            }
+        }
+        
+        protected global::System.Single _WindBendingSlicesIntensity;
+        
+        [global::HashAttribute(-259848087)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)248, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=55)]
+        public global::System.Single WindBendingSlicesIntensity
+        { 
+            get
+            {
+                return _WindBendingSlicesIntensity;
+            }
+            set
+            {
+                _WindBendingSlicesIntensity = value;
+            }
+        }
+        
+        protected global::System.Single _WindVibrationNormalYContribution;
+        
+        [global::HashAttribute(1441779098)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)252, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=61)]
+        public global::System.Single WindVibrationNormalYContribution
+        { 
+            get
+            {
+                return _WindVibrationNormalYContribution;
+            }
+            set
+            {
+                _WindVibrationNormalYContribution = value;
+            }
+        }
+        
+        protected global::System.Single _WindLFO2Frequency;
+        
+        [global::HashAttribute(-415121206)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)256, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=47)]
+        public global::System.Single WindLFO2Frequency
+        { 
+            get
+            {
+                return _WindLFO2Frequency;
+            }
+            set
+            {
+                _WindLFO2Frequency = value;
+            }
+        }
+        
+        /// <summary>
+        /// Unsigned count. Zero is allowed, and there is no upper bound in this class.
+        /// </summary>
+        protected global::System.UInt32 _ClumpinessMagnetCount;
+        
+        [global::HashAttribute(538129230)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)260, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=14)]
+        public global::System.UInt32 ClumpinessMagnetCount
+        { 
+            get
+            {
+                return _ClumpinessMagnetCount;
+            }
+            set
+            {
+                _ClumpinessMagnetCount = value;
+            }
+        }
+        
+        protected global::System.Single _CollisionColliderMaxInfluence;
+        
+        [global::HashAttribute(-155102588)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)264, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=64)]
+        public global::System.Single CollisionColliderMaxInfluence
+        { 
+            get
+            {
+                return _CollisionColliderMaxInfluence;
+            }
+            set
+            {
+                _CollisionColliderMaxInfluence = value;
+            }
+        }
+        
+        protected global::System.Single _ClumpinessMagnetStrength;
+        
+        [global::HashAttribute(308913469)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)268, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=15)]
+        public global::System.Single ClumpinessMagnetStrength
+        { 
+            get
+            {
+                return _ClumpinessMagnetStrength;
+            }
+            set
+            {
+                _ClumpinessMagnetStrength = value;
+            }
+        }
+        
+        protected global::System.Single _WindHFOMaxFrequency;
+        
+        [global::HashAttribute(-733065059)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)272, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=50)]
+        public global::System.Single WindHFOMaxFrequency
+        { 
+            get
+            {
+                return _WindHFOMaxFrequency;
+            }
+            set
+            {
+                _WindHFOMaxFrequency = value;
+            }
+        }
+        
+        /// <summary>
+        /// Flag byte 347, stored between InfiniteSlicesEnabled at 346 and CollisionsEnabled at 348.
+        /// </summary>
+        protected global::System.Boolean _WindControlGeometryEnabled;
+        
+        [global::HashAttribute(562130721)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)347, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=52)]
+        public global::System.Boolean WindControlGeometryEnabled
+        { 
+            get
+            {
+                return _WindControlGeometryEnabled;
+            }
+            set
+            {
+                _WindControlGeometryEnabled = value;
+            }
+        }
+        
+        protected global::System.Single _WindBendingGeomIntensity;
+        
+        [global::HashAttribute(130881557)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)276, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=54)]
+        public global::System.Single WindBendingGeomIntensity
+        { 
+            get
+            {
+                return _WindBendingGeomIntensity;
+            }
+            set
+            {
+                _WindBendingGeomIntensity = value;
+            }
+        }
+        
+        protected global::System.Single _SlicesYNearDetailNormalContribution;
+        
+        [global::HashAttribute(1009347800)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)280, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=23)]
+        public global::System.Single SlicesYNearDetailNormalContribution
+        { 
+            get
+            {
+                return _SlicesYNearDetailNormalContribution;
+            }
+            set
+            {
+                _SlicesYNearDetailNormalContribution = value;
+            }
+        }
+        
+        protected global::System.Single _SoilVisibilityMinHeight;
+        
+        [global::HashAttribute(-1304752489)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)284, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=77)]
+        public global::System.Single SoilVisibilityMinHeight
+        { 
+            get
+            {
+                return _SoilVisibilityMinHeight;
+            }
+            set
+            {
+                _SoilVisibilityMinHeight = value;
+            }
+        }
+        
+        protected global::System.Single _CollisionColliderMovementStrength;
+        
+        [global::HashAttribute(1710739978)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)288, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=63)]
+        public global::System.Single CollisionColliderMovementStrength
+        { 
+            get
+            {
+                return _CollisionColliderMovementStrength;
+            }
+            set
+            {
+                _CollisionColliderMovementStrength = value;
+            }
+        }
+        
+        /// <summary>
+        /// Flag byte 348.
+        /// </summary>
+        protected global::System.Boolean _CollisionsEnabled;
+        
+        [global::HashAttribute(-1900002102)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)348, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=6)]
+        public global::System.Boolean CollisionsEnabled
+        { 
+            get
+            {
+                return _CollisionsEnabled;
+            }
+            set
+            {
+                _CollisionsEnabled = value;
+            }
+        }
+        
+        /// <summary>
+        /// This minimum (offset 292) and WindWLFOMaxFrequency (offset 196) are separate floats.
+        /// Nothing here keeps the minimum at or below the maximum.
+        /// </summary>
+        protected global::System.Single _WindWLFOMinFrequency;
+        
+        [global::HashAttribute(1491912868)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)292, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=39)]
+        public global::System.Single WindWLFOMinFrequency
+        { 
+            get
+            {
+                return _WindWLFOMinFrequency;
+            }
+            set
+            {
+                _WindWLFOMinFrequency = value;
+            }
+        }
+        
+        protected global::System.Single _WindWLFOGeomAmplitude;
+        
+        [global::HashAttribute(1648735787)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)296, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=43)]
+        public global::System.Single WindWLFOGeomAmplitude
+        { 
+            get
+            {
+                return _WindWLFOGeomAmplitude;
+            }
+            set
+            {
+                _WindWLFOGeomAmplitude = value;
+            }
+        }
+        
+        protected global::System.Single _WindWLFOSpatialFrequencyZ;
+        
+        [global::HashAttribute(885900378)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)300, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=42)]
+        public global::System.Single WindWLFOSpatialFrequencyZ
+        { 
+            get
+            {
+                return _WindWLFOSpatialFrequencyZ;
+            }
+            set
+            {
+                _WindWLFOSpatialFrequencyZ = value;
+            }
+        }
+        
+        protected global::System.Single _SlicesViewNormalBendingAmount;
+        
+        [global::HashAttribute(-1426209017)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)304, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=34)]
+        public global::System.Single SlicesViewNormalBendingAmount
+        { 
+            get
+            {
+                return _SlicesViewNormalBendingAmount;
+            }
+            set
+            {
+                _SlicesViewNormalBendingAmount = value;
+            }
+        }
+        
+        protected global::System.Single _WindVibrationLFO12Offset;
+        
+        [global::HashAttribute(1840802535)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)308, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=59)]
+        public global::System.Single WindVibrationLFO12Offset
+        { 
+            get
+            {
+                return _WindVibrationLFO12Offset;
+            }
+            set
+            {
+                _WindVibrationLFO12Offset = value;
+            }
+        }
+        
+        /// <summary>
+        /// Paired with WindHFOMaxFrequency at 272. As with the other min/max pairs, the order of
+        /// the two values is not enforced.
+        /// </summary>
+        protected global::System.Single _WindHFOMinFrequency;
+        
+        [global::HashAttribute(-1749076179)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)312, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=49)]
+        public global::System.Single WindHFOMinFrequency
+        { 
+            get
+            {
+                return _WindHFOMinFrequency;
+            }
+            set
+            {
+                _WindHFOMinFrequency = value;
+            }
+        }
+        
+        protected global::System.Single _SlicesYAOFactor;
+        
+        [global::HashAttribute(-1287881705)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)316, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=20)]
+        public global::System.Single SlicesYAOFactor
+        { 
+            get
+            {
+                return _SlicesYAOFactor;
+            }
+            set
+            {
+                _SlicesYAOFactor = value;
+            }
+        }
+        
+        /// <summary>
+        /// Flag byte 349.
+        /// </summary>
+        protected global::System.Boolean _FullTextureUCoverage;
+        
+        [global::HashAttribute(457510642)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)349, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=12)]
+        public global::System.Boolean FullTextureUCoverage
+        { 
+            get
+            {
+                return _FullTextureUCoverage;
+            }
+            set
+            {
+                _FullTextureUCoverage = value;
+            }
+        }
+        
+        protected global::System.Single _SlicesPositionJitterAmount;
+        
+        [global::HashAttribute(-1064857445)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)320, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=32)]
+        public global::System.Single SlicesPositionJitterAmount
+        { 
+            get
+            {
+                return _SlicesPositionJitterAmount;
+            }
+            set
+            {
+                _SlicesPositionJitterAmount = value;
+            }
+        }
+        
+        /// <summary>
+        /// Flag byte 351. FieldIndex 3 places it right after SlicesYEnabled at index 2, even though
+        /// it is declared much later.
+        /// </summary>
+        protected global::System.Boolean _SlicesXZEnabled;
+        
+        [global::HashAttribute(-1307083202)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)351, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=3)]
+        public global::System.Boolean SlicesXZEnabled
+        { 
+            get
+            {
+                return _SlicesXZEnabled;
+            }
+            set
+            {
+                _SlicesXZEnabled = value;
+            }
+        }
+        
+        /// <summary>
+        /// The counterpart of SoilVisibilityMinSquareIndex. It is stored at 324, between two
+        /// floats.
+        /// </summary>
+        protected global::System.UInt32 _SoilVisibilityMaxSquareIndex;
+        
+        [global::HashAttribute(-384157700)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)324, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=76)]
+        public global::System.UInt32 SoilVisibilityMaxSquareIndex
+        { 
+            get
+            {
+                return _SoilVisibilityMaxSquareIndex;
+            }
+            set
+            {
+                _SoilVisibilityMaxSquareIndex = value;
+            }
+        }
+        
+        /// <summary>
+        /// Flag byte 352.
+        /// </summary>
+        protected global::System.Boolean _WindControlSlicesEnabled;
+        
+        [global::HashAttribute(-559656982)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)352, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=53)]
+        public global::System.Boolean WindControlSlicesEnabled
+        { 
+            get
+            {
+                return _WindControlSlicesEnabled;
+            }
+            set
+            {
+                _WindControlSlicesEnabled = value;
+            }
+        }
+        
+        /// <summary>
+        /// Seed at offset 328, with FieldIndex 68.
+        /// </summary>
+        protected global::System.UInt32 _ShapeRandomSeed;
+        
+        [global::HashAttribute(-1633872181)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)328, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=68)]
+        public global::System.UInt32 ShapeRandomSeed
+        { 
+            get
+            {
+                return _ShapeRandomSeed;
+            }
+            set
+            {
+                _ShapeRandomSeed = value;
+            }
+        }
+        
+        protected global::System.Single _SlicesReflectance;
+        
+        [global::HashAttribute(-951832617)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)332, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=19)]
+        public global::System.Single SlicesReflectance
+        { 
+            get
+            {
+                return _SlicesReflectance;
+            }
+            set
+            {
+                _SlicesReflectance = value;
+            }
+        }
+        
+        /// <summary>
+        /// Stored at offset 336. Together with WindLFO2PhaseSpread at 340, this ends the 4-byte run
+        /// just before the first flag byte at 344.
+        /// </summary>
+        protected global::System.Single _SliceYRelativeHeight;
+        
+        [global::HashAttribute(995234240)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)336, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=30)]
+        public global::System.Single SliceYRelativeHeight
+        { 
+            get
+            {
+                return _SliceYRelativeHeight;
+            }
+            set
+            {
+                _SliceYRelativeHeight = value;
+            }
+        }
+        
+        protected global::System.Single _WindLFO2PhaseSpread;
+        
+        [global::HashAttribute(2057586194)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)340, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=48)]
+        public global::System.Single WindLFO2PhaseSpread
+        { 
+            get
+            {
+                return _WindLFO2PhaseSpread;
+            }
+            set
+            {
+                _WindLFO2PhaseSpread = value;
+            }
+        }
+        
+        /// <summary>
+        /// The last byte in the layout, at offset 354. It is declared before
+        /// EnableParallaxCorrectionForGridMapUv, yet stored after it at 353.
+        /// </summary>
+        protected global::System.Boolean _WindEnabled;
+        
+        [global::HashAttribute(-1610424041)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)354, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=5)]
+        public global::System.Boolean WindEnabled
+        { 
+            get
+            {
+                return _WindEnabled;
+            }
+            set
+            {
+                _WindEnabled = value;
+            }
+        }
+        
+        /// <summary>
+        /// Flag byte 353, placed between WindControlSlicesEnabled at 352 and WindEnabled at 354. It
+        /// carries FieldIndex 37, among the slice settings rather than the other flags.
+        /// </summary>
+        protected global::System.Boolean _EnableParallaxCorrectionForGridMapUv;
+        
+        [global::HashAttribute(1430396230)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)353, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute(index=37)]
+        public global::System.Boolean EnableParallaxCorrectionForGridMapUv
+        { 
+            get
+            {
+                return _EnableParallaxCorrectionForGridMapUv;
+            }
+            set
+            {
+                _EnableParallaxCorrectionForGridMapUv = value;
+            }
+        }
+    }
+}

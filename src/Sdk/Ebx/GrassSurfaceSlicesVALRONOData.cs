@@ -1,0 +1,192 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Entries of this type are stored inline in the SlicesVALRONO list of
+	/// GrassSurfacePerformanceAsset, which names this type and the same 16416 value in its field
+	/// metadata.
+	/// </summary>
+	[global::EbxClassMetaAttribute( (ushort)16416, (byte)4, (ushort)32, "GrassShared" )]
+	[global::GuidAttribute( "4bacf3ca-2a19-a1d1-0c25-08b57f6b6d2c" )]
+	[global::TypeInfoGuidAttribute( "a1d12a19-250c-b508-7f6b-6d2cfdd07a82" )]
+	[global::HashAttribute( -372042875 )]
+	public class GrassSurfaceSlicesVALRONOData
+	{
+		/// <summary>
+		/// EBX Member: Offset:0, Hash:1341658916, Flags:16643
+		/// </summary>
+		[global::HashAttribute( 1341658916 )]
+		[global::EbxFieldMetaAttribute( (ushort)16643, 0u, null )]
+		[global::FieldIndexAttribute( 6 )]
+		public uint SlicesXZTextureHeight
+		{
+			get
+			{
+				return this._SlicesXZTextureHeight;
+			}
+			set
+			{
+				this._SlicesXZTextureHeight = value;
+			}
+		}
+
+		/// <summary>
+		/// EBX Member: Offset:4, Hash:152150503, Flags:16643
+		/// </summary>
+		[global::HashAttribute( 152150503 )]
+		[global::EbxFieldMetaAttribute( (ushort)16643, 4u, null )]
+		[global::FieldIndexAttribute( 0 )]
+		public uint MaxSquareIndex
+		{
+			get
+			{
+				return this._MaxSquareIndex;
+			}
+			set
+			{
+				this._MaxSquareIndex = value;
+			}
+		}
+
+		/// <summary>
+		/// EBX Member: Offset:8, Hash:3997284779, Flags:16643
+		/// </summary>
+		[global::HashAttribute( -297682517 )]
+		[global::EbxFieldMetaAttribute( (ushort)16643, 8u, null )]
+		[global::FieldIndexAttribute( 5 )]
+		public uint SlicesXZTextureWidth
+		{
+			get
+			{
+				return this._SlicesXZTextureWidth;
+			}
+			set
+			{
+				this._SlicesXZTextureWidth = value;
+			}
+		}
+
+		/// <summary>
+		/// EBX Member: Offset:12, Hash:104400884, Flags:16643
+		/// </summary>
+		[global::HashAttribute( 104400884 )]
+		[global::EbxFieldMetaAttribute( (ushort)16643, 12u, null )]
+		[global::FieldIndexAttribute( 3 )]
+		public uint SlicesYTextureWidthHeight
+		{
+			get
+			{
+				return this._SlicesYTextureWidthHeight;
+			}
+			set
+			{
+				this._SlicesYTextureWidthHeight = value;
+			}
+		}
+
+		/// <summary>
+		/// EBX Member: Offset:16, Hash:1736866841, Flags:16643
+		/// </summary>
+		[global::HashAttribute( 1736866841 )]
+		[global::EbxFieldMetaAttribute( (ushort)16643, 16u, null )]
+		[global::FieldIndexAttribute( 7 )]
+		public uint SlicesXZTextureMipmapCount
+		{
+			get
+			{
+				return this._SlicesXZTextureMipmapCount;
+			}
+			set
+			{
+				this._SlicesXZTextureMipmapCount = value;
+			}
+		}
+
+		/// <summary>
+		/// EBX Member: Offset:20, Hash:4127858821, Flags:16643
+		/// </summary>
+		[global::HashAttribute( -167108475 )]
+		[global::EbxFieldMetaAttribute( (ushort)16643, 20u, null )]
+		[global::FieldIndexAttribute( 1 )]
+		public uint SliceCountY
+		{
+			get
+			{
+				return this._SliceCountY;
+			}
+			set
+			{
+				this._SliceCountY = value;
+			}
+		}
+
+		/// <summary>
+		/// EBX Member: Offset:24, Hash:3290597107, Flags:16643
+		/// </summary>
+		[global::HashAttribute( -1004370189 )]
+		[global::EbxFieldMetaAttribute( (ushort)16643, 24u, null )]
+		[global::FieldIndexAttribute( 2 )]
+		public uint SliceCountXZ
+		{
+			get
+			{
+				return this._SliceCountXZ;
+			}
+			set
+			{
+				this._SliceCountXZ = value;
+			}
+		}
+
+		/// <summary>
+		/// EBX Member: Offset:28, Hash:2430748359, Flags:16643
+		/// </summary>
+		[global::HashAttribute( -1864218937 )]
+		[global::EbxFieldMetaAttribute( (ushort)16643, 28u, null )]
+		[global::FieldIndexAttribute( 4 )]
+		public uint SlicesYTextureMipmapCount
+		{
+			get
+			{
+				return this._SlicesYTextureMipmapCount;
+			}
+			set
+			{
+				this._SlicesYTextureMipmapCount = value;
+			}
+		}
+
+		/// <summary>
+		/// Two entries are equal when all eight counts and sizes match, so entries with the same
+		/// values compare equal even when they are different objects.
+		/// </summary>
+		public override bool Equals( object obj )
+		{
+			// A null or a different type is never equal; the "is" test also rules out null, so the
+			// explicit null check only makes that case plain.
+			if ( obj == null || !( obj is global::Sdk.Ebx.GrassSurfaceSlicesVALRONOData ) )
+			{
+				return false;
+			}
+			global::Sdk.Ebx.GrassSurfaceSlicesVALRONOData d = (global::Sdk.Ebx.GrassSurfaceSlicesVALRONOData)obj;
+			return SlicesXZTextureHeight == d.SlicesXZTextureHeight && MaxSquareIndex == d.MaxSquareIndex && SlicesXZTextureWidth == d.SlicesXZTextureWidth && SlicesYTextureWidthHeight == d.SlicesYTextureWidthHeight && SlicesXZTextureMipmapCount == d.SlicesXZTextureMipmapCount && SliceCountY == d.SliceCountY && SliceCountXZ == d.SliceCountXZ && SlicesYTextureMipmapCount == d.SlicesYTextureMipmapCount;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style mixing: start from the offset basis times the prime, then for each field
+			// XOR in its hash and multiply by 16777619 again. Unchecked overflow wraps instead of
+			// throwing. It uses the same eight fields as Equals, so equal entries always hash
+			// alike; when adding a field, add it to both.
+			return ( ( ( ( ( ( (unchecked( -2128831035 * 16777619 ) ^ SlicesXZTextureHeight.GetHashCode()) * 16777619 ^ MaxSquareIndex.GetHashCode()) * 16777619 ^ SlicesXZTextureWidth.GetHashCode()) * 16777619 ^ SlicesYTextureWidthHeight.GetHashCode()) * 16777619 ^ SlicesXZTextureMipmapCount.GetHashCode()) * 16777619 ^ SliceCountY.GetHashCode()) * 16777619 ^ SliceCountXZ.GetHashCode()) * 16777619 ^ SlicesYTextureMipmapCount.GetHashCode();
+		}
+
+		protected uint _SlicesXZTextureHeight;
+		protected uint _MaxSquareIndex;
+		protected uint _SlicesXZTextureWidth;
+		protected uint _SlicesYTextureWidthHeight;
+		protected uint _SlicesXZTextureMipmapCount;
+		protected uint _SliceCountY;
+		protected uint _SliceCountXZ;
+		protected uint _SlicesYTextureMipmapCount;
+	}
+}

@@ -1,0 +1,95 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// A small inline value type with 16-byte layout: a list at 0, a Vec2 at 8 and a float at 16.
+	/// </summary>
+	[global::EbxClassMetaAttribute( (ushort)32, (byte)8, (ushort)16, "WorldBase" )]
+	[global::GuidAttribute( "77c78020-f077-eae6-1c02-a583b7f289c6" )]
+	[global::TypeInfoGuidAttribute( "eae6f077-021c-83a5-b7f2-89c630b1bab1" )]
+	[global::HashAttribute( 1636930444 )]
+	public class GroundHeightData
+	{
+		/// <summary>
+		/// EBX Member: Offset:0, Hash:3646111475, Flags:68
+		/// </summary>
+		[global::HashAttribute( -648855821 )]
+		[global::EbxFieldMetaAttribute( (ushort)68, 0u, null, true, (ushort)16611 )]
+		[global::FieldIndexAttribute( 2 )]
+		public global::System.Collections.Generic.List<ushort> Data
+		{
+			get
+			{
+				return this._Data;
+			}
+			set
+			{
+				this._Data = value;
+			}
+		}
+
+		/// <summary>
+		/// EBX Member: Offset:8, Hash:819828113, Flags:32
+		/// </summary>
+		[global::HashAttribute( 819828113 )]
+		[global::EbxFieldMetaAttribute( (ushort)32, 8u, null )]
+		[global::FieldIndexAttribute( 1 )]
+		public global::Sdk.Ebx.Vec2 HeightSpan
+		{
+			get
+			{
+				return this._HeightSpan;
+			}
+			set
+			{
+				this._HeightSpan = value;
+			}
+		}
+
+		/// <summary>
+		/// EBX Member: Offset:16, Hash:2091632446, Flags:16691
+		/// </summary>
+		[global::HashAttribute( 2091632446 )]
+		[global::EbxFieldMetaAttribute( (ushort)16691, 16u, null )]
+		[global::FieldIndexAttribute( 0 )]
+		public float WorldSize
+		{
+			get
+			{
+				return this._WorldSize;
+			}
+			set
+			{
+				this._WorldSize = value;
+			}
+		}
+
+		public override bool Equals( object obj )
+		{
+			if ( obj == null || !( obj is global::Sdk.Ebx.GroundHeightData ) )
+			{
+				return false;
+			}
+			global::Sdk.Ebx.GroundHeightData d = (global::Sdk.Ebx.GroundHeightData)obj;
+			// Data and HeightSpan are compared by reference after a cast to object, so two values
+			// whose samples or spans match but live in separate instances are not equal. Only
+			// WorldSize is compared by value.
+			return (object)Data == (object)d.Data && (object)HeightSpan == (object)d.HeightSpan && WorldSize == d.WorldSize;
+		}
+
+		public override int GetHashCode()
+		{
+			// Data is hashed by reference to match Equals; HeightSpan uses its own GetHashCode,
+			// which may hash by value. The bracketing multiplies once more before WorldSize, so
+			// the result differs from the plain per-field pattern used elsewhere.
+			return ( ( (unchecked( -2128831035 * 16777619 ) ^ ((object)Data).GetHashCode()) * 16777619 ^ HeightSpan.GetHashCode()) * 16777619 ) ^ WorldSize.GetHashCode();
+		}
+
+		protected float _WorldSize;
+		/// <summary>
+		/// Data and HeightSpan start as fresh empty objects, so a new instance never holds null for
+		/// them unless a setter assigns it.
+		/// </summary>
+		protected global::System.Collections.Generic.List<ushort> _Data = new global::System.Collections.Generic.List<ushort>();
+		protected global::Sdk.Ebx.Vec2 _HeightSpan = new global::Sdk.Ebx.Vec2();
+	}
+}

@@ -1,0 +1,32 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GstItemsCommon")]
+    [global::GuidAttribute("ab1b7b28-d1a6-84ae-8744-d83b1f0c2b42")]
+    [global::HashAttribute(147599380)]
+    public class GstItem {
+        /// <summary>
+        /// Instance guid is transient and read-only in the editor; only SetInstanceGuid changes it.
+        /// </summary>
+        protected AssetClassGuid __Guid;
+        [global::IsTransientAttribute]
+        [global::IsReadOnlyAttribute]
+        [global::DisplayNameAttribute("Guid")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EditorAttribute("Struct")]
+        [global::EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-1)]
+        public AssetClassGuid __InstanceGuid {
+            get { return __Guid; }
+        }
+        public AssetClassGuid GetInstanceGuid() {
+            return __Guid;
+        }
+        /// <summary>
+        /// No validation: any guid, including a duplicate of another instance, is accepted.
+        /// </summary>
+        public void SetInstanceGuid(AssetClassGuid newGuid) {
+            __Guid = newGuid;
+        }
+        public GstItem() {
+        }
+    }
+}

@@ -1,0 +1,16 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "HairBase")]
+	[global::GuidAttribute("f2673a1a-4d9f-5748-8603-b492767cf248")]
+	[global::TypeInfoGuidAttribute("57484d9f-0386-92b4-767c-f248c1003d69")]
+	[global::HashAttribute(-1658782201)]
+	public enum HairBlendMode : int {
+		/// <summary>
+		/// Base is zero, the value any unset field of this type holds.
+		/// </summary>
+		HairBlendMode_Base = 0,
+
+		HairBlendMode_DOFFriendly = 1,
+
+		HairBlendMode_TransparentFriendly = 2,
+	}
+}

@@ -1,0 +1,60 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Pairs a display name with a numeric hair id.
+    /// </summary>
+    [global::EbxClassMetaAttribute(34, 8, 8, "TORMETROGameplayShared")]
+    [global::GuidAttribute("71012f70-3362-c917-6cdd-4cd75dd65eee")]
+    [global::HashAttribute(1462446502)]
+    public class HairOption
+    {
+        protected CString _Name;
+        protected int _HairId;
+
+        [global::HashAttribute(1311829619)]
+        [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public CString Name
+        {
+            get => _Name;
+            set { _Name = value; }
+        }
+
+        [global::HashAttribute(1101717325)]
+        [global::EbxFieldMetaAttribute(16627, 8, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public int HairId
+        {
+            get => _HairId;
+            set { _HairId = value; }
+        }
+
+        /// <summary>
+        /// The names are compared as strings after casting, so two separate CString objects with
+        /// the same text are equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HairOption))
+                return false;
+            HairOption inst = (HairOption)obj;
+            if ((string)this.Name != (string)inst.Name) return false;
+            if (this.HairId != inst.HairId) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// Name is hashed through the CString value here.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int result = unchecked((int)2166136261);
+            unchecked
+            {
+                result = (result * 16777619) ^ this.Name.GetHashCode();
+                result = (result * 16777619) ^ this.HairId.GetHashCode();
+                return result;
+            }
+        }
+    } //HairOption
+} //Sdk.Ebx

@@ -1,0 +1,78 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Holds the half-res pass switch alongside two byte-sized flag fields that are kept next to
+    /// it.
+    /// </summary>
+    [global::EbxClassMetaAttribute(16418, 1, 3, "WorldBase")]
+    [global::GuidAttribute("83b53267-2fc9-800c-1b80-72f80cae83dc")]
+    [global::HashAttribute(-1645798914)]
+    public class HalfResPassControlComponentState
+    {
+        /// <summary>
+        /// The field indices put AllowHalfResPass first (0), then the override byte (1), then the
+        /// changed byte (2). Declaration order does not follow this.
+        /// </summary>
+        protected byte _FieldFlagChanged0;
+        protected bool _AllowHalfResPass;
+        protected byte _FieldFlagOverride0;
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute(16579, 0, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public byte FieldFlagChanged0
+        {
+            get => _FieldFlagChanged0;
+            set { _FieldFlagChanged0 = value; }
+        }
+
+        [global::HashAttribute(1250190192)]
+        [global::EbxFieldMetaAttribute(16547, 1, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public bool AllowHalfResPass
+        {
+            get => _AllowHalfResPass;
+            set { _AllowHalfResPass = value; }
+        }
+
+        [global::HashAttribute(-479240043)]
+        [global::EbxFieldMetaAttribute(16579, 2, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public byte FieldFlagOverride0
+        {
+            get => _FieldFlagOverride0;
+            set { _FieldFlagOverride0 = value; }
+        }
+
+        /// <summary>
+        /// All three fields take part, so two states with the same switch but different flag bytes
+        /// are not equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HalfResPassControlComponentState))
+                return false;
+            HalfResPassControlComponentState inst = (HalfResPassControlComponentState)obj;
+            if (FieldFlagChanged0 != inst.FieldFlagChanged0) return false;
+            if (AllowHalfResPass != inst.AllowHalfResPass) return false;
+            if (FieldFlagOverride0 != inst.FieldFlagOverride0) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// Hashes the fields in declaration order. Equals compares the same three fields, which
+        /// keeps equal objects at equal hashes.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int result = unchecked((int)2166136261);
+            unchecked
+            {
+                result = (result * 16777619) ^ FieldFlagChanged0.GetHashCode();
+                result = (result * 16777619) ^ AllowHalfResPass.GetHashCode();
+                result = (result * 16777619) ^ FieldFlagOverride0.GetHashCode();
+                return result;
+            }
+        }
+    } //HalfResPassControlComponentState
+} //Sdk.Ebx

@@ -1,0 +1,283 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Scene op driving an animation model; the metadata gives offsets from 48 up to 144, and each
+    /// field's offset and index must match the stored layout exactly.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "AnimationMotionSynthesis")]
+    [global::TypeInfoGuidAttribute("7531f5ea-ab7f-6cca-1634-07286922b59b")]
+    [global::GuidAttribute("935d40b2-f5ea-7531-7fab-ca6c16340728")]
+    [global::HashAttribute(72488461)]
+    public class HandimateRuntimeSceneOp : SceneOpAsset
+    {
+        /// <summary>
+        /// Reference to an MLModelAsset; the PointerRef may be unset, and nothing here checks it
+        /// before use.
+        /// </summary>
+        protected global::Sdk.PointerRef _MLModel;
+        protected global::Sdk.PointerRef _HipsJoint;
+        protected global::Sdk.PointerRef _AITrajectoryJoint;
+        protected uint _BatchSize;
+        protected global::Sdk.Ebx.Unit _AnimationUnit;
+        protected bool _ExternalNormalize;
+    
+        [global::HashAttribute(977258718)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(global::Sdk.Ebx.MLModelAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.PointerRef MLModel
+        {
+            get
+            {
+                return _MLModel;
+            }
+            set
+            {
+                _MLModel = value;
+            }
+        }
+    
+        /// <summary>
+        /// List fields start as empty lists rather than null, so readers can append without a null
+        /// check; the setter can still replace the list with null.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::CString> _InputJointList = new global::System.Collections.Generic.List<global::CString>();
+    
+        /// <summary>
+        /// The array flag is true and element type code 115 is shared with the other string fields,
+        /// so each entry is a string joint name.
+        /// </summary>
+        [global::HashAttribute(920899863)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)56, (global::System.Type)null, true, (ushort)115)]
+        [global::FieldIndexAttribute(3)]
+        public global::System.Collections.Generic.List<global::CString> InputJointList
+        {
+            get
+            {
+                return _InputJointList;
+            }
+            set
+            {
+                _InputJointList = value;
+            }
+        }
+    
+        /// <summary>
+        /// Output joint names, laid out like InputJointList at the next slot, offset 64.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::CString> _OutputJointList = new global::System.Collections.Generic.List<global::CString>();
+    
+        [global::HashAttribute(-1539866918)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)64, (global::System.Type)null, true, (ushort)115)]
+        [global::FieldIndexAttribute(4)]
+        public global::System.Collections.Generic.List<global::CString> OutputJointList
+        {
+            get
+            {
+                return _OutputJointList;
+            }
+            set
+            {
+                _OutputJointList = value;
+            }
+        }
+    
+        /// <summary>
+        /// Both joint references point to JointMapTemplateIDAsset, at offsets 72 and 80, eight
+        /// bytes apart like the other reference slots.
+        /// </summary>
+        [global::HashAttribute(2015990334)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public global::Sdk.PointerRef HipsJoint
+        {
+            get
+            {
+                return _HipsJoint;
+            }
+            set
+            {
+                _HipsJoint = value;
+            }
+        }
+    
+        [global::HashAttribute(-304107519)]
+        [global::EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public global::Sdk.PointerRef AITrajectoryJoint
+        {
+            get
+            {
+                return _AITrajectoryJoint;
+            }
+            set
+            {
+                _AITrajectoryJoint = value;
+            }
+        }
+    
+        /// <summary>
+        /// The float lists from here on all share element code 16691 and sit eight bytes apart, at
+        /// offsets 88 through 128.
+        /// </summary>
+        protected global::System.Collections.Generic.List<float> _ModelOutput = new global::System.Collections.Generic.List<float>();
+    
+        [global::HashAttribute(-148415217)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)88, (global::System.Type)null, true, (ushort)16691)]
+        [global::FieldIndexAttribute(7)]
+        public global::System.Collections.Generic.List<float> ModelOutput
+        {
+            get
+            {
+                return _ModelOutput;
+            }
+            set
+            {
+                _ModelOutput = value;
+            }
+        }
+    
+        protected global::System.Collections.Generic.List<float> _PrevAITrajMatrix = new global::System.Collections.Generic.List<float>();
+    
+        [global::HashAttribute(1155272140)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)96, (global::System.Type)null, true, (ushort)16691)]
+        [global::FieldIndexAttribute(8)]
+        public global::System.Collections.Generic.List<float> PrevAITrajMatrix
+        {
+            get
+            {
+                return _PrevAITrajMatrix;
+            }
+            set
+            {
+                _PrevAITrajMatrix = value;
+            }
+        }
+    
+        /// <summary>
+        /// The mean and scale lists come in input and output pairs; their lengths are not checked
+        /// against each other or against the joint lists here.
+        /// </summary>
+        protected global::System.Collections.Generic.List<float> _InputMeanVals = new global::System.Collections.Generic.List<float>();
+    
+        [global::HashAttribute(-1630920793)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)104, (global::System.Type)null, true, (ushort)16691)]
+        [global::FieldIndexAttribute(9)]
+        public global::System.Collections.Generic.List<float> InputMeanVals
+        {
+            get
+            {
+                return _InputMeanVals;
+            }
+            set
+            {
+                _InputMeanVals = value;
+            }
+        }
+    
+        protected global::System.Collections.Generic.List<float> _InputScaleVals = new global::System.Collections.Generic.List<float>();
+    
+        [global::HashAttribute(1445121930)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)112, (global::System.Type)null, true, (ushort)16691)]
+        [global::FieldIndexAttribute(10)]
+        public global::System.Collections.Generic.List<float> InputScaleVals
+        {
+            get
+            {
+                return _InputScaleVals;
+            }
+            set
+            {
+                _InputScaleVals = value;
+            }
+        }
+    
+        protected global::System.Collections.Generic.List<float> _OutputMeanVals = new global::System.Collections.Generic.List<float>();
+    
+        [global::HashAttribute(1516877427)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)120, (global::System.Type)null, true, (ushort)16691)]
+        [global::FieldIndexAttribute(11)]
+        public global::System.Collections.Generic.List<float> OutputMeanVals
+        {
+            get
+            {
+                return _OutputMeanVals;
+            }
+            set
+            {
+                _OutputMeanVals = value;
+            }
+        }
+    
+        protected global::System.Collections.Generic.List<float> _OutputScaleVals = new global::System.Collections.Generic.List<float>();
+    
+        [global::HashAttribute(-602185739)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)128, (global::System.Type)null, true, (ushort)16691)]
+        [global::FieldIndexAttribute(12)]
+        public global::System.Collections.Generic.List<float> OutputScaleVals
+        {
+            get
+            {
+                return _OutputScaleVals;
+            }
+            set
+            {
+                _OutputScaleVals = value;
+            }
+        }
+    
+        /// <summary>
+        /// Unsigned, so a negative batch size cannot be stored; zero is accepted unchecked.
+        /// </summary>
+        [global::HashAttribute(1726483292)]
+        [global::EbxFieldMetaAttribute((ushort)16643, (uint)136, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public uint BatchSize
+        {
+            get
+            {
+                return _BatchSize;
+            }
+            set
+            {
+                _BatchSize = value;
+            }
+        }
+    
+        /// <summary>
+        /// Enum stored at offset 140, four bytes after BatchSize at 136.
+        /// </summary>
+        [global::HashAttribute(-598465532)]
+        [global::EbxFieldMetaAttribute((ushort)16517, (uint)140, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public global::Sdk.Ebx.Unit AnimationUnit
+        {
+            get
+            {
+                return _AnimationUnit;
+            }
+            set
+            {
+                _AnimationUnit = value;
+            }
+        }
+    
+        /// <summary>
+        /// One-byte flag at offset 144, the last field before the class size of 80 is reached
+        /// relative to its base layout.
+        /// </summary>
+        [global::HashAttribute(70184361)]
+        [global::EbxFieldMetaAttribute((ushort)16547, (uint)144, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public bool ExternalNormalize
+        {
+            get
+            {
+                return _ExternalNormalize;
+            }
+            set
+            {
+                _ExternalNormalize = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,75 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Identifier record: a 64-bit uid plus a size and a type hash.
+    /// </summary>
+    [global::EbxClassMetaAttribute(34, 8, 16, "StateStreamRecorder")]
+    [global::GuidAttribute("f646bfee-d55a-ef45-81b8-c741b53fc634")]
+    [global::HashAttribute(1651878971)]
+    public class HandleUid
+    {
+        protected ulong _Uid;
+        protected uint _SerializeDsSize;
+        protected uint _HandleTypeHash;
+
+        [global::HashAttribute(-401277281)]
+        [global::EbxFieldMetaAttribute(16675, 0, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public ulong Uid
+        {
+            get => _Uid;
+            set { _Uid = value; }
+        }
+
+        /// <summary>
+        /// FieldIndex puts HandleTypeHash (1) before SerializeDsSize (2), which is the reverse of
+        /// declaration order.
+        /// </summary>
+        [global::HashAttribute(-1281700746)]
+        [global::EbxFieldMetaAttribute(16643, 8, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public uint SerializeDsSize
+        {
+            get => _SerializeDsSize;
+            set { _SerializeDsSize = value; }
+        }
+
+        [global::HashAttribute(-689987994)]
+        [global::EbxFieldMetaAttribute(16643, 12, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public uint HandleTypeHash
+        {
+            get => _HandleTypeHash;
+            set { _HandleTypeHash = value; }
+        }
+
+        /// <summary>
+        /// Equality needs all three values to match, not just Uid.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HandleUid))
+                return false;
+            HandleUid inst = (HandleUid)obj;
+            if (this.Uid != inst.Uid) return false;
+            if (this.SerializeDsSize != inst.SerializeDsSize) return false;
+            if (this.HandleTypeHash != inst.HandleTypeHash) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// ulong.GetHashCode folds the 64-bit Uid into 32 bits before mixing.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int result = unchecked((int)2166136261);
+            unchecked
+            {
+                result = (result * 16777619) ^ this.Uid.GetHashCode();
+                result = (result * 16777619) ^ this.SerializeDsSize.GetHashCode();
+                result = (result * 16777619) ^ this.HandleTypeHash.GetHashCode();
+                return result;
+            }
+        }
+    } //HandleUid
+} //Sdk.Ebx

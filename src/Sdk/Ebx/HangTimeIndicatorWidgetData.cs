@@ -1,0 +1,63 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Indicator widget data: shared widget settings plus a hang time.
+    /// </summary>
+    [global::EbxClassMetaAttribute(16418, 4, 28, "TormetroIndicatorSystemShared")]
+    [global::GuidAttribute("ed73c56a-31c8-6a39-fca4-d51e1a0b5e1c")]
+    [global::HashAttribute(-1987836708)]
+    public class HangTimeIndicatorWidgetData
+    {
+        /// <summary>
+        /// Created eagerly, so GetHashCode can call into CommonWidgetData without a null check on a
+        /// fresh instance.
+        /// </summary>
+        protected CommonWidgetData _CommonWidgetData = new CommonWidgetData();
+        protected float _HangTime;
+
+        [global::HashAttribute(-554451280)]
+        [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public CommonWidgetData CommonWidgetData
+        {
+            get => _CommonWidgetData;
+            set { _CommonWidgetData = value; }
+        }
+
+        [global::HashAttribute(2080928931)]
+        [global::EbxFieldMetaAttribute(16691, 24, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public float HangTime
+        {
+            get => _HangTime;
+            set { _HangTime = value; }
+        }
+
+        /// <summary>
+        /// CommonWidgetData is compared through object casts, so this line tests reference
+        /// identity.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HangTimeIndicatorWidgetData))
+                return false;
+            HangTimeIndicatorWidgetData inst = (HangTimeIndicatorWidgetData)obj;
+            if ((object)this.CommonWidgetData != (object)inst.CommonWidgetData) return false;
+            // Float comparison is exact. NaN never equals itself, so a record holding NaN is not
+            // equal to its own copy.
+            if (this.HangTime != inst.HangTime) return false;
+            return true;
+        }
+
+        public override int GetHashCode()
+        {
+            int result = unchecked((int)2166136261);
+            unchecked
+            {
+                result = (result * 16777619) ^ this.CommonWidgetData.GetHashCode();
+                result = (result * 16777619) ^ this.HangTime.GetHashCode();
+                return result;
+            }
+        }
+    } //HangTimeIndicatorWidgetData
+} //Sdk.Ebx

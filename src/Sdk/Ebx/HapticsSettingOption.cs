@@ -1,0 +1,78 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Haptics option for one controller: trigger force and vibration setting.
+    /// </summary>
+    [global::EbxClassMetaAttribute(16418, 4, 12, "HapticsShared")]
+    [global::GuidAttribute("9f8687b9-1f2b-8b04-eb72-4d66bb46e6df")]
+    [global::HashAttribute(-35019823)]
+    public class HapticsSettingOption
+    {
+        /// <summary>
+        /// The two enum fields sit around the int ControllerId.
+        /// </summary>
+        protected PadTriggerForce _PadTriggerForce;
+        protected int _ControllerId;
+        protected VibrationSetting _VibrationSetting;
+
+        /// <summary>
+        /// FieldIndex order is ControllerId 0, VibrationSetting 1, PadTriggerForce 2. Keep each
+        /// index with its property.
+        /// </summary>
+        [global::HashAttribute(1821511275)]
+        [global::EbxFieldMetaAttribute(16517, 0, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public PadTriggerForce PadTriggerForce
+        {
+            get => _PadTriggerForce;
+            set { _PadTriggerForce = value; }
+        }
+
+        [global::HashAttribute(1222697798)]
+        [global::EbxFieldMetaAttribute(16627, 4, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public int ControllerId
+        {
+            get => _ControllerId;
+            set { _ControllerId = value; }
+        }
+
+        [global::HashAttribute(1066269205)]
+        [global::EbxFieldMetaAttribute(16517, 8, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public VibrationSetting VibrationSetting
+        {
+            get => _VibrationSetting;
+            set { _VibrationSetting = value; }
+        }
+
+        /// <summary>
+        /// Equal only when the controller id and both enum settings match.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HapticsSettingOption))
+                return false;
+            HapticsSettingOption inst = (HapticsSettingOption)obj;
+            if (this.PadTriggerForce != inst.PadTriggerForce) return false;
+            if (this.ControllerId != inst.ControllerId) return false;
+            if (this.VibrationSetting != inst.VibrationSetting) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// The enums hash through their underlying values.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int result = unchecked((int)2166136261);
+            unchecked
+            {
+                result = (result * 16777619) ^ this.PadTriggerForce.GetHashCode();
+                result = (result * 16777619) ^ this.ControllerId.GetHashCode();
+                result = (result * 16777619) ^ this.VibrationSetting.GetHashCode();
+                return result;
+            }
+        }
+    } //HapticsSettingOption
+} //Sdk.Ebx

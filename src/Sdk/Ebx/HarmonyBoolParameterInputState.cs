@@ -1,0 +1,105 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Bool audio parameter input, addressed by parameter, interface and patch names, with a cache
+    /// handle and a default.
+    /// </summary>
+    [global::EbxClassMetaAttribute(34, 8, 24, "SportsAudioUtil")]
+    [global::GuidAttribute("8c030f82-a704-8eae-7456-1744c972f3cd")]
+    [global::HashAttribute(747854569)]
+    public class HarmonyBoolParameterInputState
+    {
+        protected CString _ParameterName;
+        protected CString _InterfaceName;
+        protected CString _PatchName;
+        /// <summary>
+        /// ParameterCacheHandle takes part in Equals and GetHashCode, so two inputs with the same
+        /// names but different handles are unequal.
+        /// </summary>
+        protected uint _ParameterCacheHandle;
+        protected bool _DefaultValue;
+
+        /// <summary>
+        /// FieldIndex numbers run in reverse of declaration order: DefaultValue 0 up to
+        /// ParameterName 4.
+        /// </summary>
+        [global::HashAttribute(-94586065)]
+        [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
+        [global::FieldIndexAttribute(4)]
+        public CString ParameterName
+        {
+            get => _ParameterName;
+            set { _ParameterName = value; }
+        }
+
+        [global::HashAttribute(1021665009)]
+        [global::EbxFieldMetaAttribute(115, 8, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public CString InterfaceName
+        {
+            get => _InterfaceName;
+            set { _InterfaceName = value; }
+        }
+
+        [global::HashAttribute(-388167224)]
+        [global::EbxFieldMetaAttribute(115, 16, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public CString PatchName
+        {
+            get => _PatchName;
+            set { _PatchName = value; }
+        }
+
+        [global::HashAttribute(-202216095)]
+        [global::EbxFieldMetaAttribute(16643, 24, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public uint ParameterCacheHandle
+        {
+            get => _ParameterCacheHandle;
+            set { _ParameterCacheHandle = value; }
+        }
+
+        [global::HashAttribute(-1191034173)]
+        [global::EbxFieldMetaAttribute(16547, 28, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public bool DefaultValue
+        {
+            get => _DefaultValue;
+            set { _DefaultValue = value; }
+        }
+
+        /// <summary>
+        /// The names are compared as strings, so separate CString instances with the same text
+        /// match.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HarmonyBoolParameterInputState))
+                return false;
+            HarmonyBoolParameterInputState inst = (HarmonyBoolParameterInputState)obj;
+            if ((string)this.ParameterName != (string)inst.ParameterName) return false;
+            if ((string)this.InterfaceName != (string)inst.InterfaceName) return false;
+            if ((string)this.PatchName != (string)inst.PatchName) return false;
+            if (this.ParameterCacheHandle != inst.ParameterCacheHandle) return false;
+            if (this.DefaultValue != inst.DefaultValue) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// Mixes all five fields in declaration order, the same order Equals checks them.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int result = unchecked((int)2166136261);
+            unchecked
+            {
+                result = (result * 16777619) ^ this.ParameterName.GetHashCode();
+                result = (result * 16777619) ^ this.InterfaceName.GetHashCode();
+                result = (result * 16777619) ^ this.PatchName.GetHashCode();
+                result = (result * 16777619) ^ this.ParameterCacheHandle.GetHashCode();
+                result = (result * 16777619) ^ this.DefaultValue.GetHashCode();
+                return result;
+            }
+        }
+    } //HarmonyBoolParameterInputState
+} //Sdk.Ebx

@@ -1,0 +1,100 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Double-valued counterpart of the bool parameter input, with the same names and handle.
+    /// </summary>
+    [global::EbxClassMetaAttribute(34, 8, 24, "SportsAudioUtil")]
+    [global::GuidAttribute("bff15928-2a00-37c5-771f-71ccb22d44f7")]
+    [global::HashAttribute(-1806506369)]
+    public class HarmonyDoubleParameterInputState
+    {
+        protected CString _ParameterName;
+        protected CString _InterfaceName;
+        /// <summary>
+        /// DefaultValue is declared between the names here, unlike the bool variant. Its FieldIndex
+        /// is still 0.
+        /// </summary>
+        protected double _DefaultValue;
+        protected CString _PatchName;
+        protected uint _ParameterCacheHandle;
+
+        [global::HashAttribute(-94586065)]
+        [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
+        [global::FieldIndexAttribute(4)]
+        public CString ParameterName
+        {
+            get => _ParameterName;
+            set { _ParameterName = value; }
+        }
+
+        [global::HashAttribute(1021665009)]
+        [global::EbxFieldMetaAttribute(115, 8, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public CString InterfaceName
+        {
+            get => _InterfaceName;
+            set { _InterfaceName = value; }
+        }
+
+        [global::HashAttribute(-1191034173)]
+        [global::EbxFieldMetaAttribute(16707, 16, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public double DefaultValue
+        {
+            get => _DefaultValue;
+            set { _DefaultValue = value; }
+        }
+
+        [global::HashAttribute(-388167224)]
+        [global::EbxFieldMetaAttribute(115, 24, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public CString PatchName
+        {
+            get => _PatchName;
+            set { _PatchName = value; }
+        }
+
+        [global::HashAttribute(-202216095)]
+        [global::EbxFieldMetaAttribute(16643, 32, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public uint ParameterCacheHandle
+        {
+            get => _ParameterCacheHandle;
+            set { _ParameterCacheHandle = value; }
+        }
+
+        /// <summary>
+        /// The double default is compared exactly. NaN is never equal to itself, and 0.0 equals
+        /// -0.0.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HarmonyDoubleParameterInputState))
+                return false;
+            HarmonyDoubleParameterInputState inst = (HarmonyDoubleParameterInputState)obj;
+            if ((string)this.ParameterName != (string)inst.ParameterName) return false;
+            if ((string)this.InterfaceName != (string)inst.InterfaceName) return false;
+            if (this.DefaultValue != inst.DefaultValue) return false;
+            if ((string)this.PatchName != (string)inst.PatchName) return false;
+            if (this.ParameterCacheHandle != inst.ParameterCacheHandle) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// The hash order follows declaration order, so DefaultValue is mixed third.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int result = unchecked((int)2166136261);
+            unchecked
+            {
+                result = (result * 16777619) ^ this.ParameterName.GetHashCode();
+                result = (result * 16777619) ^ this.InterfaceName.GetHashCode();
+                result = (result * 16777619) ^ this.DefaultValue.GetHashCode();
+                result = (result * 16777619) ^ this.PatchName.GetHashCode();
+                result = (result * 16777619) ^ this.ParameterCacheHandle.GetHashCode();
+                return result;
+            }
+        }
+    } //HarmonyDoubleParameterInputState
+} //Sdk.Ebx

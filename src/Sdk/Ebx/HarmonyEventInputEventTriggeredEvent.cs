@@ -1,0 +1,50 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Event state holding only the last-triggered value.
+    /// </summary>
+    [global::EbxClassMetaAttribute(16418, 4, 4, "SportsAudioUtil")]
+    [global::GuidAttribute("9d888a8a-0043-f735-2692-8c60e68c0d0a")]
+    [global::HashAttribute(1017438405)]
+    public class HarmonyEventInputEventTriggeredEvent
+    {
+        /// <summary>
+        /// The triple underscore is the field prefix added to the double-underscore property name.
+        /// </summary>
+        protected uint ___LastTriggered;
+
+        [global::HashAttribute(-1933522456)]
+        [global::EbxFieldMetaAttribute(16643, 0, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public uint __LastTriggered
+        {
+            get => ___LastTriggered;
+            set { ___LastTriggered = value; }
+        }
+
+        /// <summary>
+        /// Equal exactly when the last-triggered values match.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HarmonyEventInputEventTriggeredEvent))
+                return false;
+            HarmonyEventInputEventTriggeredEvent inst = (HarmonyEventInputEventTriggeredEvent)obj;
+            if (this.__LastTriggered != inst.__LastTriggered) return false;
+            return true;
+        }
+
+        /// <summary>
+        /// A single field, so the hash is one FNV step over that value.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int result = unchecked((int)2166136261);
+            unchecked
+            {
+                result = (result * 16777619) ^ this.__LastTriggered.GetHashCode();
+                return result;
+            }
+        }
+    } //HarmonyEventInputEventTriggeredEvent
+} //Sdk.Ebx

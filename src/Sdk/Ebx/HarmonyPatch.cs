@@ -1,0 +1,87 @@
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Patch record holding two chunk indices at offsets 24 and 26, two bytes each, right after the
+    /// id slot.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "SportsAudioUtilShared")]
+    [global::TypeInfoGuidAttribute("fb707a3b-f33b-411b-5c9a-504c3f701430")]
+    [global::GuidAttribute("cdd7c5ff-7a3b-fb70-3bf3-1b415c9a504c")]
+    [global::HashAttribute(907920001)]
+    public class HarmonyPatch : DataContainer
+    {
+        protected global::CString __id;
+        /// <summary>
+        /// Unsigned 16-bit, so values run from 0 to 65535; no range check is made against any chunk
+        /// table.
+        /// </summary>
+        protected ushort _PtcChunkIndex;
+        protected ushort _PtcDebugChunkIndex;
+        [global::IsTransientAttribute()]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public global::CString __Id
+        {
+            get
+            {
+                return GetId();
+            }
+            set
+            {
+                __id = value;
+            }
+        }
+    
+        [global::HashAttribute(-1227937163)]
+        [global::EbxFieldMetaAttribute((ushort)16611, (uint)24, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public ushort PtcChunkIndex
+        {
+            get
+            {
+                return _PtcChunkIndex;
+            }
+            set
+            {
+                _PtcChunkIndex = value;
+            }
+        }
+    
+        [global::HashAttribute(-1648073821)]
+        [global::EbxFieldMetaAttribute((ushort)16611, (uint)26, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public ushort PtcDebugChunkIndex
+        {
+            get
+            {
+                return _PtcDebugChunkIndex;
+            }
+            set
+            {
+                _PtcDebugChunkIndex = value;
+            }
+        }
+    
+        /// <summary>
+        /// Same fallback as other id-bearing containers: the stored id, else the class name,
+        /// module-prefixed when enabled and the module is non-empty.
+        /// </summary>
+        protected virtual global::CString GetId()
+        {
+            if( __id == "" ) {
+                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                    var moduleVar = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    if (moduleVar != null && moduleVar.Namespace != "") {
+                        return moduleVar.Namespace + '.' + this.GetType().Name;
+                    }
+                }
+                return this.GetType().Name;
+                }
+            return __id;
+        }
+    }
+}

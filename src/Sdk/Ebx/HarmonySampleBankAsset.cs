@@ -1,0 +1,68 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Sample bank with three one-byte chunk indices packed at offsets 56, 57 and 58.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "SportsAudioUtilShared")]
+    [global::TypeInfoGuidAttribute("efc5b440-0840-aa97-2aef-1ef818144e7c")]
+    [global::GuidAttribute("26a6ba9e-b440-efc5-4008-97aa2aef1ef8")]
+    [global::HashAttribute(-483109653)]
+    public class HarmonySampleBankAsset : SoundDataAsset
+    {
+        /// <summary>
+        /// Byte-sized, so the index is limited to 0 to 255.
+        /// </summary>
+        protected byte _StreamChunkIndex;
+        protected byte _RamChunkIndex;
+        protected byte _DebugChunkIndex;
+    
+        [global::HashAttribute(798016549)]
+        [global::EbxFieldMetaAttribute((ushort)16579, (uint)56, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public byte StreamChunkIndex
+        {
+            get
+            {
+                return _StreamChunkIndex;
+            }
+            set
+            {
+                _StreamChunkIndex = value;
+            }
+        }
+    
+        /// <summary>
+        /// Field index 5 is lower than StreamChunkIndex's 7 even though this is stored later; keep
+        /// the pairs as they are.
+        /// </summary>
+        [global::HashAttribute(65547352)]
+        [global::EbxFieldMetaAttribute((ushort)16579, (uint)57, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public byte RamChunkIndex
+        {
+            get
+            {
+                return _RamChunkIndex;
+            }
+            set
+            {
+                _RamChunkIndex = value;
+            }
+        }
+    
+        [global::HashAttribute(21262090)]
+        [global::EbxFieldMetaAttribute((ushort)16579, (uint)58, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public byte DebugChunkIndex
+        {
+            get
+            {
+                return _DebugChunkIndex;
+            }
+            set
+            {
+                _DebugChunkIndex = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,146 @@
+using System.Reflection.Emit;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Settings struct of five floats then two bools, compared by value.
+    /// </summary>
+    [HashAttribute(-108252670)]
+    [GuidAttribute("7a65bb0d-4f73-931e-ebe0-44d3ae6d295c")]
+    [EbxClassMetaAttribute(0x4022, 0x0004, 0x0018, "Core")]
+    public class HeartbeatSettings
+    {
+        /// <summary>
+        /// Floats fill offsets 0 to 16 in steps of 4; the bools follow at 20 and 21.
+        /// </summary>
+        protected float _FatalStallReportInterval;
+        protected float _StallReportInterval;
+        protected float _Interval;
+        protected float _WarningInterval;
+        protected float _StallDetectionTimeout;
+        protected bool _Enabled;
+        protected bool _EnableDebugging;
+        
+        /// <summary>
+        /// Index 6 although first in memory; index order is the serialized field order.
+        /// </summary>
+        [global::HashAttribute(-294082139)]
+        [global::FieldIndexAttribute(6)]
+        [global::EbxFieldMetaAttribute(0x4133, 0)]
+        public float FatalStallReportInterval
+        {
+            get => _FatalStallReportInterval;
+            set
+            {
+                _FatalStallReportInterval = value;
+            }
+        }
+
+        [global::HashAttribute(54930773)]
+        [global::FieldIndexAttribute(5)]
+        [global::EbxFieldMetaAttribute(0x4133, 4)]
+        public float StallReportInterval
+        {
+            get => _StallReportInterval;
+            set
+            {
+                _StallReportInterval = value;
+            }
+        }
+
+        [global::HashAttribute(-1704477282)]
+        [global::FieldIndexAttribute(1)]
+        [global::EbxFieldMetaAttribute(0x4133, 8)]
+        public float Interval
+        {
+            get => _Interval;
+            set
+            {
+                _Interval = value;
+            }
+        }
+
+        [global::HashAttribute(874589825)]
+        [global::FieldIndexAttribute(2)]
+        [global::EbxFieldMetaAttribute(0x4133, 12)]
+        public float WarningInterval
+        {
+            get => _WarningInterval;
+            set
+            {
+                _WarningInterval = value;
+            }
+        }
+
+        [global::HashAttribute(2089789187)]
+        [global::FieldIndexAttribute(4)]
+        [global::EbxFieldMetaAttribute(0x4133, 16)]
+        public float StallDetectionTimeout
+        {
+            get => _StallDetectionTimeout;
+            set
+            {
+                _StallDetectionTimeout = value;
+            }
+        }
+
+        /// <summary>
+        /// Index 0 despite sitting at offset 20.
+        /// </summary>
+        [global::HashAttribute(-1377775483)]
+        [global::FieldIndexAttribute(0)]
+        [global::EbxFieldMetaAttribute(0x40A3, 20)]
+        public bool Enabled
+        {
+            get => _Enabled;
+            set
+            {
+                _Enabled = value;
+            }
+        }
+
+        [global::HashAttribute(-510256852)]
+        [global::FieldIndexAttribute(3)]
+        [global::EbxFieldMetaAttribute(0x40A3, 21)]
+        public bool EnableDebugging
+        {
+            get => _EnableDebugging;
+            set
+            {
+                _EnableDebugging = value;
+            }
+        }
+        /// <summary>
+        /// Exact float comparison: a NaN interval makes an object unequal to itself.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HeartbeatSettings))
+                return false;
+            var typedObj = (HeartbeatSettings)obj;
+            // All seven fields must match for two settings to be equal.
+            return FatalStallReportInterval == typedObj.FatalStallReportInterval && StallReportInterval == typedObj.StallReportInterval && Interval == typedObj.Interval && WarningInterval == typedObj.WarningInterval && StallDetectionTimeout == typedObj.StallDetectionTimeout && Enabled == typedObj.Enabled && EnableDebugging == typedObj.EnableDebugging;
+        }
+        /// <summary>
+        /// Same FNV-style mix as other structs here; field order fixes the resulting hash.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = -2128831035;
+            unchecked
+            {
+		        // Float GetHashCode keeps this hash consistent with Equals for ordinary values.
+		        hash = (hash * 16777619) ^ FatalStallReportInterval.GetHashCode();
+                hash = (hash * 16777619) ^ StallReportInterval.GetHashCode();
+                hash = (hash * 16777619) ^ Interval.GetHashCode();
+                hash = (hash * 16777619) ^ WarningInterval.GetHashCode();
+                hash = (hash * 16777619) ^ StallDetectionTimeout.GetHashCode();
+                hash = (hash * 16777619) ^ Enabled.GetHashCode();
+                hash = (hash * 16777619) ^ EnableDebugging.GetHashCode();
+            }
+            return hash;
+        }
+    }
+
+
+}

@@ -1,0 +1,108 @@
+using System;
+using Sdk;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// A 16-aligned struct of 32 bytes. Vec3 fills 0 to 16, then TimeStamp at 16 and the flag byte
+    /// at 20.
+    /// </summary>
+    [EbxClassMeta((ushort)EbxFieldType.Struct, (byte)EbxClassTypeFlags.Align16 | (byte)EbxClassTypeFlags.Struct, 32, "EARain")]
+    [HashAttribute(458756215)]
+    [GuidAttribute("64266ed4-ad2b-7e66-bc89-8c8552524b99")]
+    public class HeightMapGenDynamicState 
+    {
+        /// <summary>
+        /// FixedArrayCategory is combined into the type. Offset 0 requires the 16-byte alignment.
+        /// </summary>
+        [HashAttribute(688174141)]
+        [FieldIndex((int)1)]
+        [EbxFieldMeta((ushort)((ushort)EbxFieldCategory.FixedArrayCategory + (ushort)EbxFieldCategory.DefaultCategory + (ushort)EbxFieldType.Struct), 0u, (Type)(null), false, (ushort)(0))]
+        public Vec3 ViewVector
+        {
+            get
+            {
+                return _ViewVector;
+            }
+            set
+            {
+                _ViewVector = value;
+            }
+        }
+        protected Vec3 _ViewVector = new Vec3(); 
+
+        [HashAttribute(-1556359941)]
+        [FieldIndex((int)0)]
+        [EbxFieldMeta((ushort)EbxFieldType.IntPackedBitArray, 16u, (Type)(null), false, (ushort)(0))]
+        public int TimeStamp
+        {
+            get
+            {
+                return _TimeStamp;
+            }
+            set
+            {
+                _TimeStamp = value;
+            }
+        }
+        protected int _TimeStamp;
+
+        /// <summary>
+        /// One byte of packed flags at offset 20; the rest up to 32 is padding.
+        /// </summary>
+        [HashAttribute(-673607336)]
+        [FieldIndex((int)2)]
+        [EbxFieldMeta((ushort)EbxFieldType.BitPackedBitArray, 20u, (Type)(null), false, (ushort)(0))]
+        public byte FieldFlagChanged0
+        {
+            get
+            {
+                return _FieldFlagChanged0;
+            }
+            set
+            {
+                _FieldFlagChanged0 = value;
+            }
+        }
+        protected byte _FieldFlagChanged0;
+
+        /// <summary>
+        /// Two states are equal only when they hold the same Vec3 reference, not equal vector
+        /// values.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HeightMapGenDynamicState))
+                return false;
+
+            HeightMapGenDynamicState temp = (HeightMapGenDynamicState)obj;
+
+            // This compares by reference, so two separate but identical vectors make Equals false
+            // while the hash codes may still match.
+            return object.ReferenceEquals(ViewVector, temp.ViewVector)
+                && object.Equals(TimeStamp, temp.TimeStamp)
+                && object.Equals(FieldFlagChanged0, temp.FieldFlagChanged0);
+        }
+
+        public override int GetHashCode()
+        {
+            // Overflow from the multiplies must wrap rather than throw.
+            unchecked
+            {
+                // FNV-1a style constants. 2166136261 exceeds int.MaxValue and wraps when cast to a
+                // negative int.
+                int result = (int)2166136261;
+                // Each step multiplies by the prime and then XORs in the next field hash, so field
+                // order affects the result.
+                result = result * 16777619 ^ ViewVector.GetHashCode();
+                result = result * 16777619 ^ TimeStamp.GetHashCode();
+                result = result * 16777619 ^ FieldFlagChanged0.GetHashCode();
+                return result;
+            }
+        }
+
+        public HeightMapGenDynamicState()
+        {
+        }
+    }
+}

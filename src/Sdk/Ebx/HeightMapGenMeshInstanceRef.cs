@@ -1,0 +1,76 @@
+using System.Reflection.Emit;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// 80-byte struct: transform at offset 0, mesh pointer at offset 64.
+    /// </summary>
+    [HashAttribute(895068517)]
+    [GuidAttribute("ab88cf13-714e-3eab-5290-37964614c67d")]
+    [EbxClassMetaAttribute(0x0022, 0x0010, 0x0050, "EARain")]
+    public class HeightMapGenMeshInstanceRef
+    {
+        protected Sdk.PointerRef _Mesh;
+        /// <summary>
+        /// Initialized so Transform is never null on a new instance.
+        /// </summary>
+        protected LinearTransform _Transform = new LinearTransform();
+        
+        /// <summary>
+        /// Transform is field index 1 but first in memory; the mesh follows the 64-byte transform.
+        /// </summary>
+        [global::HashAttribute(-34316162)]
+        [global::FieldIndexAttribute(1)]
+        [global::EbxFieldMetaAttribute(0x4022, 0)]
+        public LinearTransform Transform
+        {
+            get => _Transform;
+            set
+            {
+                _Transform = value;
+            }
+        }
+
+        /// <summary>
+        /// Pointer meant to reference a MeshAsset.
+        /// </summary>
+        [global::HashAttribute(-638242945)]
+        [global::FieldIndexAttribute(0)]
+        [global::EbxFieldMetaAttribute(0x0031, 64, typeof(MeshAsset), false, 0)]
+        public PointerRef Mesh
+        {
+            get => _Mesh;
+            set
+            {
+                _Mesh = value;
+            }
+        }
+        /// <summary>
+        /// Both Transform and Mesh take part in equality.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HeightMapGenMeshInstanceRef))
+                return false;
+            var typedObj = (HeightMapGenMeshInstanceRef)obj;
+            // Transform is compared by reference through the object casts, so equal-valued but
+            // separate transforms are unequal.
+            return (object)Transform == (object)typedObj.Transform && Mesh == (object)typedObj.Mesh;
+        }
+        /// <summary>
+        /// Hashes Transform and Mesh in that order.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = -2128831035;
+            unchecked
+            {
+		        hash = (hash * 16777619) ^ Transform.GetHashCode();
+                hash = (hash * 16777619) ^ Mesh.GetHashCode();
+            }
+            return hash;
+        }
+    }
+
+
+}

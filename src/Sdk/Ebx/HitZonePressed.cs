@@ -1,0 +1,56 @@
+using System;
+using Sdk;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Offsets and field order match HitZoneHoverChanged minus Hovered, and the field hashes match
+    /// across these events.
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)8, (ushort)16, "Input")]
+    [Guid("b4ec9ab6-cc19-482d-9e25-779729999d38")]
+    [Hash(-1237779457)]
+    public class HitZonePressed
+    {
+        [Hash(-265381918)]
+        [EbxFieldMeta((ushort)16418, (uint)0)]
+        [FieldIndex(0)]
+        public EcsEntityHandle SourceEntity
+        {
+            get { return _SourceEntity; }
+            set { _SourceEntity = value; }
+        }
+
+        [Hash(1646638844)]
+        [EbxFieldMeta((ushort)16517, (uint)8)]
+        [FieldIndex(1)]
+        public LocalPlayerId PlayerId
+        {
+            get { return _PlayerId; }
+            set { _PlayerId = value; }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is HitZonePressed))
+            {
+                return false;
+            }
+            HitZonePressed other = (HitZonePressed)obj;
+            // Null or a non-HitZonePressed gives false. SourceEntity is tested with
+            // ReferenceEquals, PlayerId with ==.
+            return ReferenceEquals(SourceEntity, other.SourceEntity) && PlayerId == other.PlayerId;
+        }
+
+        public override int GetHashCode()
+        {
+            // unchecked lets the constant seed product overflow at compile time.
+            return (unchecked(-2128831035 * 16777619) ^ SourceEntity.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode();
+        }
+
+        protected EcsEntityHandle _SourceEntity = new EcsEntityHandle();
+
+        protected LocalPlayerId _PlayerId;
+    }
+}

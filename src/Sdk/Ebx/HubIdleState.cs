@@ -1,0 +1,18 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
+	[global::GuidAttribute("c2b6a32f-cf29-cf4c-7cf2-4502f43d4303")]
+	[global::TypeInfoGuidAttribute("cf4ccf29-f27c-0245-f43d-43030a76b27c")]
+	[global::HashAttribute(73752140)]
+	public enum HubIdleState : int {
+		HubIdleState_None = 0,
+
+		HubIdleState_Active = 1,
+
+		/// <summary>
+		/// Level1 and Level2 are 2 and 3, not 1 and 2.
+		/// </summary>
+		HubIdleState_Level1 = 2,
+
+		HubIdleState_Level2 = 3,
+	}
+}

@@ -1,0 +1,49 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+using Sdk;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// GameplaySim record with no data fields; only its display id is exposed for editing.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "GameplaySim")]
+    [GuidAttribute("70793ace-cf48-b2e3-95ff-ea7a57d7e766")]
+    [HashAttribute(1998789934)]
+    public class HudData : DataContainer {
+        protected CString __id;
+        /// <summary>
+        /// Transient and not saved with the record; index -2 keeps it ahead of all stored fields.
+        /// </summary>
+        [IsTransient]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (Type)null, false, (ushort)0)]
+        [FieldIndex(-2)]
+        public CString __Id {
+            get => this.GetId();
+            set => this.__id = value;
+        }
+        
+        /// <summary>
+        /// An empty stored id falls back to "HudData", or "GameplaySim.HudData" when module display
+        /// is on; any non-empty id is returned unchanged.
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if ((string)this.__id == "") {
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute d = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (d != null && d.Namespace != "")
+                        return (CString)(d.Namespace + "." + this.GetType().Name);
+                }
+                return (CString)this.GetType().Name;
+            }
+            return this.__id;
+        }
+        
+        public HudData()
+        {
+        }
+    }
+}

@@ -1,0 +1,15 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[global::GuidAttribute("abca7a0e-de8a-f8b0-b4c7-847e97016b79")]
+	[global::HashAttribute(-1157611935)]
+	public enum HudIndicatorSettingValue : int {
+		/// <summary>
+		/// PlayerName is zero, so an unset setting holds PlayerName.
+		/// </summary>
+		HudIndicatorSettingValue_PlayerName = 0,
+
+		HudIndicatorSettingValue_PlayerNumber = 1,
+
+		HudIndicatorSettingValue_Gamertag = 2,
+	}
+}

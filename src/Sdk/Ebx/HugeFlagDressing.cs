@@ -1,0 +1,55 @@
+namespace Sdk.Ebx
+{
+  [global::System.SerializableAttribute()]
+  [global::EBX.EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
+  [global::System.Runtime.InteropServices.GuidAttribute("07ab8897-b79d-c8b6-c355-5fa783ec4b31")]
+  [global::Hash.HashAttribute((int)-1074967355)]
+  public class HugeFlagDressing : global::Sdk.Ebx.GamePlay_MessageBase
+  {
+  #region Fields
+
+    /// <summary>
+    /// The setter stores any int without checking it against a known set of sides.
+    /// </summary>
+    [global::System.NonSerializedAttribute()]
+    protected int _CrowdSide = 0;
+    [global::System.NonSerializedAttribute()]
+    protected bool _Enable = false;
+  #endregion
+
+  #region Properties
+
+    [global::Hash.HashAttribute((int)-994635334)]
+    [global::EBX.EbxFieldMetaAttribute(16627, 32, null, false, 0)]
+    [global::System.Collections.Generic.FieldIndex(1)]
+    public int CrowdSide
+    {
+      get { return _CrowdSide; }
+      set
+      {
+        _CrowdSide = value;
+      }
+    }
+
+    /// <summary>
+    /// This shares its name hash with HudImpactData.Enable, but its FieldIndex and offset are its
+    /// own.
+    /// </summary>
+    [global::Hash.HashAttribute((int)1801454726)]
+    [global::EBX.EbxFieldMetaAttribute(16547, 36, null, false, 0)]
+    [global::System.Collections.Generic.FieldIndex(2)]
+    public bool Enable
+    {
+      get { return _Enable; }
+      set
+      {
+        _Enable = value;
+      }
+    }
+
+
+  #endregion
+
+  }
+
+}

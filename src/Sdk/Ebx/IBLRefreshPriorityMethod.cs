@@ -1,0 +1,13 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+	[global::GuidAttribute("314e261e-bcf4-3b6c-9a82-99e1c61d9226")]
+	[global::HashAttribute(-214431632)]
+	public enum IBLRefreshPriorityMethod : int {
+		/// <summary>
+		/// Adhoc is zero, the value an unset field holds.
+		/// </summary>
+		IBLRefreshPriorityMethod_Adhoc = 0,
+
+		IBLRefreshPriorityMethod_RoundRobin = 1,
+	}
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.CompilerServices;
+using Sdk;
+
+namespace Sdk.Ebx
+{
+	[EbxClassMeta(49, 4, 0, "SportsZALLENIXCraniumRuntime")]
+	[Guid("bf8da036-a43b-92e8-e884-ba711585b85d")]
+	[Hash(1346102304)]
+	public class ICraniumPhotofitService
+	{
+		/// <summary>
+		/// Read-only, transient view of the instance GUID. FieldIndex -1 keeps it out of serialized
+		/// field order. It changes only through SetInstanceGuid.
+		/// </summary>
+		[IsTransient]
+		[IsReadOnly]
+		[DisplayName("Guid")]
+		[Category("Annotations")]
+		[Editor("Struct")]
+		[EbxFieldMeta(24918, 1U, null, false, 0)]
+		[FieldIndex(-1)]
+		public AssetClassGuid __InstanceGuid
+		{
+			get
+			{
+				return this.__Guid;
+			}
+		}
+
+		public AssetClassGuid GetInstanceGuid()
+		{
+			return this.__Guid;
+		}
+
+		/// <summary>
+		/// Replaces the instance GUID with no check, so duplicate GUIDs are not rejected here.
+		/// </summary>
+		public void SetInstanceGuid(AssetClassGuid newGuid)
+		{
+			this.__Guid = newGuid;
+		}
+
+		protected AssetClassGuid __Guid;
+	}
+}

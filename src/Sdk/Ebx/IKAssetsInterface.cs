@@ -1,0 +1,568 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Type.EBX= Sdk.Ebx.AntAsset
+    /// </summary>
+    [global::EbxClassMeta((ushort)48, (byte)8, (ushort)176, "AnimationTORMETRODataCodeGen")]
+    [global::Guid("02b36d8b-189f-63ac-2676-b82a41a11ce9")]
+    [global::TypeInfoGuid("63ac189f-7626-2ab8-41a1-1ce999ba18d1")]
+    [global::Hash((uint)3374180501)]
+    public unsafe class IKAssetsInterface : global::Sdk.Ebx.AntAsset {
+
+        /// <summary>
+        /// Each PointerRef field takes an 8-byte slot: the offsets run from 40 to 352 in steps of
+        /// 8, with field index 1 through 40 in the same order. Inserting or reordering a field
+        /// means shifting every later offset and index to match.
+        /// </summary>
+        protected PointerRef _BallToLeftHandOffset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)2224120765)]
+        [global::EbxFieldMeta((ushort)49, (uint)40, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)1)]
+        public PointerRef BallToLeftHandOffset {
+            // Plain pass-through to the backing field, so the tool reads and writes the stored
+            // reference as is.
+            get => this._BallToLeftHandOffset;
+            set => this._BallToLeftHandOffset = value;
+        }
+
+        /// <summary>
+        /// Sits at offset 48, directly after the left-hand offset at 40. Keeps the 8-byte spacing
+        /// that the field meta records.
+        /// </summary>
+        protected PointerRef _BallToRightHandOffset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1731053332)]
+        [global::EbxFieldMeta((ushort)49, (uint)48, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)2)]
+        public PointerRef BallToRightHandOffset {
+            get => this._BallToRightHandOffset;
+            set => this._BallToRightHandOffset = value;
+        }
+
+        protected PointerRef _EffectorRelativeJointOffset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)2168089478)]
+        [global::EbxFieldMeta((ushort)49, (uint)56, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)3)]
+        public PointerRef EffectorRelativeJointOffset {
+            get => this._EffectorRelativeJointOffset;
+            set => this._EffectorRelativeJointOffset = value;
+        }
+
+        protected PointerRef _MirrorIKTag;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)633533508)]
+        [global::EbxFieldMeta((ushort)49, (uint)64, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)4)]
+        public PointerRef MirrorIKTag {
+            get => this._MirrorIKTag;
+            set => this._MirrorIKTag = value;
+        }
+
+        /// <summary>
+        /// MyAnimID and BallAnimID sit next to each other at offsets 72 and 80. Their indices, 5
+        /// and 6, must stay in the same relative order as the offsets.
+        /// </summary>
+        protected PointerRef _MyAnimID;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)138907020)]
+        [global::EbxFieldMeta((ushort)49, (uint)72, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)5)]
+        public PointerRef MyAnimID {
+            get => this._MyAnimID;
+            set => this._MyAnimID = value;
+        }
+
+        protected PointerRef _BallAnimID;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)147473905)]
+        [global::EbxFieldMeta((ushort)49, (uint)80, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)6)]
+        public PointerRef BallAnimID {
+            get => this._BallAnimID;
+            set => this._BallAnimID = value;
+        }
+
+        protected PointerRef _HoldBallRightWristToLeftWristOffset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1052299628)]
+        [global::EbxFieldMeta((ushort)49, (uint)88, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)7)]
+        public PointerRef HoldBallRightWristToLeftWristOffset {
+            get => this._HoldBallRightWristToLeftWristOffset;
+            set => this._HoldBallRightWristToLeftWristOffset = value;
+        }
+
+        protected PointerRef _ShouldTrophyLeftHandBeNegative;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)454596747)]
+        [global::EbxFieldMeta((ushort)49, (uint)96, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)8)]
+        public PointerRef ShouldTrophyLeftHandBeNegative {
+            get => this._ShouldTrophyLeftHandBeNegative;
+            set => this._ShouldTrophyLeftHandBeNegative = value;
+        }
+
+        protected PointerRef _TrophyHandsMicroAdjustOffset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1216107422)]
+        [global::EbxFieldMeta((ushort)49, (uint)104, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)9)]
+        public PointerRef TrophyHandsMicroAdjustOffset {
+            get => this._TrophyHandsMicroAdjustOffset;
+            set => this._TrophyHandsMicroAdjustOffset = value;
+        }
+
+        protected PointerRef _PropToLeftHandAltOffset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)2397490858)]
+        [global::EbxFieldMeta((ushort)49, (uint)112, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)10)]
+        public PointerRef PropToLeftHandAltOffset {
+            get => this._PropToLeftHandAltOffset;
+            set => this._PropToLeftHandAltOffset = value;
+        }
+
+        protected PointerRef _PropToRightHandAltOffset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)4247898959)]
+        [global::EbxFieldMeta((ushort)49, (uint)120, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)11)]
+        public PointerRef PropToRightHandAltOffset {
+            get => this._PropToRightHandAltOffset;
+            set => this._PropToRightHandAltOffset = value;
+        }
+
+        protected PointerRef _EnforceMinTrophyYHandOffset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1819183609)]
+        [global::EbxFieldMeta((ushort)49, (uint)128, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)12)]
+        public PointerRef EnforceMinTrophyYHandOffset {
+            get => this._EnforceMinTrophyYHandOffset;
+            set => this._EnforceMinTrophyYHandOffset = value;
+        }
+
+        /// <summary>
+        /// The ATFplant and ATFPlant fields keep their mixed casing. The Hash attribute on each is
+        /// computed from the exact name, so renaming one breaks the lookup by hash.
+        /// </summary>
+        protected PointerRef _MaxATFootplantToeSpeed;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)2103653216)]
+        [global::EbxFieldMeta((ushort)49, (uint)136, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)13)]
+        public PointerRef MaxATFootplantToeSpeed {
+            get => this._MaxATFootplantToeSpeed;
+            set => this._MaxATFootplantToeSpeed = value;
+        }
+
+        protected PointerRef _ATFplantDisableBlendTicks;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1931638257)]
+        [global::EbxFieldMeta((ushort)49, (uint)144, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)14)]
+        public PointerRef ATFplantDisableBlendTicks {
+            get => this._ATFplantDisableBlendTicks;
+            set => this._ATFplantDisableBlendTicks = value;
+        }
+
+        protected PointerRef _ATFplantMaxHipsDisplace;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)930467298)]
+        [global::EbxFieldMeta((ushort)49, (uint)152, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)15)]
+        public PointerRef ATFplantMaxHipsDisplace {
+            get => this._ATFplantMaxHipsDisplace;
+            set => this._ATFplantMaxHipsDisplace = value;
+        }
+
+        protected PointerRef _ATFplantMaxJointError;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)827137687)]
+        [global::EbxFieldMeta((ushort)49, (uint)160, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)16)]
+        public PointerRef ATFplantMaxJointError {
+            get => this._ATFplantMaxJointError;
+            set => this._ATFplantMaxJointError = value;
+        }
+
+        protected PointerRef _ATFplantReplantJointError;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)599756637)]
+        [global::EbxFieldMeta((ushort)49, (uint)168, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)17)]
+        public PointerRef ATFplantReplantJointError {
+            get => this._ATFplantReplantJointError;
+            set => this._ATFplantReplantJointError = value;
+        }
+
+        /// <summary>
+        /// The left and right planted flags take offsets 176 to 200 in the order left, left-just,
+        /// right, right-just. Indices 18 to 21 follow that same order.
+        /// </summary>
+        protected PointerRef _ATFplantLeftLegPlanted;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)2783801106)]
+        [global::EbxFieldMeta((ushort)49, (uint)176, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)18)]
+        public PointerRef ATFplantLeftLegPlanted {
+            get => this._ATFplantLeftLegPlanted;
+            set => this._ATFplantLeftLegPlanted = value;
+        }
+
+        protected PointerRef _ATFplantLeftLegJustPlanted;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)2469881265)]
+        [global::EbxFieldMeta((ushort)49, (uint)184, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)19)]
+        public PointerRef ATFplantLeftLegJustPlanted {
+            get => this._ATFplantLeftLegJustPlanted;
+            set => this._ATFplantLeftLegJustPlanted = value;
+        }
+
+        protected PointerRef _ATFplantRightLegPlanted;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)3936458062)]
+        [global::EbxFieldMeta((ushort)49, (uint)192, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)20)]
+        public PointerRef ATFplantRightLegPlanted {
+            get => this._ATFplantRightLegPlanted;
+            set => this._ATFplantRightLegPlanted = value;
+        }
+
+        protected PointerRef _ATFplantRightLegJustPlanted;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)35226444)]
+        [global::EbxFieldMeta((ushort)49, (uint)200, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)21)]
+        public PointerRef ATFplantRightLegJustPlanted {
+            get => this._ATFplantRightLegJustPlanted;
+            set => this._ATFplantRightLegJustPlanted = value;
+        }
+
+        protected PointerRef _HoldBallRightCalfStallOffset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1074052176)]
+        [global::EbxFieldMeta((ushort)49, (uint)208, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)22)]
+        public PointerRef HoldBallRightCalfStallOffset {
+            get => this._HoldBallRightCalfStallOffset;
+            set => this._HoldBallRightCalfStallOffset = value;
+        }
+
+        protected PointerRef _HoldBallRightFootStallOffset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1786741689)]
+        [global::EbxFieldMeta((ushort)49, (uint)216, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)23)]
+        public PointerRef HoldBallRightFootStallOffset {
+            get => this._HoldBallRightFootStallOffset;
+            set => this._HoldBallRightFootStallOffset = value;
+        }
+
+        protected PointerRef _BallScaleRatio;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1119852146)]
+        [global::EbxFieldMeta((ushort)49, (uint)224, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)24)]
+        public PointerRef BallScaleRatio {
+            get => this._BallScaleRatio;
+            set => this._BallScaleRatio = value;
+        }
+
+        /// <summary>
+        /// Unlike the neighbouring fields, this one is declared against PointerAsset rather than
+        /// LayoutValueAsset in its field meta. It carries no Type summary.
+        /// </summary>
+        protected PointerRef _SelfIKConstraintList;
+
+        /// <summary>
+        /// Offset 232 is index 25, which fits the formula offset = 32 + 8 × index (32 + 8 × 25 =
+        /// 232).
+        /// </summary>
+        [global::Hash((uint)34878963)]
+        [global::EbxFieldMeta((ushort)49, (uint)232, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
+        [global::FieldIndex((int)25)]
+        public PointerRef SelfIKConstraintList {
+            get => this._SelfIKConstraintList;
+            set => this._SelfIKConstraintList = value;
+        }
+
+        protected PointerRef _DecrementGKSelfIKWeight;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)4216187705)]
+        [global::EbxFieldMeta((ushort)49, (uint)240, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)26)]
+        public PointerRef DecrementGKSelfIKWeight {
+            get => this._DecrementGKSelfIKWeight;
+            set => this._DecrementGKSelfIKWeight = value;
+        }
+
+        protected PointerRef _GKSelfIKWeight;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1812139249)]
+        [global::EbxFieldMeta((ushort)49, (uint)248, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)27)]
+        public PointerRef GKSelfIKWeight {
+            get => this._GKSelfIKWeight;
+            set => this._GKSelfIKWeight = value;
+        }
+
+        /// <summary>
+        /// Like SelfIKConstraintList, this field is typed as PointerAsset in its meta. Offset 256 =
+        /// 32 + 8 × 28.
+        /// </summary>
+        protected PointerRef _HoldIKConstraintList;
+
+        /// <summary>
+        /// Hash, offset and index together identify the field on read. Changing any one of them
+        /// alone desynchronises it from the binary layout.
+        /// </summary>
+        [global::Hash((uint)2257997478)]
+        [global::EbxFieldMeta((ushort)49, (uint)256, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
+        [global::FieldIndex((int)28)]
+        public PointerRef HoldIKConstraintList {
+            get => this._HoldIKConstraintList;
+            set => this._HoldIKConstraintList = value;
+        }
+
+        protected PointerRef _DNNIKSceneOpGKOverride;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1560860592)]
+        [global::EbxFieldMeta((ushort)49, (uint)264, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)29)]
+        public PointerRef DNNIKSceneOpGKOverride {
+            get => this._DNNIKSceneOpGKOverride;
+            set => this._DNNIKSceneOpGKOverride = value;
+        }
+
+        protected PointerRef _ATFPlantMinTeleportDistance;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)303711687)]
+        [global::EbxFieldMeta((ushort)49, (uint)272, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)30)]
+        public PointerRef ATFPlantMinTeleportDistance {
+            get => this._ATFPlantMinTeleportDistance;
+            set => this._ATFPlantMinTeleportDistance = value;
+        }
+
+        protected PointerRef _MirrorSelfIKTag;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)288155571)]
+        [global::EbxFieldMeta((ushort)49, (uint)280, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)31)]
+        public PointerRef MirrorSelfIKTag {
+            get => this._MirrorSelfIKTag;
+            set => this._MirrorSelfIKTag = value;
+        }
+
+        /// <summary>
+        /// The third PointerAsset-typed field. Offset 288 = 32 + 8 × 32.
+        /// </summary>
+        protected PointerRef _AnimationViolationTracker;
+
+        [global::Hash((uint)2224654443)]
+        [global::EbxFieldMeta((ushort)49, (uint)288, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
+        [global::FieldIndex((int)32)]
+        public PointerRef AnimationViolationTracker {
+            get => this._AnimationViolationTracker;
+            set => this._AnimationViolationTracker = value;
+        }
+
+        protected PointerRef _TrophyHandPoseOverride;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)4088056854)]
+        [global::EbxFieldMeta((ushort)49, (uint)296, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)33)]
+        public PointerRef TrophyHandPoseOverride {
+            get => this._TrophyHandPoseOverride;
+            set => this._TrophyHandPoseOverride = value;
+        }
+
+        protected PointerRef _TrophyTranslationScaleOffset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1103712360)]
+        [global::EbxFieldMeta((ushort)49, (uint)304, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)34)]
+        public PointerRef TrophyTranslationScaleOffset {
+            get => this._TrophyTranslationScaleOffset;
+            set => this._TrophyTranslationScaleOffset = value;
+        }
+
+        protected PointerRef _ATFplantMoveVec;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)3368353190)]
+        [global::EbxFieldMeta((ushort)49, (uint)312, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)35)]
+        public PointerRef ATFplantMoveVec {
+            get => this._ATFplantMoveVec;
+            set => this._ATFplantMoveVec = value;
+        }
+
+        protected PointerRef _ATFplantToeCorrectionHeight;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)890467244)]
+        [global::EbxFieldMeta((ushort)49, (uint)320, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)36)]
+        public PointerRef ATFplantToeCorrectionHeight {
+            get => this._ATFplantToeCorrectionHeight;
+            set => this._ATFplantToeCorrectionHeight = value;
+        }
+
+        protected PointerRef _ATFPlantUnplantBlendTicks;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1870303964)]
+        [global::EbxFieldMeta((ushort)49, (uint)328, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)37)]
+        public PointerRef ATFPlantUnplantBlendTicks {
+            get => this._ATFPlantUnplantBlendTicks;
+            set => this._ATFPlantUnplantBlendTicks = value;
+        }
+
+        protected PointerRef _PropToLeftHandVaseSalute;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)1702870586)]
+        [global::EbxFieldMeta((ushort)49, (uint)336, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)38)]
+        public PointerRef PropToLeftHandVaseSalute {
+            get => this._PropToLeftHandVaseSalute;
+            set => this._PropToLeftHandVaseSalute = value;
+        }
+
+        protected PointerRef _PropToRightHandVaseSalute;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.LayoutValueAsset
+        /// </summary>
+        [global::Hash((uint)3823738170)]
+        [global::EbxFieldMeta((ushort)49, (uint)344, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [global::FieldIndex((int)39)]
+        public PointerRef PropToRightHandVaseSalute {
+            get => this._PropToRightHandVaseSalute;
+            set => this._PropToRightHandVaseSalute = value;
+        }
+
+        /// <summary>
+        /// This is the only field whose target type is declared in this same namespace. It is the
+        /// last slot, at offset 352 = 32 + 8 × 40.
+        /// </summary>
+        protected PointerRef _DIGameStatesAsset;
+
+        /// <summary>
+        /// Type.EBX= Sdk.Ebx.IKAssetsInterfaceGameStatesAsset
+        /// </summary>
+        [global::Hash((uint)4129641968)]
+        [global::EbxFieldMeta((ushort)49, (uint)352, typeof(global::Sdk.Ebx.IKAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+        [global::FieldIndex((int)40)]
+        public PointerRef DIGameStatesAsset {
+            get => this._DIGameStatesAsset;
+            set => this._DIGameStatesAsset = value;
+        }
+    }
+}

@@ -1,0 +1,59 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A value-layout type with no base class. The meta gives a 32-byte size and 16-byte alignment,
+    /// which fits two 16-byte Vec2Simd members.
+    /// </summary>
+    [global::EbxClassMeta((ushort)16416, (byte)16, (ushort)32, "AnimationTORMETROTouch")]
+    [global::Guid("b430c3b7-8f88-759a-86e3-d252fbf1666e")]
+    [global::TypeInfoGuid("759a8f88-e386-52d2-fbf1-666eac0bf1cd")]
+    [global::Hash((uint)379517900)]
+    public unsafe class IKControlRange {
+
+        /// <summary>
+        /// The field is initialised so that a freshly created range never exposes a null TolPos to
+        /// Equals or GetHashCode.
+        /// </summary>
+        protected global::Sdk.Ebx.Vec2Simd _TolPos = new global::Sdk.Ebx.Vec2Simd();
+
+        [global::Hash((uint)3860071537)]
+        [global::EbxFieldMeta((ushort)32, (uint)0, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndex((int)0)]
+        public global::Sdk.Ebx.Vec2Simd TolPos {
+            get => this._TolPos;
+            set => this._TolPos = value;
+        }
+
+        /// <summary>
+        /// Offset 16 follows TolPos at 0, because each Vec2Simd takes a 16-byte slot.
+        /// </summary>
+        protected global::Sdk.Ebx.Vec2Simd _TolNeg = new global::Sdk.Ebx.Vec2Simd();
+
+        [global::Hash((uint)1492458406)]
+        [global::EbxFieldMeta((ushort)32, (uint)16, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndex((int)1)]
+        public global::Sdk.Ebx.Vec2Simd TolNeg {
+            get => this._TolNeg;
+            set => this._TolNeg = value;
+        }
+
+        /// <summary>
+        /// Null input and objects of another type both return false before the cast.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is IKControlRange)) {
+                return false;
+            }
+            IKControlRange d = (IKControlRange)obj;
+            // The casts to object make each member comparison one of reference identity, not of
+            // component values.
+            return (object)this.TolPos == (object)d.TolPos && (object)this.TolNeg == (object)d.TolNeg;
+        }
+
+        public override int GetHashCode() {
+            // This is the FNV pattern: the offset basis -2128831035 (unsigned 2166136261) times
+            // the prime 16777619, XOR each member hash, then multiply again. The unchecked keyword
+            // lets the constant product wrap instead of failing to compile.
+            return ((unchecked(-2128831035 * 16777619)) ^ this.TolPos.GetHashCode()) * 16777619 ^ this.TolNeg.GetHashCode();
+        }
+    }
+}

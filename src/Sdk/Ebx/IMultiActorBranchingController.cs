@@ -1,0 +1,25 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Guid-only class. The instance guid can be read via __InstanceGuid and changed only through
+    /// SetInstanceGuid.
+    /// </summary>
+    [EbxClassMeta(48, 8, 0, "AnimationCommon")]
+    [Guid("1b89057a-232b-298a-b530-9011696517f1")]
+    [Hash(1400452715)]
+    public class IMultiActorBranchingController {
+        protected AssetClassGuid __Guid;
+        [IsTransient]
+        [IsReadOnly]
+        [global::DisplayName("Guid")]
+        [global::Category("Annotations")]
+        [Editor("Struct")]
+        [EbxFieldMeta(24918, 1, null, false, 0)]
+        [FieldIndex(-1)]
+        public AssetClassGuid __InstanceGuid { get { return __Guid; } }
+        /// <summary>
+        /// Returns the same value as __InstanceGuid.
+        /// </summary>
+        public AssetClassGuid GetInstanceGuid() { return __Guid; }
+        public void SetInstanceGuid(AssetClassGuid newGuid) { __Guid = newGuid; }
+    }
+}

@@ -1,0 +1,30 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Holds only an instance guid, exposed read-only to the editor grid.
+/// </summary>
+[EbxClassMeta(48, 8, 0, "AnimationCore")]
+[Guid("0b6504f5-0ba3-de27-170d-cfc3dbd69dea")]
+[Hash(-1699634524)]
+public class IPoseSolver {
+  [IsTransient]
+  [IsReadOnly]
+  [DisplayName("Guid")]
+  [Category("Annotations")]
+  [Editor("Struct")]
+  [EbxFieldMeta(24918, 1, null, false, 0)]
+  [FieldIndex(-1)]
+  public AssetClassGuid __InstanceGuid => __Guid;
+
+  public AssetClassGuid GetInstanceGuid() {
+    return __Guid;
+  }
+
+  /// <summary>
+  /// This setter is public; __InstanceGuid and GetInstanceGuid read back the same field.
+  /// </summary>
+  public void SetInstanceGuid(AssetClassGuid newGuid) { __Guid = newGuid; }
+
+  protected AssetClassGuid __Guid;
+
+}

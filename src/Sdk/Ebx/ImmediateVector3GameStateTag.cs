@@ -1,0 +1,41 @@
+namespace Sdk.Ebx {
+[EbxClassMeta((ushort)49, (byte)16, (ushort)80, "AnimationCommon")]
+[Guid("66d0b4a8-23fc-c35d-bb98-181ea3e53d4e")]
+[Hash(2060943851)]
+public class ImmediateVector3GameStateTag : ImmediateTag {
+    protected PointerRef _ValueAsset;
+
+    /// <summary>
+    /// Initialized so that Value is never null on a freshly constructed tag.
+    /// </summary>
+    protected Vec3 _Value = new Vec3();
+
+    /// <summary>
+    /// Unlike the float and integer tags, Value comes first here with index 6 at 64, and ValueAsset
+    /// follows with index 7 at 80.
+    /// </summary>
+    [Hash(883009459)]
+    [EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+    [FieldIndex(6)]
+    public Vec3 Value {
+        get {
+            return _Value;
+        }
+        set {
+            _Value = value;
+        }
+    }
+
+    [Hash(-1730155131)]
+    [EbxFieldMeta((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndex(7)]
+    public PointerRef ValueAsset {
+        get {
+            return _ValueAsset;
+        }
+        set {
+            _ValueAsset = value;
+        }
+    }
+}
+}

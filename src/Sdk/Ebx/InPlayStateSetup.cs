@@ -1,0 +1,131 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value-like struct record with no base class. Equality compares every field, so a copy with
+    /// the same field values counts as equal.
+    /// </summary>
+    [EbxClassMeta((int)16418, (byte)4, (int)60, "TormetroJuegoShared")]
+    [Guid("a236f48c-e67f-f437-a2d0-97c0cb15ec89")]
+    [Hash(1529173957)]
+    public class InPlayStateSetup
+    {
+        /// <summary>
+        /// Nested records are created here so Equals and GetHashCode do not hit a null on a new
+        /// instance.
+        /// </summary>
+        protected AudioAnticipationSetup _AudioAnticipationSetup = new AudioAnticipationSetup();
+        protected ActorId _LastPossessionPlayerId = new ActorId();
+        protected ActorId _LastTouchPlayerId = new ActorId();
+        protected TeamSide _BackPassingTeam;
+        protected int _PossessionId;
+        protected byte _FieldFlagChanged0;
+        [Hash(1642167296)]
+        [EbxFieldMeta((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [FieldIndex((int)4)]
+        public AudioAnticipationSetup AudioAnticipationSetup 
+        { 
+                get
+                {
+                    return _AudioAnticipationSetup;
+                }
+                set
+                {
+                    _AudioAnticipationSetup = value;
+                }
+        }
+        [Hash(-154761120)]
+        [EbxFieldMeta((ushort)16418, (uint)24, null, false, (ushort)0)]
+        [FieldIndex((int)2)]
+        public ActorId LastPossessionPlayerId 
+        { 
+                get
+                {
+                    return _LastPossessionPlayerId;
+                }
+                set
+                {
+                    _LastPossessionPlayerId = value;
+                }
+        }
+        [Hash(-1699936333)]
+        [EbxFieldMeta((ushort)16418, (uint)36, null, false, (ushort)0)]
+        [FieldIndex((int)1)]
+        public ActorId LastTouchPlayerId 
+        { 
+                get
+                {
+                    return _LastTouchPlayerId;
+                }
+                set
+                {
+                    _LastTouchPlayerId = value;
+                }
+        }
+        [Hash(-35562087)]
+        [EbxFieldMeta((ushort)16517, (uint)48, null, false, (ushort)0)]
+        [FieldIndex((int)0)]
+        public TeamSide BackPassingTeam 
+        { 
+                get
+                {
+                    return _BackPassingTeam;
+                }
+                set
+                {
+                    _BackPassingTeam = value;
+                }
+        }
+        [Hash(-1196258219)]
+        [EbxFieldMeta((ushort)16627, (uint)52, null, false, (ushort)0)]
+        [FieldIndex((int)3)]
+        public int PossessionId 
+        { 
+                get
+                {
+                    return _PossessionId;
+                }
+                set
+                {
+                    _PossessionId = value;
+                }
+        }
+        /// <summary>
+        /// FieldFlagChanged0 has a field hash and offset 56, so it is stored with the record and
+        /// also takes part in equality.
+        /// </summary>
+        [Hash(20281195)]
+        [EbxFieldMeta((ushort)16579, (uint)56, null, false, (ushort)0)]
+        [FieldIndex((int)5)]
+        public byte FieldFlagChanged0 
+        { 
+                get
+                {
+                    return _FieldFlagChanged0;
+                }
+                set
+                {
+                    _FieldFlagChanged0 = value;
+                }
+        }
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is InPlayStateSetup))
+                return false;
+
+            InPlayStateSetup val = (InPlayStateSetup)obj;
+            // Each field is compared with ==, so the nested members depend on their own ==
+            // operators.
+            return AudioAnticipationSetup == val.AudioAnticipationSetup && LastPossessionPlayerId == val.LastPossessionPlayerId && LastTouchPlayerId == val.LastTouchPlayerId && BackPassingTeam == val.BackPassingTeam && PossessionId == val.PossessionId && FieldFlagChanged0 == val.FieldFlagChanged0;
+        }
+        public override int GetHashCode()
+        {
+            // FNV-style mixing: each field's hash is XORed into the running value, then multiplied
+            // by 16777619. Overflow wraps here because the surrounding context is unchecked by
+            // default.
+            return ((((((unchecked((int)2166136261 * 16777619)) ^ AudioAnticipationSetup.GetHashCode()) * 16777619 ^ LastPossessionPlayerId.GetHashCode()) * 16777619 ^ LastTouchPlayerId.GetHashCode()) * 16777619 ^ BackPassingTeam.GetHashCode()) * 16777619 ^ PossessionId.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+        }
+
+    }
+}

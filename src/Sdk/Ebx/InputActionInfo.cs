@@ -1,0 +1,110 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Input mapping record in which five enums are stored 4 bytes apart, from offset 0 to 16, for
+    /// a total size of 20.
+    /// </summary>
+    [EbxClassMeta((int)16418, (byte)4, (int)20, "Input")]
+    [Guid("7e57d13b-2d1f-3d7f-9018-9b14ef7ee448")]
+    [Hash(1776195151)]
+    public class InputActionInfo
+    {
+        protected EntryInputAction _Action;
+        protected InputDeviceMouseButtons _MouseButton;
+        protected FakeInputTypes _DeviceType;
+        protected InputDevicePadButtons _Button;
+        protected InputDeviceAxes _Axis;
+        [Hash(654672423)]
+        [EbxFieldMeta((ushort)16517, (uint)0, null, false, (ushort)0)]
+        [FieldIndex((int)4)]
+        public EntryInputAction Action 
+        { 
+                get
+                {
+                    return _Action;
+                }
+                set
+                {
+                    _Action = value;
+                }
+        }
+        [Hash(1973416640)]
+        [EbxFieldMeta((ushort)16517, (uint)4, null, false, (ushort)0)]
+        [FieldIndex((int)3)]
+        public InputDeviceMouseButtons MouseButton 
+        { 
+                get
+                {
+                    return _MouseButton;
+                }
+                set
+                {
+                    _MouseButton = value;
+                }
+        }
+        /// <summary>
+        /// The device type is listed first (index 0) but stored at offset 8.
+        /// </summary>
+        [Hash(-1302011143)]
+        [EbxFieldMeta((ushort)16517, (uint)8, null, false, (ushort)0)]
+        [FieldIndex((int)0)]
+        public FakeInputTypes DeviceType 
+        { 
+                get
+                {
+                    return _DeviceType;
+                }
+                set
+                {
+                    _DeviceType = value;
+                }
+        }
+        [Hash(2025005493)]
+        [EbxFieldMeta((ushort)16517, (uint)12, null, false, (ushort)0)]
+        [FieldIndex((int)1)]
+        public InputDevicePadButtons Button 
+        { 
+                get
+                {
+                    return _Button;
+                }
+                set
+                {
+                    _Button = value;
+                }
+        }
+        [Hash(2030548212)]
+        [EbxFieldMeta((ushort)16517, (uint)16, null, false, (ushort)0)]
+        [FieldIndex((int)2)]
+        public InputDeviceAxes Axis 
+        { 
+                get
+                {
+                    return _Axis;
+                }
+                set
+                {
+                    _Axis = value;
+                }
+        }
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is InputActionInfo))
+                return false;
+
+            InputActionInfo val = (InputActionInfo)obj;
+            // Two infos are equal only if all five enums match, including the inputs for the
+            // device types that are not in use.
+            return Action == val.Action && MouseButton == val.MouseButton && DeviceType == val.DeviceType && Button == val.Button && Axis == val.Axis;
+        }
+        public override int GetHashCode()
+        {
+            // Same FNV-style field mixing as InPlayStateSetup, applied to the five enums in
+            // declaration order.
+            return (((((unchecked((int)2166136261 * 16777619)) ^ Action.GetHashCode()) * 16777619 ^ MouseButton.GetHashCode()) * 16777619 ^ DeviceType.GetHashCode()) * 16777619 ^ Button.GetHashCode()) * 16777619 ^ Axis.GetHashCode();
+        }
+
+    }
+}

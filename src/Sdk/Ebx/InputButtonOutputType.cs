@@ -1,0 +1,24 @@
+namespace Sdk.Ebx {
+    using EbxClassMetaAttribute = global::EbxClassMetaAttribute;
+    using GuidAttribute = global::GuidAttribute;
+    using TypeInfoGuidAttribute = global::TypeInfoGuidAttribute;
+    using HashAttribute = global::HashAttribute;
+    
+    /// <summary>
+    /// Values are stored in asset data, so members keep their numbers.
+    /// </summary>
+    [EbxClassMetaAttribute(24704, 8, 4, "InputShared")]
+    [GuidAttribute("63ceec24-bef8-ee5e-fde3-a8ba0599ca41")]
+    [TypeInfoGuidAttribute("ee5ebef8-e3fd-baa8-0599-ca41a63a52fe")]
+    [HashAttribute(802180561)]
+    public enum InputButtonOutputType {
+        /// <summary>
+        /// None is zero, so a default field gives no output.
+        /// </summary>
+        InputButtonOutputType_None = 0,
+        InputButtonOutputType_Match = 1,
+        InputButtonOutputType_Value = 2,
+        InputButtonOutputType_Velocity = 3,
+        InputButtonOutputType_StepTime = 4,
+    }
+}

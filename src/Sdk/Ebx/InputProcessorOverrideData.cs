@@ -1,0 +1,75 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Override pairing one processor reference with the button prompts shown for it. The prompt
+    /// list starts empty and is never null after construction.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "InputShared")]
+    [global::GuidAttribute("d536f207-f260-858a-e64d-aaddbc4abe8a")]
+    [global::TypeInfoGuidAttribute("858af260-4de6-ddaa-bc4a-be8a4ad5a094")]
+    [global::HashAttribute(-167853303)]
+    public class InputProcessorOverrideData : DataContainer {
+        protected CString __id;
+        protected Sdk.PointerRef _Processor;
+
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id {
+            get {
+                return GetId();
+            }
+            set {
+                __id = value;
+            }
+        }
+
+        /// <summary>
+        /// A single pointer, not a list. Its default is whatever PointerRef's default is until it
+        /// is assigned.
+        /// </summary>
+        [global::HashAttribute(-362522703)]
+        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(InputProcessor), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.PointerRef Processor {
+            get {
+                return _Processor;
+            }
+            set {
+                _Processor = value;
+            }
+        }
+
+        [global::HashAttribute(512685075)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(ButtonPromptData), true, (ushort)48)]
+        [global::FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<Sdk.PointerRef> ButtonPromptArray {
+            get {
+                return _ButtonPromptArray;
+            }
+            set {
+                _ButtonPromptArray = value;
+            }
+        }
+
+        /// <summary>
+        /// This id fallback matches the other input containers. A derived class can override it
+        /// because the method is virtual.
+        /// </summary>
+        protected virtual CString GetId() {
+            if (__id == "") {
+                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                    global::EbxClassMetaAttribute metaAttr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    if (metaAttr != null && metaAttr.Namespace != "") {
+                        return metaAttr.Namespace + "." + GetType().Name;
+                    }
+                }
+                return GetType().Name;
+            }
+            return __id;
+        }
+
+        protected System.Collections.Generic.List<Sdk.PointerRef> _ButtonPromptArray = new System.Collections.Generic.List<Sdk.PointerRef>();
+    }
+}

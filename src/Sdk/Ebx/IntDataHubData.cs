@@ -1,0 +1,84 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Four int inputs packed back to back, four bytes apart, starting at offset 32.
+	/// </summary>
+	[global::GuidAttribute("f7ba90a9-54cd-b784-120e-34b125d5454d")]
+	[global::TypeInfoGuidAttribute("b78454cd-0e12-b134-25d5-454d888207b0")]
+	[global::HashAttribute(-494270126)]
+	[global::EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)32, "SportsCrowdShared")]
+	public class IntDataHubData : EntityData
+	{
+		/// <summary>
+		/// In3 is laid out first at offset 32 though its field index is 4; In0 to In2 follow at 36,
+		/// 40 and 44, so declaration order is not index order.
+		/// </summary>
+		[global::HashAttribute(-1027668101)]
+		[global::FieldIndexAttribute(4)]
+		[global::EbxFieldMetaAttribute((System.UInt16)16627, 32u, null, false, 0)]
+		public System.Int32 In3
+		{
+			get
+			{
+				return _In3;
+			}
+			set
+			{
+				_In3 = value;
+			}
+		}
+
+		[global::HashAttribute(-281821903)]
+		[global::FieldIndexAttribute(1)]
+		[global::EbxFieldMetaAttribute((System.UInt16)16627, 36u, null, false, 0)]
+		public System.Int32 In0
+		{
+			get
+			{
+				return _In0;
+			}
+			set
+			{
+				_In0 = value;
+			}
+		}
+
+		[global::HashAttribute(856826116)]
+		[global::FieldIndexAttribute(2)]
+		[global::EbxFieldMetaAttribute((System.UInt16)16627, 40u, null, false, 0)]
+		public System.Int32 In1
+		{
+			get
+			{
+				return _In1;
+			}
+			set
+			{
+				_In1 = value;
+			}
+		}
+
+		[global::HashAttribute(-474810036)]
+		[global::FieldIndexAttribute(3)]
+		[global::EbxFieldMetaAttribute((System.UInt16)16627, 44u, null, false, 0)]
+		public System.Int32 In2
+		{
+			get
+			{
+				return _In2;
+			}
+			set
+			{
+				_In2 = value;
+			}
+		}
+
+		protected System.Int32 _In3;
+
+		protected System.Int32 _In0;
+
+		protected System.Int32 _In1;
+
+		protected System.Int32 _In2;
+	}
+}

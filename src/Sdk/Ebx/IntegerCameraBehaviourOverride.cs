@@ -1,0 +1,68 @@
+namespace Sdk.Ebx
+{
+	[global::EbxClassMetaAttribute((System.UInt16)32, (System.Byte)8, (System.UInt16)16, "CamerasShared")]
+	[global::GuidAttribute("6a23a772-030b-aaeb-37da-de5292902d6e")]
+	[global::TypeInfoGuidAttribute("aaeb030b-da37-52de-9290-2d6e36be247e")]
+	[global::HashAttribute(-545918481)]
+	public class IntegerCameraBehaviourOverride
+	{
+		[global::HashAttribute(883009459)]
+		[global::FieldIndexAttribute(0)]
+		[global::EbxFieldMetaAttribute((System.UInt16)32, 0u, null, false, 0)]
+		public global::Sdk.Ebx.DynamicCameraInteger Value
+		{
+			get
+			{
+				return _Value;
+			}
+			set
+			{
+				_Value = value;
+			}
+		}
+
+		[global::HashAttribute(-1643175209)]
+		[global::FieldIndexAttribute(1)]
+		[global::EbxFieldMetaAttribute((System.UInt16)16643, 16u, null, false, 0)]
+		public System.UInt32 PropertyId
+		{
+			get
+			{
+				return _PropertyId;
+			}
+			set
+			{
+				_PropertyId = value;
+			}
+		}
+
+		/// <summary>
+		/// Value is compared by reference, so two overrides holding distinct but equal
+		/// DynamicCameraInteger objects are not equal here.
+		/// </summary>
+		public override System.Boolean Equals(System.Object obj)
+		{
+			if (obj == null || !(obj is global::Sdk.Ebx.IntegerCameraBehaviourOverride))
+			{
+				return false;
+			}
+
+			global::Sdk.Ebx.IntegerCameraBehaviourOverride inst = (global::Sdk.Ebx.IntegerCameraBehaviourOverride)obj;
+			return (System.Object)Value == (System.Object)inst.Value && PropertyId == inst.PropertyId;
+		}
+
+		public override System.Int32 GetHashCode()
+		{
+			// FNV-style mixing: the offset basis times the prime, xor Value's hash, times the
+			// prime again, xor PropertyId's hash.
+			return (unchecked((System.Int32)2166136261 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ PropertyId.GetHashCode();
+		}
+
+		/// <summary>
+		/// Initialised so Value is never null on a fresh instance and GetHashCode does not throw.
+		/// </summary>
+		protected global::Sdk.Ebx.DynamicCameraInteger _Value = new DynamicCameraInteger();
+
+		protected System.UInt32 _PropertyId;
+	}
+}

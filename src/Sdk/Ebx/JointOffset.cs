@@ -1,0 +1,71 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Meta:
+    ///   TormetroRendering
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)16, (ushort)96, "TormetroRendering")]
+    [Guid("826bb89c-009f-d0da-9151-0cc3adb0b215")]
+    [Hash(208785132)]
+    public class JointOffset {
+        #region Public Properties
+        /// <summary>
+        /// InverseBindPose takes bytes 0 to 63, Local takes 64 to 79, and Index is a 4-byte uint at
+        /// 80, making 96 bytes in all.
+        /// </summary>
+        [Hash(-672307287)]
+        [EbxFieldMeta((ushort)16418, 0, (System.Type)(null), false, (ushort)0)]
+        [FieldIndex(0)]
+        public LinearTransform InverseBindPose {
+            get { return _InverseBindPose; }
+            set { _InverseBindPose = value; }
+        }
+
+        [Hash(1686780111)]
+        [EbxFieldMeta((ushort)16418, 64, (System.Type)(null), false, (ushort)0)]
+        [FieldIndex(1)]
+        public Vec3 Local {
+            get { return _Local; }
+            set { _Local = value; }
+        }
+
+        [Hash(-403637590)]
+        [EbxFieldMeta((ushort)16643, 80, (System.Type)(null), false, (ushort)0)]
+        [FieldIndex(2)]
+        public uint Index {
+            get { return _Index; }
+            set { _Index = value; }
+        }
+        #endregion
+
+        #region Public Methods
+        /// <summary>
+        /// Unlike JointFrameDataML, every field compared here is a value field, so Equals compares
+        /// content, as long as LinearTransform and Vec3 define == by value.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is JointOffset))
+                return false;
+            JointOffset d = (JointOffset)obj;
+            return InverseBindPose == d.InverseBindPose && Local == d.Local && Index == d.Index;
+        }
+
+        public override int GetHashCode()
+        {
+            // This uses the same FNV-style mixing as JointFrameDataML, applied to three fields;
+            // InverseBindPose and Local start as new objects, so the hash does not throw at
+            // construction.
+            return ((((unchecked(-2128831035 * 16777619) ^ InverseBindPose.GetHashCode()) * 16777619) ^ Local.GetHashCode()) * 16777619) ^ Index.GetHashCode();
+        }
+
+        #endregion
+
+        #region Protected Fields
+        protected LinearTransform _InverseBindPose = new LinearTransform();
+        protected Vec3 _Local = new Vec3();
+        protected uint _Index;
+        #endregion
+
+    }
+
+}

@@ -1,0 +1,78 @@
+namespace Sdk.Ebx {
+    using Sdk;
+
+    /// <summary>
+    /// Value-style record of 48 bytes aligned to 16; T, Q and ScaleRegion sit at offsets 0, 16 and
+    /// 32.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AnimationSbu")]
+    [global::GuidAttribute("67087b5a-373a-b4af-73c2-b300c915d7b4")]
+    [global::HashAttribute(-2011358544)]
+    public class JointTransformProxy {
+        protected Vec3 _T = new Vec3();
+        
+        protected Quat _Q = new Quat();
+        
+        protected int _ScaleRegion;
+        /// <summary>
+        /// Null or any other type compares unequal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (((obj == null) 
+                        || !(obj is JointTransformProxy))) {
+                return false;
+            }
+            JointTransformProxy d = ((JointTransformProxy)(obj));
+            // T and Q are compared by reference after boxing, not by their contents, so two
+            // proxies built apart can differ even with equal components.
+            return ((((object)this.T == (object)d.T) 
+                        && ((object)this.Q == (object)d.Q))
+                        && (this.ScaleRegion == d.ScaleRegion));
+        }
+        
+        public override int GetHashCode() {
+            // FNV-style mix: start from the offset basis times the prime, then for each field xor
+            // its hash and multiply by 16777619, with overflow wrapping.
+            return (((((unchecked(-2128831035*16777619)) 
+                        ^ this.T.GetHashCode())*16777619) 
+                        ^ this.Q.GetHashCode())*16777619) 
+                        ^ this.ScaleRegion.GetHashCode();
+        }
+
+        [global::HashAttribute(-906035290)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Vec3 T {
+            get {
+                return this._T;
+            }
+            set {
+                this._T = value;
+            }
+        }
+        
+        [global::HashAttribute(-536083147)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Quat Q {
+            get {
+                return this._Q;
+            }
+            set {
+                this._Q = value;
+            }
+        }
+        
+        [global::HashAttribute(-212805035)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int ScaleRegion {
+            get {
+                return this._ScaleRegion;
+            }
+            set {
+                this._ScaleRegion = value;
+            }
+        }
+    }
+}

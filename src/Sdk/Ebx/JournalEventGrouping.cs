@@ -1,0 +1,15 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Zero is GameEvent, so a default-initialized field holds that grouping.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("1023f707-e114-6a95-34b9-1c21e2e17aa4")]
+    [global::HashAttribute(1181583362)]
+    public enum JournalEventGrouping : int
+    {
+        JournalEventGrouping_GameEvent = 0,
+        JournalEventGrouping_Match_Fact = 1,
+        JournalEventGrouping_Broadcast_Story = 2,
+    }
+}

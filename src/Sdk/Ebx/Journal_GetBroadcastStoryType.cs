@@ -1,0 +1,45 @@
+namespace Sdk.Ebx {
+    using Sdk;
+
+    /// <summary>
+    /// Input at offset 32 and output at offset 36, both stored as int.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("d9130814-de46-d638-67ad-4fdc8f35c4b6")]
+    [global::HashAttribute(538944342)]
+    public class Journal_GetBroadcastStoryType : BCGameQuery {
+        /// <summary>
+        /// Index 1 is read before the output at index 2.
+        /// </summary>
+        protected int _in_storyId;
+        
+        protected int _out_output;
+        
+        [global::HashAttribute(1800304530)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int in_storyId {
+            get {
+                return this._in_storyId;
+            }
+            set {
+                this._in_storyId = value;
+            }
+        }
+        
+        /// <summary>
+        /// Same name hash as the other journal outputs.
+        /// </summary>
+        [global::HashAttribute(1012004814)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int out_output {
+            get {
+                return this._out_output;
+            }
+            set {
+                this._out_output = value;
+            }
+        }
+    }
+}

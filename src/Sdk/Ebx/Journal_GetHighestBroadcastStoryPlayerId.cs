@@ -1,0 +1,62 @@
+namespace Sdk.Ebx {
+    using Sdk;
+
+    /// <summary>
+    /// Output is declared first at offset 32 but has field index 3; the two inputs hold 1 and 2.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("03778ea5-cfe3-d66f-2a1e-d55325ee715d")]
+    [global::HashAttribute(-865673383)]
+    public class Journal_GetHighestBroadcastStoryPlayerId : BCGameQuery {
+        /// <summary>
+        /// Output sits before the inputs in memory although its index is last.
+        /// </summary>
+        protected int _out_output;
+        
+        protected int _in_storyCategory;
+        
+        protected int _in_teamId;
+        
+        [global::HashAttribute(1012004814)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public int out_output {
+            get {
+                return this._out_output;
+            }
+            set {
+                this._out_output = value;
+            }
+        }
+        
+        /// <summary>
+        /// Name hash is shared with the other story-category inputs.
+        /// </summary>
+        [global::HashAttribute(107950195)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int in_storyCategory {
+            get {
+                return this._in_storyCategory;
+            }
+            set {
+                this._in_storyCategory = value;
+            }
+        }
+        
+        /// <summary>
+        /// Team id input at offset 40, the last slot in this 32-byte record.
+        /// </summary>
+        [global::HashAttribute(-1288610160)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int in_teamId {
+            get {
+                return this._in_teamId;
+            }
+            set {
+                this._in_teamId = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace Sdk.Ebx {
+    using Sdk;
+
+    /// <summary>
+    /// Output at offset 32 carries index 3; the team side and index inputs are 1 and 2.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("07b6e5e3-89dc-ea23-761b-52bf1da2536b")]
+    [global::HashAttribute(-771208073)]
+    public class Journal_GetInitialPlayerToWatch : BCGameQuery {
+        /// <summary>
+        /// Output comes first in memory but is read last by field index.
+        /// </summary>
+        protected int _out_output;
+        
+        protected int _in_teamSide;
+        
+        protected int _in_index;
+        
+        [global::HashAttribute(1012004814)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public int out_output {
+            get {
+                return this._out_output;
+            }
+            set {
+                this._out_output = value;
+            }
+        }
+        
+        /// <summary>
+        /// Hash matches the team-side input of the player-to-watch query.
+        /// </summary>
+        [global::HashAttribute(905424599)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int in_teamSide {
+            get {
+                return this._in_teamSide;
+            }
+            set {
+                this._in_teamSide = value;
+            }
+        }
+        
+        /// <summary>
+        /// Index input at offset 40, the last slot here.
+        /// </summary>
+        [global::HashAttribute(2036072294)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int in_index {
+            get {
+                return this._in_index;
+            }
+            set {
+                this._in_index = value;
+            }
+        }
+    }
+}

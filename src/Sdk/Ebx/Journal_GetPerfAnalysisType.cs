@@ -1,0 +1,45 @@
+namespace Sdk.Ebx {
+    using Sdk;
+
+    /// <summary>
+    /// Same layout as the perf-analysis player query.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("29f2bd0a-4009-fe79-c998-5b60e26f4390")]
+    [global::HashAttribute(225226934)]
+    public class Journal_GetPerfAnalysisType : BCGameQuery {
+        /// <summary>
+        /// Input at offset 32, index 1.
+        /// </summary>
+        protected int _in_halfType;
+        
+        protected int _out_output;
+        
+        [global::HashAttribute(1699920191)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int in_halfType {
+            get {
+                return this._in_halfType;
+            }
+            set {
+                this._in_halfType = value;
+            }
+        }
+        
+        /// <summary>
+        /// Output at offset 36, index 2.
+        /// </summary>
+        [global::HashAttribute(1012004814)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int out_output {
+            get {
+                return this._out_output;
+            }
+            set {
+                this._out_output = value;
+            }
+        }
+    }
+}

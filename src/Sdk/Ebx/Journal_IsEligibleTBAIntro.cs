@@ -1,0 +1,31 @@
+namespace Sdk.Ebx {
+    using Sdk;
+
+    /// <summary>
+    /// Single bool output at offset 32.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("6054fa86-d155-675e-b02f-b73234cf4599")]
+    [global::HashAttribute(2035839871)]
+    public class Journal_IsEligibleTBAIntro : BCGameQuery {
+        /// <summary>
+        /// Defaults to false until set.
+        /// </summary>
+        protected bool _out_output;
+        
+        /// <summary>
+        /// Bool code 16547 and the shared output name hash.
+        /// </summary>
+        [global::HashAttribute(1012004814)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool out_output {
+            get {
+                return this._out_output;
+            }
+            set {
+                this._out_output = value;
+            }
+        }
+    }
+}

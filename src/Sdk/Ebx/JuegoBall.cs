@@ -1,0 +1,86 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// One ball: launch data at offset 0, a step list at 64 and the id at 72, serialized in the order
+  /// BallId, LaunchData, Steps.
+  /// </summary>
+  [global::EbxClassMetaAttribute(34, 16, 80, "TormetroJuegoShared")]
+  [global::GuidAttribute("21bf6a3b-d9fe-a0aa-cea4-d01746fa0d3a")]
+  [global::HashAttribute(2005438376)]
+  public class JuegoBall
+  {
+    [global::HashAttribute(8538036)]
+    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public JuegoBallLauncherVelocityData LaunchData
+    {
+      get
+      {
+        return _LaunchData;
+      }
+      set
+      {
+        _LaunchData = value;
+      }
+    }
+    /// <summary>
+    /// The metadata describes JuegoBallStepRef entries, yet the list stores PointerRef values.
+    /// </summary>
+    [global::HashAttribute(590840427)]
+    [global::EbxFieldMetaAttribute(68, 64, typeof(JuegoBallStepRef), true, 49)]
+    [global::FieldIndexAttribute(2)]
+    public System.Collections.Generic.List<Sdk.PointerRef> Steps
+    {
+      get
+      {
+        return _Steps;
+      }
+      set
+      {
+        _Steps = value;
+      }
+    }
+    [global::HashAttribute(1977398956)]
+    [global::EbxFieldMetaAttribute(16643, 72, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public uint BallId
+    {
+      get
+      {
+        return _BallId;
+      }
+      set
+      {
+        _BallId = value;
+      }
+    }
+
+    /// <summary>
+    /// LaunchData and Steps must be the same instances; BallId is compared by value.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is JuegoBall))
+      {
+        return false;
+      }
+      JuegoBall d = (JuegoBall)obj;
+      return (object)LaunchData == (object)d.LaunchData && (object)Steps == (object)d.Steps && BallId == d.BallId;
+    }
+
+    public override int GetHashCode()
+    {
+      return ((unchecked(-2128831035 * 16777619) ^ LaunchData.GetHashCode()) * 16777619 ^ ((object)Steps).GetHashCode()) * 16777619 ^ BallId.GetHashCode();
+    }
+
+    public JuegoBall()
+    {
+    }
+
+    /// <summary>
+    /// LaunchData begins as its own object, so GetHashCode can call into it without a null check.
+    /// </summary>
+    protected JuegoBallLauncherVelocityData _LaunchData = new JuegoBallLauncherVelocityData();
+    protected System.Collections.Generic.List<Sdk.PointerRef> _Steps = new System.Collections.Generic.List<Sdk.PointerRef>();
+    protected uint _BallId;
+  }
+}

@@ -1,0 +1,118 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Combines random range (80 bytes at 0), velocity (64 at 80), pass data (48 at 144), touch data
+  /// (32 at 192) and a flag byte at 224, for a 240-byte record.
+  /// </summary>
+  [global::EbxClassMetaAttribute(16418, 16, 240, "TormetroJuegoShared")]
+  [global::GuidAttribute("a26fb4db-ffe1-d57c-85f5-761e003485ac")]
+  [global::HashAttribute(-606158310)]
+  public class JuegoBallLaunchData
+  {
+    protected byte _FieldFlagChanged0;
+    /// <summary>
+    /// Stored first but serialized fourth; RandomRange carries FieldIndex 3.
+    /// </summary>
+    [global::HashAttribute(-1353185737)]
+    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [global::FieldIndexAttribute(3)]
+    public JuegoBallLaunchRandomData RandomRange
+    {
+      get
+      {
+        return _RandomRange;
+      }
+      set
+      {
+        _RandomRange = value;
+      }
+    }
+    [global::HashAttribute(-1730194458)]
+    [global::EbxFieldMetaAttribute(16418, 80, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public JuegoBallLauncherVelocityData Velocity
+    {
+      get
+      {
+        return _Velocity;
+      }
+      set
+      {
+        _Velocity = value;
+      }
+    }
+    [global::HashAttribute(1006543636)]
+    [global::EbxFieldMetaAttribute(16418, 144, null, false, 0)]
+    [global::FieldIndexAttribute(2)]
+    public JuegoBallLauncherPassData PassData
+    {
+      get
+      {
+        return _PassData;
+      }
+      set
+      {
+        _PassData = value;
+      }
+    }
+    [global::HashAttribute(1468318138)]
+    [global::EbxFieldMetaAttribute(16418, 192, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public JuegoBallLauncherTouchData TouchData
+    {
+      get
+      {
+        return _TouchData;
+      }
+      set
+      {
+        _TouchData = value;
+      }
+    }
+    [global::HashAttribute(20281195)]
+    [global::EbxFieldMetaAttribute(16579, 224, null, false, 0)]
+    [global::FieldIndexAttribute(4)]
+    public byte FieldFlagChanged0
+    {
+      get
+      {
+        return _FieldFlagChanged0;
+      }
+      set
+      {
+        _FieldFlagChanged0 = value;
+      }
+    }
+
+    /// <summary>
+    /// Each nested record is compared by reference, so equality never looks inside them.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is JuegoBallLaunchData))
+      {
+        return false;
+      }
+      JuegoBallLaunchData d = (JuegoBallLaunchData)obj;
+      return (object)RandomRange == (object)d.RandomRange && (object)Velocity == (object)d.Velocity && (object)PassData == (object)d.PassData && (object)TouchData == (object)d.TouchData && FieldFlagChanged0 == d.FieldFlagChanged0;
+    }
+
+    public override int GetHashCode()
+    {
+      // Mixing order matches Equals: RandomRange, Velocity, PassData, TouchData, then the flag
+      // byte.
+      return ((((unchecked(-2128831035 * 16777619) ^ RandomRange.GetHashCode()) * 16777619 ^ Velocity.GetHashCode()) * 16777619 ^ PassData.GetHashCode()) * 16777619 ^ TouchData.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+    }
+
+    public JuegoBallLaunchData()
+    {
+    }
+
+    /// <summary>
+    /// All four nested records are built eagerly, so a new instance hashes without a null check.
+    /// </summary>
+    protected JuegoBallLaunchRandomData _RandomRange = new JuegoBallLaunchRandomData();
+    protected JuegoBallLauncherVelocityData _Velocity = new JuegoBallLauncherVelocityData();
+    protected JuegoBallLauncherPassData _PassData = new JuegoBallLauncherPassData();
+    protected JuegoBallLauncherTouchData _TouchData = new JuegoBallLauncherTouchData();
+  }
+}

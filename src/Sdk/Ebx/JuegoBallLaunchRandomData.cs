@@ -1,0 +1,68 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Wraps a velocity record used as a random range; the 64 bytes of velocity data put the flag
+  /// byte at offset 64.
+  /// </summary>
+  [global::EbxClassMetaAttribute(16418, 16, 80, "TormetroJuegoShared")]
+  [global::GuidAttribute("742a81e0-8892-ec4e-35a5-4cdd663d042e")]
+  [global::HashAttribute(-1802268664)]
+  public class JuegoBallLaunchRandomData
+  {
+    protected byte _FieldFlagChanged0;
+    [global::HashAttribute(-383779930)]
+    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public JuegoBallLauncherVelocityData Range
+    {
+      get
+      {
+        return _Range;
+      }
+      set
+      {
+        _Range = value;
+      }
+    }
+    [global::HashAttribute(20281195)]
+    [global::EbxFieldMetaAttribute(16579, 64, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public byte FieldFlagChanged0
+    {
+      get
+      {
+        return _FieldFlagChanged0;
+      }
+      set
+      {
+        _FieldFlagChanged0 = value;
+      }
+    }
+
+    /// <summary>
+    /// Range matches only when both sides hold the same instance.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is JuegoBallLaunchRandomData))
+      {
+        return false;
+      }
+      JuegoBallLaunchRandomData d = (JuegoBallLaunchRandomData)obj;
+      return (object)Range == (object)d.Range && FieldFlagChanged0 == d.FieldFlagChanged0;
+    }
+
+    public override int GetHashCode()
+    {
+      return (unchecked(-2128831035 * 16777619) ^ Range.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+    }
+
+    public JuegoBallLaunchRandomData()
+    {
+    }
+
+    /// <summary>
+    /// A fresh Range is built per instance, so two new objects are not equal under Equals.
+    /// </summary>
+    protected JuegoBallLauncherVelocityData _Range = new JuegoBallLauncherVelocityData();
+  }
+}

@@ -1,0 +1,101 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Pass target at 0, receiver at 16, pass type at 28 and flag byte at 32. PassType is serialized
+  /// first despite its higher offset.
+  /// </summary>
+  [global::EbxClassMetaAttribute(16418, 16, 48, "TormetroJuegoShared")]
+  [global::GuidAttribute("48bff013-5ca3-d19c-91e0-981cf9883148")]
+  [global::HashAttribute(166546118)]
+  public class JuegoBallLauncherPassData
+  {
+    protected PassType _PassType;
+    protected byte _FieldFlagChanged0;
+    [global::HashAttribute(-634592077)]
+    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public Vec3 TargetPosition
+    {
+      get
+      {
+        return _TargetPosition;
+      }
+      set
+      {
+        _TargetPosition = value;
+      }
+    }
+    [global::HashAttribute(1246867626)]
+    [global::EbxFieldMetaAttribute(16418, 16, null, false, 0)]
+    [global::FieldIndexAttribute(2)]
+    public ActorId PassReceiverId
+    {
+      get
+      {
+        return _PassReceiverId;
+      }
+      set
+      {
+        _PassReceiverId = value;
+      }
+    }
+    [global::HashAttribute(-437450102)]
+    [global::EbxFieldMetaAttribute(16517, 28, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public PassType PassType
+    {
+      get
+      {
+        return _PassType;
+      }
+      set
+      {
+        _PassType = value;
+      }
+    }
+    [global::HashAttribute(20281195)]
+    [global::EbxFieldMetaAttribute(16579, 32, null, false, 0)]
+    [global::FieldIndexAttribute(3)]
+    public byte FieldFlagChanged0
+    {
+      get
+      {
+        return _FieldFlagChanged0;
+      }
+      set
+      {
+        _FieldFlagChanged0 = value;
+      }
+    }
+
+    /// <summary>
+    /// Vector and actor id are compared by reference; the enum and the flag byte by value.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is JuegoBallLauncherPassData))
+      {
+        return false;
+      }
+      JuegoBallLauncherPassData d = (JuegoBallLauncherPassData)obj;
+      return (object)TargetPosition == (object)d.TargetPosition && (object)PassReceiverId == (object)d.PassReceiverId && PassType == d.PassType && FieldFlagChanged0 == d.FieldFlagChanged0;
+    }
+
+    /// <summary>
+    /// The hash mixes the same four fields, in the same order Equals checks them.
+    /// </summary>
+    public override int GetHashCode()
+    {
+      return (((unchecked(-2128831035 * 16777619) ^ TargetPosition.GetHashCode()) * 16777619 ^ PassReceiverId.GetHashCode()) * 16777619 ^ PassType.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+    }
+
+    public JuegoBallLauncherPassData()
+    {
+    }
+
+    /// <summary>
+    /// The reference fields are created up front so hashing a new object is safe.
+    /// </summary>
+    protected Vec3 _TargetPosition = new Vec3();
+    protected ActorId _PassReceiverId = new ActorId();
+  }
+}

@@ -1,0 +1,138 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Touch data: source actor id at offset 0, then four 4-byte enums at 12, 16, 20 and 24, and the
+  /// flag byte at 28.
+  /// </summary>
+  [global::EbxClassMetaAttribute(16418, 4, 32, "TormetroJuegoShared")]
+  [global::GuidAttribute("d4ddbb1f-09a5-3952-ab3d-22a74fb75e66")]
+  [global::HashAttribute(-279892476)]
+  public class JuegoBallLauncherTouchData
+  {
+    /// <summary>
+    /// HoldType and BallTouchType share the BallTouchType enum but are separate fields, with
+    /// indexes 4 and 1.
+    /// </summary>
+    protected BallTouchType _HoldType;
+    protected BallTouchAnimType _BallTouchAnimType;
+    protected BallTouchType _BallTouchType;
+    protected BallTouchTrajectoryType _BallTouchTrajectoryType;
+    protected byte _FieldFlagChanged0;
+    [global::HashAttribute(432803627)]
+    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public ActorId SourceActorId
+    {
+      get
+      {
+        return _SourceActorId;
+      }
+      set
+      {
+        _SourceActorId = value;
+      }
+    }
+    /// <summary>
+    /// HoldType is serialized last of the enums even though it has the lowest offset among them.
+    /// </summary>
+    [global::HashAttribute(583020711)]
+    [global::EbxFieldMetaAttribute(16517, 12, null, false, 0)]
+    [global::FieldIndexAttribute(4)]
+    public BallTouchType HoldType
+    {
+      get
+      {
+        return _HoldType;
+      }
+      set
+      {
+        _HoldType = value;
+      }
+    }
+    [global::HashAttribute(-1747540145)]
+    [global::EbxFieldMetaAttribute(16517, 16, null, false, 0)]
+    [global::FieldIndexAttribute(2)]
+    public BallTouchAnimType BallTouchAnimType
+    {
+      get
+      {
+        return _BallTouchAnimType;
+      }
+      set
+      {
+        _BallTouchAnimType = value;
+      }
+    }
+    [global::HashAttribute(-1059766715)]
+    [global::EbxFieldMetaAttribute(16517, 20, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public BallTouchType BallTouchType
+    {
+      get
+      {
+        return _BallTouchType;
+      }
+      set
+      {
+        _BallTouchType = value;
+      }
+    }
+    [global::HashAttribute(2000371605)]
+    [global::EbxFieldMetaAttribute(16517, 24, null, false, 0)]
+    [global::FieldIndexAttribute(3)]
+    public BallTouchTrajectoryType BallTouchTrajectoryType
+    {
+      get
+      {
+        return _BallTouchTrajectoryType;
+      }
+      set
+      {
+        _BallTouchTrajectoryType = value;
+      }
+    }
+    [global::HashAttribute(20281195)]
+    [global::EbxFieldMetaAttribute(16579, 28, null, false, 0)]
+    [global::FieldIndexAttribute(5)]
+    public byte FieldFlagChanged0
+    {
+      get
+      {
+        return _FieldFlagChanged0;
+      }
+      set
+      {
+        _FieldFlagChanged0 = value;
+      }
+    }
+
+    /// <summary>
+    /// SourceActorId must be the same instance; the enums and the flag byte are compared by value.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is JuegoBallLauncherTouchData))
+      {
+        return false;
+      }
+      JuegoBallLauncherTouchData d = (JuegoBallLauncherTouchData)obj;
+      return (object)SourceActorId == (object)d.SourceActorId && HoldType == d.HoldType && BallTouchAnimType == d.BallTouchAnimType && BallTouchType == d.BallTouchType && BallTouchTrajectoryType == d.BallTouchTrajectoryType && FieldFlagChanged0 == d.FieldFlagChanged0;
+    }
+
+    /// <summary>
+    /// Same field order as Equals, so any field added to one must also be added to the other.
+    /// </summary>
+    public override int GetHashCode()
+    {
+      return (((((unchecked(-2128831035 * 16777619) ^ SourceActorId.GetHashCode()) * 16777619 ^ HoldType.GetHashCode()) * 16777619 ^ BallTouchAnimType.GetHashCode()) * 16777619 ^ BallTouchType.GetHashCode()) * 16777619 ^ BallTouchTrajectoryType.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+    }
+
+    public JuegoBallLauncherTouchData()
+    {
+    }
+
+    /// <summary>
+    /// Created here so SourceActorId.GetHashCode has an object to call into.
+    /// </summary>
+    protected ActorId _SourceActorId = new ActorId();
+  }
+}

@@ -1,0 +1,103 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Position plus linear and angular velocity, each Vec3 taking 16 bytes at offsets 0, 16 and 32,
+  /// then a flag byte at 48.
+  /// </summary>
+  [global::EbxClassMetaAttribute(16418, 16, 64, "TormetroJuegoShared")]
+  [global::GuidAttribute("056640ac-4411-7b21-8085-bd443b7e6a4b")]
+  [global::HashAttribute(1196732589)]
+  public class JuegoBallLauncherVelocityData
+  {
+    /// <summary>
+    /// Declared ahead of the properties, but its serialized index is 3 and its offset is 48.
+    /// </summary>
+    protected byte _FieldFlagChanged0;
+    [global::HashAttribute(-612271407)]
+    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public Vec3 Position
+    {
+      get
+      {
+        return _Position;
+      }
+      set
+      {
+        _Position = value;
+      }
+    }
+    [global::HashAttribute(-1399744822)]
+    [global::EbxFieldMetaAttribute(16418, 16, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public Vec3 LinearVelocity
+    {
+      get
+      {
+        return _LinearVelocity;
+      }
+      set
+      {
+        _LinearVelocity = value;
+      }
+    }
+    [global::HashAttribute(1384461781)]
+    [global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+    [global::FieldIndexAttribute(2)]
+    public Vec3 AngularVelocity
+    {
+      get
+      {
+        return _AngularVelocity;
+      }
+      set
+      {
+        _AngularVelocity = value;
+      }
+    }
+    [global::HashAttribute(20281195)]
+    [global::EbxFieldMetaAttribute(16579, 48, null, false, 0)]
+    [global::FieldIndexAttribute(3)]
+    public byte FieldFlagChanged0
+    {
+      get
+      {
+        return _FieldFlagChanged0;
+      }
+      set
+      {
+        _FieldFlagChanged0 = value;
+      }
+    }
+
+    /// <summary>
+    /// The Vec3 fields are compared by reference, so only shared instances match, while GetHashCode
+    /// uses each Vec3's own hash.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is JuegoBallLauncherVelocityData))
+      {
+        return false;
+      }
+      JuegoBallLauncherVelocityData d = (JuegoBallLauncherVelocityData)obj;
+      return (object)Position == (object)d.Position && (object)LinearVelocity == (object)d.LinearVelocity && (object)AngularVelocity == (object)d.AngularVelocity && FieldFlagChanged0 == d.FieldFlagChanged0;
+    }
+
+    public override int GetHashCode()
+    {
+      return (((unchecked(-2128831035 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ LinearVelocity.GetHashCode()) * 16777619 ^ AngularVelocity.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+    }
+
+    public JuegoBallLauncherVelocityData()
+    {
+    }
+
+    /// <summary>
+    /// Each vector starts as a new instance, so GetHashCode never meets a null field on a fresh
+    /// object.
+    /// </summary>
+    protected Vec3 _Position = new Vec3();
+    protected Vec3 _LinearVelocity = new Vec3();
+    protected Vec3 _AngularVelocity = new Vec3();
+  }
+}

@@ -1,0 +1,119 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Same fields, offsets, hashes and size as JuegoBallLaunchData; changes to one layout usually
+  /// need to be mirrored in the other.
+  /// </summary>
+  [global::EbxClassMetaAttribute(16418, 16, 240, "TormetroJuegoShared")]
+  [global::GuidAttribute("b405a129-3a33-97f6-28bc-70452bb636f3")]
+  [global::HashAttribute(899010497)]
+  public class JuegoBallStep_Launch
+  {
+    /// <summary>
+    /// Serialized last at offset 224, after the four nested records.
+    /// </summary>
+    protected byte _FieldFlagChanged0;
+    [global::HashAttribute(-1353185737)]
+    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [global::FieldIndexAttribute(3)]
+    public JuegoBallLaunchRandomData RandomRange
+    {
+      get
+      {
+        return _RandomRange;
+      }
+      set
+      {
+        _RandomRange = value;
+      }
+    }
+    [global::HashAttribute(-1730194458)]
+    [global::EbxFieldMetaAttribute(16418, 80, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public JuegoBallLauncherVelocityData Velocity
+    {
+      get
+      {
+        return _Velocity;
+      }
+      set
+      {
+        _Velocity = value;
+      }
+    }
+    [global::HashAttribute(1006543636)]
+    [global::EbxFieldMetaAttribute(16418, 144, null, false, 0)]
+    [global::FieldIndexAttribute(2)]
+    public JuegoBallLauncherPassData PassData
+    {
+      get
+      {
+        return _PassData;
+      }
+      set
+      {
+        _PassData = value;
+      }
+    }
+    [global::HashAttribute(1468318138)]
+    [global::EbxFieldMetaAttribute(16418, 192, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public JuegoBallLauncherTouchData TouchData
+    {
+      get
+      {
+        return _TouchData;
+      }
+      set
+      {
+        _TouchData = value;
+      }
+    }
+    [global::HashAttribute(20281195)]
+    [global::EbxFieldMetaAttribute(16579, 224, null, false, 0)]
+    [global::FieldIndexAttribute(4)]
+    public byte FieldFlagChanged0
+    {
+      get
+      {
+        return _FieldFlagChanged0;
+      }
+      set
+      {
+        _FieldFlagChanged0 = value;
+      }
+    }
+
+    /// <summary>
+    /// Nested records must be the very same instances for two steps to compare equal.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is JuegoBallStep_Launch))
+      {
+        return false;
+      }
+      JuegoBallStep_Launch d = (JuegoBallStep_Launch)obj;
+      return (object)RandomRange == (object)d.RandomRange && (object)Velocity == (object)d.Velocity && (object)PassData == (object)d.PassData && (object)TouchData == (object)d.TouchData && FieldFlagChanged0 == d.FieldFlagChanged0;
+    }
+
+    /// <summary>
+    /// Hashes the same fields in the same order that Equals compares them.
+    /// </summary>
+    public override int GetHashCode()
+    {
+      return ((((unchecked(-2128831035 * 16777619) ^ RandomRange.GetHashCode()) * 16777619 ^ Velocity.GetHashCode()) * 16777619 ^ PassData.GetHashCode()) * 16777619 ^ TouchData.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+    }
+
+    public JuegoBallStep_Launch()
+    {
+    }
+
+    /// <summary>
+    /// Eager creation keeps GetHashCode from meeting null fields on a new step.
+    /// </summary>
+    protected JuegoBallLaunchRandomData _RandomRange = new JuegoBallLaunchRandomData();
+    protected JuegoBallLauncherVelocityData _Velocity = new JuegoBallLauncherVelocityData();
+    protected JuegoBallLauncherPassData _PassData = new JuegoBallLauncherPassData();
+    protected JuegoBallLauncherTouchData _TouchData = new JuegoBallLauncherTouchData();
+  }
+}

@@ -1,0 +1,119 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Plays a named sequence for one actor between a start and an end tick. Name at 0, then ints at
+  /// 8, 12 and 16, and the flag byte at 20.
+  /// </summary>
+  [global::EbxClassMetaAttribute(34, 8, 24, "TormetroJuegoShared")]
+  [global::GuidAttribute("abb0c759-0aca-a234-6ca9-b3c6c395a355")]
+  [global::HashAttribute(1950424525)]
+  public class JuegoBallStep_PlaySequence
+  {
+    /// <summary>
+    /// SequenceName has no initializer, so its GetHashCode call depends on what default CString
+    /// holds.
+    /// </summary>
+    protected CString _SequenceName;
+    protected int _EndTickData;
+    protected int _ActorIndex;
+    protected int _StartTickData;
+    protected byte _FieldFlagChanged0;
+    [global::HashAttribute(695225964)]
+    [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public CString SequenceName
+    {
+      get
+      {
+        return _SequenceName;
+      }
+      set
+      {
+        _SequenceName = value;
+      }
+    }
+    /// <summary>
+    /// EndTickData sits before StartTickData in memory, but its serialized index (3) comes after
+    /// StartTickData's (2).
+    /// </summary>
+    [global::HashAttribute(-265374799)]
+    [global::EbxFieldMetaAttribute(16627, 8, null, false, 0)]
+    [global::FieldIndexAttribute(3)]
+    public int EndTickData
+    {
+      get
+      {
+        return _EndTickData;
+      }
+      set
+      {
+        _EndTickData = value;
+      }
+    }
+    [global::HashAttribute(495135772)]
+    [global::EbxFieldMetaAttribute(16627, 12, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public int ActorIndex
+    {
+      get
+      {
+        return _ActorIndex;
+      }
+      set
+      {
+        _ActorIndex = value;
+      }
+    }
+    [global::HashAttribute(182980445)]
+    [global::EbxFieldMetaAttribute(16627, 16, null, false, 0)]
+    [global::FieldIndexAttribute(2)]
+    public int StartTickData
+    {
+      get
+      {
+        return _StartTickData;
+      }
+      set
+      {
+        _StartTickData = value;
+      }
+    }
+    [global::HashAttribute(20281195)]
+    [global::EbxFieldMetaAttribute(16579, 20, null, false, 0)]
+    [global::FieldIndexAttribute(4)]
+    public byte FieldFlagChanged0
+    {
+      get
+      {
+        return _FieldFlagChanged0;
+      }
+      set
+      {
+        _FieldFlagChanged0 = value;
+      }
+    }
+
+    /// <summary>
+    /// The name is compared through its string conversion; the ticks, actor index and flag byte are
+    /// compared by value.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is JuegoBallStep_PlaySequence))
+      {
+        return false;
+      }
+      JuegoBallStep_PlaySequence d = (JuegoBallStep_PlaySequence)obj;
+      return (string)SequenceName == (string)d.SequenceName && EndTickData == d.EndTickData && ActorIndex == d.ActorIndex && StartTickData == d.StartTickData && FieldFlagChanged0 == d.FieldFlagChanged0;
+    }
+
+    public override int GetHashCode()
+    {
+      // Hashes the fields in declaration order, matching the order in Equals.
+      return ((((unchecked(-2128831035 * 16777619) ^ SequenceName.GetHashCode()) * 16777619 ^ EndTickData.GetHashCode()) * 16777619 ^ ActorIndex.GetHashCode()) * 16777619 ^ StartTickData.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+    }
+
+    public JuegoBallStep_PlaySequence()
+    {
+    }
+  }
+}

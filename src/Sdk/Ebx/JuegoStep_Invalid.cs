@@ -1,0 +1,63 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// The size of 8 covers the float at offset 0 and the two bools at 4 and 5. The bytes after
+	/// them are padding.
+	/// </summary>
+	[EbxClassMeta(16418, 4, 8, "TormetroJuegoShared")]
+	[Guid("13e2b5a3-7b28-62ba-9955-ddace4d6f8c3")]
+	[Hash(799947256)]
+	public class JuegoStep_Invalid
+	{
+		protected float _Urgency;
+		protected bool _IsNormalHintPriority;
+		protected bool _ShouldOverrideUrgency;
+
+		[Hash(-973749721)]
+		[FieldIndex(2)]
+		[EbxFieldMeta(16691, 0, null, false, 0)]
+		public float Urgency
+		{
+			get { return _Urgency; }
+			set { _Urgency = value; }
+		}
+
+		[Hash(-261957678)]
+		[FieldIndex(0)]
+		[EbxFieldMeta(16547, 4, null, false, 0)]
+		public bool IsNormalHintPriority
+		{
+			get { return _IsNormalHintPriority; }
+			set { _IsNormalHintPriority = value; }
+		}
+
+		[Hash(20965131)]
+		[FieldIndex(1)]
+		[EbxFieldMeta(16547, 5, null, false, 0)]
+		public bool ShouldOverrideUrgency
+		{
+			get { return _ShouldOverrideUrgency; }
+			set { _ShouldOverrideUrgency = value; }
+		}
+
+		public override bool Equals(Object obj)
+		{
+			if (obj == null || !(obj is JuegoStep_Invalid))
+				return false;
+			JuegoStep_Invalid d = (JuegoStep_Invalid)obj;
+			// The float == comparison means a NaN Urgency makes two otherwise identical records
+			// unequal.
+			return Urgency == d.Urgency && IsNormalHintPriority == d.IsNormalHintPriority && ShouldOverrideUrgency == d.ShouldOverrideUrgency;
+		}
+
+		public override int GetHashCode()
+		{
+			// The hash mixes the same three fields Equals compares, in declaration order, wrapping
+			// on overflow.
+			return ((unchecked(-2128831035 * 16777619) ^ Urgency.GetHashCode()) * 16777619 ^ IsNormalHintPriority.GetHashCode()) * 16777619 ^ ShouldOverrideUrgency.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,57 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Widget value type, 28 bytes in all. The common widget block fills offsets 0 to 23, and the
+    /// float sits at 24.
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)4, (ushort)28, "TormetroIndicatorSystemShared")]
+    [Guid("c59e8cfd-7d3d-e441-5818-deb320aabeea")]
+    [Hash(1504837929)]
+    public class JumpHeightIndicatorWidgetData
+    {
+        protected CommonWidgetData _CommonWidgetData = new CommonWidgetData();
+
+        [Hash(-554451280)]
+        [EbxFieldMeta((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public CommonWidgetData CommonWidgetData { get { return _CommonWidgetData; } set { _CommonWidgetData = value; } }
+
+        protected float _JumpHeight;
+
+        [Hash(1782586506)]
+        [EbxFieldMeta((ushort)16691, (uint)24, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public float JumpHeight { get { return _JumpHeight; } set { _JumpHeight = value; } }
+
+        /// <summary>
+        /// Two instances are equal when both fields match. The CommonWidgetData comparison uses ==,
+        /// which compares references unless that type overloads the operator.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is JumpHeightIndicatorWidgetData))
+            {
+                return false;
+            }
+            var classType = (JumpHeightIndicatorWidgetData)obj;
+
+            return CommonWidgetData == classType.CommonWidgetData && JumpHeight == classType.JumpHeight;
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-1a-style seed and prime. Multiplication wraps inside unchecked, so overflow
+            // never throws.
+            int hash = unchecked((int)2166136261);
+            unchecked
+            {
+                {
+                    // Throws if CommonWidgetData has been set to null.
+                    hash = (hash * 16777619) ^ CommonWidgetData.GetHashCode();
+                    hash = (hash * 16777619) ^ JumpHeight.GetHashCode();
+                }
+            }
+            return hash;
+        }
+    }
+}

@@ -1,0 +1,35 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The fourth meta value is read here as the record's byte size, 56; the smoother pointer sits
+    /// at offset 64, which lies past that size.
+    /// </summary>
+    [Guid("bd0bcf36-87f1-b04a-7e67-1b9bb97e35de"), EbxClassMeta((ushort)48, (byte)8, (ushort)56, "AnimationMomentumEngine"), TypeInfoGuid("b04a87f1-677e-9b1b-b97e-35def174ad56"), Hash(136973804)]
+    public class KESControlTag : MonitoredTag
+    {
+        /// <summary>
+        /// Each backing field's type must match the cast in its setter, since a wrong value type
+        /// fails at that cast.
+        /// </summary>
+        protected Sdk.PointerRef _KineticEnergySmootherImpl;
+        protected float _BlendIn;
+        protected float _BlendOut;
+        protected float _SmoothingWeight;
+        /// <summary>
+        /// FieldIndex fixes serialization order: the pointer is written first, then BlendIn,
+        /// BlendOut and SmoothingWeight.
+        /// </summary>
+        [Hash(-1343836384), EbxFieldMeta((ushort)49, (uint)64, typeof(PointerAsset))]
+        [FieldIndex(6)]
+        public Sdk.PointerRef KineticEnergySmootherImpl { get => _KineticEnergySmootherImpl; set => _KineticEnergySmootherImpl = (Sdk.PointerRef)value; }
+        [Hash(-1369101544), EbxFieldMeta((ushort)16691, (uint)72)]
+        [FieldIndex(7)]
+        public float BlendIn { get => _BlendIn; set => _BlendIn = (float)value; }
+        [Hash(-1400327536), EbxFieldMeta((ushort)16691, (uint)76)]
+        [FieldIndex(8)]
+        public float BlendOut { get => _BlendOut; set => _BlendOut = (float)value; }
+        [Hash(-1833317311), EbxFieldMeta((ushort)16691, (uint)80)]
+        [FieldIndex(9)]
+        public float SmoothingWeight { get => _SmoothingWeight; set => _SmoothingWeight = (float)value; }
+    }
+}

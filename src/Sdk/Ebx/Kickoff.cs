@@ -1,0 +1,55 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The properties are declared in offset order, not index order: offsets climb by four from 32
+    /// to 64.
+    /// </summary>
+    [Guid("a711e42c-c4cd-a72b-9112-ef890c3393ac"), EbxClassMeta((ushort)48, (byte)8, (ushort)56, "TormetroGameplayToolsShared"), TypeInfoGuid("a72bc4cd-1291-89ef-0c33-93ac74d33127"), Hash(73472035)]
+    public class Kickoff : GamePlay_MessageBase
+    {
+        /// <summary>
+        /// Serialization follows FieldIndex: KickoffPlayerId 1, KickoffTeamId 2, HalfType 3,
+        /// IsAfterGoal 4, EventClockTimeSec 5, EventClockTimeSec_SSF 6, EventClockTimeMin 7,
+        /// EventClockTimeMin_SSF 8, EventClockHalfType 9.
+        /// </summary>
+        protected int _EventClockTimeMin_SSF;
+        protected int _KickoffPlayerId;
+        protected int _EventClockTimeMin;
+        protected int _EventClockTimeSec;
+        protected int _EventClockHalfType;
+        protected int _KickoffTeamId;
+        protected int _HalfType;
+        protected int _EventClockTimeSec_SSF;
+        protected bool _IsAfterGoal;
+        [Hash(-2116865313), EbxFieldMeta((ushort)16627, (uint)32)]
+        [FieldIndex(8)]
+        public int EventClockTimeMin_SSF { get => _EventClockTimeMin_SSF; set => _EventClockTimeMin_SSF = (int)value; }
+        [Hash(2146709984), EbxFieldMeta((ushort)16627, (uint)36)]
+        [FieldIndex(1)]
+        public int KickoffPlayerId { get => _KickoffPlayerId; set => _KickoffPlayerId = (int)value; }
+        [Hash(827558099), EbxFieldMeta((ushort)16627, (uint)40)]
+        [FieldIndex(7)]
+        public int EventClockTimeMin { get => _EventClockTimeMin; set => _EventClockTimeMin = (int)value; }
+        [Hash(561252430), EbxFieldMeta((ushort)16627, (uint)44)]
+        [FieldIndex(5)]
+        public int EventClockTimeSec { get => _EventClockTimeSec; set => _EventClockTimeSec = (int)value; }
+        [Hash(-998358059), EbxFieldMeta((ushort)16627, (uint)48)]
+        [FieldIndex(9)]
+        public int EventClockHalfType { get => _EventClockHalfType; set => _EventClockHalfType = (int)value; }
+        [Hash(-1533526437), EbxFieldMeta((ushort)16627, (uint)52)]
+        [FieldIndex(2)]
+        public int KickoffTeamId { get => _KickoffTeamId; set => _KickoffTeamId = (int)value; }
+        [Hash(11856605), EbxFieldMeta((ushort)16627, (uint)56)]
+        [FieldIndex(3)]
+        public int HalfType { get => _HalfType; set => _HalfType = (int)value; }
+        [Hash(-919497752), EbxFieldMeta((ushort)16627, (uint)60)]
+        [FieldIndex(6)]
+        public int EventClockTimeSec_SSF { get => _EventClockTimeSec_SSF; set => _EventClockTimeSec_SSF = (int)value; }
+        /// <summary>
+        /// The bool is the last slot, at offset 64, four bytes after the int at 60.
+        /// </summary>
+        [Hash(1894516098), EbxFieldMeta((ushort)16547, (uint)64)]
+        [FieldIndex(4)]
+        public bool IsAfterGoal { get => _IsAfterGoal; set => _IsAfterGoal = (bool)value; }
+    }
+}

@@ -1,0 +1,119 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Four 12-byte KitSelectPosAngle records at offsets 0, 12, 24 and 36, then a one-byte bool at
+    /// 48; the declared size of 52 includes padding up to alignment 4.
+    /// </summary>
+    [global::EbxClassMetaAttribute(16416, 4, 52, "TormetroGPCommonShared")]
+    [global::GuidAttribute("6d17cf75-9484-1a5e-0e1d-afb540502ebb")]
+    [global::HashAttribute(-372209416)]
+    [global::TypeInfoGuidAttribute("1a5e9484-1d0e-b5af-4050-2ebb62d205f3")]
+    public class KitSelectPlacement
+    {
+        /// <summary>
+        /// Declaration order differs from FieldIndex order; serialization follows the index, so
+        /// Home kit selection position (index 0) is written first.
+        /// </summary>
+        [global::HashAttribute(1279982259)]
+        [global::EbxFieldMetaAttribute(32, 0, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public KitSelectPosAngle AwayIdlingPos { 
+            get {
+                return _AwayIdlingPos;
+            }
+            set {
+                _AwayIdlingPos = value;
+            }
+        }
+
+        [global::HashAttribute(-726132621)]
+        [global::EbxFieldMetaAttribute(32, 12, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public KitSelectPosAngle HomeKitSelectionPos { 
+            get {
+                return _HomeKitSelectionPos;
+            }
+            set {
+                _HomeKitSelectionPos = value;
+            }
+        }
+
+        [global::HashAttribute(1196688723)]
+        [global::EbxFieldMetaAttribute(32, 24, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public KitSelectPosAngle HomeIdlingPos { 
+            get {
+                return _HomeIdlingPos;
+            }
+            set {
+                _HomeIdlingPos = value;
+            }
+        }
+
+        [global::HashAttribute(1386234281)]
+        [global::EbxFieldMetaAttribute(32, 36, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public KitSelectPosAngle AwayKitSelectionPos { 
+            get {
+                return _AwayKitSelectionPos;
+            }
+            set {
+                _AwayKitSelectionPos = value;
+            }
+        }
+
+        [global::HashAttribute(-250900885)]
+        [global::EbxFieldMetaAttribute(16547, 48, null, false, 0)]
+        [global::FieldIndexAttribute(4)]
+        public bool UseCrossFadeOnIdleSwitch { 
+            get {
+                return _UseCrossFadeOnIdleSwitch;
+            }
+            set {
+                _UseCrossFadeOnIdleSwitch = value;
+            }
+        }
+
+        /// <summary>
+        /// Equality compares the nested positions with ==, which on these class types compares
+        /// references, not the value Equals of KitSelectPosAngle.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is KitSelectPlacement))
+            {
+                return false;
+            }
+            KitSelectPlacement b = (KitSelectPlacement)obj;
+            return AwayIdlingPos == b.AwayIdlingPos && HomeKitSelectionPos == b.HomeKitSelectionPos && HomeIdlingPos == b.HomeIdlingPos && AwayKitSelectionPos == b.AwayKitSelectionPos && UseCrossFadeOnIdleSwitch == b.UseCrossFadeOnIdleSwitch;
+        }
+
+        /// <summary>
+        /// Mixes the same five fields as Equals; each nested GetHashCode call needs a non-null
+        /// position, which the field initializers supply by default.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+		    {
+			    const int p = 16777619;
+			    int hash = (int)2166136261;
+                hash = (hash * p) ^ AwayIdlingPos.GetHashCode();
+                hash = (hash * p) ^ HomeKitSelectionPos.GetHashCode();
+                hash = (hash * p) ^ HomeIdlingPos.GetHashCode();
+                hash = (hash * p) ^ AwayKitSelectionPos.GetHashCode();
+                hash = (hash * p) ^ UseCrossFadeOnIdleSwitch.GetHashCode();
+			    return hash;
+		    }
+        }
+        /// <summary>
+        /// Default instances keep the nested hash and field access from failing on a freshly built
+        /// placement.
+        /// </summary>
+        protected KitSelectPosAngle _AwayIdlingPos = new KitSelectPosAngle();
+        protected KitSelectPosAngle _HomeKitSelectionPos = new KitSelectPosAngle();
+        protected KitSelectPosAngle _HomeIdlingPos = new KitSelectPosAngle();
+        protected KitSelectPosAngle _AwayKitSelectionPos = new KitSelectPosAngle();
+        protected bool _UseCrossFadeOnIdleSwitch;
+    }
+}

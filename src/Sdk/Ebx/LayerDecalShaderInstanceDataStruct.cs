@@ -1,0 +1,53 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Eight-byte struct holding a single pointer reference at offset 0.
+    /// </summary>
+    [global::EbxClassMetaAttribute(32, 8, 8, "TerrainBase")]
+    [global::GuidAttribute("06e65b75-a689-1445-8c32-883768c359d7")]
+    [global::HashAttribute(-1852952510)]
+    [global::TypeInfoGuidAttribute("1445a689-328c-3788-68c3-59d714b2d055")]
+    public class LayerDecalShaderInstanceDataStruct
+    {
+        [global::HashAttribute(1765897576)]
+        [global::EbxFieldMetaAttribute(49, 0, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public PointerRef DecalAsset { 
+            get {
+                return _DecalAsset;
+            }
+            set {
+                _DecalAsset = value;
+            }
+        }
+
+        /// <summary>
+        /// Equality and hash depend only on the decal reference; a null or a different type is
+        /// unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is LayerDecalShaderInstanceDataStruct))
+            {
+                return false;
+            }
+            LayerDecalShaderInstanceDataStruct b = (LayerDecalShaderInstanceDataStruct)obj;
+            return DecalAsset == b.DecalAsset;
+        }
+
+        /// <summary>
+        /// The hash needs DecalAsset to support GetHashCode when it has no value.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+		    {
+			    const int p = 16777619;
+			    int hash = (int)2166136261;
+                hash = (hash * p) ^ DecalAsset.GetHashCode();
+			    return hash;
+		    }
+        }
+        protected PointerRef _DecalAsset;
+    }
+}

@@ -1,0 +1,87 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Tag fields start at offset 64 after the MonitoredTag base, with FieldIndex values starting
+    /// at 6.
+    /// </summary>
+    [global::EbxClassMetaAttribute(48, 8, 64, "AnimationTORMETRO")]
+    [global::GuidAttribute("39b415b4-f6b8-e47e-650b-41ec86d36626")]
+    [global::HashAttribute(-1855291738)]
+    [global::TypeInfoGuidAttribute("e47ef6b8-0b65-ec41-86d3-662679604574")]
+    public class LayeredAnimTag : MonitoredTag 
+    {
+        /// <summary>
+        /// Pointer reference typed to AntAsset for the editor.
+        /// </summary>
+        [global::HashAttribute(-1398068830)]
+        [global::EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
+        [global::FieldIndexAttribute(6)]
+        public PointerRef FacialExpressionGameState { 
+            get {
+                return _FacialExpressionGameState;
+            }
+            set {
+                _FacialExpressionGameState = value;
+            }
+        }
+
+        /// <summary>
+        /// The two enums take four bytes each, at offsets 72 and 76.
+        /// </summary>
+        [global::HashAttribute(-1766589275)]
+        [global::EbxFieldMetaAttribute(16517, 72, null, false, 0)]
+        [global::FieldIndexAttribute(7)]
+        public enumasset_facial_expression_type FacialExpressionType { 
+            get {
+                return _FacialExpressionType;
+            }
+            set {
+                _FacialExpressionType = value;
+            }
+        }
+
+        [global::HashAttribute(702777060)]
+        [global::EbxFieldMetaAttribute(16517, 76, null, false, 0)]
+        [global::FieldIndexAttribute(8)]
+        public LayeredBlendType BlendType { 
+            get {
+                return _BlendType;
+            }
+            set {
+                _BlendType = value;
+            }
+        }
+
+        /// <summary>
+        /// Blend in and out times are floats at offsets 80 and 84, ending the record.
+        /// </summary>
+        [global::HashAttribute(679124303)]
+        [global::EbxFieldMetaAttribute(16691, 80, null, false, 0)]
+        [global::FieldIndexAttribute(9)]
+        public float BlendInTime { 
+            get {
+                return _BlendInTime;
+            }
+            set {
+                _BlendInTime = value;
+            }
+        }
+
+        [global::HashAttribute(806966547)]
+        [global::EbxFieldMetaAttribute(16691, 84, null, false, 0)]
+        [global::FieldIndexAttribute(10)]
+        public float BlendOutTime { 
+            get {
+                return _BlendOutTime;
+            }
+            set {
+                _BlendOutTime = value;
+            }
+        }
+        protected PointerRef _FacialExpressionGameState;
+        protected enumasset_facial_expression_type _FacialExpressionType;
+        protected LayeredBlendType _BlendType;
+        protected float _BlendInTime;
+        protected float _BlendOutTime;
+    }
+}

@@ -1,0 +1,200 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Class metadata for a 128-byte, 16-aligned record. Seven 16-byte Vec3 slots fill offsets 0 to
+    /// 111, then two floats at 112 and 116 and the bool at 120. Reordering the properties in source
+    /// does not change the stored layout, because each field carries its own offset.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)128, "AudioClient")]
+    [global::GuidAttribute("48cd78cb-306a-4d4e-a238-ed5ad879e38e")]
+    [global::HashAttribute(-2101819937)]
+    public class LegacyPannerHelper7_1NodeState {
+        /// <summary>
+        /// FieldIndex differs from the declaration and offset order. Here the offset 0 field is
+        /// index 0, but the offset 16 field is index 4. Keep each attribute with its own property,
+        /// and do not renumber them to match source order.
+        /// </summary>
+        [global::HashAttribute(1394919277)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Vec3 SourceCenterPosition {
+            get {
+                return _SourceCenterPosition;
+            }
+
+            set {
+                _SourceCenterPosition = value;
+            }
+        }
+
+        [global::HashAttribute(1460805838)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public Vec3 SourceFarBackRightPosition {
+            get {
+                return _SourceFarBackRightPosition;
+            }
+
+            set {
+                _SourceFarBackRightPosition = value;
+            }
+        }
+
+        [global::HashAttribute(-703814620)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public Vec3 SourceLeftPosition {
+            get {
+                return _SourceLeftPosition;
+            }
+
+            set {
+                _SourceLeftPosition = value;
+            }
+        }
+
+        [global::HashAttribute(-917517693)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public Vec3 SourceBackRightPosition {
+            get {
+                return _SourceBackRightPosition;
+            }
+
+            set {
+                _SourceBackRightPosition = value;
+            }
+        }
+
+        [global::HashAttribute(705132802)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public Vec3 SourceRightPosition {
+            get {
+                return _SourceRightPosition;
+            }
+
+            set {
+                _SourceRightPosition = value;
+            }
+        }
+
+        [global::HashAttribute(-1703870686)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 80u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Vec3 SourceBackLeftPosition {
+            get {
+                return _SourceBackLeftPosition;
+            }
+
+            set {
+                _SourceBackLeftPosition = value;
+            }
+        }
+
+        [global::HashAttribute(1244151575)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public Vec3 SourceFarBackLeftPosition {
+            get {
+                return _SourceFarBackLeftPosition;
+            }
+
+            set {
+                _SourceFarBackLeftPosition = value;
+            }
+        }
+
+        /// <summary>
+        /// BleedMaxDistance sits at offset 112, before BleedMinDistance at 116, while its
+        /// FieldIndex is 6 against 5. The hash values for both names match those used in the other
+        /// panner state classes.
+        /// </summary>
+        [global::HashAttribute(-1120300913)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float BleedMaxDistance {
+            get {
+                return _BleedMaxDistance;
+            }
+
+            set {
+                _BleedMaxDistance = value;
+            }
+        }
+
+        [global::HashAttribute(277425701)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float BleedMinDistance {
+            get {
+                return _BleedMinDistance;
+            }
+
+            set {
+                _BleedMinDistance = value;
+            }
+        }
+
+        [global::HashAttribute(-339024868)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 120u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public bool Is2D {
+            get {
+                return _Is2D;
+            }
+
+            set {
+                _Is2D = value;
+            }
+        }
+
+        /// <summary>
+        /// Vec3 members are compared as boxed object references. Two distinct Vec3 instances with
+        /// equal coordinates therefore compare unequal, unless Vec3 is a reference type and both
+        /// sides share one instance.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is LegacyPannerHelper7_1NodeState)) {
+                return false;
+            }
+            LegacyPannerHelper7_1NodeState d = (LegacyPannerHelper7_1NodeState)obj;
+            return (object)SourceCenterPosition == (object)d.SourceCenterPosition && (object)SourceFarBackRightPosition == (object)d.SourceFarBackRightPosition && (object)SourceLeftPosition == (object)d.SourceLeftPosition && (object)SourceBackRightPosition == (object)d.SourceBackRightPosition && (object)SourceRightPosition == (object)d.SourceRightPosition && (object)SourceBackLeftPosition == (object)d.SourceBackLeftPosition && (object)SourceFarBackLeftPosition == (object)d.SourceFarBackLeftPosition && BleedMaxDistance == d.BleedMaxDistance && BleedMinDistance == d.BleedMinDistance && Is2D == d.Is2D;
+        }
+
+        /// <summary>
+        /// FNV-style mix: the seed is multiplied by the prime 16777619, then each member's hash is
+        /// XOR-ed in and multiplied again. The unchecked block lets the multiplication wrap on
+        /// overflow. Equality still rests on reference comparison of the Vec3 members.
+        /// </summary>
+        public override int GetHashCode() {
+#pragma warning disable 0675
+            return (((((((((unchecked(-2128831035 * 16777619) ^ SourceCenterPosition.GetHashCode()) * 16777619 ^ SourceFarBackRightPosition.GetHashCode()) * 16777619 ^ SourceLeftPosition.GetHashCode()) * 16777619 ^ SourceBackRightPosition.GetHashCode()) * 16777619 ^ SourceRightPosition.GetHashCode()) * 16777619 ^ SourceBackLeftPosition.GetHashCode()) * 16777619 ^ SourceFarBackLeftPosition.GetHashCode()) * 16777619 ^ BleedMaxDistance.GetHashCode()) * 16777619 ^ BleedMinDistance.GetHashCode()) * 16777619 ^ Is2D.GetHashCode();
+#pragma warning restore 0675
+        }
+
+        /// <summary>
+        /// Each Vec3 starts as its own new instance. Two freshly built objects therefore compare
+        /// unequal by the reference test in Equals.
+        /// </summary>
+        protected Vec3 _SourceCenterPosition = new Vec3();
+
+        protected Vec3 _SourceFarBackRightPosition = new Vec3();
+
+        protected Vec3 _SourceLeftPosition = new Vec3();
+
+        protected Vec3 _SourceBackRightPosition = new Vec3();
+
+        protected Vec3 _SourceRightPosition = new Vec3();
+
+        protected Vec3 _SourceBackLeftPosition = new Vec3();
+
+        protected Vec3 _SourceFarBackLeftPosition = new Vec3();
+
+        protected float _BleedMaxDistance;
+
+        protected float _BleedMinDistance;
+
+        protected bool _Is2D;
+    }
+
+}

@@ -1,0 +1,64 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Layout of 32 bytes: two 16-byte Vec3 slots at offsets 0 and 16, with FieldIndex matching
+    /// declaration order.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "AudioClient")]
+    [global::GuidAttribute("6679f80e-28fc-8da8-0c57-9e1878f880c0")]
+    [global::HashAttribute(852680716)]
+    public class LegacyPannerHelperBaseChannels {
+        [global::HashAttribute(-703814620)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Vec3 SourceLeftPosition {
+            get {
+                return _SourceLeftPosition;
+            }
+
+            set {
+                _SourceLeftPosition = value;
+            }
+        }
+
+        [global::HashAttribute(705132802)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Vec3 SourceRightPosition {
+            get {
+                return _SourceRightPosition;
+            }
+
+            set {
+                _SourceRightPosition = value;
+            }
+        }
+
+        /// <summary>
+        /// Positions are compared as object references, not by coordinates, so equal values held in
+        /// separate Vec3 instances do not match.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is LegacyPannerHelperBaseChannels)) {
+                return false;
+            }
+            LegacyPannerHelperBaseChannels d = (LegacyPannerHelperBaseChannels)obj;
+            return (object)SourceLeftPosition == (object)d.SourceLeftPosition && (object)SourceRightPosition == (object)d.SourceRightPosition;
+        }
+
+        /// <summary>
+        /// Same FNV-style chaining as the other panner states, with two members mixed in order:
+        /// left, then right.
+        /// </summary>
+        public override int GetHashCode() {
+#pragma warning disable 0675
+            return (((unchecked(-2128831035 * 16777619) ^ SourceLeftPosition.GetHashCode()) * 16777619 ^ SourceRightPosition.GetHashCode()));
+#pragma warning restore 0675
+        }
+
+        protected Vec3 _SourceLeftPosition = new Vec3();
+
+        protected Vec3 _SourceRightPosition = new Vec3();
+
+    }
+
+}

@@ -1,0 +1,92 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Layout of 32 bytes: Vec3 at 0, then floats at 16 and 20 and the bool at 24. Here min
+    /// precedes max in both offset and FieldIndex, unlike the 7.1 and quad states.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "AudioClient")]
+    [global::GuidAttribute("8a198f61-afdb-4efd-4d9d-700482c22da3")]
+    [global::HashAttribute(1635194220)]
+    public class LegacyPannerHelperMonoNodeState {
+        [global::HashAttribute(1394919277)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Vec3 SourceCenterPosition {
+            get {
+                return _SourceCenterPosition;
+            }
+
+            set {
+                _SourceCenterPosition = value;
+            }
+        }
+
+        [global::HashAttribute(277425701)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float BleedMinDistance {
+            get {
+                return _BleedMinDistance;
+            }
+
+            set {
+                _BleedMinDistance = value;
+            }
+        }
+
+        [global::HashAttribute(-1120300913)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float BleedMaxDistance {
+            get {
+                return _BleedMaxDistance;
+            }
+
+            set {
+                _BleedMaxDistance = value;
+            }
+        }
+
+        [global::HashAttribute(-339024868)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool Is2D {
+            get {
+                return _Is2D;
+            }
+
+            set {
+                _Is2D = value;
+            }
+        }
+
+        /// <summary>
+        /// The center position is compared by reference through the object cast. The floats use ==,
+        /// so a NaN never equals itself and an object holding NaN is unequal to itself.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is LegacyPannerHelperMonoNodeState)) {
+                return false;
+            }
+            LegacyPannerHelperMonoNodeState d = (LegacyPannerHelperMonoNodeState)obj;
+            return (object)SourceCenterPosition == (object)d.SourceCenterPosition && BleedMinDistance == d.BleedMinDistance && BleedMaxDistance == d.BleedMaxDistance && Is2D == d.Is2D;
+        }
+
+        /// <summary>
+        /// The hash mixes members in the same order Equals checks them: center, min, max, 2D flag.
+        /// </summary>
+        public override int GetHashCode() {
+#pragma warning disable 0675
+            return ((((unchecked(-2128831035 * 16777619) ^ SourceCenterPosition.GetHashCode()) * 16777619 ^ BleedMinDistance.GetHashCode()) * 16777619 ^ BleedMaxDistance.GetHashCode()) * 16777619 ^ Is2D.GetHashCode());
+#pragma warning restore 0675
+        }
+
+        protected Vec3 _SourceCenterPosition = new Vec3();
+
+        protected float _BleedMinDistance;
+
+        protected float _BleedMaxDistance;
+
+        protected bool _Is2D;
+    }
+
+}

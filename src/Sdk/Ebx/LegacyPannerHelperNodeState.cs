@@ -1,0 +1,77 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Layout of 12 bytes: two floats and a bool, with no positions. It is the common bleed and 2D
+    /// state without source placement.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "AudioClient")]
+    [global::GuidAttribute("fde4e089-2044-727c-323e-d9c3ed9b78d0")]
+    [global::HashAttribute(-1579743966)]
+    public class LegacyPannerHelperNodeState {
+        [global::HashAttribute(277425701)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float BleedMinDistance {
+            get {
+                return _BleedMinDistance;
+            }
+
+            set {
+                _BleedMinDistance = value;
+            }
+        }
+
+        [global::HashAttribute(-1120300913)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float BleedMaxDistance {
+            get {
+                return _BleedMaxDistance;
+            }
+
+            set {
+                _BleedMaxDistance = value;
+            }
+        }
+
+        [global::HashAttribute(-339024868)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public bool Is2D {
+            get {
+                return _Is2D;
+            }
+
+            set {
+                _Is2D = value;
+            }
+        }
+
+        /// <summary>
+        /// This is a value comparison of two floats and a bool. A NaN in either distance makes the
+        /// object unequal to itself.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is LegacyPannerHelperNodeState)) {
+                return false;
+            }
+            LegacyPannerHelperNodeState d = (LegacyPannerHelperNodeState)obj;
+            return BleedMinDistance == d.BleedMinDistance && BleedMaxDistance == d.BleedMaxDistance && Is2D == d.Is2D;
+        }
+
+        /// <summary>
+        /// The hash chains min, max, then the flag, matching the order in Equals.
+        /// </summary>
+        public override int GetHashCode() {
+#pragma warning disable 0675
+            return ((((unchecked(-2128831035 * 16777619) ^ BleedMinDistance.GetHashCode()) * 16777619 ^ BleedMaxDistance.GetHashCode()) * 16777619 ^ Is2D.GetHashCode()));
+#pragma warning restore 0675
+        }
+
+        protected float _BleedMinDistance;
+
+        protected float _BleedMaxDistance;
+
+        protected bool _Is2D;
+    }
+
+}

@@ -1,0 +1,147 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Layout of 80 bytes: four 16-byte Vec3 slots at 0 to 63, max and min floats at 64 and 68, and
+    /// the bool at 72.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "AudioClient")]
+    [global::GuidAttribute("5e8005e4-08f2-ade3-c2f4-c5307061392a")]
+    [global::HashAttribute(-2122886638)]
+    public class LegacyPannerHelperQuadNodeState {
+        /// <summary>
+        /// Offset order (right, back-left, left, back-right) differs from FieldIndex order, where
+        /// back-left is 0 and right is 6. Both come from the attributes, not from where the
+        /// property sits.
+        /// </summary>
+        [global::HashAttribute(705132802)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public Vec3 SourceRightPosition {
+            get {
+                return _SourceRightPosition;
+            }
+
+            set {
+                _SourceRightPosition = value;
+            }
+        }
+
+        [global::HashAttribute(-1703870686)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Vec3 SourceBackLeftPosition {
+            get {
+                return _SourceBackLeftPosition;
+            }
+
+            set {
+                _SourceBackLeftPosition = value;
+            }
+        }
+
+        [global::HashAttribute(-703814620)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public Vec3 SourceLeftPosition {
+            get {
+                return _SourceLeftPosition;
+            }
+
+            set {
+                _SourceLeftPosition = value;
+            }
+        }
+
+        [global::HashAttribute(-917517693)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Vec3 SourceBackRightPosition {
+            get {
+                return _SourceBackRightPosition;
+            }
+
+            set {
+                _SourceBackRightPosition = value;
+            }
+        }
+
+        /// <summary>
+        /// As in the 7.1 state, max comes before min by offset, while its FieldIndex, 3, is higher
+        /// than min's 2.
+        /// </summary>
+        [global::HashAttribute(-1120300913)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float BleedMaxDistance {
+            get {
+                return _BleedMaxDistance;
+            }
+
+            set {
+                _BleedMaxDistance = value;
+            }
+        }
+
+        [global::HashAttribute(277425701)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float BleedMinDistance {
+            get {
+                return _BleedMinDistance;
+            }
+
+            set {
+                _BleedMinDistance = value;
+            }
+        }
+
+        [global::HashAttribute(-339024868)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 72u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public bool Is2D {
+            get {
+                return _Is2D;
+            }
+
+            set {
+                _Is2D = value;
+            }
+        }
+
+        /// <summary>
+        /// Each of the four Vec3 positions is compared by object reference, so value-equal copies
+        /// held in new instances fail this check.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is LegacyPannerHelperQuadNodeState)) {
+                return false;
+            }
+            LegacyPannerHelperQuadNodeState d = (LegacyPannerHelperQuadNodeState)obj;
+            return (object)SourceRightPosition == (object)d.SourceRightPosition && (object)SourceBackLeftPosition == (object)d.SourceBackLeftPosition && (object)SourceLeftPosition == (object)d.SourceLeftPosition && (object)SourceBackRightPosition == (object)d.SourceBackRightPosition && BleedMaxDistance == d.BleedMaxDistance && BleedMinDistance == d.BleedMinDistance && Is2D == d.Is2D;
+        }
+
+        /// <summary>
+        /// The hash folds the members in declaration order. Because Equals relies on reference
+        /// identity, the hash only has to agree for members that are the same shared instances.
+        /// </summary>
+        public override int GetHashCode() {
+#pragma warning disable 0675
+            return ((((((unchecked(-2128831035 * 16777619) ^ SourceRightPosition.GetHashCode()) * 16777619 ^ SourceBackLeftPosition.GetHashCode()) * 16777619 ^ SourceLeftPosition.GetHashCode()) * 16777619 ^ SourceBackRightPosition.GetHashCode()) * 16777619 ^ BleedMaxDistance.GetHashCode()) * 16777619 ^ BleedMinDistance.GetHashCode()) * 16777619 ^ Is2D.GetHashCode();
+#pragma warning restore 0675
+        }
+
+        protected Vec3 _SourceRightPosition = new Vec3();
+
+        protected Vec3 _SourceBackLeftPosition = new Vec3();
+
+        protected Vec3 _SourceLeftPosition = new Vec3();
+
+        protected Vec3 _SourceBackRightPosition = new Vec3();
+
+        protected float _BleedMaxDistance;
+
+        protected float _BleedMinDistance;
+
+        protected bool _Is2D;
+    }
+
+}

@@ -1,0 +1,107 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Layout of 48 bytes: right and left Vec3 at 0 and 16, min and max floats at 32 and 36, and
+    /// the bool at 40. The FieldIndex order puts the floats first, from 0 to 2.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AudioClient")]
+    [global::GuidAttribute("d21d65da-d80b-9ad3-7b6d-afb0d2bcc7d6")]
+    [global::HashAttribute(-1643294005)]
+    public class LegacyPannerHelperStereoNodeState {
+        [global::HashAttribute(705132802)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public Vec3 SourceRightPosition {
+            get {
+                return _SourceRightPosition;
+            }
+
+            set {
+                _SourceRightPosition = value;
+            }
+        }
+
+        [global::HashAttribute(-703814620)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public Vec3 SourceLeftPosition {
+            get {
+                return _SourceLeftPosition;
+            }
+
+            set {
+                _SourceLeftPosition = value;
+            }
+        }
+
+        [global::HashAttribute(277425701)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float BleedMinDistance {
+            get {
+                return _BleedMinDistance;
+            }
+
+            set {
+                _BleedMinDistance = value;
+            }
+        }
+
+        [global::HashAttribute(-1120300913)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float BleedMaxDistance {
+            get {
+                return _BleedMaxDistance;
+            }
+
+            set {
+                _BleedMaxDistance = value;
+            }
+        }
+
+        [global::HashAttribute(-339024868)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public bool Is2D {
+            get {
+                return _Is2D;
+            }
+
+            set {
+                _Is2D = value;
+            }
+        }
+
+        /// <summary>
+        /// Positions are matched by reference and the floats by ==. Copies with equal coordinates
+        /// or NaN distances do not compare equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is LegacyPannerHelperStereoNodeState)) {
+                return false;
+            }
+            LegacyPannerHelperStereoNodeState d = (LegacyPannerHelperStereoNodeState)obj;
+            return (object)SourceRightPosition == (object)d.SourceRightPosition && (object)SourceLeftPosition == (object)d.SourceLeftPosition && BleedMinDistance == d.BleedMinDistance && BleedMaxDistance == d.BleedMaxDistance && Is2D == d.Is2D;
+        }
+
+        /// <summary>
+        /// The terms are mixed in declaration order, matching Equals.
+        /// </summary>
+        public override int GetHashCode() {
+#pragma warning disable 0675
+            return (((((unchecked(-2128831035 * 16777619) ^ SourceRightPosition.GetHashCode()) * 16777619 ^ SourceLeftPosition.GetHashCode()) * 16777619 ^ BleedMinDistance.GetHashCode()) * 16777619 ^ BleedMaxDistance.GetHashCode()) * 16777619 ^ Is2D.GetHashCode());
+#pragma warning restore 0675
+        }
+
+        protected Vec3 _SourceRightPosition = new Vec3();
+
+        protected Vec3 _SourceLeftPosition = new Vec3();
+
+        protected float _BleedMinDistance;
+
+        protected float _BleedMaxDistance;
+
+        protected bool _Is2D;
+    }
+
+}

@@ -1,0 +1,51 @@
+namespace Sdk.Ebx {
+
+/// <summary>
+/// Small value type: alignment 4, size 8; SignalFormat at 0 and Plugin at 4.
+/// </summary>
+[global::EbxClassMetaAttribute(16418, 4, 8, "AudioLegacy")]
+[global::GuidAttribute("99062026-ebec-2b03-289b-d249992fae93")]
+[global::HashAttribute(1756878366)]
+public class LegacySoundGraphNodeWrapperSignalPortInfo
+{
+    protected global::Sdk.Ebx.AudioSignalFormat _SignalFormat;
+    [global::HashAttribute(644500752)]
+    [global::EbxFieldMetaAttribute(16517, 0, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public global::Sdk.Ebx.AudioSignalFormat SignalFormat {
+        get {
+            return _SignalFormat;
+        }
+        set {
+            _SignalFormat = value;
+        }
+    }
+    [global::HashAttribute(1504452611)]
+    [global::EbxFieldMetaAttribute(16418, 4, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public global::Sdk.Ebx.SoundGraphPluginRef Plugin {
+        get {
+            return _Plugin;
+        }
+        set {
+            _Plugin = value;
+        }
+    }
+    protected global::Sdk.Ebx.SoundGraphPluginRef _Plugin = new global::Sdk.Ebx.SoundGraphPluginRef();
+    public override bool Equals(object obj) {
+        if ((obj == null) || !(obj is global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo)) {
+            return false;
+        }
+        global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo d = (global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo)obj;
+        // Plugin is compared by reference, so equal-content plugin refs in different instances do
+        // not match.
+        return (SignalFormat == d.SignalFormat) && object.ReferenceEquals(Plugin, d.Plugin);
+    }
+    public override int GetHashCode() {
+        // Same FNV-style mixing over the two fields; a null Plugin throws.
+        return ((unchecked(-2128831035 * 16777619) ^ SignalFormat.GetHashCode()) * 16777619) ^ Plugin.GetHashCode();
+    }
+    public LegacySoundGraphNodeWrapperSignalPortInfo() {
+    }
+}
+}

@@ -1,0 +1,37 @@
+namespace Sdk.Ebx {
+
+/// <summary>
+/// Holds one 8-byte handle at offset 0; size 8, alignment 8.
+/// </summary>
+[global::EbxClassMetaAttribute(16418, 8, 8, "AudioLegacy")]
+[global::GuidAttribute("1749a08d-819b-7a1c-4a1a-77a2fe0c2227")]
+[global::HashAttribute(-1974897306)]
+public class LegacySoundHandle
+{
+    protected ulong ___InternalHandle;
+    [global::HashAttribute(652142412)]
+    [global::EbxFieldMetaAttribute(16675, 0, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public ulong __InternalHandle {
+        get {
+            return ___InternalHandle;
+        }
+        set {
+            ___InternalHandle = value;
+        }
+    }
+    public override bool Equals(object obj) {
+        if ((obj == null) || !(obj is global::Sdk.Ebx.LegacySoundHandle)) {
+            return false;
+        }
+        global::Sdk.Ebx.LegacySoundHandle d = (global::Sdk.Ebx.LegacySoundHandle)obj;
+        // Equality and hash depend only on the handle value.
+        return (__InternalHandle == d.__InternalHandle);
+    }
+    public override int GetHashCode() {
+        return (unchecked(-2128831035 * 16777619)) ^ __InternalHandle.GetHashCode();
+    }
+    public LegacySoundHandle() {
+    }
+}
+}

@@ -1,0 +1,94 @@
+namespace Sdk.Ebx {
+
+/// <summary>
+/// Size 24 with two arrays at 0 and 8, a pointer at 16 and RuntimeState at 24; offsets must match
+/// the engine layout.
+/// </summary>
+[global::EbxClassMetaAttribute(34, 8, 24, "AudioLegacy")]
+[global::GuidAttribute("80f66b14-775f-41a8-b36e-9758c084cd68")]
+[global::HashAttribute(-2078748129)]
+public class LegacySoundPatchWrapperNodeState
+{
+    protected Sdk.PointerRef _Asset;
+    protected ulong _RuntimeState;
+    protected global::Sdk.Ebx.LegacySoundPatchWrapperNodeUpdateRate _UpdateRate;
+    /// <summary>
+    /// Pointer arrays whose elements refer to AudioGraphInterfaceBaseData objects.
+    /// </summary>
+    [global::HashAttribute(874726480)]
+    [global::EbxFieldMetaAttribute(68, 0, typeof(global::Sdk.Ebx.AudioGraphInterfaceBaseData), true, 48)]
+    [global::FieldIndexAttribute(4)]
+    public global::System.Collections.Generic.List<Sdk.PointerRef> Interfaces {
+        get {
+            return _Interfaces;
+        }
+        set {
+            _Interfaces = value;
+        }
+    }
+    [global::HashAttribute(-889715555)]
+    [global::EbxFieldMetaAttribute(68, 8, typeof(global::Sdk.Ebx.SoundBusData), true, 48)]
+    [global::FieldIndexAttribute(3)]
+    public global::System.Collections.Generic.List<Sdk.PointerRef> Busses {
+        get {
+            return _Busses;
+        }
+        set {
+            _Busses = value;
+        }
+    }
+    [global::HashAttribute(1826907089)]
+    [global::EbxFieldMetaAttribute(49, 16, typeof(global::Sdk.Ebx.LegacyBaseSoundAsset), false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public Sdk.PointerRef Asset {
+        get {
+            return _Asset;
+        }
+        set {
+            _Asset = value;
+        }
+    }
+    [global::HashAttribute(924374511)]
+    [global::EbxFieldMetaAttribute(16675, 24, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public ulong RuntimeState {
+        get {
+            return _RuntimeState;
+        }
+        set {
+            _RuntimeState = value;
+        }
+    }
+    [global::HashAttribute(671408231)]
+    [global::EbxFieldMetaAttribute(16517, 32, null, false, 0)]
+    [global::FieldIndexAttribute(2)]
+    public global::Sdk.Ebx.LegacySoundPatchWrapperNodeUpdateRate UpdateRate {
+        get {
+            return _UpdateRate;
+        }
+        set {
+            _UpdateRate = value;
+        }
+    }
+    protected global::System.Collections.Generic.List<Sdk.PointerRef> _Interfaces = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+    protected global::System.Collections.Generic.List<Sdk.PointerRef> _Busses = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+    /// <summary>
+    /// List fields use Object.Equals, which means reference identity, so separately built lists
+    /// never compare equal.
+    /// </summary>
+    public override bool Equals(object obj) {
+        if ((obj == null) || !(obj is global::Sdk.Ebx.LegacySoundPatchWrapperNodeState)) {
+            return false;
+        }
+        global::Sdk.Ebx.LegacySoundPatchWrapperNodeState d = (global::Sdk.Ebx.LegacySoundPatchWrapperNodeState)obj;
+        return ((((global::System.Object.Equals(Interfaces, d.Interfaces) && global::System.Object.Equals(Busses, d.Busses)) && (Asset == d.Asset)) && (RuntimeState == d.RuntimeState)) && (UpdateRate == d.UpdateRate));
+    }
+    public override int GetHashCode() {
+        // Hash includes list reference hashes, consistent with the reference-based equality; null
+        // lists throw.
+        return ((((((((unchecked(-2128831035 * 16777619) ^ Interfaces.GetHashCode()) * 16777619) ^ Busses.GetHashCode()) * 16777619) ^ Asset.GetHashCode()) * 16777619) ^ RuntimeState.GetHashCode()) * 16777619) ^ UpdateRate.GetHashCode();
+    }
+    public LegacySoundPatchWrapperNodeState() {
+    }
+}
+}

@@ -1,0 +1,69 @@
+namespace Sdk.Ebx {
+
+/// <summary>
+/// Alignment 16 and size 80; Transform fills offsets 0 to 63.
+/// </summary>
+[global::EbxClassMetaAttribute(34, 16, 80, "WorldBase")]
+[global::GuidAttribute("377a6746-3b07-1066-8076-de18fa2ec6d5")]
+[global::HashAttribute(589806113)]
+public class LensFlareCreateState
+{
+    protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.Ebx.LinearTransform();
+    protected bool _IsWorldSpace;
+    /// <summary>
+    /// Handle starts at 68, right after the 4 bytes given to IsWorldSpace at 64.
+    /// </summary>
+    protected global::Sdk.Ebx.TransformSpaceHandle _ParentTransformSpace = new global::Sdk.Ebx.TransformSpaceHandle();
+    [global::HashAttribute(-34316162)]
+    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public global::Sdk.Ebx.LinearTransform Transform {
+        get {
+            return _Transform;
+        }
+        set {
+            _Transform = value;
+        }
+    }
+    [global::HashAttribute(669406169)]
+    [global::EbxFieldMetaAttribute(16547, 64, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public bool IsWorldSpace {
+        get {
+            return _IsWorldSpace;
+        }
+        set {
+            _IsWorldSpace = value;
+        }
+    }
+    [global::HashAttribute(1862564870)]
+    [global::EbxFieldMetaAttribute(34, 68, null, false, 0)]
+    [global::FieldIndexAttribute(2)]
+    public global::Sdk.Ebx.TransformSpaceHandle ParentTransformSpace {
+        get {
+            return _ParentTransformSpace;
+        }
+        set {
+            _ParentTransformSpace = value;
+        }
+    }
+    /// <summary>
+    /// Transform and ParentTransformSpace are compared by reference, so a copy with identical
+    /// values is unequal.
+    /// </summary>
+    public override bool Equals(object obj) {
+        if ((obj == null) || !(obj is global::Sdk.Ebx.LensFlareCreateState)) {
+            return false;
+        }
+        global::Sdk.Ebx.LensFlareCreateState d = (global::Sdk.Ebx.LensFlareCreateState)obj;
+        return (object.ReferenceEquals(Transform, d.Transform) && (IsWorldSpace == d.IsWorldSpace)) && object.ReferenceEquals(ParentTransformSpace, d.ParentTransformSpace);
+    }
+    public override int GetHashCode() {
+        // FNV-style mixing; both reference fields start non-null, but setting one to null makes
+        // this throw.
+        return ((((unchecked(-2128831035 * 16777619) ^ Transform.GetHashCode()) * 16777619) ^ IsWorldSpace.GetHashCode()) * 16777619) ^ ParentTransformSpace.GetHashCode();
+    }
+    public LensFlareCreateState() {
+    }
+}
+}

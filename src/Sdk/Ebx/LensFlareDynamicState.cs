@@ -1,0 +1,107 @@
+namespace Sdk.Ebx {
+
+/// <summary>
+/// Alignment 16 and size 32; Color takes the first 16 bytes.
+/// </summary>
+[global::EbxClassMetaAttribute(34, 16, 32, "WorldBase")]
+[global::GuidAttribute("d9ad7264-ce68-bd8f-ea2a-ddcb9a9addba")]
+[global::HashAttribute(-1003786547)]
+public class LensFlareDynamicState
+{
+    protected global::Sdk.Ebx.FlareDirectionMode _FlareDirectionMode;
+    protected float _Dimmer;
+    protected byte _FieldFlagChanged0;
+    protected bool _Visible;
+    protected global::Sdk.Ebx.ParamDbBlockHandle _ParameterBlock = new global::Sdk.Ebx.ParamDbBlockHandle();
+    [global::HashAttribute(-274670312)]
+    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [global::FieldIndexAttribute(4)]
+    public global::Sdk.Ebx.Vec4 Color {
+        get {
+            return _Color;
+        }
+        set {
+            _Color = value;
+        }
+    }
+    [global::HashAttribute(-1004316579)]
+    [global::EbxFieldMetaAttribute(16517, 16, null, false, 0)]
+    [global::FieldIndexAttribute(0)]
+    public global::Sdk.Ebx.FlareDirectionMode FlareDirectionMode {
+        get {
+            return _FlareDirectionMode;
+        }
+        set {
+            _FlareDirectionMode = value;
+        }
+    }
+    /// <summary>
+    /// Dimmer at 20 follows the 4-byte FlareDirectionMode at 16.
+    /// </summary>
+    [global::HashAttribute(-1872891123)]
+    [global::EbxFieldMetaAttribute(16691, 20, null, false, 0)]
+    [global::FieldIndexAttribute(2)]
+    public float Dimmer {
+        get {
+            return _Dimmer;
+        }
+        set {
+            _Dimmer = value;
+        }
+    }
+    /// <summary>
+    /// Byte flag at 24 and Visible at 25 share one aligned word before ParameterBlock at 28.
+    /// </summary>
+    [global::HashAttribute(20281195)]
+    [global::EbxFieldMetaAttribute(16579, 24, null, false, 0)]
+    [global::FieldIndexAttribute(5)]
+    public byte FieldFlagChanged0 {
+        get {
+            return _FieldFlagChanged0;
+        }
+        set {
+            _FieldFlagChanged0 = value;
+        }
+    }
+    [global::HashAttribute(3909559)]
+    [global::EbxFieldMetaAttribute(16547, 25, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    public bool Visible {
+        get {
+            return _Visible;
+        }
+        set {
+            _Visible = value;
+        }
+    }
+    [global::HashAttribute(-1436850110)]
+    [global::EbxFieldMetaAttribute(34, 28, null, false, 0)]
+    [global::FieldIndexAttribute(3)]
+    public global::Sdk.Ebx.ParamDbBlockHandle ParameterBlock {
+        get {
+            return _ParameterBlock;
+        }
+        set {
+            _ParameterBlock = value;
+        }
+    }
+    protected global::Sdk.Ebx.Vec4 _Color = new global::Sdk.Ebx.Vec4();
+    /// <summary>
+    /// Color and ParameterBlock compare by reference; Dimmer uses float ==, so NaN never equals
+    /// itself.
+    /// </summary>
+    public override bool Equals(object obj) {
+        if ((obj == null) || !(obj is global::Sdk.Ebx.LensFlareDynamicState)) {
+            return false;
+        }
+        global::Sdk.Ebx.LensFlareDynamicState d = (global::Sdk.Ebx.LensFlareDynamicState)obj;
+        return (((((object.ReferenceEquals(Color, d.Color) && (FlareDirectionMode == d.FlareDirectionMode)) && (Dimmer == d.Dimmer)) && (FieldFlagChanged0 == d.FieldFlagChanged0)) && (Visible == d.Visible)) && object.ReferenceEquals(ParameterBlock, d.ParameterBlock));
+    }
+    public override int GetHashCode() {
+        // Hash mixes all six fields with the FNV prime; unchecked keeps overflow from throwing.
+        return ((((((((((unchecked(-2128831035 * 16777619) ^ Color.GetHashCode()) * 16777619) ^ FlareDirectionMode.GetHashCode()) * 16777619) ^ Dimmer.GetHashCode()) * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619) ^ Visible.GetHashCode()) * 16777619) ^ ParameterBlock.GetHashCode();
+    }
+    public LensFlareDynamicState() {
+    }
+}
+}

@@ -1,0 +1,888 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The numbers in this attribute describe the class to the toolkit's reader and writer; keep
+    /// them exactly as they are, because they are not computed anywhere in this file and nothing
+    /// here checks them against the fields below.
+    /// </summary>
+    [EbxClassMeta((ushort)48, (byte)8, (ushort)328, "AnimationTORMETRODataCodeGen"), Guid("c06ec925-2cfc-009a-9757-f2b8e3dbd741"), TypeInfoGuid("009a2cfc-5797-b8f2-e3db-d7413096e14a"), Hash(136087727)]
+    public class LocoAssetsInterface : AntAsset {
+        /// <summary>
+        /// The backing fields are declared in the same order as the FieldIndex values on their
+        /// properties, 1 through 78. Keep that order matched so that reading the file top to bottom
+        /// follows the serialized layout.
+        /// </summary>
+        protected Sdk.PointerRef _AllowPanicTurns;
+        protected Sdk.PointerRef _ContextPointer;
+        protected Sdk.PointerRef _RailtrackPointer;
+        protected Sdk.PointerRef _ContextGameStateInterestAngle;
+        protected Sdk.PointerRef _IsUpperBodyGesture;
+        protected Sdk.PointerRef _PointGestureAngle;
+        protected Sdk.PointerRef _PointGestureRunSpeed;
+        protected Sdk.PointerRef _PointGestureBlendWeight;
+        protected Sdk.PointerRef _SecondaryFacing;
+        protected Sdk.PointerRef _IsArmUp;
+        protected Sdk.PointerRef _LowUrgencyLoco;
+        protected Sdk.PointerRef _UseGentleAccelDecelVisual;
+        protected Sdk.PointerRef _LocoKESSetting;
+        protected Sdk.PointerRef _LastUpdatedTrackInitStyle;
+        protected Sdk.PointerRef _ThrowinBattleLoco;
+        protected Sdk.PointerRef _PTMAutoFaceVelocity;
+        protected Sdk.PointerRef _PlayerStyleLayersController;
+        protected Sdk.PointerRef _InContain;
+        protected Sdk.PointerRef _EnableJointToEffector;
+        protected Sdk.PointerRef _JostleScenarioCorner;
+        protected Sdk.PointerRef _DebugCategoryForInteraction;
+        protected Sdk.PointerRef _EnumSlipTurnType;
+        protected Sdk.PointerRef _DribbleTauntIdldaldaTix;
+        protected Sdk.PointerRef _LocoWarpOneOffAssets;
+        protected Sdk.PointerRef _SuperLayerGestureAsset;
+        protected Sdk.PointerRef _SuperLayerGesture;
+        protected Sdk.PointerRef _SuperLayerGestureDirection;
+        protected Sdk.PointerRef _SuperLayerGestureRIKWeight;
+        protected Sdk.PointerRef _CurrentPhase;
+        protected Sdk.PointerRef _SuperLayerGestureEnabled;
+        protected Sdk.PointerRef _DebugCategoryForPTMLoco;
+        protected Sdk.PointerRef _DebugCategoryFor2PPTM;
+        protected Sdk.PointerRef _SuperLayerGestureOneOffTrigger;
+        protected Sdk.PointerRef _SuperLayerGestureIsMirrored;
+        protected Sdk.PointerRef _Loco_SF_AllowTeleportToGSTracks;
+        protected Sdk.PointerRef _Loco_SF_StartAtTime;
+        protected Sdk.PointerRef _Loco_SF_LocoControllerAsset;
+        protected Sdk.PointerRef _DebugCategoryForFaceToFaceAvoid;
+        protected Sdk.PointerRef _DebugCategory_SlipTurn;
+        protected Sdk.PointerRef _DebugCategory_WallPush;
+        protected Sdk.PointerRef _DebugCategory_JumpAvoid;
+        protected Sdk.PointerRef _CurrentQuotientPhase;
+        protected Sdk.PointerRef _SuperLayerGestureIsFullBody;
+        protected Sdk.PointerRef _DebugCategory_Tackle;
+        protected Sdk.PointerRef _LeftHandBallAvoidBlendWeight;
+        protected Sdk.PointerRef _RightHandBallAvoidBlendWeight;
+        protected Sdk.PointerRef _DebugCategory_NPTM_Header;
+        protected Sdk.PointerRef _SuperLayer_OBH_2_Player_Conversations_Trigger;
+        protected Sdk.PointerRef _SuperLayer_OBH_2_Player_Conversations_LayerWeight;
+        protected Sdk.PointerRef _SuperLayer_OBH_2_Player_Conversations_Type;
+        protected Sdk.PointerRef _DebugCategory_PTMFalls;
+        protected Sdk.PointerRef _DebugCategory_PTMGetups;
+        protected Sdk.PointerRef _DebugCategory_GKInteractions;
+        protected Sdk.PointerRef _DebugCategory_PTMSwimovers;
+        protected Sdk.PointerRef _RunStyle_hipsDownWeight;
+        protected Sdk.PointerRef _RunStyle_hipsDownEnable;
+        protected Sdk.PointerRef _WrapInverseLayersInterfacePtr;
+        protected Sdk.PointerRef _SuperLayerGestureLayerWeight;
+        protected Sdk.PointerRef _DebugCategory_PTM_BallAvoidance;
+        protected Sdk.PointerRef _PlayerStyle_Layers_Enable;
+        protected Sdk.PointerRef _PlayerStyle_Layers_Enum;
+        protected Sdk.PointerRef _PlayerStyle_Layers_Speed;
+        protected Sdk.PointerRef _PlayerStyle_Layers_ActState;
+        protected Sdk.PointerRef _PlayerStyle_Layers_RelativeFacing;
+        protected Sdk.PointerRef _DebugCategory_ShieldInteraction;
+        protected Sdk.PointerRef _PTMLoco_PathScale_GS;
+        protected Sdk.PointerRef _PTMLoco_IsHighUrgencyBallChase_GS;
+        protected Sdk.PointerRef _DebugCategory_ProfessionalFoul;
+        protected Sdk.PointerRef _DebugCategory_Goalpost_Interaction;
+        protected Sdk.PointerRef _PTMLoco_TimeScale_Max_GS;
+        protected Sdk.PointerRef _PTMLoco_TimeScale_Min_GS;
+        protected Sdk.PointerRef _PTMLoco_TimeScale_Weight_GS;
+        protected Sdk.PointerRef _IsPlayerGK;
+        protected Sdk.PointerRef _IsRuntimeHandimateEnabled;
+        protected Sdk.PointerRef _DebugCategory_ContestedBoxOut;
+        protected Sdk.PointerRef _PTMLoco_MaxConstantCycleSpeedDiff;
+        protected Sdk.PointerRef _PTMLoco_MaxConstantCycleSpeedDiffPercentage;
+        /// <summary>
+        /// This is the final slot, at index 78 and offset 656. It is the only slot typed as
+        /// LocoAssetsInterfaceGameStatesAsset, so any code that walks the game-state values starts
+        /// from here.
+        /// </summary>
+        protected Sdk.PointerRef _DIGameStatesAsset;
+        /// <summary>
+        /// Slot offsets start at 40 and grow by 8 for each FieldIndex, so offset = 40 + (FieldIndex
+        /// - 1) * 8. For example, index 1 gives 40, index 37 gives 40 + 36 * 8 = 328, and the last
+        /// slot, index 78, gives 40 + 77 * 8 = 656. Any new slot placed after it would take 664.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(1), Hash(-1652289992)]
+        public Sdk.PointerRef AllowPanicTurns {
+            // Each accessor only stores or returns the reference. There is no null check, type
+            // check or change notification, so any value, including an empty PointerRef, is
+            // accepted as is.
+            get {
+                return _AllowPanicTurns;
+            }
+            // The setter does not verify the target against the LayoutValueAsset type named in the
+            // attribute. Whoever assigns the reference must supply an asset of the matching kind.
+            set {
+                _AllowPanicTurns = value;
+            }
+        }
+        /// <summary>
+        /// This is one of four slots typed as the generic PointerAsset; the others are
+        /// RailtrackPointer, Loco_SF_LocoControllerAsset and WrapInverseLayersInterfacePtr. They
+        /// hold an indirection rather than a value or a controller.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 48u, typeof(PointerAsset), false, (ushort)0), FieldIndex(2), Hash(852651465)]
+        public Sdk.PointerRef ContextPointer {
+            get {
+                return _ContextPointer;
+            }
+            set {
+                _ContextPointer = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 56u, typeof(PointerAsset), false, (ushort)0), FieldIndex(3), Hash(-479217806)]
+        public Sdk.PointerRef RailtrackPointer {
+            get {
+                return _RailtrackPointer;
+            }
+            set {
+                _RailtrackPointer = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(4), Hash(-844782545)]
+        public Sdk.PointerRef ContextGameStateInterestAngle {
+            get {
+                return _ContextGameStateInterestAngle;
+            }
+            set {
+                _ContextGameStateInterestAngle = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(5), Hash(1136855457)]
+        public Sdk.PointerRef IsUpperBodyGesture {
+            get {
+                return _IsUpperBodyGesture;
+            }
+            set {
+                _IsUpperBodyGesture = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(6), Hash(-955328356)]
+        public Sdk.PointerRef PointGestureAngle {
+            get {
+                return _PointGestureAngle;
+            }
+            set {
+                _PointGestureAngle = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(7), Hash(-252867957)]
+        public Sdk.PointerRef PointGestureRunSpeed {
+            get {
+                return _PointGestureRunSpeed;
+            }
+            set {
+                _PointGestureRunSpeed = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 96u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(8), Hash(1113534410)]
+        public Sdk.PointerRef PointGestureBlendWeight {
+            get {
+                return _PointGestureBlendWeight;
+            }
+            set {
+                _PointGestureBlendWeight = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 104u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(9), Hash(1279986900)]
+        public Sdk.PointerRef SecondaryFacing {
+            get {
+                return _SecondaryFacing;
+            }
+            set {
+                _SecondaryFacing = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(10), Hash(1529070362)]
+        public Sdk.PointerRef IsArmUp {
+            get {
+                return _IsArmUp;
+            }
+            set {
+                _IsArmUp = value;
+            }
+        }
+        /// <summary>
+        /// This slot, ThrowinBattleLoco and JostleScenarioCorner are the three slots typed
+        /// StateFlowControllerAsset. Anything assigned here is expected to be a state-flow
+        /// controller, not a value.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 120u, typeof(StateFlowControllerAsset), false, (ushort)0), FieldIndex(11), Hash(733156898)]
+        public Sdk.PointerRef LowUrgencyLoco {
+            get {
+                return _LowUrgencyLoco;
+            }
+            set {
+                _LowUrgencyLoco = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(12), Hash(-1626806458)]
+        public Sdk.PointerRef UseGentleAccelDecelVisual {
+            get {
+                return _UseGentleAccelDecelVisual;
+            }
+            set {
+                _UseGentleAccelDecelVisual = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 136u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(13), Hash(922904683)]
+        public Sdk.PointerRef LocoKESSetting {
+            get {
+                return _LocoKESSetting;
+            }
+            set {
+                _LocoKESSetting = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 144u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(14), Hash(-1980393981)]
+        public Sdk.PointerRef LastUpdatedTrackInitStyle {
+            get {
+                return _LastUpdatedTrackInitStyle;
+            }
+            set {
+                _LastUpdatedTrackInitStyle = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 152u, typeof(StateFlowControllerAsset), false, (ushort)0), FieldIndex(15), Hash(-1817707695)]
+        public Sdk.PointerRef ThrowinBattleLoco {
+            get {
+                return _ThrowinBattleLoco;
+            }
+            set {
+                _ThrowinBattleLoco = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 160u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(16), Hash(1943175449)]
+        public Sdk.PointerRef PTMAutoFaceVelocity {
+            get {
+                return _PTMAutoFaceVelocity;
+            }
+            set {
+                _PTMAutoFaceVelocity = value;
+            }
+        }
+        /// <summary>
+        /// This slot is typed LayersControllerAsset. The separate PlayerStyle_Layers_* value slots
+        /// at indices 60 to 64 are not connected to it by anything in this file.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 168u, typeof(LayersControllerAsset), false, (ushort)0), FieldIndex(17), Hash(-1246875264)]
+        public Sdk.PointerRef PlayerStyleLayersController {
+            get {
+                return _PlayerStyleLayersController;
+            }
+            set {
+                _PlayerStyleLayersController = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 176u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(18), Hash(-332997195)]
+        public Sdk.PointerRef InContain {
+            get {
+                return _InContain;
+            }
+            set {
+                _InContain = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 184u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(19), Hash(-1943774842)]
+        public Sdk.PointerRef EnableJointToEffector {
+            get {
+                return _EnableJointToEffector;
+            }
+            set {
+                _EnableJointToEffector = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 192u, typeof(StateFlowControllerAsset), false, (ushort)0), FieldIndex(20), Hash(1345447677)]
+        public Sdk.PointerRef JostleScenarioCorner {
+            get {
+                return _JostleScenarioCorner;
+            }
+            set {
+                _JostleScenarioCorner = value;
+            }
+        }
+        /// <summary>
+        /// This is the first of the DebugCategoryAsset slots. They are spread through the layout
+        /// instead of grouped together, so their indices and offsets are not consecutive.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 200u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(21), Hash(1580780256)]
+        public Sdk.PointerRef DebugCategoryForInteraction {
+            get {
+                return _DebugCategoryForInteraction;
+            }
+            set {
+                _DebugCategoryForInteraction = value;
+            }
+        }
+        /// <summary>
+        /// This slot and PlayerStyle_Layers_ActState name the base AntAsset as their target type,
+        /// not a specific subtype. The metadata therefore does not narrow what kind of asset they
+        /// may reference.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 208u, typeof(AntAsset), false, (ushort)0), FieldIndex(22), Hash(-115373796)]
+        public Sdk.PointerRef EnumSlipTurnType {
+            get {
+                return _EnumSlipTurnType;
+            }
+            set {
+                _EnumSlipTurnType = value;
+            }
+        }
+        /// <summary>
+        /// This is the only slot typed AssetListAsset; it references a list of assets, not a single
+        /// one.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 216u, typeof(AssetListAsset), false, (ushort)0), FieldIndex(23), Hash(-439241097)]
+        public Sdk.PointerRef DribbleTauntIdldaldaTix {
+            get {
+                return _DribbleTauntIdldaldaTix;
+            }
+            set {
+                _DribbleTauntIdldaldaTix = value;
+            }
+        }
+        /// <summary>
+        /// The target type here is LocoWarpOneOffAssetsInterface, a nested interface asset, so this
+        /// slot links to another set of slots rather than to a leaf value.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 224u, typeof(LocoWarpOneOffAssetsInterface), false, (ushort)0), FieldIndex(24), Hash(1330315800)]
+        public Sdk.PointerRef LocoWarpOneOffAssets {
+            get {
+                return _LocoWarpOneOffAssets;
+            }
+            set {
+                _LocoWarpOneOffAssets = value;
+            }
+        }
+        /// <summary>
+        /// This slot is typed SuperLayersControllerAsset, while the SuperLayerGesture value slots
+        /// that follow are LayoutValueAsset. This slot holds the controller and the others hold the
+        /// values it reads.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 232u, typeof(SuperLayersControllerAsset), false, (ushort)0), FieldIndex(25), Hash(1598654927)]
+        public Sdk.PointerRef SuperLayerGestureAsset {
+            get {
+                return _SuperLayerGestureAsset;
+            }
+            set {
+                _SuperLayerGestureAsset = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 240u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(26), Hash(299655403)]
+        public Sdk.PointerRef SuperLayerGesture {
+            get {
+                return _SuperLayerGesture;
+            }
+            set {
+                _SuperLayerGesture = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 248u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(27), Hash(-1606504686)]
+        public Sdk.PointerRef SuperLayerGestureDirection {
+            get {
+                return _SuperLayerGestureDirection;
+            }
+            set {
+                _SuperLayerGestureDirection = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 256u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(28), Hash(389539677)]
+        public Sdk.PointerRef SuperLayerGestureRIKWeight {
+            get {
+                return _SuperLayerGestureRIKWeight;
+            }
+            set {
+                _SuperLayerGestureRIKWeight = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 264u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(29), Hash(-354014237)]
+        public Sdk.PointerRef CurrentPhase {
+            get {
+                return _CurrentPhase;
+            }
+            set {
+                _CurrentPhase = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 272u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(30), Hash(700842266)]
+        public Sdk.PointerRef SuperLayerGestureEnabled {
+            get {
+                return _SuperLayerGestureEnabled;
+            }
+            set {
+                _SuperLayerGestureEnabled = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 280u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(31), Hash(-771966560)]
+        public Sdk.PointerRef DebugCategoryForPTMLoco {
+            get {
+                return _DebugCategoryForPTMLoco;
+            }
+            set {
+                _DebugCategoryForPTMLoco = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 288u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(32), Hash(1119685464)]
+        public Sdk.PointerRef DebugCategoryFor2PPTM {
+            get {
+                return _DebugCategoryFor2PPTM;
+            }
+            set {
+                _DebugCategoryFor2PPTM = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 296u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(33), Hash(-778799209)]
+        public Sdk.PointerRef SuperLayerGestureOneOffTrigger {
+            get {
+                return _SuperLayerGestureOneOffTrigger;
+            }
+            set {
+                _SuperLayerGestureOneOffTrigger = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 304u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(34), Hash(-393120629)]
+        public Sdk.PointerRef SuperLayerGestureIsMirrored {
+            get {
+                return _SuperLayerGestureIsMirrored;
+            }
+            set {
+                _SuperLayerGestureIsMirrored = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 312u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(35), Hash(-370712826)]
+        public Sdk.PointerRef Loco_SF_AllowTeleportToGSTracks {
+            get {
+                return _Loco_SF_AllowTeleportToGSTracks;
+            }
+            set {
+                _Loco_SF_AllowTeleportToGSTracks = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 320u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(36), Hash(1448544024)]
+        public Sdk.PointerRef Loco_SF_StartAtTime {
+            get {
+                return _Loco_SF_StartAtTime;
+            }
+            set {
+                _Loco_SF_StartAtTime = value;
+            }
+        }
+        /// <summary>
+        /// This slot sits at offset 328, which is 40 + (37 - 1) * 8, and is typed PointerAsset even
+        /// though its name refers to a controller asset.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 328u, typeof(PointerAsset), false, (ushort)0), FieldIndex(37), Hash(-1494875360)]
+        public Sdk.PointerRef Loco_SF_LocoControllerAsset {
+            get {
+                return _Loco_SF_LocoControllerAsset;
+            }
+            set {
+                _Loco_SF_LocoControllerAsset = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 336u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(38), Hash(1952617019)]
+        public Sdk.PointerRef DebugCategoryForFaceToFaceAvoid {
+            get {
+                return _DebugCategoryForFaceToFaceAvoid;
+            }
+            set {
+                _DebugCategoryForFaceToFaceAvoid = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 344u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(39), Hash(-617618357)]
+        public Sdk.PointerRef DebugCategory_SlipTurn {
+            get {
+                return _DebugCategory_SlipTurn;
+            }
+            set {
+                _DebugCategory_SlipTurn = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 352u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(40), Hash(-1581089548)]
+        public Sdk.PointerRef DebugCategory_WallPush {
+            get {
+                return _DebugCategory_WallPush;
+            }
+            set {
+                _DebugCategory_WallPush = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 360u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(41), Hash(550545450)]
+        public Sdk.PointerRef DebugCategory_JumpAvoid {
+            get {
+                return _DebugCategory_JumpAvoid;
+            }
+            set {
+                _DebugCategory_JumpAvoid = value;
+            }
+        }
+        /// <summary>
+        /// CurrentQuotientPhase at index 42 is a separate LayoutValueAsset slot from CurrentPhase
+        /// at index 29. The two are not linked here.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 368u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(42), Hash(-478539123)]
+        public Sdk.PointerRef CurrentQuotientPhase {
+            get {
+                return _CurrentQuotientPhase;
+            }
+            set {
+                _CurrentQuotientPhase = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 376u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(43), Hash(799897534)]
+        public Sdk.PointerRef SuperLayerGestureIsFullBody {
+            get {
+                return _SuperLayerGestureIsFullBody;
+            }
+            set {
+                _SuperLayerGestureIsFullBody = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 384u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(44), Hash(-1932997698)]
+        public Sdk.PointerRef DebugCategory_Tackle {
+            get {
+                return _DebugCategory_Tackle;
+            }
+            set {
+                _DebugCategory_Tackle = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 392u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(45), Hash(-1441611212)]
+        public Sdk.PointerRef LeftHandBallAvoidBlendWeight {
+            get {
+                return _LeftHandBallAvoidBlendWeight;
+            }
+            set {
+                _LeftHandBallAvoidBlendWeight = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 400u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(46), Hash(-797119475)]
+        public Sdk.PointerRef RightHandBallAvoidBlendWeight {
+            get {
+                return _RightHandBallAvoidBlendWeight;
+            }
+            set {
+                _RightHandBallAvoidBlendWeight = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 408u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(47), Hash(-238974525)]
+        public Sdk.PointerRef DebugCategory_NPTM_Header {
+            get {
+                return _DebugCategory_NPTM_Header;
+            }
+            set {
+                _DebugCategory_NPTM_Header = value;
+            }
+        }
+        /// <summary>
+        /// These three OBH conversation slots occupy consecutive indices, 48 to 50, and offsets
+        /// 416, 424 and 432. Keep them together if the layout is edited.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 416u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(48), Hash(-854253468)]
+        public Sdk.PointerRef SuperLayer_OBH_2_Player_Conversations_Trigger {
+            get {
+                return _SuperLayer_OBH_2_Player_Conversations_Trigger;
+            }
+            set {
+                _SuperLayer_OBH_2_Player_Conversations_Trigger = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 424u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(49), Hash(-1195359744)]
+        public Sdk.PointerRef SuperLayer_OBH_2_Player_Conversations_LayerWeight {
+            get {
+                return _SuperLayer_OBH_2_Player_Conversations_LayerWeight;
+            }
+            set {
+                _SuperLayer_OBH_2_Player_Conversations_LayerWeight = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 432u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(50), Hash(-1594025347)]
+        public Sdk.PointerRef SuperLayer_OBH_2_Player_Conversations_Type {
+            get {
+                return _SuperLayer_OBH_2_Player_Conversations_Type;
+            }
+            set {
+                _SuperLayer_OBH_2_Player_Conversations_Type = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 440u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(51), Hash(1036889633)]
+        public Sdk.PointerRef DebugCategory_PTMFalls {
+            get {
+                return _DebugCategory_PTMFalls;
+            }
+            set {
+                _DebugCategory_PTMFalls = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 448u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(52), Hash(1369253623)]
+        public Sdk.PointerRef DebugCategory_PTMGetups {
+            get {
+                return _DebugCategory_PTMGetups;
+            }
+            set {
+                _DebugCategory_PTMGetups = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 456u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(53), Hash(-1384226128)]
+        public Sdk.PointerRef DebugCategory_GKInteractions {
+            get {
+                return _DebugCategory_GKInteractions;
+            }
+            set {
+                _DebugCategory_GKInteractions = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 464u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(54), Hash(-702305982)]
+        public Sdk.PointerRef DebugCategory_PTMSwimovers {
+            get {
+                return _DebugCategory_PTMSwimovers;
+            }
+            set {
+                _DebugCategory_PTMSwimovers = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 472u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(55), Hash(-1796639762)]
+        public Sdk.PointerRef RunStyle_hipsDownWeight {
+            get {
+                return _RunStyle_hipsDownWeight;
+            }
+            set {
+                _RunStyle_hipsDownWeight = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 480u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(56), Hash(-376666481)]
+        public Sdk.PointerRef RunStyle_hipsDownEnable {
+            get {
+                return _RunStyle_hipsDownEnable;
+            }
+            set {
+                _RunStyle_hipsDownEnable = value;
+            }
+        }
+        /// <summary>
+        /// This slot is typed PointerAsset, like ContextPointer, and sits at offset 488, which is
+        /// 40 + (57 - 1) * 8.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 488u, typeof(PointerAsset), false, (ushort)0), FieldIndex(57), Hash(295806738)]
+        public Sdk.PointerRef WrapInverseLayersInterfacePtr {
+            get {
+                return _WrapInverseLayersInterfacePtr;
+            }
+            set {
+                _WrapInverseLayersInterfacePtr = value;
+            }
+        }
+        /// <summary>
+        /// SuperLayerGestureLayerWeight is index 58, well away from the other SuperLayerGesture
+        /// slots at 25 to 43. The name grouping does not follow the layout order.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 496u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(58), Hash(1920513279)]
+        public Sdk.PointerRef SuperLayerGestureLayerWeight {
+            get {
+                return _SuperLayerGestureLayerWeight;
+            }
+            set {
+                _SuperLayerGestureLayerWeight = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 504u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(59), Hash(1959380827)]
+        public Sdk.PointerRef DebugCategory_PTM_BallAvoidance {
+            get {
+                return _DebugCategory_PTM_BallAvoidance;
+            }
+            set {
+                _DebugCategory_PTM_BallAvoidance = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 512u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(60), Hash(-1835774651)]
+        public Sdk.PointerRef PlayerStyle_Layers_Enable {
+            get {
+                return _PlayerStyle_Layers_Enable;
+            }
+            set {
+                _PlayerStyle_Layers_Enable = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 520u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(61), Hash(-1705682182)]
+        public Sdk.PointerRef PlayerStyle_Layers_Enum {
+            get {
+                return _PlayerStyle_Layers_Enum;
+            }
+            set {
+                _PlayerStyle_Layers_Enum = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 528u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(62), Hash(-1884969751)]
+        public Sdk.PointerRef PlayerStyle_Layers_Speed {
+            get {
+                return _PlayerStyle_Layers_Speed;
+            }
+            set {
+                _PlayerStyle_Layers_Speed = value;
+            }
+        }
+        /// <summary>
+        /// The target type is the base AntAsset, as for EnumSlipTurnType, while the neighbouring
+        /// PlayerStyle_Layers slots use LayoutValueAsset. Do not assume that all slots in this
+        /// group point at the same kind of asset.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 536u, typeof(AntAsset), false, (ushort)0), FieldIndex(63), Hash(870993012)]
+        public Sdk.PointerRef PlayerStyle_Layers_ActState {
+            get {
+                return _PlayerStyle_Layers_ActState;
+            }
+            set {
+                _PlayerStyle_Layers_ActState = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 544u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(64), Hash(711998166)]
+        public Sdk.PointerRef PlayerStyle_Layers_RelativeFacing {
+            get {
+                return _PlayerStyle_Layers_RelativeFacing;
+            }
+            set {
+                _PlayerStyle_Layers_RelativeFacing = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 552u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(65), Hash(-736825293)]
+        public Sdk.PointerRef DebugCategory_ShieldInteraction {
+            get {
+                return _DebugCategory_ShieldInteraction;
+            }
+            set {
+                _DebugCategory_ShieldInteraction = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 560u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(66), Hash(-143438777)]
+        public Sdk.PointerRef PTMLoco_PathScale_GS {
+            get {
+                return _PTMLoco_PathScale_GS;
+            }
+            set {
+                _PTMLoco_PathScale_GS = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 568u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(67), Hash(-1586172401)]
+        public Sdk.PointerRef PTMLoco_IsHighUrgencyBallChase_GS {
+            get {
+                return _PTMLoco_IsHighUrgencyBallChase_GS;
+            }
+            set {
+                _PTMLoco_IsHighUrgencyBallChase_GS = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 576u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(68), Hash(655334906)]
+        public Sdk.PointerRef DebugCategory_ProfessionalFoul {
+            get {
+                return _DebugCategory_ProfessionalFoul;
+            }
+            set {
+                _DebugCategory_ProfessionalFoul = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 584u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(69), Hash(-583902737)]
+        public Sdk.PointerRef DebugCategory_Goalpost_Interaction {
+            get {
+                return _DebugCategory_Goalpost_Interaction;
+            }
+            set {
+                _DebugCategory_Goalpost_Interaction = value;
+            }
+        }
+        /// <summary>
+        /// The Max, Min and Weight time-scale slots are consecutive at offsets 592, 600 and 608.
+        /// Nothing here enforces that the referenced minimum is not greater than the maximum.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 592u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(70), Hash(-770134155)]
+        public Sdk.PointerRef PTMLoco_TimeScale_Max_GS {
+            get {
+                return _PTMLoco_TimeScale_Max_GS;
+            }
+            set {
+                _PTMLoco_TimeScale_Max_GS = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 600u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(71), Hash(-1886148468)]
+        public Sdk.PointerRef PTMLoco_TimeScale_Min_GS {
+            get {
+                return _PTMLoco_TimeScale_Min_GS;
+            }
+            set {
+                _PTMLoco_TimeScale_Min_GS = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 608u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(72), Hash(1309115545)]
+        public Sdk.PointerRef PTMLoco_TimeScale_Weight_GS {
+            get {
+                return _PTMLoco_TimeScale_Weight_GS;
+            }
+            set {
+                _PTMLoco_TimeScale_Weight_GS = value;
+            }
+        }
+        /// <summary>
+        /// This is a LayoutValueAsset reference, not a stored bool. The actual value lives in the
+        /// referenced asset.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 616u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(73), Hash(1677709249)]
+        public Sdk.PointerRef IsPlayerGK {
+            get {
+                return _IsPlayerGK;
+            }
+            set {
+                _IsPlayerGK = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 624u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(74), Hash(-249352757)]
+        public Sdk.PointerRef IsRuntimeHandimateEnabled {
+            get {
+                return _IsRuntimeHandimateEnabled;
+            }
+            set {
+                _IsRuntimeHandimateEnabled = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 632u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(75), Hash(83682834)]
+        public Sdk.PointerRef DebugCategory_ContestedBoxOut {
+            get {
+                return _DebugCategory_ContestedBoxOut;
+            }
+            set {
+                _DebugCategory_ContestedBoxOut = value;
+            }
+        }
+        /// <summary>
+        /// The absolute and percentage speed-difference slots are two separate references at
+        /// offsets 640 and 648. Neither is derived from the other in this class.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 640u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(76), Hash(398852028)]
+        public Sdk.PointerRef PTMLoco_MaxConstantCycleSpeedDiff {
+            get {
+                return _PTMLoco_MaxConstantCycleSpeedDiff;
+            }
+            set {
+                _PTMLoco_MaxConstantCycleSpeedDiff = value;
+            }
+        }
+        [EbxFieldMeta((ushort)49, 648u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(77), Hash(1495131862)]
+        public Sdk.PointerRef PTMLoco_MaxConstantCycleSpeedDiffPercentage {
+            get {
+                return _PTMLoco_MaxConstantCycleSpeedDiffPercentage;
+            }
+            set {
+                _PTMLoco_MaxConstantCycleSpeedDiffPercentage = value;
+            }
+        }
+        /// <summary>
+        /// This is the last entry in the 8-byte stride: 40 + (78 - 1) * 8 = 656. The type named
+        /// here is LocoAssetsInterfaceGameStatesAsset, unlike the LayoutValueAsset used by most
+        /// game-state slots.
+        /// </summary>
+        [EbxFieldMeta((ushort)49, 656u, typeof(LocoAssetsInterfaceGameStatesAsset), false, (ushort)0), FieldIndex(78), Hash(-165325328)]
+        public Sdk.PointerRef DIGameStatesAsset {
+            get {
+                return _DIGameStatesAsset;
+            }
+            set {
+                _DIGameStatesAsset = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,66 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Layout record for this class; its three pointer fields sit at offsets 0, 4 and 8, filling
+	/// the declared size of 12.
+	/// </summary>
+	[EbxClassMetaAttribute(34, 4, 12, "Swarm")]
+	[GuidAttribute("c637625c-be55-27e0-2324-94b774fcd252")]
+	[TypeInfoGuidAttribute("ac967826-dc63-88c7-4370-5323321c7e6a")]
+	[HashAttribute(2042175553)]
+	public class LocomotionDef
+	{
+		protected Sdk.PointerRef _ClimbingAnimations;
+		protected Sdk.PointerRef _PlanarMovement;
+		protected Sdk.PointerRef _RotationAnimations;
+
+		/// <summary>
+		/// Field index gives the serialized order, which differs from declaration order:
+		/// PlanarMovement is 0, RotationAnimations 1, this one 2.
+		/// </summary>
+		[HashAttribute(-1955764896)]
+		[EbxFieldMetaAttribute(49, 0, null, false, 0)]
+		[FieldIndexAttribute(2)]
+		public Sdk.PointerRef ClimbingAnimations { get => _ClimbingAnimations; set => _ClimbingAnimations = value; }
+
+		[HashAttribute(-1985788649)]
+		[EbxFieldMetaAttribute(49, 4, null, false, 0)]
+		[FieldIndexAttribute(0)]
+		public Sdk.PointerRef PlanarMovement { get => _PlanarMovement; set => _PlanarMovement = value; }
+
+		[HashAttribute(-1937862993)]
+		[EbxFieldMetaAttribute(49, 8, null, false, 0)]
+		[FieldIndexAttribute(1)]
+		public Sdk.PointerRef RotationAnimations { get => _RotationAnimations; set => _RotationAnimations = value; }
+
+		public override bool Equals(object obj)
+		{
+			// Any other type, including null, is never equal; a subclass instance still passes the
+			// is check.
+			if (obj == null || !(obj is LocomotionDef))
+				return false;
+
+			var _o = (LocomotionDef)obj;
+
+			return ((ClimbingAnimations == _o.ClimbingAnimations)
+				&& (PlanarMovement == _o.PlanarMovement)
+				&& (RotationAnimations == _o.RotationAnimations)
+				);
+		}
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				// FNV-style mixing: start from the offset basis, then multiply and XOR in each
+				// field hash, wrapping on overflow inside unchecked.
+				int hash = (int)2166136261;
+				hash = (hash * 16777619) ^ ClimbingAnimations.GetHashCode();
+				hash = (hash * 16777619) ^ PlanarMovement.GetHashCode();
+				hash = (hash * 16777619) ^ RotationAnimations.GetHashCode();
+
+				return hash;
+			}
+		}
+	}
+}

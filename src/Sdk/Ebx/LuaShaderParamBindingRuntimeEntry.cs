@@ -1,0 +1,60 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A 24-byte structure: Name is at offset 0 and Key is an embedded ParamDbKeySerialized at
+    /// offset 8.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "LuaAsyncLoadingShared")]
+    [global::GuidAttribute("ccd1629e-a9d2-505d-a752-6641a87e0d58")]
+    [global::TypeInfoGuidAttribute("505da9d2-52a7-4166-a87e-0d58dda9272b")]
+    [global::HashAttribute(-1247417235)]
+    public class LuaShaderParamBindingRuntimeEntry
+    {
+        [global::HashAttribute(1311829619)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        public CString Name
+        {
+            get
+            {
+                return this._Name;
+            }
+            set
+            {
+                this._Name = value;
+            }
+        }
+
+        [global::HashAttribute(-632997922)]
+        [global::EbxFieldMetaAttribute((ushort)32, 8u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        public ParamDbKeySerialized Key
+        {
+            get
+            {
+                return this._Key;
+            }
+            set
+            {
+                this._Key = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is LuaShaderParamBindingRuntimeEntry))
+                return false;
+            var item = (LuaShaderParamBindingRuntimeEntry)obj;
+            // Names are compared as strings, so two distinct CString instances with the same text
+            // count as equal. Key, however, is compared by object reference, so two keys with the
+            // same contents are not equal unless they are the same instance.
+            return ((string)Name) == ((string)item.Name) && (object)(Key) == (object)(item.Key);
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-style mixing of Name and Key. Name is read without a null check, so a null _Name
+            // makes this call throw.
+            return (unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ Key.GetHashCode();
+        }
+        protected CString _Name;
+        protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();
+    }
+}

@@ -1,0 +1,131 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Offsets step by 8 from 0 to 48, one slot per string, while FieldIndex follows a separate order,
+/// so reordering members changes neither.
+/// </summary>
+[EbxClassMeta((ushort)34, (byte)8, (ushort)32, "FootballShared")]
+[global::Guid("230a64f4-ee6d-f35a-145a-4b65888a5795")]
+[global::Hash(-1391633668)]
+public class MainMenuTileData
+{
+	#region Properties
+
+	protected CString _IntroMovie = null;
+	[global::Hash(-1470489384)]
+	[EbxFieldMeta((ushort)8307, 0, null, false, (ushort)0)]
+	[FieldIndex(6)]
+	public CString IntroMovie
+	{
+		get => _IntroMovie;
+		set => _IntroMovie = value;
+	}
+
+	protected CString _Display = null;
+	[global::Hash(-1574581789)]
+	[EbxFieldMeta((ushort)8307, 8, null, false, (ushort)0)]
+	[FieldIndex(0)]
+	public CString Display
+	{
+		get => _Display;
+		set => _Display = value;
+	}
+
+	protected CString _RenderType = null;
+	[global::Hash(-1430882828)]
+	[EbxFieldMeta((ushort)8307, 16, null, false, (ushort)0)]
+	[FieldIndex(5)]
+	public CString RenderType
+	{
+		get => _RenderType;
+		set => _RenderType = value;
+	}
+
+	protected CString _PreviewIcon = null;
+	[global::Hash(-808330122)]
+	[EbxFieldMeta((ushort)8307, 24, null, false, (ushort)0)]
+	[FieldIndex(3)]
+	public CString PreviewIcon
+	{
+		get => _PreviewIcon;
+		set => _PreviewIcon = value;
+	}
+
+	protected CString _PreviewSubTitle = null;
+	[global::Hash(1794924538)]
+	[EbxFieldMeta((ushort)8307, 32, null, false, (ushort)0)]
+	[FieldIndex(1)]
+	public CString PreviewSubTitle
+	{
+		get => _PreviewSubTitle;
+		set => _PreviewSubTitle = value;
+	}
+
+	protected CString _PreviewDesc = null;
+	[global::Hash(670643879)]
+	[EbxFieldMeta((ushort)8307, 40, null, false, (ushort)0)]
+	[FieldIndex(2)]
+	public CString PreviewDesc
+	{
+		get => _PreviewDesc;
+		set => _PreviewDesc = value;
+	}
+
+	protected CString _PreviewMedia = null;
+	[global::Hash(1693703621)]
+	[EbxFieldMeta((ushort)8307, 48, null, false, (ushort)0)]
+	[FieldIndex(4)]
+	public CString PreviewMedia
+	{
+		get => _PreviewMedia;
+		set => _PreviewMedia = value;
+	}
+
+	#endregion
+
+	#region Operators
+
+	/// <summary>
+	/// Compares every string field by value after casting to string, so two tiles with equal text
+	/// are equal even when they are distinct instances.
+	/// </summary>
+	public override bool Equals(object obj)
+	{
+		if (obj is null || !(obj is MainMenuTileData))
+			return false;
+
+		MainMenuTileData inst = (MainMenuTileData)obj;
+		return
+			(string)IntroMovie == (string)inst.IntroMovie &&
+			(string)Display == (string)inst.Display &&
+			(string)RenderType == (string)inst.RenderType &&
+			(string)PreviewIcon == (string)inst.PreviewIcon &&
+			(string)PreviewSubTitle == (string)inst.PreviewSubTitle &&
+			(string)PreviewDesc == (string)inst.PreviewDesc &&
+			(string)PreviewMedia == (string)inst.PreviewMedia;
+	}
+
+	/// <summary>
+	/// Applies the FNV-1a offset basis and prime to each field in declaration order; unchecked lets
+	/// the multiply wrap instead of throwing on overflow.
+	/// </summary>
+	public override int GetHashCode()
+	{
+		int result = unchecked((int)0x811C9DC5);
+		unchecked
+		{
+			// Any field left at its null default makes this call fail, so all seven strings must
+			// be set before hashing.
+			result = (result * 0x1000193) ^ IntroMovie.GetHashCode();
+			result = (result * 0x1000193) ^ Display.GetHashCode();
+			result = (result * 0x1000193) ^ RenderType.GetHashCode();
+			result = (result * 0x1000193) ^ PreviewIcon.GetHashCode();
+			result = (result * 0x1000193) ^ PreviewSubTitle.GetHashCode();
+			result = (result * 0x1000193) ^ PreviewDesc.GetHashCode();
+			result = (result * 0x1000193) ^ PreviewMedia.GetHashCode();
+		}
+		return result;
+	}
+
+	#endregion
+}

@@ -1,0 +1,23 @@
+namespace Sdk.Ebx {
+	using static Sdk.Ebx.ManagerReactionEnum;
+
+	[EbxClassMeta(0x4085, 0x4, 0x4, "AnimationTORMETRODataCodeGen")]
+	[Guid("90ff2908-c103-0804-6154-82d7327c76c2")]
+	[Hash(1439605816)]
+	public enum ManagerReactionEnum: int {
+		/// <summary>
+		/// NONEVALUE aliases IDLE at zero and MAX_VALUE aliases SENDTODEFEND at seven, so the range
+		/// is zero to seven inclusive.
+		/// </summary>
+		MANAGERREACTIONENUM_NONEVALUE = 0x0,
+		MANAGERREACTIONENUM_IDLE = 0x0,
+		MANAGERREACTIONENUM_WALK = 0x1,
+		MANAGERREACTIONENUM_GOALFOR = 0x2,
+		MANAGERREACTIONENUM_GOALAGAINST = 0x3,
+		MANAGERREACTIONENUM_MISSEDSHOT = 0x4,
+		MANAGERREACTIONENUM_REDCARD = 0x5,
+		MANAGERREACTIONENUM_SENDTOATTACK = 0x6,
+		MANAGERREACTIONENUM_SENDTODEFEND = 0x7,
+		MANAGERREACTIONENUM_MAX_VALUE = 0x7,
+	}
+}

@@ -1,0 +1,268 @@
+using System.Numerics;
+
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Extends the 168-byte loadout, so its first reference sits at 168.
+/// </summary>
+[EbxClassMeta((ushort)49, (byte)8, (ushort)208, "FootballShared")]
+[global::Guid("f62e21eb-5aed-cc91-a353-d515ff6d65f4")]
+[global::Hash(-1646771643)]
+public class ManikinGearLoadoutMetaDef : ManikinLoadout
+{
+	#region Properties
+
+	/// <summary>
+	/// Each slot is an 8-byte reference from 168 to 352; the typeof in the metadata sets which
+	/// vanity item kind may fill it.
+	/// </summary>
+	protected PointerRef _FaceMarks = new PointerRef();
+	[global::Hash(-1753076059)]
+	[EbxFieldMeta((ushort)49, 168, typeof(VanityFacePaintItem), false, (ushort)0)]
+	[FieldIndex(26)]
+	public PointerRef FaceMarks
+	{
+		get => _FaceMarks;
+		set => _FaceMarks = value;
+	}
+
+	protected PointerRef _SpatTape = new PointerRef();
+	[global::Hash(-1538797533)]
+	[EbxFieldMeta((ushort)49, 176, typeof(VanitySpatsItem), false, (ushort)0)]
+	[FieldIndex(21)]
+	public PointerRef SpatTape
+	{
+		get => _SpatTape;
+		set => _SpatTape = value;
+	}
+
+	/// <summary>
+	/// The left and right sides share one item type but are separate slots, so each can hold a
+	/// different item.
+	/// </summary>
+	protected PointerRef _LeftHand = new PointerRef();
+	[global::Hash(1846573520)]
+	[EbxFieldMeta((ushort)49, 184, typeof(VanityHandGearItem), false, (ushort)0)]
+	[FieldIndex(36)]
+	public PointerRef LeftHand
+	{
+		get => _LeftHand;
+		set => _LeftHand = value;
+	}
+
+	protected PointerRef _Facemask = new PointerRef();
+	[global::Hash(1212134291)]
+	[EbxFieldMeta((ushort)49, 192, typeof(VanityHelmetFacemaskItem), false, (ushort)0)]
+	[FieldIndex(23)]
+	public PointerRef Facemask
+	{
+		get => _Facemask;
+		set => _Facemask = value;
+	}
+
+	protected PointerRef _RightHand = new PointerRef();
+	[global::Hash(1193259385)]
+	[EbxFieldMeta((ushort)49, 200, typeof(VanityHandGearItem), false, (ushort)0)]
+	[FieldIndex(37)]
+	public PointerRef RightHand
+	{
+		get => _RightHand;
+		set => _RightHand = value;
+	}
+
+	protected PointerRef _LeftArm = new PointerRef();
+	[global::Hash(1535646837)]
+	[EbxFieldMeta((ushort)49, 208, typeof(VanityArmSleeveItem), false, (ushort)0)]
+	[FieldIndex(30)]
+	public PointerRef LeftArm
+	{
+		get => _LeftArm;
+		set => _LeftArm = value;
+	}
+
+	protected PointerRef _BaseLayerPants = new PointerRef();
+	[global::Hash(-1937471898)]
+	[EbxFieldMeta((ushort)49, 216, typeof(VanityLegsBaseItem), false, (ushort)0)]
+	[FieldIndex(22)]
+	public PointerRef BaseLayerPants
+	{
+		get => _BaseLayerPants;
+		set => _BaseLayerPants = value;
+	}
+
+	protected PointerRef _Backplate = new PointerRef();
+	[global::Hash(1661119259)]
+	[EbxFieldMeta((ushort)49, 224, typeof(VanityBackplateItem), false, (ushort)0)]
+	[FieldIndex(29)]
+	public PointerRef Backplate
+	{
+		get => _Backplate;
+		set => _Backplate = value;
+	}
+
+	protected PointerRef _RightWrist = new PointerRef();
+	[global::Hash(196241854)]
+	[EbxFieldMeta((ushort)49, 232, typeof(VanityWristGearItem), false, (ushort)0)]
+	[FieldIndex(35)]
+	public PointerRef RightWrist
+	{
+		get => _RightWrist;
+		set => _RightWrist = value;
+	}
+
+	protected PointerRef _LeftElbow = new PointerRef();
+	[global::Hash(-836210057)]
+	[EbxFieldMeta((ushort)49, 240, typeof(VanityElbowGearItem), false, (ushort)0)]
+	[FieldIndex(32)]
+	public PointerRef LeftElbow
+	{
+		get => _LeftElbow;
+		set => _LeftElbow = value;
+	}
+
+	protected PointerRef _Undershirt = new PointerRef();
+	[global::Hash(-1001758779)]
+	[EbxFieldMeta((ushort)49, 248, typeof(VanityUndershirtItem), false, (ushort)0)]
+	[FieldIndex(20)]
+	public PointerRef Undershirt
+	{
+		get => _Undershirt;
+		set => _Undershirt = value;
+	}
+
+	protected PointerRef _Cleats = new PointerRef();
+	[global::Hash(-603785837)]
+	[EbxFieldMeta((ushort)49, 256, typeof(VanityFootwearItem), false, (ushort)0)]
+	[FieldIndex(43)]
+	public PointerRef Cleats
+	{
+		get => _Cleats;
+		set => _Cleats = value;
+	}
+
+	protected PointerRef _LeftCalf = new PointerRef();
+	[global::Hash(-729480673)]
+	[EbxFieldMeta((ushort)49, 264, typeof(VanityCalfItem), false, (ushort)0)]
+	[FieldIndex(41)]
+	public PointerRef LeftCalf
+	{
+		get => _LeftCalf;
+		set => _LeftCalf = value;
+	}
+
+	protected PointerRef _RightCalf = new PointerRef();
+	[global::Hash(-644736418)]
+	[EbxFieldMeta((ushort)49, 272, typeof(VanityCalfItem), false, (ushort)0)]
+	[FieldIndex(42)]
+	public PointerRef RightCalf
+	{
+		get => _RightCalf;
+		set => _RightCalf = value;
+	}
+
+	protected PointerRef _Towel = new PointerRef();
+	[global::Hash(1531351284)]
+	[EbxFieldMeta((ushort)49, 280, typeof(VanityTowelItem), false, (ushort)0)]
+	[FieldIndex(40)]
+	public PointerRef Towel
+	{
+		get => _Towel;
+		set => _Towel = value;
+	}
+
+	protected PointerRef _RightElbow = new PointerRef();
+	[global::Hash(-2038705976)]
+	[EbxFieldMeta((ushort)49, 288, typeof(VanityElbowGearItem), false, (ushort)0)]
+	[FieldIndex(33)]
+	public PointerRef RightElbow
+	{
+		get => _RightElbow;
+		set => _RightElbow = value;
+	}
+
+	protected PointerRef _RightArm = new PointerRef();
+	[global::Hash(-567266835)]
+	[EbxFieldMeta((ushort)49, 296, typeof(VanityArmSleeveItem), false, (ushort)0)]
+	[FieldIndex(31)]
+	public PointerRef RightArm
+	{
+		get => _RightArm;
+		set => _RightArm = value;
+	}
+
+	protected PointerRef _Visor = new PointerRef();
+	[global::Hash(-1240395869)]
+	[EbxFieldMeta((ushort)49, 304, typeof(VanityHelmetVisorItem), false, (ushort)0)]
+	[FieldIndex(24)]
+	public PointerRef Visor
+	{
+		get => _Visor;
+		set => _Visor = value;
+	}
+
+	protected PointerRef _NeckPad = new PointerRef();
+	[global::Hash(431938209)]
+	[EbxFieldMeta((ushort)49, 312, typeof(VanityNeckpadItem), false, (ushort)0)]
+	[FieldIndex(27)]
+	public PointerRef NeckPad
+	{
+		get => _NeckPad;
+		set => _NeckPad = value;
+	}
+
+	/// <summary>
+	/// The position and the item itself are separate references with different types, so one can
+	/// change without the other.
+	/// </summary>
+	protected PointerRef _HandwarmerPosition = new PointerRef();
+	[global::Hash(-1484673049)]
+	[EbxFieldMeta((ushort)49, 320, typeof(VanityHandwarmerModItem), false, (ushort)0)]
+	[FieldIndex(39)]
+	public PointerRef HandwarmerPosition
+	{
+		get => _HandwarmerPosition;
+		set => _HandwarmerPosition = value;
+	}
+
+	protected PointerRef _Handwarmer = new PointerRef();
+	[global::Hash(-1392860095)]
+	[EbxFieldMeta((ushort)49, 328, typeof(VanityHandwarmerItem), false, (ushort)0)]
+	[FieldIndex(38)]
+	public PointerRef Handwarmer
+	{
+		get => _Handwarmer;
+		set => _Handwarmer = value;
+	}
+
+	protected PointerRef _Mouthpiece = new PointerRef();
+	[global::Hash(1712956376)]
+	[EbxFieldMeta((ushort)49, 336, typeof(VanityMouthpieceItem), false, (ushort)0)]
+	[FieldIndex(25)]
+	public PointerRef Mouthpiece
+	{
+		get => _Mouthpiece;
+		set => _Mouthpiece = value;
+	}
+
+	protected PointerRef _FlakJacket = new PointerRef();
+	[global::Hash(-1900953387)]
+	[EbxFieldMeta((ushort)49, 344, typeof(VanityFlakjacketItem), false, (ushort)0)]
+	[FieldIndex(28)]
+	public PointerRef FlakJacket
+	{
+		get => _FlakJacket;
+		set => _FlakJacket = value;
+	}
+
+	protected PointerRef _LeftWrist = new PointerRef();
+	[global::Hash(-1585917794)]
+	[EbxFieldMeta((ushort)49, 352, typeof(VanityWristGearItem), false, (ushort)0)]
+	[FieldIndex(34)]
+	public PointerRef LeftWrist
+	{
+		get => _LeftWrist;
+		set => _LeftWrist = value;
+	}
+
+	#endregion
+}

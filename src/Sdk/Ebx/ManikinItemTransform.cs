@@ -1,0 +1,81 @@
+using System.Numerics;
+
+namespace Sdk.Ebx;
+
+/// <summary>
+/// The class alignment of 16 matches the three Vec3 members placed at offsets 0, 16 and 32.
+/// </summary>
+[EbxClassMeta((ushort)16418, (byte)16, (ushort)48, "FootballShared")]
+[global::Guid("5c0e1600-375a-ff34-b97a-6e40c8360ded")]
+[global::Hash(317289604)]
+public class ManikinItemTransform
+{
+	#region Properties
+
+	protected Vec3 _Translation = new Vec3();
+	[global::Hash(797357002)]
+	[EbxFieldMeta((ushort)26658, 0, null, false, (ushort)0)]
+	[FieldIndex(2)]
+	public Vec3 Translation
+	{
+		get => _Translation;
+		set => _Translation = value;
+	}
+
+	protected Vec3 _Rotation = new Vec3();
+	[global::Hash(1881609719)]
+	[EbxFieldMeta((ushort)26658, 16, null, false, (ushort)0)]
+	[FieldIndex(0)]
+	public Vec3 Rotation
+	{
+		get => _Rotation;
+		set => _Rotation = value;
+	}
+
+	protected Vec3 _Scale = new Vec3();
+	[global::Hash(150542872)]
+	[EbxFieldMeta((ushort)26658, 32, null, false, (ushort)0)]
+	[FieldIndex(1)]
+	public Vec3 Scale
+	{
+		get => _Scale;
+		set => _Scale = value;
+	}
+
+	#endregion
+
+	#region Operators
+
+	/// <summary>
+	/// Compares the vectors by reference, so two transforms holding equal but separate vectors are
+	/// not equal.
+	/// </summary>
+	public override bool Equals(object obj)
+	{
+		if (obj is null || !(obj is ManikinItemTransform))
+			return false;
+
+		ManikinItemTransform inst = (ManikinItemTransform)obj;
+		return
+			ReferenceEquals(Translation, inst.Translation) &&
+			ReferenceEquals(Rotation, inst.Rotation) &&
+			ReferenceEquals(Scale, inst.Scale);
+	}
+
+	/// <summary>
+	/// Uses the same FNV-1a mixing as the other types, hashing each vector in declaration order.
+	/// </summary>
+	public override int GetHashCode()
+	{
+		int result = unchecked((int)0x811C9DC5);
+		unchecked
+		{
+			result = (result * 0x1000193) ^ Translation.GetHashCode();
+			result = (result * 0x1000193) ^ Rotation.GetHashCode();
+			result = (result * 0x1000193) ^ Scale.GetHashCode();
+		}
+		return result;
+	}
+
+	#endregion
+}

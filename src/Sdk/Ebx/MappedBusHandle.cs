@@ -1,0 +1,42 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A 2-byte structure with alignment 2, holding only the ushort BusIndex at offset 0.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16416, (byte)2, (ushort)2, "AnimationInteractionToolKit")]
+    [global::GuidAttribute("66b5da17-205e-e21c-98cc-35ee933db1f7")]
+    [global::TypeInfoGuidAttribute("e21c205e-cc98-ee35-933d-b1f7b6240741")]
+    [global::HashAttribute(-1183870062)]
+    public class MappedBusHandle
+    {
+        [global::HashAttribute(427756511)]
+        [global::EbxFieldMetaAttribute((ushort)16611, 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        public ushort BusIndex
+        {
+            get
+            {
+                return this._BusIndex;
+            }
+            set
+            {
+                this._BusIndex = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is MappedBusHandle))
+                return false;
+            var item = (MappedBusHandle)obj;
+            // Equality depends on BusIndex alone; two handles with the same index are equal.
+            return (BusIndex) == (item.BusIndex);
+        }
+
+        public override int GetHashCode()
+        {
+            // This seeds the FNV-style mix with the basis times the prime, then XORs in BusIndex.
+            // Equal indices always hash the same.
+            return (unchecked(-2128831035 * 16777619) ^ BusIndex.GetHashCode());
+        }
+        protected ushort _BusIndex;
+    }
+}

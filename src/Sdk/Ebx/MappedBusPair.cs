@@ -1,0 +1,61 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A 4-byte structure made of two 2-byte handles at offsets 0 and 2.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16416, (byte)2, (ushort)4, "AnimationInteractionToolKit")]
+    [global::GuidAttribute("f761d256-5657-6f04-a739-4a436e069235")]
+    [global::TypeInfoGuidAttribute("6f045657-39a7-434a-6e06-92353fbe289e")]
+    [global::HashAttribute(-1467783369)]
+    public class MappedBusPair
+    {
+        [global::HashAttribute(1522291802)]
+        [global::EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        public MappedBusHandle First
+        {
+            get
+            {
+                return this._First;
+            }
+            set
+            {
+                this._First = value;
+            }
+        }
+
+        [global::HashAttribute(1987814162)]
+        [global::EbxFieldMetaAttribute((ushort)32, 2u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        public MappedBusHandle Second
+        {
+            get
+            {
+                return this._Second;
+            }
+            set
+            {
+                this._Second = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is MappedBusPair))
+                return false;
+            var item = (MappedBusPair)obj;
+            // Both handles are compared by reference, not with MappedBusHandle.Equals. Two pairs
+            // holding separate handle objects with the same indices therefore compare unequal,
+            // while their hash codes, which come from the handles' value hashes, match.
+            return (object)(First) == (object)(item.First) && (object)(Second) == (object)(item.Second);
+        }
+
+        public override int GetHashCode()
+        {
+            return (unchecked(-2128831035 * 16777619) ^ First.GetHashCode()) * 16777619 ^ Second.GetHashCode();
+        }
+        /// <summary>
+        /// Both handles start as new instances, so First and Second are not null unless a setter
+        /// assigns null.
+        /// </summary>
+        protected MappedBusHandle _First = new MappedBusHandle();
+        protected MappedBusHandle _Second = new MappedBusHandle();
+    }
+}

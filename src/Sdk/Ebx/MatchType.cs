@@ -1,0 +1,66 @@
+namespace Sdk.Ebx {
+	using static Sdk.Ebx.MatchType;
+
+	[EbxClassMeta(0x6080, 0x8, 0x4, "TORMETROGameModesShared")]
+	[Guid("21d5387b-3a0f-4ba4-a74b-dd42c7e44a7f")]
+	[TypeInfoGuid("4ba43a0f-4ba7-42dd-c7e4-4a7f23675a5e")]
+	[Hash(2115299913)]
+	public enum MatchType: int {
+		/// <summary>
+		/// Zero is INVALID, so an unset field reads as invalid. NUM_MATCH_TYPES at 0x31 counts the
+		/// forty-nine values from zero, and MemberCounter follows it at 0x32; neither names a real
+		/// match type, so new types must go before the count and push both up by one.
+		/// </summary>
+		MatchType_MATCHTYPE_INVALID = 0x0,
+		MatchType_MATCHTYPE_FRIENDLY = 0x1,
+		MatchType_MATCHTYPE_BEAPRO = 0x2,
+		MatchType_MATCHTYPE_BEAPROSEASON = 0x3,
+		MatchType_MATCHTYPE_BAG = 0x4,
+		MatchType_MATCHTYPE_ONLINE = 0x5,
+		MatchType_MATCHTYPE_SEASON = 0x6,
+		MatchType_MATCHTYPE_CUP = 0x7,
+		MatchType_MATCHTYPE_TOURNAMENT = 0x8,
+		MatchType_MATCHTYPE_CAREERMODE = 0x9,
+		MatchType_MATCHTYPE_FUTSEASON = 0xA,
+		MatchType_MATCHTYPE_FUTTOURNAMENT = 0xB,
+		MatchType_MATCHTYPE_ONLINE_SEASON = 0xC,
+		MatchType_MATCHTYPE_ONLINE_SEASON_CUP = 0xD,
+		MatchType_MATCHTYPE_ONLINE_COOP_SEASON = 0xE,
+		MatchType_MATCHTYPE_ONLINE_COOP_SEASON_CUP = 0xF,
+		MatchType_MATCHTYPE_ONLINE_SPONSORED_EVENT = 0x10,
+		MatchType_MATCHTYPE_ONLINE_FRIENDLY = 0x11,
+		MatchType_MATCHTYPE_ONLINE_CLUB = 0x12,
+		MatchType_MATCHTYPE_ONLINE_CLUB_CUP = 0x13,
+		MatchType_MATCHTYPE_ONLINE_DROP_IN_MATCH = 0x14,
+		MatchType_MATCHTYPE_ONLINE_OTP_QUICK_MATCH = 0x15,
+		MatchType_MATCHTYPE_ONLINE_H2H_UNRANKED = 0x16,
+		MatchType_MATCHTYPE_ONLINE_OTP_UNRANKED = 0x17,
+		MatchType_MATCHTYPE_FUTTOTW = 0x18,
+		MatchType_MATCHTYPE_FUTFRIENDLY = 0x19,
+		MatchType_MATCHTYPE_FUTONLINE_H2H = 0x1A,
+		MatchType_MATCHTYPE_FUTFRIENDLY_SEASON = 0x1B,
+		MatchType_MATCHTYPE_FUTDRAFT = 0x1C,
+		MatchType_MATCHTYPE_STORYMODE = 0x1D,
+		MatchType_MATCHTYPE_CHAMPIONS = 0x1E,
+		MatchType_MATCHTYPE_SQUADBATTLE = 0x1F,
+		MatchType_MATCHTYPE_STORYMODE_TRAINING = 0x20,
+		MatchType_MATCHTYPE_FUTSAVEDINPUT = 0x21,
+		MatchType_MATCHTYPE_ONLINE_RIVALS = 0x22,
+		MatchType_MATCHTYPE_SMALL_SIDED = 0x23,
+		MatchType_MATCHTYPE_WORLD_TOUR = 0x24,
+		MatchType_MATCHTYPE_SSF_SEASONS = 0x25,
+		MatchType_MATCHTYPE_ONLINE_ORGANIZED_TOURNAMENT = 0x26,
+		MatchType_MATCHTYPE_FUTFRIENDLY_COMPETITIVE = 0x27,
+		MatchType_MATCHTYPE_ONLINE_SQUADBATTLE = 0x28,
+		MatchType_MATCHTYPE_FUT_ONLINE_ORGANIZED_TOURNAMENT = 0x29,
+		MatchType_MATCHTYPE_FUTMOMENT = 0x2A,
+		MatchType_MATCHTYPE_WC_ONLINE_TOURNAMENT = 0x2B,
+		MatchType_MATCHTYPE_WC_ONLINE_FRIENDLY = 0x2C,
+		MatchType_MATCHTYPE_PENTA_5V5 = 0x2D,
+		MatchType_MATCHTYPE_ONLINE_ADHOC = 0x2E,
+		MatchType_MATCHTYPE_FUTONLINE_SOCIAL = 0x2F,
+		MatchType_MATCHTYPE_TELSTAR_KICKABOUT = 0x30,
+		MatchType_NUM_MATCH_TYPES = 0x31,
+		MatchType_MemberCounter = 0x32,
+	}
+}

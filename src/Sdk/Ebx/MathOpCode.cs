@@ -1,0 +1,85 @@
+namespace Sdk.Ebx {
+	using static Sdk.Ebx.MathOpCode;
+
+	[EbxClassMeta(0x6080, 0x8, 0x4, "Entity")]
+	[Guid("218f2f14-0384-5e8e-2dc3-a8a37aa21e1b")]
+	[TypeInfoGuid("5e8e0384-c32d-a3a8-7aa2-1e1b32143c92")]
+	[Hash(-1002188785)]
+	public enum MathOpCode: int {
+		MathOpCode_ConstB = 0x0,
+		MathOpCode_ConstI = 0x1,
+		MathOpCode_ConstF = 0x2,
+		MathOpCode_InputB = 0x3,
+		MathOpCode_InputI = 0x4,
+		MathOpCode_InputF = 0x5,
+		MathOpCode_InputV2 = 0x6,
+		MathOpCode_InputV3 = 0x7,
+		MathOpCode_InputV4 = 0x8,
+		MathOpCode_InputT = 0x9,
+		MathOpCode_OrB = 0xA,
+		MathOpCode_AndB = 0xB,
+		MathOpCode_GreaterI = 0xC,
+		MathOpCode_GreaterF = 0xD,
+		MathOpCode_GreaterEqI = 0xE,
+		MathOpCode_GreaterEqF = 0xF,
+		MathOpCode_LessI = 0x10,
+		MathOpCode_LessF = 0x11,
+		MathOpCode_LessEqI = 0x12,
+		MathOpCode_LessEqF = 0x13,
+		MathOpCode_NotEqI = 0x14,
+		MathOpCode_NotEqF = 0x15,
+		MathOpCode_NotEqB = 0x16,
+		MathOpCode_EqI = 0x17,
+		MathOpCode_EqF = 0x18,
+		MathOpCode_EqB = 0x19,
+		MathOpCode_AddI = 0x1A,
+		MathOpCode_AddF = 0x1B,
+		MathOpCode_AddV2 = 0x1C,
+		MathOpCode_AddV3 = 0x1D,
+		MathOpCode_AddV4 = 0x1E,
+		MathOpCode_SubI = 0x1F,
+		MathOpCode_SubF = 0x20,
+		MathOpCode_SubV2 = 0x21,
+		MathOpCode_SubV3 = 0x22,
+		MathOpCode_SubV4 = 0x23,
+		/// <summary>
+		/// MulF comes before MulI, unlike Add and Sub, so the order of int and float differs here.
+		/// </summary>
+		MathOpCode_MulF = 0x24,
+		MathOpCode_MulI = 0x25,
+		MathOpCode_MulV2F = 0x26,
+		MathOpCode_MulV3F = 0x27,
+		MathOpCode_MulV4F = 0x28,
+		MathOpCode_MulV2I = 0x29,
+		MathOpCode_MulV3I = 0x2A,
+		MathOpCode_MulV4I = 0x2B,
+		MathOpCode_MulT = 0x2C,
+		MathOpCode_DivI = 0x2D,
+		MathOpCode_DivF = 0x2E,
+		MathOpCode_DivV2F = 0x2F,
+		MathOpCode_DivV3F = 0x30,
+		MathOpCode_DivV4F = 0x31,
+		MathOpCode_DivV2I = 0x32,
+		MathOpCode_DivV3I = 0x33,
+		MathOpCode_DivV4I = 0x34,
+		MathOpCode_ModI = 0x35,
+		MathOpCode_ModF = 0x36,
+		MathOpCode_NegI = 0x37,
+		MathOpCode_NegF = 0x38,
+		MathOpCode_NegV2 = 0x39,
+		MathOpCode_NegV3 = 0x3A,
+		MathOpCode_NegV4 = 0x3B,
+		MathOpCode_NotB = 0x3C,
+		MathOpCode_PowI = 0x3D,
+		MathOpCode_PowF = 0x3E,
+		MathOpCode_FieldV2 = 0x3F,
+		MathOpCode_FieldV3 = 0x40,
+		MathOpCode_FieldV4 = 0x41,
+		MathOpCode_FieldT = 0x42,
+		/// <summary>
+		/// Return is the highest opcode at 0x44.
+		/// </summary>
+		MathOpCode_Func = 0x43,
+		MathOpCode_Return = 0x44,
+	}
+}

@@ -1,0 +1,13 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Empty marker type with no fields, so its identity rests entirely on the guid and hash
+    /// attributes.
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared")]
+    [global::GuidAttribute("48aab228-8d61-e533-0834-4ea1974034b0")]
+    [global::HashAttribute(-184722729)]
+    public class MemoryCardTibMemcardSaveCheckDoneNotifyMessageBase {
+        public MemoryCardTibMemcardSaveCheckDoneNotifyMessageBase() {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Adds no fields to its base; its own guid and hash let the loader resolve it as a distinct
+    /// type.
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GstItemsCommon")]
+    [global::GuidAttribute("cdcbb7b3-2c22-8a17-8948-b0f15e022162")]
+    [global::HashAttribute(20865270)]
+    public class MemoryItemSystemBackendFactoryEntity : ItemSystemBackendFactoryEntity {
+        public MemoryItemSystemBackendFactoryEntity() {
+        }
+    }
+}

@@ -1,0 +1,382 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Runtime mesh state. Properties are listed in byte-offset order, but FieldIndexAttribute
+    /// gives each field's declared index, and the two orders differ.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)80, "WorldBase")]
+    [global::GuidAttribute("d67256dd-3d51-39ea-a50f-2a033e58f422")]
+    [global::HashAttribute(1414442072)]
+    public class MeshDynamicState {
+        protected Sdk.PointerRef _EdgeModels;
+        protected Sdk.PointerRef _ObjectVariation;
+        protected uint _ParentRenderFlagsMask;
+        protected uint _ObjectSubVariationNameHash;
+        protected uint _FieldFlagChanged0;
+        protected uint _FirstSkinnedProceduralAnimationExpressionIndex;
+        protected float _StreamingPriority;
+        protected Vec4 _ProceduralAnimationInstanceParamOverride = new Vec4();
+        protected int _ProceduralAnimationMeshLinkOverride;
+        protected uint _RenderFlags;
+        protected ushort _UserInstanceId;
+        protected bool _OverrideProceduralAnimationInstanceParam;
+        protected bool _IsStreaming;
+        protected byte _StencilBits;
+        protected bool _ForceDisableProceduralAnimation;
+        protected bool _IsVisible;
+        protected bool _OverrideRenderAsRigid;
+        protected byte _GlobalSubVariationOverrideTrigger;
+        protected byte _RenderObjectStencilMask;
+        protected System.Collections.Generic.List<ParameterBlockInfo> _ParameterBlocks = new System.Collections.Generic.List<ParameterBlockInfo>();
+        protected MeshDeformerHandle _OverrideMeshDeformerHandle = new MeshDeformerHandle();
+        protected CullIdHandle _IncludedCullId = new CullIdHandle();
+        protected SkinnedProceduralAnimationHandle _SkinnedProceduralAnimationHandle = new SkinnedProceduralAnimationHandle();
+        protected CullIdHandle _ExcludedCullId = new CullIdHandle();
+
+        /// <summary>
+        /// This Vec4 sits at offset 0, ahead of the pointer fields at 24 and 32, which matches the
+        /// class's 16-byte alignment.
+        /// </summary>
+        [global::HashAttribute(397227847)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public Vec4 ProceduralAnimationInstanceParamOverride {
+            get {
+                return _ProceduralAnimationInstanceParamOverride;
+            }
+            set {
+                _ProceduralAnimationInstanceParamOverride = value;
+            }
+        }
+
+        /// <summary>
+        /// Array of ParameterBlockInfo at offset 16. Replacing the list through the setter changes
+        /// identity, so Equals and GetHashCode then treat the state as different.
+        /// </summary>
+        [global::HashAttribute(-1204010231)]
+        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(ParameterBlockInfo), true, (ushort)34)]
+        [global::FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<ParameterBlockInfo> ParameterBlocks {
+            get {
+                return _ParameterBlocks;
+            }
+            set {
+                _ParameterBlocks = value;
+            }
+        }
+
+        /// <summary>
+        /// EdgeModels (offset 24) and ObjectVariation (offset 32) are both pointer references.
+        /// Their FieldIndex values, 9 and 0, do not follow their byte order.
+        /// </summary>
+        [global::HashAttribute(-1918639958)]
+        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(EdgeModelsBaseData), false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public Sdk.PointerRef EdgeModels {
+            get {
+                return _EdgeModels;
+            }
+            set {
+                _EdgeModels = value;
+            }
+        }
+
+        [global::HashAttribute(-1623392669)]
+        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(ObjectVariation), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.PointerRef ObjectVariation {
+            get {
+                return _ObjectVariation;
+            }
+            set {
+                _ObjectVariation = value;
+            }
+        }
+
+        /// <summary>
+        /// The four uints run back to back at offsets 40, 44, 48 and 52, four bytes each, with no
+        /// padding.
+        /// </summary>
+        [global::HashAttribute(-2132830594)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 40u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public uint ParentRenderFlagsMask {
+            get {
+                return _ParentRenderFlagsMask;
+            }
+            set {
+                _ParentRenderFlagsMask = value;
+            }
+        }
+
+        [global::HashAttribute(-1538434905)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 44u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint ObjectSubVariationNameHash {
+            get {
+                return _ObjectSubVariationNameHash;
+            }
+            set {
+                _ObjectSubVariationNameHash = value;
+            }
+        }
+
+        /// <summary>
+        /// FieldFlagChanged0 shares its field hash with the FieldFlagChanged0 members of other
+        /// state classes, but here it is 4 bytes wide rather than 1.
+        /// </summary>
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(23)]
+        public uint FieldFlagChanged0 {
+            get {
+                return _FieldFlagChanged0;
+            }
+            set {
+                _FieldFlagChanged0 = value;
+            }
+        }
+
+        [global::HashAttribute(-1814168059)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(20)]
+        public uint FirstSkinnedProceduralAnimationExpressionIndex {
+            get {
+                return _FirstSkinnedProceduralAnimationExpressionIndex;
+            }
+            set {
+                _FirstSkinnedProceduralAnimationExpressionIndex = value;
+            }
+        }
+
+        /// <summary>
+        /// The 4-byte float at 56 and int at 60 fill the gap up to RenderFlags at 64.
+        /// </summary>
+        [global::HashAttribute(-830781812)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float StreamingPriority {
+            get {
+                return _StreamingPriority;
+            }
+            set {
+                _StreamingPriority = value;
+            }
+        }
+
+        [global::HashAttribute(87355934)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 60u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public int ProceduralAnimationMeshLinkOverride {
+            get {
+                return _ProceduralAnimationMeshLinkOverride;
+            }
+            set {
+                _ProceduralAnimationMeshLinkOverride = value;
+            }
+        }
+
+        [global::HashAttribute(-1151495038)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 64u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public uint RenderFlags {
+            get {
+                return _RenderFlags;
+            }
+            set {
+                _RenderFlags = value;
+            }
+        }
+
+        /// <summary>
+        /// The ushort at 68 takes two bytes, so the first bool lands at 70.
+        /// </summary>
+        [global::HashAttribute(29188361)]
+        [global::EbxFieldMetaAttribute((ushort)16611, 68u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public ushort UserInstanceId {
+            get {
+                return _UserInstanceId;
+            }
+            set {
+                _UserInstanceId = value;
+            }
+        }
+
+        /// <summary>
+        /// The bools and bytes from offset 70 to 77 are one byte each, so the handle fields can
+        /// begin 8-aligned at 80.
+        /// </summary>
+        [global::HashAttribute(1281096621)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 70u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public bool OverrideProceduralAnimationInstanceParam {
+            get {
+                return _OverrideProceduralAnimationInstanceParam;
+            }
+            set {
+                _OverrideProceduralAnimationInstanceParam = value;
+            }
+        }
+
+        [global::HashAttribute(1642342319)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 71u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool IsStreaming {
+            get {
+                return _IsStreaming;
+            }
+            set {
+                _IsStreaming = value;
+            }
+        }
+
+        [global::HashAttribute(-62842622)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 72u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public byte StencilBits {
+            get {
+                return _StencilBits;
+            }
+            set {
+                _StencilBits = value;
+            }
+        }
+
+        [global::HashAttribute(1777089177)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 73u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public bool ForceDisableProceduralAnimation {
+            get {
+                return _ForceDisableProceduralAnimation;
+            }
+            set {
+                _ForceDisableProceduralAnimation = value;
+            }
+        }
+
+        [global::HashAttribute(-1532746847)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 74u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public bool IsVisible {
+            get {
+                return _IsVisible;
+            }
+            set {
+                _IsVisible = value;
+            }
+        }
+
+        [global::HashAttribute(-445405266)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 75u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(22)]
+        public bool OverrideRenderAsRigid {
+            get {
+                return _OverrideRenderAsRigid;
+            }
+            set {
+                _OverrideRenderAsRigid = value;
+            }
+        }
+
+        [global::HashAttribute(-66739940)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 76u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public byte GlobalSubVariationOverrideTrigger {
+            get {
+                return _GlobalSubVariationOverrideTrigger;
+            }
+            set {
+                _GlobalSubVariationOverrideTrigger = value;
+            }
+        }
+
+        [global::HashAttribute(1720964040)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 77u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public byte RenderObjectStencilMask {
+            get {
+                return _RenderObjectStencilMask;
+            }
+            set {
+                _RenderObjectStencilMask = value;
+            }
+        }
+
+        /// <summary>
+        /// The four handle fields sit 8 bytes apart, at offsets 80, 88, 96 and 104.
+        /// </summary>
+        [global::HashAttribute(743754319)]
+        [global::EbxFieldMetaAttribute((ushort)34, 80u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public MeshDeformerHandle OverrideMeshDeformerHandle {
+            get {
+                return _OverrideMeshDeformerHandle;
+            }
+            set {
+                _OverrideMeshDeformerHandle = value;
+            }
+        }
+
+        [global::HashAttribute(42830868)]
+        [global::EbxFieldMetaAttribute((ushort)34, 88u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public CullIdHandle IncludedCullId {
+            get {
+                return _IncludedCullId;
+            }
+            set {
+                _IncludedCullId = value;
+            }
+        }
+
+        /// <summary>
+        /// The field hash equals the class hash of SkinnedProceduralAnimationHandle because the
+        /// field and the type share a name.
+        /// </summary>
+        [global::HashAttribute(-839865031)]
+        [global::EbxFieldMetaAttribute((ushort)34, 96u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public SkinnedProceduralAnimationHandle SkinnedProceduralAnimationHandle {
+            get {
+                return _SkinnedProceduralAnimationHandle;
+            }
+            set {
+                _SkinnedProceduralAnimationHandle = value;
+            }
+        }
+
+        [global::HashAttribute(447085693)]
+        [global::EbxFieldMetaAttribute((ushort)34, 104u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public CullIdHandle ExcludedCullId {
+            get {
+                return _ExcludedCullId;
+            }
+            set {
+                _ExcludedCullId = value;
+            }
+        }
+
+        /// <summary>
+        /// Nested objects, lists and handles are compared by reference. Two states are equal only
+        /// when they hold the same instances of these, not merely equal contents.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is MeshDynamicState)) {
+                return false;
+            }
+            MeshDynamicState d = (MeshDynamicState)obj;
+            // Value fields are compared with ==. For StreamingPriority this means NaN never equals
+            // NaN, so a state holding NaN is not equal even to itself.
+            return (object)ProceduralAnimationInstanceParamOverride == (object)d.ProceduralAnimationInstanceParamOverride && (object)ParameterBlocks == (object)d.ParameterBlocks && EdgeModels == (object)d.EdgeModels && this.ObjectVariation == (object)d.ObjectVariation && ParentRenderFlagsMask == d.ParentRenderFlagsMask && ObjectSubVariationNameHash == d.ObjectSubVariationNameHash && FieldFlagChanged0 == d.FieldFlagChanged0 && FirstSkinnedProceduralAnimationExpressionIndex == d.FirstSkinnedProceduralAnimationExpressionIndex && StreamingPriority == d.StreamingPriority && ProceduralAnimationMeshLinkOverride == d.ProceduralAnimationMeshLinkOverride && RenderFlags == d.RenderFlags && UserInstanceId == d.UserInstanceId && OverrideProceduralAnimationInstanceParam == d.OverrideProceduralAnimationInstanceParam && IsStreaming == d.IsStreaming && StencilBits == d.StencilBits && ForceDisableProceduralAnimation == d.ForceDisableProceduralAnimation && IsVisible == d.IsVisible && OverrideRenderAsRigid == d.OverrideRenderAsRigid && GlobalSubVariationOverrideTrigger == d.GlobalSubVariationOverrideTrigger && RenderObjectStencilMask == d.RenderObjectStencilMask && (object)OverrideMeshDeformerHandle == (object)d.OverrideMeshDeformerHandle && (object)IncludedCullId == (object)d.IncludedCullId && (object)this.SkinnedProceduralAnimationHandle == (object)d.SkinnedProceduralAnimationHandle && (object)ExcludedCullId == (object)d.ExcludedCullId;
+        }
+
+        /// <summary>
+        /// FNV-1 style mix: begin from the offset basis, then for each field multiply by 16777619
+        /// and XOR in that field's hash. The field order must match the order used in Equals.
+        /// </summary>
+        public override int GetHashCode() {
+            return (((((((((((((((((((((((unchecked(-2128831035 * 16777619) ^ ProceduralAnimationInstanceParamOverride.GetHashCode()) * 16777619 ^ ((object)ParameterBlocks).GetHashCode()) * 16777619 ^ EdgeModels.GetHashCode()) * 16777619 ^ this.ObjectVariation.GetHashCode()) * 16777619 ^ ParentRenderFlagsMask.GetHashCode()) * 16777619 ^ ObjectSubVariationNameHash.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ FirstSkinnedProceduralAnimationExpressionIndex.GetHashCode()) * 16777619 ^ StreamingPriority.GetHashCode()) * 16777619 ^ ProceduralAnimationMeshLinkOverride.GetHashCode()) * 16777619 ^ RenderFlags.GetHashCode()) * 16777619 ^ UserInstanceId.GetHashCode()) * 16777619 ^ OverrideProceduralAnimationInstanceParam.GetHashCode()) * 16777619 ^ IsStreaming.GetHashCode()) * 16777619 ^ StencilBits.GetHashCode()) * 16777619 ^ ForceDisableProceduralAnimation.GetHashCode()) * 16777619 ^ IsVisible.GetHashCode()) * 16777619 ^ OverrideRenderAsRigid.GetHashCode()) * 16777619 ^ GlobalSubVariationOverrideTrigger.GetHashCode()) * 16777619 ^ RenderObjectStencilMask.GetHashCode()) * 16777619 ^ OverrideMeshDeformerHandle.GetHashCode()) * 16777619 ^ IncludedCullId.GetHashCode()) * 16777619 ^ this.SkinnedProceduralAnimationHandle.GetHashCode()) * 16777619 ^ ExcludedCullId.GetHashCode();
+        }
+    }
+}

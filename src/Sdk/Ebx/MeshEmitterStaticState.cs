@@ -1,0 +1,69 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Layout: pointer at 0, a one-byte flag at 8, and the handle at 12.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "ExampleGameplayShared")]
+    [global::GuidAttribute("21ab5935-1b51-9c62-7d22-d7cf45805ce6")]
+    [global::HashAttribute(748401116)]
+    public class MeshEmitterStaticState {
+        protected Sdk.PointerRef _MeshEmitter;
+        protected byte _FieldFlagChanged0;
+        protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
+
+        [global::HashAttribute(1734978611)]
+        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(MeshEmitterBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.PointerRef MeshEmitter {
+            get {
+                return _MeshEmitter;
+            }
+            set {
+                _MeshEmitter = value;
+            }
+        }
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public byte FieldFlagChanged0 {
+            get {
+                return _FieldFlagChanged0;
+            }
+            set {
+                _FieldFlagChanged0 = value;
+            }
+        }
+
+        [global::HashAttribute(55499087)]
+        [global::EbxFieldMetaAttribute((ushort)34, 12u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public TransformSpaceHandle TransformSpace {
+            get {
+                return _TransformSpace;
+            }
+            set {
+                _TransformSpace = value;
+            }
+        }
+
+        /// <summary>
+        /// MeshEmitter and TransformSpace are compared as object references, so only the same
+        /// instances count as equal; the flag byte is compared by value.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is MeshEmitterStaticState)) {
+                return false;
+            }
+            MeshEmitterStaticState d = (MeshEmitterStaticState)obj;
+            return MeshEmitter == (object)d.MeshEmitter && FieldFlagChanged0 == d.FieldFlagChanged0 && (object)TransformSpace == (object)d.TransformSpace;
+        }
+
+        /// <summary>
+        /// Same FNV-1 mixing as the other state types, applied in the order MeshEmitter,
+        /// FieldFlagChanged0, TransformSpace.
+        /// </summary>
+        public override int GetHashCode() {
+            return ((unchecked(-2128831035 * 16777619) ^ MeshEmitter.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ TransformSpace.GetHashCode();
+        }
+    }
+}

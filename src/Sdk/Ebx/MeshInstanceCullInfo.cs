@@ -1,0 +1,85 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A 32-byte block: bboxMin occupies 0 to 11, isSkinned 12, bboxMax 16 to 27, and pad 28.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "WorldRender")]
+    [global::GuidAttribute("5888f255-95c3-6482-24e6-190ed9ff1a65")]
+    [global::HashAttribute(-1995877105)]
+    public class MeshInstanceCullInfo {
+        /// <summary>
+        /// The field order here must match the offsets, because each Float3 is followed by a 4-byte
+        /// slot that completes a 16-byte row.
+        /// </summary>
+        protected Float3 _bboxMin = new Float3();
+        protected HlslBool _isSkinned = new HlslBool();
+        protected Float3 _bboxMax = new Float3();
+        protected float _pad;
+
+        [global::HashAttribute(2019658496)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Float3 bboxMin {
+            get {
+                return _bboxMin;
+            }
+            set {
+                _bboxMin = value;
+            }
+        }
+
+        [global::HashAttribute(-720793387)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 12u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public HlslBool isSkinned {
+            get {
+                return _isSkinned;
+            }
+            set {
+                _isSkinned = value;
+            }
+        }
+
+        [global::HashAttribute(-385945467)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public Float3 bboxMax {
+            get {
+                return _bboxMax;
+            }
+            set {
+                _bboxMax = value;
+            }
+        }
+
+        /// <summary>
+        /// pad only fills bytes 28 to 31 so the size reaches 32. It still takes part in Equals and
+        /// GetHashCode.
+        /// </summary>
+        [global::HashAttribute(-21426173)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float pad {
+            get {
+                return _pad;
+            }
+            set {
+                _pad = value;
+            }
+        }
+
+        /// <summary>
+        /// The vector and HlslBool members are compared by reference, and pad is compared by value.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is MeshInstanceCullInfo)) {
+                return false;
+            }
+            MeshInstanceCullInfo d = (MeshInstanceCullInfo)obj;
+            return (object)bboxMin == (object)d.bboxMin && (object)isSkinned == (object)d.isSkinned && (object)bboxMax == (object)d.bboxMax && pad == d.pad;
+        }
+
+        public override int GetHashCode() {
+            return (((unchecked(-2128831035 * 16777619) ^ bboxMin.GetHashCode()) * 16777619 ^ isSkinned.GetHashCode()) * 16777619 ^ bboxMax.GetHashCode()) * 16777619 ^ pad.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,65 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A 16-byte block: visibleViews occupies 0 to 7, packedRenderFlags 8, and
+    /// packedPermutationSubset 12.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "WorldRender")]
+    [global::GuidAttribute("8e487504-62f9-658a-5803-639628517160")]
+    [global::HashAttribute(221136433)]
+    public class MeshInstanceData {
+        protected Uint2 _visibleViews = new Uint2();
+        protected uint _packedRenderFlags;
+        protected uint _packedPermutationSubset;
+
+        [global::HashAttribute(2142476761)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Uint2 visibleViews {
+            get {
+                return _visibleViews;
+            }
+            set {
+                _visibleViews = value;
+            }
+        }
+
+        [global::HashAttribute(-1246778955)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint packedRenderFlags {
+            get {
+                return _packedRenderFlags;
+            }
+            set {
+                _packedRenderFlags = value;
+            }
+        }
+
+        [global::HashAttribute(1923704391)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public uint packedPermutationSubset {
+            get {
+                return _packedPermutationSubset;
+            }
+            set {
+                _packedPermutationSubset = value;
+            }
+        }
+
+        /// <summary>
+        /// visibleViews is compared by reference, even though Uint2 itself defines value equality.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is MeshInstanceData)) {
+                return false;
+            }
+            MeshInstanceData d = (MeshInstanceData)obj;
+            return (object)visibleViews == (object)d.visibleViews && packedRenderFlags == d.packedRenderFlags && packedPermutationSubset == d.packedPermutationSubset;
+        }
+
+        public override int GetHashCode() {
+            return ((unchecked(-2128831035 * 16777619) ^ visibleViews.GetHashCode()) * 16777619 ^ packedRenderFlags.GetHashCode()) * 16777619 ^ packedPermutationSubset.GetHashCode();
+        }
+    }
+}

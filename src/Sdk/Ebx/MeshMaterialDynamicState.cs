@@ -1,0 +1,51 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// DynamicMaterials occupies offsets 0 to 15 and the flag byte sits at 16.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Appearance")]
+    [global::GuidAttribute("ea615a40-abe7-6f76-e0e7-3390c5f2d775")]
+    [global::HashAttribute(891888301)]
+    public class MeshMaterialDynamicState {
+        protected MeshVariationMaterialData _DynamicMaterials = new MeshVariationMaterialData();
+        protected byte _FieldFlagChanged0;
+
+        [global::HashAttribute(1147697825)]
+        [global::EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public MeshVariationMaterialData DynamicMaterials {
+            get {
+                return _DynamicMaterials;
+            }
+            set {
+                _DynamicMaterials = value;
+            }
+        }
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 16u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public byte FieldFlagChanged0 {
+            get {
+                return _FieldFlagChanged0;
+            }
+            set {
+                _FieldFlagChanged0 = value;
+            }
+        }
+
+        /// <summary>
+        /// DynamicMaterials is compared by reference, and the flag is compared by value.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is MeshMaterialDynamicState)) {
+                return false;
+            }
+            MeshMaterialDynamicState d = (MeshMaterialDynamicState)obj;
+            return (object)DynamicMaterials == (object)d.DynamicMaterials && FieldFlagChanged0 == d.FieldFlagChanged0;
+        }
+
+        public override int GetHashCode() {
+            return (unchecked(-2128831035 * 16777619) ^ DynamicMaterials.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Both lists hold uint elements, marked by element code 16643 in their field metadata.
+	/// </summary>
+	[global::EbxClassMeta(48, 8, 24, "TormetroRenderingShared")]
+	[global::Guid("5724178a-959c-7d7a-e392-37a828eb97c4")]
+	[global::TypeInfoGuid("7d7a959c-92e3-a837-28eb-97c4d18fd60c")]
+	[global::Hash(-27098085)]
+	public unsafe class MeshSourceIndexAsset:
+		Asset
+	{
+		#region -- Field Information ---------------------------------------------
+		
+		/// <summary>
+		/// Counts and map are separate lists and are read and written independently; nothing here
+		/// keeps their lengths in step.
+		/// </summary>
+		[global::Hash(1088163045)]
+		[global::EbxFieldMeta(68, 32, null, true, 16643)]
+		[global::FieldIndex((ushort)1)]
+		public global::System.Collections.Generic.List<uint> MayaSubsetIndexCounts { get { return _MayaSubsetIndexCounts; } set { _MayaSubsetIndexCounts = value; } }
+		
+		[global::Hash(2087771870)]
+		[global::EbxFieldMeta(68, 40, null, true, 16643)]
+		[global::FieldIndex((ushort)2)]
+		public global::System.Collections.Generic.List<uint> MayaToRuntimeIndexMap { get { return _MayaToRuntimeIndexMap; } set { _MayaToRuntimeIndexMap = value; } }
+		#endregion
+		
+		#region -- Properties and Fields -----------------------------------------
+		/// <summary>
+		/// Lists start empty rather than null so a new asset can be written straight away.
+		/// </summary>
+		protected global::System.Collections.Generic.List<uint> _MayaSubsetIndexCounts = new global::System.Collections.Generic.List<uint>();
+		protected global::System.Collections.Generic.List<uint> _MayaToRuntimeIndexMap = new global::System.Collections.Generic.List<uint>();
+		#endregion
+	}
+}

@@ -1,0 +1,62 @@
+using PointerRef = Sdk.PointerRef;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Identifies one field of one node by NodeId and FieldId and pairs it with a DataContainer
+    /// reference.
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "MetaMorph")]
+    [global::GuidAttribute("3ecf7a08-d587-2725-295a-d5a566b3e2fb")]
+    [global::HashAttribute(2062065207)]
+    public class MetaMorphDataContainerStateParameter {
+        protected PointerRef _Value;
+        protected System.Guid _NodeId;
+        protected uint _FieldId;
+
+        [global::HashAttribute(154159519)]
+        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(DataContainer), false, (ushort)0)]
+        [FieldIndex(2)]
+        public PointerRef Value { get { return _Value; } set { _Value = value; } }
+
+        [global::HashAttribute(-873758785)]
+        [global::EbxFieldMetaAttribute((ushort)24915, 8u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public System.Guid NodeId { get { return _NodeId; } set { _NodeId = value; } }
+
+        [global::HashAttribute(947349653)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 24u, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public uint FieldId { get { return _FieldId; } set { _FieldId = value; } }
+        /// <summary>
+        /// Comparison is by value over all three fields; an object of any other type is never
+        /// equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || (obj is MetaMorphDataContainerStateParameter) == false) {
+                return false;
+            }
+
+            MetaMorphDataContainerStateParameter structObject = (MetaMorphDataContainerStateParameter)obj;
+            // The reference comparison here relies on how PointerRef defines ==.
+            return Value == structObject.Value &&
+                   NodeId == structObject.NodeId &&
+                   FieldId == structObject.FieldId;
+        }
+        /// <summary>
+        /// Uses FNV-1a style constants: start at 2166136261 and for each field multiply by
+        /// 16777619, then XOR in the field's hash.
+        /// </summary>
+        public override int GetHashCode() {
+            // Unchecked lets the multiplication wrap on overflow instead of throwing.
+            unchecked {
+                int result = (int)2166136261;
+                result = (result * 16777619) ^ Value.GetHashCode();
+                result = (result * 16777619) ^ NodeId.GetHashCode();
+                result = (result * 16777619) ^ FieldId.GetHashCode();
+                return result;
+            }
+}
+        public MetaMorphDataContainerStateParameter() {
+        }
+    }
+}

@@ -1,0 +1,12 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Component entity type with no fields of its own.
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "MetaMorph")]
+    [global::GuidAttribute("b3791bb9-b5f9-e1cf-d11f-3fdd569620c0")]
+    [global::HashAttribute(-339262782)]
+    public class MetaMorphEntity : GameComponentEntity {
+        public MetaMorphEntity() {
+        }
+    }
+}

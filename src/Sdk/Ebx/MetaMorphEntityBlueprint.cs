@@ -1,0 +1,12 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Blueprint subtype with no fields of its own.
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "MetaMorphShared")]
+    [global::GuidAttribute("8c7673ee-9938-22bf-522b-80b20b2b0423")]
+    [global::HashAttribute(858753958)]
+    public class MetaMorphEntityBlueprint : ObjectBlueprint {
+        public MetaMorphEntityBlueprint() {
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The offsets put the 16-byte guid at 0, Value at 16 and FieldId at 20.
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)4, (ushort)24, "MetaMorph")]
+    [global::GuidAttribute("0d6916d9-d5ed-e45c-10b5-278916d78861")]
+    [global::HashAttribute(-6931319)]
+    public class MetaMorphFloatStateParameter {
+        protected System.Guid _NodeId;
+        protected float _Value;
+        protected uint _FieldId;
+
+        [global::HashAttribute(-873758785)]
+        [global::EbxFieldMetaAttribute((ushort)24915, 0u, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public System.Guid NodeId { get { return _NodeId; } set { _NodeId = value; } }
+
+        [global::HashAttribute(154159519)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 16u, null, false, (ushort)0)]
+        [FieldIndex(2)]
+        public float Value { get { return _Value; } set { _Value = value; } }
+
+        [global::HashAttribute(947349653)]
+        [global::EbxFieldMetaAttribute((ushort)24835, 20u, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public uint FieldId { get { return _FieldId; } set { _FieldId = value; } }
+        /// <summary>
+        /// Float comparison is exact, so NaN never equals itself and 0.0 equals -0.0.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || (obj is MetaMorphFloatStateParameter) == false) {
+                return false;
+            }
+
+            MetaMorphFloatStateParameter structObject = (MetaMorphFloatStateParameter)obj;
+            return NodeId == structObject.NodeId &&
+                   Value == structObject.Value &&
+                   FieldId == structObject.FieldId;
+        }
+        /// <summary>
+        /// Hashes of 0.0 and -0.0 can differ even though Equals treats them as equal; keep that in
+        /// mind before using this type as a key.
+        /// </summary>
+        public override int GetHashCode() {
+            unchecked {
+                int result = (int)2166136261;
+                result = (result * 16777619) ^ NodeId.GetHashCode();
+                result = (result * 16777619) ^ Value.GetHashCode();
+                result = (result * 16777619) ^ FieldId.GetHashCode();
+                return result;
+            }
+}
+        public MetaMorphFloatStateParameter() {
+        }
+    }
+}

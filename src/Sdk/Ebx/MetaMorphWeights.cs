@@ -1,0 +1,48 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Record with one float list field. Equals and GetHashCode here go by the list reference, so
+	/// two records holding equal weights in different lists do not compare equal.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "MetaMorphShared")]
+	[global::GuidAttribute("b593a276-6144-e8d5-e224-522009d0366e")]
+	[global::HashAttribute(-54739293)]
+	public class MetaMorphWeights
+	{
+		[global::HashAttribute(479950324)]
+		[global::EbxFieldMetaAttribute((ushort)68, 0u, (global::System.Type)null, true, (ushort)24883)]
+		[global::FieldIndexAttribute(0)]
+		public global::System.Collections.Generic.List<float> Weights
+		{
+			get
+			{
+				return _Weights;
+			}
+			set
+			{
+				_Weights = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is global::Sdk.Ebx.MetaMorphWeights))
+			{
+				return false;
+			}
+			global::Sdk.Ebx.MetaMorphWeights metaMorphWeights = (global::Sdk.Ebx.MetaMorphWeights)obj;
+			// Reference comparison of the lists; assigning a new list through the setter changes
+			// equality even if contents match.
+			return _Weights == metaMorphWeights._Weights;
+		}
+
+		public override int GetHashCode()
+		{
+			// Throws if Weights was set to null, since the field's GetHashCode is called
+			// unchecked.
+			return unchecked((int)2166136261u * 16777619) ^ _Weights.GetHashCode();
+		}
+
+		protected global::System.Collections.Generic.List<float> _Weights = new global::System.Collections.Generic.List<float>();
+	}
+}

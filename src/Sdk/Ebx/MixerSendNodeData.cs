@@ -1,0 +1,19 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Node that holds a list of references to MixerSendEntry records.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "AudioLegacy")]
+    [global::GuidAttribute("7d607f79-1bc0-5198-fd60-452009108871")]
+    [global::HashAttribute(14193264)]
+    public class MixerSendNodeData : AudioGraphNodeData {
+        [global::HashAttribute(378093109)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.MixerSendEntry), true, (ushort)49)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Entries { get { return _Entries; } set { _Entries = value; } }
+        /// <summary>
+        /// Starts as an empty list so callers can add to it without a null check.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Entries = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        public MixerSendNodeData() { }
+    }
+}

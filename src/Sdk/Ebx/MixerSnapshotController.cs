@@ -1,0 +1,12 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Runtime entity type with no fields of its own; all layout comes from Entity.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballAudioExtension")]
+	[global::GuidAttribute("e7a6aeac-0be5-0121-60a0-793d4f09b924")]
+	[global::HashAttribute(-957255743)]
+	public class MixerSnapshotController : global::Sdk.Ebx.Entity
+	{
+	}
+}

@@ -1,0 +1,54 @@
+namespace Sdk.Ebx {
+
+	/// <summary>
+	/// An inline struct of 20 bytes: a 16-byte Guid at offset 0 and a 4-byte float at offset 16.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "Appearance")]
+	[global::GuidAttribute("16cf0461-cae5-ee7c-3bf7-70da6155501d")]
+	[global::HashAttribute(914535465)]
+	public class MorphBlend : System.Object {
+		protected System.Guid _BlendGuid;
+		protected float _BlendWeight;
+
+		[global::HashAttribute(16125877)]
+		[global::EbxFieldMetaAttribute((ushort)16723, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public System.Guid BlendGuid {
+			get {
+				return _BlendGuid;
+			}
+			set {
+				_BlendGuid = value;
+			}
+		}
+
+		[global::HashAttribute(1653248057)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float BlendWeight {
+			get {
+				return _BlendWeight;
+			}
+			set {
+				_BlendWeight = value;
+			}
+		}
+
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is MorphBlend)) {
+				return false;
+			}
+			var d = (MorphBlend)obj;
+			// Compares the float with ==, so a NaN weight never equals itself and 0.0 equals -0.0.
+			return BlendGuid == d.BlendGuid && BlendWeight == d.BlendWeight;
+		}
+
+		public override int GetHashCode() {
+			// FNV-style combine: seed 2166136261 times 16777619, XOR the Guid hash, multiply
+			// again, XOR the weight hash.
+			return (unchecked((int)2166136261 * 16777619) ^ BlendGuid.GetHashCode()) * 16777619 ^ BlendWeight.GetHashCode();
+		}
+
+	}
+
+}

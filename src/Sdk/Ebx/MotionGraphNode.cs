@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Edges are stored inline per node, so an edge belongs to the node whose list holds it.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AnimationMotionSynthesis")]
+    [GuidAttribute("83b46a93-c0a0-f498-882e-8bdc3f744374")]
+    [HashAttribute(3714620664u)]
+    public class MotionGraphNode
+    {
+        protected PointerRef _AnimationController;
+        protected float _Frame;
+        protected List<MotionGraphEdge> _Edges = new List<MotionGraphEdge>();
+
+        [HashAttribute(4283150960u), EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(ControllerAsset), false, (ushort)0), FieldIndexAttribute((int)0)]
+        public PointerRef AnimationController
+        {
+            get
+            {
+                return _AnimationController;
+            }
+            set
+            {
+                _AnimationController = value;
+            }
+        }
+
+        [HashAttribute(238076621u), EbxFieldMetaAttribute((ushort)16691, (uint)8, null, false, (ushort)0), FieldIndexAttribute((int)1)]
+        public float Frame
+        {
+            get
+            {
+                return _Frame;
+            }
+            set
+            {
+                _Frame = value;
+            }
+        }
+
+        [HashAttribute(3668244808u), EbxFieldMetaAttribute((ushort)68, (uint)16, typeof(MotionGraphEdge), true, (ushort)16418), FieldIndexAttribute((int)2)]
+        public List<MotionGraphEdge> Edges
+        {
+            get
+            {
+                return _Edges;
+            }
+            set
+            {
+                _Edges = value;
+            }
+        }
+
+        public override bool Equals(Object obj)
+        {
+            if (obj == null || !(obj is MotionGraphNode)) return false;
+
+            MotionGraphNode other = (MotionGraphNode)obj;
+
+            // Edges compares list references, not contents, so two nodes with equal but separate
+            // edge lists are unequal.
+            return AnimationController == other.AnimationController &&
+                   Frame == other.Frame &&
+                   Edges == other.Edges;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int prime = 16777619;
+                int hash = (int)2166136261;
+                // Relies on AnimationController's own hash; this stays consistent with Equals only
+                // if that type's equality and hash agree.
+                hash = (hash * prime) ^ AnimationController.GetHashCode();
+                hash = (hash * prime) ^ Frame.GetHashCode();
+                // Hashes the list object itself, in keeping with the reference comparison in
+                // Equals.
+                hash = (hash * prime) ^ Edges.GetHashCode();
+
+                return hash;
+            }
+        }
+    }
+}

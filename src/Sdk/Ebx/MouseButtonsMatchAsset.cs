@@ -1,0 +1,55 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Matches one mouse button against a referenced button-state asset, using the selected match
+    /// type.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationCommon")]
+    [global::GuidAttribute("5ceeb318-b978-e7dd-b6f4-bb6bb9c0feef")]
+    [global::HashAttribute(1763832150)]
+    public class MouseButtonsMatchAsset : global::Sdk.Ebx.GestureMatchAsset {
+        protected global::Sdk.PointerRef _MouseButtons;
+        protected global::MouseButtonID _Button;
+        protected global::MouseButtonMatchType _MatchType;
+
+        /// <summary>
+        /// This property shares its hash and field index with MouseDeviceAsset.MouseButtons. Both
+        /// point at a MouseButtonsStateAsset, so the two assets name the same kind of data the same
+        /// way.
+        /// </summary>
+        [global::HashAttribute(-1219239640)]
+        [global::EbxFieldMetaAttribute((ushort)49, 48, typeof(global::Sdk.Ebx.MouseButtonsStateAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.PointerRef MouseButtons {
+            get {
+                return this._MouseButtons;
+            }
+            set {
+                this._MouseButtons = value;
+            }
+        }
+
+        [global::HashAttribute(2025005493)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 56, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public global::MouseButtonID Button {
+            get {
+                return this._Button;
+            }
+            set {
+                this._Button = value;
+            }
+        }
+
+        [global::HashAttribute(2115299913)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 60, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public global::MouseButtonMatchType MatchType {
+            get {
+                return this._MatchType;
+            }
+            set {
+                this._MatchType = value;
+            }
+        }
+    }
+}

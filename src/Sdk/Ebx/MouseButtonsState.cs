@@ -1,0 +1,80 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A plain value holder for two button bytes and an update flag. Equality and hashing compare
+    /// all three values, so two instances with equal fields count as the same state.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)3, "AnimationCommon")]
+    [global::GuidAttribute("2f77dfa9-6e62-3631-93d4-0be3ac93dcb5")]
+    [global::HashAttribute(-1114612340)]
+    public class MouseButtonsState {
+        protected byte _Current;
+        protected byte _Previous;
+        protected bool _FrameUpdated;
+
+        [global::HashAttribute(-229959369)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 0, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public byte Current {
+            get {
+                return this._Current;
+            }
+            set {
+                this._Current = value;
+            }
+        }
+
+        [global::HashAttribute(483035108)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 1, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public byte Previous {
+            get {
+                return this._Previous;
+            }
+            set {
+                this._Previous = value;
+            }
+        }
+
+        [global::HashAttribute(228565267)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 2, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public bool FrameUpdated {
+            get {
+                return this._FrameUpdated;
+            }
+            set {
+                this._FrameUpdated = value;
+            }
+        }
+
+        /// <summary>
+        /// Matching uses "is", so an instance of a derived type can compare equal to a base
+        /// instance with the same three values.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is MouseButtonsState)) return false;
+
+            MouseButtonsState other = (MouseButtonsState)obj;
+            return Current == other.Current &&
+                Previous == other.Previous &&
+                FrameUpdated == other.FrameUpdated;
+        }
+
+        /// <summary>
+        /// The hash follows the FNV-1 pattern: start from the 32-bit offset basis, then multiply by
+        /// the FNV prime and XOR in each field. It must cover exactly the fields Equals compares,
+        /// so the two stay consistent.
+        /// </summary>
+        public override int GetHashCode() {
+            int hash = unchecked((int)2166136261);
+            // Overflow in the multiply is expected. Unchecked keeps it wrapping instead of
+            // throwing under a checked build.
+            unchecked {
+                hash = (hash * 16777619) ^ Current.GetHashCode();
+                hash = (hash * 16777619) ^ Previous.GetHashCode();
+                hash = (hash * 16777619) ^ FrameUpdated.GetHashCode();
+            }
+            return hash;
+        }
+    }
+}

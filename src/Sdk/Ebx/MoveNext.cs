@@ -1,0 +1,20 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
+	[global::GuidAttribute("caaddf1f-2e02-3b60-861c-2107c4f68984")]
+	[global::HashAttribute(-247045818)]
+	public class MoveNext {
+		protected LocalPlayerId _PlayerId;
+		[global::HashAttribute(1646638844)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public LocalPlayerId PlayerId { get { return this._PlayerId; } set { this._PlayerId = value; } }
+		/// <summary>
+		/// Equality rests on PlayerId alone; null or a different type gives false.
+		/// </summary>
+		public override bool Equals(object obj) { if (obj == null || !(obj is MoveNext)) return false; MoveNext inst = (MoveNext)obj; return PlayerId == inst.PlayerId; }
+		/// <summary>
+		/// FNV-style seed XOR PlayerId hash keeps this consistent with Equals.
+		/// </summary>
+		public override int GetHashCode() { return unchecked(-2128831035 * 16777619) ^ PlayerId.GetHashCode(); }
+	}
+}

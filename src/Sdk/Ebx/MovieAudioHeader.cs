@@ -1,0 +1,38 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "MovieBase")]
+	[global::GuidAttribute("9ee75e98-291f-0541-1d97-4ed2bd430918")]
+	[global::HashAttribute(1500823837)]
+	public class MovieAudioHeader {
+		/// <summary>
+		/// Three uint fields at offsets 0, 4 and 8 fill the 12-byte record.
+		/// </summary>
+		protected uint _SamplesPerSecond;
+		protected uint _BitsPerSample;
+		protected uint _NumChannels;
+		/// <summary>
+		/// Stored order by FieldIndex is BitsPerSample, NumChannels, then SamplesPerSecond, unlike
+		/// offset order.
+		/// </summary>
+		[global::HashAttribute(-784491604)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public uint SamplesPerSecond { get { return this._SamplesPerSecond; } set { this._SamplesPerSecond = value; } }
+		[global::HashAttribute(-1043316193)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public uint BitsPerSample { get { return this._BitsPerSample; } set { this._BitsPerSample = value; } }
+		[global::HashAttribute(957316429)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public uint NumChannels { get { return this._NumChannels; } set { this._NumChannels = value; } }
+		/// <summary>
+		/// All three fields must match for equality.
+		/// </summary>
+		public override bool Equals(object obj) { if (obj == null || !(obj is MovieAudioHeader)) return false; MovieAudioHeader inst = (MovieAudioHeader)obj; return (SamplesPerSecond == inst.SamplesPerSecond && BitsPerSample == inst.BitsPerSample && NumChannels == inst.NumChannels); }
+		/// <summary>
+		/// Each step multiplies by the FNV prime before XORing the next field, so field order
+		/// changes the hash; unchecked keeps overflow from throwing.
+		/// </summary>
+		public override int GetHashCode() { return (((unchecked(-2128831035 * 16777619) ^ SamplesPerSecond.GetHashCode()) * 16777619 ^ BitsPerSample.GetHashCode()) * 16777619 ^ NumChannels.GetHashCode()); }
+	}
+}

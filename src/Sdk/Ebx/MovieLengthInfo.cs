@@ -1,0 +1,57 @@
+namespace Sdk.Ebx
+{
+  /// <summary>
+  /// Equality and hash both cover PbrId and MovieLength, so two instances are equal exactly when
+  /// both stored values match.
+  /// </summary>
+  [global::GuidAttribute("b1bcc54d-9793-59e4-06a4-f4e7440fb681")]
+  [global::HashAttribute(-99893658)]
+  [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "MovieBase")]
+  public class MovieLengthInfo
+  {
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is MovieLengthInfo)) return false;
+      var other = obj as MovieLengthInfo;
+      // MovieLength compares with float ==, so NaN never equals itself and 0.0 equals -0.0.
+      return (this.PbrId == other.PbrId) && (this.MovieLength == other.MovieLength);
+    }
+
+    public override int GetHashCode()
+    {
+      unchecked
+      {
+        // FNV-1a style mixing: start from the 32-bit offset basis, multiply by the FNV prime, then
+        // XOR each field's hash in field order.
+        int hash = (int)2166136261;
+        hash = (hash * 16777619) ^ this.PbrId.GetHashCode();
+        hash = (hash * 16777619) ^ this.MovieLength.GetHashCode();
+        return hash;
+      }
+    }
+
+    /// <summary>
+    /// FieldIndex gives the declared order; the EbxFieldMeta second argument gives byte offsets 0
+    /// and 4.
+    /// </summary>
+    protected int _PbrId;
+    [global::HashAttribute(1636296653)]  // Hash("PbrId")
+    [global::FieldIndexAttribute(0)]
+    [global::EbxFieldMetaAttribute((ushort)16627, 0, null, false, (System.UInt16)0)]
+    public int PbrId
+    {
+      get { return _PbrId; }
+      set { _PbrId = value; }
+    }
+
+    protected float _MovieLength;
+    [global::HashAttribute(-1227788267)]  // Hash("MovieLength")
+    [global::FieldIndexAttribute(1)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 4, null, false, (System.UInt16)0)]
+    public float MovieLength
+    {
+      get { return _MovieLength; }
+      set { _MovieLength = value; }
+    }
+  }
+}

@@ -1,0 +1,79 @@
+namespace Sdk.Ebx
+{
+  /// <summary>
+  /// Equality covers all four fields; Language compares as text through its string conversion.
+  /// </summary>
+  [global::GuidAttribute("c650f5d4-b7a4-190c-93c4-33045dedae04")]
+  [global::HashAttribute(-1878154182)]
+  [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "MovieEntity")]
+  public class MovieMediaAudioTrackInfo
+  {
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is MovieMediaAudioTrackInfo)) return false;
+      var other = obj as MovieMediaAudioTrackInfo;
+      // Language goes through a string cast so the comparison is by text rather than by CString
+      // reference.
+      return ((global::System.String)this.Language == (global::System.String)other.Language) && (this.Index == other.Index) && (this.ChannelCount == other.ChannelCount) && (this.SampleRate == other.SampleRate);
+    }
+
+    public override int GetHashCode()
+    {
+      unchecked
+      {
+        int hash = (int)2166136261;
+        // Language.GetHashCode is called directly, unlike Equals, which casts to string first;
+        // equal texts hash alike only if CString hashes by content.
+        hash = (hash * 16777619) ^ this.Language.GetHashCode();
+        hash = (hash * 16777619) ^ this.Index.GetHashCode();
+        hash = (hash * 16777619) ^ this.ChannelCount.GetHashCode();
+        hash = (hash * 16777619) ^ this.SampleRate.GetHashCode();
+        return hash;
+      }
+    }
+
+    /// <summary>
+    /// FieldIndex order (Index, ChannelCount, SampleRate, Language) differs from declaration order;
+    /// offsets put Language at 0 and the three uints at 8, 12 and 16.
+    /// </summary>
+    protected global::CString _Language;
+    [global::HashAttribute(650654827)]  // Hash("Language")
+    [global::FieldIndexAttribute(3)]
+    [global::EbxFieldMetaAttribute((ushort)115, 0, null, false, (System.UInt16)0)]
+    public global::CString Language
+    {
+      get { return _Language; }
+      set { _Language = value; }
+    }
+
+    protected uint _Index;
+    [global::HashAttribute(-403637590)]  // Hash("Index")
+    [global::FieldIndexAttribute(0)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 8, null, false, (System.UInt16)0)]
+    public uint Index
+    {
+      get { return _Index; }
+      set { _Index = value; }
+    }
+
+    protected uint _ChannelCount;
+    [global::HashAttribute(-1656092401)]  // Hash("ChannelCount")
+    [global::FieldIndexAttribute(1)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 12, null, false, (System.UInt16)0)]
+    public uint ChannelCount
+    {
+      get { return _ChannelCount; }
+      set { _ChannelCount = value; }
+    }
+
+    protected uint _SampleRate;
+    [global::HashAttribute(495436450)]  // Hash("SampleRate")
+    [global::FieldIndexAttribute(2)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
+    public uint SampleRate
+    {
+      get { return _SampleRate; }
+      set { _SampleRate = value; }
+    }
+  }
+}

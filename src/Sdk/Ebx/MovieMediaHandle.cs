@@ -1,0 +1,42 @@
+namespace Sdk.Ebx
+{
+  /// <summary>
+  /// Same single-handle layout and equality as the other handle wrappers; an instance with handle 0
+  /// equals any other with handle 0.
+  /// </summary>
+  [global::GuidAttribute("0dd40e40-2d96-817e-c9eb-57b5152ca4eb")]
+  [global::HashAttribute(-768001542)]
+  [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)8, "MovieEntity")]
+  public class MovieMediaHandle
+  {
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is MovieMediaHandle)) return false;
+      var other = obj as MovieMediaHandle;
+      return (this.__InternalHandle == other.__InternalHandle);
+    }
+
+    public override int GetHashCode()
+    {
+      unchecked
+      {
+        int hash = (int)2166136261;
+        hash = (hash * 16777619) ^ this.__InternalHandle.GetHashCode();
+        return hash;
+      }
+    }
+
+    /// <summary>
+    /// Eight bytes at offset 0, matching the class size of 8.
+    /// </summary>
+    protected ulong ___InternalHandle;
+    [global::HashAttribute(652142412)]  // Hash("__InternalHandle")
+    [global::FieldIndexAttribute(0)]
+    [global::EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
+    public ulong __InternalHandle
+    {
+      get { return ___InternalHandle; }
+      set { ___InternalHandle = value; }
+    }
+  }
+}

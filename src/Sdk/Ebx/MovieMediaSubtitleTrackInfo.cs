@@ -1,0 +1,66 @@
+namespace Sdk.Ebx
+{
+  /// <summary>
+  /// Equality compares Language and Description as text and Index by value.
+  /// </summary>
+  [global::GuidAttribute("7d99d62f-b7cd-22d9-e38e-ca09974c34f0")]
+  [global::HashAttribute(-207138650)]
+  [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "MovieEntity")]
+  public class MovieMediaSubtitleTrackInfo
+  {
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is MovieMediaSubtitleTrackInfo)) return false;
+      var other = obj as MovieMediaSubtitleTrackInfo;
+      return ((global::System.String)this.Language == (global::System.String)other.Language) && ((global::System.String)this.Description == (global::System.String)other.Description) && (this.Index == other.Index);
+    }
+
+    public override int GetHashCode()
+    {
+      unchecked
+      {
+        int hash = (int)2166136261;
+        // String fields are hashed through CString.GetHashCode while Equals compares the cast
+        // strings, so both must agree for hashing to be consistent.
+        hash = (hash * 16777619) ^ this.Language.GetHashCode();
+        hash = (hash * 16777619) ^ this.Description.GetHashCode();
+        hash = (hash * 16777619) ^ this.Index.GetHashCode();
+        return hash;
+      }
+    }
+
+    /// <summary>
+    /// Offsets: Language 0, Description 8, Index 16; FieldIndex orders them Index, Description,
+    /// Language instead.
+    /// </summary>
+    protected global::CString _Language;
+    [global::HashAttribute(650654827)]  // Hash("Language")
+    [global::FieldIndexAttribute(2)]
+    [global::EbxFieldMetaAttribute((ushort)115, 0, null, false, (System.UInt16)0)]
+    public global::CString Language
+    {
+      get { return _Language; }
+      set { _Language = value; }
+    }
+
+    protected global::CString _Description;
+    [global::HashAttribute(585677261)]  // Hash("Description")
+    [global::FieldIndexAttribute(1)]
+    [global::EbxFieldMetaAttribute((ushort)115, 8, null, false, (System.UInt16)0)]
+    public global::CString Description
+    {
+      get { return _Description; }
+      set { _Description = value; }
+    }
+
+    protected uint _Index;
+    [global::HashAttribute(-403637590)]  // Hash("Index")
+    [global::FieldIndexAttribute(0)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
+    public uint Index
+    {
+      get { return _Index; }
+      set { _Index = value; }
+    }
+  }
+}

@@ -1,0 +1,89 @@
+namespace Sdk.Ebx
+{
+  /// <summary>
+  /// Equality and hash span all five fields, SampleAspectRatio and FrameRate compared with float
+  /// ==, where NaN never matches.
+  /// </summary>
+  [global::GuidAttribute("4ff46186-af8b-6126-64eb-bb41f89834eb")]
+  [global::HashAttribute(1110729755)]
+  [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "MovieEntity")]
+  public class MovieMediaVideoTrackInfo
+  {
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is MovieMediaVideoTrackInfo)) return false;
+      var other = obj as MovieMediaVideoTrackInfo;
+      // Float fields use exact equality, so 29.97 read back with any rounding difference counts as
+      // a different track.
+      return (this.SampleAspectRatio == other.SampleAspectRatio) && (this.FrameRate == other.FrameRate) && (this.Index == other.Index) && (this.Width == other.Width) && (this.Height == other.Height);
+    }
+
+    public override int GetHashCode()
+    {
+      unchecked
+      {
+        int hash = (int)2166136261;
+        hash = (hash * 16777619) ^ this.SampleAspectRatio.GetHashCode();
+        hash = (hash * 16777619) ^ this.FrameRate.GetHashCode();
+        hash = (hash * 16777619) ^ this.Index.GetHashCode();
+        hash = (hash * 16777619) ^ this.Width.GetHashCode();
+        hash = (hash * 16777619) ^ this.Height.GetHashCode();
+        return hash;
+      }
+    }
+
+    /// <summary>
+    /// The layout packs two floats first (offsets 0 and 4), then three uints at 8, 12 and 16,
+    /// giving the 20-byte class size.
+    /// </summary>
+    protected float _SampleAspectRatio;
+    [global::HashAttribute(-62356431)]  // Hash("SampleAspectRatio")
+    [global::FieldIndexAttribute(4)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 0, null, false, (System.UInt16)0)]
+    public float SampleAspectRatio
+    {
+      get { return _SampleAspectRatio; }
+      set { _SampleAspectRatio = value; }
+    }
+
+    protected float _FrameRate;
+    [global::HashAttribute(-2097960293)]  // Hash("FrameRate")
+    [global::FieldIndexAttribute(3)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 4, null, false, (System.UInt16)0)]
+    public float FrameRate
+    {
+      get { return _FrameRate; }
+      set { _FrameRate = value; }
+    }
+
+    protected uint _Index;
+    [global::HashAttribute(-403637590)]  // Hash("Index")
+    [global::FieldIndexAttribute(0)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 8, null, false, (System.UInt16)0)]
+    public uint Index
+    {
+      get { return _Index; }
+      set { _Index = value; }
+    }
+
+    protected uint _Width;
+    [global::HashAttribute(218186221)]  // Hash("Width")
+    [global::FieldIndexAttribute(1)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 12, null, false, (System.UInt16)0)]
+    public uint Width
+    {
+      get { return _Width; }
+      set { _Width = value; }
+    }
+
+    protected uint _Height;
+    [global::HashAttribute(62218918)]  // Hash("Height")
+    [global::FieldIndexAttribute(2)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
+    public uint Height
+    {
+      get { return _Height; }
+      set { _Height = value; }
+    }
+  }
+}

@@ -1,0 +1,58 @@
+namespace Sdk.Ebx
+{
+  /// <summary>
+  /// Equality needs the same EntityHandle object, not just an equal one, plus the same MovieState.
+  /// </summary>
+  [global::GuidAttribute("be01c410-8bb4-e645-c73c-1181cbe31edf")]
+  [global::HashAttribute(-1679085713)]
+  [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)16, "RimeElementsShared")]
+  public class MoviePlaybackEvent
+  {
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is MoviePlaybackEvent)) return false;
+      var other = obj as MoviePlaybackEvent;
+      // ReferenceEquals means two events holding separate but identical entity handles are never
+      // equal.
+      return (object.ReferenceEquals(this.EntityHandle, other.EntityHandle)) && (this.MovieState == other.MovieState);
+    }
+
+    public override int GetHashCode()
+    {
+      unchecked
+      {
+        int hash = (int)2166136261;
+        // Throws NullReferenceException if EntityHandle has been set to null.
+        hash = (hash * 16777619) ^ this.EntityHandle.GetHashCode();
+        hash = (hash * 16777619) ^ this.MovieState.GetHashCode();
+        return hash;
+      }
+    }
+
+    /// <summary>
+    /// Starts with a fresh handle so hashing a newly built event does not dereference null.
+    /// </summary>
+    protected global::Sdk.Ebx.EcsEntityHandle _EntityHandle = new global::Sdk.Ebx.EcsEntityHandle();
+    [global::HashAttribute(-596503923)]  // Hash("EntityHandle")
+    [global::FieldIndexAttribute(0)]
+    [global::EbxFieldMetaAttribute((ushort)16418, 0, null, false, (System.UInt16)0)]
+    public global::Sdk.Ebx.EcsEntityHandle EntityHandle
+    {
+      get { return _EntityHandle; }
+      set { _EntityHandle = value; }
+    }
+
+    /// <summary>
+    /// MovieState sits at offset 8, after the entity handle at offset 0.
+    /// </summary>
+    protected global::Sdk.Ebx.RimeMoviePlayBackState _MovieState;
+    [global::HashAttribute(1427039094)]  // Hash("MovieState")
+    [global::FieldIndexAttribute(1)]
+    [global::EbxFieldMetaAttribute((ushort)16517, 8, null, false, (System.UInt16)0)]
+    public global::Sdk.Ebx.RimeMoviePlayBackState MovieState
+    {
+      get { return _MovieState; }
+      set { _MovieState = value; }
+    }
+  }
+}

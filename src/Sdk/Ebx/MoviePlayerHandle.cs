@@ -1,0 +1,41 @@
+namespace Sdk.Ebx
+{
+  /// <summary>
+  /// Equality and hash come only from the 64-bit handle value.
+  /// </summary>
+  [global::GuidAttribute("69120035-109d-1301-24ca-834cb8b4daad")]
+  [global::HashAttribute(-1672855412)]
+  [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)8, "MovieEntity")]
+  public class MoviePlayerHandle
+  {
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is MoviePlayerHandle)) return false;
+      var other = obj as MoviePlayerHandle;
+      return (this.__InternalHandle == other.__InternalHandle);
+    }
+
+    public override int GetHashCode()
+    {
+      unchecked
+      {
+        int hash = (int)2166136261;
+        hash = (hash * 16777619) ^ this.__InternalHandle.GetHashCode();
+        return hash;
+      }
+    }
+
+    /// <summary>
+    /// Single eight-byte field at offset 0.
+    /// </summary>
+    protected ulong ___InternalHandle;
+    [global::HashAttribute(652142412)]  // Hash("__InternalHandle")
+    [global::FieldIndexAttribute(0)]
+    [global::EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
+    public ulong __InternalHandle
+    {
+      get { return ___InternalHandle; }
+      set { ___InternalHandle = value; }
+    }
+  }
+}

@@ -1,0 +1,243 @@
+namespace Sdk.Ebx
+{
+  /// <summary>
+  /// Equality covers the fourteen serialised settings but not __Id, so two settings objects with
+  /// different ids can be equal.
+  /// </summary>
+  [global::GuidAttribute("89a4d831-81bc-bc69-6a0f-f22a0ac3b0ee")]
+  [global::HashAttribute(-1017594262)]
+  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "MovieBase")]
+  public class MovieSettings : global::Sdk.Ebx.DataContainer
+  {
+    public override bool Equals(object obj)
+    {
+      if (obj == null || !(obj is MovieSettings)) return false;
+      var other = obj as MovieSettings;
+      // StreamWindowVideoLength compares with float ==, so NaN never matches.
+      return (this.StreamWindowVideoLength == other.StreamWindowVideoLength) && (this.SystemThreadPriority == other.SystemThreadPriority) && (this.StreamWindowMinimumVideoChunks == other.StreamWindowMinimumVideoChunks) && (this.PS4H264ComputeQueueId == other.PS4H264ComputeQueueId) && (this.SystemThreadProcessor == other.SystemThreadProcessor) && (this.StreamingMoviePlayerNetworkTimeOut == other.StreamingMoviePlayerNetworkTimeOut) && (this.StreamWindowSubtitleChunks == other.StreamWindowSubtitleChunks) && (this.PS5VP9ComputePipeId == other.PS5VP9ComputePipeId) && (this.PS5VP9ComputeQueueId == other.PS5VP9ComputeQueueId) && (this.StreamWindowAudioChunks == other.StreamWindowAudioChunks) && (this.VPXYieldsPerFrame == other.VPXYieldsPerFrame) && (this.PS4H264ComputePipeId == other.PS4H264ComputePipeId) && (this.EnableH264LowLatency == other.EnableH264LowLatency) && (this.EnableH264HardwareAcceleration == other.EnableH264HardwareAcceleration);
+    }
+
+    public override int GetHashCode()
+    {
+      unchecked
+      {
+        // Hash mixes fields in the same order as Equals, skipping __Id like Equals does.
+        int hash = (int)2166136261;
+        hash = (hash * 16777619) ^ this.StreamWindowVideoLength.GetHashCode();
+        hash = (hash * 16777619) ^ this.SystemThreadPriority.GetHashCode();
+        hash = (hash * 16777619) ^ this.StreamWindowMinimumVideoChunks.GetHashCode();
+        hash = (hash * 16777619) ^ this.PS4H264ComputeQueueId.GetHashCode();
+        hash = (hash * 16777619) ^ this.SystemThreadProcessor.GetHashCode();
+        hash = (hash * 16777619) ^ this.StreamingMoviePlayerNetworkTimeOut.GetHashCode();
+        hash = (hash * 16777619) ^ this.StreamWindowSubtitleChunks.GetHashCode();
+        hash = (hash * 16777619) ^ this.PS5VP9ComputePipeId.GetHashCode();
+        hash = (hash * 16777619) ^ this.PS5VP9ComputeQueueId.GetHashCode();
+        hash = (hash * 16777619) ^ this.StreamWindowAudioChunks.GetHashCode();
+        hash = (hash * 16777619) ^ this.VPXYieldsPerFrame.GetHashCode();
+        hash = (hash * 16777619) ^ this.PS4H264ComputePipeId.GetHashCode();
+        hash = (hash * 16777619) ^ this.EnableH264LowLatency.GetHashCode();
+        hash = (hash * 16777619) ^ this.EnableH264HardwareAcceleration.GetHashCode();
+        return hash;
+      }
+    }
+
+    /// <summary>
+    /// Offset 8 with FieldIndex -2 and IsTransient marks the id as an annotation outside the normal
+    /// field order.
+    /// </summary>
+    protected global::CString __id;
+    [global::CategoryAttribute("Annotations")]
+    [global::DisplayNameAttribute("Id")]
+    [global::IsTransientAttribute]
+    [global::FieldIndexAttribute(-2)]
+    [global::EbxFieldMetaAttribute((ushort)8310, 8, null, false, (System.UInt16)0)]
+    public global::CString __Id
+    {
+      // Reading __Id returns a computed fallback name when nothing was stored, so a read need not
+      // return what was set.
+      get { return GetId(); }
+      set { __id = value; }
+    }
+
+    /// <summary>
+    /// Fields start at offset 24; the two bools fill bytes 72 and 73 at the end.
+    /// </summary>
+    protected float _StreamWindowVideoLength;
+    [global::HashAttribute(1853327604)]  // Hash("StreamWindowVideoLength")
+    [global::FieldIndexAttribute(0)]
+    [global::EbxFieldMetaAttribute((ushort)16691, 24, null, false, (System.UInt16)0)]
+    public float StreamWindowVideoLength
+    {
+      get { return _StreamWindowVideoLength; }
+      set { _StreamWindowVideoLength = value; }
+    }
+
+    protected int _SystemThreadPriority;
+    [global::HashAttribute(625647117)]  // Hash("SystemThreadPriority")
+    [global::FieldIndexAttribute(13)]
+    [global::EbxFieldMetaAttribute((ushort)16627, 28, null, false, (System.UInt16)0)]
+    public int SystemThreadPriority
+    {
+      get { return _SystemThreadPriority; }
+      set { _SystemThreadPriority = value; }
+    }
+
+    /// <summary>
+    /// Values are unsigned, so a negative chunk count cannot be stored.
+    /// </summary>
+    protected uint _StreamWindowMinimumVideoChunks;
+    [global::HashAttribute(493893299)]  // Hash("StreamWindowMinimumVideoChunks")
+    [global::FieldIndexAttribute(1)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 32, null, false, (System.UInt16)0)]
+    public uint StreamWindowMinimumVideoChunks
+    {
+      get { return _StreamWindowMinimumVideoChunks; }
+      set { _StreamWindowMinimumVideoChunks = value; }
+    }
+
+    /// <summary>
+    /// The PS4 and PS5 queue and pipe ids are plain numbers here; no range is enforced in this
+    /// class.
+    /// </summary>
+    protected uint _PS4H264ComputeQueueId;
+    [global::HashAttribute(1196700513)]  // Hash("PS4H264ComputeQueueId")
+    [global::FieldIndexAttribute(7)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 36, null, false, (System.UInt16)0)]
+    public uint PS4H264ComputeQueueId
+    {
+      get { return _PS4H264ComputeQueueId; }
+      set { _PS4H264ComputeQueueId = value; }
+    }
+
+    /// <summary>
+    /// SystemThreadProcessor and SystemThreadPriority are signed, unlike the other counts.
+    /// </summary>
+    protected int _SystemThreadProcessor;
+    [global::HashAttribute(1183184470)]  // Hash("SystemThreadProcessor")
+    [global::FieldIndexAttribute(12)]
+    [global::EbxFieldMetaAttribute((ushort)16627, 40, null, false, (System.UInt16)0)]
+    public int SystemThreadProcessor
+    {
+      get { return _SystemThreadProcessor; }
+      set { _SystemThreadProcessor = value; }
+    }
+
+    protected uint _StreamingMoviePlayerNetworkTimeOut;
+    [global::HashAttribute(1111409291)]  // Hash("StreamingMoviePlayerNetworkTimeOut")
+    [global::FieldIndexAttribute(11)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 44, null, false, (System.UInt16)0)]
+    public uint StreamingMoviePlayerNetworkTimeOut
+    {
+      get { return _StreamingMoviePlayerNetworkTimeOut; }
+      set { _StreamingMoviePlayerNetworkTimeOut = value; }
+    }
+
+    protected uint _StreamWindowSubtitleChunks;
+    [global::HashAttribute(1661602676)]  // Hash("StreamWindowSubtitleChunks")
+    [global::FieldIndexAttribute(3)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 48, null, false, (System.UInt16)0)]
+    public uint StreamWindowSubtitleChunks
+    {
+      get { return _StreamWindowSubtitleChunks; }
+      set { _StreamWindowSubtitleChunks = value; }
+    }
+
+    protected uint _PS5VP9ComputePipeId;
+    [global::HashAttribute(708145811)]  // Hash("PS5VP9ComputePipeId")
+    [global::FieldIndexAttribute(10)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 52, null, false, (System.UInt16)0)]
+    public uint PS5VP9ComputePipeId
+    {
+      get { return _PS5VP9ComputePipeId; }
+      set { _PS5VP9ComputePipeId = value; }
+    }
+
+    protected uint _PS5VP9ComputeQueueId;
+    [global::HashAttribute(556415937)]  // Hash("PS5VP9ComputeQueueId")
+    [global::FieldIndexAttribute(9)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 56, null, false, (System.UInt16)0)]
+    public uint PS5VP9ComputeQueueId
+    {
+      get { return _PS5VP9ComputeQueueId; }
+      set { _PS5VP9ComputeQueueId = value; }
+    }
+
+    protected uint _StreamWindowAudioChunks;
+    [global::HashAttribute(-713550823)]  // Hash("StreamWindowAudioChunks")
+    [global::FieldIndexAttribute(2)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 60, null, false, (System.UInt16)0)]
+    public uint StreamWindowAudioChunks
+    {
+      get { return _StreamWindowAudioChunks; }
+      set { _StreamWindowAudioChunks = value; }
+    }
+
+    protected uint _VPXYieldsPerFrame;
+    [global::HashAttribute(428445898)]  // Hash("VPXYieldsPerFrame")
+    [global::FieldIndexAttribute(4)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 64, null, false, (System.UInt16)0)]
+    public uint VPXYieldsPerFrame
+    {
+      get { return _VPXYieldsPerFrame; }
+      set { _VPXYieldsPerFrame = value; }
+    }
+
+    protected uint _PS4H264ComputePipeId;
+    [global::HashAttribute(-2067287510)]  // Hash("PS4H264ComputePipeId")
+    [global::FieldIndexAttribute(8)]
+    [global::EbxFieldMetaAttribute((ushort)16643, 68, null, false, (System.UInt16)0)]
+    public uint PS4H264ComputePipeId
+    {
+      get { return _PS4H264ComputePipeId; }
+      set { _PS4H264ComputePipeId = value; }
+    }
+
+    /// <summary>
+    /// Both flags are one byte each at offsets 72 and 73.
+    /// </summary>
+    protected bool _EnableH264LowLatency;
+    [global::HashAttribute(174424071)]  // Hash("EnableH264LowLatency")
+    [global::FieldIndexAttribute(5)]
+    [global::EbxFieldMetaAttribute((ushort)16547, 72, null, false, (System.UInt16)0)]
+    public bool EnableH264LowLatency
+    {
+      get { return _EnableH264LowLatency; }
+      set { _EnableH264LowLatency = value; }
+    }
+
+    protected bool _EnableH264HardwareAcceleration;
+    [global::HashAttribute(858725646)]  // Hash("EnableH264HardwareAcceleration")
+    [global::FieldIndexAttribute(6)]
+    [global::EbxFieldMetaAttribute((ushort)16547, 73, null, false, (System.UInt16)0)]
+    public bool EnableH264HardwareAcceleration
+    {
+      get { return _EnableH264HardwareAcceleration; }
+      set { _EnableH264HardwareAcceleration = value; }
+    }
+
+    /// <summary>
+    /// Returns the stored id if it is non-empty; otherwise derives a name from the type.
+    /// </summary>
+    protected virtual global::CString GetId()
+    {
+      // An empty stored id triggers the fallback; the fallback is never written back to __id.
+      if ((global::System.String)__id == "")
+      {
+        // With the global flag set, the class-meta namespace is prefixed, e.g.
+        // "MovieBase.MovieSettings".
+        if (global::GlobalAttributes.DisplayModuleInClassId)
+        {
+          var uiNamespaceAttr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+          // Without the attribute or with an empty namespace, only the bare type name is used.
+          if ((uiNamespaceAttr != null) && (uiNamespaceAttr.Namespace != ""))
+          {
+            return (global::CString)(uiNamespaceAttr.Namespace + "." + this.GetType().Name);
+          }
+        }
+        // GetType returns the runtime type, so a subclass reports its own name.
+        return (global::CString)this.GetType().Name;
+      }
+      return __id;
+    }
+  }
+}

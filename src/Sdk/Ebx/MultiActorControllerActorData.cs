@@ -1,0 +1,102 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Start placement and asset references for one actor in a multi-actor controller. Position sits at
+/// 0x0 and rotation at 0x10, each taking a 16-byte slot, and the two references follow at 0x20 and
+/// 0x28.
+/// </summary>
+[EbxClassMeta(34, 16, 48, "AnimationCommon")]
+[Guid("36539aff-af4f-cbb3-a8d5-d32f64efb889")]
+[Hash(-294142448)]
+public class MultiActorControllerActorData {
+    /// <summary>
+    /// The vector and quaternion are created up front so a freshly built record never holds null
+    /// for them.
+    /// </summary>
+    protected global::Vec3 _ActorStartPosition = new global::Vec3();
+
+    /// <summary>
+    /// Declared before the rotation here, but serialized after it at 0x20. The offset in the
+    /// attribute decides where it goes, not the declaration order.
+    /// </summary>
+    protected global::Sdk.PointerRef _SelectionEnumerationValueAsset;
+
+    protected global::Quat _ActorStartRotation = new global::Quat();
+
+    protected global::Sdk.PointerRef _ActorControllerAsset;
+
+    [Hash(1751288841)]
+    [EbxFieldMeta(16418, 0x0, null, false, 0)]
+    [FieldIndexAttribute(0)]
+    public global::Vec3 ActorStartPosition {
+        get {
+            return this._ActorStartPosition;
+        }
+        set {
+            this._ActorStartPosition = value;
+        }
+    }
+
+    [Hash(585595359)]
+    [EbxFieldMeta(16418, 0x10, null, false, 0)]
+    [FieldIndexAttribute(1)]
+    public global::Quat ActorStartRotation {
+        get {
+            return this._ActorStartRotation;
+        }
+        set {
+            this._ActorStartRotation = value;
+        }
+    }
+
+    /// <summary>
+    /// The reference is typed as EnumerationValueAsset by the field metadata, although the property
+    /// itself is an untyped PointerRef.
+    /// </summary>
+    [Hash(-1813330174)]
+    [EbxFieldMeta(49, 0x20, typeof(global::Sdk.Ebx.EnumerationValueAsset), false, 0)]
+    [FieldIndexAttribute(2)]
+    public global::Sdk.PointerRef SelectionEnumerationValueAsset {
+        get {
+            return this._SelectionEnumerationValueAsset;
+        }
+        set {
+            this._SelectionEnumerationValueAsset = value;
+        }
+    }
+
+    /// <summary>
+    /// The reference is typed as ControllerAsset by the metadata; it is the last field, at 0x28.
+    /// </summary>
+    [Hash(1457864386)]
+    [EbxFieldMeta(49, 0x28, typeof(global::Sdk.Ebx.ControllerAsset), false, 0)]
+    [FieldIndexAttribute(3)]
+    public global::Sdk.PointerRef ActorControllerAsset {
+        get {
+            return this._ActorControllerAsset;
+        }
+        set {
+            this._ActorControllerAsset = value;
+        }
+    }
+
+    public override bool Equals(object obj) {
+        if (((obj == null) 
+                    || (obj is global::Sdk.Ebx.MultiActorControllerActorData) == false)) {
+            return false;
+        }
+        global::Sdk.Ebx.MultiActorControllerActorData d = ((global::Sdk.Ebx.MultiActorControllerActorData)(obj));
+        return (((((object)this.ActorStartPosition == (object)d.ActorStartPosition) 
+                    && ((object)this.ActorStartRotation == (object)d.ActorStartRotation)) 
+                    && (this.SelectionEnumerationValueAsset == (object)d.SelectionEnumerationValueAsset)) 
+                    && (this.ActorControllerAsset == (object)d.ActorControllerAsset));
+    }
+
+    /// <summary>
+    /// Same FNV-style chain as the other records, fed with position, rotation and both references
+    /// in that fixed order, so equal field values must yield equal component hashes.
+    /// </summary>
+    public override int GetHashCode() {
+        return ((((unchecked(((int)(2166136261)) * 16777619) ^ this.ActorStartPosition.GetHashCode()) * 16777619 ^ this.ActorStartRotation.GetHashCode()) * 16777619 ^ this.SelectionEnumerationValueAsset.GetHashCode()) * 16777619 ^ this.ActorControllerAsset.GetHashCode());
+    }
+}

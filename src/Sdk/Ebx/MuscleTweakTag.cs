@@ -1,0 +1,77 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Tag that drives a float parameter through a muscle activation curve, with blend-in and
+    /// blend-out times.
+    /// </summary>
+    [global::GuidAttribute("d558654b-bbbc-5993-fdfd-c287361ae7a4")]
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationTORMETRO")]
+    [global::HashAttribute(-686304257)]
+    public class MuscleTweakTag : MonitoredTag
+    {
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
+        protected Sdk.PointerRef _TargetFloat;
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
+        protected Sdk.PointerRef _MuscleCurve;
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
+        protected float _BlendIn;
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
+        protected float _BlendOut;
+        [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
+        protected float _MuscleValue;
+
+        /// <summary>
+        /// Parameter to animate [AnimationTORMETRO]
+        /// </summary>
+        [global::HashAttribute(1455199570)]
+        [global::FieldIndexAttribute(6)]
+        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatAsset))]
+        public Sdk.PointerRef TargetFloat {
+            get => _TargetFloat;
+            set => _TargetFloat = value;
+        }
+
+        /// <summary>
+        /// Defines MuscleActivation curve [AnimationTORMETRO]
+        /// </summary>
+        [global::HashAttribute(-2124497526)]
+        [global::FieldIndexAttribute(7)]
+        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(TuningCurveAsset))]
+        public Sdk.PointerRef MuscleCurve {
+            get => _MuscleCurve;
+            set => _MuscleCurve = value;
+        }
+
+        /// <summary>
+        /// How long it takes to blend the tweak in. [AnimationTORMETRO]
+        /// </summary>
+        [global::HashAttribute(-1369101544)]
+        [global::FieldIndexAttribute(8)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 80u)]
+        public float BlendIn {
+            get => _BlendIn;
+            set => _BlendIn = value;
+        }
+
+        /// <summary>
+        /// How long it takes to blend the tweak out. [AnimationTORMETRO]
+        /// </summary>
+        [global::HashAttribute(-1400327536)]
+        [global::FieldIndexAttribute(9)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 84u)]
+        public float BlendOut {
+            get => _BlendOut;
+            set => _BlendOut = value;
+        }
+
+        /// <summary>
+        /// Value that is set by the tag. [AnimationTORMETRO]
+        /// </summary>
+        [global::HashAttribute(1892427708)]
+        [global::FieldIndexAttribute(10)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 88u)]
+        public float MuscleValue {
+            get => _MuscleValue;
+            set => _MuscleValue = value;
+        }
+    }
+}

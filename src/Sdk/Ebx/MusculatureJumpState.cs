@@ -1,0 +1,24 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// NONEVALUE is −1; MAX_VALUE shares 6 with ONEFOOT_HANGTIME, so reading 6 may yield either
+    /// name.
+    /// </summary>
+    [EbxClassMeta(0x4085, 0x04, 0x0004, "AnimationTORMETRODataCodeGen")]
+    [Guid("53d748ec-8f89-265b-bd2c-252e4d1c38d1")]
+    [Hash(1269935008)]
+    public enum MusculatureJumpState
+    {
+        MUSCULATUREJUMPSTATE_NONEVALUE = -1,
+        MUSCULATUREJUMPSTATE_MUSCLEJUMP_ENTER = 0,
+        MUSCULATUREJUMPSTATE_MUSCLEJUMP_TAKEOFF = 1,
+        MUSCULATUREJUMPSTATE_MUSCLEJUMP_HANGTIME = 2,
+        MUSCULATUREJUMPSTATE_MUSCLEJUMP_LANDING = 3,
+        MUSCULATUREJUMPSTATE_MUSCLEJUMP_EXIT = 4,
+        MUSCULATUREJUMPSTATE_MUSCLEJUMP_ONEFOOT_TAKEOFF = 5,
+        MUSCULATUREJUMPSTATE_MUSCLEJUMP_ONEFOOT_HANGTIME = 6,
+        MUSCULATUREJUMPSTATE_MAX_VALUE = 6
+    }
+}

@@ -1,0 +1,45 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Record that names an enum type and compares by the text of that name.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "MuseSystemShared")]
+	[global::GuidAttribute("6ebb7468-9cc7-014a-e3fa-74773ceac1ba")]
+	[global::HashAttribute(-996231613)]
+	public class MuseEnumTypeInfo
+	{
+		[global::HashAttribute(1317795074)]
+		[global::EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::Sdk.Ebx.CString EnumTypeName
+		{
+			get
+			{
+				return _EnumTypeName;
+			}
+			set
+			{
+				_EnumTypeName = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is global::Sdk.Ebx.MuseEnumTypeInfo))
+			{
+				return false;
+			}
+			global::Sdk.Ebx.MuseEnumTypeInfo museEnumTypeInfo = (global::Sdk.Ebx.MuseEnumTypeInfo)obj;
+			// Both names are compared as strings, so equal text counts as equal.
+			return (string)_EnumTypeName == (string)museEnumTypeInfo._EnumTypeName;
+		}
+
+		public override int GetHashCode()
+		{
+			// Throws if the name field is null, since its GetHashCode is called unchecked.
+			return unchecked((int)2166136261u * 16777619) ^ _EnumTypeName.GetHashCode();
+		}
+
+		protected global::Sdk.Ebx.CString _EnumTypeName;
+	}
+}

@@ -1,0 +1,114 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Struct of 24 bytes: a CString at 0, two enums at 8 and 12, two floats at 16 and 20.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "TormetroGPCommonShared")]
+    [global::GuidAttribute("bc44413d-8306-09f8-29e5-90a09e7a1040")]
+    [global::HashAttribute(799966992)]
+    public class @NisTimelineSequenceInfo
+    {
+        public @NisTimelineSequenceInfo()
+        {
+        }
+
+        protected CString _Name;
+        /// <summary>
+        /// Enum fields take 4 bytes each and default to their zero member.
+        /// </summary>
+        protected TormetroTeam _FocusTeam;
+        protected NisTimelineType _NisType;
+        protected float _StartTime;
+        protected float _EndTime;
+
+
+        [global::HashAttribute(1311829619)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public CString Name
+        {
+            get {
+                return _Name;
+            }
+            set {
+                _Name = value;
+            }
+        }
+        [global::HashAttribute(-196415394)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 8u, null, false, 0)]
+        [global::FieldIndexAttribute(4)]
+        public TormetroTeam FocusTeam
+        {
+            get {
+                return _FocusTeam;
+            }
+            set {
+                _FocusTeam = value;
+            }
+        }
+        [global::HashAttribute(977508054)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 12u, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public NisTimelineType NisType
+        {
+            get {
+                return _NisType;
+            }
+            set {
+                _NisType = value;
+            }
+        }
+        /// <summary>
+        /// StartTime and EndTime are not checked against each other, so an end before the start is
+        /// accepted.
+        /// </summary>
+        [global::HashAttribute(-1599903121)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public float StartTime
+        {
+            get {
+                return _StartTime;
+            }
+            set {
+                _StartTime = value;
+            }
+        }
+        [global::HashAttribute(-1295877423)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public float EndTime
+        {
+            get {
+                return _EndTime;
+            }
+            set {
+                _EndTime = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is NisTimelineSequenceInfo))
+            {
+                return false;
+            }
+
+            var val = (NisTimelineSequenceInfo)obj;
+			// Names are compared as strings, so two distinct CString objects with the same text
+			// are treated as equal.
+			return  (string)Name == (string)val.Name &&
+FocusTeam == val.FocusTeam &&
+NisType == val.NisType &&
+StartTime == val.StartTime &&
+EndTime == val.EndTime;
+        }
+
+        public override int GetHashCode()
+        {
+            // Calls GetHashCode on Name directly, so a null Name throws here although Equals would
+            // allow it.
+            return ((((unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ FocusTeam.GetHashCode()) * 16777619 ^ NisType.GetHashCode()) * 16777619 ^ StartTime.GetHashCode()) * 16777619 ^ EndTime.GetHashCode();
+        }
+    }
+}

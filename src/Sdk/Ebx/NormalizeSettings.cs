@@ -1,0 +1,150 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A value struct of 24 bytes: five floats at offsets 0 to 16, then a bool at 20.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "ExampleGameplayShared")]
+    [global::GuidAttribute("673147a0-3ec8-1a5d-9c3d-efa1b2cc622d")]
+    [global::HashAttribute(567256478)]
+    public class NormalizeSettings
+    {
+        protected bool _Normalize;
+        protected float _Velocity;
+        protected float _Upper;
+        protected float _Maximum;
+        protected float _Minimum;
+        protected float _Lower;
+
+        /// <summary>
+        /// The layout offsets and the field indexes follow different orders. Normalize has index 0
+        /// but sits last, at offset 20.
+        /// </summary>
+        [global::HashAttribute(-1730194458)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float Velocity
+        {
+            get
+            {
+                return _Velocity;
+            }
+
+            set
+            {
+                _Velocity = value;
+            }
+        }
+
+        [global::HashAttribute(1847746217)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float Upper
+        {
+            get
+            {
+                return _Upper;
+            }
+
+            set
+            {
+                _Upper = value;
+            }
+        }
+
+        [global::HashAttribute(1493145902)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float Maximum
+        {
+            get
+            {
+                return _Maximum;
+            }
+
+            set
+            {
+                _Maximum = value;
+            }
+        }
+
+        [global::HashAttribute(238173467)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float Minimum
+        {
+            get
+            {
+                return _Minimum;
+            }
+
+            set
+            {
+                _Minimum = value;
+            }
+        }
+
+        [global::HashAttribute(-1548517887)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float Lower
+        {
+            get
+            {
+                return _Lower;
+            }
+
+            set
+            {
+                _Lower = value;
+            }
+        }
+
+        [global::HashAttribute(-252992659)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 20u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public bool Normalize
+        {
+            get
+            {
+                return _Normalize;
+            }
+
+            set
+            {
+                _Normalize = value;
+            }
+        }
+
+        /// <summary>
+        /// Compares field by field, so two separate instances with equal values are treated as the
+        /// same. Float comparison uses ==, so a NaN in any field makes two instances unequal, even
+        /// to themselves.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if ((obj == null) || !(obj is NormalizeSettings))
+            {
+                return false;
+            }
+            NormalizeSettings other = (NormalizeSettings)obj;
+            {
+                return Velocity == other.Velocity
+                    && Upper == other.Upper
+                    && Maximum == other.Maximum
+                    && Minimum == other.Minimum
+                    && Lower == other.Lower
+                    && Normalize == other.Normalize;
+            }
+        }
+
+        /// <summary>
+        /// A 32-bit FNV-1a style mix: the offset basis 2166136261 is multiplied by the prime
+        /// 16777619, then each field hash is XORed in and multiplied again. It covers the same six
+        /// fields as Equals, so equal values always give equal hashes.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return (((((unchecked((int)2166136261 * 16777619) ^ Velocity.GetHashCode()) * 16777619 ^ Upper.GetHashCode()) * 16777619 ^ Maximum.GetHashCode()) * 16777619 ^ Minimum.GetHashCode()) * 16777619 ^ Lower.GetHashCode()) * 16777619 ^ Normalize.GetHashCode();
+        }
+
+    }
+}

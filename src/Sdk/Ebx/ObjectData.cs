@@ -1,0 +1,86 @@
+namespace Sdk.Ebx;
+using global::System;
+using global::System.Collections.Generic;
+using global::Sdk;
+
+/// <summary>
+/// Value type for a recorded object: raw bytes, handle ids, an object type and an index. It
+/// overrides Equals and GetHashCode, so the two must keep covering the same four members.
+/// </summary>
+[global::EbxClassMetaAttribute(0x22, 8, 16, "StateStreamRecorder")]
+[global::GuidAttribute("782b7657-1351-714f-3506-caf5c99fc3d2")]
+[global::HashAttribute(1063978093)]
+public class ObjectData
+{
+	protected List<byte> _Data = new List<byte>();
+	protected List<HandleUid> _HandleUid = new List<HandleUid>();
+	protected ObjectType _ObjectType;
+	protected uint _Index;
+
+	/// <summary>
+	/// Field index attributes give serialized order, not declaration order. Here Data is index 3
+	/// while ObjectType is index 0.
+	/// </summary>
+	[global::HashAttribute(-648855821)]
+	[global::EbxFieldMetaAttribute(0x44, 0, null, true, 0x40c3)]
+	[global::FieldIndexAttribute(3)]
+	public List<byte> Data
+	{
+		get => _Data;
+		set => _Data = value;
+	}
+
+	[global::HashAttribute(1651878971)]
+	[global::EbxFieldMetaAttribute(0x44, 8, typeof(HandleUid), true, 0x22)]
+	[global::FieldIndexAttribute(2)]
+	public List<HandleUid> HandleUid
+	{
+		get => _HandleUid;
+		set => _HandleUid = value;
+	}
+
+	[global::HashAttribute(1087024564)]
+	[global::EbxFieldMetaAttribute(0x4085, 16, null, false, 0)]
+	[global::FieldIndexAttribute(0)]
+	public ObjectType ObjectType
+	{
+		get => _ObjectType;
+		set => _ObjectType = value;
+	}
+
+	[global::HashAttribute(-403637590)]
+	[global::EbxFieldMetaAttribute(0x4103, 20, null, false, 0)]
+	[global::FieldIndexAttribute(1)]
+	public uint Index
+	{
+		get => _Index;
+		set => _Index = value;
+	}
+
+	/// <summary>
+	/// Returns false for null and for any object that is not an ObjectData. Otherwise it compares
+	/// all four members.
+	/// </summary>
+	public override bool Equals(object obj)
+	{
+		if (obj == null || !(obj is ObjectData))
+		{
+			return false;
+		}
+
+		ObjectData d = (ObjectData)obj;
+		return Data == d.Data && HandleUid == d.HandleUid && ObjectType == d.ObjectType && Index == d.Index;
+	}
+	/// <summary>
+	/// FNV-style mixing: start from the 2166136261 offset and, for each member in Equals order,
+	/// multiply by 16777619 and xor in its hash. Reordering the members changes every resulting
+	/// hash.
+	/// </summary>
+	public override int GetHashCode()
+	{
+		return (((unchecked((int)2166136261 * (int)16777619) ^ Data.GetHashCode()) * 16777619 ^ HandleUid.GetHashCode()) * 16777619 ^ ObjectType.GetHashCode()) * 16777619 ^ Index.GetHashCode();
+	}
+	public ObjectData()
+	{
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using Stride = Sdk.Stride;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Wraps a single asset reference so it can be stored inline as a value field.
+	/// </summary>
+	[global::EbxClassMetaAttribute(34, 8, 8, "BindingEngineShared"),Guid("58205eb6-f1f8-33a3-63eb-31f3cf4da3ec")]
+	[global::HashAttribute(2143686591)]
+	public class ObjectField_EcsWorkaround
+	{
+		[global::HashAttribute(1826907089)]
+		[global::FieldIndexAttribute(0)]
+		[global::EbxFieldMetaAttribute(49, 0u, typeof(DataContainer), false)]
+		public Sdk.PointerRef Asset
+		{
+			get
+			{
+				return _Asset;
+			}
+			set
+			{
+				_Asset = value;
+			}
+		}
+		
+		/// <summary>
+		/// Two instances are equal when their Asset references compare equal, and never equal to
+		/// null or another type.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is ObjectField_EcsWorkaround))
+			{
+				return false;
+			}
+			ObjectField_EcsWorkaround other = (ObjectField_EcsWorkaround)obj;
+			return Asset == other.Asset;
+		}
+		
+		public override int GetHashCode()
+		{
+			// FNV-style hash over the one field, so equal instances hash the same.
+			return unchecked(-2128831035 * 16777619) ^ Asset.GetHashCode();
+		}
+		
+		protected Sdk.PointerRef _Asset;
+	}
+}

@@ -1,0 +1,17 @@
+namespace Sdk.Ebx;
+using global::System;
+using global::System.Collections.Generic;
+using global::Sdk;
+
+/// <summary>
+/// Entity type with no fields of its own. Only the attributes identify it.
+/// </summary>
+[global::EbxClassMetaAttribute(0x31, 4, 0, "GameplayWorldSim")]
+[global::GuidAttribute("dcf3aa6f-4a7a-f353-82fe-92ecdb92a104")]
+[global::HashAttribute(-109493546)]
+public class ObjectHighlightEntity : Entity
+{
+	public ObjectHighlightEntity()
+	{
+	}
+}

@@ -1,0 +1,17 @@
+namespace Sdk.Ebx;
+using global::System;
+using global::System.Collections.Generic;
+using global::Sdk;
+
+/// <summary>
+/// Component type with no fields of its own. Only the attributes identify it.
+/// </summary>
+[global::EbxClassMetaAttribute(0x31, 4, 0, "WorldSim")]
+[global::GuidAttribute("3364d018-4b4a-7dfa-b5b6-0f68d536d8bd")]
+[global::HashAttribute(-187616763)]
+public class ObjectHighlightParamsComponent : Component
+{
+	public ObjectHighlightParamsComponent()
+	{
+	}
+}

@@ -1,0 +1,17 @@
+namespace Sdk.Ebx;
+using global::System;
+using global::System.Collections.Generic;
+using global::Sdk;
+
+/// <summary>
+/// Entity type with no fields of its own. Only the attributes identify it.
+/// </summary>
+[global::EbxClassMetaAttribute(0x31, 4, 0, "Entity")]
+[global::GuidAttribute("ba04d847-350f-7c22-57bc-181fac534434")]
+[global::HashAttribute(-1897860630)]
+public class ObjectHubEntity : Entity
+{
+	public ObjectHubEntity()
+	{
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+using Sdk;
+
+namespace Sdk.Ebx
+{
+    [EbxClassMeta(16418, 4, 4, "FocusItemEcsShared")]
+    [Guid("86069222-73e4-814a-f671-919e05940653")]
+    [Hash(-2055855809)]
+    public class OnFocus
+    {
+        protected LocalPlayerId _PlayerId;
+
+        [Hash(1646638844)]
+        [EbxFieldMeta(16517, 0)]
+        [FieldIndex(0)]
+        public LocalPlayerId PlayerId
+        {
+            get { return _PlayerId; }
+            set 
+            { 
+                _PlayerId = value;
+            }
+        }
+
+        /// <summary>
+        /// Null or another type returns false; otherwise PlayerId decides.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || obj is OnFocus == false)
+                return false;
+            var comp = (OnFocus)obj;
+		    
+            return 
+                PlayerId == comp.PlayerId;
+        }
+
+        /// <summary>
+        /// Single-field FNV-style hash over PlayerId.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return unchecked((int)(((2166136261u * 16777619) ^ (uint)PlayerId.GetHashCode())));
+        }
+
+    }
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Action is a pointer at offset 0 and PlayerId is at offset 8. Only these two fields make up
+    /// the 8 declared bytes.
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "Input")] // alignment: 8, size: 8
+    [Guid("3ab25ee0-073e-4eb8-59c4-764f53fdeff3")]
+    [Hash(-1749919251)]
+    public class OnInputCanceled
+    {
+        [Hash(654672423)]
+        [EbxFieldMeta((ushort)49, 0U, typeof(PlayerInputAction), false, (ushort)0)]
+        [FieldIndex(0)]
+        public PointerRef Action
+        {
+            get
+            {
+                return _Action;
+            }
+            set
+            {
+                _Action = value;
+            }
+        }
+
+
+        [Hash(1646638844)]
+        [EbxFieldMeta((ushort)16517, 8U, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public LocalPlayerId PlayerId
+        {
+            get
+            {
+                return _PlayerId;
+            }
+            set
+            {
+                _PlayerId = value;
+            }
+        }
+
+
+
+        protected PointerRef _Action;
+        protected LocalPlayerId _PlayerId;
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is OnInputCanceled))
+            {
+                return false;
+            }
+            OnInputCanceled d = (OnInputCanceled)obj;
+            return (Action == (object)d.Action) && (PlayerId == d.PlayerId);
+        }
+
+        /// <summary>
+        /// The same seeded mix as the other input events, over two fields. Swapping Action and
+        /// PlayerId changes the result, because each step multiplies before the next XOR.
+        /// </summary>
+        public override int GetHashCode() 
+        {
+            return ((unchecked((int)0x811C9DC5 * 16777619)) ^ (Action.GetHashCode())) * 16777619 ^ (PlayerId.GetHashCode());
+        }
+    }
+}

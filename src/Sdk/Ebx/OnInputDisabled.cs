@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// A 4-byte, 4-aligned record holding only PlayerId at offset 0. OnInputEnabled and
+    /// OnInputResumed share this shape but are separate types, so Equals never matches across them.
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "Input")] // alignment: 4, size: 4
+    [Guid("c8c76c66-80d3-cd65-00f2-3b79f23aaa8d")]
+    [Hash(242774890)]
+    public class OnInputDisabled
+    {
+        [Hash(1646638844)]
+        [EbxFieldMeta((ushort)16517, 0U, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public LocalPlayerId PlayerId
+        {
+            get
+            {
+                return _PlayerId;
+            }
+            set
+            {
+                _PlayerId = value;
+            }
+        }
+
+
+
+        protected LocalPlayerId _PlayerId;
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is OnInputDisabled))
+            {
+                return false;
+            }
+            OnInputDisabled d = (OnInputDisabled)obj;
+            return (PlayerId == d.PlayerId);
+        }
+
+        /// <summary>
+        /// With a single field, the hash is the fixed seed product XORed with PlayerId's hash.
+        /// </summary>
+        public override int GetHashCode() 
+        {
+            return unchecked((int)0x811C9DC5 * 16777619) ^ (PlayerId.GetHashCode());
+        }
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The same 4-byte layout as OnInputDisabled. The type, not the data, tells the two events
+    /// apart.
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)4, (ushort)4, "Input")] // alignment: 4, size: 4
+    [Guid("a08e8f8c-3e9c-cdb8-9ea8-30bdc63ed76e")]
+    [Hash(1044631925)]
+    public class OnInputEnabled
+    {
+        [Hash(1646638844)]
+        [EbxFieldMeta((ushort)16517, 0U, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public LocalPlayerId PlayerId
+        {
+            get
+            {
+                return _PlayerId;
+            }
+            set
+            {
+                _PlayerId = value;
+            }
+        }
+
+
+
+        protected LocalPlayerId _PlayerId;
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is OnInputEnabled))
+            {
+                return false;
+            }
+            OnInputEnabled d = (OnInputEnabled)obj;
+            return (PlayerId == d.PlayerId);
+        }
+
+        /// <summary>
+        /// The fixed seed product XORed with the PlayerId hash.
+        /// </summary>
+        public override int GetHashCode() 
+        {
+            return unchecked((int)0x811C9DC5 * 16777619) ^ (PlayerId.GetHashCode());
+        }
+    }
+}

@@ -1,0 +1,102 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Offsets: SourceEntity 0, Action 8, MatchResult 16, PlayerId 20, filling 24 bytes. This is
+    /// the gesture-update layout without an output value.
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Input")] // alignment: 8, size: 24
+    [Guid("42dc0834-5be3-8c5b-09ef-5f6f1151f657")]
+    [Hash(-606251022)]
+    public class OnInputGestureRepeat
+    {
+        [Hash(-265381918)]
+        [EbxFieldMeta((ushort)16418, 0U, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public EcsEntityHandle SourceEntity
+        {
+            get
+            {
+                return _SourceEntity;
+            }
+            set
+            {
+                _SourceEntity = value;
+            }
+        }
+
+        [Hash(654672423)]
+        [EbxFieldMeta((ushort)49, 8U, typeof(PlayerInputAction), false, (ushort)0)]
+        [FieldIndex(2)]
+        public PointerRef Action
+        {
+            get
+            {
+                return _Action;
+            }
+            set
+            {
+                _Action = value;
+            }
+        }
+
+
+        [Hash(-1940928568)]
+        [EbxFieldMeta((ushort)16517, 16U, null, false, (ushort)0)]
+        [FieldIndex(3)]
+        public GestureMatchResult MatchResult
+        {
+            get
+            {
+                return _MatchResult;
+            }
+            set
+            {
+                _MatchResult = value;
+            }
+        }
+
+        [Hash(1646638844)]
+        [EbxFieldMeta((ushort)16517, 20U, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public LocalPlayerId PlayerId
+        {
+            get
+            {
+                return _PlayerId;
+            }
+            set
+            {
+                _PlayerId = value;
+            }
+        }
+
+
+
+        protected EcsEntityHandle _SourceEntity = new EcsEntityHandle();
+        protected PointerRef _Action;
+        protected GestureMatchResult _MatchResult;
+        protected LocalPlayerId _PlayerId;
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is OnInputGestureRepeat))
+            {
+                return false;
+            }
+            OnInputGestureRepeat d = (OnInputGestureRepeat)obj;
+            return ((object)SourceEntity == (object)d.SourceEntity) && (Action == (object)d.Action) && (MatchResult == d.MatchResult) && (PlayerId == d.PlayerId);
+        }
+
+        /// <summary>
+        /// Four fields are mixed. Each multiply by 16777619 makes the result depend on the order of
+        /// the fields.
+        /// </summary>
+        public override int GetHashCode() 
+        {
+            return ((((unchecked((int)0x811C9DC5 * 16777619)) ^ (SourceEntity.GetHashCode())) * 16777619 ^ (Action.GetHashCode())) * 16777619 ^ (MatchResult.GetHashCode())) * 16777619 ^ (PlayerId.GetHashCode());
+        }
+    }
+}

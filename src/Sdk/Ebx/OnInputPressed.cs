@@ -1,0 +1,86 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Action comes first at offset 0 here, then SourceEntity at 8 and PlayerId at 16. Most events
+    /// here use the reverse order, with SourceEntity first.
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "Input")] // alignment: 8, size: 24
+    [Guid("8cba0b8c-35d4-16c4-1b3e-8b9e622d7719")]
+    [Hash(1530101352)]
+    public class OnInputPressed
+    {
+        [Hash(654672423)]
+        [EbxFieldMeta((ushort)49, 0U, typeof(PlayerInputAction), false, (ushort)0)]
+        [FieldIndex(2)]
+        public PointerRef Action
+        {
+            get
+            {
+                return _Action;
+            }
+            set
+            {
+                _Action = value;
+            }
+        }
+
+
+        [Hash(-265381918)]
+        [EbxFieldMeta((ushort)16418, 8U, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public EcsEntityHandle SourceEntity
+        {
+            get
+            {
+                return _SourceEntity;
+            }
+            set
+            {
+                _SourceEntity = value;
+            }
+        }
+
+        [Hash(1646638844)]
+        [EbxFieldMeta((ushort)16517, 16U, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public LocalPlayerId PlayerId
+        {
+            get
+            {
+                return _PlayerId;
+            }
+            set
+            {
+                _PlayerId = value;
+            }
+        }
+
+
+
+        protected EcsEntityHandle _SourceEntity = new EcsEntityHandle();
+        protected PointerRef _Action;
+        protected LocalPlayerId _PlayerId;
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is OnInputPressed))
+            {
+                return false;
+            }
+            OnInputPressed d = (OnInputPressed)obj;
+            return (Action == (object)d.Action) && ((object)SourceEntity == (object)d.SourceEntity) && (PlayerId == d.PlayerId);
+        }
+
+        /// <summary>
+        /// Action is mixed before SourceEntity, following this class's declaration order. The same
+        /// field values hash differently than under the SourceEntity-first order.
+        /// </summary>
+        public override int GetHashCode() 
+        {
+            return ((((unchecked((int)0x811C9DC5 * 16777619)) ^ (Action.GetHashCode())) * 16777619 ^ (SourceEntity.GetHashCode())) * 16777619) ^ (PlayerId.GetHashCode());
+        }
+    }
+}

@@ -1,0 +1,38 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Event raised once an image has been rasterised for the entity.
+    /// </summary>
+    [global::EbxClassMeta(0x4022, 8, 8, "RimeElementsShared")]
+    [global::Guid("06644cde-adcc-e499-8ed4-96f71e0afb97")]
+    [global::Hash(950827600)]
+    public class OnSvgRasterized
+    {
+        [global::Hash(-596503923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; }}protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
+        /// <summary>
+        /// Equality rests on the entity handle alone. Null or any other type gives false.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is global::Sdk.Ebx.OnSvgRasterized))
+                return false;
+            else
+            {
+                var d = (global::Sdk.Ebx.OnSvgRasterized)obj;
+                return EntityHandle == d.EntityHandle;
+            }
+        }
+        public override int GetHashCode()
+        {
+            // The unchecked block keeps the multiply from throwing on overflow. Equal instances
+            // must hash alike, so this hashes only the field that Equals compares.
+            unchecked
+            {
+                var hash = (int)2166136261;
+                hash = hash * 16777619 ^ EntityHandle.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

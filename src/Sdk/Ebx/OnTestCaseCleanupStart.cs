@@ -1,0 +1,40 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Event marking the start of cleanup for a test case. It refers to its test case data asset
+    /// through a pointer reference.
+    /// </summary>
+    [global::EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
+    [global::Guid("d803e3af-1126-08de-87ac-113a024735f0")]
+    [global::Hash(-224367755)]
+    public class OnTestCaseCleanupStart
+    {
+        protected global::Sdk.PointerRef _TestCase;
+        [global::Hash(-2138240145), global::EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), global::FieldIndex(0)]
+        public global::Sdk.PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
+        /// <summary>
+        /// Equality rests on the test case reference alone. Null or any other type gives false.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is global::Sdk.Ebx.OnTestCaseCleanupStart))
+                return false;
+            else
+            {
+                var d = (global::Sdk.Ebx.OnTestCaseCleanupStart)obj;
+                return TestCase == d.TestCase;
+            }
+        }
+        public override int GetHashCode()
+        {
+            // The unchecked block keeps the multiply from throwing on overflow. Equal instances
+            // must hash alike, so this hashes only the test case reference.
+            unchecked
+            {
+                var hash = (int)2166136261;
+                hash = hash * 16777619 ^ TestCase.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,40 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Event raised when the test step of a test case starts. It points at the test case data
+    /// asset.
+    /// </summary>
+    [global::EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
+    [global::Guid("871b48da-1f3f-c5a8-3700-fb9c0003fc10")]
+    [global::Hash(-1199046419)]
+    public class OnTestCaseTestStart
+    {
+        protected global::Sdk.PointerRef _TestCase;
+        [global::Hash(-2138240145), global::EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), global::FieldIndex(0)]
+        public global::Sdk.PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
+        /// <summary>
+        /// Equality rests on the test case reference alone. Null or any other type gives false.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is global::Sdk.Ebx.OnTestCaseTestStart))
+                return false;
+            else
+            {
+                var d = (global::Sdk.Ebx.OnTestCaseTestStart)obj;
+                return TestCase == d.TestCase;
+            }
+        }
+        public override int GetHashCode()
+        {
+            // The unchecked block keeps the multiply from throwing on overflow. Equal instances
+            // must hash alike, so this hashes only the test case reference.
+            unchecked
+            {
+                var hash = (int)2166136261;
+                hash = hash * 16777619 ^ TestCase.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,39 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Event carrying a batch of UI data changes, held in the wrapper type.
+    /// </summary>
+    [global::EbxClassMeta(0x22, 8, 8, "UiMonitorSystem")]
+    [global::Guid("b9175681-37df-b02a-8e61-37493dbe8836")]
+    [global::Hash(-118562367)]
+    public class OnUiDataChanged
+    {
+        [global::Hash(-1725719768), global::EbxFieldMeta(0x22, 0, null, false, 0), global::FieldIndex(0)]
+        public global::Sdk.Ebx.UiDataChangedEventsArray DataChangedEvents { get { return _DataChangedEvents; } set { _DataChangedEvents = value; }}protected global::Sdk.Ebx.UiDataChangedEventsArray _DataChangedEvents = new global::Sdk.Ebx.UiDataChangedEventsArray();
+        /// <summary>
+        /// The wrapper class declares no == operator, so this compares references. Separate
+        /// wrappers compare unequal even when their lists hold the same items.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is global::Sdk.Ebx.OnUiDataChanged))
+                return false;
+            else
+            {
+                var d = (global::Sdk.Ebx.OnUiDataChanged)obj;
+                return DataChangedEvents == d.DataChangedEvents;
+            }
+        }
+        public override int GetHashCode()
+        {
+            // This hashes the wrapper through its own GetHashCode, which hashes its list instance.
+            // The result matches the reference comparison in Equals.
+            unchecked
+            {
+                var hash = (int)2166136261;
+                hash = hash * 16777619 ^ DataChangedEvents.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

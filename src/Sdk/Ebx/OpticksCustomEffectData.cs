@@ -1,0 +1,121 @@
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Carries an Id string for display in the editor; the GUID in Id is separate data and is not
+	/// used by GetId.
+	/// </summary>
+	[global::EbxClassMetaAttribute(0x31, 0x8, 0x30, "Opticks")]
+	[global::GuidAttribute("6774fac0-51d7-83da-af73-b819b9d8ecf8")]
+	[global::HashAttribute(592418249)]
+	public class OpticksCustomEffectData : DataContainer
+	{
+		protected global::CString __id;
+		protected global::CString _DisplayName;
+		protected global::System.Guid _Id;
+		protected float _MaxValue;
+		protected float _MinValue;
+		protected int _Index;
+		protected global::Sdk.Ebx.EffectValueStyle _Style;
+
+		/// <summary>
+		/// Transient, so this display identifier is not part of the stored record; its getter may
+		/// return a derived name instead of the stored one.
+		/// </summary>
+		[global::IsTransientAttribute()]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(-2)]
+		public global::CString __Id
+		{
+			// Reads through GetId, so the value returned can differ from what was last assigned
+			// when that was empty.
+			get { return GetId(); }
+			set { __id = value; }
+		}
+
+		[global::HashAttribute(-1407044512)]
+		[global::EbxFieldMetaAttribute(0x73, 0x18, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public global::CString DisplayName
+		{
+			get { return _DisplayName; }
+			set { _DisplayName = value; }
+		}
+
+		[global::HashAttribute(1663446398)]
+		[global::EbxFieldMetaAttribute(0x4153, 0x20, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::System.Guid Id
+		{
+			get { return _Id; }
+			set { _Id = value; }
+		}
+
+		[global::HashAttribute(-327206549)]
+		[global::EbxFieldMetaAttribute(0x4133, 0x30, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float MaxValue
+		{
+			get { return _MaxValue; }
+			set { _MaxValue = value; }
+		}
+
+		[global::HashAttribute(-566907732)]
+		[global::EbxFieldMetaAttribute(0x4133, 0x34, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float MinValue
+		{
+			get { return _MinValue; }
+			set { _MinValue = value; }
+		}
+
+		[global::HashAttribute(-403637590)]
+		[global::EbxFieldMetaAttribute(0x40f3, 0x38, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public int Index
+		{
+			get { return _Index; }
+			set { _Index = value; }
+		}
+
+		[global::HashAttribute(1824727112)]
+		[global::EbxFieldMetaAttribute(0x4085, 0x3c, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public global::Sdk.Ebx.EffectValueStyle Style
+		{
+			get { return _Style; }
+			set { _Style = value; }
+		}
+
+		/// <summary>
+		/// An empty stored id falls back to the class name, prefixed by the EbxClassMetaAttribute
+		/// namespace when DisplayModuleInClassId is set, for example
+		/// "Opticks.OpticksCustomEffectData".
+		/// </summary>
+		protected virtual global::CString GetId()
+		{
+			if (__id == "")
+			{
+				if (GlobalAttributes.DisplayModuleInClassId)
+				{
+					var attrib = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					// Without the attribute, or with an empty namespace, the plain type name is
+					// used even when the module flag is on.
+					if (attrib != null)
+						if (attrib.Namespace != "")
+							return attrib.Namespace + "." + GetType().Name;
+				}
+				// GetType gives the runtime type, so a subclass shows its own name rather than
+				// this one.
+				return GetType().Name;
+			}
+			else
+				return __id;
+		}
+	}
+
+
+}

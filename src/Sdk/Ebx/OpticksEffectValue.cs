@@ -1,0 +1,61 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// A value type record without an Id annotation; equality compares its contents rather than the
+	/// reference.
+	/// </summary>
+	[global::EbxClassMetaAttribute(0x4022, 0x4, 0x14, "Opticks")]
+	[global::GuidAttribute("73eadce8-8557-0eb0-ec9f-533a76aed360")]
+	[global::HashAttribute(1641158432)]
+	public class OpticksEffectValue
+	{
+		protected global::System.Guid _TypeId;
+		protected float _Intensity;
+
+		[global::HashAttribute(416855318)]
+		[global::EbxFieldMetaAttribute(0x4153, 0x0, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::System.Guid TypeId
+		{
+			get { return _TypeId; }
+			set { _TypeId = value; }
+		}
+
+		[global::HashAttribute(-1482574217)]
+		[global::EbxFieldMetaAttribute(0x4133, 0x10, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float Intensity
+		{
+			get { return _Intensity; }
+			set { _Intensity = value; }
+		}
+
+		/// <summary>
+		/// Two values are equal only when both TypeId and Intensity match exactly; floats are
+		/// compared with !=, so NaN never equals itself here.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is OpticksEffectValue))
+			 return false;
+
+			var _other = (OpticksEffectValue)obj;
+
+			if (TypeId != _other.TypeId)
+				return false;
+			if (Intensity != _other.Intensity)
+				return false;
+
+				return true;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style combine: the seed times the prime, then each field hash XORed in and
+			// multiplied again, wrapping on overflow.
+			return ((( unchecked(-2128831035 * 16777619) ^ TypeId.GetHashCode()) * 16777619 ^ Intensity.GetHashCode()));
+		}
+	}
+
+
+}

@@ -1,0 +1,82 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// A playback speed change over a time range. Times are float here, while highlight times are
+    /// double.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "Opticks")]
+    [GuidAttribute("79a91ed2-1a85-e19f-97a5-c6d458a9d200")]
+    [HashAttribute(-131598708)]
+    public class OpticksPlaybackSpeedEffect
+    {
+        protected float _Speed;
+        protected float _StartTime;
+        protected float _EndTime;
+        
+        [HashAttribute(-1584036869)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)0, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public float Speed {
+            get {
+                return _Speed;
+            }
+            set {
+                _Speed = value;
+            }
+        }
+        [HashAttribute(-1599903121)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)4, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public float StartTime {
+            get {
+                return _StartTime;
+            }
+            set {
+                _StartTime = value;
+            }
+        }
+        [HashAttribute(-1295877423)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)8, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public float EndTime {
+            get {
+                return _EndTime;
+            }
+            set {
+                _EndTime = value;
+            }
+        }
+        /// <summary>
+        /// Uses exact float equality. Values that differ only by rounding count as different
+        /// effects.
+        /// </summary>
+        public override bool Equals(Object obj)
+        {
+            if ((object)obj == null || !(obj is OpticksPlaybackSpeedEffect))
+                return false;
+            OpticksPlaybackSpeedEffect o = (OpticksPlaybackSpeedEffect)obj;
+            return 
+                Speed == o.Speed &&
+                StartTime == o.StartTime &&
+                EndTime == o.EndTime;
+        }
+
+        /// <summary>
+        /// Mixes the three float hashes in the same order as the fields are compared in Equals.
+        /// </summary>
+        public override int GetHashCode() 
+        {
+            unchecked 
+            {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ (((object)Speed).GetHashCode());
+                hash = (hash * 16777619) ^ (((object)StartTime).GetHashCode());
+                hash = (hash * 16777619) ^ (((object)EndTime).GetHashCode());
+                return hash;
+            }
+        }
+    }
+
+}

@@ -1,0 +1,59 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Three floats laid out at offsets 0, 4 and 8, giving the 12-byte size in the class metadata.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "FootballShared")]
+    [global::GuidAttribute("1ed34013-1d8a-29eb-aa77-7f888df353be")]
+    [global::HashAttribute(1308255967)]
+    public class OvrSettings {
+        protected float _SkillPointImpact;
+        protected float _DesiredLow;
+        protected float _DesiredHigh;
+        [global::HashAttribute(817740795)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float SkillPointImpact {
+            get { return _SkillPointImpact; }
+            set { _SkillPointImpact = value; }
+        }
+        [global::HashAttribute(995600261)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 4u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float DesiredLow {
+            get { return _DesiredLow; }
+            set { _DesiredLow = value; }
+        }
+        [global::HashAttribute(-1135971614)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float DesiredHigh {
+            get { return _DesiredHigh; }
+            set { _DesiredHigh = value; }
+        }
+        public OvrSettings() {
+        }
+        /// <summary>
+        /// Exact float comparison: NaN in any field makes an instance unequal even to itself, while
+        /// 0.0 and -0.0 compare equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is OvrSettings)) return false;
+            var inst = (OvrSettings)obj;
+            return this.SkillPointImpact == inst.SkillPointImpact && this.DesiredLow == inst.DesiredLow && this.DesiredHigh == inst.DesiredHigh;
+        }
+        /// <summary>
+        /// Float hashes distinguish 0.0 from -0.0 even though Equals treats them as equal, so such
+        /// values can hash apart.
+        /// </summary>
+        public override int GetHashCode() {
+            int pseudo_random_weyl_code = unchecked((int)0x811C9DC5u);
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.SkillPointImpact.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.DesiredLow.GetHashCode();
+            pseudo_random_weyl_code *= 0x1000193;
+            pseudo_random_weyl_code ^= this.DesiredHigh.GetHashCode();
+            return pseudo_random_weyl_code;
+        }
+    }
+}

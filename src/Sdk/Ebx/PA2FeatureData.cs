@@ -1,0 +1,659 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// This is an inline value block of 164 bytes: forty 4-byte floats at offsets 0 to 156, then
+    /// EyeballDefaultPose at 160. Adding a field means changing that size and every later offset.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)164, "AnimationPA2")]
+    [global::GuidAttribute("480763e2-ac0b-aaa1-0f6b-bf4a93fc6c50")]
+    [global::TypeInfoGuidAttribute("aaa1ac0b-6b0f-4abf-93fc-6c5026395ab2")]
+    [global::HashAttribute(-1869973191)]
+    public class PA2FeatureData       
+    {
+        
+        /// <summary>
+        /// The yaw and pitch percentages alternate, Yaw then Pitch, for the head and then Neck1 to
+        /// Neck9. Each pair takes 8 bytes, so NeckN yaw sits at offset 8*N. For example, Neck3 yaw
+        /// is at offset 24.
+        /// </summary>
+        protected float _PctYawHead;
+        
+        protected float _PctPitchHead;
+        
+        protected float _PctYawNeck1;
+        
+        protected float _PctPitchNeck1;
+        
+        protected float _PctYawNeck2;
+        
+        protected float _PctPitchNeck2;
+        
+        protected float _PctYawNeck3;
+        
+        protected float _PctPitchNeck3;
+        
+        protected float _PctYawNeck4;
+        
+        protected float _PctPitchNeck4;
+        
+        protected float _PctYawNeck5;
+        
+        protected float _PctPitchNeck5;
+        
+        protected float _PctYawNeck6;
+        
+        protected float _PctPitchNeck6;
+        
+        protected float _PctYawNeck7;
+        
+        protected float _PctPitchNeck7;
+        
+        protected float _PctYawNeck8;
+        
+        protected float _PctPitchNeck8;
+        
+        protected float _PctYawNeck9;
+        
+        protected float _PctPitchNeck9;
+        
+        /// <summary>
+        /// The eye limits are stored in the order PitchMax, PitchMin, YawMin, YawMax, at offsets 84
+        /// to 96. The min and max order differs between pitch and yaw, which is easy to swap by
+        /// mistake.
+        /// </summary>
+        protected float _EyesSpeed;
+        
+        protected float _EyesPitchMax;
+        
+        protected float _EyesPitchMin;
+        
+        protected float _EyesYawMin;
+        
+        protected float _EyesYawMax;
+        
+        /// <summary>
+        /// The eyelid poses come in upper and lower pairs for five gaze directions: center, up,
+        /// down, left and right. They occupy offsets 100 to 136.
+        /// </summary>
+        protected float _UpperEyeLidPoseEyesCenter;
+        
+        protected float _LowerEyeLidPoseEyesCenter;
+        
+        protected float _UpperEyeLidPoseEyesUp;
+        
+        protected float _LowerEyeLidPoseEyesUp;
+        
+        protected float _UpperEyeLidPoseEyesDown;
+        
+        protected float _LowerEyeLidPoseEyesDown;
+        
+        protected float _UpperEyeLidPoseEyesLeft;
+        
+        protected float _LowerEyeLidPoseEyesLeft;
+        
+        protected float _UpperEyeLidPoseEyesRight;
+        
+        protected float _LowerEyeLidPoseEyesRight;
+        
+        /// <summary>
+        /// These defaults are the values the controller's Override flags replace. Track percentage,
+        /// up bias, roll and pitch each have one matching flag in PA2ControllerAsset.
+        /// </summary>
+        protected float _DefaultTargetDistance;
+        
+        protected float _DefaultHeadPitchOffset;
+        
+        protected float _DefaultHeadRollOffset;
+        
+        protected float _DefaultHeadUpBias;
+        
+        protected float _DefaultHeadTrackPct;
+        
+        protected global::Sdk.Ebx.EyeballDefaultPose _EyeballDefaultPose;
+        
+        /// <summary>
+        /// Every property in this type follows the same pattern. The metadata offset fixes where
+        /// the value lives in the 164-byte block, and FieldIndex gives its position in declaration
+        /// order.
+        /// </summary>
+        [global::HashAttribute(-538497364)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float PctYawHead {
+            get {
+                return _PctYawHead;
+            }
+            set {
+                _PctYawHead = value;
+            }
+        }
+        
+        [global::HashAttribute(-437774662)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float PctPitchHead {
+            get {
+                return _PctPitchHead;
+            }
+            set {
+                _PctPitchHead = value;
+            }
+        }
+        
+        [global::HashAttribute(77642547)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float PctYawNeck1 {
+            get {
+                return _PctYawNeck1;
+            }
+            set {
+                _PctYawNeck1 = value;
+            }
+        }
+        
+        [global::HashAttribute(1606882799)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float PctPitchNeck1 {
+            get {
+                return _PctPitchNeck1;
+            }
+            set {
+                _PctPitchNeck1 = value;
+            }
+        }
+        
+        [global::HashAttribute(803530866)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float PctYawNeck2 {
+            get {
+                return _PctYawNeck2;
+            }
+            set {
+                _PctYawNeck2 = value;
+            }
+        }
+        
+        [global::HashAttribute(-1081184240)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float PctPitchNeck2 {
+            get {
+                return _PctPitchNeck2;
+            }
+            set {
+                _PctPitchNeck2 = value;
+            }
+        }
+        
+        [global::HashAttribute(1997921339)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float PctYawNeck3 {
+            get {
+                return _PctYawNeck3;
+            }
+            set {
+                _PctYawNeck3 = value;
+            }
+        }
+        
+        [global::HashAttribute(841611370)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public float PctPitchNeck3 {
+            get {
+                return _PctPitchNeck3;
+            }
+            set {
+                _PctPitchNeck3 = value;
+            }
+        }
+        
+        [global::HashAttribute(873337311)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public float PctYawNeck4 {
+            get {
+                return _PctYawNeck4;
+            }
+            set {
+                _PctYawNeck4 = value;
+            }
+        }
+        
+        [global::HashAttribute(1318427743)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public float PctPitchNeck4 {
+            get {
+                return _PctPitchNeck4;
+            }
+            set {
+                _PctPitchNeck4 = value;
+            }
+        }
+        
+        [global::HashAttribute(-230146557)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public float PctYawNeck5 {
+            get {
+                return _PctYawNeck5;
+            }
+            set {
+                _PctYawNeck5 = value;
+            }
+        }
+        
+        [global::HashAttribute(1695154977)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public float PctPitchNeck5 {
+            get {
+                return _PctPitchNeck5;
+            }
+            set {
+                _PctPitchNeck5 = value;
+            }
+        }
+        
+        [global::HashAttribute(917832398)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public float PctYawNeck6 {
+            get {
+                return _PctYawNeck6;
+            }
+            set {
+                _PctYawNeck6 = value;
+            }
+        }
+        
+        [global::HashAttribute(-1781588591)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public float PctPitchNeck6 {
+            get {
+                return _PctPitchNeck6;
+            }
+            set {
+                _PctPitchNeck6 = value;
+            }
+        }
+        
+        [global::HashAttribute(1701599521)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public float PctYawNeck7 {
+            get {
+                return _PctYawNeck7;
+            }
+            set {
+                _PctYawNeck7 = value;
+            }
+        }
+        
+        [global::HashAttribute(-1240055778)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public float PctPitchNeck7 {
+            get {
+                return _PctPitchNeck7;
+            }
+            set {
+                _PctPitchNeck7 = value;
+            }
+        }
+        
+        [global::HashAttribute(-1726010117)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public float PctYawNeck8 {
+            get {
+                return _PctYawNeck8;
+            }
+            set {
+                _PctYawNeck8 = value;
+            }
+        }
+        
+        [global::HashAttribute(1497318573)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public float PctPitchNeck8 {
+            get {
+                return _PctPitchNeck8;
+            }
+            set {
+                _PctPitchNeck8 = value;
+            }
+        }
+        
+        [global::HashAttribute(717192853)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public float PctYawNeck9 {
+            get {
+                return _PctYawNeck9;
+            }
+            set {
+                _PctYawNeck9 = value;
+            }
+        }
+        
+        [global::HashAttribute(916032542)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public float PctPitchNeck9 {
+            get {
+                return _PctPitchNeck9;
+            }
+            set {
+                _PctPitchNeck9 = value;
+            }
+        }
+        
+        /// <summary>
+        /// The first value after the nine neck pairs sits at offset 80, which is 2 head floats plus
+        /// 18 neck floats at 4 bytes each.
+        /// </summary>
+        [global::HashAttribute(997593570)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(20)]
+        public float EyesSpeed {
+            get {
+                return _EyesSpeed;
+            }
+            set {
+                _EyesSpeed = value;
+            }
+        }
+        
+        /// <summary>
+        /// Nothing enforces EyesPitchMin &lt;= EyesPitchMax. A swapped pair is stored exactly as
+        /// given.
+        /// </summary>
+        [global::HashAttribute(1242721000)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 84u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public float EyesPitchMax {
+            get {
+                return _EyesPitchMax;
+            }
+            set {
+                _EyesPitchMax = value;
+            }
+        }
+        
+        [global::HashAttribute(1549535402)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(22)]
+        public float EyesPitchMin {
+            get {
+                return _EyesPitchMin;
+            }
+            set {
+                _EyesPitchMin = value;
+            }
+        }
+        
+        /// <summary>
+        /// Nothing enforces EyesYawMin &lt;= EyesYawMax. A swapped pair is stored exactly as given.
+        /// </summary>
+        [global::HashAttribute(394434698)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(23)]
+        public float EyesYawMin {
+            get {
+                return _EyesYawMin;
+            }
+            set {
+                _EyesYawMin = value;
+            }
+        }
+        
+        [global::HashAttribute(-1198957191)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(24)]
+        public float EyesYawMax {
+            get {
+                return _EyesYawMax;
+            }
+            set {
+                _EyesYawMax = value;
+            }
+        }
+        
+        [global::HashAttribute(-231214845)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(25)]
+        public float UpperEyeLidPoseEyesCenter {
+            get {
+                return _UpperEyeLidPoseEyesCenter;
+            }
+            set {
+                _UpperEyeLidPoseEyesCenter = value;
+            }
+        }
+        
+        [global::HashAttribute(1599132638)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(26)]
+        public float LowerEyeLidPoseEyesCenter {
+            get {
+                return _LowerEyeLidPoseEyesCenter;
+            }
+            set {
+                _LowerEyeLidPoseEyesCenter = value;
+            }
+        }
+        
+        [global::HashAttribute(-951524926)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(27)]
+        public float UpperEyeLidPoseEyesUp {
+            get {
+                return _UpperEyeLidPoseEyesUp;
+            }
+            set {
+                _UpperEyeLidPoseEyesUp = value;
+            }
+        }
+        
+        [global::HashAttribute(-351796254)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(28)]
+        public float LowerEyeLidPoseEyesUp {
+            get {
+                return _LowerEyeLidPoseEyesUp;
+            }
+            set {
+                _LowerEyeLidPoseEyesUp = value;
+            }
+        }
+        
+        [global::HashAttribute(1884648782)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(29)]
+        public float UpperEyeLidPoseEyesDown {
+            get {
+                return _UpperEyeLidPoseEyesDown;
+            }
+            set {
+                _UpperEyeLidPoseEyesDown = value;
+            }
+        }
+        
+        [global::HashAttribute(-1600085742)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(30)]
+        public float LowerEyeLidPoseEyesDown {
+            get {
+                return _LowerEyeLidPoseEyesDown;
+            }
+            set {
+                _LowerEyeLidPoseEyesDown = value;
+            }
+        }
+        
+        [global::HashAttribute(1228512959)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(31)]
+        public float UpperEyeLidPoseEyesLeft {
+            get {
+                return _UpperEyeLidPoseEyesLeft;
+            }
+            set {
+                _UpperEyeLidPoseEyesLeft = value;
+            }
+        }
+        
+        [global::HashAttribute(1993415057)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(32)]
+        public float LowerEyeLidPoseEyesLeft {
+            get {
+                return _LowerEyeLidPoseEyesLeft;
+            }
+            set {
+                _LowerEyeLidPoseEyesLeft = value;
+            }
+        }
+        
+        [global::HashAttribute(-1569601888)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(33)]
+        public float UpperEyeLidPoseEyesRight {
+            get {
+                return _UpperEyeLidPoseEyesRight;
+            }
+            set {
+                _UpperEyeLidPoseEyesRight = value;
+            }
+        }
+        
+        [global::HashAttribute(105726201)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(34)]
+        public float LowerEyeLidPoseEyesRight {
+            get {
+                return _LowerEyeLidPoseEyesRight;
+            }
+            set {
+                _LowerEyeLidPoseEyesRight = value;
+            }
+        }
+        
+        /// <summary>
+        /// DefaultTargetDistance starts the default block at offset 140, right after the last
+        /// eyelid value.
+        /// </summary>
+        [global::HashAttribute(996891418)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(35)]
+        public float DefaultTargetDistance {
+            get {
+                return _DefaultTargetDistance;
+            }
+            set {
+                _DefaultTargetDistance = value;
+            }
+        }
+        
+        [global::HashAttribute(1864185497)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(36)]
+        public float DefaultHeadPitchOffset {
+            get {
+                return _DefaultHeadPitchOffset;
+            }
+            set {
+                _DefaultHeadPitchOffset = value;
+            }
+        }
+        
+        [global::HashAttribute(981047159)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(37)]
+        public float DefaultHeadRollOffset {
+            get {
+                return _DefaultHeadRollOffset;
+            }
+            set {
+                _DefaultHeadRollOffset = value;
+            }
+        }
+        
+        [global::HashAttribute(-1160513920)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(38)]
+        public float DefaultHeadUpBias {
+            get {
+                return _DefaultHeadUpBias;
+            }
+            set {
+                _DefaultHeadUpBias = value;
+            }
+        }
+        
+        [global::HashAttribute(-1898941716)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 156u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(39)]
+        public float DefaultHeadTrackPct {
+            get {
+                return _DefaultHeadTrackPct;
+            }
+            set {
+                _DefaultHeadTrackPct = value;
+            }
+        }
+        
+        /// <summary>
+        /// This is the only non-float field. It occupies the last 4 bytes of the block, at 160 to
+        /// 163, which is why the class size is 164.
+        /// </summary>
+        [global::HashAttribute(-219349473)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 160u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(40)]
+        public global::Sdk.Ebx.EyeballDefaultPose EyeballDefaultPose {
+            get {
+                return _EyeballDefaultPose;
+            }
+            set {
+                _EyeballDefaultPose = value;
+            }
+        }
+        
+        /// <summary>
+        /// Equality compares every one of the 41 values with ==. Reference identity and the runtime
+        /// type beyond the is-check are not considered.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            // Null and objects of other types are unequal. Because the check is written with is, a
+            // derived type can still compare equal to this one.
+            if (obj == null || !(obj is PA2FeatureData)) return false;
+            global::Sdk.Ebx.PA2FeatureData that = (global::Sdk.Ebx.PA2FeatureData)obj;
+            // Floats are compared with ==, so a field holding NaN makes an instance unequal even
+            // to itself. Hash-based collections then cannot find such an instance again. Positive
+            // and negative zero compare equal here.
+            return ( this.PctYawHead == that.PctYawHead && this.PctPitchHead == that.PctPitchHead && this.PctYawNeck1 == that.PctYawNeck1 && this.PctPitchNeck1 == that.PctPitchNeck1 && this.PctYawNeck2 == that.PctYawNeck2 && this.PctPitchNeck2 == that.PctPitchNeck2 && this.PctYawNeck3 == that.PctYawNeck3 && this.PctPitchNeck3 == that.PctPitchNeck3 && this.PctYawNeck4 == that.PctYawNeck4 && this.PctPitchNeck4 == that.PctPitchNeck4 && this.PctYawNeck5 == that.PctYawNeck5 && this.PctPitchNeck5 == that.PctPitchNeck5 && this.PctYawNeck6 == that.PctYawNeck6 && this.PctPitchNeck6 == that.PctPitchNeck6 && this.PctYawNeck7 == that.PctYawNeck7 && this.PctPitchNeck7 == that.PctPitchNeck7 && this.PctYawNeck8 == that.PctYawNeck8 && this.PctPitchNeck8 == that.PctPitchNeck8 && this.PctYawNeck9 == that.PctYawNeck9 && this.PctPitchNeck9 == that.PctPitchNeck9 && this.EyesSpeed == that.EyesSpeed && this.EyesPitchMax == that.EyesPitchMax && this.EyesPitchMin == that.EyesPitchMin && this.EyesYawMin == that.EyesYawMin && this.EyesYawMax == that.EyesYawMax && this.UpperEyeLidPoseEyesCenter == that.UpperEyeLidPoseEyesCenter && this.LowerEyeLidPoseEyesCenter == that.LowerEyeLidPoseEyesCenter && this.UpperEyeLidPoseEyesUp == that.UpperEyeLidPoseEyesUp && this.LowerEyeLidPoseEyesUp == that.LowerEyeLidPoseEyesUp && this.UpperEyeLidPoseEyesDown == that.UpperEyeLidPoseEyesDown && this.LowerEyeLidPoseEyesDown == that.LowerEyeLidPoseEyesDown && this.UpperEyeLidPoseEyesLeft == that.UpperEyeLidPoseEyesLeft && this.LowerEyeLidPoseEyesLeft == that.LowerEyeLidPoseEyesLeft && this.UpperEyeLidPoseEyesRight == that.UpperEyeLidPoseEyesRight && this.LowerEyeLidPoseEyesRight == that.LowerEyeLidPoseEyesRight && this.DefaultTargetDistance == that.DefaultTargetDistance && this.DefaultHeadPitchOffset == that.DefaultHeadPitchOffset && this.DefaultHeadRollOffset == that.DefaultHeadRollOffset && this.DefaultHeadUpBias == that.DefaultHeadUpBias && this.DefaultHeadTrackPct == that.DefaultHeadTrackPct && this.EyeballDefaultPose == that.EyeballDefaultPose );
+        }
+
+        /// <summary>
+        /// The hash must stay consistent with Equals. If a field is added to one method, it has to
+        /// be added to the other.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // This is FNV-style mixing: start from the offset basis 2166136261, then for each
+            // field multiply by the prime 16777619 and XOR in that field's hash. The int products
+            // wrap on overflow. Field order changes the result, so reordering terms changes every
+            // stored hash.
+            return ( ((((((((((((((((((((((((((((((((((((((((unchecked(((int)2166136261) * (int)16777619) ^ this.PctYawHead.GetHashCode()) * (int)16777619 ^ this.PctPitchHead.GetHashCode()) * (int)16777619 ^ this.PctYawNeck1.GetHashCode()) * (int)16777619 ^ this.PctPitchNeck1.GetHashCode()) * (int)16777619 ^ this.PctYawNeck2.GetHashCode()) * (int)16777619 ^ this.PctPitchNeck2.GetHashCode()) * (int)16777619 ^ this.PctYawNeck3.GetHashCode()) * (int)16777619 ^ this.PctPitchNeck3.GetHashCode()) * (int)16777619 ^ this.PctYawNeck4.GetHashCode()) * (int)16777619 ^ this.PctPitchNeck4.GetHashCode()) * (int)16777619 ^ this.PctYawNeck5.GetHashCode()) * (int)16777619 ^ this.PctPitchNeck5.GetHashCode()) * (int)16777619 ^ this.PctYawNeck6.GetHashCode()) * (int)16777619 ^ this.PctPitchNeck6.GetHashCode()) * (int)16777619 ^ this.PctYawNeck7.GetHashCode()) * (int)16777619 ^ this.PctPitchNeck7.GetHashCode()) * (int)16777619 ^ this.PctYawNeck8.GetHashCode()) * (int)16777619 ^ this.PctPitchNeck8.GetHashCode()) * (int)16777619 ^ this.PctYawNeck9.GetHashCode()) * (int)16777619 ^ this.PctPitchNeck9.GetHashCode()) * (int)16777619 ^ this.EyesSpeed.GetHashCode()) * (int)16777619 ^ this.EyesPitchMax.GetHashCode()) * (int)16777619 ^ this.EyesPitchMin.GetHashCode()) * (int)16777619 ^ this.EyesYawMin.GetHashCode()) * (int)16777619 ^ this.EyesYawMax.GetHashCode()) * (int)16777619 ^ this.UpperEyeLidPoseEyesCenter.GetHashCode()) * (int)16777619 ^ this.LowerEyeLidPoseEyesCenter.GetHashCode()) * (int)16777619 ^ this.UpperEyeLidPoseEyesUp.GetHashCode()) * (int)16777619 ^ this.LowerEyeLidPoseEyesUp.GetHashCode()) * (int)16777619 ^ this.UpperEyeLidPoseEyesDown.GetHashCode()) * (int)16777619 ^ this.LowerEyeLidPoseEyesDown.GetHashCode()) * (int)16777619 ^ this.UpperEyeLidPoseEyesLeft.GetHashCode()) * (int)16777619 ^ this.LowerEyeLidPoseEyesLeft.GetHashCode()) * (int)16777619 ^ this.UpperEyeLidPoseEyesRight.GetHashCode()) * (int)16777619 ^ this.LowerEyeLidPoseEyesRight.GetHashCode()) * (int)16777619 ^ this.DefaultTargetDistance.GetHashCode()) * (int)16777619 ^ this.DefaultHeadPitchOffset.GetHashCode()) * (int)16777619 ^ this.DefaultHeadRollOffset.GetHashCode()) * (int)16777619 ^ this.DefaultHeadUpBias.GetHashCode()) * (int)16777619 ^ this.DefaultHeadTrackPct.GetHashCode()) * (int)16777619 ^ this.EyeballDefaultPose.GetHashCode() );
+        }
+    }
+}

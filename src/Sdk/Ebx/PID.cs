@@ -1,0 +1,128 @@
+using System;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Eight 4-byte floats packed at offsets 0 through 28 fill the 32-byte size exactly.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)32, "ExampleGameplayShared")]
+    [global::GuidAttribute("2b67a14a-b318-7555-9dea-08fb8910c8c0")]
+    [global::HashAttribute(-568160002)]
+    public class PID {
+        protected float _MaxDTerm;
+        protected float _P;
+        protected float _MaxITerm;
+        protected float _MaxError;
+        protected float _MaxSumError;
+        protected float _I;
+        protected float _D;
+        protected float _MaxPTerm;
+        /// <summary>
+        /// FieldIndex order (P, I, D, MaxError, MaxPTerm, ...) is the editing order and is separate
+        /// from the byte layout.
+        /// </summary>
+        [global::HashAttribute(1624300721)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 0, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float MaxDTerm {
+            get {
+                return _MaxDTerm;
+            }
+            set {
+                _MaxDTerm = value;
+            }
+        }
+        [global::HashAttribute(823331993)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 4, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float P {
+            get {
+                return _P;
+            }
+            set {
+                _P = value;
+            }
+        }
+        [global::HashAttribute(-114158444)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float MaxITerm {
+            get {
+                return _MaxITerm;
+            }
+            set {
+                _MaxITerm = value;
+            }
+        }
+        [global::HashAttribute(1003906880)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 12, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float MaxError {
+            get {
+                return _MaxError;
+            }
+            set {
+                _MaxError = value;
+            }
+        }
+        [global::HashAttribute(-752198862)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public float MaxSumError {
+            get {
+                return _MaxSumError;
+            }
+            set {
+                _MaxSumError = value;
+            }
+        }
+        [global::HashAttribute(-357054908)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float I {
+            get {
+                return _I;
+            }
+            set {
+                _I = value;
+            }
+        }
+        [global::HashAttribute(-1306885414)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 24, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float D {
+            get {
+                return _D;
+            }
+            set {
+                _D = value;
+            }
+        }
+        [global::HashAttribute(-1654916981)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 28, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float MaxPTerm {
+            get {
+                return _MaxPTerm;
+            }
+            set {
+                _MaxPTerm = value;
+            }
+        }
+        /// <summary>
+        /// Float fields are compared with ==, so a NaN in any field makes an instance unequal even
+        /// to itself.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is PID)) {
+                return false;
+            }
+            PID other = (PID)obj;
+            return MaxDTerm == other.MaxDTerm && P == other.P && MaxITerm == other.MaxITerm && MaxError == other.MaxError && MaxSumError == other.MaxSumError && I == other.I && D == other.D && MaxPTerm == other.MaxPTerm;
+        }
+        public override int GetHashCode() {
+            // Hash mixing follows the field order used in Equals; reordering the fields changes
+            // every hash value.
+            return (((((((unchecked((int)2166136261U * 16777619) ^ MaxDTerm.GetHashCode()) * 16777619 ^ P.GetHashCode()) * 16777619 ^ MaxITerm.GetHashCode()) * 16777619 ^ MaxError.GetHashCode()) * 16777619 ^ MaxSumError.GetHashCode()) * 16777619 ^ I.GetHashCode()) * 16777619 ^ D.GetHashCode()) * 16777619 ^ MaxPTerm.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,103 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Import parameters for a pose space deformer asset. It carries a display Id that is not
+    /// serialized, along with the source file, the asset name and one flag.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "PoseSpaceDeformerShared")]
+    [global::GuidAttribute("9e6a5b82-3d26-7b39-e419-3f58bcef5210")]
+    [global::HashAttribute(-96579564)]
+    public class PSDAssetImportParams : DataContainer
+    {
+
+        /// <summary>
+        /// Transient Id shown under Annotations. The getter goes through GetId, so reading it can
+        /// return a value derived from the type name instead of the stored one.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::FieldIndexAttribute(-2)]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        public CString __Id {
+            get {
+                return this.GetId();
+            }
+            // Only the stored id is set here. Reading the property afterwards returns this value
+            // unless it is empty.
+            set {
+                this.__id = value;
+            }
+        }
+
+        [global::HashAttribute(-380379428)]
+        [global::FieldIndexAttribute(0)]
+        [global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        public CString SourceFile {
+            get {
+                return this._SourceFile;
+            }
+            set {
+                this._SourceFile = value;
+            }
+        }
+
+        [global::HashAttribute(-109735893)]
+        [global::FieldIndexAttribute(1)]
+        [global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        public CString AssetName {
+            get {
+                return this._AssetName;
+            }
+            set {
+                this._AssetName = value;
+            }
+        }
+
+        [global::HashAttribute(1808434039)]
+        [global::FieldIndexAttribute(2)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+        public bool RemoveJointNameOnCustomAttributes {
+            get {
+                return this._RemoveJointNameOnCustomAttributes;
+            }
+            set {
+                this._RemoveJointNameOnCustomAttributes = value;
+            }
+        }
+
+        /// <summary>
+        /// An empty stored id falls back to the type name. When module display is on and the class
+        /// metadata gives a namespace, the module is put in front. For example, this type would
+        /// give "PoseSpaceDeformerShared.PSDAssetImportParams".
+        /// </summary>
+        virtual protected CString GetId() {
+            if (this.__id == "")
+            {
+                if (global::GlobalAttributes.DisplayModuleInClassId)
+                {
+                    global::EbxClassMetaAttribute ebxClassAtt = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    // Without the attribute, or when its namespace is empty, the code returns the
+                    // plain type name.
+                    if ((ebxClassAtt != null) && (ebxClassAtt.Namespace != ""))
+                    {
+                        return ebxClassAtt.Namespace + "." + this.GetType().Name;
+                    }
+                }
+                return this.GetType().Name;
+            }
+            return this.__id;
+        }
+
+        /// <summary>
+        /// This field has no initializer. A null id does not count as empty in the comparison above
+        /// and is returned as it is.
+        /// </summary>
+        protected CString __id;
+
+        protected CString _SourceFile;
+
+        protected CString _AssetName;
+
+        protected bool _RemoveJointNameOnCustomAttributes;
+    }
+}

@@ -1,0 +1,1055 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The attribute and the field attributes below are the only layout description in this class,
+    /// so a property's offset, index and hash must stay together when properties are moved or
+    /// renamed.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)272, "AnimationMotionSynthesis")]
+    [global::GuidAttribute("a01b861d-a4ef-a934-7a3d-c1b43f331227")]
+    [global::TypeInfoGuidAttribute("a934a4ef-3d7a-b4c1-3f33-1227ffffffff")]
+    [global::HashAttribute(723808371)]
+    public class PTMDatabaseAsset : AntAsset {
+        /// <summary>
+        /// Reference fields are grouped first and the scalar fields after them, but the byte offset
+        /// in each property's attribute sets the layout, not the order of these declarations.
+        /// </summary>
+        protected global::Sdk.PointerRef _PriorityDatabase;
+        protected global::Sdk.PointerRef _PriorityEnable;
+        protected global::Sdk.PointerRef _PTMFilter;
+        protected global::Sdk.PointerRef _InterruptAnimationOnEnterOverride;
+        protected global::Sdk.PointerRef _InterruptAnimationOnExitOverride;
+        protected global::Sdk.PointerRef _InterruptAnimationOnLinkedCDBInvalidOverride;
+        protected global::Sdk.PointerRef _RandomValue;
+        protected global::Sdk.PointerRef _MaxRandomCandidatesOverride;
+        protected global::Sdk.PointerRef _LinkedCDB;
+        protected global::Sdk.PointerRef _MotionTypesEnumRef;
+        protected global::Sdk.PointerRef _SideAccelvsTimeScaleCurve;
+        protected global::Sdk.PointerRef _FwdBwdAccelvsTimeScaleCurve;
+        protected global::Sdk.PointerRef _NumNNeighboursOverride;
+        protected global::Sdk.PointerRef _WeightsRuntime;
+        protected global::Sdk.PointerRef _MasterDatabase;
+        /// <summary>
+        /// This field and the other scalar fields start at their type's default (null, zero or
+        /// false) until a setter assigns them.
+        /// </summary>
+        protected global::Sdk.Ebx.CString _DatabaseName;
+        protected ulong _DatabaseId;
+        protected global::Sdk.PointerRef _PTMImplIdxMap_OldAnt;
+        protected global::Sdk.PointerRef _EventTypeMap_OldAnt;
+        protected PTMUnits _Unit;
+        protected float _PriorityCostThreshold;
+        protected int _FutureTimeHorizon;
+        protected int _PastTimeHorizon;
+        protected float _ClipTrimEndTicks;
+        protected float _ClipTrimEndPercent;
+        protected int _MaxRandomCandidates;
+        protected PTMClipFilterMode _ClipFilterMode;
+        protected int _NumRefineSubdivs;
+        protected int _NumNNeighbours;
+        protected int _PCAGridBucketSize;
+        protected int _NumComponents;
+        protected float _EarlyOutCostThreshold;
+        protected float _FootVelocityThreshold;
+        protected int _StepSize;
+        protected MotionType _MotionType;
+        /// <summary>
+        /// These counts are stored separately from the multiplier lists, and nothing in this class
+        /// keeps them in step with the lists' lengths.
+        /// </summary>
+        protected uint _PoseFeatureComponentMirrorMultipliersNumFloats;
+        protected uint _PoseFeatureComponentScaleMultipliersNumFloats;
+        protected bool _UseCompressedFeatures;
+        protected bool _ExcludeNextNaturalFrames;
+        protected bool _InterruptAnimationOnEnter;
+        protected bool _InterruptAnimationOnExit;
+        protected bool _InterruptAnimationOnLinkedCDBInvalid;
+        protected bool _FilterMotionInfoTagsByMotionTypesEnum;
+        protected bool _UseKNN;
+        protected bool _UseAABB;
+        protected bool _SortKNNResults;
+        protected bool _PCAGridIterateForward;
+        protected bool _EnableLegacyLocoFilters;
+        protected bool _ReconstructWithMetaData;
+        protected bool _PhaseQuotientMethod;
+        protected bool _DisableSecondSearch;
+        protected bool _HasIdles;
+        protected bool _HasStarts;
+        protected bool _HasStops;
+        protected bool _HasCycles;
+        /// <summary>
+        /// Every list and the PCAData object start non-null, so a new asset has empty collections
+        /// rather than null ones. A setter can still replace one with null, because setters assign
+        /// without a check.
+        /// </summary>
+        protected System.Collections.Generic.List<IntVec> _CompressedOffset = new System.Collections.Generic.List<IntVec>();
+        protected System.Collections.Generic.List<IntVec> _CompressedScale = new System.Collections.Generic.List<IntVec>();
+        protected System.Collections.Generic.List<EntryRange> _LinkedCDBEntryFrameRanges = new System.Collections.Generic.List<EntryRange>();
+        protected System.Collections.Generic.List<EventLookup> _EventLookup = new System.Collections.Generic.List<EventLookup>();
+        protected System.Collections.Generic.List<global::Sdk.PointerRef> _MotionClips = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected PCAData _PCAData = new PCAData();
+        protected System.Collections.Generic.List<int> _PoseFeatureMirrorIndices = new System.Collections.Generic.List<int>();
+        protected System.Collections.Generic.List<int> _PoseFeatureComponentMirrorIndices = new System.Collections.Generic.List<int>();
+        protected System.Collections.Generic.List<int> _PoseFeatureReferenceSystemState = new System.Collections.Generic.List<int>();
+        protected System.Collections.Generic.List<IntVec> _PoseFeatureComponentMirrorMultipliers = new System.Collections.Generic.List<IntVec>();
+        protected System.Collections.Generic.List<IntVec> _PoseFeatureComponentScaleMultipliers = new System.Collections.Generic.List<IntVec>();
+        protected System.Collections.Generic.List<byte> _PTMImplIdxHash = new System.Collections.Generic.List<byte>();
+        protected System.Collections.Generic.List<PTMKDImpl> _PTMKDImpls = new System.Collections.Generic.List<PTMKDImpl>();
+        protected System.Collections.Generic.List<PTMAABBImpl> _PTMAABBImpls = new System.Collections.Generic.List<PTMAABBImpl>();
+        protected System.Collections.Generic.List<PCAGridImpl> _PCAGridImpls = new System.Collections.Generic.List<PCAGridImpl>();
+        protected System.Collections.Generic.List<byte> _EventTypeMap = new System.Collections.Generic.List<byte>();
+
+        /// <summary>
+        /// List properties carry true in the fourth attribute argument and an element type, which
+        /// sets them apart from single-reference properties that carry false.
+        /// </summary>
+        [global::HashAttribute(737207398)]
+        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(IntVec), true, (ushort)26656)]
+        [global::FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<IntVec> CompressedOffset {
+            get {
+                return this._CompressedOffset;
+            }
+            // The setter replaces the list instance itself, so any caller still holding the old
+            // list no longer sees this asset's contents.
+            set {
+                this._CompressedOffset = value;
+            }
+        }
+
+        [global::HashAttribute(1109540947)]
+        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(IntVec), true, (ushort)26656)]
+        [global::FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<IntVec> CompressedScale {
+            get {
+                return this._CompressedScale;
+            }
+            set {
+                this._CompressedScale = value;
+            }
+        }
+
+        /// <summary>
+        /// Reference properties use code 49 and name the asset type they are expected to point at.
+        /// This type is metadata only, because PointerRef itself does not limit what is assigned.
+        /// </summary>
+        [global::HashAttribute(-1075479112)]
+        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.PointerRef PriorityDatabase {
+            get {
+                return this._PriorityDatabase;
+            }
+            set {
+                this._PriorityDatabase = value;
+            }
+        }
+
+        [global::HashAttribute(-1512941753)]
+        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public global::Sdk.PointerRef PriorityEnable {
+            get {
+                return this._PriorityEnable;
+            }
+            set {
+                this._PriorityEnable = value;
+            }
+        }
+
+        [global::HashAttribute(-964281675)]
+        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public global::Sdk.PointerRef PTMFilter {
+            get {
+                return this._PTMFilter;
+            }
+            set {
+                this._PTMFilter = value;
+            }
+        }
+
+        /// <summary>
+        /// The three Override references come before the bools they share a name with at offsets
+        /// 426 to 428. Both are stored on their own, and this class does not relate them to each
+        /// other.
+        /// </summary>
+        [global::HashAttribute(-1796235276)]
+        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public global::Sdk.PointerRef InterruptAnimationOnEnterOverride {
+            get {
+                return this._InterruptAnimationOnEnterOverride;
+            }
+            set {
+                this._InterruptAnimationOnEnterOverride = value;
+            }
+        }
+
+        [global::HashAttribute(-849157559)]
+        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public global::Sdk.PointerRef InterruptAnimationOnExitOverride {
+            get {
+                return this._InterruptAnimationOnExitOverride;
+            }
+            set {
+                this._InterruptAnimationOnExitOverride = value;
+            }
+        }
+
+        [global::HashAttribute(-1759572623)]
+        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public global::Sdk.PointerRef InterruptAnimationOnLinkedCDBInvalidOverride {
+            get {
+                return this._InterruptAnimationOnLinkedCDBInvalidOverride;
+            }
+            set {
+                this._InterruptAnimationOnLinkedCDBInvalidOverride = value;
+            }
+        }
+
+        /// <summary>
+        /// RandomValue is the only reference declared as RandomValueAsset.
+        /// </summary>
+        [global::HashAttribute(666231249)]
+        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(RandomValueAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public global::Sdk.PointerRef RandomValue {
+            get {
+                return this._RandomValue;
+            }
+            set {
+                this._RandomValue = value;
+            }
+        }
+
+        /// <summary>
+        /// MaxRandomCandidatesOverride is a reference, while MaxRandomCandidates at offset 376 is a
+        /// plain int. Both are kept as separate fields.
+        /// </summary>
+        [global::HashAttribute(-235143603)]
+        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public global::Sdk.PointerRef MaxRandomCandidatesOverride {
+            get {
+                return this._MaxRandomCandidatesOverride;
+            }
+            set {
+                this._MaxRandomCandidatesOverride = value;
+            }
+        }
+
+        /// <summary>
+        /// LinkedCDB is declared as ContextDatabaseAsset, not the AntAsset used by most other
+        /// references here.
+        /// </summary>
+        [global::HashAttribute(-1601958300)]
+        [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(ContextDatabaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public global::Sdk.PointerRef LinkedCDB {
+            get {
+                return this._LinkedCDB;
+            }
+            set {
+                this._LinkedCDB = value;
+            }
+        }
+
+        /// <summary>
+        /// The frame ranges are stored on their own and are not tied to LinkedCDB in this class, so
+        /// clearing one does not clear the other.
+        /// </summary>
+        [global::HashAttribute(-1800014881)]
+        [global::EbxFieldMetaAttribute((ushort)68, 136u, typeof(EntryRange), true, (ushort)16416)]
+        [global::FieldIndexAttribute(12)]
+        public System.Collections.Generic.List<EntryRange> LinkedCDBEntryFrameRanges {
+            get {
+                return this._LinkedCDBEntryFrameRanges;
+            }
+            set {
+                this._LinkedCDBEntryFrameRanges = value;
+            }
+        }
+
+        [global::HashAttribute(-814339933)]
+        [global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(AntEnumerationAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public global::Sdk.PointerRef MotionTypesEnumRef {
+            get {
+                return this._MotionTypesEnumRef;
+            }
+            set {
+                this._MotionTypesEnumRef = value;
+            }
+        }
+
+        [global::HashAttribute(179515312)]
+        [global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public global::Sdk.PointerRef SideAccelvsTimeScaleCurve {
+            get {
+                return this._SideAccelvsTimeScaleCurve;
+            }
+            set {
+                this._SideAccelvsTimeScaleCurve = value;
+            }
+        }
+
+        [global::HashAttribute(-1165700293)]
+        [global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public global::Sdk.PointerRef FwdBwdAccelvsTimeScaleCurve {
+            get {
+                return this._FwdBwdAccelvsTimeScaleCurve;
+            }
+            set {
+                this._FwdBwdAccelvsTimeScaleCurve = value;
+            }
+        }
+
+        /// <summary>
+        /// NumNNeighboursOverride is a reference, while NumNNeighbours at offset 388 is a plain
+        /// int. Both are kept as separate fields.
+        /// </summary>
+        [global::HashAttribute(1912638848)]
+        [global::EbxFieldMetaAttribute((ushort)49, 168u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public global::Sdk.PointerRef NumNNeighboursOverride {
+            get {
+                return this._NumNNeighboursOverride;
+            }
+            set {
+                this._NumNNeighboursOverride = value;
+            }
+        }
+
+        /// <summary>
+        /// WeightsRuntime names PTMWeights as its target type, and MasterDatabase names
+        /// PTMMasterDatabaseAsset.
+        /// </summary>
+        [global::HashAttribute(2028281241)]
+        [global::EbxFieldMetaAttribute((ushort)49, 176u, typeof(PTMWeights), false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public global::Sdk.PointerRef WeightsRuntime {
+            get {
+                return this._WeightsRuntime;
+            }
+            set {
+                this._WeightsRuntime = value;
+            }
+        }
+
+        /// <summary>
+        /// EventLookup, PTMKDImpls, PTMAABBImpls and PCAGridImpls share the last argument 32 in
+        /// their attributes. MotionClips uses 48 instead, and the IntVec lists use 26656.
+        /// </summary>
+        [global::HashAttribute(43194997)]
+        [global::EbxFieldMetaAttribute((ushort)68, 184u, typeof(EventLookup), true, (ushort)32)]
+        [global::FieldIndexAttribute(18)]
+        public System.Collections.Generic.List<EventLookup> EventLookup {
+            get {
+                return this._EventLookup;
+            }
+            set {
+                this._EventLookup = value;
+            }
+        }
+
+        [global::HashAttribute(1054111312)]
+        [global::EbxFieldMetaAttribute((ushort)49, 192u, typeof(PTMMasterDatabaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public global::Sdk.PointerRef MasterDatabase {
+            get {
+                return this._MasterDatabase;
+            }
+            set {
+                this._MasterDatabase = value;
+            }
+        }
+
+        /// <summary>
+        /// The metadata names MotionClip as the element type, but the property holds PointerRef
+        /// items, so each entry is a reference to a clip, not a clip value.
+        /// </summary>
+        [global::HashAttribute(1192605844)]
+        [global::EbxFieldMetaAttribute((ushort)68, 200u, typeof(MotionClip), true, (ushort)48)]
+        [global::FieldIndexAttribute(20)]
+        public System.Collections.Generic.List<global::Sdk.PointerRef> MotionClips {
+            get {
+                return this._MotionClips;
+            }
+            set {
+                this._MotionClips = value;
+            }
+        }
+
+        /// <summary>
+        /// PCAData is an embedded value with code 32 and no element type, and it starts at offset
+        /// 208.
+        /// </summary>
+        [global::HashAttribute(46127375)]
+        [global::EbxFieldMetaAttribute((ushort)32, 208u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public PCAData PCAData {
+            get {
+                return this._PCAData;
+            }
+            set {
+                this._PCAData = value;
+            }
+        }
+
+        /// <summary>
+        /// DatabaseName uses code 115, which sets it apart from every other field, and it takes one
+        /// 8-byte slot before DatabaseId at 248.
+        /// </summary>
+        [global::HashAttribute(1286021140)]
+        [global::EbxFieldMetaAttribute((ushort)115, 240u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(22)]
+        public global::Sdk.Ebx.CString DatabaseName {
+            get {
+                return this._DatabaseName;
+            }
+            set {
+                this._DatabaseName = value;
+            }
+        }
+
+        /// <summary>
+        /// DatabaseId is an 8-byte value at offset 248, the last 8-byte-aligned scalar before the
+        /// list slots at 256.
+        /// </summary>
+        [global::HashAttribute(1381729829)]
+        [global::EbxFieldMetaAttribute((ushort)16675, 248u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(23)]
+        public ulong DatabaseId {
+            get {
+                return this._DatabaseId;
+            }
+            set {
+                this._DatabaseId = value;
+            }
+        }
+
+        /// <summary>
+        /// The three int lists use 16627 as their element code, the same code the single int fields
+        /// use further down.
+        /// </summary>
+        [global::HashAttribute(757745001)]
+        [global::EbxFieldMetaAttribute((ushort)68, 256u, null, true, (ushort)16627)]
+        [global::FieldIndexAttribute(24)]
+        public System.Collections.Generic.List<int> PoseFeatureMirrorIndices {
+            get {
+                return this._PoseFeatureMirrorIndices;
+            }
+            set {
+                this._PoseFeatureMirrorIndices = value;
+            }
+        }
+
+        [global::HashAttribute(1485541620)]
+        [global::EbxFieldMetaAttribute((ushort)68, 264u, null, true, (ushort)16627)]
+        [global::FieldIndexAttribute(25)]
+        public System.Collections.Generic.List<int> PoseFeatureComponentMirrorIndices {
+            get {
+                return this._PoseFeatureComponentMirrorIndices;
+            }
+            set {
+                this._PoseFeatureComponentMirrorIndices = value;
+            }
+        }
+
+        [global::HashAttribute(66775998)]
+        [global::EbxFieldMetaAttribute((ushort)68, 272u, null, true, (ushort)16627)]
+        [global::FieldIndexAttribute(26)]
+        public System.Collections.Generic.List<int> PoseFeatureReferenceSystemState {
+            get {
+                return this._PoseFeatureReferenceSystemState;
+            }
+            set {
+                this._PoseFeatureReferenceSystemState = value;
+            }
+        }
+
+        /// <summary>
+        /// Both multiplier lists pair with a NumFloats count at offsets 416 and 420. A maintainer
+        /// editing either list should update its count as well, since nothing here derives one from
+        /// the other.
+        /// </summary>
+        [global::HashAttribute(1772449033)]
+        [global::EbxFieldMetaAttribute((ushort)68, 280u, typeof(IntVec), true, (ushort)26656)]
+        [global::FieldIndexAttribute(27)]
+        public System.Collections.Generic.List<IntVec> PoseFeatureComponentMirrorMultipliers {
+            get {
+                return this._PoseFeatureComponentMirrorMultipliers;
+            }
+            set {
+                this._PoseFeatureComponentMirrorMultipliers = value;
+            }
+        }
+
+        [global::HashAttribute(2003337897)]
+        [global::EbxFieldMetaAttribute((ushort)68, 288u, typeof(IntVec), true, (ushort)26656)]
+        [global::FieldIndexAttribute(28)]
+        public System.Collections.Generic.List<IntVec> PoseFeatureComponentScaleMultipliers {
+            get {
+                return this._PoseFeatureComponentScaleMultipliers;
+            }
+            set {
+                this._PoseFeatureComponentScaleMultipliers = value;
+            }
+        }
+
+        /// <summary>
+        /// The two _OldAnt references sit next to the byte lists PTMImplIdxHash and EventTypeMap,
+        /// at offsets 296 and 336 respectively.
+        /// </summary>
+        [global::HashAttribute(266246906)]
+        [global::EbxFieldMetaAttribute((ushort)49, 296u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(29)]
+        public global::Sdk.PointerRef PTMImplIdxMap_OldAnt {
+            get {
+                return this._PTMImplIdxMap_OldAnt;
+            }
+            set {
+                this._PTMImplIdxMap_OldAnt = value;
+            }
+        }
+
+        /// <summary>
+        /// Byte lists use element code 16579, which sets them apart from the int lists.
+        /// </summary>
+        [global::HashAttribute(-2052662084)]
+        [global::EbxFieldMetaAttribute((ushort)68, 304u, null, true, (ushort)16579)]
+        [global::FieldIndexAttribute(30)]
+        public System.Collections.Generic.List<byte> PTMImplIdxHash {
+            get {
+                return this._PTMImplIdxHash;
+            }
+            set {
+                this._PTMImplIdxHash = value;
+            }
+        }
+
+        [global::HashAttribute(659542316)]
+        [global::EbxFieldMetaAttribute((ushort)68, 312u, typeof(global::Sdk.Ebx.PTMKDImpl), true, (ushort)32)]
+        [global::FieldIndexAttribute(31)]
+        public System.Collections.Generic.List<PTMKDImpl> PTMKDImpls {
+            get {
+                return this._PTMKDImpls;
+            }
+            set {
+                this._PTMKDImpls = value;
+            }
+        }
+
+        [global::HashAttribute(-1414843131)]
+        [global::EbxFieldMetaAttribute((ushort)68, 320u, typeof(PTMAABBImpl), true, (ushort)32)]
+        [global::FieldIndexAttribute(32)]
+        public System.Collections.Generic.List<PTMAABBImpl> PTMAABBImpls {
+            get {
+                return this._PTMAABBImpls;
+            }
+            set {
+                this._PTMAABBImpls = value;
+            }
+        }
+
+        [global::HashAttribute(1222248581)]
+        [global::EbxFieldMetaAttribute((ushort)68, 328u, typeof(global::Sdk.Ebx.PCAGridImpl), true, (ushort)32)]
+        [global::FieldIndexAttribute(33)]
+        public System.Collections.Generic.List<PCAGridImpl> PCAGridImpls {
+            get {
+                return this._PCAGridImpls;
+            }
+            set {
+                this._PCAGridImpls = value;
+            }
+        }
+
+        [global::HashAttribute(-1107614660)]
+        [global::EbxFieldMetaAttribute((ushort)49, 336u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(34)]
+        public global::Sdk.PointerRef EventTypeMap_OldAnt {
+            get {
+                return this._EventTypeMap_OldAnt;
+            }
+            set {
+                this._EventTypeMap_OldAnt = value;
+            }
+        }
+
+        [global::HashAttribute(-1329611764)]
+        [global::EbxFieldMetaAttribute((ushort)68, 344u, null, true, (ushort)16579)]
+        [global::FieldIndexAttribute(35)]
+        public System.Collections.Generic.List<byte> EventTypeMap {
+            get {
+                return this._EventTypeMap;
+            }
+            set {
+                this._EventTypeMap = value;
+            }
+        }
+
+        /// <summary>
+        /// From offset 352 the fields are 4-byte scalars. For example, Unit takes 352 to 355,
+        /// PriorityCostThreshold takes 356 to 359, and so on up to 420.
+        /// </summary>
+        [global::HashAttribute(680241811)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 352u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(36)]
+        public PTMUnits Unit {
+            get {
+                return this._Unit;
+            }
+            set {
+                this._Unit = value;
+            }
+        }
+
+        /// <summary>
+        /// Float fields use code 16691, and each one takes 4 bytes.
+        /// </summary>
+        [global::HashAttribute(-308819600)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 356u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(37)]
+        public float PriorityCostThreshold {
+            get {
+                return this._PriorityCostThreshold;
+            }
+            set {
+                this._PriorityCostThreshold = value;
+            }
+        }
+
+        /// <summary>
+        /// Int fields use code 16627, and each one takes 4 bytes.
+        /// </summary>
+        [global::HashAttribute(-1040452746)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 360u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(38)]
+        public int FutureTimeHorizon {
+            get {
+                return this._FutureTimeHorizon;
+            }
+            set {
+                this._FutureTimeHorizon = value;
+            }
+        }
+
+        [global::HashAttribute(-318559195)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 364u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(39)]
+        public int PastTimeHorizon {
+            get {
+                return this._PastTimeHorizon;
+            }
+            set {
+                this._PastTimeHorizon = value;
+            }
+        }
+
+        /// <summary>
+        /// ClipTrimEndTicks and ClipTrimEndPercent are separate floats, and this class does not
+        /// check them against each other or limit their range.
+        /// </summary>
+        [global::HashAttribute(815340675)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 368u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(40)]
+        public float ClipTrimEndTicks {
+            get {
+                return this._ClipTrimEndTicks;
+            }
+            set {
+                this._ClipTrimEndTicks = value;
+            }
+        }
+
+        [global::HashAttribute(-1078435437)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 372u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(41)]
+        public float ClipTrimEndPercent {
+            get {
+                return this._ClipTrimEndPercent;
+            }
+            set {
+                this._ClipTrimEndPercent = value;
+            }
+        }
+
+        /// <summary>
+        /// Ints here accept any value, including zero and negatives. No range is enforced at this
+        /// level.
+        /// </summary>
+        [global::HashAttribute(-1344965605)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 376u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(42)]
+        public int MaxRandomCandidates {
+            get {
+                return this._MaxRandomCandidates;
+            }
+            set {
+                this._MaxRandomCandidates = value;
+            }
+        }
+
+        [global::HashAttribute(-1627125164)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 380u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(43)]
+        public PTMClipFilterMode ClipFilterMode {
+            get {
+                return this._ClipFilterMode;
+            }
+            set {
+                this._ClipFilterMode = value;
+            }
+        }
+
+        [global::HashAttribute(1037609298)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 384u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(44)]
+        public int NumRefineSubdivs {
+            get {
+                return this._NumRefineSubdivs;
+            }
+            set {
+                this._NumRefineSubdivs = value;
+            }
+        }
+
+        [global::HashAttribute(-712698836)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 388u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(45)]
+        public int NumNNeighbours {
+            get {
+                return this._NumNNeighbours;
+            }
+            set {
+                this._NumNNeighbours = value;
+            }
+        }
+
+        [global::HashAttribute(1544714100)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 392u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(46)]
+        public int PCAGridBucketSize {
+            get {
+                return this._PCAGridBucketSize;
+            }
+            set {
+                this._PCAGridBucketSize = value;
+            }
+        }
+
+        [global::HashAttribute(-512823548)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 396u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(47)]
+        public int NumComponents {
+            get {
+                return this._NumComponents;
+            }
+            set {
+                this._NumComponents = value;
+            }
+        }
+
+        [global::HashAttribute(43571592)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 400u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(48)]
+        public float EarlyOutCostThreshold {
+            get {
+                return this._EarlyOutCostThreshold;
+            }
+            set {
+                this._EarlyOutCostThreshold = value;
+            }
+        }
+
+        [global::HashAttribute(-600921525)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 404u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(49)]
+        public float FootVelocityThreshold {
+            get {
+                return this._FootVelocityThreshold;
+            }
+            set {
+                this._FootVelocityThreshold = value;
+            }
+        }
+
+        [global::HashAttribute(1877987131)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 408u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(50)]
+        public int StepSize {
+            get {
+                return this._StepSize;
+            }
+            set {
+                this._StepSize = value;
+            }
+        }
+
+        [global::HashAttribute(-281636076)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 412u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(51)]
+        public MotionType MotionType {
+            get {
+                return this._MotionType;
+            }
+            set {
+                this._MotionType = value;
+            }
+        }
+
+        /// <summary>
+        /// The uint counts use code 16643, which keeps them apart from the signed int fields.
+        /// </summary>
+        [global::HashAttribute(-331200282)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 416u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(52)]
+        public uint PoseFeatureComponentMirrorMultipliersNumFloats {
+            get {
+                return this._PoseFeatureComponentMirrorMultipliersNumFloats;
+            }
+            set {
+                this._PoseFeatureComponentMirrorMultipliersNumFloats = value;
+            }
+        }
+
+        [global::HashAttribute(-1997643291)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 420u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(53)]
+        public uint PoseFeatureComponentScaleMultipliersNumFloats {
+            get {
+                return this._PoseFeatureComponentScaleMultipliersNumFloats;
+            }
+            set {
+                this._PoseFeatureComponentScaleMultipliersNumFloats = value;
+            }
+        }
+
+        /// <summary>
+        /// Bool fields use code 16547 and take one byte each, packed from offset 424 to 441 with no
+        /// padding between them.
+        /// </summary>
+        [global::HashAttribute(-1488481260)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 424u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(54)]
+        public bool UseCompressedFeatures {
+            get {
+                return this._UseCompressedFeatures;
+            }
+            set {
+                this._UseCompressedFeatures = value;
+            }
+        }
+
+        [global::HashAttribute(910151862)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 425u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(55)]
+        public bool ExcludeNextNaturalFrames {
+            get {
+                return this._ExcludeNextNaturalFrames;
+            }
+            set {
+                this._ExcludeNextNaturalFrames = value;
+            }
+        }
+
+        [global::HashAttribute(-283703438)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 426u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(56)]
+        public bool InterruptAnimationOnEnter {
+            get {
+                return this._InterruptAnimationOnEnter;
+            }
+            set {
+                this._InterruptAnimationOnEnter = value;
+            }
+        }
+
+        [global::HashAttribute(1074188523)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 427u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(57)]
+        public bool InterruptAnimationOnExit {
+            get {
+                return this._InterruptAnimationOnExit;
+            }
+            set {
+                this._InterruptAnimationOnExit = value;
+            }
+        }
+
+        [global::HashAttribute(-490808487)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 428u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(58)]
+        public bool InterruptAnimationOnLinkedCDBInvalid {
+            get {
+                return this._InterruptAnimationOnLinkedCDBInvalid;
+            }
+            set {
+                this._InterruptAnimationOnLinkedCDBInvalid = value;
+            }
+        }
+
+        [global::HashAttribute(-399840788)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 429u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(59)]
+        public bool FilterMotionInfoTagsByMotionTypesEnum {
+            get {
+                return this._FilterMotionInfoTagsByMotionTypesEnum;
+            }
+            set {
+                this._FilterMotionInfoTagsByMotionTypesEnum = value;
+            }
+        }
+
+        [global::HashAttribute(-285328701)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 430u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(60)]
+        public bool UseKNN {
+            get {
+                return this._UseKNN;
+            }
+            set {
+                this._UseKNN = value;
+            }
+        }
+
+        [global::HashAttribute(-1426895144)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 431u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(61)]
+        public bool UseAABB {
+            get {
+                return this._UseAABB;
+            }
+            set {
+                this._UseAABB = value;
+            }
+        }
+
+        [global::HashAttribute(894632159)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 432u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(62)]
+        public bool SortKNNResults {
+            get {
+                return this._SortKNNResults;
+            }
+            set {
+                this._SortKNNResults = value;
+            }
+        }
+
+        [global::HashAttribute(-1631776398)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 433u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(63)]
+        public bool PCAGridIterateForward {
+            get {
+                return this._PCAGridIterateForward;
+            }
+            set {
+                this._PCAGridIterateForward = value;
+            }
+        }
+
+        [global::HashAttribute(246043997)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 434u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(64)]
+        public bool EnableLegacyLocoFilters {
+            get {
+                return this._EnableLegacyLocoFilters;
+            }
+            set {
+                this._EnableLegacyLocoFilters = value;
+            }
+        }
+
+        [global::HashAttribute(118100135)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 435u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(65)]
+        public bool ReconstructWithMetaData {
+            get {
+                return this._ReconstructWithMetaData;
+            }
+            set {
+                this._ReconstructWithMetaData = value;
+            }
+        }
+
+        [global::HashAttribute(415064786)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 436u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(66)]
+        public bool PhaseQuotientMethod {
+            get {
+                return this._PhaseQuotientMethod;
+            }
+            set {
+                this._PhaseQuotientMethod = value;
+            }
+        }
+
+        [global::HashAttribute(1397091678)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 437u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(67)]
+        public bool DisableSecondSearch {
+            get {
+                return this._DisableSecondSearch;
+            }
+            set {
+                this._DisableSecondSearch = value;
+            }
+        }
+
+        [global::HashAttribute(465309576)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 438u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(68)]
+        public bool HasIdles {
+            get {
+                return this._HasIdles;
+            }
+            set {
+                this._HasIdles = value;
+            }
+        }
+
+        [global::HashAttribute(-964637850)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 439u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(69)]
+        public bool HasStarts {
+            get {
+                return this._HasStarts;
+            }
+            set {
+                this._HasStarts = value;
+            }
+        }
+
+        [global::HashAttribute(-1664894434)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 440u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(70)]
+        public bool HasStops {
+            get {
+                return this._HasStops;
+            }
+            set {
+                this._HasStops = value;
+            }
+        }
+
+        /// <summary>
+        /// HasCycles at offset 441 is the last byte used by this class's fields.
+        /// </summary>
+        [global::HashAttribute(1886880372)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 441u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(71)]
+        public bool HasCycles {
+            get {
+                return this._HasCycles;
+            }
+            set {
+                this._HasCycles = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,466 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Layout record for the matching controller. Its instance size is 144, while the field offsets
+    /// run to 258, so the size and the offsets cannot both describe one flat block. Keep them as
+    /// read from the asset type data.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)144, "AnimationMotionSynthesis")]
+    [global::GuidAttribute("19b9b2ab-ef5c-b275-a5a6-cf0629e3f2ed")]
+    [global::TypeInfoGuidAttribute("b275ef5c-a6a5-06cf-29e3-f2ed824bee6b")]
+    [global::HashAttribute(1803999951)]
+    public class PTMMatchAsset : ControllerAsset {
+        /// <summary>
+        /// PTMMatchAsset derives from ControllerAsset, and its first field is at offset 56 with
+        /// FieldIndex 2. Bytes before 56, and field index 1, therefore belong to the base data.
+        /// </summary>
+        protected Sdk.PointerRef _MotionDatabaseParams;
+        protected Sdk.PointerRef _ScalingParamsAsset;
+        protected Sdk.PointerRef _TicksBeforeSearchOverride;
+        protected Sdk.PointerRef _RootMotionWeightTOverride;
+        protected Sdk.PointerRef _RootMotionWeightQOverride;
+        protected Sdk.PointerRef _BlendParams;
+        protected Sdk.PointerRef _InputPathAsset;
+        protected Sdk.PointerRef _DebugCategory;
+        protected Sdk.PointerRef _DebugDrawDofSetList;
+        protected Sdk.PointerRef _MotionFilterParams;
+        protected Sdk.PointerRef _PhaseFilterParams;
+        protected Sdk.PointerRef _LocomotionFilterParams;
+        protected Sdk.PointerRef _JointsParams;
+        protected Sdk.PointerRef _MotionWarpParams;
+        protected Sdk.PointerRef _PoseCorrectionParams;
+        protected Sdk.PointerRef _EventParams;
+        protected Sdk.PointerRef _OutputParams;
+        protected Sdk.PointerRef _TimeScalingParams;
+        protected Sdk.PointerRef _WarpParams;
+        protected Sdk.PointerRef _InterruptParams;
+        protected Sdk.PointerRef _TargetPose;
+        protected PTMTrajectoryAdjustMethod _TrajAdjustMethod;
+        protected uint _ExcludePoseQueueSize;
+        protected float _TicksBeforeSearch;
+        protected float _RootMotionWeightT;
+        protected float _RootMotionWeightQ;
+        protected float _DebugScale;
+        protected float _BlendToTargetPoseDuration;
+        protected SeqCurveType _BlendToTargetPoseEaseType;
+        protected bool _PoseFeaturesFromClip;
+        protected bool _BlendToTargetPoseTrajectory;
+        protected bool _KDAccuracyTestEnable;
+        
+        /// <summary>
+        /// The pointer slots are 8 bytes apart, from 56 to 216. Most of them name a concrete PTM
+        /// parameter asset type, while ScalingParamsAsset, the three overrides and InputPathAsset
+        /// accept any AntAsset.
+        /// </summary>
+        [global::HashAttribute(-220963008)]
+        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(PTMMotionDatabaseParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public Sdk.PointerRef MotionDatabaseParams {
+            get {
+                return this._MotionDatabaseParams;
+            }
+            set {
+                this._MotionDatabaseParams = value;
+            }
+        }
+        
+        [global::HashAttribute(1313283914)]
+        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public Sdk.PointerRef ScalingParamsAsset {
+            get {
+                return this._ScalingParamsAsset;
+            }
+            set {
+                this._ScalingParamsAsset = value;
+            }
+        }
+        
+        [global::HashAttribute(-1704980644)]
+        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public Sdk.PointerRef TicksBeforeSearchOverride {
+            get {
+                return this._TicksBeforeSearchOverride;
+            }
+            set {
+                this._TicksBeforeSearchOverride = value;
+            }
+        }
+        
+        [global::HashAttribute(-746575492)]
+        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public Sdk.PointerRef RootMotionWeightTOverride {
+            get {
+                return this._RootMotionWeightTOverride;
+            }
+            set {
+                this._RootMotionWeightTOverride = value;
+            }
+        }
+        
+        [global::HashAttribute(-1998003743)]
+        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public Sdk.PointerRef RootMotionWeightQOverride {
+            get {
+                return this._RootMotionWeightQOverride;
+            }
+            set {
+                this._RootMotionWeightQOverride = value;
+            }
+        }
+        
+        [global::HashAttribute(-303634448)]
+        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(PTMBlendParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public Sdk.PointerRef BlendParams {
+            get {
+                return this._BlendParams;
+            }
+            set {
+                this._BlendParams = value;
+            }
+        }
+        
+        [global::HashAttribute(1852072947)]
+        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public Sdk.PointerRef InputPathAsset {
+            get {
+                return this._InputPathAsset;
+            }
+            set {
+                this._InputPathAsset = value;
+            }
+        }
+        
+        [global::HashAttribute(947036103)]
+        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(DebugCategoryAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public Sdk.PointerRef DebugCategory {
+            get {
+                return this._DebugCategory;
+            }
+            set {
+                this._DebugCategory = value;
+            }
+        }
+        
+        [global::HashAttribute(-1971422318)]
+        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(DofSetListAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public Sdk.PointerRef DebugDrawDofSetList {
+            get {
+                return this._DebugDrawDofSetList;
+            }
+            set {
+                this._DebugDrawDofSetList = value;
+            }
+        }
+        
+        [global::HashAttribute(31639698)]
+        [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(PTMMotionFilterParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public Sdk.PointerRef MotionFilterParams {
+            get {
+                return this._MotionFilterParams;
+            }
+            set {
+                this._MotionFilterParams = value;
+            }
+        }
+        
+        [global::HashAttribute(-47962706)]
+        [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(PTMPhaseFilterParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public Sdk.PointerRef PhaseFilterParams {
+            get {
+                return this._PhaseFilterParams;
+            }
+            set {
+                this._PhaseFilterParams = value;
+            }
+        }
+        
+        /// <summary>
+        /// This slot is typed to PTMLocomotionFilterParamsAsset, so the locomotion thresholds
+        /// defined in this set of classes are reached from a match asset through this reference.
+        /// </summary>
+        [global::HashAttribute(1111977157)]
+        [global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(PTMLocomotionFilterParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public Sdk.PointerRef LocomotionFilterParams {
+            get {
+                return this._LocomotionFilterParams;
+            }
+            set {
+                this._LocomotionFilterParams = value;
+            }
+        }
+        
+        [global::HashAttribute(88612976)]
+        [global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(PTMJointsParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public Sdk.PointerRef JointsParams {
+            get {
+                return this._JointsParams;
+            }
+            set {
+                this._JointsParams = value;
+            }
+        }
+        
+        [global::HashAttribute(-1542708829)]
+        [global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(PTMMotionWarpParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public Sdk.PointerRef MotionWarpParams {
+            get {
+                return this._MotionWarpParams;
+            }
+            set {
+                this._MotionWarpParams = value;
+            }
+        }
+        
+        [global::HashAttribute(-1016471519)]
+        [global::EbxFieldMetaAttribute((ushort)49, 168u, typeof(PTMPoseCorrectionParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public Sdk.PointerRef PoseCorrectionParams {
+            get {
+                return this._PoseCorrectionParams;
+            }
+            set {
+                this._PoseCorrectionParams = value;
+            }
+        }
+        
+        [global::HashAttribute(-1093322295)]
+        [global::EbxFieldMetaAttribute((ushort)49, 176u, typeof(PTMEventParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public Sdk.PointerRef EventParams {
+            get {
+                return this._EventParams;
+            }
+            set {
+                this._EventParams = value;
+            }
+        }
+        
+        [global::HashAttribute(-895674799)]
+        [global::EbxFieldMetaAttribute((ushort)49, 184u, typeof(PTMOutputParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public Sdk.PointerRef OutputParams {
+            get {
+                return this._OutputParams;
+            }
+            set {
+                this._OutputParams = value;
+            }
+        }
+        
+        [global::HashAttribute(1779301978)]
+        [global::EbxFieldMetaAttribute((ushort)49, 192u, typeof(PTMTimeScalingParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public Sdk.PointerRef TimeScalingParams {
+            get {
+                return this._TimeScalingParams;
+            }
+            set {
+                this._TimeScalingParams = value;
+            }
+        }
+        
+        [global::HashAttribute(1646611149)]
+        [global::EbxFieldMetaAttribute((ushort)49, 200u, typeof(PTMWarpParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(20)]
+        public Sdk.PointerRef WarpParams {
+            get {
+                return this._WarpParams;
+            }
+            set {
+                this._WarpParams = value;
+            }
+        }
+        
+        [global::HashAttribute(483791202)]
+        [global::EbxFieldMetaAttribute((ushort)49, 208u, typeof(PTMInterruptParamsAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public Sdk.PointerRef InterruptParams {
+            get {
+                return this._InterruptParams;
+            }
+            set {
+                this._InterruptParams = value;
+            }
+        }
+        
+        [global::HashAttribute(1226732854)]
+        [global::EbxFieldMetaAttribute((ushort)49, 216u, typeof(PoseAssetGS), false, (ushort)0)]
+        [global::FieldIndexAttribute(22)]
+        public Sdk.PointerRef TargetPose {
+            get {
+                return this._TargetPose;
+            }
+            set {
+                this._TargetPose = value;
+            }
+        }
+        
+        /// <summary>
+        /// The enum type code 16517 gives a 4-byte slot at 224, followed by the uint at 228.
+        /// BlendToTargetPoseEaseType uses the same code at 252.
+        /// </summary>
+        [global::HashAttribute(-1405339533)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 224u, (global::System.Type)(null), false, (ushort)0)]
+        [global::FieldIndexAttribute(23)]
+        public PTMTrajectoryAdjustMethod TrajAdjustMethod {
+            get {
+                return this._TrajAdjustMethod;
+            }
+            set {
+                this._TrajAdjustMethod = value;
+            }
+        }
+        
+        /// <summary>
+        /// ExcludePoseQueueSize is unsigned, so a negative value cannot be stored. Zero is allowed
+        /// by the type.
+        /// </summary>
+        [global::HashAttribute(-1896970297)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 228u, (global::System.Type)(null), false, (ushort)0)]
+        [global::FieldIndexAttribute(24)]
+        public uint ExcludePoseQueueSize {
+            get {
+                return this._ExcludePoseQueueSize;
+            }
+            set {
+                this._ExcludePoseQueueSize = value;
+            }
+        }
+        
+        /// <summary>
+        /// TicksBeforeSearch is a float even though its name counts ticks, so fractional values
+        /// survive a round trip.
+        /// </summary>
+        [global::HashAttribute(-1924600374)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 232u, (global::System.Type)(null), false, (ushort)0)]
+        [global::FieldIndexAttribute(25)]
+        public float TicksBeforeSearch {
+            get {
+                return this._TicksBeforeSearch;
+            }
+            set {
+                this._TicksBeforeSearch = value;
+            }
+        }
+        
+        /// <summary>
+        /// RootMotionWeightT and RootMotionWeightQ are two separate floats at 236 and 240, each
+        /// able to be overridden through its own pointer at 80 and 88.
+        /// </summary>
+        [global::HashAttribute(-903323484)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 236u, (global::System.Type)(null), false, (ushort)0)]
+        [global::FieldIndexAttribute(26)]
+        public float RootMotionWeightT {
+            get {
+                return this._RootMotionWeightT;
+            }
+            set {
+                this._RootMotionWeightT = value;
+            }
+        }
+        
+        [global::HashAttribute(-152256117)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 240u, (global::System.Type)(null), false, (ushort)0)]
+        [global::FieldIndexAttribute(27)]
+        public float RootMotionWeightQ {
+            get {
+                return this._RootMotionWeightQ;
+            }
+            set {
+                this._RootMotionWeightQ = value;
+            }
+        }
+        
+        [global::HashAttribute(-1212729576)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 244u, (global::System.Type)(null), false, (ushort)0)]
+        [global::FieldIndexAttribute(28)]
+        public float DebugScale {
+            get {
+                return this._DebugScale;
+            }
+            set {
+                this._DebugScale = value;
+            }
+        }
+        
+        /// <summary>
+        /// The floats at 232 to 248 are 4 bytes each. The ease enum that follows at 252 pairs with
+        /// this duration and with the trajectory flag at 257.
+        /// </summary>
+        [global::HashAttribute(-2096570326)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 248u, (global::System.Type)(null), false, (ushort)0)]
+        [global::FieldIndexAttribute(29)]
+        public float BlendToTargetPoseDuration {
+            get {
+                return this._BlendToTargetPoseDuration;
+            }
+            set {
+                this._BlendToTargetPoseDuration = value;
+            }
+        }
+        
+        [global::HashAttribute(-583062340)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 252u, (global::System.Type)(null), false, (ushort)0)]
+        [global::FieldIndexAttribute(30)]
+        public SeqCurveType BlendToTargetPoseEaseType {
+            get {
+                return this._BlendToTargetPoseEaseType;
+            }
+            set {
+                this._BlendToTargetPoseEaseType = value;
+            }
+        }
+        
+        /// <summary>
+        /// The three flags are one byte each at 256, 257 and 258, the highest offsets in this
+        /// class.
+        /// </summary>
+        [global::HashAttribute(1639956895)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 256u, (global::System.Type)(null), false, (ushort)0)]
+        [global::FieldIndexAttribute(31)]
+        public bool PoseFeaturesFromClip {
+            get {
+                return this._PoseFeaturesFromClip;
+            }
+            set {
+                this._PoseFeaturesFromClip = value;
+            }
+        }
+        
+        [global::HashAttribute(847081231)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 257u, (global::System.Type)(null), false, (ushort)0)]
+        [global::FieldIndexAttribute(32)]
+        public bool BlendToTargetPoseTrajectory {
+            get {
+                return this._BlendToTargetPoseTrajectory;
+            }
+            set {
+                this._BlendToTargetPoseTrajectory = value;
+            }
+        }
+        
+        [global::HashAttribute(1300840699)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 258u, (global::System.Type)(null), false, (ushort)0)]
+        [global::FieldIndexAttribute(33)]
+        public bool KDAccuracyTestEnable {
+            get {
+                return this._KDAccuracyTestEnable;
+            }
+            set {
+                this._KDAccuracyTestEnable = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,80 @@
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Router node data. It holds a list of entry references and three ports, laid out from offset
+    /// 24.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AudioLegacy")]
+    [global::GuidAttribute("a1eec675-a8e6-f916-23c7-12bbd2656aff")]
+    [global::HashAttribute(673443615)]
+    public class ParameterRouterNodeData : AudioGraphNodeData {
+        #region Fields (public)
+        /// <summary>
+        /// Each element is a PointerRef to a ParameterRouterEntry, not the entry itself. The list
+        /// starts empty rather than null.
+        /// </summary>
+        [global::HashAttribute(-101175122)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(ParameterRouterEntry), true, (ushort)49)]
+        [global::FieldIndexAttribute(3)]
+        public List<PointerRef> ParameterRouterEntries {
+            get {
+                return _ParameterRouterEntries;
+            }
+            set {
+                _ParameterRouterEntries = value;
+            }
+        }
+
+        /// <summary>
+        /// The ports follow the list pointer at offsets 32, 40 and 48, and take field indices 0 to
+        /// 2.
+        /// </summary>
+        [global::HashAttribute(-1004391060)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public AudioGraphNodePort RouteIn {
+            get {
+                return _RouteIn;
+            }
+            set {
+                _RouteIn = value;
+            }
+        }
+
+        [global::HashAttribute(-359173110)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public AudioGraphNodePort RouteOut {
+            get {
+                return _RouteOut;
+            }
+            set {
+                _RouteOut = value;
+            }
+        }
+
+        [global::HashAttribute(1363608933)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public AudioGraphNodePort DefaultOut {
+            get {
+                return _DefaultOut;
+            }
+            set {
+                _DefaultOut = value;
+            }
+        }
+        #endregion
+
+        #region Members (protected)
+        protected List<PointerRef> _ParameterRouterEntries = new List<PointerRef>();
+
+        protected AudioGraphNodePort _RouteIn = new AudioGraphNodePort();
+        protected AudioGraphNodePort _RouteOut = new AudioGraphNodePort();
+        protected AudioGraphNodePort _DefaultOut = new AudioGraphNodePort();
+        #endregion
+    }
+}

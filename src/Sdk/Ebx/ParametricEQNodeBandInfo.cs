@@ -1,0 +1,164 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Per-band equaliser settings. Equality and hashing go by value across all eight fields.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "AudioCore")]
+    [global::GuidAttribute("7cbcdcec-1913-142c-77ce-a5d5d60b355a")]
+    [global::HashAttribute(2021243971)]
+    public class ParametricEQNodeBandInfo {
+        #region Fields (public)
+        /// <summary>
+        /// KernelCount is at offset 0 but has index 6. The offset and the field index are
+        /// independent and must both be kept.
+        /// </summary>
+        [global::HashAttribute(-10949071)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public uint KernelCount {
+            get {
+                return _KernelCount;
+            }
+            set {
+                _KernelCount = value;
+            }
+        }
+
+        [global::HashAttribute(-1020202443)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public ParametricEqFilterOrder Order {
+            get {
+                return _Order;
+            }
+            set {
+                _Order = value;
+            }
+        }
+
+        [global::HashAttribute(-1856664340)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float Gain {
+            get {
+                return (float)_Gain;
+            }
+            set {
+                _Gain = value;
+            }
+        }
+
+        [global::HashAttribute(289633748)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float Frequency {
+            get {
+                return (float)_Frequency;
+            }
+            set {
+                _Frequency = value;
+            }
+        }
+
+        [global::HashAttribute(-1420511606)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public ParametricEqFilterType BandType {
+            get {
+                return _BandType;
+            }
+            set {
+                _BandType = value;
+            }
+        }
+
+        [global::HashAttribute(-536083147)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float Q {
+            get {
+                return (float)_Q;
+            }
+            set {
+                _Q = value;
+            }
+        }
+
+        /// <summary>
+        /// The two bools pack into bytes 24 and 25, after the float Q at 20.
+        /// </summary>
+        [global::HashAttribute(1902591715)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public bool ParameterChanged {
+            get {
+                return _ParameterChanged;
+            }
+            set {
+                _ParameterChanged = value;
+            }
+        }
+
+        [global::HashAttribute(-1377775483)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 25u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool Enabled {
+            get {
+                return _Enabled;
+            }
+            set {
+                _Enabled = value;
+            }
+        }
+        #endregion
+
+        #region Members (protected)
+        protected uint _KernelCount = new uint();
+        protected ParametricEqFilterOrder _Order = new ParametricEqFilterOrder();
+        protected float _Gain = new float();
+        protected float _Frequency = new float();
+        protected ParametricEqFilterType _BandType = new ParametricEqFilterType();
+        protected float _Q = new float();
+        protected bool _ParameterChanged = false;
+        protected bool _Enabled = false;
+
+        #endregion
+
+        #region Methods (public)
+        /// <summary>
+        /// Any object that is not a ParametricEQNodeBandInfo, including null, is unequal. Otherwise
+        /// every field must match.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if ((obj == null) || !(obj is ParametricEQNodeBandInfo)) {
+                return false;
+            }
+            ParametricEQNodeBandInfo o = ((ParametricEQNodeBandInfo)(obj));
+            // Floats compare with ==, so a NaN Gain, Frequency or Q makes an instance unequal even
+            // to itself.
+            return (((((((this.KernelCount == o.KernelCount) && (this.Order == o.Order)) && (this.Gain == o.Gain)) && (this.Frequency == o.Frequency)) && (this.BandType == o.BandType)) && (this.Q == o.Q)) && (this.ParameterChanged == o.ParameterChanged)) && (this.Enabled == o.Enabled);
+        }
+
+        /// <summary>
+        /// This is an FNV-style combine: it starts at 2166136261 and, for each field, multiplies by
+        /// 16777619 and then XORs in the field hash. The multiply wraps on overflow in the default
+        /// unchecked context. If a field is added, add it here and in Equals.
+        /// </summary>
+        public override int GetHashCode() {
+            int hash = unchecked((int)(2166136261));
+            hash = ((hash * 16777619) ^ ((int)(this.KernelCount.GetHashCode())));
+            hash = ((hash * 16777619) ^ ((int)(this.Order.GetHashCode())));
+            hash = ((hash * 16777619) ^ ((int)(this.Gain.GetHashCode())));
+            hash = ((hash * 16777619) ^ ((int)(this.Frequency.GetHashCode())));
+            hash = ((hash * 16777619) ^ ((int)(this.BandType.GetHashCode())));
+            hash = ((hash * 16777619) ^ ((int)(this.Q.GetHashCode())));
+            hash = ((hash * 16777619) ^ ((int)(this.ParameterChanged.GetHashCode())));
+            hash = ((hash * 16777619) ^ ((int)(this.Enabled.GetHashCode())));
+            return hash;
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,13 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A type with no fields, kept so readers can resolve it by its metadata.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "GameplaySim")]
+    [global::GuidAttribute("9fdd1fac-89db-0f7d-42f5-1bb44c01834d")]
+    [global::HashAttribute(2104481697)]
+    public class PartComponentEvents {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// An entity type with no fields of its own, declared through its metadata.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Volumetric")]
+    [global::GuidAttribute("7442b656-88b5-1993-d8c7-8a65fff66155")]
+    [global::HashAttribute(1677957420)]
+    public class ParticipatingMediaMaterialEntity : Entity {
+    }
+}

@@ -1,0 +1,47 @@
+namespace Sdk.Ebx {
+  [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, @"WorldBase")]
+  [global::GuidAttribute(@"301e5335-cde5-1741-003d-4ff74cca0a1b")]
+  [global::HashAttribute(735450001)]
+  public class PbrSphereLightStaticState {
+    protected byte _FieldFlagChanged0;
+    [global::HashAttribute(20281195)]
+    [global::EbxFieldMetaAttribute((ushort)16579, (uint)00000000, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(1)]
+    public byte FieldFlagChanged0 {
+      get {
+        return _FieldFlagChanged0;
+      }
+      set {
+        _FieldFlagChanged0 = (byte)value;
+      }
+    }
+    [global::HashAttribute(55499087)]
+    [global::EbxFieldMetaAttribute((ushort)34, (uint)00000004, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(0)]
+    public TransformSpaceHandle TransformSpace {
+      get {
+        return _TransformSpace;
+      }
+      set {
+        _TransformSpace = (TransformSpaceHandle)value;
+      }
+    }
+    public override bool Equals(System.Object obj) {
+      // A subclass instance passes the is check, so only the two base fields decide equality.
+      if(obj == null || !(obj is PbrSphereLightStaticState)) {return false;}
+      PbrSphereLightStaticState o = (PbrSphereLightStaticState)obj;
+      return (FieldFlagChanged0 == o.FieldFlagChanged0 && TransformSpace == o.TransformSpace);
+    }
+    public override int GetHashCode() {
+      unchecked {
+        // FNV-style mix: start at the offset basis, multiply by the prime, then XOR each field;
+        // unchecked lets the multiply wrap instead of throwing.
+        int h = (int)2166136261;
+        h = (h * 16777619) ^ FieldFlagChanged0.GetHashCode();
+        h = (h * 16777619) ^ TransformSpace.GetHashCode();
+        return h;
+      }
+    }
+    protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
+  }
+}

@@ -1,0 +1,494 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Flat state record for a tube light. Every property is backed by a protected field declared
+	/// below the methods. Equals and GetHashCode each list every field, so adding, removing or
+	/// renaming a property means editing the property, the backing field, Equals and GetHashCode
+	/// together.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)208, "WorldBase")]
+	[global::GuidAttribute("eb66d32c-d9b4-8c5a-c443-2fcc3e09e6d1")]
+	[global::HashAttribute(113303253)]
+	public class PbrTubeLightDynamicState
+	{
+		/// <summary>
+		/// The second EbxFieldMeta argument rises through the properties in declaration order: 0,
+		/// 16, 32 for the three Vec3 values, then in steps of 4 from 48 for the 4-byte fields.
+		/// Reordering properties or inserting one between them must keep that sequence consistent.
+		/// </summary>
+		[global::HashAttribute(-896377510)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(30)]
+		public global::Sdk.Ebx.Vec3 RadiosityColorScale { get => this._RadiosityColorScale; set => this._RadiosityColorScale = value; }
+
+		[global::HashAttribute(-274670312)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public global::Sdk.Ebx.Vec3 Color { get => this._Color; set => this._Color = value; }
+
+		[global::HashAttribute(106569212)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public global::Sdk.Ebx.Vec3 ParticleColorScale { get => this._ParticleColorScale; set => this._ParticleColorScale = value; }
+
+		/// <summary>
+		/// FieldFlagChanged0 and FieldFlagChanged1 are two 32-bit words, not one wider value.
+		/// Equals and the hash treat them as separate fields.
+		/// </summary>
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(54)]
+		public uint FieldFlagChanged0 { get => this._FieldFlagChanged0; set => this._FieldFlagChanged0 = value; }
+
+		[global::HashAttribute(-1942098821)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 52u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(55)]
+		public uint FieldFlagChanged1 { get => this._FieldFlagChanged1; set => this._FieldFlagChanged1 = value; }
+
+		/// <summary>
+		/// FieldIndex values are not in declaration order. They run from 0 on TubeRadius to 55 on
+		/// FieldFlagChanged1, each used once, so a new field needs an unused index.
+		/// </summary>
+		[global::HashAttribute(-1479721218)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public float VolumetricScatteringIntensity { get => this._VolumetricScatteringIntensity; set => this._VolumetricScatteringIntensity = value; }
+
+		[global::HashAttribute(1527439099)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 60u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(19)]
+		public global::Sdk.Ebx.QualityScalableEnabled CastContactShadows { get => this._CastContactShadows; set => this._CastContactShadows = value; }
+
+		/// <summary>
+		/// TubeRadius and TubeWidth are plain floats with no range check in the setter. Zero,
+		/// negative or NaN values are stored as given.
+		/// </summary>
+		[global::HashAttribute(-1109045872)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float TubeRadius { get => this._TubeRadius; set => this._TubeRadius = value; }
+
+		[global::HashAttribute(-85067307)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(16)]
+		public global::Sdk.Ebx.QualityScalableEnabled CastVolumetricShadows { get => this._CastVolumetricShadows; set => this._CastVolumetricShadows = value; }
+
+		[global::HashAttribute(-659654551)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(23)]
+		public float ShadowFarRadius { get => this._ShadowFarRadius; set => this._ShadowFarRadius = value; }
+
+		[global::HashAttribute(1453795681)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(34)]
+		public float ShadowCullDistance { get => this._ShadowCullDistance; set => this._ShadowCullDistance = value; }
+
+		[global::HashAttribute(-1705925904)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(38)]
+		public float OverrideExposure { get => this._OverrideExposure; set => this._OverrideExposure = value; }
+
+		[global::HashAttribute(-1142069690)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public global::Sdk.Ebx.LightUnitType LightUnit { get => this._LightUnit; set => this._LightUnit = value; }
+
+		[global::HashAttribute(-931312072)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 88u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public global::Sdk.Ebx.QualityScalableEnabled CastVolumetric { get => this._CastVolumetric; set => this._CastVolumetric = value; }
+
+		[global::HashAttribute(1153668757)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(49)]
+		public float CullScreenArea { get => this._CullScreenArea; set => this._CullScreenArea = value; }
+
+		[global::HashAttribute(1200160372)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(52)]
+		public float FadeDistance { get => this._FadeDistance; set => this._FadeDistance = value; }
+
+		[global::HashAttribute(184658771)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(43)]
+		public float IntensityMultiplier { get => this._IntensityMultiplier; set => this._IntensityMultiplier = value; }
+
+		[global::HashAttribute(-902206846)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float TubeWidth { get => this._TubeWidth; set => this._TubeWidth = value; }
+
+		[global::HashAttribute(122695422)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public float AttenuationRadius { get => this._AttenuationRadius; set => this._AttenuationRadius = value; }
+
+		[global::HashAttribute(-1872891123)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(31)]
+		public float Dimmer { get => this._Dimmer; set => this._Dimmer = value; }
+
+		[global::HashAttribute(648719875)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 116u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(18)]
+		public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetricShadows { get => this._CastRtVolumetricShadows; set => this._CastRtVolumetricShadows = value; }
+
+		[global::HashAttribute(-1792560905)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(35)]
+		public float ShadowFadeDistance { get => this._ShadowFadeDistance; set => this._ShadowFadeDistance = value; }
+
+		[global::HashAttribute(1749323153)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(50)]
+		public float FadeScreenArea { get => this._FadeScreenArea; set => this._FadeScreenArea = value; }
+
+		[global::HashAttribute(-847448711)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public float AttenuationOffset { get => this._AttenuationOffset; set => this._AttenuationOffset = value; }
+
+		[global::HashAttribute(-1482574217)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float Intensity { get => this._Intensity; set => this._Intensity = value; }
+
+		[global::HashAttribute(-1056845748)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 136u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public global::Sdk.Ebx.QualityScalableEnabled CastShadows { get => this._CastShadows; set => this._CastShadows = value; }
+
+		[global::HashAttribute(-345084179)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(24)]
+		public float ShadowDimmer { get => this._ShadowDimmer; set => this._ShadowDimmer = value; }
+
+		/// <summary>
+		/// Though a counter by name, this is just a stored uint. Nothing in this class increments
+		/// it, and it takes part in equality like any other field.
+		/// </summary>
+		[global::HashAttribute(-140683229)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 144u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(45)]
+		public uint ShadowCacheUpdateCounter { get => this._ShadowCacheUpdateCounter; set => this._ShadowCacheUpdateCounter = value; }
+
+		[global::HashAttribute(-978671644)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 148u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(17)]
+		public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetric { get => this._CastRtVolumetric; set => this._CastRtVolumetric = value; }
+
+		[global::HashAttribute(-128406291)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(22)]
+		public float ShadowNearRadius { get => this._ShadowNearRadius; set => this._ShadowNearRadius = value; }
+
+		/// <summary>
+		/// ShadowMask is a uint compared with == in Equals, so any single differing bit makes two
+		/// states unequal.
+		/// </summary>
+		[global::HashAttribute(-693570974)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 156u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(39)]
+		public uint ShadowMask { get => this._ShadowMask; set => this._ShadowMask = value; }
+
+		[global::HashAttribute(-1945218861)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 160u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(32)]
+		public float ShadowCullScreenArea { get => this._ShadowCullScreenArea; set => this._ShadowCullScreenArea = value; }
+
+		[global::HashAttribute(1581391672)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 164u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(21)]
+		public global::Sdk.Ebx.QualityLevel ShadowResolution { get => this._ShadowResolution; set => this._ShadowResolution = value; }
+
+		[global::HashAttribute(-177539822)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(51)]
+		public float CullDistance { get => this._CullDistance; set => this._CullDistance = value; }
+
+		[global::HashAttribute(-199246828)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 172u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(46)]
+		public float ShadowUserSortPriority { get => this._ShadowUserSortPriority; set => this._ShadowUserSortPriority = value; }
+
+		[global::HashAttribute(-1754240306)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(20)]
+		public float ContactShadowLength { get => this._ContactShadowLength; set => this._ContactShadowLength = value; }
+
+		[global::HashAttribute(-1470397198)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(33)]
+		public float ShadowFadeScreenArea { get => this._ShadowFadeScreenArea; set => this._ShadowFadeScreenArea = value; }
+
+		/// <summary>
+		/// From this point the bool fields step the second EbxFieldMeta argument by 1, at 184
+		/// through 200. Each flag takes one byte in that numbering.
+		/// </summary>
+		[global::HashAttribute(-1614771939)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 184u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool IsCapsule { get => this._IsCapsule; set => this._IsCapsule = value; }
+
+		[global::HashAttribute(1006933623)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 185u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(42)]
+		public bool IsEnabled { get => this._IsEnabled; set => this._IsEnabled = value; }
+
+		[global::HashAttribute(109770083)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 186u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(37)]
+		public bool DirectLightmapEnable { get => this._DirectLightmapEnable; set => this._DirectLightmapEnable = value; }
+
+		[global::HashAttribute(1604079665)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 187u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(44)]
+		public bool ShadowCacheEnable { get => this._ShadowCacheEnable; set => this._ShadowCacheEnable = value; }
+
+		[global::HashAttribute(871406680)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 188u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public bool AffectDiffuse { get => this._AffectDiffuse; set => this._AffectDiffuse = value; }
+
+		[global::HashAttribute(-347183842)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 189u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(36)]
+		public bool AllowGlobalShadowCullFadeScale { get => this._AllowGlobalShadowCullFadeScale; set => this._AllowGlobalShadowCullFadeScale = value; }
+
+		[global::HashAttribute(415521311)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 190u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public bool AffectSpecular { get => this._AffectSpecular; set => this._AffectSpecular = value; }
+
+		[global::HashAttribute(-1350414498)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 191u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(25)]
+		public bool CastShadowsEnable { get => this._CastShadowsEnable; set => this._CastShadowsEnable = value; }
+
+		[global::HashAttribute(-577085717)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 192u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(28)]
+		public bool AffectRadiosity { get => this._AffectRadiosity; set => this._AffectRadiosity = value; }
+
+		[global::HashAttribute(217997992)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 193u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(40)]
+		public bool DoNotBakeShadowMask { get => this._DoNotBakeShadowMask; set => this._DoNotBakeShadowMask = value; }
+
+		[global::HashAttribute(1097686174)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 194u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public bool EmissiveShapeEnable { get => this._EmissiveShapeEnable; set => this._EmissiveShapeEnable = value; }
+
+		[global::HashAttribute(2003220366)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 195u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(41)]
+		public bool IsFirstPerson { get => this._IsFirstPerson; set => this._IsFirstPerson = value; }
+
+		[global::HashAttribute(-1111076675)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 196u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(29)]
+		public bool AffectDynamicEnlighten { get => this._AffectDynamicEnlighten; set => this._AffectDynamicEnlighten = value; }
+
+		[global::HashAttribute(-1166006531)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 197u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(26)]
+		public bool CastVolumetricShadowsEnable { get => this._CastVolumetricShadowsEnable; set => this._CastVolumetricShadowsEnable = value; }
+
+		/// <summary>
+		/// The property name is used exactly as spelled. Renaming it changes the name Equals,
+		/// GetHashCode and the backing field refer to, so all four places must move together.
+		/// </summary>
+		[global::HashAttribute(-914446560)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 198u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public bool OnlyHempishere { get => this._OnlyHempishere; set => this._OnlyHempishere = value; }
+
+		[global::HashAttribute(394258169)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 199u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(27)]
+		public bool CastContactShadowsEnable { get => this._CastContactShadowsEnable; set => this._CastContactShadowsEnable = value; }
+
+		[global::HashAttribute(2122573011)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 200u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(53)]
+		public bool AllowGlobalCullFadeScale { get => this._AllowGlobalCullFadeScale; set => this._AllowGlobalCullFadeScale = value; }
+
+		/// <summary>
+		/// The two CullIdHandle properties come last, at 204 and 212, eight apart.
+		/// </summary>
+		[global::HashAttribute(447085693)]
+		[global::EbxFieldMetaAttribute((ushort)34, 204u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(48)]
+		public global::Sdk.Ebx.CullIdHandle ExcludedCullId { get => this._ExcludedCullId; set => this._ExcludedCullId = value; }
+
+		[global::HashAttribute(42830868)]
+		[global::EbxFieldMetaAttribute((ushort)34, 212u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(47)]
+		public global::Sdk.Ebx.CullIdHandle IncludedCullId { get => this._IncludedCullId; set => this._IncludedCullId = value; }
+
+		/// <summary>
+		/// Returns false for null or for a non-matching type. Otherwise the fields are compared in
+		/// declaration order and the chain stops at the first difference.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PbrTubeLightDynamicState))
+			{
+				return false;
+			}
+			PbrTubeLightDynamicState d = (PbrTubeLightDynamicState)obj;
+			// The Vec3 and CullIdHandle fields are compared with object.ReferenceEquals, not by
+			// value. Equal colours held in distinct instances make the whole state unequal. The
+			// float fields use ==, so a NaN in any of them makes an instance unequal even to
+			// itself.
+			return object.ReferenceEquals(this.RadiosityColorScale, d.RadiosityColorScale) && object.ReferenceEquals(this.Color, d.Color) && object.ReferenceEquals(this.ParticleColorScale, d.ParticleColorScale) && this.FieldFlagChanged0 == d.FieldFlagChanged0 && this.FieldFlagChanged1 == d.FieldFlagChanged1 && this.VolumetricScatteringIntensity == d.VolumetricScatteringIntensity && this.CastContactShadows == d.CastContactShadows && this.TubeRadius == d.TubeRadius && this.CastVolumetricShadows == d.CastVolumetricShadows && this.ShadowFarRadius == d.ShadowFarRadius && this.ShadowCullDistance == d.ShadowCullDistance && this.OverrideExposure == d.OverrideExposure && this.LightUnit == d.LightUnit && this.CastVolumetric == d.CastVolumetric && this.CullScreenArea == d.CullScreenArea && this.FadeDistance == d.FadeDistance && this.IntensityMultiplier == d.IntensityMultiplier && this.TubeWidth == d.TubeWidth && this.AttenuationRadius == d.AttenuationRadius && this.Dimmer == d.Dimmer && this.CastRtVolumetricShadows == d.CastRtVolumetricShadows && this.ShadowFadeDistance == d.ShadowFadeDistance && this.FadeScreenArea == d.FadeScreenArea && this.AttenuationOffset == d.AttenuationOffset && this.Intensity == d.Intensity && this.CastShadows == d.CastShadows && this.ShadowDimmer == d.ShadowDimmer && this.ShadowCacheUpdateCounter == d.ShadowCacheUpdateCounter && this.CastRtVolumetric == d.CastRtVolumetric && this.ShadowNearRadius == d.ShadowNearRadius && this.ShadowMask == d.ShadowMask && this.ShadowCullScreenArea == d.ShadowCullScreenArea && this.ShadowResolution == d.ShadowResolution && this.CullDistance == d.CullDistance && this.ShadowUserSortPriority == d.ShadowUserSortPriority && this.ContactShadowLength == d.ContactShadowLength && this.ShadowFadeScreenArea == d.ShadowFadeScreenArea && this.IsCapsule == d.IsCapsule && this.IsEnabled == d.IsEnabled && this.DirectLightmapEnable == d.DirectLightmapEnable && this.ShadowCacheEnable == d.ShadowCacheEnable && this.AffectDiffuse == d.AffectDiffuse && this.AllowGlobalShadowCullFadeScale == d.AllowGlobalShadowCullFadeScale && this.AffectSpecular == d.AffectSpecular && this.CastShadowsEnable == d.CastShadowsEnable && this.AffectRadiosity == d.AffectRadiosity && this.DoNotBakeShadowMask == d.DoNotBakeShadowMask && this.EmissiveShapeEnable == d.EmissiveShapeEnable && this.IsFirstPerson == d.IsFirstPerson && this.AffectDynamicEnlighten == d.AffectDynamicEnlighten && this.CastVolumetricShadowsEnable == d.CastVolumetricShadowsEnable && this.OnlyHempishere == d.OnlyHempishere && this.CastContactShadowsEnable == d.CastContactShadowsEnable && this.AllowGlobalCullFadeScale == d.AllowGlobalCullFadeScale && object.ReferenceEquals(this.ExcludedCullId, d.ExcludedCullId) && object.ReferenceEquals(this.IncludedCullId, d.IncludedCullId);
+		}
+
+		/// <summary>
+		/// The hash folds in every field that Equals checks, in the same order. Changing that order
+		/// changes every hash value produced, which matters for anything that stored the values.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			// Without unchecked, the repeated multiply by 16777619 would throw OverflowException
+			// in a checked build after the first few steps. Wrapping around is intended as part of
+			// the mixing.
+			unchecked
+			{
+				// This is the FNV-1 32-bit offset basis written as a signed int. Read unsigned,
+				// the same bits are 2166136261.
+				int hashCode = -2128831035;
+				// Each step multiplies by the FNV prime and then xors in one field's hash.
+				// Swapping two lines gives a different result even for the same field values.
+				hashCode = (hashCode * 16777619) ^ RadiosityColorScale.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ Color.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ParticleColorScale.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ FieldFlagChanged0.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ FieldFlagChanged1.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ VolumetricScatteringIntensity.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CastContactShadows.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ TubeRadius.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CastVolumetricShadows.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowFarRadius.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowCullDistance.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ OverrideExposure.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ LightUnit.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CastVolumetric.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CullScreenArea.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ FadeDistance.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ IntensityMultiplier.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ TubeWidth.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ AttenuationRadius.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ Dimmer.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CastRtVolumetricShadows.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowFadeDistance.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ FadeScreenArea.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ AttenuationOffset.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ Intensity.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CastShadows.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowDimmer.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowCacheUpdateCounter.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CastRtVolumetric.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowNearRadius.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowMask.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowCullScreenArea.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowResolution.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CullDistance.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowUserSortPriority.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ContactShadowLength.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowFadeScreenArea.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ IsCapsule.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ IsEnabled.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ DirectLightmapEnable.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ ShadowCacheEnable.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ AffectDiffuse.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ AllowGlobalShadowCullFadeScale.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ AffectSpecular.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CastShadowsEnable.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ AffectRadiosity.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ DoNotBakeShadowMask.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ EmissiveShapeEnable.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ IsFirstPerson.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ AffectDynamicEnlighten.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CastVolumetricShadowsEnable.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ OnlyHempishere.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ CastContactShadowsEnable.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ AllowGlobalCullFadeScale.GetHashCode();
+				// The handle hashes come from CullIdHandle's own GetHashCode. A null handle would
+				// throw here, so the non-null defaults in the field initializers matter.
+				hashCode = (hashCode * 16777619) ^ ExcludedCullId.GetHashCode();
+				hashCode = (hashCode * 16777619) ^ IncludedCullId.GetHashCode();
+				return hashCode;
+			}
+		}
+		/// <summary>
+		/// The Vec3 and handle fields are created up front so they are never null by default. The
+		/// hash code calls GetHashCode on them without any null check.
+		/// </summary>
+		protected global::Sdk.Ebx.Vec3 _RadiosityColorScale = new global::Sdk.Ebx.Vec3();
+		protected global::Sdk.Ebx.Vec3 _Color = new global::Sdk.Ebx.Vec3();
+		protected global::Sdk.Ebx.Vec3 _ParticleColorScale = new global::Sdk.Ebx.Vec3();
+		/// <summary>
+		/// The value-type fields below start at their language defaults: 0, 0f, false, or the enum
+		/// member with value zero.
+		/// </summary>
+		protected uint _FieldFlagChanged0;
+		protected uint _FieldFlagChanged1;
+		protected float _VolumetricScatteringIntensity;
+		protected global::Sdk.Ebx.QualityScalableEnabled _CastContactShadows;
+		protected float _TubeRadius;
+		protected global::Sdk.Ebx.QualityScalableEnabled _CastVolumetricShadows;
+		protected float _ShadowFarRadius;
+		protected float _ShadowCullDistance;
+		protected float _OverrideExposure;
+		protected global::Sdk.Ebx.LightUnitType _LightUnit;
+		protected global::Sdk.Ebx.QualityScalableEnabled _CastVolumetric;
+		protected float _CullScreenArea;
+		protected float _FadeDistance;
+		protected float _IntensityMultiplier;
+		protected float _TubeWidth;
+		protected float _AttenuationRadius;
+		protected float _Dimmer;
+		protected global::Sdk.Ebx.QualityScalableEnabled _CastRtVolumetricShadows;
+		protected float _ShadowFadeDistance;
+		protected float _FadeScreenArea;
+		protected float _AttenuationOffset;
+		protected float _Intensity;
+		protected global::Sdk.Ebx.QualityScalableEnabled _CastShadows;
+		protected float _ShadowDimmer;
+		protected uint _ShadowCacheUpdateCounter;
+		protected global::Sdk.Ebx.QualityScalableEnabled _CastRtVolumetric;
+		protected float _ShadowNearRadius;
+		protected uint _ShadowMask;
+		protected float _ShadowCullScreenArea;
+		protected global::Sdk.Ebx.QualityLevel _ShadowResolution;
+		protected float _CullDistance;
+		protected float _ShadowUserSortPriority;
+		protected float _ContactShadowLength;
+		protected float _ShadowFadeScreenArea;
+		protected bool _IsCapsule;
+		protected bool _IsEnabled;
+		protected bool _DirectLightmapEnable;
+		protected bool _ShadowCacheEnable;
+		protected bool _AffectDiffuse;
+		protected bool _AllowGlobalShadowCullFadeScale;
+		protected bool _AffectSpecular;
+		protected bool _CastShadowsEnable;
+		protected bool _AffectRadiosity;
+		protected bool _DoNotBakeShadowMask;
+		protected bool _EmissiveShapeEnable;
+		protected bool _IsFirstPerson;
+		protected bool _AffectDynamicEnlighten;
+		protected bool _CastVolumetricShadowsEnable;
+		protected bool _OnlyHempishere;
+		protected bool _CastContactShadowsEnable;
+		protected bool _AllowGlobalCullFadeScale;
+		/// <summary>
+		/// A fresh handle per instance. Because Equals compares these by reference, two newly
+		/// constructed states are unequal to each other until they share handle instances.
+		/// </summary>
+		protected global::Sdk.Ebx.CullIdHandle _ExcludedCullId = new global::Sdk.Ebx.CullIdHandle();
+		protected global::Sdk.Ebx.CullIdHandle _IncludedCullId = new global::Sdk.Ebx.CullIdHandle();
+	}
+}

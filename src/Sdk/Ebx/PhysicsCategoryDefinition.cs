@@ -1,0 +1,92 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Named physics category. Both strings take 8 bytes each, at 0x00 and 0x08, and the flag is at
+	/// 0x10.
+	/// </summary>
+	[EbxClassMeta((ushort)0x0020, AssemblyNameAlignment = (byte)8, AssemblyNameLength = (ushort)0x0010, AssemblyNameHash = "Physics")]
+	[Guid("cf84a188-5a65-0b1c-63b2-d48a7aa39bda")]
+	[TypeInfoGuidAttribute("0b1c5a65-b263-8ad4-7aa3-9bda26fa9c9c")]
+	[Hash(1415867389)]
+	public class PhysicsCategoryDefinition
+	{
+		[Hash(1311829619)]
+		[EbxFieldMeta((ushort)0x0073, DataOffset = (uint)0x00000000, Type = null)]
+		[FieldIndex(0)]
+		public CString Name
+		{
+			get
+			{
+				return _Name;
+			}
+			set
+			{
+				_Name = value;
+			}
+		}
+
+		[Hash(585677261)]
+		[EbxFieldMeta((ushort)0x0073, DataOffset = (uint)0x00000008, Type = null)]
+		[FieldIndex(1)]
+		public CString Description
+		{
+			get
+			{
+				return _Description;
+			}
+			set
+			{
+				_Description = value;
+			}
+		}
+
+		[Hash(416999149)]
+		[EbxFieldMeta((ushort)0x40a3, DataOffset = (uint)0x00000010, Type = null)]
+		[FieldIndex(2)]
+		public bool IsForcedAvailable
+		{
+			get
+			{
+				return _IsForcedAvailable;
+			}
+			set
+			{
+				_IsForcedAvailable = value;
+			}
+		}
+
+		protected CString _Name;
+		protected CString _Description;
+		protected bool _IsForcedAvailable;
+
+		/// <summary>
+		/// The names are cast to string so that equality compares text.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PhysicsCategoryDefinition))
+			{
+				return false;
+			}
+			PhysicsCategoryDefinition d = (PhysicsCategoryDefinition)obj;
+			// Both Name and Description take part, so two categories that share a name but differ
+			// in description are not equal.
+			return ((string)Name == (string)d.Name) && ((string)Description == (string)d.Description) && (IsForcedAvailable == d.IsForcedAvailable);
+		}
+
+		/// <summary>
+		/// Hashes Name, Description and the flag, in that order, using the same unchecked FNV-style
+		/// mix.
+		/// </summary>
+		public override int GetHashCode() {
+
+			unchecked {
+				var hash = (int)2166136261;
+				hash = (hash * 16777619) ^ Name.GetHashCode();
+				hash = (hash * 16777619) ^ Description.GetHashCode();
+				hash = (hash * 16777619) ^ IsForcedAvailable.GetHashCode();
+				return hash;
+			}
+		}
+	}
+}

@@ -1,0 +1,68 @@
+using System;
+using SdkMath = Sdk.MathNamespace;
+using EbxMath = Sdk.EbxNamespace;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// A value type: equality and hashing compare field contents rather than object identity, so
+    /// instances can serve as dictionary keys.
+    /// </summary>
+    [EbxClassMeta(16418, 4, 8, "Physics")]
+    [Guid("b7bec572-83f4-10ab-57d3-9c490d6746d0")]
+    [Hash(2102528783)]
+    public class PhysicsShapeCategories
+    {
+        protected PhysicsCategorySet _CollidesWith = new PhysicsCategorySet();
+        protected PhysicsCategorySet _IsIn = new PhysicsCategorySet();
+
+        [EbxFieldMeta(16418, 0, null, false, 0)]
+        [FieldIndex(0)]
+        [Hash(1184272580)]
+        public PhysicsCategorySet CollidesWith
+        {
+            get { return _CollidesWith; }
+            set { _CollidesWith = value; }
+        }
+    
+        [EbxFieldMeta(16418, 4, null, false, 0)]
+        [FieldIndex(1)]
+        [Hash(-1115793734)]
+        public PhysicsCategorySet IsIn
+        {
+            get { return _IsIn; }
+            set { _IsIn = value; }
+        }
+
+        public override bool Equals(object obj)
+        { 
+            // A null argument or any other type compares unequal. Because the check uses "is", a
+            // subclass instance can still match.
+            if (obj == null || !(obj is PhysicsShapeCategories))
+            {
+                return false;
+            }
+
+            PhysicsShapeCategories p = (PhysicsShapeCategories)obj;
+            // The == operator here falls back to PhysicsCategorySet's own equality; if that type
+            // does not overload it, this compares references.
+            return (this.CollidesWith == p.CollidesWith) && (this.IsIn == p.IsIn);
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                // FNV-style mixing: start from the offset basis, then multiply by the prime and
+                // XOR in each field. unchecked lets the overflow wrap. The hash depends on field
+                // order.
+                int hash = (int)2166136261;
+                // A null CollidesWith would throw here, even though Equals tolerates one.
+                hash = (hash * 16777619) ^ CollidesWith.GetHashCode();
+                hash = (hash * 16777619) ^ IsIn.GetHashCode();
+                
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,51 @@
+using System;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Size 8 with alignment 8, yet the two pointer fields sit at offsets 0 and 8.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "AnimationDrivenRagdoll")]
+    [global::GuidAttribute("995f19ac-e5c0-a94e-051c-6b30a67343ac")]
+    [global::HashAttribute(-1108988879)]
+    public class PhysicsUpdateInitParams {
+        protected Sdk.PointerRef _ScaleSize;
+        protected Sdk.PointerRef _ScaleMass;
+        [global::HashAttribute(-1760400276)]
+        [global::EbxFieldMetaAttribute((ushort)49, 0, (Type)typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.PointerRef ScaleSize {
+            get {
+                return _ScaleSize;
+            }
+            set {
+                _ScaleSize = value;
+            }
+        }
+        [global::HashAttribute(713774819)]
+        [global::EbxFieldMetaAttribute((ushort)49, 8, (Type)typeof(AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Sdk.PointerRef ScaleMass {
+            get {
+                return _ScaleMass;
+            }
+            set {
+                _ScaleMass = value;
+            }
+        }
+        /// <summary>
+        /// Equality goes through the PointerRef == operator, one field at a time.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is PhysicsUpdateInitParams)) {
+                return false;
+            }
+            PhysicsUpdateInitParams other = (PhysicsUpdateInitParams)obj;
+            return ScaleSize == other.ScaleSize && ScaleMass == other.ScaleMass;
+        }
+        public override int GetHashCode() {
+            // Same FNV-style mixing as the other value types: seed times prime, then XOR each
+            // field hash and multiply again.
+            return (unchecked((int)2166136261U * 16777619) ^ ScaleSize.GetHashCode()) * 16777619 ^ ScaleMass.GetHashCode();
+        }
+    }
+}

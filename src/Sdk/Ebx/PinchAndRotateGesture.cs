@@ -1,0 +1,112 @@
+using System;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A value type with no base class; it compares and hashes by value through the overrides
+    /// below.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)160, "Input")]
+    [global::GuidAttribute("1dec149c-7380-4fa4-81a6-7a5cb4ed0256")]
+    [global::HashAttribute(688129290)]
+    public class PinchAndRotateGesture {
+        protected GestureState _GestureState;
+        protected LocalPlayerId _PlayerId;
+        [global::HashAttribute(-2143550620)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public LinearTransform CurrentTransform {
+            get {
+                return _CurrentTransform;
+            }
+            set {
+                _CurrentTransform = value;
+            }
+        }
+        [global::HashAttribute(1243853704)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 64, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public LinearTransform StartTransform {
+            get {
+                return _StartTransform;
+            }
+            set {
+                _StartTransform = value;
+            }
+        }
+        /// <summary>
+        /// Offsets run 0, 64, 128: each LinearTransform takes 64 bytes, and the entity handle then
+        /// takes 8 before Pivot at 136.
+        /// </summary>
+        [global::HashAttribute(-265381918)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 128, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public EcsEntityHandle SourceEntity {
+            get {
+                return _SourceEntity;
+            }
+            set {
+                _SourceEntity = value;
+            }
+        }
+        [global::HashAttribute(-696565094)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 136, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public Vec2 Pivot {
+            get {
+                return _Pivot;
+            }
+            set {
+                _Pivot = value;
+            }
+        }
+        [global::HashAttribute(-1240162284)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 144, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public GestureState GestureState {
+            get {
+                return _GestureState;
+            }
+            set {
+                _GestureState = value;
+            }
+        }
+        [global::HashAttribute(1646638844)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 148, (Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public LocalPlayerId PlayerId {
+            get {
+                return _PlayerId;
+            }
+            set {
+                _PlayerId = value;
+            }
+        }
+        /// <summary>
+        /// Returns false for null or any type that is not this one, so Equals never throws on a
+        /// foreign argument.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is PinchAndRotateGesture)) {
+                return false;
+            }
+            PinchAndRotateGesture other = (PinchAndRotateGesture)obj;
+            // The class-typed members are compared by reference after the object casts, so two
+            // copies holding equal values but separate instances are not equal.
+            return (object)CurrentTransform == (object)other.CurrentTransform && (object)StartTransform == (object)other.StartTransform && (object)SourceEntity == (object)other.SourceEntity && (object)Pivot == (object)other.Pivot && GestureState == other.GestureState && PlayerId == other.PlayerId;
+        }
+        public override int GetHashCode() {
+            // FNV-style mixing: the seed 2166136261 is multiplied by 16777619 and then, for each
+            // field in order, XORed with the field hash and multiplied again; unchecked lets it
+            // wrap around.
+            return (((((unchecked((int)2166136261U * 16777619) ^ CurrentTransform.GetHashCode()) * 16777619 ^ StartTransform.GetHashCode()) * 16777619 ^ SourceEntity.GetHashCode()) * 16777619 ^ Pivot.GetHashCode()) * 16777619 ^ GestureState.GetHashCode()) * 16777619 ^ PlayerId.GetHashCode();
+        }
+        /// <summary>
+        /// Field instances are created up front because GetHashCode calls GetHashCode on each of
+        /// them and would throw on null.
+        /// </summary>
+        protected LinearTransform _CurrentTransform = new LinearTransform();
+        protected LinearTransform _StartTransform = new LinearTransform();
+        protected EcsEntityHandle _SourceEntity = new EcsEntityHandle();
+        protected Vec2 _Pivot = new Vec2();
+    }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Sdk.Ebx {
+	/// Auto-generated class representing the PitchLineIndicatorEntity type.
+	[EbxClassMeta(49, 4, 0, "TormetroRendering")]
+	[Guid("e2c35eb8-2d8e-fc4b-0d9f-ca08186e3c9c")]
+	[Hash(1003996806)]
+	public class PitchLineIndicatorEntity : Entity {
+	};
+
+}

@@ -1,0 +1,210 @@
+using System;
+
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Type code 32 marks this as an inline value type with no DataContainer base, so it is
+	/// compared by content. The layout is 64 bytes with 8-byte alignment.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)64, "PlanarGrassShared")]
+	[global::GuidAttribute("b11d45aa-f5cd-b1d6-8816-58a5d4462e10")]
+	[global::TypeInfoGuidAttribute("b1d6f5cd-1688-a558-d446-2e108c28a79d")]
+	[global::HashAttribute(1538934563)]
+	public class PlanarGrassProcessingData {
+		protected CString _BakedVisibilityProbeMapShaderName;
+		protected CString _IndirectLightProbeMapShaderName;
+		protected CString _BakedVisibilityMapMapShaderName;
+		protected CString _DensityMapShaderName;
+		/// <summary>
+		/// This is the only 8-byte integer. It sits at offset 32, between the string slots, so the
+		/// string offsets jump from 24 to 40 around it.
+		/// </summary>
+		protected ulong _OverlayShaderInstanceKey;
+		protected CString _CollisionMapShaderName;
+		protected CString _ColorMapShaderName;
+		protected CString _PitchMaterialName;
+		protected CString _IndirectLightMapMapShaderName;
+		protected CString _NormalMapShaderName;
+		protected CString _HeightMapShaderName;
+		/// <summary>
+		/// The nine Use* flags take one byte each at offsets 88 to 96. Each one pairs with a
+		/// *ShaderName string above it, except PitchMaterialName.
+		/// </summary>
+		protected bool _UseHeightMap;
+		protected bool _UseDensityMap;
+		protected bool _UseIndirectLightMapMap;
+		protected bool _UseCollisionMap;
+		protected bool _UseBakedVisibilityProbeMap;
+		protected bool _UseColorMap;
+		protected bool _UseIndirectLightProbeMap;
+		protected bool _UseNormalMap;
+		protected bool _UseBakedVisibilityMapMap;
+		
+		[global::HashAttribute(-757429814)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)18)]
+		public CString BakedVisibilityProbeMapShaderName { get { return _BakedVisibilityProbeMapShaderName; } set { _BakedVisibilityProbeMapShaderName = value; } }
+		
+		[global::HashAttribute(1147264008)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)16)]
+		public CString IndirectLightProbeMapShaderName { get { return _IndirectLightProbeMapShaderName; } set { _IndirectLightProbeMapShaderName = value; } }
+		
+		[global::HashAttribute(-130253885)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)16, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)17)]
+		public CString BakedVisibilityMapMapShaderName { get { return _BakedVisibilityMapMapShaderName; } set { _BakedVisibilityMapMapShaderName = value; } }
+		
+		[global::HashAttribute(-1334717434)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)12)]
+		public CString DensityMapShaderName { get { return _DensityMapShaderName; } set { _DensityMapShaderName = value; } }
+		
+		[global::HashAttribute(1543671192)]
+		[global::EbxFieldMetaAttribute((ushort)16675, (uint)32, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)0)]
+		public ulong OverlayShaderInstanceKey { get { return _OverlayShaderInstanceKey; } set { _OverlayShaderInstanceKey = value; } }
+		
+		[global::HashAttribute(1273853872)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)40, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)19)]
+		public CString CollisionMapShaderName { get { return _CollisionMapShaderName; } set { _CollisionMapShaderName = value; } }
+		
+		[global::HashAttribute(-1917285825)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)48, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)13)]
+		public CString ColorMapShaderName { get { return _ColorMapShaderName; } set { _ColorMapShaderName = value; } }
+		
+		[global::HashAttribute(679875499)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)56, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)10)]
+		public CString PitchMaterialName { get { return _PitchMaterialName; } set { _PitchMaterialName = value; } }
+		
+		[global::HashAttribute(1546811478)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)64, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)15)]
+		public CString IndirectLightMapMapShaderName { get { return _IndirectLightMapMapShaderName; } set { _IndirectLightMapMapShaderName = value; } }
+		
+		[global::HashAttribute(596367863)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)72, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)14)]
+		public CString NormalMapShaderName { get { return _NormalMapShaderName; } set { _NormalMapShaderName = value; } }
+		
+		[global::HashAttribute(-1942157213)]
+		[global::EbxFieldMetaAttribute((ushort)115, (uint)80, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)11)]
+		public CString HeightMapShaderName { get { return _HeightMapShaderName; } set { _HeightMapShaderName = value; } }
+		
+		[global::HashAttribute(-729441595)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)88, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)1)]
+		public bool UseHeightMap { get { return _UseHeightMap; } set { _UseHeightMap = value; } }
+		
+		[global::HashAttribute(1823411294)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)89, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)2)]
+		public bool UseDensityMap { get { return _UseDensityMap; } set { _UseDensityMap = value; } }
+		
+		[global::HashAttribute(162644136)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)90, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)5)]
+		public bool UseIndirectLightMapMap { get { return _UseIndirectLightMapMap; } set { _UseIndirectLightMapMap = value; } }
+		
+		[global::HashAttribute(1264429743)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)91, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)9)]
+		public bool UseCollisionMap { get { return _UseCollisionMap; } set { _UseCollisionMap = value; } }
+		
+		[global::HashAttribute(-864821996)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)92, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)8)]
+		public bool UseBakedVisibilityProbeMap { get { return _UseBakedVisibilityProbeMap; } set { _UseBakedVisibilityProbeMap = value; } }
+		
+		[global::HashAttribute(-286996922)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)93, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)3)]
+		public bool UseColorMap { get { return _UseColorMap; } set { _UseColorMap = value; } }
+		
+		[global::HashAttribute(1883986686)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)94, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)6)]
+		public bool UseIndirectLightProbeMap { get { return _UseIndirectLightProbeMap; } set { _UseIndirectLightProbeMap = value; } }
+		
+		[global::HashAttribute(-362035025)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)95, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)4)]
+		public bool UseNormalMap { get { return _UseNormalMap; } set { _UseNormalMap = value; } }
+		
+		[global::HashAttribute(-1656005267)]
+		[global::EbxFieldMetaAttribute((ushort)16547, (uint)96, null, false, (ushort)0)]
+		[global::FieldIndexAttribute((Int32)7)]
+		public bool UseBakedVisibilityMapMap { get { return _UseBakedVisibilityMapMap; } set { _UseBakedVisibilityMapMap = value; } }
+		
+		/// <summary>
+		/// Equality compares every serialized property, so two passes are equal only if all names,
+		/// the key and all flags match. Any field added to the class must also be added here and in
+		/// GetHashCode.
+		/// </summary>
+		public override bool Equals(object obj) {
+			// A null argument or one of another type is never equal.
+			if (obj == null || !(obj is PlanarGrassProcessingData))
+				return false;
+			var other = (PlanarGrassProcessingData)obj;
+			return BakedVisibilityProbeMapShaderName == other.BakedVisibilityProbeMapShaderName
+				&& IndirectLightProbeMapShaderName == other.IndirectLightProbeMapShaderName
+				&& BakedVisibilityMapMapShaderName == other.BakedVisibilityMapMapShaderName
+				&& DensityMapShaderName == other.DensityMapShaderName
+				&& OverlayShaderInstanceKey == other.OverlayShaderInstanceKey
+				&& CollisionMapShaderName == other.CollisionMapShaderName
+				&& ColorMapShaderName == other.ColorMapShaderName
+				&& PitchMaterialName == other.PitchMaterialName
+				&& IndirectLightMapMapShaderName == other.IndirectLightMapMapShaderName
+				&& NormalMapShaderName == other.NormalMapShaderName
+				&& HeightMapShaderName == other.HeightMapShaderName
+				&& UseHeightMap == other.UseHeightMap
+				&& UseDensityMap == other.UseDensityMap
+				&& UseIndirectLightMapMap == other.UseIndirectLightMapMap
+				&& UseCollisionMap == other.UseCollisionMap
+				&& UseBakedVisibilityProbeMap == other.UseBakedVisibilityProbeMap
+				&& UseColorMap == other.UseColorMap
+				&& UseIndirectLightProbeMap == other.UseIndirectLightProbeMap
+				&& UseNormalMap == other.UseNormalMap
+				&& UseBakedVisibilityMapMap == other.UseBakedVisibilityMapMap;
+		}
+		/// <summary>
+		/// The hash combines the same fields as Equals, which keeps equal values hashing equally.
+		/// It uses the FNV-1a offset basis 2166136261 and the prime 16777619, with
+		/// multiply-then-xor per field.
+		/// </summary>
+		public override int GetHashCode() {
+			// Unchecked arithmetic lets the multiply wrap around instead of throwing on overflow.
+			// The cast of 2166136261 to int also needs it, because that value is larger than
+			// int.MaxValue.
+			unchecked {
+				int hash = (int)2166136261;
+				// Each string is hashed directly, so a null CString member would throw here,
+				// whereas Equals would accept it.
+				hash = (hash * 16777619) ^ BakedVisibilityProbeMapShaderName.GetHashCode();
+				hash = (hash * 16777619) ^ IndirectLightProbeMapShaderName.GetHashCode();
+				hash = (hash * 16777619) ^ BakedVisibilityMapMapShaderName.GetHashCode();
+				hash = (hash * 16777619) ^ DensityMapShaderName.GetHashCode();
+				hash = (hash * 16777619) ^ OverlayShaderInstanceKey.GetHashCode();
+				hash = (hash * 16777619) ^ CollisionMapShaderName.GetHashCode();
+				hash = (hash * 16777619) ^ ColorMapShaderName.GetHashCode();
+				hash = (hash * 16777619) ^ PitchMaterialName.GetHashCode();
+				hash = (hash * 16777619) ^ IndirectLightMapMapShaderName.GetHashCode();
+				hash = (hash * 16777619) ^ NormalMapShaderName.GetHashCode();
+				hash = (hash * 16777619) ^ HeightMapShaderName.GetHashCode();
+				hash = (hash * 16777619) ^ UseHeightMap.GetHashCode();
+				hash = (hash * 16777619) ^ UseDensityMap.GetHashCode();
+				hash = (hash * 16777619) ^ UseIndirectLightMapMap.GetHashCode();
+				hash = (hash * 16777619) ^ UseCollisionMap.GetHashCode();
+				hash = (hash * 16777619) ^ UseBakedVisibilityProbeMap.GetHashCode();
+				hash = (hash * 16777619) ^ UseColorMap.GetHashCode();
+				hash = (hash * 16777619) ^ UseIndirectLightProbeMap.GetHashCode();
+				hash = (hash * 16777619) ^ UseNormalMap.GetHashCode();
+				hash = (hash * 16777619) ^ UseBakedVisibilityMapMap.GetHashCode();
+				return hash;
+			}
+		}
+	}
+}

@@ -1,0 +1,17 @@
+#pragma warning disable CS1591 // Missing XML comment warnings
+
+namespace Sdk.Ebx {
+
+/// <summary>
+/// Off is zero, so the default leaves barycenter control off.
+/// </summary>
+[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AnimationMomentumEngine"),
+ global::GuidAttribute("52f118aa-4076-d9aa-778f-041ad5dfd16a"),
+ global::HashAttribute(1593952063)]
+public enum PlayerBarycenterControlSwitch
+{
+    PlayerBarycenterControlSwitch_PlayerBarycenterOff = 0,
+    PlayerBarycenterControlSwitch_PlayerBarycenterOn = 1,
+}
+
+}

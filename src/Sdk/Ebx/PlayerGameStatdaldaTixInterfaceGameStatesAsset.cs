@@ -1,0 +1,12 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Target type of DIGameStatesAsset. It adds no fields of its own and takes its whole layout
+    /// from TableValueAsset.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRODataCodeGen")]
+    [global::GuidAttribute("8f8735fd-bca4-e825-2480-3ca2ab2e7d1f")]
+    [global::TypeInfoGuidAttribute("e825bca4-8024-a23c-ab2e-7d1f6aea04d2")]
+    [global::HashAttribute(-1390081926)]
+    public class PlayerGameStatdaldaTixInterfaceGameStatesAsset : TableValueAsset {
+    }
+}

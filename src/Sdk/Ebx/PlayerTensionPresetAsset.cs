@@ -1,0 +1,220 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Field offsets 40 to 92 are laid out in the game file; editing order or types changes how
+	/// existing files are read.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "AnimationTORMETROPhysicsBase")]
+	[global::GuidAttribute("d0034dbf-22ec-fb1a-b4b2-89e6ab2eb0b8")]
+	[global::TypeInfoGuidAttribute("fb1a22ec-b2b4-e689-ab2e-b0b85eb31e25")]
+	[global::HashAttribute(-1812703264)]
+	public class PlayerTensionPresetAsset : AntAsset
+	{
+		/// <summary>
+		/// Starts as an empty list so reading or adding never meets null; assigning null through
+		/// the setter removes that guarantee.
+		/// </summary>
+		protected System.Collections.Generic.List<float> _PartForceMultipliers = new System.Collections.Generic.List<float>();
+		protected float _DefaultBodyTension;
+		protected float _BodyTensionPullBackAccel;
+		protected float _HipsTwistForceMultiplier;
+		protected float _HipsSwingForceMultiplier;
+		protected float _HipsPullbackLinear;
+		protected float _HipsPullbackAngular;
+		protected float _HipsLinearXZTensionOverride;
+		protected float _HipsLinearYTensionOverride;
+		protected float _HipsAngularSwingTensionOverride;
+		protected float _HipsAngularTwistTensionOverride;
+		protected float _BodyMassMultiplier;
+		protected float _ArmFrictionAdjust;
+		/// <summary>
+		/// Type code 68 with the array flag set marks an array; the element code 16691 makes it a
+		/// float array held at offset 40.
+		/// </summary>
+		[global::HashAttribute(550022214)]
+		[global::EbxFieldMetaAttribute((ushort)68, 40u, (System.Type)null, true, (ushort)16691)]
+		[global::FieldIndexAttribute(1)]
+		public System.Collections.Generic.List<float> PartForceMultipliers
+		{
+			get
+			{
+				return _PartForceMultipliers;
+			}
+			set
+			{
+				_PartForceMultipliers = value;
+			}
+		}
+		/// <summary>
+		/// After the 8-byte array slot at 40, the twelve floats follow at 4-byte steps: 48, 52, and
+		/// on up to 92.
+		/// </summary>
+		[global::HashAttribute(-3282749)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float DefaultBodyTension
+		{
+			get
+			{
+				return _DefaultBodyTension;
+			}
+			set
+			{
+				_DefaultBodyTension = value;
+			}
+		}
+		[global::HashAttribute(-878364982)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 52u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float BodyTensionPullBackAccel
+		{
+			get
+			{
+				return _BodyTensionPullBackAccel;
+			}
+			set
+			{
+				_BodyTensionPullBackAccel = value;
+			}
+		}
+		[global::HashAttribute(-939554691)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float HipsTwistForceMultiplier
+		{
+			get
+			{
+				return _HipsTwistForceMultiplier;
+			}
+			set
+			{
+				_HipsTwistForceMultiplier = value;
+			}
+		}
+		[global::HashAttribute(1300306935)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float HipsSwingForceMultiplier
+		{
+			get
+			{
+				return _HipsSwingForceMultiplier;
+			}
+			set
+			{
+				_HipsSwingForceMultiplier = value;
+			}
+		}
+		[global::HashAttribute(627914586)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public float HipsPullbackLinear
+		{
+			get
+			{
+				return _HipsPullbackLinear;
+			}
+			set
+			{
+				_HipsPullbackLinear = value;
+			}
+		}
+		[global::HashAttribute(2097613041)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public float HipsPullbackAngular
+		{
+			get
+			{
+				return _HipsPullbackAngular;
+			}
+			set
+			{
+				_HipsPullbackAngular = value;
+			}
+		}
+		[global::HashAttribute(-1275711046)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public float HipsLinearXZTensionOverride
+		{
+			get
+			{
+				return _HipsLinearXZTensionOverride;
+			}
+			set
+			{
+				_HipsLinearXZTensionOverride = value;
+			}
+		}
+		[global::HashAttribute(-899220430)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public float HipsLinearYTensionOverride
+		{
+			get
+			{
+				return _HipsLinearYTensionOverride;
+			}
+			set
+			{
+				_HipsLinearYTensionOverride = value;
+			}
+		}
+		[global::HashAttribute(948175296)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 80u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public float HipsAngularSwingTensionOverride
+		{
+			get
+			{
+				return _HipsAngularSwingTensionOverride;
+			}
+			set
+			{
+				_HipsAngularSwingTensionOverride = value;
+			}
+		}
+		[global::HashAttribute(-1262933275)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 84u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public float HipsAngularTwistTensionOverride
+		{
+			get
+			{
+				return _HipsAngularTwistTensionOverride;
+			}
+			set
+			{
+				_HipsAngularTwistTensionOverride = value;
+			}
+		}
+		[global::HashAttribute(-2096039699)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 88u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public float BodyMassMultiplier
+		{
+			get
+			{
+				return _BodyMassMultiplier;
+			}
+			set
+			{
+				_BodyMassMultiplier = value;
+			}
+		}
+		[global::HashAttribute(-202067689)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 92u, (System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public float ArmFrictionAdjust
+		{
+			get
+			{
+				return _ArmFrictionAdjust;
+			}
+			set
+			{
+				_ArmFrictionAdjust = value;
+			}
+		}
+	}
+}

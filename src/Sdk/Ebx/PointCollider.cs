@@ -1,0 +1,168 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// A value record laid out in the order of the field-meta offsets below: Position at 16,
+	/// ColliderId at 32 and the floats at 48, 52 and 56. Each Vec4 slot is 16 bytes wide.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418 /*0x4022*/, (byte)16 /*0x10*/, (ushort)64 /*0x40*/, "Grass")]
+	[global::GuidAttribute("1ee26abf-784b-33d6-2ebd-e0b3f6a9efe3")]
+	[global::HashAttribute(1616117654)]
+	public class PointCollider
+	{
+		/// <summary>
+		/// Vector fields start as fresh instances, so a new collider never exposes a null vector to
+		/// readers or to GetHashCode.
+		/// </summary>
+		protected global::Vec4 _MotionAndStrength = new global::Vec4();
+		protected global::Vec4 _Position = new global::Vec4();
+		protected global::System.Guid _ColliderId;
+		protected float _RootRelStrength;
+		protected float _Strength;
+		protected float _DistanceAttenuation;
+
+		[global::HashAttribute(-800220519)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)0, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(2)]
+		public global::Vec4 MotionAndStrength
+		{
+			get
+			{
+				return _MotionAndStrength;
+			}
+			set
+			{
+				_MotionAndStrength = value;
+			}
+		}
+
+		[global::HashAttribute(-612271407)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)16 /*0x10*/, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(0)]
+		public global::Vec4 Position
+		{
+			get
+			{
+				return _Position;
+			}
+			set
+			{
+				_Position = value;
+			}
+		}
+
+		[global::HashAttribute(-2000287421)]
+		[global::EbxFieldMetaAttribute((ushort)16723 /*0x4153*/, (uint)32 /*0x20*/, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(1)]
+		public global::System.Guid ColliderId
+		{
+			get
+			{
+				return _ColliderId;
+			}
+			set
+			{
+				_ColliderId = value;
+			}
+		}
+
+		[global::HashAttribute(1857189748)]
+		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)48 /*0x30*/, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(5)]
+		public float RootRelStrength
+		{
+			get
+			{
+				return _RootRelStrength;
+			}
+			set
+			{
+				_RootRelStrength = value;
+			}
+		}
+
+		[global::HashAttribute(-1752483411)]
+		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)52 /*0x34*/, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(4)]
+		public float Strength
+		{
+			get
+			{
+				return _Strength;
+			}
+			set
+			{
+				_Strength = value;
+			}
+		}
+
+		[global::HashAttribute(1939343918)]
+		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)56 /*0x38*/, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(3)]
+		public float DistanceAttenuation
+		{
+			get
+			{
+				return _DistanceAttenuation;
+			}
+			set
+			{
+				_DistanceAttenuation = value;
+			}
+		}
+
+		/// <summary>
+		/// Equality holds only for another PointCollider whose six fields all match as compared
+		/// below. Null or any other type gives false.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is global::Sdk.Ebx.PointCollider))
+			{
+				return false;
+			}
+			global::Sdk.Ebx.PointCollider other = (global::Sdk.Ebx.PointCollider)obj;
+			if (!object.ReferenceEquals(this.MotionAndStrength, other.MotionAndStrength))
+			{
+				return false;
+			}
+			if (!object.ReferenceEquals(this.Position, other.Position))
+			{
+				return false;
+			}
+			if (this.ColliderId != other.ColliderId)
+			{
+				return false;
+			}
+			if (this.RootRelStrength != other.RootRelStrength)
+			{
+				return false;
+			}
+			if (this.Strength != other.Strength)
+			{
+				return false;
+			}
+			if (this.DistanceAttenuation != other.DistanceAttenuation)
+			{
+				return false;
+			}
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				// FNV-style combining: start from the offset basis, then for each field multiply
+				// by the prime and XOR in its hash. Field order changes the result, and unchecked
+				// lets the multiply wrap instead of throwing.
+				int hash = (int)2166136261;
+				hash = (hash * 16777619) ^ this.MotionAndStrength.GetHashCode();
+				hash = (hash * 16777619) ^ this.Position.GetHashCode();
+				hash = (hash * 16777619) ^ this.ColliderId.GetHashCode();
+				hash = (hash * 16777619) ^ this.RootRelStrength.GetHashCode();
+				hash = (hash * 16777619) ^ this.Strength.GetHashCode();
+				hash = (hash * 16777619) ^ this.DistanceAttenuation.GetHashCode();
+				return hash;
+			}
+		}
+	}
+}

@@ -1,0 +1,74 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// A data container holding an ordered list of envelope points stored inline, as the array flag
+	/// on Points shows.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)16 /*0x0010*/, "AudioLegacy")]
+	[global::GuidAttribute("6ceeb908-c2cb-6219-bb68-29efaf711e9b")]
+	[global::HashAttribute(-1349592591)]
+	public class PointEnvelope : global::DataContainer
+	{
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.PointEnvelopePoint> _Points = new global::System.Collections.Generic.List<global::Sdk.Ebx.PointEnvelopePoint>();
+
+		/// <summary>
+		/// Transient annotation shown as Id. It reads through GetId, so an unset id still displays
+		/// a name.
+		/// </summary>
+		[global::IsTransientAttribute]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute((ushort)8310 /*0x2076*/, (uint)8 /*0x08*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(-2)]
+		public global::CString __Id
+		{
+			get
+			{
+				return GetId();
+			}
+			set
+			{
+				__id = value;
+			}
+		}
+
+		protected global::CString __id;
+
+		[global::HashAttribute(419652755)]
+		[global::EbxFieldMetaAttribute((ushort)68 /*0x0044*/, (uint)24 /*0x18*/, typeof(global::Sdk.Ebx.PointEnvelopePoint), (bool)true, (ushort)16418 /*0x4022*/)]
+		[global::FieldIndexAttribute(0)]
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.PointEnvelopePoint> Points
+		{
+			get
+			{
+				return _Points;
+			}
+			set
+			{
+				_Points = value;
+			}
+		}
+
+		/// <summary>
+		/// An empty __id falls back to the type name. When DisplayModuleInClassId is on and the
+		/// class attribute gives a non-empty namespace, the name is prefixed with it, for example
+		/// "AudioLegacy.PointEnvelope". A non-empty __id is returned unchanged.
+		/// </summary>
+		protected virtual global::CString GetId()
+		{
+			if ((string)__id == "")
+			{
+				global::EbxClassMetaAttribute classAttribute;
+				if (global::GlobalAttributes.DisplayModuleInClassId == true && (classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType())) != null)
+				{
+					string displayId = classAttribute.Namespace;
+					if (displayId != "")
+					{
+						return (global::CString)(displayId + "." + GetType().Name);
+					}
+				}
+				return (global::CString)GetType().Name;
+			}
+			return __id;
+		}
+	}
+}

@@ -1,0 +1,272 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Point light data extending LocalLightEntityData. Its own fields occupy offsets 112 through
+	/// 192, after the inherited ones.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)16 /*0x10*/, (ushort)192 /*0x00C0*/, "WorldBase")]
+	[global::GuidAttribute("9785f711-e676-ea9a-9fd8-00146ed5e43c")]
+	[global::HashAttribute(1848706227)]
+	public class PointLightEntityData : global::Sdk.Ebx.LocalLightEntityData
+	{
+		/// <summary>
+		/// The three colour vectors start as fresh instances, so they are never null after
+		/// construction.
+		/// </summary>
+		protected global::Vec3 _Color = new global::Vec3();
+		protected global::Vec3 _ParticleColorScale = new global::Vec3();
+		protected global::Vec3 _EnlightenColorScale = new global::Vec3();
+		protected float _Width;
+		protected float _ShadowUserSortPriority;
+		/// <summary>
+		/// Only unsigned field here. Its field meta type code differs from the float fields, so
+		/// changing its C# type would break reads.
+		/// </summary>
+		protected uint _ShadowCacheUpdateCounter;
+		protected float _Intensity;
+		protected float _Radius;
+		protected float _AttenuationOffset;
+		/// <summary>
+		/// Enum stored at offset 184. Its field meta shares its type code with BlendType on
+		/// PolynomialCameraBlendData.
+		/// </summary>
+		protected global::Sdk.Ebx.EnlightenColorMode _EnlightenColorMode;
+		/// <summary>
+		/// The five flags are packed one byte each at offsets 188 to 192. Their declared order
+		/// matches that byte order, not their FieldIndex order.
+		/// </summary>
+		protected bool _EnlightenEnable;
+		protected bool _ShadowCacheEnable;
+		protected bool _DirectLightmapEnable;
+		protected bool _DirectLightEnable;
+		protected bool _SpecularEnable;
+
+		[global::HashAttribute(-274670312)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)112 /*0x0070*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(5)]
+		public global::Vec3 Color
+		{
+			get
+			{
+				return _Color;
+			}
+			set
+			{
+				_Color = value;
+			}
+		}
+
+		[global::HashAttribute(106569212)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)128 /*0x0080*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(14)]
+		public global::Vec3 ParticleColorScale
+		{
+			get
+			{
+				return _ParticleColorScale;
+			}
+			set
+			{
+				_ParticleColorScale = value;
+			}
+		}
+
+		[global::HashAttribute(-414735687)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)144 /*0x0090*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(13)]
+		public global::Vec3 EnlightenColorScale
+		{
+			get
+			{
+				return _EnlightenColorScale;
+			}
+			set
+			{
+				_EnlightenColorScale = value;
+			}
+		}
+
+		[global::HashAttribute(218186221)]
+		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)160 /*0x00A0*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(3)]
+		public float Width
+		{
+			get
+			{
+				return _Width;
+			}
+			set
+			{
+				_Width = value;
+			}
+		}
+
+		[global::HashAttribute(-199246828)]
+		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)164 /*0x00A4*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(17)]
+		public float ShadowUserSortPriority
+		{
+			get
+			{
+				return _ShadowUserSortPriority;
+			}
+			set
+			{
+				_ShadowUserSortPriority = value;
+			}
+		}
+
+		/// <summary>
+		/// Shares offset 168 with no other field. Reordering the fields here does not change the
+		/// offsets, which come only from the attributes.
+		/// </summary>
+		[global::HashAttribute(-140683229)]
+		[global::EbxFieldMetaAttribute((ushort)16643 /*0x40FB*/, (uint)168 /*0x00A8*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(16)]
+		public uint ShadowCacheUpdateCounter
+		{
+			get
+			{
+				return _ShadowCacheUpdateCounter;
+			}
+			set
+			{
+				_ShadowCacheUpdateCounter = value;
+			}
+		}
+
+		[global::HashAttribute(-1482574217)]
+		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)172 /*0x00AC*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(7)]
+		public float Intensity
+		{
+			get
+			{
+				return _Intensity;
+			}
+			set
+			{
+				_Intensity = value;
+			}
+		}
+
+		[global::HashAttribute(1234192038)]
+		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)176 /*0x00B0*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(6)]
+		public float Radius
+		{
+			get
+			{
+				return _Radius;
+			}
+			set
+			{
+				_Radius = value;
+			}
+		}
+
+		[global::HashAttribute(-847448711)]
+		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)180 /*0x00B4*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(8)]
+		public float AttenuationOffset
+		{
+			get
+			{
+				return _AttenuationOffset;
+			}
+			set
+			{
+				_AttenuationOffset = value;
+			}
+		}
+
+		[global::HashAttribute(473120946)]
+		[global::EbxFieldMetaAttribute((ushort)16517 /*0x4085*/, (uint)184 /*0x00B8*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(11)]
+		public global::Sdk.Ebx.EnlightenColorMode EnlightenColorMode
+		{
+			get
+			{
+				return _EnlightenColorMode;
+			}
+			set
+			{
+				_EnlightenColorMode = value;
+			}
+		}
+
+		[global::HashAttribute(-1092464044)]
+		[global::EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)188 /*0x00BC*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(12)]
+		public bool EnlightenEnable
+		{
+			get
+			{
+				return _EnlightenEnable;
+			}
+			set
+			{
+				_EnlightenEnable = value;
+			}
+		}
+
+		[global::HashAttribute(1604079665)]
+		[global::EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)189 /*0x00BD*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(15)]
+		public bool ShadowCacheEnable
+		{
+			get
+			{
+				return _ShadowCacheEnable;
+			}
+			set
+			{
+				_ShadowCacheEnable = value;
+			}
+		}
+
+		[global::HashAttribute(109770083)]
+		[global::EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)190 /*0x00BE*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(4)]
+		public bool DirectLightmapEnable
+		{
+			get
+			{
+				return _DirectLightmapEnable;
+			}
+			set
+			{
+				_DirectLightmapEnable = value;
+			}
+		}
+
+		[global::HashAttribute(553453410)]
+		[global::EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)191 /*0x00BF*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(9)]
+		public bool DirectLightEnable
+		{
+			get
+			{
+				return _DirectLightEnable;
+			}
+			set
+			{
+				_DirectLightEnable = value;
+			}
+		}
+
+		[global::HashAttribute(1246531733)]
+		[global::EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)192 /*0x00C0*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(10)]
+		public bool SpecularEnable
+		{
+			get
+			{
+				return _SpecularEnable;
+			}
+			set
+			{
+				_SpecularEnable = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,131 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Evaluator data made of seven 16-byte vectors at offsets 48 through 144, each 16 apart, with
+	/// coefficients for each of the four components plus clamps and a scale.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)16 /*0x10*/, (ushort)128 /*0x0080*/, "Emitter")]
+	[global::GuidAttribute("0f2a3a19-2113-1ded-778e-f83aaa7b1ad1")]
+	[global::HashAttribute(94557347)]
+	public class PolynomialXYZWEvaluatorData : global::EvaluatorData
+	{
+		/// <summary>
+		/// Fields are declared in offset order, MaxClamp first at 48. The FieldIndex values give a
+		/// different logical order, with the X to W coefficients at 2 to 5.
+		/// </summary>
+		protected global::Vec4 _MaxClamp = new global::Vec4();
+		protected global::Vec4 _XCoefficients = new global::Vec4();
+		protected global::Vec4 _MinClamp = new global::Vec4();
+		protected global::Vec4 _WCoefficients = new global::Vec4();
+		protected global::Vec4 _YCoefficients = new global::Vec4();
+		protected global::Vec4 _ZCoefficients = new global::Vec4();
+		/// <summary>
+		/// Every vector is initialised, so a freshly built evaluator has no null members.
+		/// </summary>
+		protected global::Vec4 _ScaleValue = new global::Vec4();
+
+		[global::HashAttribute(-1425617234)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)48 /*0x0030*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(8)]
+		public global::Vec4 MaxClamp
+		{
+			get
+			{
+				return _MaxClamp;
+			}
+			set
+			{
+				_MaxClamp = value;
+			}
+		}
+
+		[global::HashAttribute(115304684)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)64 /*0x0040*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(2)]
+		public global::Vec4 XCoefficients
+		{
+			get
+			{
+				return _XCoefficients;
+			}
+			set
+			{
+				_XCoefficients = value;
+			}
+		}
+
+		[global::HashAttribute(644118977)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)80 /*0x0050*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(7)]
+		public global::Vec4 MinClamp
+		{
+			get
+			{
+				return _MinClamp;
+			}
+			set
+			{
+				_MinClamp = value;
+			}
+		}
+
+		[global::HashAttribute(2009014160)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)96 /*0x0060*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(5)]
+		public global::Vec4 WCoefficients
+		{
+			get
+			{
+				return _WCoefficients;
+			}
+			set
+			{
+				_WCoefficients = value;
+			}
+		}
+
+		[global::HashAttribute(1332117198)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)112 /*0x0070*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(3)]
+		public global::Vec4 YCoefficients
+		{
+			get
+			{
+				return _YCoefficients;
+			}
+			set
+			{
+				_YCoefficients = value;
+			}
+		}
+
+		[global::HashAttribute(-933893595)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)128 /*0x0080*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(4)]
+		public global::Vec4 ZCoefficients
+		{
+			get
+			{
+				return _ZCoefficients;
+			}
+			set
+			{
+				_ZCoefficients = value;
+			}
+		}
+
+		[global::HashAttribute(703832983)]
+		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)144 /*0x0090*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(6)]
+		public global::Vec4 ScaleValue
+		{
+			get
+			{
+				return _ScaleValue;
+			}
+			set
+			{
+				_ScaleValue = value;
+			}
+		}
+	}
+}

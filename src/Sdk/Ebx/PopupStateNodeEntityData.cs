@@ -1,0 +1,103 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// State node data for a popup. Its five fields start at offset 72: one reference list, then
+	/// four strings 8 bytes apart.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)72 /*0x0048*/, "TORMETROGameModesShared")]
+	[global::GuidAttribute("a66d9791-9265-d9e2-24e0-1f3a566b5a00")]
+	[global::HashAttribute(-923422425)]
+	public class PopupStateNodeEntityData : global::Sdk.Ebx.StateNodeEntityData
+	{
+		/// <summary>
+		/// Each entry is a reference typed as ButtonData in the field meta, not an inline object.
+		/// The list starts empty, never null.
+		/// </summary>
+		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Buttons = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		/// <summary>
+		/// The four string fields start unset, since no initialiser is given.
+		/// </summary>
+		protected global::CString _PopupMessage;
+		protected global::CString _PopupID;
+		/// <summary>
+		/// Stored as a string despite the name, with the same field meta type code as the other
+		/// three.
+		/// </summary>
+		protected global::CString _CallbackIndex;
+		protected global::CString _DefaultButton;
+
+		[global::HashAttribute(1736879786)]
+		[global::EbxFieldMetaAttribute((ushort)68 /*0x0044*/, (uint)72 /*0x0048*/, typeof(global::Sdk.Ebx.ButtonData), (bool)true, (ushort)49 /*0x0031*/)]
+		[global::FieldIndexAttribute(11)]
+		public global::System.Collections.Generic.List<global::Sdk.PointerRef> Buttons
+		{
+			get
+			{
+				return _Buttons;
+			}
+			set
+			{
+				_Buttons = value;
+			}
+		}
+
+		[global::HashAttribute(-830121824)]
+		[global::EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)80 /*0x0050*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(10)]
+		public global::CString PopupMessage
+		{
+			get
+			{
+				return _PopupMessage;
+			}
+			set
+			{
+				_PopupMessage = value;
+			}
+		}
+
+		[global::HashAttribute(-1132779982)]
+		[global::EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)88 /*0x0058*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(7)]
+		public global::CString PopupID
+		{
+			get
+			{
+				return _PopupID;
+			}
+			set
+			{
+				_PopupID = value;
+			}
+		}
+
+		[global::HashAttribute(-355710827)]
+		[global::EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)96 /*0x0060*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(8)]
+		public global::CString CallbackIndex
+		{
+			get
+			{
+				return _CallbackIndex;
+			}
+			set
+			{
+				_CallbackIndex = value;
+			}
+		}
+
+		[global::HashAttribute(-834724144)]
+		[global::EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)104 /*0x0068*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[global::FieldIndexAttribute(9)]
+		public global::CString DefaultButton
+		{
+			get
+			{
+				return _DefaultButton;
+			}
+			set
+			{
+				_DefaultButton = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,220 @@
+#pragma warning disable 1591
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Layout record for one portrait panel. The second argument of each EbxFieldMeta is the
+	/// field's byte offset, so declaration order follows offsets, not FieldIndex.
+	/// </summary>
+	[global::EbxClassMetaAttribute(0x0022, 0x08, 0x0030, "FootballShared")]
+	[global::GuidAttribute("ca1d2049-30db-eb87-dfe6-8243d2762dee")]
+	[global::HashAttribute(-1665811178)]
+	public class PortraitData
+	{
+		protected global::CString _FirstName;
+		protected global::CString _LastName;
+		protected global::CString _StatText;
+		protected int _PortraitImageId;
+		protected float _TeamColorG;
+		protected int _PortraitLibraryId;
+		protected float _TeamColorR;
+		protected float _TeamColorB;
+		protected int _TeamColorHex;
+		protected int _LogoImageId;
+		protected int _LogoLibraryId;
+
+		/// <summary>
+		/// Offsets step by 8 for the three strings, then by 4 for the int and float fields from
+		/// 0x18 onward.
+		/// </summary>
+		[global::HashAttribute(1914657403)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
+		[global::FieldIndexAttribute(4)]
+		public global::CString FirstName
+		{
+			get
+			{
+				return _FirstName;
+			}
+			set
+			{
+				_FirstName = value;
+			}
+		}
+
+		[global::HashAttribute(679509184)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000008, null, false)]
+		[global::FieldIndexAttribute(5)]
+		public global::CString LastName
+		{
+			get
+			{
+				return _LastName;
+			}
+			set
+			{
+				_LastName = value;
+			}
+		}
+
+		[global::HashAttribute(347443882)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000010, null, false)]
+		[global::FieldIndexAttribute(6)]
+		public global::CString StatText
+		{
+			get
+			{
+				return _StatText;
+			}
+			set
+			{
+				_StatText = value;
+			}
+		}
+
+		[global::HashAttribute(2051144972)]
+		[global::EbxFieldMetaAttribute(0x60F3, 0x00000018, null, false)]
+		[global::FieldIndexAttribute(0)]
+		public int PortraitImageId
+		{
+			get
+			{
+				return _PortraitImageId;
+			}
+			set
+			{
+				_PortraitImageId = value;
+			}
+		}
+
+		[global::HashAttribute(1036024132)]
+		[global::EbxFieldMetaAttribute(0x6133, 0x0000001C, null, false)]
+		[global::FieldIndexAttribute(9)]
+		public float TeamColorG
+		{
+			get
+			{
+				return _TeamColorG;
+			}
+			set
+			{
+				_TeamColorG = value;
+			}
+		}
+
+		[global::HashAttribute(1522052298)]
+		[global::EbxFieldMetaAttribute(0x60F3, 0x00000020, null, false)]
+		[global::FieldIndexAttribute(1)]
+		public int PortraitLibraryId
+		{
+			get
+			{
+				return _PortraitLibraryId;
+			}
+			set
+			{
+				_PortraitLibraryId = value;
+			}
+		}
+
+		[global::HashAttribute(-1781947194)]
+		[global::EbxFieldMetaAttribute(0x6133, 0x00000024, null, false)]
+		[global::FieldIndexAttribute(8)]
+		public float TeamColorR
+		{
+			get
+			{
+				return _TeamColorR;
+			}
+			set
+			{
+				_TeamColorR = value;
+			}
+		}
+
+		[global::HashAttribute(237260810)]
+		[global::EbxFieldMetaAttribute(0x6133, 0x00000028, null, false)]
+		[global::FieldIndexAttribute(10)]
+		public float TeamColorB
+		{
+			get
+			{
+				return _TeamColorB;
+			}
+			set
+			{
+				_TeamColorB = value;
+			}
+		}
+
+		[global::HashAttribute(-515301286)]
+		[global::EbxFieldMetaAttribute(0x60F3, 0x0000002C, null, false)]
+		[global::FieldIndexAttribute(7)]
+		public int TeamColorHex
+		{
+			get
+			{
+				return _TeamColorHex;
+			}
+			set
+			{
+				_TeamColorHex = value;
+			}
+		}
+
+		[global::HashAttribute(477575261)]
+		[global::EbxFieldMetaAttribute(0x60F3, 0x00000030, null, false)]
+		[global::FieldIndexAttribute(2)]
+		public int LogoImageId
+		{
+			get
+			{
+				return _LogoImageId;
+			}
+			set
+			{
+				_LogoImageId = value;
+			}
+		}
+
+		[global::HashAttribute(-992678884)]
+		[global::EbxFieldMetaAttribute(0x60F3, 0x00000034, null, false)]
+		[global::FieldIndexAttribute(3)]
+		public int LogoLibraryId
+		{
+			get
+			{
+				return _LogoLibraryId;
+			}
+			set
+			{
+				_LogoLibraryId = value;
+			}
+		}
+
+		/// <summary>
+		/// Compares string fields by text after casting to string, so two distinct CString
+		/// instances with equal text count as equal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is PortraitData))
+			{
+				return false;
+			}
+			PortraitData cast = (PortraitData)obj;
+			// Floats are compared exactly; a colour component holding NaN makes an object unequal
+			// to itself.
+			return (string)this.FirstName == (string)cast.FirstName && (string)this.LastName == (string)cast.LastName && (string)this.StatText == (string)cast.StatText && this.PortraitImageId == cast.PortraitImageId && this.TeamColorG == cast.TeamColorG && this.PortraitLibraryId == cast.PortraitLibraryId && this.TeamColorR == cast.TeamColorR && this.TeamColorB == cast.TeamColorB && this.TeamColorHex == cast.TeamColorHex && this.LogoImageId == cast.LogoImageId && this.LogoLibraryId == cast.LogoLibraryId;
+		}
+
+		/// <summary>
+		/// FNV-style mix: start from the offset basis, then multiply by the prime and xor each
+		/// field in turn. It must cover the same fields as Equals, so add new fields to both.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return ((((((((((unchecked((int)2166136261 * (int)16777619) ^ this.FirstName.GetHashCode()) * (int)16777619 ^ this.LastName.GetHashCode()) * (int)16777619 ^ this.StatText.GetHashCode()) * (int)16777619 ^ this.PortraitImageId.GetHashCode()) * (int)16777619 ^ this.TeamColorG.GetHashCode()) * (int)16777619 ^ this.PortraitLibraryId.GetHashCode()) * (int)16777619 ^ this.TeamColorR.GetHashCode()) * (int)16777619 ^ this.TeamColorB.GetHashCode()) * (int)16777619 ^ this.TeamColorHex.GetHashCode()) * (int)16777619 ^ this.LogoImageId.GetHashCode()) * (int)16777619 ^ this.LogoLibraryId.GetHashCode();
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,61 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// The four new fields follow the inherited fields. Their indices run from 14 to 17.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationInteractionToolKit")]
+[global::GuidAttribute("ca353d86-b844-c3a9-8fd2-883f53210859")]
+[global::HashAttribute(-1983011647)]
+public class PredictiveDistanceQueryFilterAsset : DistanceQueryFilterAsset
+{
+  protected PointerRef _Time;
+  protected PointerRef _PredictiveBus;
+  protected EAngleMode _AngleMode;
+  protected bool _UseAcceleration;
+
+  /// <summary>
+  /// Time refers to a FloatAsset at offset 112. PredictiveBus follows it 8 bytes later, at 120.
+  /// </summary>
+  [global::HashAttribute(-147690574)]
+  [global::FieldIndexAttribute(14)]
+  [global::EbxFieldMetaAttribute((ushort)49, 112, typeof (FloatAsset), false, (ushort)0)]
+  public PointerRef Time
+  {
+    get => this._Time;
+    set => this._Time = value;
+  }
+
+  /// <summary>
+  /// This uses the same name hash as PredictiveAngleToTargetProcessorAsset.PredictiveBus, so
+  /// lookups by hash will treat the two as the same field name.
+  /// </summary>
+  [global::HashAttribute(1321221644)]
+  [global::FieldIndexAttribute(15)]
+  [global::EbxFieldMetaAttribute((ushort)49, 120, typeof (PredictiveResultBusAsset), false, (ushort)0)]
+  public PointerRef PredictiveBus
+  {
+    get => this._PredictiveBus;
+    set => this._PredictiveBus = value;
+  }
+
+  /// <summary>
+  /// The enum is stored as 4 bytes at 128, which puts the bool right after it at 132.
+  /// </summary>
+  [global::HashAttribute(2117752565)]
+  [global::FieldIndexAttribute(16)]
+  [global::EbxFieldMetaAttribute((ushort)16517, 128, null, false, (ushort)0)]
+  public EAngleMode AngleMode
+  {
+    get => this._AngleMode;
+    set => this._AngleMode = value;
+  }
+
+  [global::HashAttribute(1723415219)]
+  [global::FieldIndexAttribute(17)]
+  [global::EbxFieldMetaAttribute((ushort)16547, 132, null, false, (ushort)0)]
+  public bool UseAcceleration
+  {
+    get => this._UseAcceleration;
+    set => this._UseAcceleration = value;
+  }
+}

@@ -1,0 +1,77 @@
+using System;
+using System.Reflection;
+
+namespace Sdk.Ebx;
+
+[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "WorldRender")]
+[global::GuidAttribute("6e736dc8-a847-6b1a-8ead-b0284958154e")]
+[global::HashAttribute(-98883524)]
+public class PrefetchedProbesRuntimeConfiguration : DataContainer
+{
+  protected CString __id;
+  protected QualityLevel _QualityLevel;
+  protected uint _MaxProbeCount;
+  protected bool _Override;
+
+  /// <summary>
+  /// The field index of -2 and the transient flag keep this out of the indexed field list. The
+  /// value is shown in the UI only.
+  /// </summary>
+  [global::IsTransientAttribute]
+  [global::DisplayNameAttribute("Id")]
+  [global::CategoryAttribute("Annotations")]
+  [global::EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(-2)]
+  public CString __Id
+  {
+    // Reads go through GetId, so an unset id still produces a display name.
+    get => this.GetId();
+    set => this.__id = value;
+  }
+
+  [global::HashAttribute(1271940104)]
+  [global::FieldIndexAttribute(0)]
+  [global::EbxFieldMetaAttribute((ushort)16517, 28, null, false, (ushort)0)]
+  public QualityLevel QualityLevel
+  {
+    get => this._QualityLevel;
+    set => this._QualityLevel = value;
+  }
+
+  [global::HashAttribute(-1303378757)]
+  [global::FieldIndexAttribute(2)]
+  [global::EbxFieldMetaAttribute((ushort)16643, 24, null, false, (ushort)0)]
+  public uint MaxProbeCount
+  {
+    get => this._MaxProbeCount;
+    set => this._MaxProbeCount = value;
+  }
+
+  [global::HashAttribute(-787177062)]
+  [global::FieldIndexAttribute(1)]
+  [global::EbxFieldMetaAttribute((ushort)16547, 32, null, false, (ushort)0)]
+  public bool Override
+  {
+    get => this._Override;
+    set => this._Override = value;
+  }
+
+  /// <summary>
+  /// An explicit non-empty id always wins. Otherwise the type name is used.
+  /// </summary>
+  protected virtual CString GetId()
+  {
+    if (!(this.__id == ""))
+      return this.__id;
+    // The module prefix is added only when the global option is on and the class meta carries a
+    // non-empty namespace.
+    if (GlobalAttributes.DisplayModuleInClassId)
+    {
+      // The lookup works on the runtime type, so a subclass will use its own attribute and name.
+      EbxClassMetaAttribute customAttribute = Attribute.GetCustomAttribute((MemberInfo) this.GetType(), typeof (EbxClassMetaAttribute)) as EbxClassMetaAttribute;
+      if (customAttribute != null && customAttribute.Namespace != "")
+        return (CString) (customAttribute.Namespace + "." + this.GetType().Name);
+    }
+    return (CString) this.GetType().Name;
+  }
+}

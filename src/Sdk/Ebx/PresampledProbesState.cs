@@ -1,0 +1,26 @@
+using System.Drawing.Design;
+using System.Xml.Serialization;
+
+
+
+
+
+using System.Drawing.Design;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+using Sdk;
+
+
+
+
+
+namespace Sdk.Ebx
+{
+	// Render
+	[global::EbxClassMetaAttribute(0x4022, 16, 0, "Render")]
+	[global::GuidAttribute("22d017f5-9f95-137b-50d0-7861d4038d92")]
+	[global::HashAttribute(-1669980525)]
+	public class PresampledProbesState
+	{
+	} 
+}

@@ -1,0 +1,128 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value type of 24 bytes holding six ints at offsets 0 to 20; the second attribute argument is
+    /// the alignment in bytes.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "TORMETROGameModesShared")]
+    [global::GuidAttribute("d8452ed5-0180-9ac7-eac2-1f033324557a")]
+    [global::HashAttribute(-666574530)]
+    public class @PreviousMatch
+    {
+        public @PreviousMatch()
+        {
+        }
+
+        /// <summary>
+        /// Fields are declared in layout order, while FieldIndex gives a separate serialization
+        /// order, so AwayGoals is index 5 but offset 0.
+        /// </summary>
+        protected int _AwayGoals;
+        protected int _HomeGoals;
+        protected int _Result;
+        protected int _TeamAId;
+        protected int _TeamBId;
+        protected int _Venue;
+
+
+        [global::HashAttribute(-976405826)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 0u, null, false, 0)]
+        [global::FieldIndexAttribute(5)]
+        public int AwayGoals
+        {
+            get {
+                return _AwayGoals;
+            }
+            set {
+                _AwayGoals = value;
+            }
+        }
+        [global::HashAttribute(-1093747642)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 4u, null, false, 0)]
+        [global::FieldIndexAttribute(4)]
+        public int HomeGoals
+        {
+            get {
+                return _HomeGoals;
+            }
+            set {
+                _HomeGoals = value;
+            }
+        }
+        [global::HashAttribute(-2045679269)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 8u, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public int Result
+        {
+            get {
+                return _Result;
+            }
+            set {
+                _Result = value;
+            }
+        }
+        [global::HashAttribute(95913659)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 12u, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public int TeamAId
+        {
+            get {
+                return _TeamAId;
+            }
+            set {
+                _TeamAId = value;
+            }
+        }
+        [global::HashAttribute(-1129514744)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 16u, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public int TeamBId
+        {
+            get {
+                return _TeamBId;
+            }
+            set {
+                _TeamBId = value;
+            }
+        }
+        [global::HashAttribute(-1035178121)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 20u, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public int Venue
+        {
+            get {
+                return _Venue;
+            }
+            set {
+                _Venue = value;
+            }
+        }
+
+        /// <summary>
+        /// Compares all six ints by value, so two separately built records with the same scores and
+        /// teams count as equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is PreviousMatch))
+            {
+                return false;
+            }
+
+            var val = (PreviousMatch)obj;
+			return  AwayGoals == val.AwayGoals &&
+HomeGoals == val.HomeGoals &&
+Result == val.Result &&
+TeamAId == val.TeamAId &&
+TeamBId == val.TeamBId &&
+Venue == val.Venue;
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-1a style mixing over the same six fields used by Equals; unchecked lets the
+            // multiply wrap instead of throwing on overflow.
+            return (((((unchecked(-2128831035 * 16777619) ^ AwayGoals.GetHashCode()) * 16777619 ^ HomeGoals.GetHashCode()) * 16777619 ^ Result.GetHashCode()) * 16777619 ^ TeamAId.GetHashCode()) * 16777619 ^ TeamBId.GetHashCode()) * 16777619 ^ Venue.GetHashCode();
+        }
+    }
+}

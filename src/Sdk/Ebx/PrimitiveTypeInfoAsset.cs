@@ -1,0 +1,26 @@
+using System.Drawing.Design;
+using System.Xml.Serialization;
+
+
+
+
+
+using System.Drawing.Design;
+using System.Runtime.CompilerServices;
+using System.Xml.Serialization;
+using Sdk;
+
+
+
+
+
+namespace Sdk.Ebx
+{
+	// Reflection
+	[global::EbxClassMetaAttribute(49, 8, 40, "Reflection")]
+	[global::GuidAttribute("83d052ba-754c-8245-8a6d-13860a99e545")]
+	[global::HashAttribute(585026111)]
+	public class PrimitiveTypeInfoAsset : TypeInfoAsset
+	{
+	} 
+}

@@ -1,0 +1,117 @@
+namespace Sdk.Ebx {
+
+    /// <summary>
+    /// This type is abstract, so only subclasses such as the float interpolator are created. They
+    /// extend its layout past offset 40.
+    /// </summary>
+    [global::EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)40, "Entity")]
+    [global::GuidAttribute("435d861a-064c-29e5-36f2-65f807b45f23")]
+    [global::TypeInfoGuidAttribute("29e5064c-f236-f865-07b4-5f23551ce9ad")]
+    [global::HashAttribute(-1770875935)]
+    [global::IsAbstractAttribute]
+    public class PropertyInterpolatorEntityData : EntityData {
+        protected global::Sdk.Ebx.Realm _Realm;
+        protected float _Duration;
+        /// <summary>
+        /// The backing field order differs from the field index order. Reading and writing go by
+        /// the offsets and indices in the attributes, not by declaration order.
+        /// </summary>
+        protected global::Sdk.Ebx.PropertyInterpolationType _InterpolationType;
+        protected global::Sdk.Ebx.PropertyInterpolationMode _InterpolationMode;
+        protected bool _DynamicDuration;
+        protected bool _ForceFrameCorrectOutput;
+        protected bool _UseRealTimeClock;
+
+        [global::HashAttribute(1006414986)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, 32u, null, false, (System.UInt16)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.Realm Realm {
+            get {
+                return _Realm;
+            }
+            set {
+                _Realm = value;
+            }
+        }
+
+        /// <summary>
+        /// The field index is 4, but the offset of 36 places it second in memory. Keep the offset
+        /// and the index in step with the data files when editing.
+        /// </summary>
+        [global::HashAttribute(255643120)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (System.UInt16)0)]
+        [global::FieldIndexAttribute(4)]
+        public float Duration {
+            get {
+                return _Duration;
+            }
+            set {
+                _Duration = value;
+            }
+        }
+
+        [global::HashAttribute(-479526339)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, 40u, null, false, (System.UInt16)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.Ebx.PropertyInterpolationType InterpolationType {
+            get {
+                return _InterpolationType;
+            }
+            set {
+                _InterpolationType = value;
+            }
+        }
+
+        [global::HashAttribute(240563906)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, 44u, null, false, (System.UInt16)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.Ebx.PropertyInterpolationMode InterpolationMode {
+            get {
+                return _InterpolationMode;
+            }
+            set {
+                _InterpolationMode = value;
+            }
+        }
+
+        /// <summary>
+        /// The three bools pack into single bytes at offsets 48, 49 and 50, after the 4-byte fields
+        /// end at 44.
+        /// </summary>
+        [global::HashAttribute(14254100)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 48u, null, false, (System.UInt16)0)]
+        [global::FieldIndexAttribute(7)]
+        public bool DynamicDuration {
+            get {
+                return _DynamicDuration;
+            }
+            set {
+                _DynamicDuration = value;
+            }
+        }
+
+        [global::HashAttribute(324838041)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 49u, null, false, (System.UInt16)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool ForceFrameCorrectOutput {
+            get {
+                return _ForceFrameCorrectOutput;
+            }
+            set {
+                _ForceFrameCorrectOutput = value;
+            }
+        }
+
+        [global::HashAttribute(-984823665)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 50u, null, false, (System.UInt16)0)]
+        [global::FieldIndexAttribute(5)]
+        public bool UseRealTimeClock {
+            get {
+                return _UseRealTimeClock;
+            }
+            set {
+                _UseRealTimeClock = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,30 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Serialized data type for a camera director behaviour that points at one camera category
+    /// asset. The class metadata places it in the CamerasShared module.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [global::GuidAttribute("6a8795f9-c22d-79e5-ed2a-18f72486b0a8")]
+    [global::HashAttribute(-1464433700)]
+    public class ProxyArrayDirectorBehaviourEntityData : CameraBehaviourEntityBaseData
+    {
+
+        /// <summary>
+        /// Holds a pointer reference to a CameraCategoryAsset. The field metadata puts it at offset
+        /// 40 in the serialized layout.
+        /// </summary>
+        [global::HashAttribute(2081611149)]
+        [global::FieldIndexAttribute(2)]
+        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(CameraCategoryAsset), false, (ushort)0)]
+        public Sdk.PointerRef DirectorCategory {
+            get {
+                return this._DirectorCategory;
+            }
+            set {
+                this._DirectorCategory = value;
+            }
+        }
+
+        protected Sdk.PointerRef _DirectorCategory;
+    }
+}

@@ -1,0 +1,99 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Data for a proxy shape entity. The field indices do not follow source order, and the
+    /// serialized offsets are laid out with the list fields first.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Entity")]
+    [global::GuidAttribute("1a33ec75-0d00-1855-6b12-cf1cd4f3c69c")]
+    [global::HashAttribute(1168295953)]
+    public class ProxyShapeEntityData : EntityData
+    {
+
+        /// <summary>
+        /// Array field whose element type code is 16643, the same code the uint fields use. It
+        /// starts empty, not null.
+        /// </summary>
+        [global::HashAttribute(-429161776)]
+        [global::FieldIndexAttribute(5)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16643)]
+        public System.Collections.Generic.List<uint> TransformPropertyHashes {
+            get {
+                return this._TransformPropertyHashes;
+            }
+            set {
+                this._TransformPropertyHashes = value;
+            }
+        }
+
+        /// <summary>
+        /// Array of DataEntityFieldHashInfo at offset 40. It starts as an empty list.
+        /// </summary>
+        [global::HashAttribute(2098697629)]
+        [global::FieldIndexAttribute(4)]
+        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(DataEntityFieldHashInfo), true, (ushort)16416)]
+        public System.Collections.Generic.List<DataEntityFieldHashInfo> FieldHashes {
+            get {
+                return this._FieldHashes;
+            }
+            set {
+                this._FieldHashes = value;
+            }
+        }
+
+        /// <summary>
+        /// TypeRef value at offset 48. It is set up at construction so it does not start as null.
+        /// </summary>
+        [global::HashAttribute(1671678851)]
+        [global::FieldIndexAttribute(3)]
+        [global::EbxFieldMetaAttribute((ushort)403, 48u, null, false, (ushort)0)]
+        public TypeRef DataType {
+            get {
+                return this._DataType;
+            }
+            set {
+                this._DataType = value;
+            }
+        }
+
+        /// <summary>
+        /// Realm enum at offset 56. A new instance gets the enum's zero value.
+        /// </summary>
+        [global::HashAttribute(1006414986)]
+        [global::FieldIndexAttribute(1)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+        public Realm Realm {
+            get {
+                return this._Realm;
+            }
+            set {
+                this._Realm = value;
+            }
+        }
+
+        [global::HashAttribute(1527985940)]
+        [global::FieldIndexAttribute(2)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        public bool ReadShapeOnInit {
+            get {
+                return this._ReadShapeOnInit;
+            }
+            set {
+                this._ReadShapeOnInit = value;
+            }
+        }
+
+        /// <summary>
+        /// Both list fields start empty, so code that reads them does not need to check for null
+        /// before the first assignment.
+        /// </summary>
+        protected System.Collections.Generic.List<uint> _TransformPropertyHashes = new System.Collections.Generic.List<uint>();
+
+        protected System.Collections.Generic.List<DataEntityFieldHashInfo> _FieldHashes = new System.Collections.Generic.List<DataEntityFieldHashInfo>();
+
+        protected TypeRef _DataType = new TypeRef();
+
+        protected Realm _Realm;
+
+        protected bool _ReadShapeOnInit;
+    }
+}

@@ -1,0 +1,556 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Render display settings for PS4. Its field indices run from 119 to 155, after the fields of
+    /// BaseDisplaySettings. The serialized offsets do not follow index order.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)344, "Render")]
+    [global::GuidAttribute("cd694abf-1b22-d573-2277-5cc63fe5cf30")]
+    [global::HashAttribute(1640574332)]
+    public class Ps4DisplaySettings : BaseDisplaySettings
+    {
+
+        /// <summary>
+        /// The eight uint fields come first, at offsets 304 to 332, four bytes apart. The bool
+        /// fields follow them.
+        /// </summary>
+        [global::HashAttribute(1870633964)]
+        [global::FieldIndexAttribute(152)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 304u, null, false, (ushort)0)]
+        public uint MipsStatsFreq {
+            get {
+                return this._MipsStatsFreq;
+            }
+            set {
+                this._MipsStatsFreq = value;
+            }
+        }
+
+        [global::HashAttribute(-2140043001)]
+        [global::FieldIndexAttribute(153)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 308u, null, false, (ushort)0)]
+        public uint MipsStatsTextureSize {
+            get {
+                return this._MipsStatsTextureSize;
+            }
+            set {
+                this._MipsStatsTextureSize = value;
+            }
+        }
+
+        /// <summary>
+        /// Offset 312 comes before index 143's offset 316 even though this field has index 145.
+        /// Offsets follow storage layout, not index order.
+        /// </summary>
+        [global::HashAttribute(-867642805)]
+        [global::FieldIndexAttribute(145)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 312u, null, false, (ushort)0)]
+        public uint LinearFrameBufferForwardVideoSharedSize {
+            get {
+                return this._LinearFrameBufferForwardVideoSharedSize;
+            }
+            set {
+                this._LinearFrameBufferForwardVideoSharedSize = value;
+            }
+        }
+
+        [global::HashAttribute(412153414)]
+        [global::FieldIndexAttribute(143)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 316u, null, false, (ushort)0)]
+        public uint CommandBufferDebugMode {
+            get {
+                return this._CommandBufferDebugMode;
+            }
+            set {
+                this._CommandBufferDebugMode = value;
+            }
+        }
+
+        [global::HashAttribute(2037681359)]
+        [global::FieldIndexAttribute(146)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 320u, null, false, (ushort)0)]
+        public uint MaxLinearAllocatedTransientBufferSize {
+            get {
+                return this._MaxLinearAllocatedTransientBufferSize;
+            }
+            set {
+                this._MaxLinearAllocatedTransientBufferSize = value;
+            }
+        }
+
+        /// <summary>
+        /// ScreenHeight, with index 142, is stored at offset 324. ScreenWidth, with index 141, is
+        /// stored after it at 332.
+        /// </summary>
+        [global::HashAttribute(930603904)]
+        [global::FieldIndexAttribute(142)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 324u, null, false, (ushort)0)]
+        public uint ScreenHeight {
+            get {
+                return this._ScreenHeight;
+            }
+            set {
+                this._ScreenHeight = value;
+            }
+        }
+
+        /// <summary>
+        /// The name gives the unit as megabytes. The value is stored as a plain uint.
+        /// </summary>
+        [global::HashAttribute(-486738578)]
+        [global::FieldIndexAttribute(127)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 328u, null, false, (ushort)0)]
+        public uint Ps4TransientPoolInitialSizeMb {
+            get {
+                return this._Ps4TransientPoolInitialSizeMb;
+            }
+            set {
+                this._Ps4TransientPoolInitialSizeMb = value;
+            }
+        }
+
+        [global::HashAttribute(459361033)]
+        [global::FieldIndexAttribute(141)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 332u, null, false, (ushort)0)]
+        public uint ScreenWidth {
+            get {
+                return this._ScreenWidth;
+            }
+            set {
+                this._ScreenWidth = value;
+            }
+        }
+
+        /// <summary>
+        /// The bool fields take one byte each, at offsets 336 to 364. Their indices appear in no
+        /// particular order.
+        /// </summary>
+        [global::HashAttribute(-1933383972)]
+        [global::FieldIndexAttribute(137)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 336u, null, false, (ushort)0)]
+        public bool GeneralPurposeComputeEnable {
+            get {
+                return this._GeneralPurposeComputeEnable;
+            }
+            set {
+                this._GeneralPurposeComputeEnable = value;
+            }
+        }
+
+        [global::HashAttribute(1977706264)]
+        [global::FieldIndexAttribute(136)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 337u, null, false, (ushort)0)]
+        public bool HTileBreak {
+            get {
+                return this._HTileBreak;
+            }
+            set {
+                this._HTileBreak = value;
+            }
+        }
+
+        [global::HashAttribute(-465158800)]
+        [global::FieldIndexAttribute(124)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 338u, null, false, (ushort)0)]
+        public bool Ps4EnableTransientTexturePoolTrim {
+            get {
+                return this._Ps4EnableTransientTexturePoolTrim;
+            }
+            set {
+                this._Ps4EnableTransientTexturePoolTrim = value;
+            }
+        }
+
+        [global::HashAttribute(-2104667000)]
+        [global::FieldIndexAttribute(119)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 339u, null, false, (ushort)0)]
+        public bool DebugInfoEnable {
+            get {
+                return this._DebugInfoEnable;
+            }
+            set {
+                this._DebugInfoEnable = value;
+            }
+        }
+
+        [global::HashAttribute(-710009395)]
+        [global::FieldIndexAttribute(125)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 340u, null, false, (ushort)0)]
+        public bool Ps4TransientTexturePoolRenderTargetClearValueAware {
+            get {
+                return this._Ps4TransientTexturePoolRenderTargetClearValueAware;
+            }
+            set {
+                this._Ps4TransientTexturePoolRenderTargetClearValueAware = value;
+            }
+        }
+
+        [global::HashAttribute(-969802874)]
+        [global::FieldIndexAttribute(131)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 341u, null, false, (ushort)0)]
+        public bool DccEnable {
+            get {
+                return this._DccEnable;
+            }
+            set {
+                this._DccEnable = value;
+            }
+        }
+
+        [global::HashAttribute(-1600778519)]
+        [global::FieldIndexAttribute(147)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 342u, null, false, (ushort)0)]
+        public bool MipsStatsEnable {
+            get {
+                return this._MipsStatsEnable;
+            }
+            set {
+                this._MipsStatsEnable = value;
+            }
+        }
+
+        [global::HashAttribute(205493207)]
+        [global::FieldIndexAttribute(130)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 343u, null, false, (ushort)0)]
+        public bool Ps4TransientTexturePoolJournalTraceEnable {
+            get {
+                return this._Ps4TransientTexturePoolJournalTraceEnable;
+            }
+            set {
+                this._Ps4TransientTexturePoolJournalTraceEnable = value;
+            }
+        }
+
+        /// <summary>
+        /// This field is at offset 344, the same as the size given in the class metadata, and bool
+        /// fields continue past it up to 364.
+        /// </summary>
+        [global::HashAttribute(-1329097942)]
+        [global::FieldIndexAttribute(155)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 344u, null, false, (ushort)0)]
+        public bool GpuHeapStompEnable {
+            get {
+                return this._GpuHeapStompEnable;
+            }
+            set {
+                this._GpuHeapStompEnable = value;
+            }
+        }
+
+        [global::HashAttribute(509256493)]
+        [global::FieldIndexAttribute(122)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 345u, null, false, (ushort)0)]
+        public bool MemoryPoolsEnable {
+            get {
+                return this._MemoryPoolsEnable;
+            }
+            set {
+                this._MemoryPoolsEnable = value;
+            }
+        }
+
+        [global::HashAttribute(481125403)]
+        [global::FieldIndexAttribute(144)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 346u, null, false, (ushort)0)]
+        public bool HeavySynchronization {
+            get {
+                return this._HeavySynchronization;
+            }
+            set {
+                this._HeavySynchronization = value;
+            }
+        }
+
+        [global::HashAttribute(-130520371)]
+        [global::FieldIndexAttribute(128)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 347u, null, false, (ushort)0)]
+        public bool CMaskEnable {
+            get {
+                return this._CMaskEnable;
+            }
+            set {
+                this._CMaskEnable = value;
+            }
+        }
+
+        [global::HashAttribute(905387406)]
+        [global::FieldIndexAttribute(123)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 348u, null, false, (ushort)0)]
+        public bool Ps4TransientTexturePoolEnable {
+            get {
+                return this._Ps4TransientTexturePoolEnable;
+            }
+            set {
+                this._Ps4TransientTexturePoolEnable = value;
+            }
+        }
+
+        [global::HashAttribute(-924966465)]
+        [global::FieldIndexAttribute(139)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 349u, null, false, (ushort)0)]
+        public bool ZeroViewportEnable {
+            get {
+                return this._ZeroViewportEnable;
+            }
+            set {
+                this._ZeroViewportEnable = value;
+            }
+        }
+
+        [global::HashAttribute(-46562161)]
+        [global::FieldIndexAttribute(121)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 350u, null, false, (ushort)0)]
+        public bool AsyncResourceManagerEnable {
+            get {
+                return this._AsyncResourceManagerEnable;
+            }
+            set {
+                this._AsyncResourceManagerEnable = value;
+            }
+        }
+
+        [global::HashAttribute(649700944)]
+        [global::FieldIndexAttribute(149)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 351u, null, false, (ushort)0)]
+        public bool MipsStatsStop {
+            get {
+                return this._MipsStatsStop;
+            }
+            set {
+                this._MipsStatsStop = value;
+            }
+        }
+
+        [global::HashAttribute(1884221798)]
+        [global::FieldIndexAttribute(133)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 352u, null, false, (ushort)0)]
+        public bool HTileEnable {
+            get {
+                return this._HTileEnable;
+            }
+            set {
+                this._HTileEnable = value;
+            }
+        }
+
+        [global::HashAttribute(447187317)]
+        [global::FieldIndexAttribute(140)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 353u, null, false, (ushort)0)]
+        public bool StateCache {
+            get {
+                return this._StateCache;
+            }
+            set {
+                this._StateCache = value;
+            }
+        }
+
+        [global::HashAttribute(-1819699445)]
+        [global::FieldIndexAttribute(120)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 354u, null, false, (ushort)0)]
+        public bool ComputeQueueEnable {
+            get {
+                return this._ComputeQueueEnable;
+            }
+            set {
+                this._ComputeQueueEnable = value;
+            }
+        }
+
+        [global::HashAttribute(-909155643)]
+        [global::FieldIndexAttribute(134)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 355u, null, false, (ushort)0)]
+        public bool HTileStencilEnable {
+            get {
+                return this._HTileStencilEnable;
+            }
+            set {
+                this._HTileStencilEnable = value;
+            }
+        }
+
+        [global::HashAttribute(-944132260)]
+        [global::FieldIndexAttribute(129)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 356u, null, false, (ushort)0)]
+        public bool CMaskFastClear {
+            get {
+                return this._CMaskFastClear;
+            }
+            set {
+                this._CMaskFastClear = value;
+            }
+        }
+
+        [global::HashAttribute(-638475438)]
+        [global::FieldIndexAttribute(135)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 357u, null, false, (ushort)0)]
+        public bool HTileFastClear {
+            get {
+                return this._HTileFastClear;
+            }
+            set {
+                this._HTileFastClear = value;
+            }
+        }
+
+        [global::HashAttribute(1075330660)]
+        [global::FieldIndexAttribute(150)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 358u, null, false, (ushort)0)]
+        public bool MipsStatsClearStats {
+            get {
+                return this._MipsStatsClearStats;
+            }
+            set {
+                this._MipsStatsClearStats = value;
+            }
+        }
+
+        [global::HashAttribute(-1921879420)]
+        [global::FieldIndexAttribute(138)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 359u, null, false, (ushort)0)]
+        public bool ReZEnable {
+            get {
+                return this._ReZEnable;
+            }
+            set {
+                this._ReZEnable = value;
+            }
+        }
+
+        [global::HashAttribute(462186428)]
+        [global::FieldIndexAttribute(126)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 360u, null, false, (ushort)0)]
+        public bool Ps4TransientTexturePoolDepthStencilTargetClearValueAware {
+            get {
+                return this._Ps4TransientTexturePoolDepthStencilTargetClearValueAware;
+            }
+            set {
+                this._Ps4TransientTexturePoolDepthStencilTargetClearValueAware = value;
+            }
+        }
+
+        [global::HashAttribute(-589097014)]
+        [global::FieldIndexAttribute(154)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 361u, null, false, (ushort)0)]
+        public bool MipsStatsSingleCapture {
+            get {
+                return this._MipsStatsSingleCapture;
+            }
+            set {
+                this._MipsStatsSingleCapture = value;
+            }
+        }
+
+        [global::HashAttribute(-1654920600)]
+        [global::FieldIndexAttribute(151)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 362u, null, false, (ushort)0)]
+        public bool MipsStatsReportDump {
+            get {
+                return this._MipsStatsReportDump;
+            }
+            set {
+                this._MipsStatsReportDump = value;
+            }
+        }
+
+        [global::HashAttribute(-1598650747)]
+        [global::FieldIndexAttribute(148)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 363u, null, false, (ushort)0)]
+        public bool MipsStatsStart {
+            get {
+                return this._MipsStatsStart;
+            }
+            set {
+                this._MipsStatsStart = value;
+            }
+        }
+
+        [global::HashAttribute(-1084146679)]
+        [global::FieldIndexAttribute(132)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 364u, null, false, (ushort)0)]
+        public bool DccDecompress {
+            get {
+                return this._DccDecompress;
+            }
+            set {
+                this._DccDecompress = value;
+            }
+        }
+
+        /// <summary>
+        /// Every field has its default value until a loader or an editor sets it.
+        /// </summary>
+        protected uint _MipsStatsFreq;
+
+        protected uint _MipsStatsTextureSize;
+
+        protected uint _LinearFrameBufferForwardVideoSharedSize;
+
+        protected uint _CommandBufferDebugMode;
+
+        protected uint _MaxLinearAllocatedTransientBufferSize;
+
+        protected uint _ScreenHeight;
+
+        protected uint _Ps4TransientPoolInitialSizeMb;
+
+        protected uint _ScreenWidth;
+
+        protected bool _GeneralPurposeComputeEnable;
+
+        protected bool _HTileBreak;
+
+        protected bool _Ps4EnableTransientTexturePoolTrim;
+
+        protected bool _DebugInfoEnable;
+
+        protected bool _Ps4TransientTexturePoolRenderTargetClearValueAware;
+
+        protected bool _DccEnable;
+
+        protected bool _MipsStatsEnable;
+
+        protected bool _Ps4TransientTexturePoolJournalTraceEnable;
+
+        protected bool _GpuHeapStompEnable;
+
+        protected bool _MemoryPoolsEnable;
+
+        protected bool _HeavySynchronization;
+
+        protected bool _CMaskEnable;
+
+        protected bool _Ps4TransientTexturePoolEnable;
+
+        protected bool _ZeroViewportEnable;
+
+        protected bool _AsyncResourceManagerEnable;
+
+        protected bool _MipsStatsStop;
+
+        protected bool _HTileEnable;
+
+        protected bool _StateCache;
+
+        protected bool _ComputeQueueEnable;
+
+        protected bool _HTileStencilEnable;
+
+        protected bool _CMaskFastClear;
+
+        protected bool _HTileFastClear;
+
+        protected bool _MipsStatsClearStats;
+
+        protected bool _ReZEnable;
+
+        protected bool _Ps4TransientTexturePoolDepthStencilTargetClearValueAware;
+
+        protected bool _MipsStatsSingleCapture;
+
+        protected bool _MipsStatsReportDump;
+
+        protected bool _MipsStatsStart;
+
+        protected bool _DccDecompress;
+    }
+}

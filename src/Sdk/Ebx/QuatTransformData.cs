@@ -1,0 +1,60 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+	[EbxClassMetaAttribute((EbxFieldType)16418, 16, 48, "Physics")]
+	[HashAttribute((int)-2143601258)]
+	[GuidAttribute("4fd02681-8981-9871-ae16-73dcf748dd45")]
+	public class QuatTransformData
+	{
+		[HashAttribute((int)1695452643)]
+		[EbxFieldMetaAttribute((EbxFieldType)16418, 0, null, false, 0)]
+		[FieldIndex(2)]
+		public Quat Orientation { get { return _Orientation; } set { _Orientation = value; } }
+		protected Quat _Orientation = new Quat();
+		[HashAttribute((int)-612271407)]
+		[EbxFieldMetaAttribute((EbxFieldType)16418, 16, null, false, 0)]
+		[FieldIndex(0)]
+		public Vec3 Position { get { return _Position; } set { _Position = value; } }
+		protected Vec3 _Position = new Vec3();
+		[HashAttribute((int)1235997583)]
+		[EbxFieldMetaAttribute((EbxFieldType)16691, 32, null, false, 0)]
+		[FieldIndex(1)]
+		public float Scale { get { return _Scale; } set { _Scale = value; } }
+		protected float _Scale;
+		/// <summary>
+		/// Orientation and Position are compared by reference, not by value. Two instances holding
+		/// equal but separate Quat or Vec3 objects are therefore unequal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			// The `is` check also admits subclasses, so the cast below cannot fail.
+			if (obj == null || !(obj is QuatTransformData))
+				return false;
+			var other = (QuatTransformData)obj;
+			return ReferenceEquals(Orientation, other.Orientation)
+				&& ReferenceEquals(Position, other.Position)
+				&& Scale == other.Scale;
+		}
+		/// <summary>
+		/// Uses FNV-style constants to multiply and then xor each member hash. The arithmetic is
+		/// unchecked, so overflow wraps around instead of throwing.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			const int p = 16777619;
+			unchecked
+			{
+				// 2166136261 is larger than int.MaxValue, so this cast only compiles inside an
+				// unchecked block.
+				int hash = (int)2166136261;
+				hash = (hash * p) ^ EqualityComparer<Quat>.Default.GetHashCode(Orientation);
+				hash = (hash * p) ^ EqualityComparer<Vec3>.Default.GetHashCode(Position);
+				hash = (hash * p) ^ EqualityComparer<float>.Default.GetHashCode(Scale);
+				return hash;
+			}
+		}
+	}
+	
+
+}

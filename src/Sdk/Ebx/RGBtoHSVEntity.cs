@@ -1,0 +1,13 @@
+using System;
+
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Declares no fields of its own.
+	/// </summary>
+	[EbxClassMeta(49, 4, 0, "TORMETROGameModes")]
+	[Guid("7ba59dcb-5a8a-2459-aa76-7824c72fe2ca")]
+	[Hash(-266468291)]
+	public class RGBtoHSVEntity : Entity
+	{
+	}
+}

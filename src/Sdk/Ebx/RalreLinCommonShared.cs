@@ -1,0 +1,578 @@
+namespace Sdk.Ebx {
+
+    using System;
+
+    /// <summary>
+    /// Declaration order of the backing fields does not set file order; offsets and
+    /// FieldIndexAttribute values on the properties do.
+    /// </summary>
+    [global::EbxClassMetaAttribute(49, (byte)(8), (ushort)(24), "RalreLinCommonShared"), global::GuidAttribute("31a5b196-e9c2-460a-72d2-8b924196c052"), global::HashAttribute(1694973373)]
+    public class GolfClientEventSyncedPropertyEntityData : EntityData
+    {
+        protected UInt32 _TimeBetweenSends;
+
+        protected Boolean _SuppressEvents;
+
+        protected Boolean _AutoInit;
+
+        protected Boolean _SendOnPropertyChanged;
+
+        protected Boolean _OnlySendWhenDifferent;
+
+        /// <summary>
+        /// Offset 32 is the first byte after the inherited data; the four booleans follow at 36 to
+        /// 39, so the block ends at 40 where subclasses place In.
+        /// </summary>
+        [global::HashAttribute(-312075107), global::EbxFieldMetaAttribute(16643, (uint)(32), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(2))]
+        public UInt32 TimeBetweenSends
+        {
+            get
+            {
+                return _TimeBetweenSends;
+            }
+            
+            set
+            {
+                _TimeBetweenSends = value;
+            }
+        }
+
+        /// <summary>
+        /// Field index 5 differs from the offset order; readers and writers that go by index must
+        /// keep these values as they are.
+        /// </summary>
+        [global::HashAttribute(1891593689), global::EbxFieldMetaAttribute(16547, (uint)(36), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(5))]
+        public Boolean SuppressEvents
+        {
+            get
+            {
+                return _SuppressEvents;
+            }
+            
+            set
+            {
+                _SuppressEvents = value;
+            }
+        }
+
+        /// <summary>
+        /// AutoInit exists only in the client variant, which is why its field indices run one
+        /// higher than the non-client class.
+        /// </summary>
+        [global::HashAttribute(367414172), global::EbxFieldMetaAttribute(16547, (uint)(37), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(4))]
+        public Boolean AutoInit
+        {
+            get
+            {
+                return _AutoInit;
+            }
+            
+            set
+            {
+                _AutoInit = value;
+            }
+        }
+
+        /// <summary>
+        /// Index 1 comes first in field order even though this field sits at offset 38.
+        /// </summary>
+        [global::HashAttribute(-2034559830), global::EbxFieldMetaAttribute(16547, (uint)(38), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(1))]
+        public Boolean SendOnPropertyChanged
+        {
+            get
+            {
+                return _SendOnPropertyChanged;
+            }
+            
+            set
+            {
+                _SendOnPropertyChanged = value;
+            }
+        }
+
+        [global::HashAttribute(-2060781818), global::EbxFieldMetaAttribute(16547, (uint)(39), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(3))]
+        public Boolean OnlySendWhenDifferent
+        {
+            get
+            {
+                return _OnlySendWhenDifferent;
+            }
+            
+            set
+            {
+                _OnlySendWhenDifferent = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Each typed subclass adds one field named In at offset 40, which is exactly where the base
+    /// block ends.
+    /// </summary>
+    [global::EbxClassMetaAttribute(49, (byte)(8), (ushort)(32), "RalreLinCommonShared"), global::GuidAttribute("94358fca-4dac-8fba-5cd4-7ced052b1ded"), global::HashAttribute(484246450)]
+    public class GolfClientEventSyncedBoolEntityData : GolfClientEventSyncedPropertyEntityData
+    {
+        protected Boolean _In;
+
+        /// <summary>
+        /// Every In shares the same name hash, so the class, not the field hash, tells the types
+        /// apart.
+        /// </summary>
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16547, (uint)(40), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(6))]
+        public Boolean In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+    }
+
+    [global::EbxClassMetaAttribute(49, (byte)(8), (ushort)(32), "RalreLinCommonShared"), global::GuidAttribute("10aedb7c-1651-bfbf-ea9d-f6d6e958e812"), global::HashAttribute(-1682009488)]
+    public class GolfClientEventSyncedFloatEntityData : GolfClientEventSyncedPropertyEntityData
+    {
+        protected Single _In;
+
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16691, (uint)(40), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(6))]
+        public Single In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+    }
+
+    [global::EbxClassMetaAttribute(49, (byte)(8), (ushort)(32), "RalreLinCommonShared"), global::GuidAttribute("6c0873cd-e47d-3eda-6214-b133e2c65e8f"), global::HashAttribute(2136930471)]
+    public class GolfClientEventSyncedIntEntityData : GolfClientEventSyncedPropertyEntityData
+    {
+        protected Int32 _In;
+
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16627, (uint)(40), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(6))]
+        public Int32 In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+    }
+
+    [global::EbxClassMetaAttribute(49, (byte)(8), (ushort)(32), "RalreLinCommonShared"), global::GuidAttribute("145b37f4-b8f5-9e43-f520-e5f1a2e6d606"), global::HashAttribute(1363451360)]
+    public class GolfClientEventSyncedStringEntityData : GolfClientEventSyncedPropertyEntityData
+    {
+        protected Sdk.Ebx.CString _In;
+
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(115, (uint)(40), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(6))]
+        public Sdk.Ebx.CString In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Alignment 16 pushes In to offset 48 rather than 40, leaving padding after the base booleans.
+    /// </summary>
+    [global::EbxClassMetaAttribute(49, (byte)(16), (ushort)(96), "RalreLinCommonShared"), global::GuidAttribute("5bcdb7f5-f841-af02-3fa5-23da4ae4b90f"), global::HashAttribute(-1629423370)]
+    public class GolfClientEventSyncedTransformEntityData : GolfClientEventSyncedPropertyEntityData
+    {
+        /// <summary>
+        /// A transform at offset 48 fills the class to its size of 96.
+        /// </summary>
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16418, (uint)(48), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(6))]
+        public Sdk.Ebx.LinearTransform In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+
+        /// <summary>
+        /// Initialised so a new object never exposes a null transform before a file sets one.
+        /// </summary>
+        protected Sdk.Ebx.LinearTransform _In = new Sdk.Ebx.LinearTransform();
+    }
+
+    [global::EbxClassMetaAttribute(49, (byte)(16), (ushort)(48), "RalreLinCommonShared"), global::GuidAttribute("27c73791-ff37-be60-d99b-27976cd480fb"), global::HashAttribute(-1779731585)]
+    public class GolfClientEventSyncedVec3EntityData : GolfClientEventSyncedPropertyEntityData
+    {
+        /// <summary>
+        /// Offset 48 with alignment 16; the class size of 48 given here is smaller than offset plus
+        /// vector, so do not derive size from these numbers.
+        /// </summary>
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16418, (uint)(48), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(6))]
+        public Sdk.Ebx.Vec3 In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+
+        /// <summary>
+        /// Initialised so In is never null on a new object.
+        /// </summary>
+        protected Sdk.Ebx.Vec3 _In = new Sdk.Ebx.Vec3();
+    }
+
+    [global::EbxClassMetaAttribute(49, (byte)(16), (ushort)(48), "RalreLinCommonShared"), global::GuidAttribute("1784273b-dc59-ff4e-d2de-578d4b097423"), global::HashAttribute(-1030796371)]
+    public class GolfClientEventSyncedVec4EntityData : GolfClientEventSyncedPropertyEntityData
+    {
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16418, (uint)(48), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(6))]
+        public Sdk.Ebx.Vec4 In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+
+        protected Sdk.Ebx.Vec4 _In = new Sdk.Ebx.Vec4();
+    }
+
+    /// <summary>
+    /// Same layout as the client variant but without AutoInit, so In sits at field index 5 instead
+    /// of 6.
+    /// </summary>
+    [global::EbxClassMetaAttribute(49, (byte)(8), (ushort)(24), "RalreLinCommonShared"), global::GuidAttribute("bae69b40-415e-f84a-8f68-bd4d7cf60985"), global::HashAttribute(675282706)]
+    public class GolfEventSyncedPropertyEntityData : EntityData
+    {
+        protected UInt32 _TimeBetweenSends;
+
+        protected Boolean _SuppressEvents;
+
+        protected Boolean _SendOnPropertyChanged;
+
+        protected Boolean _OnlySendWhenDifferent;
+
+        [global::HashAttribute(-312075107), global::EbxFieldMetaAttribute(16643, (uint)(32), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(2))]
+        public UInt32 TimeBetweenSends
+        {
+            get
+            {
+                return _TimeBetweenSends;
+            }
+            
+            set
+            {
+                _TimeBetweenSends = value;
+            }
+        }
+
+        /// <summary>
+        /// SuppressEvents comes last in field order despite its offset of 36.
+        /// </summary>
+        [global::HashAttribute(1891593689), global::EbxFieldMetaAttribute(16547, (uint)(36), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(4))]
+        public Boolean SuppressEvents
+        {
+            get
+            {
+                return _SuppressEvents;
+            }
+            
+            set
+            {
+                _SuppressEvents = value;
+            }
+        }
+
+        [global::HashAttribute(-2034559830), global::EbxFieldMetaAttribute(16547, (uint)(37), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(1))]
+        public Boolean SendOnPropertyChanged
+        {
+            get
+            {
+                return _SendOnPropertyChanged;
+            }
+            
+            set
+            {
+                _SendOnPropertyChanged = value;
+            }
+        }
+
+        [global::HashAttribute(-2060781818), global::EbxFieldMetaAttribute(16547, (uint)(38), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(3))]
+        public Boolean OnlySendWhenDifferent
+        {
+            get
+            {
+                return _OnlySendWhenDifferent;
+            }
+            
+            set
+            {
+                _OnlySendWhenDifferent = value;
+            }
+        }
+    }
+
+    [global::EbxClassMetaAttribute(49, (byte)(8), (ushort)(32), "RalreLinCommonShared"), global::GuidAttribute("99d1a3be-55be-107c-3e49-bc649d6f55c1"), global::HashAttribute(-1151977595)]
+    public class GolfEventSyncedBoolEntityData : GolfEventSyncedPropertyEntityData
+    {
+        protected Boolean _In;
+
+        /// <summary>
+        /// Field index 5 follows the four base fields, which use indices 1 to 4.
+        /// </summary>
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16547, (uint)(40), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(5))]
+        public Boolean In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+    }
+
+    [global::EbxClassMetaAttribute(49, (byte)(8), (ushort)(32), "RalreLinCommonShared"), global::GuidAttribute("2b790f35-79dd-cfd6-7767-791a63bd4b83"), global::HashAttribute(-1498461500)]
+    public class GolfEventSyncedFloatEntityData : GolfEventSyncedPropertyEntityData
+    {
+        protected Single _In;
+
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16691, (uint)(40), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(5))]
+        public Single In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+    }
+
+    [global::EbxClassMetaAttribute(49, (byte)(8), (ushort)(32), "RalreLinCommonShared"), global::GuidAttribute("279ae080-449a-a6b5-8eed-68e6e8f27ee4"), global::HashAttribute(-265482375)]
+    public class GolfEventSyncedIntEntityData : GolfEventSyncedPropertyEntityData
+    {
+        protected Int32 _In;
+
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16627, (uint)(40), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(5))]
+        public Int32 In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+    }
+
+    [global::EbxClassMetaAttribute(49, (byte)(8), (ushort)(32), "RalreLinCommonShared"), global::GuidAttribute("6984df3c-0bed-7907-003b-bfe2e8114b5b"), global::HashAttribute(1133771259)]
+    public class GolfEventSyncedStringEntityData : GolfEventSyncedPropertyEntityData
+    {
+        protected Sdk.Ebx.CString _In;
+
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(115, (uint)(40), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(5))]
+        public Sdk.Ebx.CString In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+    }
+
+    /// <summary>
+    /// Alignment 16 moves In to offset 48; the eight bytes after the booleans are padding.
+    /// </summary>
+    [global::EbxClassMetaAttribute(49, (byte)(16), (ushort)(96), "RalreLinCommonShared"), global::GuidAttribute("7009fea2-d241-f5c3-3ddd-6552c47002e9"), global::HashAttribute(390606215)]
+    public class GolfEventSyncedTransformEntityData : GolfEventSyncedPropertyEntityData
+    {
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16418, (uint)(48), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(5))]
+        public Sdk.Ebx.LinearTransform In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+
+        /// <summary>
+        /// Initialised so a new object never holds a null transform.
+        /// </summary>
+        protected Sdk.Ebx.LinearTransform _In = new Sdk.Ebx.LinearTransform();
+    }
+
+    [global::EbxClassMetaAttribute(49, (byte)(16), (ushort)(48), "RalreLinCommonShared"), global::GuidAttribute("b2a4e7f5-caec-8f41-f9ee-267c1a867c86"), global::HashAttribute(1072984969)]
+    public class GolfEventSyncedVec3EntityData : GolfEventSyncedPropertyEntityData
+    {
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16418, (uint)(48), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(5))]
+        public Sdk.Ebx.Vec3 In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+
+        /// <summary>
+        /// Initialised so In is never null on a new object.
+        /// </summary>
+        protected Sdk.Ebx.Vec3 _In = new Sdk.Ebx.Vec3();
+    }
+
+    [global::EbxClassMetaAttribute(49, (byte)(16), (ushort)(48), "RalreLinCommonShared"), global::GuidAttribute("3febf6a2-2e84-9ebe-28b9-3a7ce0ccb4f9"), global::HashAttribute(1985311474)]
+    public class GolfEventSyncedVec4EntityData : GolfEventSyncedPropertyEntityData
+    {
+        [global::HashAttribute(-936973949), global::EbxFieldMetaAttribute(16418, (uint)(48), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(5))]
+        public Sdk.Ebx.Vec4 In
+        {
+            get
+            {
+                return _In;
+            }
+            
+            set
+            {
+                _In = value;
+            }
+        }
+
+        /// <summary>
+        /// Initialised so In is never null on a new object.
+        /// </summary>
+        protected Sdk.Ebx.Vec4 _In = new Sdk.Ebx.Vec4();
+    }
+
+    /// <summary>
+    /// Message types in this group have no fields; they differ only by identifier, hash and
+    /// alignment.
+    /// </summary>
+    [global::EbxClassMetaAttribute(34, (byte)(8), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("d73d88b9-3d01-1da7-9c47-85d5d5674996"), global::HashAttribute(2139417905)]
+    public class GolfSyncedPropertyClientSyncedBoolMessage
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(8), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("0c6c3aa1-3e8d-ca86-1c93-4cf530e020d4"), global::HashAttribute(-252998904)]
+    public class GolfSyncedPropertyClientSyncedFloatMessage
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(8), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("d7677f2e-65a6-e20a-51cc-8a9da0cc3550"), global::HashAttribute(704377029)]
+    public class GolfSyncedPropertyClientSyncedIntMessage
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(8), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("6a60e472-51cd-a6db-dea1-e7382a2696f7"), global::HashAttribute(595043849)]
+    public class GolfSyncedPropertyClientSyncedStringMessage
+    {
+    }
+
+    /// <summary>
+    /// Alignment 16 matches the vector and transform payload variants, while the scalar ones use 8.
+    /// </summary>
+    [global::EbxClassMetaAttribute(34, (byte)(16), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("88dace77-7383-a9f2-b563-72ef741e8d88"), global::HashAttribute(991870587)]
+    public class GolfSyncedPropertyClientSyncedTransformMessage
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(16), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("09066482-9213-4398-e0bf-15bc20615a27"), global::HashAttribute(1805544561)]
+    public class GolfSyncedPropertyClientSyncedVec3Message
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(16), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("6318c33c-1097-c9ed-6ca4-e5d2e788b0d4"), global::HashAttribute(-1685194070)]
+    public class GolfSyncedPropertyClientSyncedVec4Message
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(8), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("d08dd2b5-4195-eacf-7418-00aa8ee6ff9e"), global::HashAttribute(480348786)]
+    public class GolfSyncedPropertyServerSyncedBoolMessage
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(8), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("1fdcba7f-3636-98b4-b181-9382f00a6de8"), global::HashAttribute(-1187132768)]
+    public class GolfSyncedPropertyServerSyncedFloatMessage
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(8), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("449486b5-0d30-2f6a-fdf0-96d3f8982452"), global::HashAttribute(-275472287)]
+    public class GolfSyncedPropertyServerSyncedIntMessage
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(8), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("289d93dd-c515-4c7a-5837-6d5ccdddfcd5"), global::HashAttribute(1217162109)]
+    public class GolfSyncedPropertyServerSyncedStringMessage
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(16), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("c76d6a29-ce65-c0b2-5efa-559af43eac0f"), global::HashAttribute(-1093641894)]
+    public class GolfSyncedPropertyServerSyncedTransformMessage
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(16), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("9b4ec39b-5f89-7439-387f-70e8dda58134"), global::HashAttribute(-1973181614)]
+    public class GolfSyncedPropertyServerSyncedVec3Message
+    {
+    }
+
+    [global::EbxClassMetaAttribute(34, (byte)(16), (ushort)(0), "RalreLinCommonShared"), global::GuidAttribute("ecb96fa6-fdc2-c5b9-50c1-87dfc76da8c5"), global::HashAttribute(703384113)]
+    public class GolfSyncedPropertyServerSyncedVec4Message
+    {
+    }
+}

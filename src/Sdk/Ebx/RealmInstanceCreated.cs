@@ -1,0 +1,17 @@
+namespace Sdk.Ebx
+{
+    /// <summary>RealmInstanceCreated (EBX: Core. SIZE=0 ALIGN=8)</summary>
+    [global::EbxClassMetaAttribute(34, 8, 0, "Core")]
+    [global::GuidAttribute("3e24d879-6976-a4f2-820a-c3f157849269")]
+    [global::HashAttribute(188933335)]
+    public class RealmInstanceCreated
+    {
+        /// <summary>
+        /// Has no fields. It exists only as a type identity.
+        /// </summary>
+        public RealmInstanceCreated()
+            : base()
+        {
+        }
+    }
+}

@@ -1,0 +1,1111 @@
+using System.Reflection;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The fields are declared in order of their byte offsets, the second EbxFieldMeta argument: 24
+    /// for Gamertag, then ints every 4 bytes from 32 to 104. FieldIndex gives a separate ordering,
+    /// so moving a declaration does not change either number.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("43cbbabc-a266-21dd-97e6-ee9e9d4db68b")]
+    [global::HashAttribute(1940254766)]
+    public class KickOffStreakStory : DataContainer {
+        /// <summary>
+        /// Transient, display-only id at field index -2. Reading goes through GetId, so it is never
+        /// empty even when the stored __id is.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id {
+            // The getter and setter are not symmetric: writing "" and reading back gives the
+            // type-derived name, not "".
+            get {
+                return GetId();
+            }
+            set {
+                __id = value;
+            }
+        }
+        protected CString __id;
+
+        /**
+        * <summary> Alias for gamer tag string </summary>
+        */
+        [global::HashAttribute(338679720)]
+        [global::EbxFieldMetaAttribute((ushort)115, 24u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public CString Gamertag {
+            get {
+                return _Gamertag;
+            }
+            set {
+                _Gamertag = value;
+            }
+        }
+        protected CString _Gamertag;
+
+        /**
+        * <summary> Number of goals scored by the away team in the last game of the streak </summary>
+        */
+        [global::HashAttribute(-1831505795)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public int GameThreeAwayTeamGoals {
+            get {
+                return _GameThreeAwayTeamGoals;
+            }
+            set {
+                _GameThreeAwayTeamGoals = value;
+            }
+        }
+        protected int _GameThreeAwayTeamGoals;
+
+        /**
+        * <summary> Number of goals scored by the home team in the last game of the streak </summary>
+        */
+        [global::HashAttribute(309156178)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 36u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public int GameThreeHomeTeamGoals {
+            get {
+                return _GameThreeHomeTeamGoals;
+            }
+            set {
+                _GameThreeHomeTeamGoals = value;
+            }
+        }
+        protected int _GameThreeHomeTeamGoals;
+
+        /**
+        * <summary> Team DBID connected to the Story. Set to zero if the Story is not connected to a Team. </summary>
+        */
+        [global::HashAttribute(360767462)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int TeamDBID {
+            // Zero means the story has no team, so a real team DBID can never be 0.
+            get {
+                return _TeamDBID;
+            }
+            set {
+                _TeamDBID = value;
+            }
+        }
+        protected int _TeamDBID;
+
+        /**
+        * <summary> Team id of the Team connected to the Story.
+        Set to zero if the Story is not connected to a Team. </summary>
+        */
+        [global::HashAttribute(-1438238708)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 44u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int TeamCrestID {
+            get {
+                return _TeamCrestID;
+            }
+            set {
+                _TeamCrestID = value;
+            }
+        }
+        protected int _TeamCrestID;
+
+        /**
+        * <summary> The DBID of the Away team in the last game of the streak </summary>
+        */
+        [global::HashAttribute(-555669917)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public int GameThreeAwayTeamDBID {
+            get {
+                return _GameThreeAwayTeamDBID;
+            }
+            set {
+                _GameThreeAwayTeamDBID = value;
+            }
+        }
+        protected int _GameThreeAwayTeamDBID;
+
+        /**
+        * <summary> The DBID of the Away team in the second game of the streak </summary>
+        */
+        [global::HashAttribute(-1965255025)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 52u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public int GameTwoAwayTeamDBID {
+            get {
+                return _GameTwoAwayTeamDBID;
+            }
+            set {
+                _GameTwoAwayTeamDBID = value;
+            }
+        }
+        protected int _GameTwoAwayTeamDBID;
+
+        /**
+        * <summary> Value (from KickOffStreakStoryType enum) describing type of Story. </summary>
+        */
+        [global::HashAttribute(-1973457583)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 56u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public int StoryType {
+            // Stored as a plain int, not the enum type, so any int is accepted here with no range
+            // check.
+            get {
+                return _StoryType;
+            }
+            set {
+                _StoryType = value;
+            }
+        }
+        protected int _StoryType;
+
+        /**
+        * <summary> Is the local player the home team(1) in Game Number 3 (0)? </summary>
+        */
+        [global::HashAttribute(1103813173)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 60u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public int GameThreeIsUserHomeTeam {
+            // Encoded as an int flag: 1 means the user was the home team and 0 means away. Other
+            // values are not rejected.
+            get {
+                return _GameThreeIsUserHomeTeam;
+            }
+            set {
+                _GameThreeIsUserHomeTeam = value;
+            }
+        }
+        protected int _GameThreeIsUserHomeTeam;
+
+        /**
+        * <summary> Number of goals scored by the away team in the second game of the streak </summary>
+        */
+        [global::HashAttribute(1659535585)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 64u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public int GameTwoAwayTeamGoals {
+            get {
+                return _GameTwoAwayTeamGoals;
+            }
+            set {
+                _GameTwoAwayTeamGoals = value;
+            }
+        }
+        protected int _GameTwoAwayTeamGoals;
+
+        /**
+        * <summary> The DBID of the Home team in the second game of the streak </summary>
+        */
+        [global::HashAttribute(259182878)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 68u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public int GameTwoHomeTeamDBID {
+            get {
+                return _GameTwoHomeTeamDBID;
+            }
+            set {
+                _GameTwoHomeTeamDBID = value;
+            }
+        }
+        protected int _GameTwoHomeTeamDBID;
+
+        /**
+        * <summary> The DBID of the Home team in the first game of the streak </summary>
+        */
+        [global::HashAttribute(-1764637625)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 72u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public int GameOneHomeTeamDBID {
+            get {
+                return _GameOneHomeTeamDBID;
+            }
+            set {
+                _GameOneHomeTeamDBID = value;
+            }
+        }
+        protected int _GameOneHomeTeamDBID;
+
+        /**
+        * <summary> Is the local player the home team(1) in Game Number 1 (0)? </summary>
+        */
+        [global::HashAttribute(-894327932)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 76u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public int GameOneIsUserHomeTeam {
+            // Same 1/0 home flag as GameThreeIsUserHomeTeam, for the first game.
+            get {
+                return _GameOneIsUserHomeTeam;
+            }
+            set {
+                _GameOneIsUserHomeTeam = value;
+            }
+        }
+        protected int _GameOneIsUserHomeTeam;
+
+        /**
+        * <summary> Number of goals scored by the away team in the first game of the streak </summary>
+        */
+        [global::HashAttribute(-275098275)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public int GameOneAwayTeamGoals {
+            get {
+                return _GameOneAwayTeamGoals;
+            }
+            set {
+                _GameOneAwayTeamGoals = value;
+            }
+        }
+        protected int _GameOneAwayTeamGoals;
+
+        /**
+        * <summary> Number of goals scored by the home team in the first game of the streak </summary>
+        */
+        [global::HashAttribute(-1538781033)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public int GameOneHomeTeamGoals {
+            get {
+                return _GameOneHomeTeamGoals;
+            }
+            set {
+                _GameOneHomeTeamGoals = value;
+            }
+        }
+        protected int _GameOneHomeTeamGoals;
+
+        /**
+        * <summary> The DBID of the Home team in the last game of the streak </summary>
+        */
+        [global::HashAttribute(-317182949)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 88u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public int GameThreeHomeTeamDBID {
+            get {
+                return _GameThreeHomeTeamDBID;
+            }
+            set {
+                _GameThreeHomeTeamDBID = value;
+            }
+        }
+        protected int _GameThreeHomeTeamDBID;
+
+        /**
+        * <summary> Is the local player the home team(1) in Game Number 2 (0)? </summary>
+        */
+        [global::HashAttribute(1181502743)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 92u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public int GameTwoIsUserHomeTeam {
+            // Same 1/0 home flag, for the second game.
+            get {
+                return _GameTwoIsUserHomeTeam;
+            }
+            set {
+                _GameTwoIsUserHomeTeam = value;
+            }
+        }
+        protected int _GameTwoIsUserHomeTeam;
+
+        /**
+        * <summary> Value (integer) describing the number of games in the streak. </summary>
+        */
+        [global::HashAttribute(-454029451)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 96u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public int NumStreakGames {
+            // The per-game fields cover games one to three only, so a streak count above 3 has no
+            // extra game fields to fill.
+            get {
+                return _NumStreakGames;
+            }
+            set {
+                _NumStreakGames = value;
+            }
+        }
+        protected int _NumStreakGames;
+
+        /**
+        * <summary> The DBID of the Away team in the first game of the streak </summary>
+        */
+        [global::HashAttribute(55439755)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 100u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public int GameOneAwayTeamDBID {
+            get {
+                return _GameOneAwayTeamDBID;
+            }
+            set {
+                _GameOneAwayTeamDBID = value;
+            }
+        }
+        protected int _GameOneAwayTeamDBID;
+
+        /**
+        * <summary> Number of goals scored by the Home team in the second game of the streak </summary>
+        */
+        [global::HashAttribute(-53509144)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 104u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public int GameTwoHomeTeamGoals {
+            get {
+                return _GameTwoHomeTeamGoals;
+            }
+            set {
+                _GameTwoHomeTeamGoals = value;
+            }
+        }
+        protected int _GameTwoHomeTeamGoals;
+
+        protected virtual CString GetId() {
+            // An empty stored id means "not set". The getter then builds a name from the type
+            // instead of returning the empty value, so assigning "" to __Id restores the default.
+            if ((string) __id == "") {
+                // With the module option on, the id gets the namespace from the class meta
+                // attribute as a prefix, e.g. "TormetroBroadcastingShared.KickOffStreakStory". If the
+                // attribute is missing or its namespace is empty, the code falls back to the bare
+                // type name.
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    global::EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    if (classMeta != null && classMeta.Namespace != "") {
+                        // GetType() gives the runtime type, so a subclass reports its own name,
+                        // not KickOffStreakStory.
+                        return classMeta.Namespace + "." + GetType().Name;
+                    }
+                }
+
+                return GetType().Name;
+            }
+
+            // An explicitly set id always wins over the derived name, whatever the module option
+            // says.
+            return __id;
+        }
+    }
+
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+    [global::GuidAttribute("e4bd1a5a-cc0b-2a98-5fd5-0d31f32d6ac3")]
+    [global::HashAttribute(879671662)]
+    public class KillAllEntityData : EntityData {
+        [global::HashAttribute(396799313)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public TeamId Team {
+            get {
+                return _Team;
+            }
+            set {
+                _Team = value;
+            }
+        }
+        protected TeamId _Team;
+
+        [global::HashAttribute(1882686270)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public KillAllPlayerEnum KillPlayers {
+            get {
+                return _KillPlayers;
+            }
+            set {
+                _KillPlayers = value;
+            }
+        }
+        protected KillAllPlayerEnum _KillPlayers;
+    }
+
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+    [global::GuidAttribute("25c3c853-5876-e8c3-0b76-eb415b8c4f1e")]
+    [global::HashAttribute(1561225273)]
+    public class KinectServiceData : EntityData {
+    }
+
+    /// <summary>
+    /// Fields sit at byte offsets 0 to 32. The CString comes first and the ints follow 4 bytes
+    /// apart from offset 12.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [global::GuidAttribute("9f3c3c26-10e4-4ad3-a66b-8933bdada47e")]
+    [global::HashAttribute(-821387754)]
+    public class KitCycleItem {
+        /**
+        * <summary> kit name </summary>
+        */
+        [global::HashAttribute(1311829619)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CString Name {
+            get {
+                return _Name;
+            }
+            set {
+                _Name = value;
+            }
+        }
+        protected CString _Name;
+
+        /**
+        * <summary> kit variant </summary>
+        */
+        [global::HashAttribute(362472656)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 8u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public KitVariant KitType {
+            get {
+                return _KitType;
+            }
+            set {
+                _KitType = value;
+            }
+        }
+        protected KitVariant _KitType;
+
+        /**
+        * <summary> team id of the team that owns the kit </summary>
+        */
+        [global::HashAttribute(1009982918)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 12u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public int TeamID {
+            // The team and colour ids are plain ints. Colour values index the SquadColour table
+            // and are not checked against it here.
+            get {
+                return _TeamID;
+            }
+            set {
+                _TeamID = value;
+            }
+        }
+        protected int _TeamID;
+
+        /**
+        * <summary> secondary color of the kit (see SquadColour table) </summary>
+        */
+        [global::HashAttribute(-16120410)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 16u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public int SecondaryColor {
+            get {
+                return _SecondaryColor;
+            }
+            set {
+                _SecondaryColor = value;
+            }
+        }
+        protected int _SecondaryColor;
+
+        /**
+        * <summary> kit year </summary>
+        */
+        [global::HashAttribute(268488400)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 20u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public int KitYear {
+            get {
+                return _KitYear;
+            }
+            set {
+                _KitYear = value;
+            }
+        }
+        protected int _KitYear;
+
+        /**
+        * <summary> technical kit id </summary>
+        */
+        [global::HashAttribute(1663446398)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 24u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int ID {
+            get {
+                return _ID;
+            }
+            set {
+                _ID = value;
+            }
+        }
+        protected int _ID;
+
+        /**
+        * <summary> primary color of the kit (see SquadColour table) </summary>
+        */
+        [global::HashAttribute(-1649769928)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 28u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int PrimaryColor {
+            get {
+                return _PrimaryColor;
+            }
+            set {
+                _PrimaryColor = value;
+            }
+        }
+        protected int _PrimaryColor;
+
+        /**
+        * <summary> tertiary color of the kit (see SquadColour table) </summary>
+        */
+        [global::HashAttribute(2096412832)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public int TertiaryColor {
+            get {
+                return _TertiaryColor;
+            }
+            set {
+                _TertiaryColor = value;
+            }
+        }
+        protected int _TertiaryColor;
+
+        /// <summary>
+        /// Two items are equal only when every field matches. Name is compared as a plain string,
+        /// so two CString values holding the same text count as equal. Any field added to the class
+        /// must be added here and in GetHashCode together.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is KitCycleItem)) {
+                return false;
+            }
+
+            KitCycleItem data = (KitCycleItem) obj;
+            return (string) Name == (string) data.Name
+                && KitType == data.KitType
+                && TeamID == data.TeamID
+                && SecondaryColor == data.SecondaryColor
+                && KitYear == data.KitYear
+                && ID == data.ID
+                && PrimaryColor == data.PrimaryColor
+                && TertiaryColor == data.TertiaryColor;
+        }
+
+        public override int GetHashCode() {
+            // FNV-style combine over the field hashes in a fixed order: hash = (hash * 0x01000193)
+            // ^ fieldHash, wrapping silently in unchecked context. Keep the field order here
+            // matching the order Equals uses, so equal items still produce equal hashes.
+            int prime = 0x01000193;
+            int hash = unchecked((int) 0x811c9dc5);
+
+            hash = unchecked((hash * prime) ^ Name.GetHashCode());
+            hash = unchecked((hash * prime) ^ KitType.GetHashCode());
+            hash = unchecked((hash * prime) ^ TeamID.GetHashCode());
+            hash = unchecked((hash * prime) ^ SecondaryColor.GetHashCode());
+            hash = unchecked((hash * prime) ^ KitYear.GetHashCode());
+            hash = unchecked((hash * prime) ^ ID.GetHashCode());
+            hash = unchecked((hash * prime) ^ PrimaryColor.GetHashCode());
+            hash = unchecked((hash * prime) ^ TertiaryColor.GetHashCode());
+
+            return hash;
+        }
+    }
+
+    /// <summary>
+    /// Equality compares each ColourDT field by reference, through the object casts, while the hash
+    /// combines each ColourDT's own GetHashCode.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)92, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("e2424a81-f31c-cbb9-2e8f-0734ffa3b341")]
+    [global::HashAttribute(-1455467194)]
+    public class KitInfoDT {
+        [global::HashAttribute(-2084362572)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public ColourDT TextColour2 {
+            get {
+                return _TextColour2;
+            }
+            set {
+                _TextColour2 = value;
+            }
+        }
+        protected ColourDT _TextColour2 = new ColourDT();
+
+        [global::HashAttribute(1055797726)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public ColourDT PrimaryColour {
+            get {
+                return _PrimaryColour;
+            }
+            set {
+                _PrimaryColour = value;
+            }
+        }
+        protected ColourDT _PrimaryColour = new ColourDT();
+
+        [global::HashAttribute(-609141873)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public ColourDT TextColour1 {
+            get {
+                return _TextColour1;
+            }
+            set {
+                _TextColour1 = value;
+            }
+        }
+        protected ColourDT _TextColour1 = new ColourDT();
+
+        [global::HashAttribute(-642952183)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public ColourDT SecondaryColour {
+            get {
+                return _SecondaryColour;
+            }
+            set {
+                _SecondaryColour = value;
+            }
+        }
+        protected ColourDT _SecondaryColour = new ColourDT();
+
+        [global::HashAttribute(376786157)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 64u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public ColourDT TertiaryColour {
+            get {
+                return _TertiaryColour;
+            }
+            set {
+                _TertiaryColour = value;
+            }
+        }
+        protected ColourDT _TertiaryColour = new ColourDT();
+
+        /**
+        * <summary> Value (from KitVariant enum) describing the kit type. </summary>
+        */
+        [global::HashAttribute(362472656)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public int KitType {
+            // Kept as an int holding a KitVariant value, unlike KitCycleItem, which uses the enum
+            // type itself.
+            get {
+                return _KitType;
+            }
+            set {
+                _KitType = value;
+              }
+        }
+        protected int _KitType;
+
+        [global::HashAttribute(1759447270)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public int TeamTechId {
+            get {
+                return _TeamTechId;
+            }
+            set {
+                _TeamTechId = value;
+            }
+        }
+        protected int _TeamTechId;
+
+        /**
+        * <summary> Value (integer) describing the pattern displayed on the kit. </summary>
+        */
+        [global::HashAttribute(1015195760)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 88u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public int KitPattern {
+            get {
+                return _KitPattern;
+            }
+            set {
+                _KitPattern = value;
+            }
+        }
+        protected int _KitPattern;
+
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is KitInfoDT)) {
+                return false;
+            }
+
+            KitInfoDT item = (KitInfoDT) obj;
+            return (object) TextColour2 == (object) item.TextColour2
+                && (object) PrimaryColour == (object) item.PrimaryColour
+                && (object) TextColour1 == (object) item.TextColour1
+                && (object) SecondaryColour == (object) item.SecondaryColour
+                && (object) TertiaryColour == (object) item.TertiaryColour
+                && KitType == item.KitType
+                && TeamTechId == item.TeamTechId
+                && KitPattern == item.KitPattern;
+        }
+
+        public override int GetHashCode() {
+            int prime = 0x01000193;
+            int hash = unchecked((int) 0x811c9dc5);
+
+            hash = unchecked((hash * prime) ^ TextColour2.GetHashCode());
+            hash = unchecked((hash * prime) ^ PrimaryColour.GetHashCode());
+            hash = unchecked((hash * prime) ^ TextColour1.GetHashCode());
+            hash = unchecked((hash * prime) ^ SecondaryColour.GetHashCode());
+            hash = unchecked((hash * prime) ^ TertiaryColour.GetHashCode());
+            hash = unchecked((hash * prime) ^ KitType.GetHashCode());
+            hash = unchecked((hash * prime) ^ TeamTechId.GetHashCode());
+            hash = unchecked((hash * prime) ^ KitPattern.GetHashCode());
+
+            return hash;
+        }
+    }
+
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "ExampleGameplayShared")]
+    [global::GuidAttribute("ef59745a-5a11-8704-49d4-5b9189074949")]
+    [global::HashAttribute(1962760182)]
+    public class LadderComponentData : GameComponentData {
+    }
+
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "TerrainBase")]
+    [global::GuidAttribute("1ab1cde1-9030-c8c7-55c5-303638090445")]
+    [global::HashAttribute(169167192)]
+    public class LakeDecal : FillDecalBase {
+    }
+
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+    [global::GuidAttribute("1c8f0e79-1e52-40fe-7809-9d83284124e2")]
+    [global::HashAttribute(-167033268)]
+    public class LandingFlapData : DataContainer {
+        /// <summary>
+        /// Reads go through GetId, so this shows a derived name whenever __id is empty.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id {
+            get {
+                return GetId();
+            }
+            set {
+                __id = value;
+            }
+        }
+        protected CString __id;
+
+        /**
+        * <summary> Vertical velocity tolerance (see...)  </summary>
+        */
+        [global::HashAttribute(641877523)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float VelocityTolerance {
+            get {
+                return _VelocityTolerance;
+            }
+            set {
+                _VelocityTolerance = value;
+            }
+        }
+        protected float _VelocityTolerance;
+
+        /**
+        * <summary> Height above terrain, below which landing flaps movable parts blocked from opening (where applicable).  </summary>
+        */
+        [global::HashAttribute(590282302)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float ActivationHeight {
+            // Below this height above terrain the flap parts stay closed.
+            get {
+                return _ActivationHeight;
+              }
+            set {
+                _ActivationHeight = value;
+            }
+        }
+        protected float _ActivationHeight;
+
+        /**
+        * <summary> Terrain height tolerance for playing landing flaps anims  </summary>
+        */
+        [global::HashAttribute(1968946452)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float HeightTolerance {
+            get {
+                return _HeightTolerance;
+            }
+            set {
+                _HeightTolerance = value;
+            }
+        }
+        protected float _HeightTolerance;
+
+        /**
+        * <summary> Vertical velocity that has to be exceeded by largest contact point, to activate landing flaps (where applicable).  </summary>
+        */
+        [global::HashAttribute(-400787834)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float ActivationVelocity {
+            // The largest contact point's vertical speed must exceed this value before the flaps
+            // activate.
+            get {
+                return _ActivationVelocity;
+            }
+            set {
+                _ActivationVelocity = value;
+            }
+        }
+        protected float _ActivationVelocity;
+
+        /// <summary>
+        /// Same id fallback as KickOffStreakStory.GetId. An empty __id yields the type name,
+        /// optionally with the module namespace as a prefix, e.g.
+        /// "ExampleGameplayShared.LandingFlapData".
+        /// </summary>
+        protected virtual CString GetId() {
+            if ((string) __id == "") {
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    global::EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    if (classMeta != null && classMeta.Namespace != "") {
+                        return classMeta.Namespace + "." + GetType().Name;
+                    }
+                }
+
+                return GetType().Name;
+            }
+
+            return __id;
+        }
+    }
+
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "ExampleGameplayShared")]
+    [global::GuidAttribute("5aa2ab3d-5629-5938-bcdc-30c86b07cde4")]
+    [global::HashAttribute(-1231229688)]
+    public class LandingGearConditionData {
+        /**
+        * <summary> Angle of the vehicle chassis from vertical that exceeds threshold for pulling wheels into the body for smooth landing </summary>
+        */
+        [global::HashAttribute(-606814548)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float Angle {
+            get {
+                return _Angle;
+            }
+            set {
+                _Angle = value;
+            }
+        }
+        protected float _Angle;
+
+        /**
+        * <summary> Height from terrain, below which vehicle landing gears move to match the terrain position (if Landing gear conditions allow)  </summary>
+        */
+        [global::HashAttribute(62218918)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public float Height {
+            // Below this height the landing gears follow the terrain, but only when the other gear
+            // conditions allow it.
+            get {
+                return _Height;
+              }
+            set {
+                _Height = value;
+            }
+        }
+        protected float _Height;
+
+        [global::HashAttribute(-1730194458)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float Velocity {
+            get {
+                return _Velocity;
+            }
+            set {
+                _Velocity = value;
+            }
+        }
+        protected float _Velocity;
+
+        /// <summary>
+        /// Floats are compared with ==, so values must match exactly; a tiny rounding difference
+        /// makes two conditions unequal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is LandingGearConditionData)) {
+                return false;
+            }
+
+            LandingGearConditionData data = (LandingGearConditionData) obj;
+            return Angle == data.Angle
+                && Height == data.Height
+                && Velocity == data.Velocity;
+        }
+
+        /// <summary>
+        /// Combines Angle, Height and Velocity in that order, using the same FNV-style step as the
+        /// other records here.
+        /// </summary>
+        public override int GetHashCode() {
+            int prime = 0x01000193;
+            int hash = unchecked((int) 0x811c9dc5);
+
+            hash = unchecked((hash * prime) ^ Angle.GetHashCode());
+            hash = unchecked((hash * prime) ^ Height.GetHashCode());
+            hash = unchecked((hash * prime) ^ Velocity.GetHashCode());
+
+            return hash;
+        }
+    }
+
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "LocalizationShared")]
+    [global::GuidAttribute("57272f58-9175-a769-c01b-b1c6b77a5d86")]
+    [global::HashAttribute(-904649561)]
+    public class LanguageChangedEvent {
+    }
+
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("ce92a814-bb10-bb8f-0201-694c49c6b00d")]
+    [global::HashAttribute(818559596)]
+    public class LastArWidgetTriggeredMinute : BCGameQuery {
+        /**
+        * <summary> Output 
+        </summary>
+        */
+        [global::HashAttribute(1012004814)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int out_output {
+            get {
+                return _out_output;
+            }
+            set {
+                _out_output = value;
+            }
+        }
+        protected int _out_output;
+    }
+
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("65772936-d79e-cc01-ad99-a39aeaf20d0f")]
+    [global::HashAttribute(718900073)]
+    public class LastArWidgetTriggeredSeconds : BCGameQuery {
+        /**
+        * <summary> Output 
+        </summary>
+        */
+        [global::HashAttribute(1012004814)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int out_output {
+            get {
+                return _out_output;
+            }
+            set {
+                _out_output = value;
+            }
+        }
+        protected int _out_output;
+    }
+
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "TextureCompositorRender")]
+    [global::GuidAttribute("fabc53a3-274a-99be-2cf5-9c91b2064928")]
+    [global::HashAttribute(-280933636)]
+    public class LayerDecalInstanceData {
+        [global::HashAttribute(-1126676725)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public uint elementCount {
+            get {
+                return _elementCount;
+            }
+            set {
+                _elementCount = value;
+            }
+        }
+        protected uint _elementCount;
+
+        [global::HashAttribute(-1361844987)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint vertexOffset {
+            get {
+                return _vertexOffset;
+            }
+            set {
+                _vertexOffset = value;
+            }
+        }
+        protected uint _vertexOffset;
+
+        /// <summary>
+        /// A single uint whose name lists three values. This class never splits it, so readers must
+        /// unpack it themselves.
+        /// </summary>
+        [global::HashAttribute(-470880095)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public uint vertexBufferIndex_layerIndex_groupLevel {
+            get {
+                return _vertexBufferIndex_layerIndex_groupLevel;
+            }
+            set {
+                _vertexBufferIndex_layerIndex_groupLevel = value;
+            }
+        }
+        protected uint _vertexBufferIndex_layerIndex_groupLevel;
+
+        /// <summary>
+        /// Stored data field, separate from GetHashCode; it is compared in Equals like the other
+        /// fields.
+        /// </summary>
+        [global::HashAttribute(-351179651)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type) null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public uint hash {
+            get {
+                return _hash;
+            }
+            set {
+                _hash = value;
+            }
+        }
+        protected uint _hash;
+
+        /// <summary>
+        /// All four packed uint fields must match. vertexBufferIndex_layerIndex_groupLevel is
+        /// compared as one whole word, not part by part.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is LayerDecalInstanceData)) {
+                return false;
+            }
+
+            LayerDecalInstanceData item = (LayerDecalInstanceData) obj;
+            return elementCount == item.elementCount
+                && vertexOffset == item.vertexOffset
+                && vertexBufferIndex_layerIndex_groupLevel == item.vertexBufferIndex_layerIndex_groupLevel
+                && hash == item.hash;
+        }
+
+        public override int GetHashCode() {
+            int prime = 0x01000193;
+            // Starts from the 32-bit FNV offset basis and multiplies by the FNV prime before each
+            // XOR. Because each step multiplies first, swapping two field lines changes every
+            // result.
+            int hash = unchecked((int) 0x811c9dc5);
+
+            hash = unchecked((hash * prime) ^ elementCount.GetHashCode());
+            hash = unchecked((hash * prime) ^ vertexOffset.GetHashCode());
+            hash = unchecked((hash * prime) ^ vertexBufferIndex_layerIndex_groupLevel.GetHashCode());
+            // The local named hash hides the property of the same name, so this.hash is needed to
+            // reach the stored field; without "this." the running value would be mixed into
+            // itself.
+            hash = unchecked((hash * prime) ^ this.hash.GetHashCode());
+
+            return hash;
+        }
+    }
+}

@@ -1,0 +1,42 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Behaviour-tree node carrying a receiver release technique, with the same
+	/// ReadWrite/InputValue layout as ReleaseDirectionNodeData.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[global::GuidAttribute("d2a25736-4457-9906-fd11-7b66c4d4e609")]
+	[global::TypeInfoGuidAttribute("99064457-11fd-667b-c4d4-e609f5763dfa")]
+	[global::HashAttribute(477133206)]
+	public class ReleaseTechniqueNodeData : FootballAttributeNodeData {
+		/// <summary>
+		/// Fields sit at offsets 80 and 84; keep this order to match the serialized layout.
+		/// </summary>
+		protected BtReadWrite _ReadWrite;
+
+		protected BtWrReleaseTechnique _InputValue;
+
+		[global::HashAttribute(2065448924)]
+		[global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public BtReadWrite ReadWrite {
+			get {
+				return this._ReadWrite;
+			}
+			set {
+				this._ReadWrite = value;
+			}
+		}
+
+		[global::HashAttribute(-504691492)]
+		[global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public BtWrReleaseTechnique InputValue {
+			get {
+				return this._InputValue;
+			}
+			set {
+				this._InputValue = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,902 @@
+using System;
+using System.Collections.Generic;
+using Sdk;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Typed settings asset for capturing rendered frames. Each property only stores and returns
+	/// its backing field, so no range, null or consistency check happens here; whatever reads the
+	/// asset must handle out-of-range numbers and null strings.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "GameplayTimeline")]
+	[global::GuidAttribute("7ffa4e35-de40-695f-3509-846c4d7bdc1c")]
+	[global::HashAttribute(1202278981)]
+	public class RenderFrameSettings : Asset
+	{
+		/// <summary>
+		/// The field index attributes do not follow declaration order (Platform is 43, FilePath is
+		/// 1), and the second argument of the field metadata steps with the field kind. Reordering
+		/// properties here does not change either number, so edit the attributes on purpose or not
+		/// at all.
+		/// </summary>
+		[global::HashAttribute(49369492)]
+		[global::EbxFieldMetaAttribute((ushort)115, 32u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(43)]
+		public CString Platform
+		{
+			get
+			{
+				return _Platform;
+			}
+			set
+			{
+				_Platform = value;
+			}
+		}
+
+		/// <summary>
+		/// Config, like the other CString fields, has no initializer, so it holds the type's
+		/// default until assigned.
+		/// </summary>
+		[global::HashAttribute(-1867221606)]
+		[global::EbxFieldMetaAttribute((ushort)115, 48u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(41)]
+		public CString Config
+		{
+			get
+			{
+				return _Config;
+			}
+			set
+			{
+				_Config = value;
+			}
+		}
+
+		/// <summary>
+		/// The file path, prefix, postfix, frame padding and naming mode are separate fields with
+		/// no combining logic in this class; any name built from them is assembled by the reader.
+		/// </summary>
+		[global::HashAttribute(-1950095977)]
+		[global::EbxFieldMetaAttribute((ushort)115, 56u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CString FilePath
+		{
+			get
+			{
+				return _FilePath;
+			}
+			set
+			{
+				_FilePath = value;
+			}
+		}
+
+		[global::HashAttribute(-1719070854)]
+		[global::EbxFieldMetaAttribute((ushort)115, 72u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public CString FilePostfix
+		{
+			get
+			{
+				return _FilePostfix;
+			}
+			set
+			{
+				_FilePostfix = value;
+			}
+		}
+
+		[global::HashAttribute(-978701326)]
+		[global::EbxFieldMetaAttribute((ushort)115, 80u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(45)]
+		public CString AdHocCommandLine
+		{
+			get
+			{
+				return _AdHocCommandLine;
+			}
+			set
+			{
+				_AdHocCommandLine = value;
+			}
+		}
+
+		[global::HashAttribute(828012001)]
+		[global::EbxFieldMetaAttribute((ushort)115, 88u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public CString FilePrefix
+		{
+			get
+			{
+				return _FilePrefix;
+			}
+			set
+			{
+				_FilePrefix = value;
+			}
+		}
+
+		[global::HashAttribute(1497660552)]
+		[global::EbxFieldMetaAttribute((ushort)115, 96u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(46)]
+		public CString StartFrom
+		{
+			get
+			{
+				return _StartFrom;
+			}
+			set
+			{
+				_StartFrom = value;
+			}
+		}
+
+		[global::HashAttribute(1592229177)]
+		[global::EbxFieldMetaAttribute((ushort)115, 104u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(47)]
+		public CString StartPointCategory
+		{
+			get
+			{
+				return _StartPointCategory;
+			}
+			set
+			{
+				_StartPointCategory = value;
+			}
+		}
+
+		[global::HashAttribute(657118636)]
+		[global::EbxFieldMetaAttribute((ushort)115, 112u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(44)]
+		public CString ViewDefinition
+		{
+			get
+			{
+				return _ViewDefinition;
+			}
+			set
+			{
+				_ViewDefinition = value;
+			}
+		}
+
+		/// <summary>
+		/// The setter stores the list it is given without copying, so later changes to that list
+		/// show through this asset, and assigning null replaces the empty list the field starts
+		/// with.
+		/// </summary>
+		[global::HashAttribute(-221773527)]
+		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(ScreenshotRenderPass), true, (ushort)24704)]
+		[global::FieldIndexAttribute(10)]
+		public List<ScreenshotRenderPass> RenderLayers
+		{
+			get
+			{
+				return _RenderLayers;
+			}
+			set
+			{
+				_RenderLayers = value;
+			}
+		}
+
+		/// <summary>
+		/// Starts as an empty list, like RenderLayers, and has the same setter behaviour: no copy,
+		/// and null is accepted.
+		/// </summary>
+		[global::HashAttribute(259474154)]
+		[global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(CustomStringParam), true, (ushort)34)]
+		[global::FieldIndexAttribute(48)]
+		public List<CustomStringParam> LayerInclusionParams
+		{
+			get
+			{
+				return _LayerInclusionParams;
+			}
+			set
+			{
+				_LayerInclusionParams = value;
+			}
+		}
+
+		/// <summary>
+		/// Signed, unlike the frame and delay counters below, so negative values pass through
+		/// unchanged.
+		/// </summary>
+		[global::HashAttribute(-1727111266)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 120u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(31)]
+		public int CullScreenAreaScale
+		{
+			get
+			{
+				return _CullScreenAreaScale;
+			}
+			set
+			{
+				_CullScreenAreaScale = value;
+			}
+		}
+
+		[global::HashAttribute(-239672646)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 124u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public LayerModeEnum LayerMode
+		{
+			get
+			{
+				return _LayerMode;
+			}
+			set
+			{
+				_LayerMode = value;
+			}
+		}
+
+		[global::HashAttribute(273177575)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 128u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public ImageTypeEnum ImageType
+		{
+			get
+			{
+				return _ImageType;
+			}
+			set
+			{
+				_ImageType = value;
+			}
+		}
+
+		[global::HashAttribute(1671678851)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 132u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(42)]
+		public DataTypeEnum DataType
+		{
+			get
+			{
+				return _DataType;
+			}
+			set
+			{
+				_DataType = value;
+			}
+		}
+
+		[global::HashAttribute(715930288)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 136u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(37)]
+		public int MeshForceVALRONO
+		{
+			get
+			{
+				return _MeshForceVALRONO;
+			}
+			set
+			{
+				_MeshForceVALRONO = value;
+			}
+		}
+
+		/// <summary>
+		/// Unsigned, so a negative number cannot be stored; zero is accepted and is not
+		/// special-cased here.
+		/// </summary>
+		[global::HashAttribute(-1830063125)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 140u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public uint FileByFrame
+		{
+			get
+			{
+				return _FileByFrame;
+			}
+			set
+			{
+				_FileByFrame = value;
+			}
+		}
+
+		[global::HashAttribute(2041331612)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 144u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(30)]
+		public int ShaderMipBias
+		{
+			get
+			{
+				return _ShaderMipBias;
+			}
+			set
+			{
+				_ShaderMipBias = value;
+			}
+		}
+
+		[global::HashAttribute(1100008928)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 148u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public PixelFormatEnum PixelFormat
+		{
+			get
+			{
+				return _PixelFormat;
+			}
+			set
+			{
+				_PixelFormat = value;
+			}
+		}
+
+		[global::HashAttribute(1781374931)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 152u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(35)]
+		public float EnterLevelDisableEffectTime
+		{
+			get
+			{
+				return _EnterLevelDisableEffectTime;
+			}
+			set
+			{
+				_EnterLevelDisableEffectTime = value;
+			}
+		}
+
+		/// <summary>
+		/// Unsigned and unchecked here. A value of zero is stored as given, and nothing in this
+		/// class guards a product with the window size against overflow.
+		/// </summary>
+		[global::HashAttribute(-325624798)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 156u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public uint ResolutionMultiplier
+		{
+			get
+			{
+				return _ResolutionMultiplier;
+			}
+			set
+			{
+				_ResolutionMultiplier = value;
+			}
+		}
+
+		[global::HashAttribute(865513773)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 160u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(21)]
+		public uint CameraCutFrameDelay
+		{
+			get
+			{
+				return _CameraCutFrameDelay;
+			}
+			set
+			{
+				_CameraCutFrameDelay = value;
+			}
+		}
+
+		[global::HashAttribute(1782870238)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 164u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(34)]
+		public int HBAORandomDirVariation
+		{
+			get
+			{
+				return _HBAORandomDirVariation;
+			}
+			set
+			{
+				_HBAORandomDirVariation = value;
+			}
+		}
+
+		/// <summary>
+		/// Unsigned, so negative padding cannot be stored; zero is accepted as is.
+		/// </summary>
+		[global::HashAttribute(-905898906)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 168u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public uint FileFramePadding
+		{
+			get
+			{
+				return _FileFramePadding;
+			}
+			set
+			{
+				_FileFramePadding = value;
+			}
+		}
+
+		/// <summary>
+		/// WindowWidth and WindowHeight are signed and independent. Nothing here keeps them
+		/// positive or ties them to ResolutionMultiplier.
+		/// </summary>
+		[global::HashAttribute(-1492282011)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 172u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(39)]
+		public int WindowWidth
+		{
+			get
+			{
+				return _WindowWidth;
+			}
+			set
+			{
+				_WindowWidth = value;
+			}
+		}
+
+		[global::HashAttribute(236595656)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 176u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public FileFrameNamingEnum FileFrameNaming
+		{
+			get
+			{
+				return _FileFrameNaming;
+			}
+			set
+			{
+				_FileFrameNaming = value;
+			}
+		}
+
+		[global::HashAttribute(-1940930440)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 180u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public VideoCodecEnum VideoCodec
+		{
+			get
+			{
+				return _VideoCodec;
+			}
+			set
+			{
+				_VideoCodec = value;
+			}
+		}
+
+		/// <summary>
+		/// FrameDelayPerFrame, AutoStartDelaySeconds and CameraCutFrameDelay are all unsigned with
+		/// no upper bound enforced in this class.
+		/// </summary>
+		[global::HashAttribute(940701712)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 184u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(22)]
+		public uint FrameDelayPerFrame
+		{
+			get
+			{
+				return _FrameDelayPerFrame;
+			}
+			set
+			{
+				_FrameDelayPerFrame = value;
+			}
+		}
+
+		[global::HashAttribute(1304111756)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 188u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(20)]
+		public uint AutoStartDelaySeconds
+		{
+			get
+			{
+				return _AutoStartDelaySeconds;
+			}
+			set
+			{
+				_AutoStartDelaySeconds = value;
+			}
+		}
+
+		/// <summary>
+		/// Unsigned like ResolutionMultiplier, and zero is stored without adjustment.
+		/// </summary>
+		[global::HashAttribute(587515860)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 192u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public uint AntialiasMultiplier
+		{
+			get
+			{
+				return _AntialiasMultiplier;
+			}
+			set
+			{
+				_AntialiasMultiplier = value;
+			}
+		}
+
+		[global::HashAttribute(-874454782)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 196u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(38)]
+		public int MeshVALRONOScale
+		{
+			get
+			{
+				return _MeshVALRONOScale;
+			}
+			set
+			{
+				_MeshVALRONOScale = value;
+			}
+		}
+
+		/// <summary>
+		/// Stored as a float with no validation, so zero, negative, NaN or infinity are all kept as
+		/// given.
+		/// </summary>
+		[global::HashAttribute(-2097960293)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 200u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public float FrameRate
+		{
+			get
+			{
+				return _FrameRate;
+			}
+			set
+			{
+				_FrameRate = value;
+			}
+		}
+
+		[global::HashAttribute(-488910006)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 204u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(27)]
+		public CoreLogLevel LogLevel
+		{
+			get
+			{
+				return _LogLevel;
+			}
+			set
+			{
+				_LogLevel = value;
+			}
+		}
+
+		[global::HashAttribute(1567021063)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 208u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(40)]
+		public int WindowHeight
+		{
+			get
+			{
+				return _WindowHeight;
+			}
+			set
+			{
+				_WindowHeight = value;
+			}
+		}
+
+		[global::HashAttribute(1336060877)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 212u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(29)]
+		public HardwareProfile HardwareProfile
+		{
+			get
+			{
+				return _HardwareProfile;
+			}
+			set
+			{
+				_HardwareProfile = value;
+			}
+		}
+
+		/// <summary>
+		/// The bool fields sit at consecutive metadata offsets from 216 to 228, one per flag, so
+		/// inserting a flag means renumbering the ones after it.
+		/// </summary>
+		[global::HashAttribute(-406721506)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 216u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(16)]
+		public bool DeletePreviousFiles
+		{
+			get
+			{
+				return _DeletePreviousFiles;
+			}
+			set
+			{
+				_DeletePreviousFiles = value;
+			}
+		}
+
+		[global::HashAttribute(50997449)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 217u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(36)]
+		public bool FXAAEnable
+		{
+			get
+			{
+				return _FXAAEnable;
+			}
+			set
+			{
+				_FXAAEnable = value;
+			}
+		}
+
+		[global::HashAttribute(-1384116482)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 218u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(28)]
+		public bool ShowFrameNumber
+		{
+			get
+			{
+				return _ShowFrameNumber;
+			}
+			set
+			{
+				_ShowFrameNumber = value;
+			}
+		}
+
+		[global::HashAttribute(-1265166347)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 219u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(25)]
+		public bool DrawFPS
+		{
+			get
+			{
+				return _DrawFPS;
+			}
+			set
+			{
+				_DrawFPS = value;
+			}
+		}
+
+		[global::HashAttribute(1641502962)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 220u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(17)]
+		public bool SurroundCapture
+		{
+			get
+			{
+				return _SurroundCapture;
+			}
+			set
+			{
+				_SurroundCapture = value;
+			}
+		}
+
+		[global::HashAttribute(-1066315608)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 221u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(24)]
+		public bool DebugDraw
+		{
+			get
+			{
+				return _DebugDraw;
+			}
+			set
+			{
+				_DebugDraw = value;
+			}
+		}
+
+		[global::HashAttribute(835952644)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 222u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(26)]
+		public bool GameUI
+		{
+			get
+			{
+				return _GameUI;
+			}
+			set
+			{
+				_GameUI = value;
+			}
+		}
+
+		[global::HashAttribute(-1447309718)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 223u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(32)]
+		public bool EmitterQuadHalfResEnable
+		{
+			get
+			{
+				return _EmitterQuadHalfResEnable;
+			}
+			set
+			{
+				_EmitterQuadHalfResEnable = value;
+			}
+		}
+
+		[global::HashAttribute(1039445446)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 224u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(23)]
+		public bool Asserts
+		{
+			get
+			{
+				return _Asserts;
+			}
+			set
+			{
+				_Asserts = value;
+			}
+		}
+
+		[global::HashAttribute(-204315275)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 225u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(19)]
+		public bool ShutdownOnFinish
+		{
+			get
+			{
+				return _ShutdownOnFinish;
+			}
+			set
+			{
+				_ShutdownOnFinish = value;
+			}
+		}
+
+		[global::HashAttribute(-997137372)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 226u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(33)]
+		public bool MotionBlur
+		{
+			get
+			{
+				return _MotionBlur;
+			}
+			set
+			{
+				_MotionBlur = value;
+			}
+		}
+
+		[global::HashAttribute(1965123959)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 227u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public bool StitchFrames
+		{
+			get
+			{
+				return _StitchFrames;
+			}
+			set
+			{
+				_StitchFrames = value;
+			}
+		}
+
+		[global::HashAttribute(1628593370)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 228u, (Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(18)]
+		public bool UseExternalViewport
+		{
+			get
+			{
+				return _UseExternalViewport;
+			}
+			set
+			{
+				_UseExternalViewport = value;
+			}
+		}
+
+		/// <summary>
+		/// The backing fields are protected, so subclasses can bypass the setters; they follow a
+		/// different order from the properties above.
+		/// </summary>
+		protected CString _Platform;
+
+		/// <summary>
+		/// Initialized so a freshly constructed asset has an empty, non-null layer list until the
+		/// setter replaces it.
+		/// </summary>
+		protected List<ScreenshotRenderPass> _RenderLayers = new List<ScreenshotRenderPass>();
+
+		protected CString _Config;
+
+		protected CString _FilePath;
+
+		/// <summary>
+		/// Initialized to an empty list for the same reason as _RenderLayers.
+		/// </summary>
+		protected List<CustomStringParam> _LayerInclusionParams = new List<CustomStringParam>();
+
+		protected CString _FilePostfix;
+
+		protected CString _AdHocCommandLine;
+
+		protected CString _FilePrefix;
+
+		protected CString _StartFrom;
+
+		protected CString _StartPointCategory;
+
+		protected CString _ViewDefinition;
+
+		protected int _CullScreenAreaScale;
+
+		protected LayerModeEnum _LayerMode;
+
+		protected ImageTypeEnum _ImageType;
+
+		protected DataTypeEnum _DataType;
+
+		protected int _MeshForceVALRONO;
+
+		protected uint _FileByFrame;
+
+		protected int _ShaderMipBias;
+
+		protected PixelFormatEnum _PixelFormat;
+
+		protected float _EnterLevelDisableEffectTime;
+
+		protected uint _ResolutionMultiplier;
+
+		protected uint _CameraCutFrameDelay;
+
+		protected int _HBAORandomDirVariation;
+
+		protected uint _FileFramePadding;
+
+		protected int _WindowWidth;
+
+		protected FileFrameNamingEnum _FileFrameNaming;
+
+		protected VideoCodecEnum _VideoCodec;
+
+		protected uint _FrameDelayPerFrame;
+
+		protected uint _AutoStartDelaySeconds;
+
+		protected uint _AntialiasMultiplier;
+
+		protected int _MeshVALRONOScale;
+
+		protected float _FrameRate;
+
+		protected CoreLogLevel _LogLevel;
+
+		protected int _WindowHeight;
+
+		protected HardwareProfile _HardwareProfile;
+
+		protected bool _DeletePreviousFiles;
+
+		protected bool _FXAAEnable;
+
+		protected bool _ShowFrameNumber;
+
+		protected bool _DrawFPS;
+
+		protected bool _SurroundCapture;
+
+		protected bool _DebugDraw;
+
+		protected bool _GameUI;
+
+		protected bool _EmitterQuadHalfResEnable;
+
+		protected bool _Asserts;
+
+		protected bool _ShutdownOnFinish;
+
+		protected bool _MotionBlur;
+
+		protected bool _StitchFrames;
+
+		protected bool _UseExternalViewport;
+	}
+}

@@ -1,0 +1,231 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Value-like state struct of 36 bytes, alignment 4. Fields are declared in offset order (0 to
+	/// 32), which differs from their FieldIndex order, so reordering either list changes how data
+	/// is read or written.
+	/// </summary>
+	[global::EbxClassMetaAttribute(16418, 4, 36, "TormetroRendering")]
+	[global::GuidAttribute("9e39b018-1a8c-2a6c-ff3d-5a20d1d2be79")]
+	[global::HashAttribute(-181096469)]
+	public class RenderModeDynamicState
+	{
+		protected uint _LetterboxMode;
+		protected float _RenderResolutionScale;
+		protected int _CinematicRenderContext;
+		protected uint _NisWarpClothQualityMode;
+		protected uint _RenderMode;
+		protected uint _PillarboxMode;
+		protected uint _WarpClothQualityMode;
+		/// <summary>
+		/// The ushort at offset 28 sits between the uint fields and the bools at 30, 31 and 32; the
+		/// class size of 36 leaves padding after the last bool to keep 4-byte alignment.
+		/// </summary>
+		protected ushort _FieldFlagChanged0;
+		protected bool _Enabled;
+		protected bool _CinematicPlaying;
+		protected bool _WorldRenderingEnabled;
+		[global::HashAttribute(-709511082)]
+		[global::EbxFieldMetaAttribute(16643, 0U, null, false, 0)]
+		[global::FieldIndexAttribute(4)]
+		public uint LetterboxMode
+		{
+			get
+			{
+				return this._LetterboxMode;
+			}
+			set
+			{
+				this._LetterboxMode = value;
+			}
+		}
+		[global::HashAttribute(1134349794)]
+		[global::EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
+		[global::FieldIndexAttribute(5)]
+		public float RenderResolutionScale
+		{
+			get
+			{
+				return this._RenderResolutionScale;
+			}
+			set
+			{
+				this._RenderResolutionScale = value;
+			}
+		}
+		[global::HashAttribute(-929909949)]
+		[global::EbxFieldMetaAttribute(16627, 8U, null, false, 0)]
+		[global::FieldIndexAttribute(8)]
+		public int CinematicRenderContext
+		{
+			get
+			{
+				return this._CinematicRenderContext;
+			}
+			set
+			{
+				this._CinematicRenderContext = value;
+			}
+		}
+		[global::HashAttribute(-1044430924)]
+		[global::EbxFieldMetaAttribute(16643, 12U, null, false, 0)]
+		[global::FieldIndexAttribute(7)]
+		public uint NisWarpClothQualityMode
+		{
+			get
+			{
+				return this._NisWarpClothQualityMode;
+			}
+			set
+			{
+				this._NisWarpClothQualityMode = value;
+			}
+		}
+		[global::HashAttribute(915873590)]
+		[global::EbxFieldMetaAttribute(16643, 16U, null, false, 0)]
+		[global::FieldIndexAttribute(2)]
+		public uint RenderMode
+		{
+			get
+			{
+				return this._RenderMode;
+			}
+			set
+			{
+				this._RenderMode = value;
+			}
+		}
+		[global::HashAttribute(688457408)]
+		[global::EbxFieldMetaAttribute(16643, 20U, null, false, 0)]
+		[global::FieldIndexAttribute(3)]
+		public uint PillarboxMode
+		{
+			get
+			{
+				return this._PillarboxMode;
+			}
+			set
+			{
+				this._PillarboxMode = value;
+			}
+		}
+		[global::HashAttribute(1293391880)]
+		[global::EbxFieldMetaAttribute(16643, 24U, null, false, 0)]
+		[global::FieldIndexAttribute(6)]
+		public uint WarpClothQualityMode
+		{
+			get
+			{
+				return this._WarpClothQualityMode;
+			}
+			set
+			{
+				this._WarpClothQualityMode = value;
+			}
+		}
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute(16611, 28U, null, false, 0)]
+		[global::FieldIndexAttribute(10)]
+		public ushort FieldFlagChanged0
+		{
+			get
+			{
+				return this._FieldFlagChanged0;
+			}
+			set
+			{
+				this._FieldFlagChanged0 = value;
+			}
+		}
+		/// <summary>
+		/// Enabled has field index 0 but lies at offset 30; index and offset are independent, so
+		/// change neither without the other metadata.
+		/// </summary>
+		[global::HashAttribute(-1377775483)]
+		[global::EbxFieldMetaAttribute(16547, 30U, null, false, 0)]
+		[global::FieldIndexAttribute(0)]
+		public bool Enabled
+		{
+			get
+			{
+				return this._Enabled;
+			}
+			set
+			{
+				this._Enabled = value;
+			}
+		}
+		[global::HashAttribute(2147308780)]
+		[global::EbxFieldMetaAttribute(16547, 31U, null, false, 0)]
+		[global::FieldIndexAttribute(9)]
+		public bool CinematicPlaying
+		{
+			get
+			{
+				return this._CinematicPlaying;
+			}
+			set
+			{
+				this._CinematicPlaying = value;
+			}
+		}
+		[global::HashAttribute(-1480494237)]
+		[global::EbxFieldMetaAttribute(16547, 32U, null, false, 0)]
+		[global::FieldIndexAttribute(1)]
+		public bool WorldRenderingEnabled
+		{
+			get
+			{
+				return this._WorldRenderingEnabled;
+			}
+			set
+			{
+				this._WorldRenderingEnabled = value;
+			}
+		}
+		
+		/// <summary>
+		/// Compares every field, so two instances with equal values are equal even when they are
+		/// different objects; null or another type gives false.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is global::Sdk.Ebx.RenderModeDynamicState))
+			{
+				return false;
+			}
+			global::Sdk.Ebx.RenderModeDynamicState o = (global::Sdk.Ebx.RenderModeDynamicState)obj;
+			// Float comparison uses ==, so a RenderResolutionScale of NaN never equals itself and
+			// such an instance is not equal to its own copy.
+			return this.LetterboxMode == o.LetterboxMode && this.RenderResolutionScale == o.RenderResolutionScale && this.CinematicRenderContext == o.CinematicRenderContext && this.NisWarpClothQualityMode == o.NisWarpClothQualityMode && this.RenderMode == o.RenderMode && this.PillarboxMode == o.PillarboxMode && this.WarpClothQualityMode == o.WarpClothQualityMode && this.FieldFlagChanged0 == o.FieldFlagChanged0 && this.Enabled == o.Enabled && this.CinematicPlaying == o.CinematicPlaying && this.WorldRenderingEnabled == o.WorldRenderingEnabled;
+		}
+		
+		/// <summary>
+		/// FNV-style mix over the same fields Equals compares, in the same order, so equal
+		/// instances hash alike. Arithmetic wraps silently because the project does not check
+		/// overflow here; a change to the field set must be made in both methods.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			// 2166136261 does not fit in int, so it is reinterpreted as a negative int under
+			// unchecked.
+			var hash = unchecked((int)2166136261);
+			hash = (hash * 16777619) ^ this.LetterboxMode.GetHashCode();
+			hash = (hash * 16777619) ^ this.RenderResolutionScale.GetHashCode();
+			hash = (hash * 16777619) ^ this.CinematicRenderContext.GetHashCode();
+			hash = (hash * 16777619) ^ this.NisWarpClothQualityMode.GetHashCode();
+			hash = (hash * 16777619) ^ this.RenderMode.GetHashCode();
+			hash = (hash * 16777619) ^ this.PillarboxMode.GetHashCode();
+			hash = (hash * 16777619) ^ this.WarpClothQualityMode.GetHashCode();
+			hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+			hash = (hash * 16777619) ^ this.Enabled.GetHashCode();
+			hash = (hash * 16777619) ^ this.CinematicPlaying.GetHashCode();
+			hash = (hash * 16777619) ^ this.WorldRenderingEnabled.GetHashCode();
+			return hash;
+		}
+		
+		public RenderModeDynamicState()
+		{
+		}
+	}
+}

@@ -1,0 +1,62 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Adds three flags after the base frame settings, at offsets 232 to 234; their field indexes
+	/// 49 to 51 continue the base class numbering.
+	/// </summary>
+	[global::EbxClassMetaAttribute(49, 8, 184, "GameplayTimeline")]
+	[global::GuidAttribute("237639b1-f97a-d82d-3ea9-b92a73495872")]
+	[global::HashAttribute(-1286462911)]
+	public class RenderQueueSettings : global::Sdk.Ebx.RenderFrameSettings
+	{
+		protected bool _OverrideQuality;
+		protected bool _OverrideResolution;
+		protected bool _OverrideAdvancedGraphicOptions;
+		[global::HashAttribute(40100050)]
+		[global::EbxFieldMetaAttribute(16547, 232U, null, false, 0)]
+		[global::FieldIndexAttribute(51)]
+		public bool OverrideQuality
+		{
+			get
+			{
+				return this._OverrideQuality;
+			}
+			set
+			{
+				this._OverrideQuality = value;
+			}
+		}
+		[global::HashAttribute(779768687)]
+		[global::EbxFieldMetaAttribute(16547, 233U, null, false, 0)]
+		[global::FieldIndexAttribute(49)]
+		public bool OverrideResolution
+		{
+			get
+			{
+				return this._OverrideResolution;
+			}
+			set
+			{
+				this._OverrideResolution = value;
+			}
+		}
+		[global::HashAttribute(-1112055958)]
+		[global::EbxFieldMetaAttribute(16547, 234U, null, false, 0)]
+		[global::FieldIndexAttribute(50)]
+		public bool OverrideAdvancedGraphicOptions
+		{
+			get
+			{
+				return this._OverrideAdvancedGraphicOptions;
+			}
+			set
+			{
+				this._OverrideAdvancedGraphicOptions = value;
+			}
+		}
+		
+		public RenderQueueSettings()
+		{
+		}
+	}
+}

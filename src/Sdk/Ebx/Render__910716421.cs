@@ -1,0 +1,181 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Layout record for one texture binding of a compute shader; equality compares all four
+    /// fields, so two bindings match only when every field matches.
+    /// </summary>
+    [global::EbxClassMetaAttribute(32, 8, 16, "Render")]
+    [global::GuidAttribute("bed6944a-2a09-9f56-b767-65dd19d4c354")]
+    [global::TypeInfoGuidAttribute("9f562a09-67b7-dd65-19d4-c354e2d7c923")]
+    [global::HashAttribute(41369279)]
+    public class ComputeShaderRuntimeTexture
+    {
+        /// <summary>
+        /// Held as a reference to a texture asset, not as the texture itself; the field meta names
+        /// TextureBaseAsset as the target type.
+        /// </summary>
+        protected Sdk.PointerRef _Texture;
+        protected TextureType _TextureType;
+        protected uint _OverrideNameHash;
+        protected byte _BindPoint;
+
+        [global::HashAttribute(-1942493112)]
+        [global::EbxFieldMetaAttribute(49, 0, typeof(TextureBaseAsset), false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public Sdk.PointerRef Texture
+        {
+            get
+            {
+                return _Texture;
+            }
+            set
+            {
+                _Texture = value;
+            }
+        }
+
+        /// <summary>
+        /// FieldIndex 0 sits on TextureType although Texture is declared first, so the serialized
+        /// field order follows these indices rather than declaration order.
+        /// </summary>
+        [global::HashAttribute(-1168441446)]
+        [global::EbxFieldMetaAttribute(16517, 8, null, false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public TextureType TextureType
+        {
+            get
+            {
+                return _TextureType;
+            }
+            set
+            {
+                _TextureType = value;
+            }
+        }
+
+        [global::HashAttribute(-1214425578)]
+        [global::EbxFieldMetaAttribute(16643, 12, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public uint OverrideNameHash
+        {
+            get
+            {
+                return _OverrideNameHash;
+            }
+            set
+            {
+                _OverrideNameHash = value;
+            }
+        }
+
+        [global::HashAttribute(-1791158982)]
+        [global::EbxFieldMetaAttribute(16579, 16, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public byte BindPoint
+        {
+            get
+            {
+                return _BindPoint;
+            }
+            set
+            {
+                _BindPoint = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is ComputeShaderRuntimeTexture))
+            {
+                return false;
+            }
+            ComputeShaderRuntimeTexture d = (ComputeShaderRuntimeTexture)obj;
+            // Texture is compared with ==, so the result depends on how PointerRef defines
+            // equality for two references.
+            return Texture == d.Texture &&
+                   TextureType == d.TextureType &&
+                   OverrideNameHash == d.OverrideNameHash &&
+                   BindPoint == d.BindPoint;
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-style combine: start from 2166136261 cast to int, multiply by the prime
+            // 16777619, then XOR in each field hash and multiply again. The arithmetic wraps on
+            // overflow instead of throwing, and the field order changes the result.
+            return ((((unchecked((int)2166136261 * 16777619)) ^ Texture.GetHashCode()) * 16777619 ^ TextureType.GetHashCode()) * 16777619 ^ OverrideNameHash.GetHashCode()) * 16777619 ^ BindPoint.GetHashCode();
+        }
+
+    }
+
+    /// <summary>
+    /// Container for the texture and sampler binding lists of a compute shader.
+    /// </summary>
+    [global::EbxClassMetaAttribute(32, 8, 8, "Render")]
+    [global::GuidAttribute("615a2547-21d7-7449-4d09-678a7014080a")]
+    [global::TypeInfoGuidAttribute("744921d7-094d-8a67-7014-080ac378e71b")]
+    [global::HashAttribute(1254512496)]
+    public class ComputeShaderTextureData
+    {
+        /// <summary>
+        /// Both lists start empty rather than null, so a fresh instance can be read or added to
+        /// straight away.
+        /// </summary>
+        protected List<ComputeShaderRuntimeTexture> _RuntimeTextures = new List<ComputeShaderRuntimeTexture>();
+        protected List<ComputeShaderRuntimeSampler> _RuntimeSamplers = new List<ComputeShaderRuntimeSampler>();
+
+        [global::HashAttribute(-932140857)]
+        [global::EbxFieldMetaAttribute(68, 0, typeof(ComputeShaderRuntimeTexture), true, 32)]
+        [global::FieldIndexAttribute(0)]
+        public List<ComputeShaderRuntimeTexture> RuntimeTextures
+        {
+            get
+            {
+                return _RuntimeTextures;
+            }
+            set
+            {
+                _RuntimeTextures = value;
+            }
+        }
+
+        [global::HashAttribute(-1385224155)]
+        [global::EbxFieldMetaAttribute(68, 8, typeof(ComputeShaderRuntimeSampler), true, 16416)]
+        [global::FieldIndexAttribute(1)]
+        public List<ComputeShaderRuntimeSampler> RuntimeSamplers
+        {
+            get
+            {
+                return _RuntimeSamplers;
+            }
+            set
+            {
+                _RuntimeSamplers = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is ComputeShaderTextureData))
+            {
+                return false;
+            }
+            ComputeShaderTextureData d = (ComputeShaderTextureData)obj;
+            // The lists are compared with ==, which for List<T> is reference identity; two
+            // instances with equal contents but separate list objects are not equal.
+            return RuntimeTextures == d.RuntimeTextures &&
+                   RuntimeSamplers == d.RuntimeSamplers;
+        }
+
+        public override int GetHashCode()
+        {
+            // Hashes the list objects themselves, which agrees with the reference comparison in
+            // Equals.
+            return ((unchecked((int)2166136261 * 16777619)) ^ RuntimeTextures.GetHashCode()) * 16777619 ^ RuntimeSamplers.GetHashCode();
+        }
+
+    }
+
+}

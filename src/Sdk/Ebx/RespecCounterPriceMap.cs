@@ -1,0 +1,71 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Ties a counter to a list of prices. Counter has field index 0 even though it is declared
+	/// after PriceMap.
+	/// </summary>
+	[global::EbxClassMetaAttribute(0x22, 8, 8, "FootballShared")]
+	[global::GuidAttribute("a9fd04e2-c942-d978-a4b0-1d1147f4b7b1")]
+	[global::HashAttribute(70432020)]
+	public class RespecCounterPriceMap
+	{
+		/// <summary>
+		/// Starts as an empty list rather than null, so GetHashCode works on a new instance.
+		/// </summary>
+		protected System.Collections.Generic.List<RespecPrice> _PriceMap = new System.Collections.Generic.List<RespecPrice>();
+		protected uint _Counter;
+
+		[global::HashAttribute(500892024)]
+		[global::EbxFieldMetaAttribute(0x44, 0, typeof(RespecPrice), true, (ushort)0x4022)]
+		[global::FieldIndexAttribute(1)]
+		public System.Collections.Generic.List<RespecPrice> PriceMap
+		{
+			get
+			{
+				return _PriceMap;
+			}
+			set
+			{
+				_PriceMap = value;
+			}
+		}
+
+		[global::HashAttribute(1294968167)]
+		[global::EbxFieldMetaAttribute(0x6103, 8, null, false, 0x0)]
+		[global::FieldIndexAttribute(0)]
+		public uint Counter
+		{
+			get
+			{
+				return _Counter;
+			}
+			set
+			{
+				_Counter = value;
+			}
+		}
+
+		public override bool Equals(System.Object obj)
+		{
+			if (obj == null || !(obj is RespecCounterPriceMap))
+				return false;
+
+			RespecCounterPriceMap inst = (RespecCounterPriceMap)obj;
+
+			if (PriceMap != inst.PriceMap) return false;
+			if (Counter != inst.Counter) return false;
+
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			// Uses the same FNV-style combine as the other value types: basis 2166136261, prime
+			// 16777619.
+			int result = unchecked((int)2166136261);
+			result = (result * 16777619) ^ PriceMap.GetHashCode();
+			result = (result * 16777619) ^ Counter.GetHashCode();
+			return result;
+		}
+	}
+}

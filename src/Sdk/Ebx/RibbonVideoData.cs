@@ -1,0 +1,48 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Holds one media string, and equality and hash depend on it alone.
+	/// </summary>
+	[global::EbxClassMetaAttribute(0x22, 8, 8, "FootballShared")]
+	[global::GuidAttribute("50085a40-b968-cd1f-83ec-b35b646f019a")]
+	[global::HashAttribute(1204238788)]
+	public class RibbonVideoData
+	{
+		protected CString _Media;
+
+		[global::HashAttribute(721724642)]
+		[global::EbxFieldMetaAttribute(0x2073, 0, null, false, 0x0)]
+		[global::FieldIndexAttribute(0)]
+		public CString Media
+		{
+			get
+			{
+				return _Media;
+			}
+			set
+			{
+				_Media = value;
+			}
+		}
+
+		public override bool Equals(System.Object obj)
+		{
+			if (obj == null || !(obj is RibbonVideoData))
+				return false;
+
+			RibbonVideoData inst = (RibbonVideoData)obj;
+
+			if (Media != inst.Media) return false;
+
+			return true;
+		}
+
+		public override int GetHashCode()
+		{
+			// One FNV step: (2166136261 × 16777619) XOR the Media hash, wrapping on overflow.
+			int result = unchecked((int)2166136261);
+			result = (result * 16777619) ^ Media.GetHashCode();
+			return result;
+		}
+	}
+}

@@ -1,0 +1,531 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Runtime state of a freeform list element, serialized in the "RimeElements" module; the 368
+	/// in the class meta matches the highest field offset shown, so offsets and field indexes must
+	/// stay consistent with the asset layout.
+	/// </summary>
+	[global::EbxClassMetaAttribute(
+		(ushort)34, 
+		(byte)16, 
+		(ushort)368, 
+		"RimeElements"
+	)]
+	[global::GuidAttribute("8b249f3d-cf19-2747-d2d4-4817f632f781")]
+	[global::HashAttribute(1807805117)]
+	public class RimeFreeformListElementDataDynamicState {
+		/// <summary>
+		/// Reference-type fields start with new instances so a freshly built object never exposes
+		/// null sub-objects to readers.
+		/// </summary>
+		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();
+		protected global::System.Collections.Generic.List<uint> _ChildToPosIndexMapping = new global::System.Collections.Generic.List<uint>();
+		protected global::Sdk.PointerRef _ScrollAnimationStyle;
+		protected global::System.Collections.Generic.List<Vec2> _ChildPositions = new global::System.Collections.Generic.List<Vec2>();
+		protected global::System.Collections.Generic.List<RimeDataHandle> _Children = new global::System.Collections.Generic.List<RimeDataHandle>();
+		protected RimeListElementVirtualizationData _VirtualizationData = new RimeListElementVirtualizationData();
+		protected RimeScrollFocusLockBehavior _FocusLockBehavior;
+		protected RimeEdgeSizes _InputPadding = new RimeEdgeSizes();
+		protected Vec2 _ItemSize = new Vec2();
+		protected RimeFreeformListItemPinLocation _PinLocation;
+		protected global::Sdk.Ebx.Vec2 _MaxOverscroll = new global::Sdk.Ebx.Vec2();
+		protected global::Sdk.Ebx.Vec2 _FixedPinLocation = new global::Sdk.Ebx.Vec2();
+		protected int _FocusedIndex;
+		protected int _HoveredIndex;
+		protected uint _FieldFlagChanged0;
+		protected global::Sdk.Ebx.RimeListItemRenderOrder _ItemRenderOrder;
+		protected int _OldFocusedIndex;
+		protected uint _Flags;
+		protected global::Sdk.Ebx.Vec2 _DesiredScrollPosition = new global::Sdk.Ebx.Vec2();
+		protected global::Sdk.Ebx.RimeScrollGotoAction _ScrollGotoAction;
+		protected global::Sdk.Ebx.RimeListVirtualizationBounds _VirtualizationBounds;
+		protected byte _FieldFlagTeleported0;
+		protected bool _ShouldDesiredScrollPositionLerp;
+		/// <summary>
+		/// Field order in source, serialized offset and FieldIndex are independent: BaseLayoutData
+		/// sits at offset 0 but has index 6, while ChildPositions has index 0.
+		/// </summary>
+		[global::HashAttribute(1595168748)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)34, 
+			(uint)0, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(6)]
+		public global::Sdk.Ebx.RimeBaseLayoutData BaseLayoutData {
+			get {
+				return this._BaseLayoutData;
+			}
+			set {
+				this._BaseLayoutData = value;
+			}
+		}
+		
+		/// <summary>
+		/// Marked as an array with element storage at offset 256; its entries presumably map each
+		/// child to a slot in ChildPositions, so the two lists should be edited together.
+		/// </summary>
+		[global::HashAttribute(-83481938)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)68, 
+			(uint)256, 
+			(global::System.Type)null, 
+			(bool)true, 
+			(ushort)16643
+		)]
+		[global::FieldIndexAttribute(1)]
+		public global::System.Collections.Generic.List<uint> ChildToPosIndexMapping {
+			get {
+				return this._ChildToPosIndexMapping;
+			}
+			set {
+				this._ChildToPosIndexMapping = value;
+			}
+		}
+		
+		/// <summary>
+		/// Pointer reference constrained to RimeScrollAnimationStyleBase; any target assigned here
+		/// must derive from that type to round-trip.
+		/// </summary>
+		[global::HashAttribute(-1600112001)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)49, 
+			(uint)264, 
+			typeof(global::Sdk.Ebx.RimeScrollAnimationStyleBase), 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(14)]
+		public global::Sdk.PointerRef ScrollAnimationStyle {
+			get {
+				return this._ScrollAnimationStyle;
+			}
+			set {
+				this._ScrollAnimationStyle = value;
+			}
+		}
+		
+		[global::HashAttribute(173918159)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)68, 
+			(uint)272, 
+			typeof(global::Sdk.Ebx.Vec2), 
+			(bool)true, 
+			(ushort)26656
+		)]
+		[global::FieldIndexAttribute(0)]
+		public global::System.Collections.Generic.List<Vec2> ChildPositions {
+			get {
+				return this._ChildPositions;
+			}
+			set {
+				this._ChildPositions = value;
+			}
+		}
+		
+		/// <summary>
+		/// Children, ChildPositions and ChildToPosIndexMapping are separate lists; nothing here
+		/// keeps their lengths in step.
+		/// </summary>
+		[global::HashAttribute(-702851403)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)68, 
+			(uint)280, 
+			typeof(global::Sdk.Ebx.RimeDataHandle), 
+			(bool)true, 
+			(ushort)34
+		)]
+		[global::FieldIndexAttribute(8)]
+		public global::System.Collections.Generic.List<RimeDataHandle> Children {
+			get {
+				return this._Children;
+			}
+			set {
+				this._Children = value;
+			}
+		}
+		
+		[global::HashAttribute(-1630253901)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16418, 
+			(uint)288, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(16)]
+		public global::Sdk.Ebx.RimeListElementVirtualizationData VirtualizationData {
+			get {
+				return this._VirtualizationData;
+			}
+			set {
+				this._VirtualizationData = value;
+			}
+		}
+		
+		[global::HashAttribute(-116521386)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16517, 
+			(uint)360, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(15)]
+		public global::Sdk.Ebx.RimeScrollFocusLockBehavior FocusLockBehavior {
+			get {
+				return this._FocusLockBehavior;
+			}
+			set {
+				this._FocusLockBehavior = value;
+			}
+		}
+		
+		[global::HashAttribute(-127199952)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16418, 
+			(uint)312, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(13)]
+		public global::Sdk.Ebx.RimeEdgeSizes InputPadding {
+			get {
+				return this._InputPadding;
+			}
+			set {
+				this._InputPadding = value;
+			}
+		}
+		
+		[global::HashAttribute(1634056666)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16418, 
+			(uint)328, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(2)]
+		public Vec2 ItemSize {
+			get {
+				return this._ItemSize;
+			}
+			set {
+				this._ItemSize = value;
+			}
+		}
+		
+		[global::HashAttribute(287926906)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16517, 
+			(uint)364, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(3)]
+		public global::Sdk.Ebx.RimeFreeformListItemPinLocation PinLocation {
+			get {
+				return this._PinLocation;
+			}
+			set {
+				this._PinLocation = value;
+			}
+		}
+		
+		[global::HashAttribute(278825494)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16418, 
+			(uint)336, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(20)]
+		public global::Sdk.Ebx.Vec2 MaxOverscroll {
+			get {
+				return this._MaxOverscroll;
+			}
+			set {
+				this._MaxOverscroll = value;
+			}
+		}
+		
+		[global::HashAttribute(-933839829)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16418, 
+			(uint)344, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(4)]
+		public global::Sdk.Ebx.Vec2 FixedPinLocation {
+			get {
+				return this._FixedPinLocation;
+			}
+			set {
+				this._FixedPinLocation = value;
+			}
+		}
+		
+		/// <summary>
+		/// FocusedIndex, HoveredIndex and OldFocusedIndex are signed, so a negative value can be
+		/// stored and survives serialization unchanged.
+		/// </summary>
+		[global::HashAttribute(1394379811)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16627, 
+			(uint)368, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(9)]
+		public int FocusedIndex {
+			get {
+				return this._FocusedIndex;
+			}
+			set {
+				this._FocusedIndex = value;
+			}
+		}
+		
+		[global::HashAttribute(406186452)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16627, 
+			(uint)372, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(11)]
+		public int HoveredIndex {
+			get {
+				return this._HoveredIndex;
+			}
+			set {
+				this._HoveredIndex = value;
+			}
+		}
+		
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16643, 
+			(uint)376, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(22)]
+		public uint FieldFlagChanged0 {
+			get {
+				return this._FieldFlagChanged0;
+			}
+			set {
+				this._FieldFlagChanged0 = value;
+			}
+		}
+		
+		[global::HashAttribute(-660681515)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16517, 
+			(uint)380, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(12)]
+		public global::Sdk.Ebx.RimeListItemRenderOrder ItemRenderOrder {
+			get {
+				return this._ItemRenderOrder;
+			}
+			set {
+				this._ItemRenderOrder = value;
+			}
+		}
+		
+		[global::HashAttribute(-1445004015)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16627, 
+			(uint)384, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(10)]
+		public int OldFocusedIndex {
+			get {
+				return this._OldFocusedIndex;
+			}
+			set {
+				this._OldFocusedIndex = value;
+			}
+		}
+		
+		[global::HashAttribute(-815603312)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16643, 
+			(uint)388, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(7)]
+		public uint Flags {
+			get {
+				return this._Flags;
+			}
+			set {
+				this._Flags = value;
+			}
+		}
+		
+		[global::HashAttribute(1380444433)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16418, 
+			(uint)352, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(17)]
+		public global::Sdk.Ebx.Vec2 DesiredScrollPosition {
+			get {
+				return this._DesiredScrollPosition;
+			}
+			set {
+				this._DesiredScrollPosition = value;
+			}
+		}
+		
+		[global::HashAttribute(382552734)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16517, 
+			(uint)392, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(18)]
+		public global::Sdk.Ebx.RimeScrollGotoAction ScrollGotoAction {
+			get {
+				return this._ScrollGotoAction;
+			}
+			set {
+				this._ScrollGotoAction = value;
+			}
+		}
+		
+		[global::HashAttribute(-895871965)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16517, 
+			(uint)396, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(5)]
+		public global::Sdk.Ebx.RimeListVirtualizationBounds VirtualizationBounds {
+			get {
+				return this._VirtualizationBounds;
+			}
+			set {
+				this._VirtualizationBounds = value;
+			}
+		}
+		
+		/// <summary>
+		/// Offsets 400 and 401 pack this byte and the following bool side by side; changing either
+		/// type shifts the layout.
+		/// </summary>
+		[global::HashAttribute(1913688855)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16579, 
+			(uint)400, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(21)]
+		public byte FieldFlagTeleported0 {
+			get {
+				return this._FieldFlagTeleported0;
+			}
+			set {
+				this._FieldFlagTeleported0 = value;
+			}
+		}
+		
+		[global::HashAttribute(2100030672)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16547, 
+			(uint)401, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(19)]
+		public bool ShouldDesiredScrollPositionLerp {
+			get {
+				return this._ShouldDesiredScrollPositionLerp;
+			}
+			set {
+				this._ShouldDesiredScrollPositionLerp = value;
+			}
+		}
+		
+		/// <summary>
+		/// Nested objects and lists are compared by reference, not by content, so two states loaded
+		/// separately with identical data compare unequal; only enums, numbers and flags are
+		/// compared by value.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is global::Sdk.Ebx.RimeFreeformListElementDataDynamicState)) {
+				return false;
+			}
+			// The type test above guarantees this cast succeeds, including for derived types.
+			global::Sdk.Ebx.RimeFreeformListElementDataDynamicState d = (global::Sdk.Ebx.RimeFreeformListElementDataDynamicState)obj;
+			return 
+				(object)this.BaseLayoutData == (object)d.BaseLayoutData && 
+				(object)this.ChildToPosIndexMapping == (object)d.ChildToPosIndexMapping && 
+				this.ScrollAnimationStyle == (object)d.ScrollAnimationStyle && 
+				(object)this.ChildPositions == (object)d.ChildPositions && 
+				(object)this.Children == (object)d.Children && 
+				(object)this.VirtualizationData == (object)d.VirtualizationData && 
+				this.FocusLockBehavior == d.FocusLockBehavior && 
+				(object)this.InputPadding == (object)d.InputPadding && 
+				(object)this.ItemSize == (object)d.ItemSize && 
+				this.PinLocation == d.PinLocation && 
+				(object)this.MaxOverscroll == (object)d.MaxOverscroll && 
+				(object)this.FixedPinLocation == (object)d.FixedPinLocation && 
+				this.FocusedIndex == d.FocusedIndex && 
+				this.HoveredIndex == d.HoveredIndex && 
+				this.FieldFlagChanged0 == d.FieldFlagChanged0 && 
+				this.ItemRenderOrder == d.ItemRenderOrder && 
+				this.OldFocusedIndex == d.OldFocusedIndex && 
+				this.Flags == d.Flags && 
+				(object)this.DesiredScrollPosition == (object)d.DesiredScrollPosition && 
+				this.ScrollGotoAction == d.ScrollGotoAction && 
+				this.VirtualizationBounds == d.VirtualizationBounds && 
+				this.FieldFlagTeleported0 == d.FieldFlagTeleported0 && 
+				this.ShouldDesiredScrollPositionLerp == d.ShouldDesiredScrollPositionLerp;
+		}
+		
+		/// <summary>
+		/// FNV-1a style combine: start from offset basis 0x811C9DC5, then for each field multiply
+		/// by prime 0x01000193 and xor in its hash, wrapping on overflow inside unchecked. The
+		/// order differs from Equals but the same fields take part, so equal objects still hash
+		/// equally.
+		/// </summary>
+		public override int GetHashCode() {
+			// Lists are hashed through object.GetHashCode, giving identity hashes that agree with
+			// the reference comparison in Equals.
+			return ((((((((((((((((((((((unchecked((int)0x811C9DC5 * (int)0x01000193) ^ this.BaseLayoutData.GetHashCode()) * (int)0x01000193 ^ ((global::System.Object)this.ChildToPosIndexMapping).GetHashCode()) * (int)0x01000193 ^ this.ScrollAnimationStyle.GetHashCode()) * (int)0x01000193 ^ ((global::System.Object)this.ChildPositions).GetHashCode()) * (int)0x01000193 ^ ((global::System.Object)this.Children).GetHashCode()) * (int)0x01000193 ^ this.VirtualizationData.GetHashCode()) * (int)0x01000193 ^ this.InputPadding.GetHashCode()) * (int)0x01000193 ^ this.ItemSize.GetHashCode()) * (int)0x01000193 ^ this.MaxOverscroll.GetHashCode()) * (int)0x01000193 ^ this.FixedPinLocation.GetHashCode()) * (int)0x01000193 ^ this.DesiredScrollPosition.GetHashCode()) * (int)0x01000193 ^ this.FocusLockBehavior.GetHashCode()) * (int)0x01000193 ^ this.PinLocation.GetHashCode()) * (int)0x01000193 ^ this.FocusedIndex.GetHashCode()) * (int)0x01000193 ^ this.HoveredIndex.GetHashCode()) * (int)0x01000193 ^ this.FieldFlagChanged0.GetHashCode()) * (int)0x01000193 ^ this.ItemRenderOrder.GetHashCode()) * (int)0x01000193 ^ this.OldFocusedIndex.GetHashCode()) * (int)0x01000193 ^ this.Flags.GetHashCode()) * (int)0x01000193 ^ this.ScrollGotoAction.GetHashCode()) * (int)0x01000193 ^ this.VirtualizationBounds.GetHashCode()) * (int)0x01000193 ^ this.FieldFlagTeleported0.GetHashCode()) * (int)0x01000193 ^ this.ShouldDesiredScrollPositionLerp.GetHashCode();
+		}
+		
+	}
+}

@@ -1,0 +1,203 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Static per-element state: a change flag and seven reverse handles, each occupying 8 bytes
+	/// from offset 4 up to 60.
+	/// </summary>
+	[global::EbxClassMetaAttribute(
+		(ushort)34, 
+		(byte)4, 
+		(ushort)4, 
+		"RimeElements"
+	)]
+	[global::GuidAttribute("7a5ca844-270f-faf5-b1de-c6e819c6f152")]
+	[global::HashAttribute(1457167945)]
+	public class RimeFreeformListElementDataStaticState {
+		protected byte _FieldFlagChanged0;
+		protected global::Sdk.Ebx.RimeReverseHandle _ScrollTransformReverseHandle = new global::Sdk.Ebx.RimeReverseHandle();
+		protected global::Sdk.Ebx.RimeReverseHandle _ViewBoundsReverseHandle = new global::Sdk.Ebx.RimeReverseHandle();
+		protected global::Sdk.Ebx.RimeReverseHandle _ScrollPositionReverseHandle = new global::Sdk.Ebx.RimeReverseHandle();
+		protected global::Sdk.Ebx.RimeReverseHandle _ClipInputBoundsReverseHandle = new global::Sdk.Ebx.RimeReverseHandle();
+		protected global::Sdk.Ebx.RimeReverseHandle _FocusedBoundsReverseHandle = new global::Sdk.Ebx.RimeReverseHandle();
+		protected global::Sdk.Ebx.RimeReverseHandle _HoveredBoundsReverseHandle = new global::Sdk.Ebx.RimeReverseHandle();
+		protected global::Sdk.Ebx.RimeReverseHandle _ScrollableElementReverseHandle = new global::Sdk.Ebx.RimeReverseHandle();
+		/// <summary>
+		/// A single byte at offset 0; the handles begin at offset 4, leaving alignment padding that
+		/// must be kept.
+		/// </summary>
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16579, 
+			(uint)0, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(7)]
+		public byte FieldFlagChanged0 {
+			get {
+				return this._FieldFlagChanged0;
+			}
+			set {
+				this._FieldFlagChanged0 = value;
+			}
+		}
+		
+		/// <summary>
+		/// Offsets climb in 8-byte steps (4, 12, 20 and onward), so resizing RimeReverseHandle
+		/// would invalidate every later offset.
+		/// </summary>
+		[global::HashAttribute(-108190925)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)34, 
+			(uint)4, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(6)]
+		public global::Sdk.Ebx.RimeReverseHandle ScrollTransformReverseHandle {
+			get {
+				return this._ScrollTransformReverseHandle;
+			}
+			set {
+				this._ScrollTransformReverseHandle = value;
+			}
+		}
+		
+		[global::HashAttribute(1857277494)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)34, 
+			(uint)12, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(0)]
+		public global::Sdk.Ebx.RimeReverseHandle ViewBoundsReverseHandle {
+			get {
+				return this._ViewBoundsReverseHandle;
+			}
+			set {
+				this._ViewBoundsReverseHandle = value;
+			}
+		}
+		
+		[global::HashAttribute(-391684979)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)34, 
+			(uint)20, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(5)]
+		public global::Sdk.Ebx.RimeReverseHandle ScrollPositionReverseHandle {
+			get {
+				return this._ScrollPositionReverseHandle;
+			}
+			set {
+				this._ScrollPositionReverseHandle = value;
+			}
+		}
+		
+		[global::HashAttribute(1633378897)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)34, 
+			(uint)28, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(3)]
+		public global::Sdk.Ebx.RimeReverseHandle ClipInputBoundsReverseHandle {
+			get {
+				return this._ClipInputBoundsReverseHandle;
+			}
+			set {
+				this._ClipInputBoundsReverseHandle = value;
+			}
+		}
+		
+		[global::HashAttribute(1248613092)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)34, 
+			(uint)36, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(1)]
+		public global::Sdk.Ebx.RimeReverseHandle FocusedBoundsReverseHandle {
+			get {
+				return this._FocusedBoundsReverseHandle;
+			}
+			set {
+				this._FocusedBoundsReverseHandle = value;
+			}
+		}
+		
+		[global::HashAttribute(-459487851)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)34, 
+			(uint)44, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(2)]
+		public global::Sdk.Ebx.RimeReverseHandle HoveredBoundsReverseHandle {
+			get {
+				return this._HoveredBoundsReverseHandle;
+			}
+			set {
+				this._HoveredBoundsReverseHandle = value;
+			}
+		}
+		
+		[global::HashAttribute(-788987322)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)34, 
+			(uint)52, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(4)]
+		public global::Sdk.Ebx.RimeReverseHandle ScrollableElementReverseHandle {
+			get {
+				return this._ScrollableElementReverseHandle;
+			}
+			set {
+				this._ScrollableElementReverseHandle = value;
+			}
+		}
+		
+		/// <summary>
+		/// Handles are compared by reference, so equality holds only when both states share the
+		/// same handle instances.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is global::Sdk.Ebx.RimeFreeformListElementDataStaticState)) {
+				return false;
+			}
+			global::Sdk.Ebx.RimeFreeformListElementDataStaticState d = (global::Sdk.Ebx.RimeFreeformListElementDataStaticState)obj;
+			return 
+				this.FieldFlagChanged0 == d.FieldFlagChanged0 && 
+				(object)this.ScrollTransformReverseHandle == (object)d.ScrollTransformReverseHandle && 
+				(object)this.ViewBoundsReverseHandle == (object)d.ViewBoundsReverseHandle && 
+				(object)this.ScrollPositionReverseHandle == (object)d.ScrollPositionReverseHandle && 
+				(object)this.ClipInputBoundsReverseHandle == (object)d.ClipInputBoundsReverseHandle && 
+				(object)this.FocusedBoundsReverseHandle == (object)d.FocusedBoundsReverseHandle && 
+				(object)this.HoveredBoundsReverseHandle == (object)d.HoveredBoundsReverseHandle && 
+				(object)this.ScrollableElementReverseHandle == (object)d.ScrollableElementReverseHandle;
+		}
+		
+		/// <summary>
+		/// Same FNV-1a combine as the dynamic state, over the flag and all seven handles.
+		/// </summary>
+		public override int GetHashCode() {
+			return (((((((unchecked((int)0x811C9DC5 * (int)0x01000193) ^ this.FieldFlagChanged0.GetHashCode()) * (int)0x01000193 ^ this.ScrollTransformReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.ViewBoundsReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.ScrollPositionReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.ClipInputBoundsReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.FocusedBoundsReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.HoveredBoundsReverseHandle.GetHashCode()) * (int)0x01000193 ^ this.ScrollableElementReverseHandle.GetHashCode();
+		}
+		
+	}
+}

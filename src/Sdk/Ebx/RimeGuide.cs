@@ -1,0 +1,125 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute(
+		(ushort)49, 
+		(byte)8, 
+		(ushort)24, 
+		"RimeShared"
+	)]
+	[global::GuidAttribute("a056f6cc-40c9-683d-a041-a231d70d11ac")]
+	[global::HashAttribute(855233360)]
+	public class RimeGuide : DataContainer {
+		/// <summary>
+		/// Backing value for __Id; when it is empty, GetId falls back to a derived name.
+		/// </summary>
+		protected CString __id;
+		protected CString _Name;
+		protected global::Sdk.Ebx.RimeOrientation _Orientation;
+		protected int _Location;
+		/// <summary>
+		/// Transient annotation that appears in the editor only; the getter may return a computed
+		/// value rather than the stored one.
+		/// </summary>
+		[global::IsTransientAttribute]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute(
+			(ushort)8310, 
+			(uint)8, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(-2)]
+		public CString __Id {
+			get {
+				return this.GetId();
+			}
+			set {
+				this.__id = value;
+			}
+		}
+		
+		[global::HashAttribute(1311829619)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)115, 
+			(uint)24, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(1)]
+		public CString Name {
+			get {
+				return this._Name;
+			}
+			set {
+				this._Name = value;
+			}
+		}
+		
+		/// <summary>
+		/// Id resolution order: explicit id, then sanitized Name, then "Namespace.ClassName" when
+		/// that setting is enabled and a namespace exists, and otherwise the bare class name. For
+		/// example, an unnamed guide with the module shown gives "RimeShared.RimeGuide".
+		/// </summary>
+		protected virtual CString GetId() {
+			// Compares via string conversion so that an empty stored id moves on to the fallbacks.
+			if ((string)this.__id != "") {
+				return this.__id;
+			}
+			if ((string)this._Name != "") {
+				return this._Name.Sanitize();
+			}
+			if (global::GlobalAttributes.DisplayModuleInClassId) {
+				global::EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)this.GetType());
+				// A class without meta, or with an empty namespace, skips the prefix and takes the
+				// bare type name below.
+				if (classMeta != null && classMeta.Namespace != "") {
+					return (CString)(classMeta.Namespace + "." + ((global::System.Reflection.MemberInfo)this.GetType()).Name);
+				}
+			}
+			return (CString)((global::System.Reflection.MemberInfo)this.GetType()).Name;
+		}
+		
+		[global::HashAttribute(1695452643)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16517, 
+			(uint)32, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(2)]
+		public global::Sdk.Ebx.RimeOrientation Orientation {
+			get {
+				return this._Orientation;
+			}
+			set {
+				this._Orientation = value;
+			}
+		}
+		
+		/// <summary>
+		/// Location has index 0 yet sits after Orientation at offset 36; serialized order follows
+		/// the index, not the declaration.
+		/// </summary>
+		[global::HashAttribute(2099455040)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16627, 
+			(uint)36, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(0)]
+		public int Location {
+			get {
+				return this._Location;
+			}
+			set {
+				this._Location = value;
+			}
+		}
+		
+	}
+}

@@ -1,0 +1,129 @@
+using System;
+
+
+namespace Sdk.Ebx
+{  
+    /// <summary>
+    /// Fixed-size value record carried inline in keyframe lists; equality and hashing compare field
+    /// by field, so instances act as values.
+    /// </summary>
+    [global::EbxClassMeta(0x4020, 0x4, 0x24, "RimeShared")]
+    [global::Guid("d71bb751-1d97-c388-cb9c-b66fabf77cef")]
+    [global::TypeInfoGuid("c3881d97-9ccb-6fb6-abf7-7cef92c2388a")]
+    [global::Hash(-274303458)]
+    public class RimeLayoutKeyframe
+    {
+        /// <summary>
+        /// Initialized so a fresh keyframe never exposes a null Layout, which GetHashCode
+        /// dereferences without a null check.
+        /// </summary>
+        protected RimeAxisLayoutData _Layout = new RimeAxisLayoutData();
+        protected PropertyInterpolationMode _InterpolationMode;
+        protected float _Time;
+        protected PropertyInterpolationType _InterpolationType;
+
+        [global::Hash(1182954370)]
+        [global::EbxFieldMeta(0x20, 0x0, (Type)null, false, 0x0)]
+        [global::FieldIndex(1)]
+        public RimeAxisLayoutData Layout 
+        { 
+            get
+            {
+                return _Layout;
+            }
+            set
+            {
+                _Layout = value;
+            }
+        }
+
+        /// <summary>
+        /// Serialized offsets do not follow declaration or FieldIndex order; each field's position
+        /// in the asset comes only from this attribute.
+        /// </summary>
+        [global::Hash(240563906)]
+        [global::EbxFieldMeta(0x4085, 0x18, (Type)null, false, 0x0)]
+        [global::FieldIndex(3)]
+        public PropertyInterpolationMode InterpolationMode 
+        { 
+            get
+            {
+                return _InterpolationMode;
+            }
+            set
+            {
+                _InterpolationMode = value;
+            }
+        }
+
+        [global::Hash(-147690574)]
+        [global::EbxFieldMeta(0x4133, 0x1c, (Type)null, false, 0x0)]
+        [global::FieldIndex(0)]
+        public float Time 
+        { 
+            get
+            {
+                return _Time;
+            }
+            set
+            {
+                _Time = value;
+            }
+        }
+
+        [global::Hash(-479526339)]
+        [global::EbxFieldMeta(0x4085, 0x20, (Type)null, false, 0x0)]
+        [global::FieldIndex(2)]
+        public PropertyInterpolationType InterpolationType 
+        { 
+            get
+            {
+                return _InterpolationType;
+            }
+            set
+            {
+                _InterpolationType = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Layout is compared by reference, so two keyframes holding equal but separate layout
+        /// objects are unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is RimeLayoutKeyframe))
+            {
+                return false;
+            }
+
+            RimeLayoutKeyframe val = (RimeLayoutKeyframe)obj;
+
+            return ((ReferenceEquals(Layout, val.Layout))
+                && (InterpolationMode == val.InterpolationMode)
+                && (Time == val.Time)
+                && (InterpolationType == val.InterpolationType));
+        }
+
+        /// <summary>
+        /// FNV-style mix: start from the offset basis, then per field multiply by the prime and
+        /// XOR. Overflow wraps because the project default is unchecked arithmetic.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+
+            // Throws if Layout was set to null; hashing also uses Layout's own hash while Equals
+            // uses its reference.
+            hash = (hash * (int)16777619) ^ Layout.GetHashCode();
+            hash = (hash * (int)16777619) ^ InterpolationMode.GetHashCode();
+            // Float equality uses ==, so NaN times never compare equal even though their hash
+            // codes match.
+            hash = (hash * (int)16777619) ^ Time.GetHashCode();
+            hash = (hash * (int)16777619) ^ InterpolationType.GetHashCode();
+
+            return hash;
+        }
+   }
+}

@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Generic;
+
+
+namespace Sdk.Ebx
+{  
+    /// <summary>
+    /// Line element; point and flag fields sit after the base element data, beginning at offset
+    /// 0x140.
+    /// </summary>
+    [global::EbxClassMeta(0x30, 0x10, 0x130, "RimeElementsShared")]
+    [global::Guid("e5ecf797-39f5-0ffe-a199-d444a7a7eaa8")]
+    [global::TypeInfoGuid("0ffe39f5-99a1-44d4-a7a7-eaa879cdd538")]
+    [global::Hash(904377902)]
+    public class RimeLineElementData : RimeElementBaseData
+    {
+        /// <summary>
+        /// Points are stored inline as 0x20-coded records, not pointers, so each entry is copied
+        /// with the asset.
+        /// </summary>
+        protected List<PointData> _Points = new List<PointData>();
+        protected LineElementCapType _CapType;
+        protected float _LineWidth;
+        protected float _GlowSize;
+        protected float _StartProgress;
+        protected float _EndProgress;
+        protected bool _UseDpiScale;
+        protected bool _RelativeCoordinates;
+        protected bool _IsSinglePixel;
+        protected bool _UseLocaleDirection;
+        protected bool _CloseLineShape;
+
+        [global::Hash(419652755)]
+        [global::EbxFieldMeta(0x44, 0x140, typeof(PointData), true, 0x20)]
+        [global::FieldIndex(18)]
+        public List<PointData> Points 
+        { 
+            get
+            {
+                return _Points;
+            }
+            set
+            {
+                _Points = value;
+            }
+        }
+
+        [global::Hash(-1758778811)]
+        [global::EbxFieldMeta(0x4085, 0x148, (Type)null, false, 0x0)]
+        [global::FieldIndex(22)]
+        public LineElementCapType CapType 
+        { 
+            get
+            {
+                return _CapType;
+            }
+            set
+            {
+                _CapType = value;
+            }
+        }
+
+        [global::Hash(417282997)]
+        [global::EbxFieldMeta(0x4133, 0x14c, (Type)null, false, 0x0)]
+        [global::FieldIndex(19)]
+        public float LineWidth 
+        { 
+            get
+            {
+                return _LineWidth;
+            }
+            set
+            {
+                _LineWidth = value;
+            }
+        }
+
+        [global::Hash(-1261997673)]
+        [global::EbxFieldMeta(0x4133, 0x150, (Type)null, false, 0x0)]
+        [global::FieldIndex(25)]
+        public float GlowSize 
+        { 
+            get
+            {
+                return _GlowSize;
+            }
+            set
+            {
+                _GlowSize = value;
+            }
+        }
+
+        /// <summary>
+        /// StartProgress and EndProgress are independent floats; nothing here clamps them or keeps
+        /// start below end.
+        /// </summary>
+        [global::Hash(1133006542)]
+        [global::EbxFieldMeta(0x4133, 0x154, (Type)null, false, 0x0)]
+        [global::FieldIndex(20)]
+        public float StartProgress 
+        { 
+            get
+            {
+                return _StartProgress;
+            }
+            set
+            {
+                _StartProgress = value;
+            }
+        }
+
+        [global::Hash(-1269370408)]
+        [global::EbxFieldMeta(0x4133, 0x158, (Type)null, false, 0x0)]
+        [global::FieldIndex(21)]
+        public float EndProgress 
+        { 
+            get
+            {
+                return _EndProgress;
+            }
+            set
+            {
+                _EndProgress = value;
+            }
+        }
+
+        /// <summary>
+        /// The five bools occupy consecutive single bytes 0x15c to 0x160; changing any offset
+        /// shifts the packed layout.
+        /// </summary>
+        [global::Hash(725239896)]
+        [global::EbxFieldMeta(0x40a3, 0x15c, (Type)null, false, 0x0)]
+        [global::FieldIndex(27)]
+        public bool UseDpiScale 
+        { 
+            get
+            {
+                return _UseDpiScale;
+            }
+            set
+            {
+                _UseDpiScale = value;
+            }
+        }
+
+        [global::Hash(690854319)]
+        [global::EbxFieldMeta(0x40a3, 0x15d, (Type)null, false, 0x0)]
+        [global::FieldIndex(23)]
+        public bool RelativeCoordinates 
+        { 
+            get
+            {
+                return _RelativeCoordinates;
+            }
+            set
+            {
+                _RelativeCoordinates = value;
+            }
+        }
+
+        [global::Hash(-188580193)]
+        [global::EbxFieldMeta(0x40a3, 0x15e, (Type)null, false, 0x0)]
+        [global::FieldIndex(26)]
+        public bool IsSinglePixel 
+        { 
+            get
+            {
+                return _IsSinglePixel;
+            }
+            set
+            {
+                _IsSinglePixel = value;
+            }
+        }
+
+        [global::Hash(-961678883)]
+        [global::EbxFieldMeta(0x40a3, 0x15f, (Type)null, false, 0x0)]
+        [global::FieldIndex(28)]
+        public bool UseLocaleDirection 
+        { 
+            get
+            {
+                return _UseLocaleDirection;
+            }
+            set
+            {
+                _UseLocaleDirection = value;
+            }
+        }
+
+        [global::Hash(-1958896049)]
+        [global::EbxFieldMeta(0x40a3, 0x160, (Type)null, false, 0x0)]
+        [global::FieldIndex(24)]
+        public bool CloseLineShape 
+        { 
+            get
+            {
+                return _CloseLineShape;
+            }
+            set
+            {
+                _CloseLineShape = value;
+            }
+        }
+   }
+}

@@ -1,0 +1,120 @@
+using System;
+
+
+namespace Sdk.Ebx
+{  
+    /// <summary>
+    /// This file declares RimeListElementData despite its name; class names, not file names,
+    /// identify the types.
+    /// </summary>
+    [global::EbxClassMeta(0x30, 0x10, 0x1a0, "RimeElementsShared")]
+    [global::Guid("5fcfcbf9-a101-a2f7-1d39-89797c26782d")]
+    [global::TypeInfoGuid("a2f7a101-391d-7989-7c26-782d2ee6cb66")]
+    [global::Hash(1695976102)]
+    public class RimeListElementData : RimeDataListElementBaseData
+    {
+        protected RimeFlowDirection _FlowDirection;
+        protected float _ItemSize;
+        protected RimeOrientation _Orientation;
+        protected RimeStackSizeDistribution _SizeDistribution;
+        protected float _ItemSpacing;
+        protected bool _Wrappable;
+
+        /// <summary>
+        /// FieldIndex continues from 44 after the base list data, and offsets begin at 0x1b0.
+        /// </summary>
+        [global::Hash(-121133890)]
+        [global::EbxFieldMeta(0x4085, 0x1b0, (Type)null, false, 0x0)]
+        [global::FieldIndex(48)]
+        public RimeFlowDirection FlowDirection 
+        { 
+            get
+            {
+                return _FlowDirection;
+            }
+            set
+            {
+                _FlowDirection = value;
+            }
+        }
+
+        [global::Hash(1634056666)]
+        [global::EbxFieldMeta(0x4133, 0x1b4, (Type)null, false, 0x0)]
+        [global::FieldIndex(46)]
+        public float ItemSize 
+        { 
+            get
+            {
+                return _ItemSize;
+            }
+            set
+            {
+                _ItemSize = value;
+            }
+        }
+
+        [global::Hash(1695452643)]
+        [global::EbxFieldMeta(0x4085, 0x1b8, (Type)null, false, 0x0)]
+        [global::FieldIndex(44)]
+        public RimeOrientation Orientation 
+        { 
+            get
+            {
+                return _Orientation;
+            }
+            set
+            {
+                _Orientation = value;
+            }
+        }
+
+        [global::Hash(31960446)]
+        [global::EbxFieldMeta(0x4085, 0x1bc, (Type)null, false, 0x0)]
+        [global::FieldIndex(45)]
+        public RimeStackSizeDistribution SizeDistribution 
+        { 
+            get
+            {
+                return _SizeDistribution;
+            }
+            set
+            {
+                _SizeDistribution = value;
+            }
+        }
+
+        [global::Hash(-2000427129)]
+        [global::EbxFieldMeta(0x4133, 0x1c0, (Type)null, false, 0x0)]
+        [global::FieldIndex(47)]
+        public float ItemSpacing 
+        { 
+            get
+            {
+                return _ItemSpacing;
+            }
+            set
+            {
+                _ItemSpacing = value;
+            }
+        }
+
+        /// <summary>
+        /// Trailing bool at 0x1c4 sits inside the 0x1a0+ layout declared above; keep the offset if
+        /// fields are added.
+        /// </summary>
+        [global::Hash(-926748338)]
+        [global::EbxFieldMeta(0x40a3, 0x1c4, (Type)null, false, 0x0)]
+        [global::FieldIndex(49)]
+        public bool Wrappable 
+        { 
+            get
+            {
+                return _Wrappable;
+            }
+            set
+            {
+                _Wrappable = value;
+            }
+        }
+   }
+}

@@ -1,0 +1,403 @@
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value-type record with no base class. Equality and hashing compare every field, so records
+    /// that hold the same values compare equal even when they are distinct instances.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)352, "RimeElements")]
+    [global::GuidAttribute("10f3d091-1d33-77ca-b7fb-de3a92121a0b")]
+    [global::HashAttribute(1769949586)]
+    public class RimeListElementDataDynamicState
+    {
+        /// <summary>
+        /// Offset 0 with no field index ahead of it, so this embedded layout record is laid out
+        /// first even though its field index is 5. Field index and byte offset follow separate
+        /// orders and must not be reordered together.
+        /// </summary>
+        [global::HashAttribute(1595168748)]
+        [global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public RimeBaseLayoutData BaseLayoutData
+        {
+            get
+            {
+                return _BaseLayoutData;
+            }
+            set
+            {
+                ;
+                _BaseLayoutData = value;
+                ;
+            }
+        }
+        /// <summary>
+        /// A list of handles. Equals below compares the list reference with ==, so two records
+        /// holding separate lists with the same handles do not compare equal.
+        /// </summary>
+        [global::HashAttribute(-702851403), EbxFieldMetaAttribute((ushort)68, 256u, typeof(RimeDataHandle), true, (ushort)34), global::FieldIndexAttribute(7)]
+        public System.Collections.Generic.List<RimeDataHandle> Children
+        {
+            get
+            {
+                return _Children;
+            }
+            set
+            {
+                ;
+                _Children = value;
+                ;
+            }
+        }
+        /// <summary>
+        /// A pointer to a scroll animation style asset, not an embedded copy. It may be left unset.
+        /// </summary>
+        [global::HashAttribute(-1600112001), EbxFieldMetaAttribute((ushort)49, 264u, typeof(RimeScrollAnimationStyleBase), false, (ushort)0), global::FieldIndexAttribute(13)]
+        public global::Sdk.PointerRef ScrollAnimationStyle
+        {
+            get
+            {
+                return _ScrollAnimationStyle;
+            }
+            set
+            {
+                ;
+                _ScrollAnimationStyle = value;
+                ;
+            }
+        }
+        [global::HashAttribute(-1630253901), EbxFieldMetaAttribute((ushort)16418, 272u, null, false, (ushort)0), global::FieldIndexAttribute(15)]
+        public RimeListElementVirtualizationData VirtualizationData
+        {
+            get
+            {
+                return _VirtualizationData;
+            }
+            set
+            {
+                ;
+                _VirtualizationData = value;
+                ;
+            }
+        }
+        [global::HashAttribute(-127199952), EbxFieldMetaAttribute((ushort)16418, 296u, null, false, (ushort)0), global::FieldIndexAttribute(12)]
+        public RimeEdgeSizes InputPadding
+        {
+            get
+            {
+                return _InputPadding;
+            }
+            set
+            {
+                ;
+                _InputPadding = value;
+                ;
+            }
+        }
+        [global::HashAttribute(278825494), EbxFieldMetaAttribute((ushort)16418, 312u, null, false, (ushort)0), global::FieldIndexAttribute(19)]
+        public Vec2 MaxOverscroll
+        {
+            get
+            {
+                return _MaxOverscroll;
+            }
+            set
+            {
+                ;
+                _MaxOverscroll = value;
+                ;
+            }
+        }
+        [global::HashAttribute(1380444433), EbxFieldMetaAttribute((ushort)16418, 320u, null, false, (ushort)0), global::FieldIndexAttribute(16)]
+        public Vec2 DesiredScrollPosition
+        {
+            get
+            {
+                return _DesiredScrollPosition;
+            }
+            set
+            {
+                ;
+                _DesiredScrollPosition = value;
+                ;
+            }
+        }
+        /// <summary>
+        /// From here on, enum, int, float and flag fields are packed in four-byte steps from offset
+        /// 328. The declared class size is 352, which is smaller than the last offsets, so the size
+        /// is not a simple sum of these offsets.
+        /// </summary>
+        [global::HashAttribute(1695452643), EbxFieldMetaAttribute((ushort)16517, 328u, null, false, (ushort)0), global::FieldIndexAttribute(3)]
+        public RimeOrientation Orientation
+        {
+            get
+            {
+                return _Orientation;
+            }
+            set
+            {
+                ;
+                _Orientation = value;
+                ;
+            }
+        }
+        [global::HashAttribute(31960446), EbxFieldMetaAttribute((ushort)16517, 332u, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        public RimeStackSizeDistribution SizeDistribution
+        {
+            get
+            {
+                return _SizeDistribution;
+            }
+            set
+            {
+                ;
+                _SizeDistribution = value;
+                ;
+            }
+        }
+        [global::HashAttribute(1394379811), EbxFieldMetaAttribute((ushort)16627, 336u, null, false, (ushort)0), global::FieldIndexAttribute(8)]
+        public int FocusedIndex
+        {
+            get
+            {
+                return _FocusedIndex;
+            }
+            set
+            {
+                ;
+                _FocusedIndex = value;
+                ;
+            }
+        }
+        [global::HashAttribute(-2000427129), EbxFieldMetaAttribute((ushort)16691, 340u, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        public float ItemSpacing
+        {
+            get
+            {
+                return _ItemSpacing;
+            }
+            set
+            {
+                ;
+                _ItemSpacing = value;
+                ;
+            }
+        }
+        /// <summary>
+        /// A per-field change bitmask kept as data. It takes part in equality, so two states that
+        /// differ only in these bits are not equal.
+        /// </summary>
+        [global::HashAttribute(20281195), EbxFieldMetaAttribute((ushort)16643, 344u, null, false, (ushort)0), global::FieldIndexAttribute(21)]
+        public uint FieldFlagChanged0
+        {
+            get
+            {
+                return _FieldFlagChanged0;
+            }
+            set
+            {
+                ;
+                _FieldFlagChanged0 = value;
+                ;
+            }
+        }
+        [global::HashAttribute(-116521386), EbxFieldMetaAttribute((ushort)16517, 348u, null, false, (ushort)0), global::FieldIndexAttribute(14)]
+        public RimeScrollFocusLockBehavior FocusLockBehavior
+        {
+            get
+            {
+                return _FocusLockBehavior;
+            }
+            set
+            {
+                ;
+                _FocusLockBehavior = value;
+                ;
+            }
+        }
+        [global::HashAttribute(406186452), EbxFieldMetaAttribute((ushort)16627, 352u, null, false, (ushort)0), global::FieldIndexAttribute(10)]
+        public int HoveredIndex
+        {
+            get
+            {
+                return _HoveredIndex;
+            }
+            set
+            {
+                ;
+                _HoveredIndex = value;
+                ;
+            }
+        }
+        [global::HashAttribute(1634056666), EbxFieldMetaAttribute((ushort)16691, 356u, null, false, (ushort)0), global::FieldIndexAttribute(0)]
+        public float ItemSize
+        {
+            get
+            {
+                return _ItemSize;
+            }
+            set
+            {
+                ;
+                _ItemSize = value;
+                ;
+            }
+        }
+        [global::HashAttribute(-815603312), EbxFieldMetaAttribute((ushort)16643, 360u, null, false, (ushort)0), global::FieldIndexAttribute(6)]
+        public uint Flags
+        {
+            get
+            {
+                return _Flags;
+            }
+            set
+            {
+                ;
+                _Flags = value;
+                ;
+            }
+        }
+        [global::HashAttribute(-660681515), EbxFieldMetaAttribute((ushort)16517, 364u, null, false, (ushort)0), global::FieldIndexAttribute(11)]
+        public RimeListItemRenderOrder ItemRenderOrder
+        {
+            get
+            {
+                return _ItemRenderOrder;
+            }
+            set
+            {
+                ;
+                _ItemRenderOrder = value;
+                ;
+            }
+        }
+        /// <summary>
+        /// Kept beside FocusedIndex so that both the old and the new focus are stored. Equality
+        /// treats them as independent fields.
+        /// </summary>
+        [global::HashAttribute(-1445004015), EbxFieldMetaAttribute((ushort)16627, 368u, null, false, (ushort)0), global::FieldIndexAttribute(9)]
+        public int OldFocusedIndex
+        {
+            get
+            {
+                return _OldFocusedIndex;
+            }
+            set
+            {
+                ;
+                _OldFocusedIndex = value;
+                ;
+            }
+        }
+        [global::HashAttribute(382552734), EbxFieldMetaAttribute((ushort)16517, 372u, null, false, (ushort)0), global::FieldIndexAttribute(17)]
+        public RimeScrollGotoAction ScrollGotoAction
+        {
+            get
+            {
+                return _ScrollGotoAction;
+            }
+            set
+            {
+                ;
+                _ScrollGotoAction = value;
+                ;
+            }
+        }
+        [global::HashAttribute(-121133890), EbxFieldMetaAttribute((ushort)16517, 376u, null, false, (ushort)0), global::FieldIndexAttribute(4)]
+        public RimeFlowDirection FlowDirection
+        {
+            get
+            {
+                return _FlowDirection;
+            }
+            set
+            {
+                ;
+                _FlowDirection = value;
+                ;
+            }
+        }
+        [global::HashAttribute(2100030672), EbxFieldMetaAttribute((ushort)16547, 380u, null, false, (ushort)0), global::FieldIndexAttribute(18)]
+        public bool ShouldDesiredScrollPositionLerp
+        {
+            get
+            {
+                return _ShouldDesiredScrollPositionLerp;
+            }
+            set
+            {
+                ;
+                _ShouldDesiredScrollPositionLerp = value;
+                ;
+            }
+        }
+        /// <summary>
+        /// A single byte at offset 381, packed directly after the bool at 380.
+        /// </summary>
+        [global::HashAttribute(1913688855), EbxFieldMetaAttribute((ushort)16579, 381u, null, false, (ushort)0), global::FieldIndexAttribute(20)]
+        public byte FieldFlagTeleported0
+        {
+            get
+            {
+                return _FieldFlagTeleported0;
+            }
+            set
+            {
+                ;
+                _FieldFlagTeleported0 = value;
+                ;
+            }
+        }
+        /// <summary>
+        /// Compares all fields with ==. Reference-typed members such as the list compare by
+        /// identity unless their types overload ==. A different runtime type that derives from this
+        /// class still passes the is check.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is RimeListElementDataDynamicState))
+            {
+                return false;
+            }
+            RimeListElementDataDynamicState d = (RimeListElementDataDynamicState)(obj);
+            return ((((((((((((((((((((((BaseLayoutData == d.BaseLayoutData) && (Children == d.Children)) && (ScrollAnimationStyle == d.ScrollAnimationStyle)) && (VirtualizationData == d.VirtualizationData)) && (InputPadding == d.InputPadding)) && (MaxOverscroll == d.MaxOverscroll)) && (DesiredScrollPosition == d.DesiredScrollPosition)) && (Orientation == d.Orientation)) && (SizeDistribution == d.SizeDistribution)) && (FocusedIndex == d.FocusedIndex)) && (ItemSpacing == d.ItemSpacing)) && (FieldFlagChanged0 == d.FieldFlagChanged0)) && (FocusLockBehavior == d.FocusLockBehavior)) && (HoveredIndex == d.HoveredIndex)) && (ItemSize == d.ItemSize)) && (Flags == d.Flags)) && (ItemRenderOrder == d.ItemRenderOrder)) && (OldFocusedIndex == d.OldFocusedIndex)) && (ScrollGotoAction == d.ScrollGotoAction)) && (FlowDirection == d.FlowDirection)) && (ShouldDesiredScrollPositionLerp == d.ShouldDesiredScrollPositionLerp)) && (FieldFlagTeleported0 == d.FieldFlagTeleported0));
+        }
+        /// <summary>
+        /// FNV-1a style fold, with offset basis 2166136261 and prime 16777619, over the same fields
+        /// in the same order as Equals. When a field is added, it must be added to both methods to
+        /// keep them consistent. If a field is null, GetHashCode throws. Fields initialised below
+        /// start non-null, but a setter can assign null.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return (((((((((((((((((((((unchecked((int)(2166136261u) * 16777619) ^ ((BaseLayoutData).GetHashCode())) * 16777619 ^ ((Children).GetHashCode())) * 16777619 ^ ((ScrollAnimationStyle).GetHashCode())) * 16777619 ^ ((VirtualizationData).GetHashCode())) * 16777619 ^ ((InputPadding).GetHashCode())) * 16777619 ^ ((MaxOverscroll).GetHashCode())) * 16777619 ^ ((DesiredScrollPosition).GetHashCode())) * 16777619 ^ ((Orientation).GetHashCode())) * 16777619 ^ ((SizeDistribution).GetHashCode())) * 16777619 ^ ((FocusedIndex).GetHashCode())) * 16777619 ^ ((ItemSpacing).GetHashCode())) * 16777619 ^ ((FieldFlagChanged0).GetHashCode())) * 16777619 ^ ((FocusLockBehavior).GetHashCode())) * 16777619 ^ ((HoveredIndex).GetHashCode())) * 16777619 ^ ((ItemSize).GetHashCode())) * 16777619 ^ ((Flags).GetHashCode())) * 16777619 ^ ((ItemRenderOrder).GetHashCode())) * 16777619 ^ ((OldFocusedIndex).GetHashCode())) * 16777619 ^ ((ScrollGotoAction).GetHashCode())) * 16777619 ^ ((FlowDirection).GetHashCode())) * 16777619 ^ ((ShouldDesiredScrollPositionLerp).GetHashCode())) * 16777619 ^ ((FieldFlagTeleported0).GetHashCode());
+        }
+        /// <summary>
+        /// Embedded records and lists are created up front so that a freshly built state can be
+        /// read and hashed without null checks.
+        /// </summary>
+        protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();
+        protected System.Collections.Generic.List<RimeDataHandle> _Children = new System.Collections.Generic.List<RimeDataHandle>();
+        protected global::Sdk.PointerRef _ScrollAnimationStyle;
+        protected RimeListElementVirtualizationData _VirtualizationData = new RimeListElementVirtualizationData();
+        protected RimeEdgeSizes _InputPadding = new RimeEdgeSizes();
+        protected Vec2 _MaxOverscroll = new Vec2();
+        protected Vec2 _DesiredScrollPosition = new Vec2();
+        protected RimeOrientation _Orientation;
+        protected RimeStackSizeDistribution _SizeDistribution;
+        protected int _FocusedIndex;
+        protected float _ItemSpacing;
+        protected uint _FieldFlagChanged0;
+        protected RimeScrollFocusLockBehavior _FocusLockBehavior;
+        protected int _HoveredIndex;
+        protected float _ItemSize;
+        protected uint _Flags;
+        protected RimeListItemRenderOrder _ItemRenderOrder;
+        protected int _OldFocusedIndex;
+        protected RimeScrollGotoAction _ScrollGotoAction;
+        protected RimeFlowDirection _FlowDirection;
+        protected bool _ShouldDesiredScrollPositionLerp;
+        protected byte _FieldFlagTeleported0;
+    }
+}

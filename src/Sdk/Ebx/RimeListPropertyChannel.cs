@@ -1,0 +1,81 @@
+using System;
+
+
+namespace Sdk.Ebx
+{  
+    /// <summary>
+    /// Inline record pairing a channel Id with the hash of its field type; both take part in
+    /// equality.
+    /// </summary>
+    [global::EbxClassMeta(0x4020, 0x4, 0x8, "RimeElementsShared")]
+    [global::Guid("75b49713-0435-09b6-9381-8aeac5f482ce")]
+    [global::TypeInfoGuid("09b60435-8193-ea8a-c5f4-82ce072fc413")]
+    [global::Hash(-836470400)]
+    public class RimeListPropertyChannel
+    {
+        protected int _Id;
+        protected int _FieldTypeHash;
+
+        [global::Hash(1663446398)]
+        [global::EbxFieldMeta(0x40f3, 0x0, (Type)null, false, 0x0)]
+        [global::FieldIndex(0)]
+        public int Id 
+        { 
+            get
+            {
+                return _Id;
+            }
+            set
+            {
+                _Id = value;
+            }
+        }
+
+        [global::Hash(-891737264)]
+        [global::EbxFieldMeta(0x40f3, 0x4, (Type)null, false, 0x0)]
+        [global::FieldIndex(1)]
+        public int FieldTypeHash 
+        { 
+            get
+            {
+                return _FieldTypeHash;
+            }
+            set
+            {
+                _FieldTypeHash = value;
+            }
+        }
+
+
+        /// <summary>
+        /// Two channels with the same Id but different FieldTypeHash are unequal, so duplicate Ids
+        /// can coexist in a set.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is RimeListPropertyChannel))
+            {
+                return false;
+            }
+
+            RimeListPropertyChannel val = (RimeListPropertyChannel)obj;
+
+            return ((Id == val.Id)
+                && (FieldTypeHash == val.FieldTypeHash));
+        }
+
+        /// <summary>
+        /// Same FNV-style mix; Id is folded in before FieldTypeHash, so swapping the two values
+        /// yields a different hash.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            int hash = unchecked((int)2166136261);
+
+            hash = (hash * (int)16777619) ^ Id.GetHashCode();
+            hash = (hash * (int)16777619) ^ FieldTypeHash.GetHashCode();
+
+            return hash;
+        }
+   }
+}

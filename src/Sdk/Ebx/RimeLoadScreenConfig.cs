@@ -1,0 +1,100 @@
+using System.Collections.Generic;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The boot and level screens are pointers to info assets. LevelOverrides can replace them for
+    /// particular levels.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "RimeShared")]
+    [global::GuidAttribute("6d64ab48-6012-0340-11a6-4c18ef27222b")]
+    [global::HashAttribute(522198778)]
+    public class RimeLoadScreenConfig : global::Sdk.Ebx.UILoadScreenConfigBase
+    {
+        [global::HashAttribute(-388021040)]
+        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.PointerRef BootLoadScreen
+        {
+            get
+            {
+                return _BootLoadScreen;
+            }
+            set
+            {
+                ;
+                _BootLoadScreen = value;
+                ;
+            }
+        }
+        [global::HashAttribute(-1219232850), EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, (ushort)0), global::FieldIndexAttribute(2)]
+        public global::Sdk.PointerRef LevelLoadScreen
+        {
+            get
+            {
+                return _LevelLoadScreen;
+            }
+            set
+            {
+                ;
+                _LevelLoadScreen = value;
+                ;
+            }
+        }
+        /// <summary>
+        /// Embedded override records, not pointers. An empty list means the base boot and level
+        /// screens apply unchanged.
+        /// </summary>
+        [global::HashAttribute(883167535), EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.RimeLoadScreenOverride), true, (ushort)34), global::FieldIndexAttribute(3)]
+        public List<global::Sdk.Ebx.RimeLoadScreenOverride> LevelOverrides
+        {
+            get
+            {
+                return _LevelOverrides;
+            }
+            set
+            {
+                ;
+                _LevelOverrides = value;
+                ;
+            }
+        }
+        /// <summary>
+        /// A plain float. No unit or range is enforced here.
+        /// </summary>
+        [global::HashAttribute(584194199), EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0), global::FieldIndexAttribute(4)]
+        public float LoadScreenLoadTimeout
+        {
+            get
+            {
+                return _LoadScreenLoadTimeout;
+            }
+            set
+            {
+                ;
+                _LoadScreenLoadTimeout = value;
+                ;
+            }
+        }
+        [global::HashAttribute(1460624787), EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0), global::FieldIndexAttribute(5)]
+        public bool UseSchematics
+        {
+            get
+            {
+                return _UseSchematics;
+            }
+            set
+            {
+                ;
+                _UseSchematics = value;
+                ;
+            }
+        }
+        protected List<global::Sdk.Ebx.RimeLoadScreenOverride> _LevelOverrides = new List<Sdk.Ebx.RimeLoadScreenOverride>();
+        protected global::Sdk.PointerRef _BootLoadScreen;
+        protected global::Sdk.PointerRef _LevelLoadScreen;
+        protected float _LoadScreenLoadTimeout;
+        protected bool _UseSchematics;
+    }
+}

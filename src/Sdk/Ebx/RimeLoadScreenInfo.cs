@@ -1,0 +1,160 @@
+using System.Reflection;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "RimeShared")]
+    [global::GuidAttribute("13c2bc96-3850-cb22-0baf-9763a3d5a080")]
+    [global::HashAttribute(-857838326)]
+    public class RimeLoadScreenInfoBase : global::Sdk.Ebx.DataContainer
+    {
+        /// <summary>
+        /// Transient editor-only identifier with field index -2, which keeps it out of the
+        /// serialized field order. The getter falls back to a name derived from the type whenever
+        /// no id is set.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id"), global::CategoryAttribute("Annotations"), EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0), global::FieldIndexAttribute(-2)]
+        public CString __Id
+        {
+            get
+            {
+                return GetId();
+            }
+            set
+            {
+                ;
+                __id = value;
+                ;
+            }
+        }
+        [global::HashAttribute(-755661148), EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0), global::FieldIndexAttribute(4)]
+        public CString BundleName
+        {
+            get
+            {
+                return _BundleName;
+            }
+            set
+            {
+                ;
+                _BundleName = value;
+                ;
+            }
+        }
+        [global::HashAttribute(628957588), EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.RimeScreenData), false, (ushort)0), global::FieldIndexAttribute(0)]
+        public global::Sdk.PointerRef ScreenData
+        {
+            get
+            {
+                return _ScreenData;
+            }
+            set
+            {
+                ;
+                _ScreenData = value;
+                ;
+            }
+        }
+        /// <summary>
+        /// Raw GUID of the widget asset, stored by value. It is not a pointer reference.
+        /// </summary>
+        [global::HashAttribute(757992509), EbxFieldMetaAttribute((ushort)16723, 40u, null, false, (ushort)0), global::FieldIndexAttribute(5)]
+        public System.Guid WidgetAssetGuid
+        {
+            get
+            {
+                return _WidgetAssetGuid;
+            }
+            set
+            {
+                ;
+                _WidgetAssetGuid = value;
+                ;
+            }
+        }
+        [global::HashAttribute(579052361), EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        public float FadeOutTime
+        {
+            get
+            {
+                return _FadeOutTime;
+            }
+            set
+            {
+                ;
+                _FadeOutTime = value;
+                ;
+            }
+        }
+        [global::HashAttribute(-2079530383), EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        public float FadeInTime
+        {
+            get
+            {
+                return _FadeInTime;
+            }
+            set
+            {
+                ;
+                _FadeInTime = value;
+                ;
+            }
+        }
+        [global::HashAttribute(2031966674), EbxFieldMetaAttribute((ushort)16547, 64u, null, false, (ushort)0), global::FieldIndexAttribute(3)]
+        public bool ExitWhenLoaded
+        {
+            get
+            {
+                return _ExitWhenLoaded;
+            }
+            set
+            {
+                ;
+                _ExitWhenLoaded = value;
+                ;
+            }
+        }
+        /// <summary>
+        /// Used only when __id is empty. For example, an unset id on RimeLoadScreenInfo gives
+        /// "RimeShared.RimeLoadScreenInfo" when the global flag is on, and "RimeLoadScreenInfo"
+        /// otherwise. If the meta attribute is missing or has an empty namespace, the bare type
+        /// name is used.
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if ((string)__id == "")
+            {
+                if (global::GlobalAttributes.DisplayModuleInClassId)
+                {
+                    global::EbxClassMetaAttribute attr = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    // Guards against a subclass that has no class meta attribute. Without this
+                    // check, a null attr would throw.
+                    if ((attr != null) && attr.Namespace != "")
+                    {
+                        return attr.Namespace + "." + GetType().Name;
+                    }
+                }
+                return GetType().Name;
+            }
+            return __id;
+        }
+        protected CString __id;
+        protected CString _BundleName;
+        protected global::Sdk.PointerRef _ScreenData;
+        protected System.Guid _WidgetAssetGuid;
+        protected float _FadeOutTime;
+        protected float _FadeInTime;
+        protected bool _ExitWhenLoaded;
+    }
+    /// <summary>
+    /// Same layout as the base, with no added fields. It is a concrete type that pointers can
+    /// target.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "RimeShared")]
+    [global::GuidAttribute("01d52187-fae1-d1d6-f60d-b429a9d5d927")]
+    [global::HashAttribute(62299101)]
+    public class RimeLoadScreenInfo : global::Sdk.Ebx.RimeLoadScreenInfoBase
+    {
+    }
+}

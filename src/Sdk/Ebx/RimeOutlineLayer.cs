@@ -1,0 +1,57 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Fill style layer extended with an outline thickness and alignment, stored at offsets 48 and
+	/// 52.
+	/// </summary>
+	[global::EbxClassMetaAttribute(
+		(ushort)49, 
+		(byte)8, 
+		(ushort)40, 
+		"RimeShared"
+	)]
+	[global::GuidAttribute("54148eb8-b96c-6654-112b-b23f4b208802")]
+	[global::HashAttribute(1970069547)]
+	public class RimeOutlineLayer : global::Sdk.Ebx.RimeFillStyleLayer {
+		/// <summary>
+		/// No range check is applied, so zero or negative thicknesses are stored as given.
+		/// </summary>
+		protected float _Thickness;
+		protected global::Sdk.Ebx.RimeOutlineAlignment _Alignment;
+		[global::HashAttribute(-580311955)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16691, 
+			(uint)48, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(4)]
+		public float Thickness {
+			get {
+				return this._Thickness;
+			}
+			set {
+				this._Thickness = value;
+			}
+		}
+		
+		[global::HashAttribute(-1488181221)]
+		[global::EbxFieldMetaAttribute(
+			(ushort)16517, 
+			(uint)52, 
+			(global::System.Type)null, 
+			(bool)false, 
+			(ushort)0
+		)]
+		[global::FieldIndexAttribute(5)]
+		public global::Sdk.Ebx.RimeOutlineAlignment Alignment {
+			get {
+				return this._Alignment;
+			}
+			set {
+				this._Alignment = value;
+			}
+		}
+		
+	}
+}

@@ -1,0 +1,38 @@
+using System.ComponentModel;
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Holds only an instance guid. FieldIndex -1, IsTransient and IsReadOnly keep it out of the
+    /// ordinary numbered fields and show it as a read-only annotation.
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Rime")]
+    [Guid("5fe3bde2-7972-2a16-9dc6-954d52edeffc")]
+    [Hash(-2081593038)]
+    public class RimeRenderBlock {
+        [IsTransient()]
+        [IsReadOnly()]
+        [DisplayName("Guid")]
+        [Category("Annotations")]
+        [Editor("Struct")]
+        [EbxFieldMeta((ushort)24918, 1u, null, false, (ushort)0)]
+        [FieldIndex(-1)]
+        public AssetClassGuid __InstanceGuid {
+            get {
+                return __Guid;
+            }
+        }
+
+        public AssetClassGuid GetInstanceGuid() {
+            return __Guid;
+        }
+
+        /// <summary>
+        /// The only way to change the guid, since the property has no setter.
+        /// </summary>
+        public void SetInstanceGuid(AssetClassGuid newGuid) {
+            __Guid = newGuid;
+        }
+
+        protected AssetClassGuid __Guid;
+    }
+}

@@ -1,0 +1,397 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Field declaration order differs from FieldIndexAttribute order; the offset in
+	/// EbxFieldMetaAttribute sets the binary layout, so keep each offset and index paired with its
+	/// field when reordering.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)352, "RimeElements")]
+	[global::GuidAttribute("1f557012-3929-701b-3b94-4c324c90dd05")]
+	[global::HashAttribute(599624859)]
+	public class RimeRepeatShapeElementDataDynamicState { //27 fields
+		[global::HashAttribute(1595168748)]
+		[global::EbxFieldMetaAttribute((ushort)34, 0, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public RimeBaseLayoutData BaseLayoutData {
+			get {
+				return _BaseLayoutData;
+			}
+			set {
+				_BaseLayoutData = value;
+			}
+		}
+		/// <summary>
+		/// Starts as a fresh instance so a new state never holds null here; GetHashCode calls
+		/// BaseLayoutData.GetHashCode() and would throw if it were set to null.
+		/// </summary>
+		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();
+
+		[global::HashAttribute(457271030)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 256, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public Vec3 InstancePivot {
+			get {
+				return _InstancePivot;
+			}
+			set {
+				_InstancePivot = value;
+			}
+		}
+		protected Vec3 _InstancePivot = new Vec3();
+
+		[global::HashAttribute(370432442)]
+		[global::EbxFieldMetaAttribute((ushort)49, 272, typeof(global::Sdk.Ebx.RimeVectorShapeAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public global::Sdk.PointerRef Shape {
+			get {
+				return _Shape;
+			}
+			set {
+				_Shape = value;
+			}
+		}
+		/// <summary>
+		/// Left unset by default, unlike the value fields; its metadata names RimeVectorShapeAsset
+		/// as the referenced type.
+		/// </summary>
+		protected global::Sdk.PointerRef _Shape;
+
+		[global::HashAttribute(-47402379)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 280, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public Vec2 StepScale {
+			get {
+				return _StepScale;
+			}
+			set {
+				_StepScale = value;
+			}
+		}
+		protected Vec2 _StepScale = new Vec2();
+
+		[global::HashAttribute(-871274817)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 288, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public Vec2 StepTranslation {
+			get {
+				return _StepTranslation;
+			}
+			set {
+				_StepTranslation = value;
+			}
+		}
+		protected Vec2 _StepTranslation = new Vec2();
+
+		[global::HashAttribute(1199632093)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 296, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public global::Sdk.Ebx.RimeRepeatShapeResizeMode ResizeMode {
+			get {
+				return _ResizeMode;
+			}
+			set {
+				_ResizeMode = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeRepeatShapeResizeMode _ResizeMode;
+
+		[global::HashAttribute(1675388491)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 300, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(18)]
+		public float StepRotation {
+			get {
+				return _StepRotation;
+			}
+			set {
+				_StepRotation = value;
+			}
+		}
+		protected float _StepRotation;
+
+		[global::HashAttribute(-551554972)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 304, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(19)]
+		public float ExtraGeometry {
+			get {
+				return _ExtraGeometry;
+			}
+			set {
+				_ExtraGeometry = value;
+			}
+		}
+		protected float _ExtraGeometry;
+
+		[global::HashAttribute(-1423448903)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 308, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public global::Sdk.Ebx.RimeGridFillMode GridFillMode {
+			get {
+				return _GridFillMode;
+			}
+			set {
+				_GridFillMode = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeGridFillMode _GridFillMode;
+
+		[global::HashAttribute(-1261997673)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 312, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public float GlowSize {
+			get {
+				return _GlowSize;
+			}
+			set {
+				_GlowSize = value;
+			}
+		}
+		protected float _GlowSize;
+
+		[global::HashAttribute(1652018446)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 316, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(17)]
+		public float StartRotation {
+			get {
+				return _StartRotation;
+			}
+			set {
+				_StartRotation = value;
+			}
+		}
+		protected float _StartRotation;
+
+		[global::HashAttribute(468503815)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 320, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(20)]
+		public float ShapeHeight {
+			get {
+				return _ShapeHeight;
+			}
+			set {
+				_ShapeHeight = value;
+			}
+		}
+		protected float _ShapeHeight;
+
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 324, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(26)]
+		public uint FieldFlagChanged0 {
+			get {
+				return _FieldFlagChanged0;
+			}
+			set {
+				_FieldFlagChanged0 = value;
+			}
+		}
+		protected uint _FieldFlagChanged0;
+
+		[global::HashAttribute(1382060319)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 328, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public global::Sdk.Ebx.RimeRepeatShapeDistributionType DistributionType {
+			get {
+				return _DistributionType;
+			}
+			set {
+				_DistributionType = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeRepeatShapeDistributionType _DistributionType;
+
+		[global::HashAttribute(1216271669)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 332, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public float VerticalSpacing {
+			get {
+				return _VerticalSpacing;
+			}
+			set {
+				_VerticalSpacing = value;
+			}
+		}
+		protected float _VerticalSpacing;
+
+		[global::HashAttribute(595168965)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 336, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public float HorizontalSpacing {
+			get {
+				return _HorizontalSpacing;
+			}
+			set {
+				_HorizontalSpacing = value;
+			}
+		}
+		protected float _HorizontalSpacing;
+
+		[global::HashAttribute(249839168)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 340, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public global::Sdk.Ebx.RimeVerticalContentAlignment VerticalAlignment {
+			get {
+				return _VerticalAlignment;
+			}
+			set {
+				_VerticalAlignment = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeVerticalContentAlignment _VerticalAlignment;
+
+		[global::HashAttribute(-1422191959)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 344, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(23)]
+		public uint Columns {
+			get {
+				return _Columns;
+			}
+			set {
+				_Columns = value;
+			}
+		}
+		protected uint _Columns;
+
+		[global::HashAttribute(1119117241)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 348, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public global::Sdk.Ebx.RimeHorizontalContentAlignment HorizontalAlignment {
+			get {
+				return _HorizontalAlignment;
+			}
+			set {
+				_HorizontalAlignment = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeHorizontalContentAlignment _HorizontalAlignment;
+
+		[global::HashAttribute(-244304389)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 352, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public float RadialStartAngle {
+			get {
+				return _RadialStartAngle;
+			}
+			set {
+				_RadialStartAngle = value;
+			}
+		}
+		protected float _RadialStartAngle;
+
+		[global::HashAttribute(1234192038)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 356, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public float Radius {
+			get {
+				return _Radius;
+			}
+			set {
+				_Radius = value;
+			}
+		}
+		protected float _Radius;
+
+		[global::HashAttribute(1991530016)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 360, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(24)]
+		public uint Rows {
+			get {
+				return _Rows;
+			}
+			set {
+				_Rows = value;
+			}
+		}
+		protected uint _Rows;
+
+		[global::HashAttribute(-815603312)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 364, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(25)]
+		public uint Flags {
+			get {
+				return _Flags;
+			}
+			set {
+				_Flags = value;
+			}
+		}
+		protected uint _Flags;
+
+		[global::HashAttribute(716000818)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 368, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(22)]
+		public uint Instances {
+			get {
+				return _Instances;
+			}
+			set {
+				_Instances = value;
+			}
+		}
+		protected uint _Instances;
+
+		[global::HashAttribute(680688730)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 372, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(21)]
+		public float ShapeWidth {
+			get {
+				return _ShapeWidth;
+			}
+			set {
+				_ShapeWidth = value;
+			}
+		}
+		protected float _ShapeWidth;
+
+		[global::HashAttribute(-1749967282)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 376, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public global::Sdk.Ebx.RimeVectorShapeResizeMode ShapeResizeMode {
+			get {
+				return _ShapeResizeMode;
+			}
+			set {
+				_ShapeResizeMode = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeVectorShapeResizeMode _ShapeResizeMode;
+
+		[global::HashAttribute(862666117)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 380, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(16)]
+		public float RadialStepAngle {
+			get {
+				return _RadialStepAngle;
+			}
+			set {
+				_RadialStepAngle = value;
+			}
+		}
+		protected float _RadialStepAngle;
+
+		/// <summary>
+		/// Equality mixes two rules: the nested layout, pivot, scale, translation and Shape are
+		/// compared by object reference, while enums, floats and uints are compared by value.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is RimeRepeatShapeElementDataDynamicState)) {
+				return false;
+			}
+			RimeRepeatShapeElementDataDynamicState d = (RimeRepeatShapeElementDataDynamicState)obj;
+			// The (object) casts force reference comparison, so two states with equal but separate
+			// Vec2 or Vec3 instances are unequal. Float fields use ==, so a NaN in any of them
+			// makes a state unequal even to itself.
+			return (object)BaseLayoutData == (object)d.BaseLayoutData && (object)InstancePivot == (object)d.InstancePivot && Shape == (object)d.Shape && (object)StepScale == (object)d.StepScale && (object)StepTranslation == (object)d.StepTranslation && ResizeMode == d.ResizeMode && StepRotation == d.StepRotation && ExtraGeometry == d.ExtraGeometry && GridFillMode == d.GridFillMode && GlowSize == d.GlowSize && StartRotation == d.StartRotation && ShapeHeight == d.ShapeHeight && FieldFlagChanged0 == d.FieldFlagChanged0 && DistributionType == d.DistributionType && VerticalSpacing == d.VerticalSpacing && HorizontalSpacing == d.HorizontalSpacing && VerticalAlignment == d.VerticalAlignment && Columns == d.Columns && HorizontalAlignment == d.HorizontalAlignment && RadialStartAngle == d.RadialStartAngle && Radius == d.Radius && Rows == d.Rows && Flags == d.Flags && Instances == d.Instances && ShapeWidth == d.ShapeWidth && ShapeResizeMode == d.ShapeResizeMode && RadialStepAngle == d.RadialStepAngle;
+		}
+
+		/// <summary>
+		/// FNV-1a style mixing: start from -2128831035, then for each field multiply by 16777619
+		/// and XOR its hash, in declaration order; unchecked lets the products wrap instead of
+		/// throwing.
+		/// </summary>
+		public override int GetHashCode() {
+			// Reordering terms changes every hash, and the hashes of the nested objects come from
+			// their own GetHashCode, which may not agree with the reference equality used in
+			// Equals.
+			return ((((((((((((((((((((((((((unchecked(-2128831035 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ InstancePivot.GetHashCode()) * 16777619 ^ Shape.GetHashCode()) * 16777619 ^ StepScale.GetHashCode()) * 16777619 ^ StepTranslation.GetHashCode()) * 16777619 ^ ResizeMode.GetHashCode()) * 16777619 ^ StepRotation.GetHashCode()) * 16777619 ^ ExtraGeometry.GetHashCode()) * 16777619 ^ GridFillMode.GetHashCode()) * 16777619 ^ GlowSize.GetHashCode()) * 16777619 ^ StartRotation.GetHashCode()) * 16777619 ^ ShapeHeight.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ DistributionType.GetHashCode()) * 16777619 ^ VerticalSpacing.GetHashCode()) * 16777619 ^ HorizontalSpacing.GetHashCode()) * 16777619 ^ VerticalAlignment.GetHashCode()) * 16777619 ^ Columns.GetHashCode()) * 16777619 ^ HorizontalAlignment.GetHashCode()) * 16777619 ^ RadialStartAngle.GetHashCode()) * 16777619 ^ Radius.GetHashCode()) * 16777619 ^ Rows.GetHashCode()) * 16777619 ^ Flags.GetHashCode()) * 16777619 ^ Instances.GetHashCode()) * 16777619 ^ ShapeWidth.GetHashCode()) * 16777619 ^ ShapeResizeMode.GetHashCode()) * 16777619 ^ RadialStepAngle.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,82 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// One device orientation of a resolution preview: safe-area insets at offset 0, then the
+	/// orientation enum and the display size as two ints.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "RimeShared")]
+	[global::GuidAttribute("2f24b185-0639-0fee-08f2-fd49cf261551")]
+	[global::HashAttribute(-434966487)]
+	public class RimeResolutionPreviewOrientation { //4 fields
+		[global::HashAttribute(1406753682)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 0, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public RimeEdgeSizes SafeAreaInsets {
+			get {
+				return _SafeAreaInsets;
+			}
+			set {
+				_SafeAreaInsets = value;
+			}
+		}
+		protected RimeEdgeSizes _SafeAreaInsets = new RimeEdgeSizes();
+
+		[global::HashAttribute(1695452643)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 16, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public RimeResolutionPreviewDeviceOrientation Orientation {
+			get {
+				return _Orientation;
+			}
+			set {
+				_Orientation = value;
+			}
+		}
+		protected RimeResolutionPreviewDeviceOrientation _Orientation;
+
+		[global::HashAttribute(-1828414142)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 20, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public int DisplayWidth {
+			get {
+				return _DisplayWidth;
+			}
+			set {
+				_DisplayWidth = value;
+			}
+		}
+		protected int _DisplayWidth;
+
+		[global::HashAttribute(175022804)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 24, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public int DisplayHeight {
+			get {
+				return _DisplayHeight;
+			}
+			set {
+				_DisplayHeight = value;
+			}
+		}
+		protected int _DisplayHeight;
+
+		/// <summary>
+		/// Insets are compared by reference, the rest by value, so copies holding equal insets are
+		/// still unequal.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is RimeResolutionPreviewOrientation)) {
+				return false;
+			}
+			RimeResolutionPreviewOrientation d = (RimeResolutionPreviewOrientation)obj;
+			return (object)SafeAreaInsets == (object)d.SafeAreaInsets && Orientation == d.Orientation && DisplayWidth == d.DisplayWidth && DisplayHeight == d.DisplayHeight;
+		}
+
+		/// <summary>
+		/// Same multiply-then-XOR mixing as the other records, with four fields in declaration
+		/// order.
+		/// </summary>
+		public override int GetHashCode() {
+			return (((unchecked(-2128831035 * 16777619) ^ SafeAreaInsets.GetHashCode()) * 16777619 ^ Orientation.GetHashCode()) * 16777619 ^ DisplayWidth.GetHashCode()) * 16777619 ^ DisplayHeight.GetHashCode();
+		}
+	}
+}

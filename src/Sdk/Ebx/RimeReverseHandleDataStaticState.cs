@@ -1,0 +1,56 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Both fields are covered by Equals and GetHashCode below; the flag byte has index 1 but sits
+	/// at offset 0.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "Rime")]
+	[global::GuidAttribute("80a05d67-c140-d114-91e9-95b815fcb5e6")]
+	[global::HashAttribute(87021576)]
+	public class RimeReverseHandleDataStaticState { //2 fields
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 0, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public byte FieldFlagChanged0 {
+			get {
+				return _FieldFlagChanged0;
+			}
+			set {
+				_FieldFlagChanged0 = value;
+			}
+		}
+		protected byte _FieldFlagChanged0;
+
+		[global::HashAttribute(860945294)]
+		[global::EbxFieldMetaAttribute((ushort)34, 4, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::Sdk.Ebx.RimeReverseHandle ReverseHandle {
+			get {
+				return _ReverseHandle;
+			}
+			set {
+				_ReverseHandle = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeReverseHandle _ReverseHandle = new global::Sdk.Ebx.RimeReverseHandle();
+
+		/// <summary>
+		/// The flag byte is compared by value and ReverseHandle by reference, so two states sharing
+		/// equal but distinct handles are unequal.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is RimeReverseHandleDataStaticState)) {
+				return false;
+			}
+			RimeReverseHandleDataStaticState d = (RimeReverseHandleDataStaticState)obj;
+			return FieldFlagChanged0 == d.FieldFlagChanged0 && (object)ReverseHandle == (object)d.ReverseHandle;
+		}
+
+		/// <summary>
+		/// Starts from the FNV offset basis times the prime, then mixes in the flag byte and the
+		/// handle hash.
+		/// </summary>
+		public override int GetHashCode() {
+			return (unchecked((-2128831035 * 16777619) ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ReverseHandle.GetHashCode());
+		}
+	}
+}

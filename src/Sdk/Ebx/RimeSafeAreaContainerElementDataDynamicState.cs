@@ -1,0 +1,139 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Runtime state that mirrors the safe-area container data plus children and flow direction;
+	/// offset 0 holds the nested layout block and the children list starts at 256.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)256, "RimeElements")]
+	[global::GuidAttribute("1b3b4a5b-8d84-cd14-13e3-27e856508780")]
+	[global::HashAttribute(-1805887728)]
+	public class RimeSafeAreaContainerElementDataDynamicState { //8 fields
+		[global::HashAttribute(1595168748)]
+		[global::EbxFieldMetaAttribute((ushort)34, 0, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public RimeBaseLayoutData BaseLayoutData {
+			get {
+				return _BaseLayoutData;
+			}
+			set {
+				_BaseLayoutData = value;
+			}
+		}
+		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();
+
+		[global::HashAttribute(-702851403)]
+		[global::EbxFieldMetaAttribute((ushort)68, 256, typeof(global::Sdk.Ebx.RimeDataHandle), true, (ushort)34)]
+		[global::FieldIndexAttribute(1)]
+		public List<global::Sdk.Ebx.RimeDataHandle> Children {
+			get {
+				return _Children;
+			}
+			set {
+				_Children = value;
+			}
+		}
+		/// <summary>
+		/// Starts empty so Children is never null on a new instance.
+		/// </summary>
+		protected List<global::Sdk.Ebx.RimeDataHandle> _Children = new List<global::Sdk.Ebx.RimeDataHandle>();
+
+		[global::HashAttribute(-515108622)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 264, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior BottomEdgeBehavior {
+			get {
+				return _BottomEdgeBehavior;
+			}
+			set {
+				_BottomEdgeBehavior = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _BottomEdgeBehavior;
+
+		[global::HashAttribute(-1385172716)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 268, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior TopEdgeBehavior {
+			get {
+				return _TopEdgeBehavior;
+			}
+			set {
+				_TopEdgeBehavior = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _TopEdgeBehavior;
+
+		[global::HashAttribute(660908130)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 272, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior LeftEdgeBehavior {
+			get {
+				return _LeftEdgeBehavior;
+			}
+			set {
+				_LeftEdgeBehavior = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _LeftEdgeBehavior;
+
+		[global::HashAttribute(-121133890)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 276, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public global::Sdk.Ebx.RimeFlowDirection FlowDirection {
+			get {
+				return _FlowDirection;
+			}
+			set {
+				_FlowDirection = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeFlowDirection _FlowDirection;
+
+		[global::HashAttribute(169182694)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 280, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior RightEdgeBehavior {
+			get {
+				return _RightEdgeBehavior;
+			}
+			set {
+				_RightEdgeBehavior = value;
+			}
+		}
+		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _RightEdgeBehavior;
+
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16579, 284, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public byte FieldFlagChanged0 {
+			get {
+				return _FieldFlagChanged0;
+			}
+			set {
+				_FieldFlagChanged0 = value;
+			}
+		}
+		protected byte _FieldFlagChanged0;
+
+		/// <summary>
+		/// Children is compared by list reference, not by contents, so two states holding the same
+		/// handles in separate lists are unequal.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is RimeSafeAreaContainerElementDataDynamicState)) {
+				return false;
+			}
+			RimeSafeAreaContainerElementDataDynamicState d = (RimeSafeAreaContainerElementDataDynamicState)obj;
+			return (object)BaseLayoutData == (object)d.BaseLayoutData && (object)Children == (object)d.Children && BottomEdgeBehavior == d.BottomEdgeBehavior && TopEdgeBehavior == d.TopEdgeBehavior && LeftEdgeBehavior == d.LeftEdgeBehavior && FlowDirection == d.FlowDirection && RightEdgeBehavior == d.RightEdgeBehavior && FieldFlagChanged0 == d.FieldFlagChanged0;
+		}
+
+		/// <summary>
+		/// Children is cast to object so its hash comes from the list identity, which matches the
+		/// reference check in Equals; adding items does not change it.
+		/// </summary>
+		public override int GetHashCode() {
+			return (((((((unchecked(-2128831035 * 16777619) ^ BaseLayoutData.GetHashCode()) * 16777619 ^ ((object)Children).GetHashCode()) * 16777619 ^ BottomEdgeBehavior.GetHashCode()) * 16777619 ^ TopEdgeBehavior.GetHashCode()) * 16777619 ^ LeftEdgeBehavior.GetHashCode()) * 16777619 ^ FlowDirection.GetHashCode()) * 16777619 ^ RightEdgeBehavior.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Record of a prefab property name hash and the component fields linked to it.
+    /// </summary>
+    [EbxClassMeta((ushort)(32u), (byte)(8u), (ushort)(8u), "Ecs")]
+    [Guid("68004401-b611-fe87-ad1e-1a3aa7a05822"), TypeInfoGuid("fe87b611-1ead-3a1a-a7a0-58226854f508"), Hash((int)(-169324293))]
+    public class RuntimePrefabPropertyInfo
+    {
+        protected List<RuntimeComponentFieldInfo> _LinkedFields = new List<RuntimeComponentFieldInfo>();
+
+        protected uint _PrefabPropertyHashName;
+
+        [Hash((int)(-440907514)), EbxFieldMeta((ushort)(68u), (uint)(0u), typeof(RuntimeComponentFieldInfo), isArray: true, (ushort)(32u)), FieldIndex((int)(1))]
+        public List<RuntimeComponentFieldInfo> LinkedFields
+        {
+            get
+            {
+                return _LinkedFields;
+            }
+            set
+            {
+                _LinkedFields = value;
+            }
+        }
+
+        /// <summary>
+        /// FieldIndex 0 while declared second; FieldIndex, not source order, gives the field's
+        /// serialized index.
+        /// </summary>
+        [Hash((int)(1879189336)), EbxFieldMeta((ushort)(16643u), (uint)(8u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        public uint PrefabPropertyHashName
+        {
+            get
+            {
+                return _PrefabPropertyHashName;
+            }
+            set
+            {
+                _PrefabPropertyHashName = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is RuntimePrefabPropertyInfo))
+            {
+                return false;
+            }
+            RuntimePrefabPropertyInfo runtimePrefabPropertyInfo = (RuntimePrefabPropertyInfo)(obj);
+            // List == is reference equality, so two records match only when they share one
+            // LinkedFields list instance.
+            return LinkedFields == runtimePrefabPropertyInfo.LinkedFields && PrefabPropertyHashName == runtimePrefabPropertyInfo.PrefabPropertyHashName;
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-style mix seeded with the 32-bit offset basis (2166136261 read as signed);
+            // unchecked lets the multiply wrap instead of throwing.
+            return (((unchecked(-2128831035 * 16777619) ^ LinkedFields.GetHashCode()) * 16777619) ^ PrefabPropertyHashName.GetHashCode());
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Component data that binds a runtime texture name to a shader parameter, with a
+    /// parameter-database key.
+    /// </summary>
+    [EbxClassMeta((ushort)(48u), (byte)(16u), (ushort)(128u), "RalreLinCommonShared")]
+    [Guid("8581c044-969b-1b5a-f9dc-1354655db00e"), TypeInfoGuid("1b5a969b-dcf9-5413-655d-b00ea0e464fa"), Hash((int)(-1791755121))]
+    public class RuntimeTextureOverrideComponentData : GameComponentData
+    {
+        protected Sdk.PointerRef _ESParameter;
+
+        protected ParamDbKeySerialized _ESKey = new ParamDbKeySerialized();
+
+        protected CString _OverrideRuntimeTextureName;
+
+        protected CString _ShaderParameterName;
+
+        /// <summary>
+        /// Declared first but carries FieldIndex 9; the second EbxFieldMeta argument (112) rises
+        /// with each field, while FieldIndex follows its own order.
+        /// </summary>
+        [Hash((int)(-1471606169)), EbxFieldMeta((ushort)(49u), (uint)(112u), typeof(ShaderExpressionParameter), isArray: false, (ushort)(0u)), FieldIndex((int)(9))]
+        public Sdk.PointerRef ESParameter
+        {
+            get
+            {
+                return _ESParameter;
+            }
+            set
+            {
+                _ESParameter = value;
+            }
+        }
+
+        [Hash((int)(1644147550)), EbxFieldMeta((ushort)(115u), (uint)(120u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(6))]
+        public CString OverrideRuntimeTextureName
+        {
+            get
+            {
+                return _OverrideRuntimeTextureName;
+            }
+            set
+            {
+                _OverrideRuntimeTextureName = value;
+            }
+        }
+
+        [Hash((int)(-1944905861)), EbxFieldMeta((ushort)(115u), (uint)(128u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(7))]
+        public CString ShaderParameterName
+        {
+            get
+            {
+                return _ShaderParameterName;
+            }
+            set
+            {
+                _ShaderParameterName = value;
+            }
+        }
+
+        /// <summary>
+        /// Follows the two strings at 120 and 128, so reordering these members must keep the
+        /// metadata values, not the source order.
+        /// </summary>
+        [Hash((int)(-337335943)), EbxFieldMeta((ushort)(32u), (uint)(136u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(8))]
+        public ParamDbKeySerialized ESKey
+        {
+            get
+            {
+                return _ESKey;
+            }
+            set
+            {
+                _ESKey = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Describes how sample bank names are built from a prefix, a format string and tokens.
+    /// </summary>
+    [EbxClassMeta((ushort)(32u), (byte)(8u), (ushort)(16u), "SportsAudioUtilShared")]
+    [Guid("f535d42e-759c-125d-6321-b77ca6e4ad09"), TypeInfoGuid("125d759c-2163-7cb7-a6e4-ad096baf5e82"), Hash((int)(-64525368))]
+    public class SampleBankResolveDesc
+    {
+        protected CString _PropertyPrefix;
+
+        protected CString _NameFormatString;
+
+        protected int _TokenCount;
+
+        protected SampleBankResolveTokenType _TokenType;
+
+        [Hash((int)(-139023334)), EbxFieldMeta((ushort)(115u), (uint)(0u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        public CString PropertyPrefix
+        {
+            get
+            {
+                return _PropertyPrefix;
+            }
+            set
+            {
+                _PropertyPrefix = value;
+            }
+        }
+
+        [Hash((int)(-795631951)), EbxFieldMeta((ushort)(115u), (uint)(8u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(1))]
+        public CString NameFormatString
+        {
+            get
+            {
+                return _NameFormatString;
+            }
+            set
+            {
+                _NameFormatString = value;
+            }
+        }
+
+        /// <summary>
+        /// TokenType has FieldIndex 3 but sits before TokenCount (FieldIndex 2), which comes next
+        /// at 20.
+        /// </summary>
+        [Hash((int)(1927224294)), EbxFieldMeta((ushort)(16517u), (uint)(16u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(3))]
+        public SampleBankResolveTokenType TokenType
+        {
+            get
+            {
+                return _TokenType;
+            }
+            set
+            {
+                _TokenType = value;
+            }
+        }
+
+        [Hash((int)(-707977903)), EbxFieldMeta((ushort)(16627u), (uint)(20u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(2))]
+        public int TokenCount
+        {
+            get
+            {
+                return _TokenCount;
+            }
+            set
+            {
+                _TokenCount = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SampleBankResolveDesc))
+            {
+                return false;
+            }
+            SampleBankResolveDesc sampleBankResolveDesc = (SampleBankResolveDesc)(obj);
+            // Casting CString to string compares the text, not the instances, so equal names in
+            // separate objects still match.
+            return (string)PropertyPrefix == (string)sampleBankResolveDesc.PropertyPrefix && (string)NameFormatString == (string)sampleBankResolveDesc.NameFormatString && TokenType == sampleBankResolveDesc.TokenType && TokenCount == sampleBankResolveDesc.TokenCount;
+        }
+
+        public override int GetHashCode()
+        {
+            // Same FNV-style mix over four fields; GetHashCode is called on both strings directly,
+            // so each must be set when hashing.
+            return (((unchecked(-2128831035 * 16777619) ^ PropertyPrefix.GetHashCode()) * 16777619 ^ NameFormatString.GetHashCode()) * 16777619 ^ TokenType.GetHashCode()) * 16777619 ^ TokenCount.GetHashCode();
+        }
+    }
+}

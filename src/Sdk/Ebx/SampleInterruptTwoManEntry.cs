@@ -1,0 +1,44 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Single-field entry keyed by a variation id.
+    /// </summary>
+    [EbxClassMeta((ushort)(16416u), (byte)(4u), (ushort)(4u), "SentencePlayerShared")]
+    [Guid("7754bdc1-5c38-ad44-79d9-df95bbefe364"), TypeInfoGuid("ad445c38-d979-95df-bbef-e36417b601a4"), Hash((int)(-648013858))]
+    public class SampleInterruptTwoManEntry
+    {
+        protected uint _VariationId;
+
+        [Hash((int)(1009356236)), EbxFieldMeta((ushort)(16643u), (uint)(0u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        public uint VariationId
+        {
+            get
+            {
+                return _VariationId;
+            }
+            set
+            {
+                _VariationId = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SampleInterruptTwoManEntry))
+            {
+                return false;
+            }
+            SampleInterruptTwoManEntry sampleInterruptTwoManEntry = (SampleInterruptTwoManEntry)(obj);
+            return VariationId == sampleInterruptTwoManEntry.VariationId;
+        }
+
+        public override int GetHashCode()
+        {
+            // With one field the hash is the seeded basis XOR the id's hash; two entries with
+            // equal ids always hash alike.
+            return unchecked(-2128831035 * 16777619) ^ VariationId.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Weight of one variation; Probability is a byte, so its range is 0 to 255.
+    /// </summary>
+    [EbxClassMeta((ushort)(16416u), (byte)(4u), (ushort)(8u), "SentencePlayerShared")]
+    [Guid("18749894-e8e2-3dad-9fc9-57472a64bfb7"), TypeInfoGuid("3dade8e2-c99f-4757-2a64-bfb7218f9641"), Hash((int)(1663910470))]
+    public class SampleProbabilityEntry
+    {
+        protected uint _VariationId;
+
+        protected byte _Probability;
+
+        [Hash((int)(1009356236)), EbxFieldMeta((ushort)(16643u), (uint)(0u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        public uint VariationId
+        {
+            get
+            {
+                return _VariationId;
+            }
+            set
+            {
+                _VariationId = value;
+            }
+        }
+
+        [Hash((int)(-446938466)), EbxFieldMeta((ushort)(16579u), (uint)(4u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(1))]
+        public byte Probability
+        {
+            get
+            {
+                return _Probability;
+            }
+            set
+            {
+                _Probability = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SampleProbabilityEntry))
+            {
+                return false;
+            }
+            SampleProbabilityEntry sampleProbabilityEntry = (SampleProbabilityEntry)(obj);
+            return VariationId == sampleProbabilityEntry.VariationId && Probability == sampleProbabilityEntry.Probability;
+        }
+
+        public override int GetHashCode()
+        {
+            // Two-step FNV-style mix; it uses the same fields as Equals.
+            return (unchecked(-2128831035 * 16777619) ^ VariationId.GetHashCode()) * 16777619 ^ Probability.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,94 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Groups four plugin references for one sampler; no shown code sets them.
+    /// </summary>
+    [EbxClassMeta((ushort)(16416u), (byte)(1u), (ushort)(12u), "AudioLegacy")]
+    [Guid("93d0c8da-f859-0885-c201-0aaea106b609"), TypeInfoGuid("0885f859-01c2-ae0a-a106-b609fb764894"), Hash((int)(616830979))]
+    public class SamplerPlugins
+    {
+        protected SoundGraphPluginRef _Gain = new SoundGraphPluginRef();
+
+        protected SoundGraphPluginRef _SndPlayer = new SoundGraphPluginRef();
+
+        protected SoundGraphPluginRef _Resample = new SoundGraphPluginRef();
+
+        protected SoundGraphPluginRef _Pause = new SoundGraphPluginRef();
+
+        /// <summary>
+        /// Gain has FieldIndex 3 yet is placed first, at 0; the others follow at 3, 6 and 9.
+        /// </summary>
+        [Hash((int)(-1856664340)), EbxFieldMeta((ushort)(32u), (uint)(0u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(3))]
+        public SoundGraphPluginRef Gain
+        {
+            get
+            {
+                return _Gain;
+            }
+            set
+            {
+                _Gain = value;
+            }
+        }
+
+        [Hash((int)(-944464905)), EbxFieldMeta((ushort)(32u), (uint)(3u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(0))]
+        public SoundGraphPluginRef SndPlayer
+        {
+            get
+            {
+                return _SndPlayer;
+            }
+            set
+            {
+                _SndPlayer = value;
+            }
+        }
+
+        [Hash((int)(-1702482431)), EbxFieldMeta((ushort)(32u), (uint)(6u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(1))]
+        public SoundGraphPluginRef Resample
+        {
+            get
+            {
+                return _Resample;
+            }
+            set
+            {
+                _Resample = value;
+            }
+        }
+
+        [Hash((int)(375393613)), EbxFieldMeta((ushort)(32u), (uint)(9u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(2))]
+        public SoundGraphPluginRef Pause
+        {
+            get
+            {
+                return _Pause;
+            }
+            set
+            {
+                _Pause = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SamplerPlugins))
+            {
+                return false;
+            }
+            SamplerPlugins samplerPlugins = (SamplerPlugins)(obj);
+            // The object casts force reference comparison, so two plugin sets match only when they
+            // share the same ref instances.
+            return (object)Gain == (object)samplerPlugins.Gain && (object)SndPlayer == (object)samplerPlugins.SndPlayer && (object)Resample == (object)samplerPlugins.Resample && (object)Pause == (object)samplerPlugins.Pause;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash uses each ref's own GetHashCode, and every ref must be non-null when this
+            // runs.
+            return (((unchecked(-2128831035 * 16777619) ^ Gain.GetHashCode()) * 16777619 ^ SndPlayer.GetHashCode()) * 16777619 ^ Resample.GetHashCode()) * 16777619 ^ Pause.GetHashCode();
+        }
+    }
+}

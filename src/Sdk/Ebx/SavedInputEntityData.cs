@@ -1,0 +1,131 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Reflected type metadata for an entity; the attribute values describe the serialized layout,
+    /// so edit them only together with the data they describe.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TORMETROGameplayTestbedShared")]
+    [global::GuidAttribute("29a92ab0-3330-aa71-f03c-bffda81af85a")]
+    [global::HashAttribute(-1465870294)]
+    public class SavedInputEntityData : EntityData
+    {
+        /// <summary>
+        /// Field indices set the serialized field order, which differs from the order of
+        /// declaration here: CompressionLevel is index 5 but is declared before JumpIndex (3) and
+        /// JumpDirection (4).
+        /// </summary>
+        [global::HashAttribute(-75224496)]
+        [global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public CString SSDFileName
+        {
+            get
+            {
+                return _SSDFileName;
+            }
+            set
+            {
+                _SSDFileName = value;
+            }
+        }
+
+        [global::HashAttribute(147850242)]
+        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public CString RecipeFileName
+        {
+            get
+            {
+                return _RecipeFileName;
+            }
+            set
+            {
+                _RecipeFileName = value;
+            }
+        }
+
+        /// <summary>
+        /// The second attribute argument is the byte offset within the object: 48 for this int,
+        /// then 52, 56 and 60 for the following fields, each four bytes apart.
+        /// </summary>
+        [global::HashAttribute(1569525229)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public int CompressionLevel
+        {
+            get
+            {
+                return _CompressionLevel;
+            }
+            set
+            {
+                _CompressionLevel = value;
+            }
+        }
+
+        /// <summary>
+        /// Unsigned, so no negative jump index can be stored; direction is carried separately as a
+        /// signed value.
+        /// </summary>
+        [global::HashAttribute(-1268946322)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 52u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public uint JumpIndex
+        {
+            get
+            {
+                return _JumpIndex;
+            }
+            set
+            {
+                _JumpIndex = value;
+            }
+        }
+
+        [global::HashAttribute(922049668)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public int JumpDirection
+        {
+            get
+            {
+                return _JumpDirection;
+            }
+            set
+            {
+                _JumpDirection = value;
+            }
+        }
+
+        [global::HashAttribute(2016758981)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool EnableAssertLogs
+        {
+            get
+            {
+                return _EnableAssertLogs;
+            }
+            set
+            {
+                _EnableAssertLogs = value;
+            }
+        }
+
+        protected CString _SSDFileName;
+
+        protected CString _RecipeFileName;
+
+        protected int _CompressionLevel;
+
+        protected uint _JumpIndex;
+
+        protected int _JumpDirection;
+
+        protected bool _EnableAssertLogs;
+
+        public SavedInputEntityData()
+        {
+        }
+    }
+}

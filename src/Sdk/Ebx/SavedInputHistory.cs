@@ -1,0 +1,119 @@
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Data container that keeps a list of saved input file names together with a limit and a CL
+    /// value.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayGuiShared")]
+    [global::GuidAttribute("29985437-66f3-925e-9aa1-d834d46fb4e8")]
+    [global::HashAttribute(-364188050)]
+    public class SavedInputHistory : DataContainer
+    {
+        /// <summary>
+        /// The list starts empty and is never null after construction, though the setter accepts
+        /// any value, including null.
+        /// </summary>
+        [global::HashAttribute(-1528647864)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)115)]
+        [global::FieldIndexAttribute(0)]
+        public List<CString> SavedInputFiles
+        {
+            get
+            {
+                return _SavedInputFiles;
+            }
+            set
+            {
+                _SavedInputFiles = value;
+            }
+        }
+
+        [global::HashAttribute(-344910107)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int HistoryCL
+        {
+            get
+            {
+                return _HistoryCL;
+            }
+            set
+            {
+                _HistoryCL = value;
+            }
+        }
+
+        [global::HashAttribute(1109979143)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint HistoryLimit
+        {
+            get
+            {
+                return _HistoryLimit;
+            }
+            set
+            {
+                _HistoryLimit = value;
+            }
+        }
+
+        /// <summary>
+        /// Transient annotation, so it is not part of the serialized fields; index -2 keeps it
+        /// apart from the real field indices.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id
+        {
+            get
+            {
+                return GetId();
+            }
+            set
+            {
+                __id = value;
+            }
+        }
+
+        /// <summary>
+        /// An empty id falls back to the type name, prefixed with the module namespace when that
+        /// option is on and the namespace is not empty, for example
+        /// "TORMETROGameplayGuiShared.SavedInputHistory".
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if ((string)__id == "")
+            {
+                if (GlobalAttributes.DisplayModuleInClassId)
+                {
+                    EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (customAttribute != null && customAttribute.Namespace != "")
+                    {
+                        return customAttribute.Namespace + "." + GetType().Name;
+                    }
+                }
+                return GetType().Name;
+            }
+            return __id;
+        }
+
+        protected CString __id;
+
+        protected List<CString> _SavedInputFiles = new List<CString>();
+
+        protected int _HistoryCL;
+
+        protected uint _HistoryLimit;
+
+        public SavedInputHistory()
+        {
+        }
+    }
+}

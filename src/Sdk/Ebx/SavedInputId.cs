@@ -1,0 +1,147 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value type identifying a saved input run; equality and hashing use all six fields.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "SavedInputsShared")]
+    [global::GuidAttribute("0cb8c555-14d2-bc77-e217-f55cf736466b")]
+    [global::HashAttribute(864007538)]
+    public class SavedInputId
+    {
+        [global::HashAttribute(1311829619)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CString Name
+        {
+            get
+            {
+                return _Name;
+            }
+            set
+            {
+                _Name = value;
+            }
+        }
+
+        [global::HashAttribute(-679759790)]
+        [global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public CString BranchName
+        {
+            get
+            {
+                return _BranchName;
+            }
+            set
+            {
+                _BranchName = value;
+            }
+        }
+
+        [global::HashAttribute(626637644)]
+        [global::EbxFieldMetaAttribute((ushort)16723, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public Guid EbuildGui
+        {
+            get
+            {
+                return _EbuildGui;
+            }
+            set
+            {
+                _EbuildGui = value;
+            }
+        }
+
+        [global::HashAttribute(899388716)]
+        [global::EbxFieldMetaAttribute((ushort)16723, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Guid MatchGuid
+        {
+            get
+            {
+                return _MatchGuid;
+            }
+            set
+            {
+                _MatchGuid = value;
+            }
+        }
+
+        [global::HashAttribute(49369492)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public SavedInputPlatform Platform
+        {
+            get
+            {
+                return _Platform;
+            }
+            set
+            {
+                _Platform = value;
+            }
+        }
+
+        [global::HashAttribute(-1125090573)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int Changelist
+        {
+            get
+            {
+                return _Changelist;
+            }
+            set
+            {
+                _Changelist = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SavedInputId))
+            {
+                return false;
+            }
+            SavedInputId savedInputId = (SavedInputId)obj;
+            // CString values are compared as strings, so two ids with equal text match even when
+            // they are different instances.
+            if ((string)Name == (string)savedInputId.Name && (string)BranchName == (string)savedInputId.BranchName && EbuildGui == savedInputId.EbuildGui && MatchGuid == savedInputId.MatchGuid && Platform == savedInputId.Platform)
+            {
+                return Changelist == savedInputId.Changelist;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// FNV-style mix: start from the offset basis times the prime, then for each field xor in
+        /// its hash and multiply by 16777619, unchecked so overflow wraps. Field order matters;
+        /// swapping two fields changes the result.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // Name and BranchName are dereferenced here, so a null CString throws, unlike in
+            // Equals, which converts them to strings first.
+            return (((((unchecked(-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619 ^ BranchName.GetHashCode()) * 16777619 ^ EbuildGui.GetHashCode()) * 16777619 ^ MatchGuid.GetHashCode()) * 16777619 ^ Platform.GetHashCode()) * 16777619 ^ Changelist.GetHashCode();
+        }
+
+        protected CString _Name;
+
+        protected CString _BranchName;
+
+        protected Guid _EbuildGui;
+
+        protected Guid _MatchGuid;
+
+        protected SavedInputPlatform _Platform;
+
+        protected int _Changelist;
+
+        public SavedInputId()
+        {
+        }
+    }
+}

@@ -1,0 +1,73 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Pairs a 64-bit key with a pointer to an AntAsset; two pairs are equal only when both the key
+    /// and the pointer are equal.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AnimationCore")]
+    [global::GuidAttribute("6e959c25-aede-86fd-cea6-1dd5d0403e7f")]
+    [global::HashAttribute(864219036)]
+    public class SavedInputKeyAssetPair
+    {
+        [global::HashAttribute(-632997922)]
+        [global::EbxFieldMetaAttribute((ushort)16659, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public long Key
+        {
+            get
+            {
+                return _Key;
+            }
+            set
+            {
+                _Key = value;
+            }
+        }
+
+        [global::HashAttribute(1826907089)]
+        [global::EbxFieldMetaAttribute((ushort)49, 8u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.PointerRef Asset
+        {
+            get
+            {
+                return _Asset;
+            }
+            set
+            {
+                _Asset = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SavedInputKeyAssetPair))
+            {
+                return false;
+            }
+            SavedInputKeyAssetPair savedInputKeyAssetPair = (SavedInputKeyAssetPair)obj;
+            if (Key == savedInputKeyAssetPair.Key)
+            {
+                // Pointer equality uses the == operator of PointerRef, so the comparison is
+                // whatever that type defines.
+                return Asset == savedInputKeyAssetPair.Asset;
+            }
+            return false;
+        }
+
+        public override int GetHashCode()
+        {
+            // Same hash scheme as the other classes: the key is mixed in first, then the asset, so
+            // the two must stay in that order.
+            return (unchecked(-2128831035 * 16777619) ^ Key.GetHashCode()) * 16777619 ^ Asset.GetHashCode();
+        }
+
+        protected long _Key;
+
+        protected global::Sdk.PointerRef _Asset;
+
+        public SavedInputKeyAssetPair()
+        {
+        }
+    }
+}

@@ -1,0 +1,111 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Identifies a log entry by its description, match, error guid and log type; all four take
+    /// part in equality and in the hash.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "SavedInputsShared")]
+    [global::GuidAttribute("45105784-d3c3-4230-82b2-130b0ba50563")]
+    [global::HashAttribute(-1068427578)]
+    public class SavedInputLogId
+    {
+        /// <summary>
+        /// Serialized index 3 even though the field sits at offset 0; index and offset are
+        /// independent.
+        /// </summary>
+        [global::HashAttribute(585677261)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public CString Description
+        {
+            get
+            {
+                return _Description;
+            }
+            set
+            {
+                _Description = value;
+            }
+        }
+
+        [global::HashAttribute(899388716)]
+        [global::EbxFieldMetaAttribute((ushort)16723, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Guid MatchGuid
+        {
+            get
+            {
+                return _MatchGuid;
+            }
+            set
+            {
+                _MatchGuid = value;
+            }
+        }
+
+        [global::HashAttribute(-1581812374)]
+        [global::EbxFieldMetaAttribute((ushort)16723, 24u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Guid ErrGuid
+        {
+            get
+            {
+                return _ErrGuid;
+            }
+            set
+            {
+                _ErrGuid = value;
+            }
+        }
+
+        [global::HashAttribute(1529418607)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public LogType LogType
+        {
+            get
+            {
+                return _LogType;
+            }
+            set
+            {
+                _LogType = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SavedInputLogId))
+            {
+                return false;
+            }
+            SavedInputLogId savedInputLogId = (SavedInputLogId)obj;
+            if ((string)Description == (string)savedInputLogId.Description && MatchGuid == savedInputLogId.MatchGuid && ErrGuid == savedInputLogId.ErrGuid)
+            {
+                return LogType == savedInputLogId.LogType;
+            }
+            return false;
+        }
+
+        public override int GetHashCode()
+        {
+            // The hash order follows the declaration order, not the field indices; keep it
+            // consistent with Equals when adding fields.
+            return (((unchecked(-2128831035 * 16777619) ^ Description.GetHashCode()) * 16777619 ^ MatchGuid.GetHashCode()) * 16777619 ^ ErrGuid.GetHashCode()) * 16777619 ^ LogType.GetHashCode();
+        }
+
+        protected CString _Description;
+
+        protected Guid _MatchGuid;
+
+        protected Guid _ErrGuid;
+
+        protected LogType _LogType;
+
+        public SavedInputLogId()
+        {
+        }
+    }
+}

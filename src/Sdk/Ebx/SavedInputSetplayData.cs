@@ -1,0 +1,92 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Small value record of a setplay: its index, type and time.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "TORMETROGameplayGuiShared")]
+    [global::GuidAttribute("43c4a4fc-d8b5-afde-1f90-0d3837628579")]
+    [global::HashAttribute(23020169)]
+    public class SavedInputSetplayData
+    {
+        /// <summary>
+        /// Index 2 sits at offset 0; serialized order is type, time, index.
+        /// </summary>
+        [global::HashAttribute(2121950311)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public uint SetplayIndex
+        {
+            get
+            {
+                return _SetplayIndex;
+            }
+            set
+            {
+                _SetplayIndex = value;
+            }
+        }
+
+        [global::HashAttribute(-648426393)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 4u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public int SetplayType
+        {
+            get
+            {
+                return _SetplayType;
+            }
+            set
+            {
+                _SetplayType = value;
+            }
+        }
+
+        [global::HashAttribute(-198945337)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int SetplayTime
+        {
+            get
+            {
+                return _SetplayTime;
+            }
+            set
+            {
+                _SetplayTime = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SavedInputSetplayData))
+            {
+                return false;
+            }
+            SavedInputSetplayData savedInputSetplayData = (SavedInputSetplayData)obj;
+            // All three fields must match; the unsigned index and the signed values are compared
+            // directly.
+            if (SetplayIndex == savedInputSetplayData.SetplayIndex && SetplayType == savedInputSetplayData.SetplayType)
+            {
+                return SetplayTime == savedInputSetplayData.SetplayTime;
+            }
+            return false;
+        }
+
+        public override int GetHashCode()
+        {
+            // Three-step FNV-style mix; for example, equal type and time but a different index
+            // gives a different hash in the usual case.
+            return ((unchecked(-2128831035 * 16777619) ^ SetplayIndex.GetHashCode()) * 16777619 ^ SetplayType.GetHashCode()) * 16777619 ^ SetplayTime.GetHashCode();
+        }
+
+        protected uint _SetplayIndex;
+
+        protected int _SetplayType;
+
+        protected int _SetplayTime;
+
+        public SavedInputSetplayData()
+        {
+        }
+    }
+}

@@ -1,0 +1,55 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// System settings for input jumping and desync checks.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SavedInputs")]
+    [global::GuidAttribute("90cb562e-2bd6-1908-1384-f25959013c57")]
+    [global::HashAttribute(-402814861)]
+    public class SavedInputSettings : SystemSettings
+    {
+        /// <summary>
+        /// Unsigned, so a negative buffer cannot be configured; zero is allowed.
+        /// </summary>
+        [global::HashAttribute(1079312168)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint JumpBackwardFrameBuffer
+        {
+            get
+            {
+                return _JumpBackwardFrameBuffer;
+            }
+            set
+            {
+                _JumpBackwardFrameBuffer = value;
+            }
+        }
+
+        /// <summary>
+        /// A bool at offset 36 right after the uint at 32.
+        /// </summary>
+        [global::HashAttribute(746356783)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public bool AssertOnDesync
+        {
+            get
+            {
+                return _AssertOnDesync;
+            }
+            set
+            {
+                _AssertOnDesync = value;
+            }
+        }
+
+        protected uint _JumpBackwardFrameBuffer;
+
+        protected bool _AssertOnDesync;
+
+        public SavedInputSettings()
+        {
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Wraps a single signed index, so negative values can be stored.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "SavedInputsShared")]
+    [global::GuidAttribute("7ed0eec7-28c3-9ecc-8c55-65ad4b198993")]
+    [global::HashAttribute(-1741303116)]
+    public class SavedInputsJumpToIndex
+    {
+        [global::HashAttribute(-403637590)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public int Index
+        {
+            get
+            {
+                return _Index;
+            }
+            set
+            {
+                _Index = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SavedInputsJumpToIndex))
+            {
+                return false;
+            }
+            SavedInputsJumpToIndex savedInputsJumpToIndex = (SavedInputsJumpToIndex)obj;
+            return Index == savedInputsJumpToIndex.Index;
+        }
+
+        public override int GetHashCode()
+        {
+            // With one field, the hash is the constant basis xor the index hash.
+            return unchecked(-2128831035 * 16777619) ^ Index.GetHashCode();
+        }
+
+        protected int _Index;
+
+        public SavedInputsJumpToIndex()
+        {
+        }
+    }
+}

@@ -1,0 +1,49 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Event that carries a pointer to a context DataContainer.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [global::GuidAttribute("516b2ca6-d3af-fe2c-a5b2-fd74e9167523")]
+    [global::HashAttribute(-1196184656)]
+    public class SavedInputsLoadComplete
+    {
+        [global::HashAttribute(832382612)]
+        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.PointerRef ContextData
+        {
+            get
+            {
+                return _ContextData;
+            }
+            set
+            {
+                _ContextData = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SavedInputsLoadComplete))
+            {
+                return false;
+            }
+            SavedInputsLoadComplete savedInputsLoadComplete = (SavedInputsLoadComplete)obj;
+            // Equal only when the pointers compare equal through the PointerRef operator.
+            return ContextData == savedInputsLoadComplete.ContextData;
+        }
+
+        public override int GetHashCode()
+        {
+            // A default pointer still hashes through PointerRef's own GetHashCode.
+            return unchecked(-2128831035 * 16777619) ^ ContextData.GetHashCode();
+        }
+
+        protected global::Sdk.PointerRef _ContextData;
+
+        public SavedInputsLoadComplete()
+        {
+        }
+    }
+}

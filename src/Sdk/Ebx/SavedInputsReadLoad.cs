@@ -1,0 +1,71 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Load request naming a saved input file and a recipe file.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [global::GuidAttribute("d78c9ecd-1c24-e7ea-119b-7fb930ada49a")]
+    [global::HashAttribute(649349855)]
+    public class SavedInputsReadLoad
+    {
+        [global::HashAttribute(-565239792)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CString Filename
+        {
+            get
+            {
+                return _Filename;
+            }
+            set
+            {
+                _Filename = value;
+            }
+        }
+
+        [global::HashAttribute(147850242)]
+        [global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public CString RecipeFilename
+        {
+            get
+            {
+                return _RecipeFilename;
+            }
+            set
+            {
+                _RecipeFilename = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SavedInputsReadLoad))
+            {
+                return false;
+            }
+            SavedInputsReadLoad savedInputsReadLoad = (SavedInputsReadLoad)obj;
+            // Compared as strings, so a file name and a recipe name must both match; the hash
+            // mixes the file name first and the recipe name second.
+            if ((string)Filename == (string)savedInputsReadLoad.Filename)
+            {
+                return (string)RecipeFilename == (string)savedInputsReadLoad.RecipeFilename;
+            }
+            return false;
+        }
+
+        public override int GetHashCode()
+        {
+            // Dereferences both CStrings, so neither may be null when it is hashed.
+            return (unchecked(-2128831035 * 16777619) ^ Filename.GetHashCode()) * 16777619 ^ RecipeFilename.GetHashCode();
+        }
+
+        protected CString _Filename;
+
+        protected CString _RecipeFilename;
+
+        public SavedInputsReadLoad()
+        {
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Request to save a recipe under the given file name.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [global::GuidAttribute("cd355d16-4728-6758-092d-a67f9769f14e")]
+    [global::HashAttribute(-955387279)]
+    public class SavedInputsSaveRecipe
+    {
+        [global::HashAttribute(-565239792)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CString Filename
+        {
+            get
+            {
+                return _Filename;
+            }
+            set
+            {
+                _Filename = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SavedInputsSaveRecipe))
+            {
+                return false;
+            }
+            SavedInputsSaveRecipe savedInputsSaveRecipe = (SavedInputsSaveRecipe)obj;
+            // Equality rests on the file name text alone.
+            return (string)Filename == (string)savedInputsSaveRecipe.Filename;
+        }
+
+        public override int GetHashCode()
+        {
+            return unchecked(-2128831035 * 16777619) ^ Filename.GetHashCode();
+        }
+
+        protected CString _Filename;
+
+        public SavedInputsSaveRecipe()
+        {
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Event that carries the write context as a DataContainer pointer.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [global::GuidAttribute("0f19d6d5-11b2-5e20-7645-5b02a1e4106c")]
+    [global::HashAttribute(205196234)]
+    public class SavedInputsWriteContext
+    {
+        [global::HashAttribute(1593681019)]
+        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.PointerRef Context
+        {
+            get
+            {
+                return _Context;
+            }
+            set
+            {
+                _Context = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SavedInputsWriteContext))
+            {
+                return false;
+            }
+            SavedInputsWriteContext savedInputsWriteContext = (SavedInputsWriteContext)obj;
+            // Pointer equality through PointerRef; the hash below mixes the same single field.
+            return Context == savedInputsWriteContext.Context;
+        }
+
+        public override int GetHashCode()
+        {
+            return unchecked(-2128831035 * 16777619) ^ Context.GetHashCode();
+        }
+
+        protected global::Sdk.PointerRef _Context;
+
+        public SavedInputsWriteContext()
+        {
+        }
+    }
+}

@@ -1,0 +1,48 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Save request identified only by its file name.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [global::GuidAttribute("6fefabdf-ee8b-9634-bd9d-1de67cf7dea7")]
+    [global::HashAttribute(-169776481)]
+    public class SavedInputsWriteSave
+    {
+        [global::HashAttribute(-565239792)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public CString Filename
+        {
+            get
+            {
+                return _Filename;
+            }
+            set
+            {
+                _Filename = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SavedInputsWriteSave))
+            {
+                return false;
+            }
+            SavedInputsWriteSave savedInputsWriteSave = (SavedInputsWriteSave)obj;
+            // String comparison, consistent with the file name hash below.
+            return (string)Filename == (string)savedInputsWriteSave.Filename;
+        }
+
+        public override int GetHashCode()
+        {
+            return unchecked(-2128831035 * 16777619) ^ Filename.GetHashCode();
+        }
+
+        protected CString _Filename;
+
+        public SavedInputsWriteSave()
+        {
+        }
+    }
+}

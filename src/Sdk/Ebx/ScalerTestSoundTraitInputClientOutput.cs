@@ -1,0 +1,121 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Class meta gives 0x10 alignment with a 0x30 size, which fits the Vec3 at offset 0 taking the
+    /// first 16 bytes before the double at 0x10.
+    /// </summary>
+    [EbxClassMeta((ushort)0X4022, (byte)0x10, (ushort)0X30, "AudioClient")]
+    [Guid("a9b95fa0-ac0f-beeb-749c-80117e310ebe")]
+    [Hash(1612353856)]
+    public class ScalerTestSoundTraitInputClientOutput
+    {
+        [Hash(-1792586805)]
+        [EbxFieldMeta((ushort)0X4022, (uint)0, null, false, 0)]
+        [FieldIndex(4)]
+        public Vec3 VectorValue {
+            get {
+                return _VectorValue;
+            }
+            set {
+                _VectorValue = value;
+            }
+        }
+        
+        /// <summary>
+        /// The vector is created up front so it is never null when the record is compared or
+        /// hashed.
+        /// </summary>
+        protected Vec3 _VectorValue = new Vec3();
+        
+        [Hash(-1561701339)]
+        [EbxFieldMeta((ushort)0X4143, (uint)0X10, null, false, 0)]
+        [FieldIndex(3)]
+        public double DoubleValue {
+            get {
+                return _DoubleValue;
+            }
+            set {
+                _DoubleValue = value;
+            }
+        }
+        
+        protected double _DoubleValue;
+        
+        [Hash(-972408539)]
+        [EbxFieldMeta((ushort)0X40F3, (uint)0X18, null, false, 0)]
+        [FieldIndex(0)]
+        public int IntValue {
+            get {
+                return _IntValue;
+            }
+            set {
+                _IntValue = value;
+            }
+        }
+        
+        protected int _IntValue;
+        
+        [Hash(-220126905)]
+        [EbxFieldMeta((ushort)0X4103, (uint)0X1C, null, false, 0)]
+        [FieldIndex(1)]
+        public uint UintValue {
+            get {
+                return _UintValue;
+            }
+            set {
+                _UintValue = value;
+            }
+        }
+        
+        protected uint _UintValue;
+        
+        [Hash(609390074)]
+        [EbxFieldMeta((ushort)0X4133, (uint)0X20, null, false, 0)]
+        [FieldIndex(2)]
+        public float FloatValue {
+            get {
+                return _FloatValue;
+            }
+            set {
+                _FloatValue = value;
+            }
+        }
+        
+        protected float _FloatValue;
+        
+        public override bool Equals(object obj)
+        {
+            if (((obj == null) 
+                        || ((obj is ScalerTestSoundTraitInputClientOutput) == false)))
+            {
+                return false;
+            }
+            ScalerTestSoundTraitInputClientOutput d = ((ScalerTestSoundTraitInputClientOutput)(obj));
+            // VectorValue is compared through object references, so two records whose vectors have
+            // the same components but are different instances are not equal. The double and float
+            // use ==, so a NaN value makes a record unequal even to itself.
+            return ((((((object)this.VectorValue == (object)d.VectorValue) && (this.DoubleValue == d.DoubleValue)) 
+                        && this.IntValue.Equals(d.IntValue)) 
+                        && this.UintValue.Equals(d.UintValue)) 
+                        && (this.FloatValue == d.FloatValue));
+        }
+        
+        public override int GetHashCode()
+        {
+            int hash = -2128831035;
+            unchecked
+            {
+                // Hashing calls Vec3.GetHashCode while Equals compares references, so equal
+                // records always share the same vector instance and hash alike.
+                hash = ((hash * 16777619) ^ this.VectorValue.GetHashCode());
+                hash = ((hash * 16777619) ^ this.DoubleValue.GetHashCode());
+                hash = ((hash * 16777619) ^ this.IntValue.GetHashCode());
+                hash = ((hash * 16777619) ^ this.UintValue.GetHashCode());
+                hash = ((hash * 16777619) ^ this.FloatValue.GetHashCode());
+                return hash;
+            }
+        }
+    }
+}

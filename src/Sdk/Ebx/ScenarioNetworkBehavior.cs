@@ -1,0 +1,14 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// None is 0 and Disabled is 3, so a zero value is None rather than Disabled.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [global::GuidAttribute("371a015d-7441-ece6-45fe-987fc475dd0b")]
+    [global::HashAttribute(1939812601)]
+    public enum ScenarioNetworkBehavior : int {
+        ScenarioNetworkBehavior_None = 0,
+        ScenarioNetworkBehavior_PuppetMaster = 1,
+        ScenarioNetworkBehavior_Puppet = 2,
+        ScenarioNetworkBehavior_Disabled = 3,
+    }
+}

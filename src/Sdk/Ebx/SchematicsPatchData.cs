@@ -1,0 +1,78 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Each list is written at its own offset, 24 through 48 in steps of 8, so every list slot
+	/// takes 8 bytes; moving one shifts the others.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Schematics")]
+	[global::GuidAttribute("349befc6-f685-373f-e8c8-7a9ab6e5aea2")]
+	[global::TypeInfoGuidAttribute("373ff685-c8e8-9a7a-b6e5-aea26f77579c")]
+	[global::HashAttribute(-186937867)]
+	public class SchematicsPatchData : SchematicsBasePatchData {
+		/// <summary>
+		/// Each list starts out empty rather than null, so callers can add items without creating
+		/// it first; a setter given null replaces it.
+		/// </summary>
+		protected List<SchematicsEventObserverPatch> _EventObserverPatches = new List<SchematicsEventObserverPatch>();     // SchematicsPatchData
+		protected List<SchematicsFieldPatch> _FieldPatches = new List<SchematicsFieldPatch>();                            // SchematicsPatchData
+		protected List<SchematicsParameterPatch> _ConstructorPatches = new List<SchematicsParameterPatch>();              // SchematicsPatchData
+		protected List<SchematicsNestedPatch> _NestedPatches = new List<SchematicsNestedPatch>();                         // SchematicsPatchData
+
+		/// <summary>
+		/// The field index gives the serialization order, which is not the declaration order:
+		/// FieldPatches is 0 and EventObserverPatches is 3.
+		/// </summary>
+		[global::HashAttribute(1832235101)]
+		[global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(SchematicsEventObserverPatch), true, (ushort)32)]
+		[global::FieldIndexAttribute(3)]
+		public List<SchematicsEventObserverPatch> EventObserverPatches {
+			get {
+				return _EventObserverPatches;
+			}
+
+			set {
+				_EventObserverPatches = value;
+			}
+		}
+
+		[global::HashAttribute(-952911570)]
+		[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(SchematicsFieldPatch), true, (ushort)32)]
+		[global::FieldIndexAttribute(0)]
+		public List<SchematicsFieldPatch> FieldPatches {
+			get {
+				return _FieldPatches;
+			}
+
+			set {
+				_FieldPatches = value;
+			}
+		}
+
+		[global::HashAttribute(102291925)]
+		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(SchematicsParameterPatch), true, (ushort)32)]
+		[global::FieldIndexAttribute(1)]
+		public List<SchematicsParameterPatch> ConstructorPatches {
+			get {
+				return _ConstructorPatches;
+			}
+
+			set {
+				_ConstructorPatches = value;
+			}
+		}
+
+		[global::HashAttribute(-1118524680)]
+		[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(SchematicsNestedPatch), true, (ushort)32)]
+		[global::FieldIndexAttribute(2)]
+		public List<SchematicsNestedPatch> NestedPatches {
+			get {
+				return _NestedPatches;
+			}
+
+			set {
+				_NestedPatches = value;
+			}
+		}
+	}
+}

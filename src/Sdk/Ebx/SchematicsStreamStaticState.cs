@@ -1,0 +1,54 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// An 8-byte pointer at offset 0, then a flag byte at offset 8.
+    /// </summary>
+    [global::EbxClassMetaAttribute(34, 8, 8, "Schematics")]
+    [global::GuidAttribute("2378d5cb-2620-7e90-45b2-1af43c1752f2")]
+    [global::HashAttribute(126189227)]
+    public class SchematicsStreamStaticState
+    {
+
+        [global::HashAttribute(1826907089)]
+        [global::EbxFieldMetaAttribute(49, 0, typeof(SchematicsBaseAsset), false, 0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.PointerRef Asset
+        {
+            get { return _Asset; }
+            set { _Asset = value; }
+        }
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute(16579, 8, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public byte FieldFlagChanged0
+        {
+            get { return _FieldFlagChanged0; }
+            set { _FieldFlagChanged0 = value; }
+        }
+
+        protected Sdk.PointerRef _Asset = new Sdk.PointerRef();
+        protected byte _FieldFlagChanged0 = new byte();
+
+        /// <summary>
+        /// Two values are equal only when both the pointer and the flag byte match.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SchematicsStreamStaticState))
+            {
+                return false;
+            }
+            var v = (SchematicsStreamStaticState)obj;
+            return this.Asset == v.Asset  && this.FieldFlagChanged0 == v.FieldFlagChanged0;
+        }
+        /// <summary>
+        /// Chained FNV-style hash: the basis times the prime, XOR the asset hash, times the prime
+        /// again, then XOR the flag hash.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return unchecked(unchecked((int)2166136261 * (int)16777619) ^ this.Asset.GetHashCode()) * (int)16777619 ^ this.FieldFlagChanged0.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,83 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Enter at offset 0, Status at 8, Exit at 12, within a 16-byte layout.
+	/// </summary>
+	[global::EbxClassMetaAttribute(16418, 4, 16, "AudioClient")]
+	[global::GuidAttribute("d7730899-a72d-7c7b-1d3f-c3937b38af3d")]
+	[global::HashAttribute(569084357)]
+	public class ScopeSoundTraitAudioInput {
+		
+		/// <summary>
+		/// Nested values start as new instances so Equals and GetHashCode never see null in a fresh
+		/// object.
+		/// </summary>
+		protected ScopeSoundTraitEnterEvent _Enter = new ScopeSoundTraitEnterEvent();
+		protected AudioGraphEventBase _Exit = new AudioGraphEventBase();
+		protected ScopeSoundTraitStatus _Status;
+		[global::HashAttribute(1525614769)]
+		[global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+		[global::FieldIndexAttribute(0)]
+		public ScopeSoundTraitEnterEvent Enter {
+			get {
+				return _Enter;
+			}
+			set {
+				_Enter = value;
+			}
+		}
+		
+		[global::HashAttribute(1569446041)]
+		[global::EbxFieldMetaAttribute(16517, 8, null, false, 0)]
+		[global::FieldIndexAttribute(2)]
+		public ScopeSoundTraitStatus Status {
+			get {
+				return _Status;
+			}
+			set {
+				_Status = value;
+			}
+		}
+		
+		[global::HashAttribute(-1924604174)]
+		[global::EbxFieldMetaAttribute(16418, 12, null, false, 0)]
+		[global::FieldIndexAttribute(1)]
+		public AudioGraphEventBase Exit {
+			get {
+				return _Exit;
+			}
+			set {
+				_Exit = value;
+			}
+		}
+		
+		/// <summary>
+		/// Enter and Exit are compared with ==, so for these classes the result depends on the
+		/// operator each type provides, not on Equals.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is ScopeSoundTraitAudioInput))
+				return false;
+			
+			ScopeSoundTraitAudioInput other = (ScopeSoundTraitAudioInput)obj;
+			return 
+				Enter == other.Enter &&
+				Status == other.Status &&
+				Exit == other.Exit;
+		}
+		
+		/// <summary>
+		/// Same FNV-style mix as the other value types; it needs Enter and Exit to be non-null, or
+		/// GetHashCode throws.
+		/// </summary>
+		public override int GetHashCode() {
+			unchecked {
+				var hash = (int)2166136261;
+				hash = (hash * 16777619) ^ Enter.GetHashCode();
+				hash = (hash * 16777619) ^ Status.GetHashCode();
+				hash = (hash * 16777619) ^ Exit.GetHashCode();
+				return (int)hash;
+			}
+		}
+	}
+}

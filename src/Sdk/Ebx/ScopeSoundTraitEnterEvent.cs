@@ -1,0 +1,63 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Value-like type compared by content; offsets 0 and 4 give an 8-byte layout.
+	/// </summary>
+	[global::EbxClassMetaAttribute(16418, 4, 8, "AudioClient")]
+	[global::GuidAttribute("f5b73734-e2a1-329f-a051-2490f6943efb")]
+	[global::HashAttribute(1294534205)]
+	public class ScopeSoundTraitEnterEvent {
+		
+		protected uint ___LastTriggered;
+		protected bool _IsFirst;
+		[global::HashAttribute(-1933522456)]
+		[global::EbxFieldMetaAttribute(16643, 0, null, false, 0)]
+		[global::FieldIndexAttribute(1)]
+		public uint __LastTriggered {
+			get {
+				return ___LastTriggered;
+			}
+			set {
+				___LastTriggered = value;
+			}
+		}
+		
+		[global::HashAttribute(-646862172)]
+		[global::EbxFieldMetaAttribute(16547, 4, null, false, 0)]
+		[global::FieldIndexAttribute(0)]
+		public bool IsFirst {
+			get {
+				return _IsFirst;
+			}
+			set {
+				_IsFirst = value;
+			}
+		}
+		
+		/// <summary>
+		/// Equal only when both fields match; any other type or null compares false.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is ScopeSoundTraitEnterEvent))
+				return false;
+			
+			ScopeSoundTraitEnterEvent other = (ScopeSoundTraitEnterEvent)obj;
+			return 
+				__LastTriggered == other.__LastTriggered &&
+				IsFirst == other.IsFirst;
+		}
+		
+		/// <summary>
+		/// FNV-style mix: start from the 32-bit offset basis, then multiply by the prime and xor
+		/// each field in turn. unchecked lets the multiply wrap instead of throwing.
+		/// </summary>
+		public override int GetHashCode() {
+			unchecked {
+				var hash = (int)2166136261;
+				hash = (hash * 16777619) ^ __LastTriggered.GetHashCode();
+				hash = (hash * 16777619) ^ IsFirst.GetHashCode();
+				return (int)hash;
+			}
+		}
+	}
+}

@@ -1,0 +1,93 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Packed 8-byte layout: handle at 0, then three single bytes at 4, 5 and 6.
+	/// </summary>
+	[global::EbxClassMetaAttribute(16418, 4, 8, "AudioClient")]
+	[global::GuidAttribute("7d55251f-4d06-66bc-4662-7208878a210e")]
+	[global::HashAttribute(117907356)]
+	public class ScopeSoundTraitState {
+		
+		protected uint _InstanceHandle;
+		protected bool _WasInScope;
+		protected byte _InstanceStatus;
+		protected bool _IsCreationPending;
+		[global::HashAttribute(-1291377337)]
+		[global::EbxFieldMetaAttribute(16643, 0, null, false, 0)]
+		[global::FieldIndexAttribute(0)]
+		public uint InstanceHandle {
+			get {
+				return _InstanceHandle;
+			}
+			set {
+				_InstanceHandle = value;
+			}
+		}
+		
+		[global::HashAttribute(317451177)]
+		[global::EbxFieldMetaAttribute(16547, 4, null, false, 0)]
+		[global::FieldIndexAttribute(3)]
+		public bool WasInScope {
+			get {
+				return _WasInScope;
+			}
+			set {
+				_WasInScope = value;
+			}
+		}
+		
+		[global::HashAttribute(-1580213697)]
+		[global::EbxFieldMetaAttribute(16579, 5, null, false, 0)]
+		[global::FieldIndexAttribute(1)]
+		public byte InstanceStatus {
+			get {
+				return _InstanceStatus;
+			}
+			set {
+				_InstanceStatus = value;
+			}
+		}
+		
+		[global::HashAttribute(-1326595637)]
+		[global::EbxFieldMetaAttribute(16547, 6, null, false, 0)]
+		[global::FieldIndexAttribute(2)]
+		public bool IsCreationPending {
+			get {
+				return _IsCreationPending;
+			}
+			set {
+				_IsCreationPending = value;
+			}
+		}
+		
+		/// <summary>
+		/// All four fields must match; null or another type gives false.
+		/// </summary>
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is ScopeSoundTraitState))
+				return false;
+			
+			ScopeSoundTraitState other = (ScopeSoundTraitState)obj;
+			return 
+				InstanceHandle == other.InstanceHandle &&
+				WasInScope == other.WasInScope &&
+				InstanceStatus == other.InstanceStatus &&
+				IsCreationPending == other.IsCreationPending;
+		}
+		
+		/// <summary>
+		/// Fields are mixed in declaration order, so reordering these lines changes every hash
+		/// value.
+		/// </summary>
+		public override int GetHashCode() {
+			unchecked {
+				var hash = (int)2166136261;
+				hash = (hash * 16777619) ^ InstanceHandle.GetHashCode();
+				hash = (hash * 16777619) ^ WasInScope.GetHashCode();
+				hash = (hash * 16777619) ^ InstanceStatus.GetHashCode();
+				hash = (hash * 16777619) ^ IsCreationPending.GetHashCode();
+				return (int)hash;
+			}
+		}
+	}
+}

@@ -1,0 +1,163 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The same four settings and enable switch as ScreenSpaceGlobalIlluminationComponentData, plus
+    /// FieldFlagChanged0, with value equality and hashing over all seven fields. FieldIndex runs 0
+    /// to 6 and positions 0 to 18.
+    /// </summary>
+    [global::EbxClassMetaAttribute(((ushort)(16418)), ((byte)(4)), ((ushort)(20)), "WorldBase")]
+    [global::GuidAttribute("aec63e6b-4cab-181a-74aa-88ef8ffcab83")]
+    [global::HashAttribute(-1567297887)]
+    public class ScreenSpaceGlobalIlluminationComponentState
+    {
+        protected float _MinRayStepDistance;
+        protected uint _MaxRayIterationCountPerRay;
+        protected uint _MaxDirectionCount;
+        protected float _MaxRayStepDistance;
+        protected byte _FieldFlagChanged0;
+        protected bool _ScreenSpaceGIEnable;
+        protected byte _FieldFlagOverride0;
+        
+        /// <summary>
+        /// Declaration order differs from the Data class. Equals and GetHashCode follow this file's
+        /// order, so the hash depends on it.
+        /// </summary>
+        [global::HashAttribute(-1316181321)]
+        [global::EbxFieldMetaAttribute(((ushort)(16691)), 0U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(3)]
+        public float MinRayStepDistance
+        {
+            get
+            {
+                return this._MinRayStepDistance;
+            }
+            set
+            {
+                this._MinRayStepDistance = value;
+            }
+        }
+        
+        [global::HashAttribute(109284803)]
+        [global::EbxFieldMetaAttribute(((ushort)(16643)), 4U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(1)]
+        public uint MaxRayIterationCountPerRay
+        {
+            get
+            {
+                return this._MaxRayIterationCountPerRay;
+            }
+            set
+            {
+                this._MaxRayIterationCountPerRay = value;
+            }
+        }
+        
+        [global::HashAttribute(-311577113)]
+        [global::EbxFieldMetaAttribute(((ushort)(16643)), 8U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(2)]
+        public uint MaxDirectionCount
+        {
+            get
+            {
+                return this._MaxDirectionCount;
+            }
+            set
+            {
+                this._MaxDirectionCount = value;
+            }
+        }
+        
+        [global::HashAttribute(2036349964)]
+        [global::EbxFieldMetaAttribute(((ushort)(16691)), 12U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(4)]
+        public float MaxRayStepDistance
+        {
+            get
+            {
+                return this._MaxRayStepDistance;
+            }
+            set
+            {
+                this._MaxRayStepDistance = value;
+            }
+        }
+        
+        /// <summary>
+        /// A byte here but a uint in ScreenshotState, under the same HashAttribute in both.
+        /// </summary>
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute(((ushort)(16579)), 16U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(6)]
+        public byte FieldFlagChanged0
+        {
+            get
+            {
+                return this._FieldFlagChanged0;
+            }
+            set
+            {
+                this._FieldFlagChanged0 = value;
+            }
+        }
+        
+        [global::HashAttribute(-278951710)]
+        [global::EbxFieldMetaAttribute(((ushort)(16547)), 17U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(0)]
+        public bool ScreenSpaceGIEnable
+        {
+            get
+            {
+                return this._ScreenSpaceGIEnable;
+            }
+            set
+            {
+                this._ScreenSpaceGIEnable = value;
+            }
+        }
+        
+        [global::HashAttribute(-479240043)]
+        [global::EbxFieldMetaAttribute(((ushort)(16579)), 18U, null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(5)]
+        public byte FieldFlagOverride0
+        {
+            get
+            {
+                return this._FieldFlagOverride0;
+            }
+            set
+            {
+                this._FieldFlagOverride0 = value;
+            }
+        }
+        
+        /// <summary>
+        /// Compares all seven fields in declaration order, stopping at the first mismatch. The
+        /// floats use ==, so a NaN in either makes a state unequal even to itself, while 0.0 and
+        /// -0.0 count as equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (((obj == null) 
+                        || (!(obj is Sdk.Ebx.ScreenSpaceGlobalIlluminationComponentState))))
+            {
+                return false;
+            }
+            Sdk.Ebx.ScreenSpaceGlobalIlluminationComponentState d = ((Sdk.Ebx.ScreenSpaceGlobalIlluminationComponentState)(obj));
+            return (((((((MinRayStepDistance == d.MinRayStepDistance) 
+                        && (MaxRayIterationCountPerRay == d.MaxRayIterationCountPerRay)) 
+                        && (MaxDirectionCount == d.MaxDirectionCount)) 
+                        && (MaxRayStepDistance == d.MaxRayStepDistance)) 
+                        && (FieldFlagChanged0 == d.FieldFlagChanged0)) 
+                        && (ScreenSpaceGIEnable == d.ScreenSpaceGIEnable)) 
+                        && (FieldFlagOverride0 == d.FieldFlagOverride0));
+        }
+        
+        public override int GetHashCode()
+        {
+            // Same fold as ScreenshotState: seed 84696351, then (h * 16777619) ^ fieldHash per
+            // field. The last three steps drop the inner parentheses, but * binds tighter than ^,
+            // so the result is unchanged. Only the seed is inside unchecked.
+            return (((((((((unchecked(-2128831035 * 16777619) ^ MinRayStepDistance.GetHashCode()) * 16777619) ^ MaxRayIterationCountPerRay.GetHashCode()) * 16777619) ^ MaxDirectionCount.GetHashCode()) * 16777619) ^ MaxRayStepDistance.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ScreenSpaceGIEnable.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,200 @@
+using System;
+
+namespace Sdk.Ebx
+{
+/// <summary>
+/// This is the same lens flare layout as the component data, rebased to offset 0. Element5 is at 0
+/// and each slot is 80 bytes, so the last one ends at 400. The three trailing byte-sized fields
+/// then sit at 400, 401 and 402.
+/// </summary>
+[EbxClassMeta(flags=(ushort)16418, alignment=(byte)16, classSize=(ushort)416, assembly="VisualEnvironmentExt")]
+[Guid("eb527cf6-d1c0-cd2d-6b9a-3b330c4a12c2")]
+[Hash(719559714)]
+public class ScreenSpaceLensFlareComponentState
+{
+    /// <summary>
+    /// FieldIndex numbering here starts at 0 with Enable, not at 7 as in the component data. The
+    /// Hash values match the component data field for field.
+    /// </summary>
+    [Hash(-1558516611)]
+    [EbxFieldMeta(category=(ushort)16418, offset=(uint)0, attrs=(ushort)0)]
+    [FieldIndex(index=(int)5)]
+    public ScreenSpaceLensFlareElement Element5
+    {
+        get
+        {
+            return _Element5;
+        }
+        set
+        {
+            _Element5 = value;
+        }
+    }
+
+    [Hash(-704751741)]
+    [EbxFieldMeta(category=(ushort)16418, offset=(uint)80, attrs=(ushort)0)]
+    [FieldIndex(index=(int)3)]
+    public ScreenSpaceLensFlareElement Element3
+    {
+        get
+        {
+            return _Element3;
+        }
+        set
+        {
+            _Element3 = value;
+        }
+    }
+
+    [Hash(526575698)]
+    [EbxFieldMeta(category=(ushort)16418, offset=(uint)160, attrs=(ushort)0)]
+    [FieldIndex(index=(int)1)]
+    public ScreenSpaceLensFlareElement Element1
+    {
+        get
+        {
+            return _Element1;
+        }
+        set
+        {
+            _Element1 = value;
+        }
+    }
+
+    [Hash(-1798652860)]
+    [EbxFieldMeta(category=(ushort)16418, offset=(uint)240, attrs=(ushort)0)]
+    [FieldIndex(index=(int)2)]
+    public ScreenSpaceLensFlareElement Element2
+    {
+        get
+        {
+            return _Element2;
+        }
+        set
+        {
+            _Element2 = value;
+        }
+    }
+
+    [Hash(1446699659)]
+    [EbxFieldMeta(category=(ushort)16418, offset=(uint)320, attrs=(ushort)0)]
+    [FieldIndex(index=(int)4)]
+    public ScreenSpaceLensFlareElement Element4
+    {
+        get
+        {
+            return _Element4;
+        }
+        set
+        {
+            _Element4 = value;
+        }
+    }
+
+    [Hash(-479240043)]
+    [EbxFieldMeta(category=(ushort)16579, offset=(uint)400, attrs=(ushort)0)]
+    [FieldIndex(index=(int)6)]
+    public byte FieldFlagOverride0
+    {
+        get
+        {
+            return _FieldFlagOverride0;
+        }
+        set
+        {
+            _FieldFlagOverride0 = value;
+        }
+    }
+
+    [Hash(1801454726)]
+    [EbxFieldMeta(category=(ushort)16547, offset=(uint)401, attrs=(ushort)0)]
+    [FieldIndex(index=(int)0)]
+    public bool Enable
+    {
+        get
+        {
+            return _Enable;
+        }
+        set
+        {
+            _Enable = value;
+        }
+    }
+
+    /// <summary>
+    /// FieldFlagChanged0 appears only in the state, not in the component data. It takes part in
+    /// both Equals and GetHashCode, so changing it alone makes two states unequal.
+    /// </summary>
+    [Hash(20281195)]
+    [EbxFieldMeta(category=(ushort)16579, offset=(uint)402, attrs=(ushort)0)]
+    [FieldIndex(index=(int)7)]
+    public byte FieldFlagChanged0
+    {
+        get
+        {
+            return _FieldFlagChanged0;
+        }
+        set
+        {
+            _FieldFlagChanged0 = value;
+        }
+    }
+
+    /// <summary>
+    /// Equals returns false for null and for any object that is not this type. A derived type
+    /// passes the `is` check, so it can compare equal to a base instance.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+        if (obj == null || !(obj is ScreenSpaceLensFlareComponentState))
+        {
+            return false;
+        }
+        ScreenSpaceLensFlareComponentState other = (ScreenSpaceLensFlareComponentState)obj;
+        // Element slots are compared by reference through the object casts, not by their contents.
+        // Two states holding separate but identical element objects are therefore unequal. Two
+        // states holding null in the same slot are equal.
+        return (object)Element5 == (object)other.Element5 &&
+            (object)Element3 == (object)other.Element3 &&
+            (object)Element1 == (object)other.Element1 &&
+            (object)Element2 == (object)other.Element2 &&
+            (object)Element4 == (object)other.Element4 &&
+            FieldFlagOverride0 == other.FieldFlagOverride0 &&
+            Enable == other.Enable &&
+            FieldFlagChanged0 == other.FieldFlagChanged0;
+    }
+
+    /// <summary>
+    /// The hash is FNV-style: start from 2166136261, then for each field multiply by 16777619 and
+    /// XOR in the field's hash. The seed is multiplied once before the first XOR. Field order
+    /// changes the result.
+    /// </summary>
+    public override int GetHashCode()
+    {
+        // Overflow wraps because the whole expression is unchecked. A null element slot throws
+        // NullReferenceException here, even though Equals tolerates null. Elements are hashed
+        // through their own GetHashCode, while Equals compares them by reference.
+        return ((((((((unchecked((int)2166136261 * (int)16777619)) ^
+                Element5.GetHashCode()) * (int)16777619 ^ Element3.GetHashCode()) *
+                (int)16777619 ^ Element1.GetHashCode()) *
+                (int)16777619 ^ Element2.GetHashCode()) *
+                (int)16777619 ^ Element4.GetHashCode()) *
+                (int)16777619 ^ FieldFlagOverride0.GetHashCode()) *
+                (int)16777619 ^ Enable.GetHashCode()) *
+                (int)16777619 ^ FieldFlagChanged0.GetHashCode();
+    }
+
+    /// <summary>
+    /// Initialisers give each slot a distinct instance. Two freshly built states are therefore
+    /// unequal under Equals, because their elements are different objects.
+    /// </summary>
+    protected ScreenSpaceLensFlareElement _Element5 = new ScreenSpaceLensFlareElement();
+    protected ScreenSpaceLensFlareElement _Element3 = new ScreenSpaceLensFlareElement();
+    protected ScreenSpaceLensFlareElement _Element1 = new ScreenSpaceLensFlareElement();
+    protected ScreenSpaceLensFlareElement _Element2 = new ScreenSpaceLensFlareElement();
+    protected ScreenSpaceLensFlareElement _Element4 = new ScreenSpaceLensFlareElement();
+    protected byte _FieldFlagOverride0;
+    protected bool _Enable;
+    protected byte _FieldFlagChanged0;
+}
+}

@@ -1,0 +1,17 @@
+using Vector4 = global::System.Numerics.Vector4;
+using Matrix = global::System.Numerics.Matrix4x4;
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Uses type code 34 and is registered under ExampleGameplayServer.
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [Guid("7f030a9c-1ffb-e32a-cb2e-5ea7eac2498d")]
+    [Hash(-2018351496)]
+    public class ServerPlayerChatMessage
+    {
+    }
+
+}

@@ -1,0 +1,62 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Value-like record compared by content: Name at offset 0, OwnedByClient at 8.
+/// </summary>
+[global::GuidAttribute("8ac9ddc5-b40e-591d-1e6c-5de0b48f6844")]
+[global::HashAttribute((int)(645869201))]
+[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "GameplaySim")]
+public class ServerSubWorld
+{
+	protected CString _Name;
+
+	protected bool _OwnedByClient;
+
+	[global::EbxFieldMetaAttribute((ushort)115, (uint)0, (System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(0)]
+	[global::HashAttribute((int)(1311829619))]
+	public CString Name
+	{
+		get
+		{
+			return _Name;
+		}
+		set
+		{
+			_Name = value;
+		}
+	}
+
+	[global::EbxFieldMetaAttribute((ushort)16547, (uint)8, (System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(1)]
+	[global::HashAttribute((int)(-1876244628))]
+	public bool OwnedByClient
+	{
+		get
+		{
+			return _OwnedByClient;
+		}
+		set
+		{
+			_OwnedByClient = value;
+		}
+	}
+	public override bool Equals(object? obj)
+	{
+        if (obj == null || !(obj is ServerSubWorld))
+		{
+			return false;
+		}
+		ServerSubWorld aSubWorldStruct = (ServerSubWorld)obj;
+		// Names are compared as strings, so two distinct CString instances with equal text count
+		// as equal.
+		return (string)Name == (string)aSubWorldStruct.Name && OwnedByClient == aSubWorldStruct.OwnedByClient;
+	}
+
+	public override int GetHashCode()
+	{
+		// FNV-style mix of both fields, consistent with Equals; unchecked lets the multiplications
+		// wrap instead of throwing.
+		return unchecked((((-2128831035 * 16777619) ^ Name.GetHashCode()) * 16777619) ^ OwnedByClient.GetHashCode());
+	}
+}

@@ -1,0 +1,48 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Layout record with two fields. FieldIndex gives the declared order, ParameterGuid first and
+    /// Value second, while the byte offsets put Value at 0 and ParameterGuid at 16.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Shaders")]
+    [global::GuidAttribute("840b752b-e27e-e966-58f1-f78f0343eea6")]
+    [global::HashAttribute(534539221)]
+    public class ShaderExpressionParameterLiveTweakValue {
+        [global::HashAttribute(883009459), global::EbxFieldMetaAttribute(419, 0u, null, false, (ushort)(0)), global::FieldIndexAttribute(1)]
+        public BoxedValueRef Value {
+            get {
+                return _Value;
+            }
+            set {
+                _Value = value;
+            }
+        }
+        [global::HashAttribute(-1946214471), global::EbxFieldMetaAttribute(16723, 16u, null, false, (ushort)(0)), global::FieldIndexAttribute(0)]
+        public global::System.Guid ParameterGuid {
+            get {
+                return _ParameterGuid;
+            }
+            set {
+                _ParameterGuid = value;
+            }
+        }
+        /// <summary>
+        /// Value is compared by reference. Two tweaks whose boxed values hold equal contents but
+        /// are separate instances are not equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is ShaderExpressionParameterLiveTweakValue)) {
+                return false;
+            }
+            ShaderExpressionParameterLiveTweakValue d = (ShaderExpressionParameterLiveTweakValue)obj;
+            return object.ReferenceEquals(Value, d.Value) && ParameterGuid == d.ParameterGuid;
+        }
+        public override int GetHashCode() {
+            // FNV-style mix: seed times prime, XOR each field hash, multiply again. Hashing Value
+            // by content while equality uses reference stays consistent only if BoxedValueRef
+            // keeps the default object hash.
+            return (unchecked(-2128831035 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ ParameterGuid.GetHashCode();
+        }
+        protected global::System.Guid _ParameterGuid;
+        protected BoxedValueRef _Value = new BoxedValueRef();
+    }
+}

@@ -1,0 +1,57 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Three-field record: Max at offset 0, Min at 4, Enable at 8. FieldIndex puts Enable first,
+    /// then Min, then Max.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "ShadersBase")]
+    [global::GuidAttribute("2bfcae7b-5871-ca6b-6ece-485fdb26dd4a")]
+    [global::HashAttribute(-2100246362)]
+    public class ShaderExpressionParameterRange {
+        [global::HashAttribute(-215036120), global::EbxFieldMetaAttribute(16691, 0u, null, false, (ushort)(0)), global::FieldIndexAttribute(2)]
+        public float Max {
+            get {
+                return _Max;
+            }
+            set {
+                _Max = value;
+            }
+        }
+        [global::HashAttribute(1318782178), global::EbxFieldMetaAttribute(16691, 4u, null, false, (ushort)(0)), global::FieldIndexAttribute(1)]
+        public float Min {
+            get {
+                return _Min;
+            }
+            set {
+                _Min = value;
+            }
+        }
+        [global::HashAttribute(1801454726), global::EbxFieldMetaAttribute(16547, 8u, null, false, (ushort)(0)), global::FieldIndexAttribute(0)]
+        public bool Enable {
+            get {
+                return _Enable;
+            }
+            set {
+                _Enable = value;
+            }
+        }
+        /// <summary>
+        /// Floats are compared with ==. NaN never equals itself, so a range holding NaN is unequal
+        /// even to itself. 0.0 and -0.0 compare equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is ShaderExpressionParameterRange)) {
+                return false;
+            }
+            ShaderExpressionParameterRange d = (ShaderExpressionParameterRange)obj;
+            return Max == d.Max && Min == d.Min && Enable == d.Enable;
+        }
+        public override int GetHashCode() {
+            // Field hashes are combined in the same order that Equals compares them: Max, Min,
+            // Enable.
+            return ((unchecked(-2128831035 * 16777619) ^ Max.GetHashCode()) * 16777619 ^ Min.GetHashCode()) * 16777619 ^ Enable.GetHashCode();
+        }
+        protected float _Max;
+        protected float _Min;
+        protected bool _Enable;
+    }
+}

@@ -1,0 +1,45 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Pairs a subgraph parameter reference (offset 0) with its value expression (offset 8).
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Shaders")]
+    [global::GuidAttribute("6d954ba5-aec0-8d3f-5063-ef9383474ff2")]
+    [global::HashAttribute(1222683179)]
+    public class ShaderExpressionSubgraphParameterValue {
+        [global::HashAttribute(769401695), global::EbxFieldMetaAttribute(49, 0u, typeof(ShaderExpressionSubgraphParameter), false, (ushort)(0)), global::FieldIndexAttribute(0)]
+        public Sdk.PointerRef Parameter {
+            get {
+                return _Parameter;
+            }
+            set {
+                _Parameter = value;
+            }
+        }
+        [global::HashAttribute(883009459), global::EbxFieldMetaAttribute(49, 8u, typeof(ShaderExpressionBase), false, (ushort)(0)), global::FieldIndexAttribute(1)]
+        public Sdk.PointerRef Value {
+            get {
+                return _Value;
+            }
+            set {
+                _Value = value;
+            }
+        }
+        /// <summary>
+        /// Both references are compared with PointerRef.Equals. This is value semantics, unlike the
+        /// reference checks used on the class-typed fields elsewhere.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is ShaderExpressionSubgraphParameterValue)) {
+                return false;
+            }
+            ShaderExpressionSubgraphParameterValue d = (ShaderExpressionSubgraphParameterValue)obj;
+            return Parameter.Equals(d.Parameter) && Value.Equals(d.Value);
+        }
+        public override int GetHashCode() {
+            // Same seed and prime as the other records. Parameter is mixed first, then Value.
+            return (unchecked(-2128831035 * 16777619) ^ Parameter.GetHashCode()) * 16777619 ^ Value.GetHashCode();
+        }
+        protected Sdk.PointerRef _Parameter;
+        protected Sdk.PointerRef _Value;
+    }
+}

@@ -1,0 +1,21 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The Request is created up front, so a fresh asset never exposes a null request unless a
+    /// caller assigns one.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Shaders")]
+    [global::GuidAttribute("cc7fa338-5cf3-95d0-075b-3490eb3eedb7")]
+    [global::HashAttribute(1134250567)]
+    public class ShaderLiveBuildAsset : Asset {
+        [global::HashAttribute(-1471234389), global::EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)(0)), global::FieldIndexAttribute(1)]
+        public LiveBuildRequest Request {
+            get {
+                return _Request;
+            }
+            set {
+                _Request = value;
+            }
+        }
+        protected LiveBuildRequest _Request = new LiveBuildRequest();
+    }
+}

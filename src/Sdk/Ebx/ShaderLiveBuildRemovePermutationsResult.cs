@@ -1,0 +1,54 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Result container listing the permutations that were not found.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Shaders")]
+    [global::GuidAttribute("e8db039c-4923-a989-6ff6-6d7f298c5dbc")]
+    [global::HashAttribute(-1779479722)]
+    public class ShaderLiveBuildRemovePermutationsResult : DataContainer {
+        protected CString __id;
+        [global::IsTransientAttribute, global::DisplayNameAttribute("Id"), global::CategoryAttribute("Annotations"), global::EbxFieldMetaAttribute(8310, 8u, null, false, (ushort)(0)), global::FieldIndexAttribute(-2)]
+        public CString __Id {
+            get {
+                return GetId();
+            }
+            set {
+                __id = value;
+            }
+        }
+        /// <summary>
+        /// The list element type is LiveBuildPermutation. The true flag and the value 16418
+        /// describe an array of inline value records.
+        /// </summary>
+        [global::HashAttribute(1454264170), global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(LiveBuildPermutation), true, (ushort)16418), global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<LiveBuildPermutation> MissingPermutations {
+            get {
+                return _MissingPermutations;
+            }
+            set {
+                _MissingPermutations = value;
+            }
+        }
+        /// <summary>
+        /// Same id fallback as the other containers: a stored non-empty id wins, otherwise the name
+        /// is derived from the type.
+        /// </summary>
+        protected virtual CString GetId() {
+            if (__id == "") {
+                if ((global::GlobalAttributes.DisplayModuleInClassId)) {
+                    global::EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    if ((customAttribute != null) && (customAttribute.Namespace != "")) {
+                        return customAttribute.Namespace + "." + GetType().Name;
+                    }
+                }
+                return GetType().Name;
+            }
+            return __id;
+        }
+        /// <summary>
+        /// Starts as an empty list, so code reading it sees zero entries, not null, until someone
+        /// assigns null.
+        /// </summary>
+        protected global::System.Collections.Generic.List<LiveBuildPermutation> _MissingPermutations = new global::System.Collections.Generic.List<LiveBuildPermutation>();
+    }
+}

@@ -1,0 +1,168 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// A value-like record compared by content; the Equals and GetHashCode overrides below let
+    /// instances be matched in lists and hash sets.
+    /// </summary>
+    [EbxClassMetaAttribute(
+        32,
+        8,
+        32,
+        "TormetroRenderingShared")]
+    [GuidAttribute("9369423c-8331-ee44-ccc1-3105f05b17ce")]
+    [TypeInfoGuidAttribute("ee448331-c1cc-0531-f05b-17cece16e054")]
+    [HashAttribute(2087712048)]
+    public class ShaderParameterAssignments
+    {
+        protected CString _MaterialName;
+
+        protected CString _ParameterName;
+
+        /// <summary>
+        /// A pointer whose declared target type is ShaderExpressionParameter, per the field
+        /// metadata below.
+        /// </summary>
+        protected PointerRef _BindingParameter;
+
+        /// <summary>
+        /// Created up front so Key is never null right after construction; Equals and GetHashCode
+        /// dereference it.
+        /// </summary>
+        protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();
+
+        protected uint _MaterialHash;
+
+        [HashAttribute(1461108106)]
+        [EbxFieldMetaAttribute(
+            (ushort)115,
+            0u,
+            null,
+            false,
+            (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public CString MaterialName
+        {
+            get
+            {
+                return this._MaterialName;
+            }
+
+            set
+            {
+                this._MaterialName = value;
+            }
+        }
+
+        [HashAttribute(-94586065)]
+        [EbxFieldMetaAttribute(
+            (ushort)115,
+            8u,
+            null,
+            false,
+            (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public CString ParameterName
+        {
+            get
+            {
+                return this._ParameterName;
+            }
+
+            set
+            {
+                this._ParameterName = value;
+            }
+        }
+
+        [HashAttribute(-371249432)]
+        [EbxFieldMetaAttribute(
+            (ushort)49,
+            16u,
+            typeof(ShaderExpressionParameter),
+            false,
+            (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef BindingParameter
+        {
+            get
+            {
+                return this._BindingParameter;
+            }
+
+            set
+            {
+                this._BindingParameter = value;
+            }
+        }
+
+        [HashAttribute(-632997922)]
+        [EbxFieldMetaAttribute(
+            (ushort)32,
+            24u,
+            null,
+            false,
+            (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public ParamDbKeySerialized Key
+        {
+            get
+            {
+                return this._Key;
+            }
+
+            set
+            {
+                this._Key = value;
+            }
+        }
+
+        [HashAttribute(1291118603)]
+        [EbxFieldMetaAttribute(
+            (ushort)16643,
+            40u,
+            null,
+            false,
+            (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public uint MaterialHash
+        {
+            get
+            {
+                return this._MaterialHash;
+            }
+
+            set
+            {
+                this._MaterialHash = value;
+            }
+        }
+        
+        /// <summary>
+        /// Names are compared as strings, so two separate CString instances with the same text
+        /// count as equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is ShaderParameterAssignments))
+                return false;
+
+            ShaderParameterAssignments val = (ShaderParameterAssignments)obj;
+
+            return ((string)this.MaterialName == (string)val.MaterialName)
+                && ((string)this.ParameterName == (string)val.ParameterName)
+                && (this.BindingParameter == val.BindingParameter)
+                && (this.Key == val.Key)
+                && (this.MaterialHash == val.MaterialHash);
+        }
+
+        /// <summary>
+        /// FNV-style mixing: start from 2166136261, then multiply by 16777619 and XOR in each
+        /// field's hash. Every field must be non-null here, unlike in Equals; a null MaterialName
+        /// or ParameterName throws.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return ((((unchecked((int)2166136261 * 16777619) ^ this.MaterialName.GetHashCode()) * 16777619 ^ this.ParameterName.GetHashCode()) * 16777619 ^ this.BindingParameter.GetHashCode()) * 16777619 ^ this.Key.GetHashCode()) * 16777619 ^ this.MaterialHash.GetHashCode();
+        }
+    }
+}

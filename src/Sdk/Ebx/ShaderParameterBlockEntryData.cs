@@ -1,0 +1,168 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value-like entry for a parameter block, compared by content through the overrides below.
+    /// </summary>
+    [EbxClassMetaAttribute(
+        32,
+        8,
+        40,
+        "WorldBase")]
+    [GuidAttribute("89f72f6d-d32f-b710-d397-be1cb6198ae1")]
+    [TypeInfoGuidAttribute("b710d32f-97d3-1cbe-b619-8ae149ea8ebe")]
+    [HashAttribute(1577696917)]
+    public class ShaderParameterBlockEntryData
+    {
+        /// <summary>
+        /// Both reference fields are created at construction so Equals and GetHashCode can call
+        /// into them without a null check.
+        /// </summary>
+        protected BoxedValueRef _Value = new BoxedValueRef();
+
+        protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();
+
+        protected uint _InputHash;
+
+        protected bool _Static;
+
+        protected bool _Dynamic;
+
+        /// <summary>
+        /// Value sits at offset 0 but has field index 1; Key follows at 16 with index 0.
+        /// </summary>
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute(
+            (ushort)419,
+            0u,
+            null,
+            false,
+            (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public BoxedValueRef Value
+        {
+            get
+            {
+                return this._Value;
+            }
+
+            set
+            {
+                this._Value = value;
+            }
+        }
+
+        [HashAttribute(-632997922)]
+        [EbxFieldMetaAttribute(
+            (ushort)32,
+            16u,
+            null,
+            false,
+            (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public ParamDbKeySerialized Key
+        {
+            get
+            {
+                return this._Key;
+            }
+
+            set
+            {
+                this._Key = value;
+            }
+        }
+
+        [HashAttribute(-1307059502)]
+        [EbxFieldMetaAttribute(
+            (ushort)16643,
+            32u,
+            null,
+            false,
+            (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public uint InputHash
+        {
+            get
+            {
+                return this._InputHash;
+            }
+
+            set
+            {
+                this._InputHash = value;
+            }
+        }
+
+        /// <summary>
+        /// Static is index 4 and Dynamic is index 3, the reverse of their offsets 36 and 37.
+        /// </summary>
+        [HashAttribute(-146507999)]
+        [EbxFieldMetaAttribute(
+            (ushort)16547,
+            36u,
+            null,
+            false,
+            (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public bool Static
+        {
+            get
+            {
+                return this._Static;
+            }
+
+            set
+            {
+                this._Static = value;
+            }
+        }
+
+        [HashAttribute(-539345316)]
+        [EbxFieldMetaAttribute(
+            (ushort)16547,
+            37u,
+            null,
+            false,
+            (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public bool Dynamic
+        {
+            get
+            {
+                return this._Dynamic;
+            }
+
+            set
+            {
+                this._Dynamic = value;
+            }
+        }
+
+        /// <summary>
+        /// Value and Key are compared with ==, so the result depends on how those types define
+        /// equality.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is ShaderParameterBlockEntryData))
+                return false;
+
+            ShaderParameterBlockEntryData val = (ShaderParameterBlockEntryData)obj;
+
+            return (this.Value == val.Value)
+                && (this.Key == val.Key)
+                && (this.InputHash == val.InputHash)
+                && (this.Static == val.Static)
+                && (this.Dynamic == val.Dynamic);
+        }
+
+        /// <summary>
+        /// The same FNV-style combination as the other records; all five fields feed it, matching
+        /// the fields Equals compares.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return ((((unchecked((int)2166136261 * 16777619) ^ this.Value.GetHashCode()) * 16777619 ^ this.Key.GetHashCode()) * 16777619 ^ this.InputHash.GetHashCode()) * 16777619 ^ this.Static.GetHashCode()) * 16777619 ^ this.Dynamic.GetHashCode();
+        }
+    }
+}

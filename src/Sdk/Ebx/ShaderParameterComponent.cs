@@ -1,0 +1,10 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Declares no fields of its own beyond ClientGameComponentBase.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [global::GuidAttribute("2ccfab25-1ede-220c-8d6e-2863697347bc")]
+    [global::HashAttribute(1792984437)]
+    public class ShaderParameterComponent : ClientGameComponentBase {
+    }
+}

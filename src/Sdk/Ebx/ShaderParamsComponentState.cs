@@ -1,0 +1,149 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Alignment is 16 bytes and the size is 48 by metadata. Vec4Value occupies offset 0, so the
+    /// record can keep a 16-byte aligned vector first.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)48, "WorldBase")]
+    [global::GuidAttribute("01c60e25-a33c-f5cb-3b9b-4805e3d44df8")]
+    [global::HashAttribute(810312815)]
+    public class ShaderParamsComponentState {
+        protected Vec4 _Vec4Value = new Vec4();
+        /// <summary>
+        /// Vec4 is created on construction. Equality compares it by reference, so two states
+        /// holding separate but equal vectors are unequal.
+        /// </summary>
+        [global::HashAttribute(-1961503504), global::EbxFieldMetaAttribute(16418, 0u, null, false, (ushort)(0)), global::FieldIndexAttribute(1)]
+        public Vec4 Vec4Value {
+            get {
+                return _Vec4Value;
+            }
+            set {
+                _Vec4Value = value;
+            }
+        }
+        /// <summary>
+        /// ParameterName (16) and ConditionalName (24) follow the 16-byte vector.
+        /// </summary>
+        [global::HashAttribute(-94586065), global::EbxFieldMetaAttribute(115, 16u, null, false, (ushort)(0)), global::FieldIndexAttribute(7)]
+        public CString ParameterName {
+            get {
+                return _ParameterName;
+            }
+            set {
+                _ParameterName = value;
+            }
+        }
+        [global::HashAttribute(1700030456), global::EbxFieldMetaAttribute(115, 24u, null, false, (ushort)(0)), global::FieldIndexAttribute(6)]
+        public CString ConditionalName {
+            get {
+                return _ConditionalName;
+            }
+            set {
+                _ConditionalName = value;
+            }
+        }
+        /// <summary>
+        /// Optional texture reference, typed to TextureBaseAsset.
+        /// </summary>
+        [global::HashAttribute(-811421350), global::EbxFieldMetaAttribute(49, 32u, typeof(TextureBaseAsset), false, (ushort)(0)), global::FieldIndexAttribute(3)]
+        public Sdk.PointerRef TextureValue {
+            get {
+                return _TextureValue;
+            }
+            set {
+                _TextureValue = value;
+            }
+        }
+        /// <summary>
+        /// ValueType (40) and ConditionalValue (44) are 4 bytes each.
+        /// </summary>
+        [global::HashAttribute(-1532521405), global::EbxFieldMetaAttribute(16517, 40u, null, false, (ushort)(0)), global::FieldIndexAttribute(4)]
+        public ExternalValueConstantType ValueType {
+            get {
+                return _ValueType;
+            }
+            set {
+                _ValueType = value;
+            }
+        }
+        [global::HashAttribute(1188351721), global::EbxFieldMetaAttribute(16643, 44u, null, false, (ushort)(0)), global::FieldIndexAttribute(5)]
+        public uint ConditionalValue {
+            get {
+                return _ConditionalValue;
+            }
+            set {
+                _ConditionalValue = value;
+            }
+        }
+        /// <summary>
+        /// The change flags pack tightly: a ushort at 48, a byte at 50, and BoolValue at 51.
+        /// </summary>
+        [global::HashAttribute(20281195), global::EbxFieldMetaAttribute(16611, 48u, null, false, (ushort)(0)), global::FieldIndexAttribute(9)]
+        public ushort FieldFlagChanged0 {
+            get {
+                return _FieldFlagChanged0;
+            }
+            set {
+                _FieldFlagChanged0 = value;
+            }
+        }
+        [global::HashAttribute(-479240043), global::EbxFieldMetaAttribute(16579, 50u, null, false, (ushort)(0)), global::FieldIndexAttribute(8)]
+        public byte FieldFlagOverride0 {
+            get {
+                return _FieldFlagOverride0;
+            }
+            set {
+                _FieldFlagOverride0 = value;
+            }
+        }
+        [global::HashAttribute(-726742187), global::EbxFieldMetaAttribute(16547, 51u, null, false, (ushort)(0)), global::FieldIndexAttribute(2)]
+        public bool BoolValue {
+            get {
+                return _BoolValue;
+            }
+            set {
+                _BoolValue = value;
+            }
+        }
+        /// <summary>
+        /// ParameterKey sits at offset 64 yet has FieldIndex 0. It is created on construction and
+        /// compared by reference in Equals.
+        /// </summary>
+        protected ParamDbKeyData _ParameterKey = new ParamDbKeyData();
+        [global::HashAttribute(1684187369), global::EbxFieldMetaAttribute(16418, 64u, null, false, (ushort)(0)), global::FieldIndexAttribute(0)]
+        public ParamDbKeyData ParameterKey {
+            get {
+                return _ParameterKey;
+            }
+            set {
+                _ParameterKey = value;
+            }
+        }
+        /// <summary>
+        /// Mixes reference checks (Vec4Value, ParameterKey), CString ==, PointerRef.Equals and
+        /// plain value comparisons. Hash and equality must cover the same ten fields.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is ShaderParamsComponentState)) {
+                return false;
+            }
+            ShaderParamsComponentState d = (ShaderParamsComponentState)obj;
+            return object.ReferenceEquals(Vec4Value, d.Vec4Value) && ParameterName == d.ParameterName && ConditionalName == d.ConditionalName && TextureValue.Equals(d.TextureValue) && ValueType == d.ValueType && ConditionalValue == d.ConditionalValue && FieldFlagChanged0 == d.FieldFlagChanged0 && FieldFlagOverride0 == d.FieldFlagOverride0 && BoolValue == d.BoolValue && object.ReferenceEquals(ParameterKey, d.ParameterKey);
+        }
+        /// <summary>
+        /// Ten fields are folded in the same order as Equals, with the whole expression unchecked
+        /// so overflow wraps instead of throwing.
+        /// </summary>
+        public override int GetHashCode() {
+            return unchecked(((((((((unchecked(-2128831035 * 16777619) ^ Vec4Value.GetHashCode()) * 16777619 ^ ParameterName.GetHashCode()) * 16777619 ^ ConditionalName.GetHashCode()) * 16777619 ^ TextureValue.GetHashCode()) * 16777619 ^ ValueType.GetHashCode()) * 16777619 ^ ConditionalValue.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ FieldFlagOverride0.GetHashCode()) * 16777619 ^ BoolValue.GetHashCode()) * 16777619 ^ ParameterKey.GetHashCode();
+        }
+        protected CString _ParameterName;
+        protected CString _ConditionalName;
+        protected Sdk.PointerRef _TextureValue;
+        protected ExternalValueConstantType _ValueType;
+        protected uint _ConditionalValue;
+        protected ushort _FieldFlagChanged0;
+        protected byte _FieldFlagOverride0;
+        protected bool _BoolValue;
+    }
+}

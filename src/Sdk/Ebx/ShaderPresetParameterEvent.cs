@@ -1,0 +1,10 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Declares no fields beyond BaseParameterEvent.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
+    [global::GuidAttribute("bcd2e221-ec6e-b473-67fb-915516430d22")]
+    [global::HashAttribute(1836559488)]
+    public class ShaderPresetParameterEvent : BaseParameterEvent {
+    }
+}

@@ -1,0 +1,217 @@
+namespace Sdk.Ebx
+{
+    // Settings record with hand-written equality and hashing. Any field added here must also be
+    // added to both Equals and GetHashCode, or two differing instances can compare equal.
+    [global::EbxClassMetaAttribute(0x0022, 0x08, 0x01B8, "Render")][global::GuidAttribute("72c026b5-6bff-48ad-ded9-74cd0c52565a")][global::HashAttribute(0xC1DA901A)]
+    #pragma warning disable CS0660, CS0661 
+    public class ShaderProgramDatabasePipelineSettingsRuntime {
+
+        /// <summary>
+        /// Each object-typed setting starts as its own new instance. Equals compares these members
+        /// by reference, so two freshly built settings objects are never equal. Only instances that
+        /// share these exact objects compare equal.
+        /// </summary>
+        protected SkyShader _SkyShader = new SkyShader();
+        /// <summary>
+        /// The only object member left unassigned at construction. Equals compares it through a
+        /// string cast, so it is matched by text content rather than by reference.
+        /// </summary>
+        protected CString _DxShaderDebugInfoShaderFilter;
+        protected MergeRenderPlanesShader _MergeRenderPlanesShader = new MergeRenderPlanesShader();
+        /// <summary>
+        /// The PlatformScalableBool fields each hold a separate instance. Replacing one through its
+        /// setter changes the reference that Equals and GetHashCode see.
+        /// </summary>
+        protected PlatformScalableBool _GaussianPyramidTwoPassEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _SubSurfaceScatteringEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _MeshComputeEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _ClothEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _DynamicAOEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _VolumetricEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _AmdDenoiserEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _ReflectionsEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _CircularDofEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _DisocclusionRejectionDepthEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _MotionBlurEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _MSAAPermutationsEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _FFTBloomEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _ScreenSpaceRaytraceEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _SurfelGiLightingEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _WarpClothEnable = new PlatformScalableBool();
+        protected PlatformScalableBool _DisocclusionRejectionStencilIdEnable = new PlatformScalableBool();
+        /// <summary>
+        /// Plain bool flags are compared and hashed by value. Each one's serialized position comes
+        /// from its FieldIndex, not from where it is declared.
+        /// </summary>
+        protected bool _SpriteDOFEnable;
+        protected bool _ParallelShaderCompilation;
+        protected bool _WarningsAsErrors;
+        protected bool _VolumetricCloudEnable;
+        protected bool _HairNanDebugEnable;
+        protected bool _PathTracerEnable;
+        protected bool _StrandHairComposeShadowMapsAndPrecomputedShadowsEnable;
+        protected bool _DxShaderDebugInfoEnable;
+        protected bool _SkyFlowMapEnable;
+        protected bool _WarpClothNanDebugEnable;
+        protected bool _ShaderDebugInfoEnable;
+        protected bool _PhysicalSkyMGPUInterpolateScatteringEnable;
+        protected bool _RaytraceEnableTestShaders;
+
+        /// <summary>Index: 31</summary>
+        [global::HashAttribute(0x2F3B191B)]        [global::EbxFieldMetaAttribute(0x0022, 0x00000000, null, false, 0x0000)][global::FieldIndexAttribute(31)]
+        public SkyShader SkyShader { get { return _SkyShader; } set { _SkyShader = value; } }
+
+        /// <summary>Index: 3</summary>
+        [global::HashAttribute(0x063904DD)]        [global::EbxFieldMetaAttribute(0x0073, 0x00000148, null, false, 0x0000)][global::FieldIndexAttribute(3)]
+        public CString DxShaderDebugInfoShaderFilter { get { return _DxShaderDebugInfoShaderFilter; } set { _DxShaderDebugInfoShaderFilter = value; } }
+
+        /// <summary>Index: 32</summary>
+        [global::HashAttribute(0xAB2099DD)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000150, null, false, 0x0000)][global::FieldIndexAttribute(32)]
+        public MergeRenderPlanesShader MergeRenderPlanesShader { get { return _MergeRenderPlanesShader; } set { _MergeRenderPlanesShader = value; } }
+
+        /// <summary>Index: 21</summary>
+        [global::HashAttribute(0x28C17032)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000166, null, false, 0x0000)][global::FieldIndexAttribute(21)]
+        public PlatformScalableBool GaussianPyramidTwoPassEnable { get { return _GaussianPyramidTwoPassEnable; } set { _GaussianPyramidTwoPassEnable = value; } }
+
+        /// <summary>Index: 24</summary>
+        [global::HashAttribute(0x084CAB19)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000171, null, false, 0x0000)][global::FieldIndexAttribute(24)]
+        public PlatformScalableBool SubSurfaceScatteringEnable { get { return _SubSurfaceScatteringEnable; } set { _SubSurfaceScatteringEnable = value; } }
+
+        /// <summary>Index: 30</summary>
+        [global::HashAttribute(0x697B329E)]        [global::EbxFieldMetaAttribute(0x4022, 0x0000017C, null, false, 0x0000)][global::FieldIndexAttribute(30)]
+        public PlatformScalableBool MeshComputeEnable { get { return _MeshComputeEnable; } set { _MeshComputeEnable = value; } }
+
+        /// <summary>Index: 29</summary>
+        [global::HashAttribute(0x908DBC6D)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000187, null, false, 0x0000)][global::FieldIndexAttribute(29)]
+        public PlatformScalableBool ClothEnable { get { return _ClothEnable; } set { _ClothEnable = value; } }
+
+        /// <summary>Index: 18</summary>
+        [global::HashAttribute(0xD144EE34)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000192, null, false, 0x0000)][global::FieldIndexAttribute(18)]
+        public PlatformScalableBool DynamicAOEnable { get { return _DynamicAOEnable; } set { _DynamicAOEnable = value; } }
+
+        /// <summary>Index: 23</summary>
+        [global::HashAttribute(0x516B74CB)]        [global::EbxFieldMetaAttribute(0x4022, 0x0000019D, null, false, 0x0000)][global::FieldIndexAttribute(23)]
+        public PlatformScalableBool VolumetricEnable { get { return _VolumetricEnable; } set { _VolumetricEnable = value; } }
+
+        /// <summary>Index: 25</summary>
+        [global::HashAttribute(0xFE9392F6)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001A8, null, false, 0x0000)][global::FieldIndexAttribute(25)]
+        public PlatformScalableBool AmdDenoiserEnable { get { return _AmdDenoiserEnable; } set { _AmdDenoiserEnable = value; } }
+
+        /// <summary>Index: 22</summary>
+        [global::HashAttribute(0xCBFA950A)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001B3, null, false, 0x0000)][global::FieldIndexAttribute(22)]
+        public PlatformScalableBool ReflectionsEnable { get { return _ReflectionsEnable; } set { _ReflectionsEnable = value; } }
+
+        /// <summary>Index: 27</summary>
+        [global::HashAttribute(0xD7C1FD24)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001BE, null, false, 0x0000)][global::FieldIndexAttribute(27)]
+        public PlatformScalableBool CircularDofEnable { get { return _CircularDofEnable; } set { _CircularDofEnable = value; } }
+
+        /// <summary>Index: 20</summary>
+        [global::HashAttribute(0xA3C9980F)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001C9, null, false, 0x0000)][global::FieldIndexAttribute(20)]
+        public PlatformScalableBool DisocclusionRejectionDepthEnable { get { return _DisocclusionRejectionDepthEnable; } set { _DisocclusionRejectionDepthEnable = value; } }
+
+        /// <summary>Index: 17</summary>
+        [global::HashAttribute(0xAEE79FE8)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001D4, null, false, 0x0000)][global::FieldIndexAttribute(17)]
+        public PlatformScalableBool MotionBlurEnable { get { return _MotionBlurEnable; } set { _MotionBlurEnable = value; } }
+
+        /// <summary>Index: 6</summary>
+        [global::HashAttribute(0x53B3D934)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001DF, null, false, 0x0000)][global::FieldIndexAttribute(6)]
+        public PlatformScalableBool MSAAPermutationsEnable { get { return _MSAAPermutationsEnable; } set { _MSAAPermutationsEnable = value; } }
+
+        /// <summary>Index: 28</summary>
+        [global::HashAttribute(0x509AD2C6)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001EA, null, false, 0x0000)][global::FieldIndexAttribute(28)]
+        public PlatformScalableBool FFTBloomEnable { get { return _FFTBloomEnable; } set { _FFTBloomEnable = value; } }
+
+        /// <summary>Index: 26</summary>
+        [global::HashAttribute(0x210AAECB)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001F5, null, false, 0x0000)][global::FieldIndexAttribute(26)]
+        public PlatformScalableBool ScreenSpaceRaytraceEnable { get { return _ScreenSpaceRaytraceEnable; } set { _ScreenSpaceRaytraceEnable = value; } }
+
+        /// <summary>Index: 7</summary>
+        [global::HashAttribute(0xFBA5C947)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000200, null, false, 0x0000)][global::FieldIndexAttribute(7)]
+        public PlatformScalableBool SurfelGiLightingEnable { get { return _SurfelGiLightingEnable; } set { _SurfelGiLightingEnable = value; } }
+
+        /// <summary>Index: 11</summary>
+        [global::HashAttribute(0x76CAA124)]        [global::EbxFieldMetaAttribute(0x4022, 0x0000020B, null, false, 0x0000)][global::FieldIndexAttribute(11)]
+        public PlatformScalableBool WarpClothEnable { get { return _WarpClothEnable; } set { _WarpClothEnable = value; } }
+
+        /// <summary>Index: 19</summary>
+        [global::HashAttribute(0x5CF50938)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000216, null, false, 0x0000)][global::FieldIndexAttribute(19)]
+        public PlatformScalableBool DisocclusionRejectionStencilIdEnable { get { return _DisocclusionRejectionStencilIdEnable; } set { _DisocclusionRejectionStencilIdEnable = value; } }
+
+        /// <summary>Index: 16</summary>
+        [global::HashAttribute(0xBA302214)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000221, null, false, 0x0000)][global::FieldIndexAttribute(16)]
+        public bool SpriteDOFEnable { get { return _SpriteDOFEnable; } set { _SpriteDOFEnable = value; } }
+
+        /// <summary>Index: 0</summary>
+        [global::HashAttribute(0x6926611B)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000222, null, false, 0x0000)][global::FieldIndexAttribute(0)]
+        public bool ParallelShaderCompilation { get { return _ParallelShaderCompilation; } set { _ParallelShaderCompilation = value; } }
+
+        /// <summary>Index: 4</summary>
+        [global::HashAttribute(0xE44B2F05)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000223, null, false, 0x0000)][global::FieldIndexAttribute(4)]
+        public bool WarningsAsErrors { get { return _WarningsAsErrors; } set { _WarningsAsErrors = value; } }
+
+        /// <summary>Index: 15</summary>
+        [global::HashAttribute(0xA6E591CA)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000224, null, false, 0x0000)][global::FieldIndexAttribute(15)]
+        public bool VolumetricCloudEnable { get { return _VolumetricCloudEnable; } set { _VolumetricCloudEnable = value; } }
+
+        /// <summary>Index: 9</summary>
+        [global::HashAttribute(0x88EE3AAE)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000225, null, false, 0x0000)][global::FieldIndexAttribute(9)]
+        public bool HairNanDebugEnable { get { return _HairNanDebugEnable; } set { _HairNanDebugEnable = value; } }
+
+        /// <summary>Index: 14</summary>
+        [global::HashAttribute(0x42562980)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000226, null, false, 0x0000)][global::FieldIndexAttribute(14)]
+        public bool PathTracerEnable { get { return _PathTracerEnable; } set { _PathTracerEnable = value; } }
+
+        /// <summary>Index: 12</summary>
+        [global::HashAttribute(0xA5A2770F)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000227, null, false, 0x0000)][global::FieldIndexAttribute(12)]
+        public bool StrandHairComposeShadowMapsAndPrecomputedShadowsEnable { get { return _StrandHairComposeShadowMapsAndPrecomputedShadowsEnable; } set { _StrandHairComposeShadowMapsAndPrecomputedShadowsEnable = value; } }
+
+        /// <summary>Index: 2</summary>
+        [global::HashAttribute(0xBC7B0E1D)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000228, null, false, 0x0000)][global::FieldIndexAttribute(2)]
+        public bool DxShaderDebugInfoEnable { get { return _DxShaderDebugInfoEnable; } set { _DxShaderDebugInfoEnable = value; } }
+
+        /// <summary>Index: 5</summary>
+        [global::HashAttribute(0xDC2B20C3)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000229, null, false, 0x0000)][global::FieldIndexAttribute(5)]
+        public bool SkyFlowMapEnable { get { return _SkyFlowMapEnable; } set { _SkyFlowMapEnable = value; } }
+
+        /// <summary>Index: 10</summary>
+        [global::HashAttribute(0x0000CB43)]        [global::EbxFieldMetaAttribute(0x40A3, 0x0000022A, null, false, 0x0000)][global::FieldIndexAttribute(10)]
+        public bool WarpClothNanDebugEnable { get { return _WarpClothNanDebugEnable; } set { _WarpClothNanDebugEnable = value; } }
+
+        /// <summary>Index: 1</summary>
+        [global::HashAttribute(0xC1B1822A)]        [global::EbxFieldMetaAttribute(0x40A3, 0x0000022B, null, false, 0x0000)][global::FieldIndexAttribute(1)]
+        public bool ShaderDebugInfoEnable { get { return _ShaderDebugInfoEnable; } set { _ShaderDebugInfoEnable = value; } }
+
+        /// <summary>Index: 8</summary>
+        [global::HashAttribute(0xEABED581)]        [global::EbxFieldMetaAttribute(0x40A3, 0x0000022C, null, false, 0x0000)][global::FieldIndexAttribute(8)]
+        public bool PhysicalSkyMGPUInterpolateScatteringEnable { get { return _PhysicalSkyMGPUInterpolateScatteringEnable; } set { _PhysicalSkyMGPUInterpolateScatteringEnable = value; } }
+
+        /// <summary>Index: 13</summary>
+        [global::HashAttribute(0x3F5A529A)]        [global::EbxFieldMetaAttribute(0x40A3, 0x0000022D, null, false, 0x0000)][global::FieldIndexAttribute(13)]
+        public bool RaytraceEnableTestShaders { get { return _RaytraceEnableTestShaders; } set { _RaytraceEnableTestShaders = value; } }
+
+
+        /// <summary>
+        /// Equality rules: the other object must be non-null and of this type. Every SkyShader,
+        /// MergeRenderPlanesShader and PlatformScalableBool member must be the same reference; the
+        /// (object) casts force reference comparison even if those types overload ==. The filter
+        /// string must match as text, and every bool must match by value. The checks short-circuit,
+        /// so the first mismatch returns false. A subclass instance passes the type test, so
+        /// equality can be asymmetric if a subclass adds state.
+        /// </summary>
+        public override bool Equals(object obj) { return (null!=obj)&&(obj is ShaderProgramDatabasePipelineSettingsRuntime val)&&(object)SkyShader==(object)val.SkyShader&&(string)DxShaderDebugInfoShaderFilter==(string)val.DxShaderDebugInfoShaderFilter&&(object)MergeRenderPlanesShader==(object)val.MergeRenderPlanesShader&&(object)GaussianPyramidTwoPassEnable==(object)val.GaussianPyramidTwoPassEnable&&(object)SubSurfaceScatteringEnable==(object)val.SubSurfaceScatteringEnable&&(object)MeshComputeEnable==(object)val.MeshComputeEnable&&(object)ClothEnable==(object)val.ClothEnable&&(object)DynamicAOEnable==(object)val.DynamicAOEnable&&(object)VolumetricEnable==(object)val.VolumetricEnable&&(object)AmdDenoiserEnable==(object)val.AmdDenoiserEnable&&(object)ReflectionsEnable==(object)val.ReflectionsEnable&&(object)CircularDofEnable==(object)val.CircularDofEnable&&(object)DisocclusionRejectionDepthEnable==(object)val.DisocclusionRejectionDepthEnable&&(object)MotionBlurEnable==(object)val.MotionBlurEnable&&(object)MSAAPermutationsEnable==(object)val.MSAAPermutationsEnable&&(object)FFTBloomEnable==(object)val.FFTBloomEnable&&(object)ScreenSpaceRaytraceEnable==(object)val.ScreenSpaceRaytraceEnable&&(object)SurfelGiLightingEnable==(object)val.SurfelGiLightingEnable&&(object)WarpClothEnable==(object)val.WarpClothEnable&&(object)DisocclusionRejectionStencilIdEnable==(object)val.DisocclusionRejectionStencilIdEnable&&SpriteDOFEnable==val.SpriteDOFEnable&&ParallelShaderCompilation==val.ParallelShaderCompilation&&WarningsAsErrors==val.WarningsAsErrors&&VolumetricCloudEnable==val.VolumetricCloudEnable&&HairNanDebugEnable==val.HairNanDebugEnable&&PathTracerEnable==val.PathTracerEnable&&StrandHairComposeShadowMapsAndPrecomputedShadowsEnable==val.StrandHairComposeShadowMapsAndPrecomputedShadowsEnable&&DxShaderDebugInfoEnable==val.DxShaderDebugInfoEnable&&SkyFlowMapEnable==val.SkyFlowMapEnable&&WarpClothNanDebugEnable==val.WarpClothNanDebugEnable&&ShaderDebugInfoEnable==val.ShaderDebugInfoEnable&&PhysicalSkyMGPUInterpolateScatteringEnable==val.PhysicalSkyMGPUInterpolateScatteringEnable&&RaytraceEnableTestShaders==val.RaytraceEnableTestShaders; }
+        /// <summary>
+        /// Hash: starts from a fixed seed, then for each member in the same order as Equals
+        /// multiplies by the constant and XORs in that member's hash. Swapping two members changes
+        /// the result. unchecked lets the multiplications wrap around instead of throwing on
+        /// overflow. Each object member's own GetHashCode is called directly, so every member must
+        /// be non-null here. Equal instances share references and bool values, so they always
+        /// produce equal hashes; this holds only while GetHashCode stays consistent with Equals.
+        /// </summary>
+        public override int GetHashCode() { return unchecked(((((((((((((((((((((((((((((((((-2128831035 * 0x01000193 ^ SkyShader.GetHashCode()) * 0x01000193 ^ DxShaderDebugInfoShaderFilter.GetHashCode()) * 0x01000193 ^ MergeRenderPlanesShader.GetHashCode()) * 0x01000193 ^ GaussianPyramidTwoPassEnable.GetHashCode()) * 0x01000193 ^ SubSurfaceScatteringEnable.GetHashCode()) * 0x01000193 ^ MeshComputeEnable.GetHashCode()) * 0x01000193 ^ ClothEnable.GetHashCode()) * 0x01000193 ^ DynamicAOEnable.GetHashCode()) * 0x01000193 ^ VolumetricEnable.GetHashCode()) * 0x01000193 ^ AmdDenoiserEnable.GetHashCode()) * 0x01000193 ^ ReflectionsEnable.GetHashCode()) * 0x01000193 ^ CircularDofEnable.GetHashCode()) * 0x01000193 ^ DisocclusionRejectionDepthEnable.GetHashCode()) * 0x01000193 ^ MotionBlurEnable.GetHashCode()) * 0x01000193 ^ MSAAPermutationsEnable.GetHashCode()) * 0x01000193 ^ FFTBloomEnable.GetHashCode()) * 0x01000193 ^ ScreenSpaceRaytraceEnable.GetHashCode()) * 0x01000193 ^ SurfelGiLightingEnable.GetHashCode()) * 0x01000193 ^ WarpClothEnable.GetHashCode()) * 0x01000193 ^ DisocclusionRejectionStencilIdEnable.GetHashCode()) * 0x01000193 ^ SpriteDOFEnable.GetHashCode()) * 0x01000193 ^ ParallelShaderCompilation.GetHashCode()) * 0x01000193 ^ WarningsAsErrors.GetHashCode()) * 0x01000193 ^ VolumetricCloudEnable.GetHashCode()) * 0x01000193 ^ HairNanDebugEnable.GetHashCode()) * 0x01000193 ^ PathTracerEnable.GetHashCode()) * 0x01000193 ^ StrandHairComposeShadowMapsAndPrecomputedShadowsEnable.GetHashCode()) * 0x01000193 ^ DxShaderDebugInfoEnable.GetHashCode()) * 0x01000193 ^ SkyFlowMapEnable.GetHashCode()) * 0x01000193 ^ WarpClothNanDebugEnable.GetHashCode()) * 0x01000193 ^ ShaderDebugInfoEnable.GetHashCode()) * 0x01000193 ^ PhysicalSkyMGPUInterpolateScatteringEnable.GetHashCode()) * 0x01000193 ^ RaytraceEnableTestShaders.GetHashCode()); }
+
+    }
+
+
+
+}
+// End of namespace Sdk.Ebx

@@ -1,0 +1,22 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Values skip 2, 3, 5, 6 and 7, so the count, 11, is not the number of members.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [global::GuidAttribute("405d483e-8df4-9400-bc2c-3866a4edcd8f")]
+    [global::HashAttribute(118628689)]
+    public enum ShaderSkinningMethod
+    {
+        ShaderSkinningMethod_None = 0,
+        ShaderSkinningMethod_CompositeMovableParts = 1,
+        ShaderSkinningMethod_SkinnedMeshTransformOneChannel = 4,
+        ShaderSkinningMethod_SkinnedMeshTransform = 8,
+        ShaderSkinningMethod_Null = 9,
+        ShaderSkinningMethod_DualQuaternion4Bone = 10,
+        /// <summary>
+        /// The count is one past the highest value, 10, not a tally of the six members.
+        /// </summary>
+        ShaderSkinningMethodCount = 11
+    };
+}

@@ -1,0 +1,68 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Groups the Slack settings with the service URL.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Opticks")]
+    [GuidAttribute("750522de-5cc6-1b78-3f2c-402292683087")]
+    [HashAttribute(1983720332)]
+    public class ShareSettings
+    {
+        /// <summary>
+        /// Created eagerly, so SlackSettings is not null unless the setter assigns null.
+        /// </summary>
+        protected SlackSettings _SlackSettings = new SlackSettings();
+        protected CString _OpticksServiceUrl;
+        
+        [HashAttribute(1736837174)]
+        [EbxFieldMetaAttribute((ushort)34, (uint)0, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public SlackSettings SlackSettings {
+            get {
+                return _SlackSettings;
+            }
+            set {
+                _SlackSettings = value;
+            }
+        }
+        [HashAttribute(-1137900471)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public CString OpticksServiceUrl {
+            get {
+                return _OpticksServiceUrl;
+            }
+            set {
+                _OpticksServiceUrl = value;
+            }
+        }
+        /// <summary>
+        /// SlackSettings is compared by reference, not with SlackSettings.Equals. Two separate but
+        /// identical SlackSettings instances make this return false.
+        /// </summary>
+        public override bool Equals(Object obj)
+        {
+            if ((object)obj == null || !(obj is ShareSettings))
+                return false;
+            ShareSettings o = (ShareSettings)obj;
+            return 
+                (object)SlackSettings == (object)o.SlackSettings &&
+                (string)OpticksServiceUrl == (string)o.OpticksServiceUrl;
+        }
+
+        public override int GetHashCode() 
+        {
+            unchecked 
+            {
+                int hash = (int)2166136261;
+                // This uses SlackSettings' value-based hash, while Equals above compares by
+                // reference. Equal objects still hash the same; only the reverse can differ.
+                hash = (hash * 16777619) ^ (((object)SlackSettings).GetHashCode());
+                hash = (hash * 16777619) ^ (((object)OpticksServiceUrl).GetHashCode());
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,80 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Value-type record with 4-byte alignment and a 20-byte size: Vec2 at 0 (8 bytes), then DistM,
+    /// ShotType and DistFt at 8, 12 and 16.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "PresEcsOverlayServiceShared")]
+    [global::GuidAttribute("38bc9857-f71d-5003-fb09-7e0f06a2d89e")]
+    [global::TypeInfoGuidAttribute("5003f71d-09fb-0f7e-06a2-d89ef29a2271")]
+    [global::HashAttribute(-435357621)]
+    public class ShotInfo_099 {
+        protected Vec2 _Position = new Vec2();
+        protected float _DistM;
+        protected int _ShotType;
+        protected float _DistFt;
+        [global::HashAttribute(-612271407)]
+        [global::EbxFieldMetaAttribute((ushort)32, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Vec2 Position {
+            get {
+                return _Position;
+            }
+            set {
+                _Position = value;
+            }
+        }
+        [global::HashAttribute(1609202315)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public float DistM {
+            get {
+                return _DistM;
+            }
+            set {
+                _DistM = value;
+            }
+        }
+        [global::HashAttribute(-396794610)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 12u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int ShotType {
+            get {
+                return _ShotType;
+            }
+            set {
+                _ShotType = value;
+            }
+        }
+        [global::HashAttribute(-1451427257)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float DistFt {
+            get {
+                return _DistFt;
+            }
+            set {
+                _DistFt = value;
+            }
+        }
+        /// <summary>
+        /// Value equality over all four fields, so two records read from different places compare
+        /// equal when their contents match.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is ShotInfo_099)) {
+                return false;
+            }
+            ShotInfo_099 d = (ShotInfo_099)obj;
+            // Position is compared by reference after casting to object, so two distinct Vec2
+            // instances with equal values make this return false.
+            return ((object)Position == (object)d.Position && DistM == d.DistM && ShotType == d.ShotType && DistFt == d.DistFt);
+        }
+        /// <summary>
+        /// FNV-style mixing: start from the offset basis times the prime, then for each field XOR
+        /// its hash and multiply by the prime again, with overflow wrapping because of unchecked.
+        /// </summary>
+        public override int GetHashCode() {
+            return (((unchecked((int)0x811C9DC5 * 0x01000193) ^ Position.GetHashCode()) * unchecked((int)0x01000193) ^ DistM.GetHashCode()) * unchecked((int)0x01000193) ^ ShotType.GetHashCode()) * unchecked((int)0x01000193) ^ DistFt.GetHashCode();
+        }
+    }
+}

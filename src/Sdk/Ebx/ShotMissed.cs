@@ -1,0 +1,206 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Message record with 16-byte alignment and an 80-byte size; the Vec3 at 32 takes 16 bytes, so
+    /// the scalars start at 48.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)80, "TormetroGameplayToolsShared")]
+    [global::GuidAttribute("500c700e-3cc2-0c8d-44b9-9b90d3423a05")]
+    [global::TypeInfoGuidAttribute("0c8d3cc2-b944-909b-d342-3a0589f3c2a0")]
+    [global::HashAttribute(-1631363253)]
+    public class ShotMissed : GamePlay_MessageBase {
+        protected float _ContentiousBallHitTicksFloat;
+        protected int _ShooterId;
+        protected int _ContentiousDefender;
+        protected int _ShooterTeamId;
+        protected int _EventClockTimeMin_SSF;
+        protected int _EventClockHalfType;
+        protected int _EventClockTimeSec_SSF;
+        protected int _ContentiousShooter;
+        protected int _ContentiousGoalType;
+        protected int _EventClockTimeSec;
+        protected int _EventClockTimeMin;
+        protected bool _PenalityMiss;
+        protected bool _WasShotOnTarget;
+        protected bool _ContentiousEvalIsGoal;
+        /// <summary>
+        /// Initialised to a new Vec3 so the property is never null on a freshly built record.
+        /// </summary>
+        protected global::Sdk.Ebx.Vec3 _CrowdPositionReaction = new global::Sdk.Ebx.Vec3();
+        [global::HashAttribute(-466129100)]
+        [global::EbxFieldMetaAttribute((ushort)32, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public global::Sdk.Ebx.Vec3 CrowdPositionReaction {
+            get {
+                return _CrowdPositionReaction;
+            }
+            set {
+                _CrowdPositionReaction = value;
+            }
+        }
+        /// <summary>
+        /// Ints and the float run in 4-byte steps from 48 to 88; reordering the offsets would
+        /// misread every later field.
+        /// </summary>
+        [global::HashAttribute(-836738173)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 48u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public float ContentiousBallHitTicksFloat {
+            get {
+                return _ContentiousBallHitTicksFloat;
+            }
+            set {
+                _ContentiousBallHitTicksFloat = value;
+            }
+        }
+        [global::HashAttribute(977915504)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 52u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int ShooterId {
+            get {
+                return _ShooterId;
+            }
+            set {
+                _ShooterId = value;
+            }
+        }
+        [global::HashAttribute(1853605371)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 56u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public int ContentiousDefender {
+            get {
+                return _ContentiousDefender;
+            }
+            set {
+                _ContentiousDefender = value;
+            }
+        }
+        [global::HashAttribute(943261557)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 60u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int ShooterTeamId {
+            get {
+                return _ShooterTeamId;
+            }
+            set {
+                _ShooterTeamId = value;
+            }
+        }
+        /// <summary>
+        /// The _SSF and plain clock fields are separate stored values at different offsets; setting
+        /// one does not update the other.
+        /// </summary>
+        [global::HashAttribute(-2116865313)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public int EventClockTimeMin_SSF {
+            get {
+                return _EventClockTimeMin_SSF;
+            }
+            set {
+                _EventClockTimeMin_SSF = value;
+            }
+        }
+        [global::HashAttribute(-998358059)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 68u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public int EventClockHalfType {
+            get {
+                return _EventClockHalfType;
+            }
+            set {
+                _EventClockHalfType = value;
+            }
+        }
+        [global::HashAttribute(-919497752)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 72u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public int EventClockTimeSec_SSF {
+            get {
+                return _EventClockTimeSec_SSF;
+            }
+            set {
+                _EventClockTimeSec_SSF = value;
+            }
+        }
+        [global::HashAttribute(1904291889)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 76u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public int ContentiousShooter {
+            get {
+                return _ContentiousShooter;
+            }
+            set {
+                _ContentiousShooter = value;
+            }
+        }
+        [global::HashAttribute(-1203394332)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 80u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public int ContentiousGoalType {
+            get {
+                return _ContentiousGoalType;
+            }
+            set {
+                _ContentiousGoalType = value;
+            }
+        }
+        [global::HashAttribute(561252430)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 84u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public int EventClockTimeSec {
+            get {
+                return _EventClockTimeSec;
+            }
+            set {
+                _EventClockTimeSec = value;
+            }
+        }
+        [global::HashAttribute(827558099)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 88u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public int EventClockTimeMin {
+            get {
+                return _EventClockTimeMin;
+            }
+            set {
+                _EventClockTimeMin = value;
+            }
+        }
+        /// <summary>
+        /// The three bools are packed into single bytes at 92, 93 and 94.
+        /// </summary>
+        [global::HashAttribute(1375634720)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 92u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public bool PenalityMiss {
+            get {
+                return _PenalityMiss;
+            }
+            set {
+                _PenalityMiss = value;
+            }
+        }
+        [global::HashAttribute(2114370447)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 93u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool WasShotOnTarget {
+            get {
+                return _WasShotOnTarget;
+            }
+            set {
+                _WasShotOnTarget = value;
+            }
+        }
+        [global::HashAttribute(1594773033)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 94u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public bool ContentiousEvalIsGoal {
+            get {
+                return _ContentiousEvalIsGoal;
+            }
+            set {
+                _ContentiousEvalIsGoal = value;
+            }
+        }
+    }
+}

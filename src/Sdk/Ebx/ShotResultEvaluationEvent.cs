@@ -1,0 +1,146 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Message record with 16-byte alignment: Pos at 32, the trajectory list pointer at 48, then
+    /// ints from 56 and bools from 68.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)64, "TormetroGameplayToolsShared")]
+    [global::GuidAttribute("a17194b8-caa9-ea63-6c67-1176b7d59232")]
+    [global::TypeInfoGuidAttribute("ea63caa9-676c-7611-b7d5-9232d7e99897")]
+    [global::HashAttribute(-1962377291)]
+    public class ShotResultEvaluationEvent : GamePlay_MessageBase {
+        /// <summary>
+        /// Starts empty so a record with no trajectory points writes a zero-length array instead of
+        /// failing on null.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> _Trajectory = new global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3>();
+        protected int _GameMintue;
+        protected int _GkId;
+        protected int _PlayerId;
+        protected bool _IsFreeKick;
+        protected bool _IsGoal;
+        protected bool _IsOnTarget;
+        protected bool _IsPenalty;
+        protected bool _IsCorner;
+        protected global::Sdk.Ebx.Vec3 _Pos = new global::Sdk.Ebx.Vec3();
+        [global::HashAttribute(956836214)]
+        [global::EbxFieldMetaAttribute((ushort)32, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.Vec3 Pos {
+            get {
+                return _Pos;
+            }
+            set {
+                _Pos = value;
+            }
+        }
+        /// <summary>
+        /// Array of Vec3 values stored inline per element rather than as pointers; the last
+        /// attribute value differs from the pointer arrays elsewhere.
+        /// </summary>
+        [global::HashAttribute(-1512307756)]
+        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(Vec3), true, (ushort)26656)]
+        [global::FieldIndexAttribute(10)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> Trajectory {
+            get {
+                return _Trajectory;
+            }
+            set {
+                _Trajectory = value;
+            }
+        }
+        /// <summary>
+        /// The name is kept as spelled because the hash attribute is tied to the stored field name.
+        /// </summary>
+        [global::HashAttribute(1028861579)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 56u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public int GameMintue {
+            get {
+                return _GameMintue;
+            }
+            set {
+                _GameMintue = value;
+            }
+        }
+        [global::HashAttribute(-783311980)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 60u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public int GkId {
+            get {
+                return _GkId;
+            }
+            set {
+                _GkId = value;
+            }
+        }
+        [global::HashAttribute(1646638844)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public int PlayerId {
+            get {
+                return _PlayerId;
+            }
+            set {
+                _PlayerId = value;
+            }
+        }
+        /// <summary>
+        /// Five single-byte bools occupy 68 through 72.
+        /// </summary>
+        [global::HashAttribute(1857981635)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 68u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public bool IsFreeKick {
+            get {
+                return _IsFreeKick;
+            }
+            set {
+                _IsFreeKick = value;
+            }
+        }
+        [global::HashAttribute(-1182285964)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 69u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public bool IsGoal {
+            get {
+                return _IsGoal;
+            }
+            set {
+                _IsGoal = value;
+            }
+        }
+        [global::HashAttribute(-502691114)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 70u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public bool IsOnTarget {
+            get {
+                return _IsOnTarget;
+            }
+            set {
+                _IsOnTarget = value;
+            }
+        }
+        [global::HashAttribute(824924494)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 71u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public bool IsPenalty {
+            get {
+                return _IsPenalty;
+            }
+            set {
+                _IsPenalty = value;
+            }
+        }
+        [global::HashAttribute(-412119048)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 72u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool IsCorner {
+            get {
+                return _IsCorner;
+            }
+            set {
+                _IsCorner = value;
+            }
+        }
+    }
+}

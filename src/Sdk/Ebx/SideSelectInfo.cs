@@ -1,0 +1,50 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Eight-byte pair: int controller id at 0, enum side at 4.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPBaseShared")]
+    [global::GuidAttribute("8db9c862-1103-cd48-93cf-c82bcf285a85")]
+    [global::HashAttribute(379261542)]
+    public class SideSelectInfo {
+        protected int _ControllerId;
+        protected TeamSide _TeamSide;
+        [global::HashAttribute(1222697798)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public int ControllerId { get {
+            return _ControllerId;
+        }
+        set {
+            _ControllerId = value;
+        }
+        }
+        
+        [global::HashAttribute(892484179)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 4u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public TeamSide TeamSide { get {
+            return _TeamSide;
+        }
+        set {
+            _TeamSide = value;
+        }
+        }
+        
+        /// <summary>
+        /// Value equality over both fields; nulls and other types are unequal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is SideSelectInfo)) {
+                return false;
+            }
+            SideSelectInfo other = (SideSelectInfo)obj;
+            return ControllerId == other.ControllerId && this.TeamSide == other.TeamSide;
+        }
+        
+        public override int GetHashCode() {
+            // Each field is folded in by multiply-then-XOR, so swapping the two values usually
+            // changes the hash.
+            return (unchecked(-2128831035 * 16777619) ^ this.ControllerId.GetHashCode()) * 16777619 ^ this.TeamSide.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,62 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Holds a list of per-controller side choices plus the annotation id.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroGPBaseShared")]
+    [global::GuidAttribute("4a4bc62c-b3fd-e71f-1395-d22b1b106734")]
+    [global::HashAttribute(195650995)]
+    public class SideSelectState : DataContainer {
+        protected CString __id;
+        /// <summary>
+        /// Starts as an empty list, not null.
+        /// </summary>
+        protected global::System.Collections.Generic.List<SideSelectInfo> _SideSelect = new global::System.Collections.Generic.List<SideSelectInfo>();
+        /// <summary>
+        /// Transient display id, kept out of the field order by index -2.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id { get {
+            return GetId();
+        }
+        set {
+            __id = value;
+        }
+        }
+        
+        /// <summary>
+        /// Type code 68 with the array flag marks an array of SideSelectInfo value entries at
+        /// offset 24. The setter can replace the list with null.
+        /// </summary>
+        [global::HashAttribute(-986571474)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(SideSelectInfo), true, (ushort)16418)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<SideSelectInfo> SideSelect { get {
+            return _SideSelect;
+        }
+        set {
+            _SideSelect = value;
+        }
+        }
+        
+        /// <summary>
+        /// Returns the stored id, or "Namespace.TypeName" when the flag is on and a namespace
+        /// exists, or else the bare type name.
+        /// </summary>
+        protected virtual CString GetId() {
+            if ((string)__id == "") {
+                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                    global::EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
+                    if ((object)classMeta != null && classMeta.Namespace != "") {
+                        return (CString)string.Concat(classMeta.Namespace, ".", GetType().Name);
+                    }
+                }
+                return (CString)GetType().Name;
+            }
+            return __id;
+        }
+    }
+}

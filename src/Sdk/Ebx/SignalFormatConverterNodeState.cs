@@ -1,0 +1,62 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Kernel handle, channel routes and signal format. Fields sit at offsets 0, 8 and 16, while
+    /// indexes put the format before the routes.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AudioCore")]
+    [global::GuidAttribute("0191a0f3-90f1-e2bf-5ee3-9e24596fd3c9")]
+    [global::HashAttribute(-412308673)]
+    public class SignalFormatConverterNodeState {
+        protected ulong _SignalFormatConverterKernel;
+        protected AudioSignalFormat _SignalFormat;
+        protected global::System.Collections.Generic.List<SignalFormatConverterKernelChannelMapping> _ChannelMappings = new global::System.Collections.Generic.List<SignalFormatConverterKernelChannelMapping>();
+        [global::HashAttribute(1017551780)]
+        [global::EbxFieldMetaAttribute((ushort)16675, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public ulong SignalFormatConverterKernel { get {
+            return _SignalFormatConverterKernel;
+        }
+        set {
+            _SignalFormatConverterKernel = value;
+        }
+        }
+        
+        [global::HashAttribute(-1545121916)]
+        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(SignalFormatConverterKernelChannelMapping), true, (ushort)16418)]
+        [global::FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<SignalFormatConverterKernelChannelMapping> ChannelMappings { get {
+            return _ChannelMappings;
+        }
+        set {
+            _ChannelMappings = value;
+        }
+        }
+        
+        [global::HashAttribute(644500752)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 16u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public AudioSignalFormat SignalFormat { get {
+            return _SignalFormat;
+        }
+        set {
+            _SignalFormat = value;
+        }
+        }
+        
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is SignalFormatConverterNodeState)) {
+                return false;
+            }
+            SignalFormatConverterNodeState other = (SignalFormatConverterNodeState)obj;
+            // ChannelMappings compares by reference: two states with equal but separate lists are
+            // unequal.
+            return SignalFormatConverterKernel == other.SignalFormatConverterKernel && (object)ChannelMappings == (object)other.ChannelMappings && SignalFormat == other.SignalFormat;
+        }
+        
+        public override int GetHashCode() {
+            // Hashes the list reference to match the reference equality above. Editing list
+            // contents does not change the hash.
+            return ((unchecked(-2128831035 * 16777619) ^ this.SignalFormatConverterKernel.GetHashCode()) * 16777619 ^ ((object)this.ChannelMappings).GetHashCode()) * 16777619 ^ this.SignalFormat.GetHashCode();
+        }
+    }
+}

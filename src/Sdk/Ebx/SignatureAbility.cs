@@ -1,0 +1,65 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Eight-byte ability entry: int id, then two flag bytes at 4 and 5.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("1292381b-4d94-7104-43a9-6308d4c4bff3")]
+    [global::HashAttribute(-442431192)]
+    public class SignatureAbility {
+        protected int _Id;
+        protected bool _IsActivated;
+        protected bool _IsIcon;
+        [global::HashAttribute(1663446398)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public int Id { get {
+            return _Id;
+        }
+        set {
+            _Id = value;
+        }
+        }
+        
+        /// <summary>
+        /// IsActivated is stored before IsIcon but listed after it.
+        /// </summary>
+        [global::HashAttribute(-160850305)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 4u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public bool IsActivated { get {
+            return _IsActivated;
+        }
+        set {
+            _IsActivated = value;
+        }
+        }
+        
+        [global::HashAttribute(632745501)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 5u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool IsIcon { get {
+            return _IsIcon;
+        }
+        set {
+            _IsIcon = value;
+        }
+        }
+        
+        /// <summary>
+        /// Equal only when id and both flags match; null and other types are unequal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is SignatureAbility)) {
+                return false;
+            }
+            SignatureAbility other = (SignatureAbility)obj;
+            return Id == other.Id && IsActivated == other.IsActivated && IsIcon == other.IsIcon;
+        }
+        
+        public override int GetHashCode() {
+            // Hashes in byte order: id, IsActivated, IsIcon. Example: flags (true, false) and
+            // (false, true) usually hash differently.
+            return ((unchecked(-2128831035 * 16777619) ^ this.Id.GetHashCode()) * 16777619 ^ this.IsActivated.GetHashCode()) * 16777619 ^ this.IsIcon.GetHashCode();
+        }
+    }
+}

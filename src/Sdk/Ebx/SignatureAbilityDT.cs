@@ -1,0 +1,50 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Same id and IsIcon layout as SignatureAbility, without IsActivated.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroBroadcastingShared")]
+    [global::GuidAttribute("ee1070df-91c0-eca0-168d-4e7388518f9f")]
+    [global::HashAttribute(71670341)]
+    public class SignatureAbilityDT {
+        protected int _Id;
+        protected bool _IsIcon;
+        [global::HashAttribute(1663446398)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public int Id { get {
+            return _Id;
+        }
+        set {
+            _Id = value;
+        }
+        }
+        
+        [global::HashAttribute(632745501)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 4u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool IsIcon { get {
+            return _IsIcon;
+        }
+        set {
+            _IsIcon = value;
+        }
+        }
+        
+        /// <summary>
+        /// Only same-type instances compare equal; a SignatureAbility with matching values is not
+        /// equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is SignatureAbilityDT)) {
+                return false;
+            }
+            SignatureAbilityDT other = (SignatureAbilityDT)obj;
+            return Id == other.Id && IsIcon == other.IsIcon;
+        }
+        
+        public override int GetHashCode() {
+            // Two-field version of the multiply-XOR hash, consistent with Equals.
+            return (unchecked(-2128831035 * 16777619) ^ this.Id.GetHashCode()) * 16777619 ^ this.IsIcon.GetHashCode();
+        }
+    }
+}

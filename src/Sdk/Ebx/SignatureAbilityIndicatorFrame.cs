@@ -1,0 +1,171 @@
+using System.Reflection;
+
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Class metadata carries the module name, and GetId can put it ahead of the class name when
+	/// module display is on.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "TormetroIndicatorSystemShared")]
+	[global::GuidAttribute("71dee1bc-bb4d-5a09-0b37-6ec68b055000")]
+	[global::HashAttribute(843682232)]
+	public class SignatureAbilityIndicatorFrame : DataContainer {
+		/// <summary>
+		/// Set through the __Id setter; while it equals the empty string, GetId works out a name
+		/// from the type instead.
+		/// </summary>
+		protected CString __id;
+
+		protected int _PlayerGameId;
+		protected int _SignatureAbilityId;
+		/// <summary>
+		/// Starts with an instance so IndicatorTransform never reads as null on a freshly built
+		/// record.
+		/// </summary>
+		protected LinearTransform _IndicatorTransform = new LinearTransform();
+		protected int _PlayerId;
+		protected int _PlayerTeamSide;
+		protected bool _IsStarActive;
+		protected bool _IsCommsMessageActive;
+		protected bool _IsIcon;
+		protected bool _IsUserControlled;
+
+		/// <summary>
+		/// Transient and indexed -2, so this identifier sits outside the record's own field list
+		/// and only labels it for display.
+		/// </summary>
+		[global::IsTransientAttribute]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(-2)]
+		public CString __Id { get { return GetId(); } set { __id = value; } }
+		/// <summary>
+		/// FieldIndexAttribute sets the display order, not the declaration order; this field comes
+		/// after PlayerId (6) at index 7.
+		/// </summary>
+		[global::HashAttribute(265554983)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public int PlayerGameId {
+			get {
+				return _PlayerGameId;
+			}
+			set {
+				_PlayerGameId = value;
+			}
+		}
+		[global::HashAttribute(-861311822)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 28u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public int SignatureAbilityId {
+			get {
+				return _SignatureAbilityId;
+			}
+			set {
+				_SignatureAbilityId = value;
+			}
+		}
+		[global::HashAttribute(-737969554)]
+		[global::EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public LinearTransform IndicatorTransform {
+			get {
+				return _IndicatorTransform;
+			}
+			set {
+				_IndicatorTransform = value;
+			}
+		}
+		[global::HashAttribute(1646638844)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 96u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public int PlayerId {
+			get {
+				return _PlayerId;
+			}
+			set {
+				_PlayerId = value;
+			}
+		}
+		[global::HashAttribute(-889011029)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 100u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public int PlayerTeamSide {
+			get {
+				return _PlayerTeamSide;
+			}
+			set {
+				_PlayerTeamSide = value;
+			}
+		}
+		/// <summary>
+		/// The four bools take single bytes at offsets 104 to 107, packed directly after
+		/// PlayerTeamSide at offset 100.
+		/// </summary>
+		[global::HashAttribute(-2065406521)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 104u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool IsStarActive {
+			get {
+				return _IsStarActive;
+			}
+			set {
+				_IsStarActive = value;
+			}
+		}
+		[global::HashAttribute(1208127598)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 105u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public bool IsCommsMessageActive {
+			get {
+				return _IsCommsMessageActive;
+			}
+			set {
+				_IsCommsMessageActive = value;
+			}
+		}
+		[global::HashAttribute(632745501)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 106u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public bool IsIcon {
+			get {
+				return _IsIcon;
+			}
+			set {
+				_IsIcon = value;
+			}
+		}
+		[global::HashAttribute(1964655667)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 107u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public bool IsUserControlled {
+			get {
+				return _IsUserControlled;
+			}
+			set {
+				_IsUserControlled = value;
+			}
+		}
+		#region Methods
+		/// <summary>
+		/// Resolves the shown name. An explicit __id wins; otherwise it uses the type name, with
+		/// the module prefixed when that global switch is on and the attribute gives a non-empty
+		/// namespace, for example TormetroIndicatorSystemShared.SignatureAbilityIndicatorFrame.
+		/// </summary>
+		protected virtual CString GetId() {
+			if (__id == "") {
+				if (global::GlobalAttributes.DisplayModuleInClassId) {
+					global::EbxClassMetaAttribute ebxclass = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+					// Leaving out an empty namespace keeps a bare leading dot out of the
+					// identifier.
+					if (ebxclass != null && ebxclass.Namespace != "") {
+						return ebxclass.Namespace + "." + GetType().Name;
+					}
+				}
+				return GetType().Name;
+			}
+			return __id;
+		}
+		#endregion
+	}
+}

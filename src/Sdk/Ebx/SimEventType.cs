@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// SimpleEvent is 0, so a field left at its default names it.
+    /// </summary>
+    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroTransitionSystem")]
+    [Guid("0a8b0802-2d10-630f-2811-eb456c3b36c6")]
+    [Hash(-503628936)]
+    public enum SimEventType : int
+    {
+        SimEventType_SimpleEvent = 0,
+        SimEventType_TriStateChangeEvent = 1,
+    }
+}

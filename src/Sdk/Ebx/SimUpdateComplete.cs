@@ -1,0 +1,61 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Typename: TormetroUpdateLoopShared.SimUpdateComplete
+/// Namespace: TormetroUpdateLoopShared
+/// </summary>
+[EbxClassMeta(16418, 16, 160, "TormetroUpdateLoopShared")]
+[Guid("09b2b17f-c491-896a-fe3f-032dd4702a00")]
+[HashAttribute(671433781)]
+public class SimUpdateComplete
+{
+	/// <summary>
+	/// Created up front so CameraViewInfo is never null on a new instance; Equals and GetHashCode
+	/// call it without a null check.
+	/// </summary>
+	protected CameraViewInfo _CameraViewInfo = new CameraViewInfo();
+	protected bool _IsUnlocked;
+	protected bool _IsPaused;
+
+	[HashAttribute(1674716052)]
+	[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+	[FieldIndexAttribute(0)]
+	public CameraViewInfo CameraViewInfo { get => _CameraViewInfo; set => _CameraViewInfo = value; }
+
+	/// <summary>
+	/// The bools follow the camera data at offsets 144 and 145.
+	/// </summary>
+	[HashAttribute(1855662222)]
+	[EbxFieldMetaAttribute(16547, 144, null, false, 0)]
+	[FieldIndexAttribute(2)]
+	public bool IsUnlocked { get => _IsUnlocked; set => _IsUnlocked = value; }
+
+	[HashAttribute(1893233157)]
+	[EbxFieldMetaAttribute(16547, 145, null, false, 0)]
+	[FieldIndexAttribute(1)]
+	public bool IsPaused { get => _IsPaused; set => _IsPaused = value; }
+
+	public override bool Equals(object? obj)
+	{
+		if (obj is null || !(obj is SimUpdateComplete)) return false;
+		SimUpdateComplete s = (SimUpdateComplete)obj;
+		// CameraViewInfo is compared with ==, which for a class is reference equality unless that
+		// type overloads the operator.
+		return (this.CameraViewInfo == s.CameraViewInfo && this.IsUnlocked == s.IsUnlocked && this.IsPaused == s.IsPaused);
+	}
+
+	public override int GetHashCode()
+	{
+		unchecked
+		{
+			int hash = (int)2166136261;
+
+			// A null CameraViewInfo set through the property throws here.
+			hash = (hash * 16777619) ^ this.CameraViewInfo.GetHashCode();
+			hash = (hash * 16777619) ^ this.IsUnlocked.GetHashCode();
+			hash = (hash * 16777619) ^ this.IsPaused.GetHashCode();
+
+			return hash;
+		}
+	}
+}

@@ -1,0 +1,22 @@
+namespace Sdk.Ebx {
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Appearance")]
+	[global::GuidAttribute("a5c8bf6e-3e80-e9eb-4a45-dc77abeb04f1")]
+	[global::HashAttribute(955452954)]
+	public class SimpleAppearanceRecipeItem : AppearanceRecipeItem {
+		/// <summary>
+		/// Kept as a string path or name at offset 72 rather than as a typed reference.
+		/// </summary>
+		protected CString _SimpleAsset;
+		[global::HashAttribute(-457229941)]
+		[global::EbxFieldMetaAttribute((ushort)115, 72u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public CString SimpleAsset {
+			get {
+				return _SimpleAsset;
+			}
+			set {
+				_SimpleAsset = value;
+			}
+		}
+	}
+}

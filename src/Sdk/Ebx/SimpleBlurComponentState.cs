@@ -1,0 +1,205 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// A value record with no base class. Every field, including the two flag words, takes part in
+	/// equality and hashing.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)36, "RalreLinCommonShared")]
+	[global::GuidAttribute("72ba4a24-b9d5-32a1-aae4-9d35b65844f2")]
+	[global::HashAttribute(-1899725461)]
+	public class SimpleBlurComponentState {
+		protected float _BlurVisibility;
+		protected float _FadeInTime;
+		protected float _MaxBlur;
+		/// <summary>
+		/// The enum sits at offset 12, between the floats, so its size has to stay at four bytes
+		/// for the offsets that follow.
+		/// </summary>
+		protected BlurFilter _BlurFilter;
+		protected float _BlurBaseResolution;
+		protected float _FadeOutTime;
+		protected float _BlurFactor;
+		/// <summary>
+		/// Two ushort flag words at offsets 28 and 30, kept as raw numbers. Their bit meanings are
+		/// not given here.
+		/// </summary>
+		protected ushort _FieldFlagOverride0;
+		protected ushort _FieldFlagChanged0;
+		/// <summary>
+		/// Three single-byte bools at offsets 32 to 34.
+		/// </summary>
+		protected bool _Enable;
+		protected bool _VisibilityUsesDeviation;
+		protected bool _EnableScaleWithResolution;
+		[global::HashAttribute(2024264753)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public float BlurVisibility {
+			get {
+				return _BlurVisibility;
+			}
+			set {
+				_BlurVisibility = value;
+			}
+		}
+		[global::HashAttribute(-2079530383)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public float FadeInTime {
+			get {
+				return _FadeInTime;
+			}
+			set {
+				_FadeInTime = value;
+			}
+		}
+		[global::HashAttribute(45776620)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public float MaxBlur {
+			get {
+				return _MaxBlur;
+			}
+			set {
+				_MaxBlur = value;
+			}
+		}
+		[global::HashAttribute(-911191080)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 12u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public BlurFilter BlurFilter {
+			get {
+				return _BlurFilter;
+			}
+			set {
+				_BlurFilter = value;
+			}
+		}
+		[global::HashAttribute(-2098225415)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 16u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public float BlurBaseResolution {
+			get {
+				return _BlurBaseResolution;
+			}
+			set {
+				_BlurBaseResolution = value;
+			}
+		}
+		[global::HashAttribute(579052361)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 20u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public float FadeOutTime {
+			get {
+				return _FadeOutTime;
+			}
+			set {
+				_FadeOutTime = value;
+			}
+		}
+		[global::HashAttribute(-299327218)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public float BlurFactor {
+			get {
+				return _BlurFactor;
+			}
+			set {
+				_BlurFactor = value;
+			}
+		}
+		/// <summary>
+		/// Index 10 and 11 place the flag words after all named fields in display order, even
+		/// though they sit before the bools in layout.
+		/// </summary>
+		[global::HashAttribute(-479240043)]
+		[global::EbxFieldMetaAttribute((ushort)16611, 28u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public ushort FieldFlagOverride0 {
+			get {
+				return _FieldFlagOverride0;
+			}
+			set {
+				_FieldFlagOverride0 = value;
+			}
+		}
+		[global::HashAttribute(20281195)]
+		[global::EbxFieldMetaAttribute((ushort)16611, 30u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public ushort FieldFlagChanged0 {
+			get {
+				return _FieldFlagChanged0;
+			}
+			set {
+				_FieldFlagChanged0 = value;
+			}
+		}
+		[global::HashAttribute(1801454726)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public bool Enable {
+			get {
+				return _Enable;
+			}
+			set {
+				_Enable = value;
+			}
+		}
+		[global::HashAttribute(-1865557569)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 33u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public bool VisibilityUsesDeviation {
+			get {
+				return _VisibilityUsesDeviation;
+			}
+			set {
+				_VisibilityUsesDeviation = value;
+			}
+		}
+		[global::HashAttribute(-1490183339)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 34u, (global::System.Type)null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public bool EnableScaleWithResolution {
+			get {
+				return _EnableScaleWithResolution;
+			}
+			set {
+				_EnableScaleWithResolution = value;
+			}
+		}
+		#region CLR Object
+		// clr object helpers
+		public override bool Equals(object obj) {
+			if (obj == null || !(obj is SimpleBlurComponentState)) {
+				return false;
+			}
+			SimpleBlurComponentState otherInstance = (SimpleBlurComponentState)obj;
+			// Float fields compare with ==, so a NaN makes the record unequal to itself. The flag
+			// words count too, so two records with the same visible values but different flags
+			// differ.
+			return this.BlurVisibility == otherInstance.BlurVisibility && this.FadeInTime == otherInstance.FadeInTime && this.MaxBlur == otherInstance.MaxBlur && this.BlurFilter == otherInstance.BlurFilter && this.BlurBaseResolution == otherInstance.BlurBaseResolution && this.FadeOutTime == otherInstance.FadeOutTime && this.BlurFactor == otherInstance.BlurFactor && this.FieldFlagOverride0 == otherInstance.FieldFlagOverride0 && this.FieldFlagChanged0 == otherInstance.FieldFlagChanged0 && this.Enable == otherInstance.Enable && this.VisibilityUsesDeviation == otherInstance.VisibilityUsesDeviation && this.EnableScaleWithResolution == otherInstance.EnableScaleWithResolution;
+		}
+
+		public override int GetHashCode() {
+			// Same FNV-style mix as the other value records. Field order matters: swapping two
+			// lines changes every hash value.
+			int hash = unchecked((int)2166136261);
+			// Wrapping overflow is meant here; checked arithmetic would throw.
+			unchecked {
+				hash = (hash * 16777619) ^ this.BlurVisibility.GetHashCode();
+				hash = (hash * 16777619) ^ this.FadeInTime.GetHashCode();
+				hash = (hash * 16777619) ^ this.MaxBlur.GetHashCode();
+				hash = (hash * 16777619) ^ this.BlurFilter.GetHashCode();
+				hash = (hash * 16777619) ^ this.BlurBaseResolution.GetHashCode();
+				hash = (hash * 16777619) ^ this.FadeOutTime.GetHashCode();
+				hash = (hash * 16777619) ^ this.BlurFactor.GetHashCode();
+				hash = (hash * 16777619) ^ this.FieldFlagOverride0.GetHashCode();
+				hash = (hash * 16777619) ^ this.FieldFlagChanged0.GetHashCode();
+				hash = (hash * 16777619) ^ this.Enable.GetHashCode();
+				hash = (hash * 16777619) ^ this.VisibilityUsesDeviation.GetHashCode();
+				hash = (hash * 16777619) ^ this.EnableScaleWithResolution.GetHashCode();
+			}
+			return hash;
+		}
+		#endregion
+	}
+}

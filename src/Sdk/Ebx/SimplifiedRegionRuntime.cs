@@ -1,0 +1,67 @@
+using Sdk;
+using System;
+using System.Collections.Generic;
+using System.Numerics;
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Value-type record with no base class. Its offsets start at 0 and the declared size is 16.
+    /// </summary>
+    [EbxClassMeta((ushort)32,(byte)8,(ushort)16,"AnimationDrivenRagdoll")]
+    [TypeInfoGuid("9118e463-a3f2-7699-17ff-e7ef8bb60eaf")]
+    [Guid("7d636329-e463-9118-f2a3-997617ffe7ef")]
+    [Hash(980461982)]
+    public class SimplifiedRegionRuntime
+    {
+        protected int _ParentPartId = default(int);
+        [Hash(786602937), FieldIndex(0), EbxFieldMeta((ushort)16627, (uint)0, (Type)null, false, (ushort)0)]
+        public int ParentPartId { get { return _ParentPartId; } set { _ParentPartId = (int)value; } }
+        protected int _ChildPartId = default(int);
+        [Hash(698984195), FieldIndex(1), EbxFieldMeta((ushort)16627, (uint)4, (Type)null, false, (ushort)0)]
+        public int ChildPartId { get { return _ChildPartId; } set { _ChildPartId = (int)value; } }
+        protected List<float> _JointInfluences = new List<float>();
+        [Hash(-1513028174), FieldIndex(2), EbxFieldMeta((ushort)68, (uint)8, (Type)null, true, (ushort)16691)]
+        public List<float> JointInfluences { get { return _JointInfluences; } set { _JointInfluences = (List<float>)value; } }
+        /// <summary>
+        /// Equality is field by field, and any other type compares unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SimplifiedRegionRuntime))
+            {
+                return false;
+            }
+            SimplifiedRegionRuntime other = (SimplifiedRegionRuntime)(obj);
+            if (this.ParentPartId != other.ParentPartId)
+            {
+                return false;
+            }
+            if (this.ChildPartId != other.ChildPartId)
+            {
+                return false;
+            }
+            // JointInfluences is compared by list reference, not by contents. Two records holding
+            // equal but separate lists are unequal.
+            if (this.JointInfluences != other.JointInfluences)
+            {
+                return false;
+            }
+            return true;
+        }
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                // FNV-style mix: 2166136261 is the offset basis and 16777619 the prime. Unchecked
+                // lets the multiply wrap instead of throwing.
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ this.ParentPartId.GetHashCode();
+                hash = (hash * 16777619) ^ this.ChildPartId.GetHashCode();
+                // Uses the list's own hash code, which matches the reference comparison in Equals.
+                // A null list contributes 0.
+                hash = (hash * 16777619) ^ (this.JointInfluences != null ? this.JointInfluences.GetHashCode() : 0);
+                return hash;
+            }
+        }
+    }
+}

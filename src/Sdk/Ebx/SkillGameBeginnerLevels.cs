@@ -1,0 +1,17 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Bronze is the only level, and the count member is 1.
+    /// </summary>
+    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [Guid("d1708d50-d891-6c26-d36e-4b3f684e44a2")]
+    [Hash(-827752838)]
+    public enum SkillGameBeginnerLevels : int
+    {
+        SKILLGAME_BEGINNER_BRONZE = 0,
+        NUM_SKILL_GAME_BEGINNER_LEVELS = 1,
+    }
+}

@@ -1,0 +1,30 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Matches SkillGameCareerCategories up to ADVANCED_SETPIECES (6). There is no goalkeeper
+    /// entry, so every later value is one lower: ADVANCED_DEFENDING is 7 here and 8 there. The
+    /// count is 12.
+    /// </summary>
+    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [Guid("fca9e11e-fea5-f852-5826-30422b258616")]
+    [Hash(679540196)]
+    public enum SkillGameCareerManagerCategories : int
+    {
+        SKILLGAME_CAREER_MANAGER_CATEGORY_GROUNDPASS = 0,
+        SKILLGAME_CAREER_MANAGER_CATEGORY_SHOOTING = 1,
+        SKILLGAME_CAREER_MANAGER_CATEGORY_ADVANCED_SHOOTING = 2,
+        SKILLGAME_CAREER_MANAGER_CATEGORY_DEFENDING = 3,
+        SKILLGAME_CAREER_MANAGER_CATEGORY_LOBPASS = 4,
+        SKILLGAME_CAREER_MANAGER_CATEGORY_SETPIECES = 5,
+        SKILLGAME_CAREER_MANAGER_CATEGORY_ADVANCED_SETPIECES = 6,
+        SKILLGAME_CAREER_MANAGER_CATEGORY_ADVANCED_DEFENDING = 7,
+        SKILLGAME_CAREER_MANAGER_CATEGORY_CROSSING = 8,
+        SKILLGAME_CAREER_MANAGER_CATEGORY_ADVANCED_DRIBBLING = 9,
+        SKILLGAME_CAREER_MANAGER_CATEGORY_DRIBBLING = 10,
+        SKILLGAME_CAREER_MANAGER_CATEGORY_ATTACKING_SCENARIOS = 11,
+        NUM_DEFINED_SKILLGAME_CAREER_MANAGER_CATEGORY_TYPES = 12,
+    }
+}

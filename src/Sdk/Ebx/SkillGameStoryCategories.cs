@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// There are twenty-two categories, valued 0 to 21. Advanced and ultimate variants sit at
+    /// irregular distances from their basic ones; for example, DRIBBLING is 12 while
+    /// ADVANCED_DRIBBLING is 11. No fixed offset maps one to the other.
+    /// </summary>
+    [EbxClassMeta((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [Guid("5353981d-cf48-f68f-55bc-dce6f7b8d9bc")]
+    [Hash(939367450)]
+    public enum SkillGameStoryCategories : int
+    {
+        SKILLGAME_STORY_CATEGORY_GROUNDPASS = 0,
+        SKILLGAME_STORY_CATEGORY_ADVANCED_GROUNDPASS = 1,
+        SKILLGAME_STORY_CATEGORY_SHOOTING = 2,
+        SKILLGAME_STORY_CATEGORY_ADVANCED_SHOOTING = 3,
+        SKILLGAME_STORY_CATEGORY_DEFENDING = 4,
+        SKILLGAME_STORY_CATEGORY_LOBPASS = 5,
+        SKILLGAME_STORY_CATEGORY_SETPIECES = 6,
+        SKILLGAME_STORY_CATEGORY_ADVANCED_SETPIECES = 7,
+        SKILLGAME_STORY_CATEGORY_OFFBALL = 8,
+        SKILLGAME_STORY_CATEGORY_ADVANCED_DEFENDING = 9,
+        SKILLGAME_STORY_CATEGORY_CROSSING = 10,
+        SKILLGAME_STORY_CATEGORY_ADVANCED_DRIBBLING = 11,
+        SKILLGAME_STORY_CATEGORY_DRIBBLING = 12,
+        SKILLGAME_STORY_CATEGORY_UNIQUE = 13,
+        SKILLGAME_STORY_CATEGORY_ADVANCED_UNIQUE = 14,
+        SKILLGAME_STORY_CATEGORY_HEAD_TO_HEAD = 15,
+        SKILLGAME_STORY_CATEGORY_ADVANCED_HEAD_TO_HEAD = 16,
+        SKILLGAME_STORY_CATEGORY_ULTIMATE_HEAD_TO_HEAD = 17,
+        SKILLGAME_STORY_CATEGORY_BASIC = 18,
+        SKILLGAME_STORY_CATEGORY_ATTACKING_SCENARIOS = 19,
+        SKILLGAME_STORY_CATEGORY_ULTIMATE_UNIQUE = 20,
+        SKILLGAME_STORY_CATEGORY_SKILLMOVE = 21,
+        NUM_DEFINED_SKILLGAME_STORY_CATEGORY_TYPES = 22,
+    }
+}

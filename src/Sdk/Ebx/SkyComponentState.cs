@@ -1,0 +1,1061 @@
+namespace Sdk.Ebx {
+
+using Type = System.Type;
+
+/// <summary>
+/// Stored settings of one sky component. Each property's attributes tie it to a stored field, so
+/// the attribute values must stay with the property they sit on when members are reordered.
+/// </summary>
+[global::EbxClassMeta((ushort)34,(byte)16,(ushort)624,"WorldBase"),Guid("28ab74b2-c347-b59b-7a1e-72c5cc99b212"),Hash(-1326203331)]
+public class SkyComponentState {
+
+	/// <summary>
+	/// In the field metadata below, the second argument grows by each member's size: 16 per vector,
+	/// 8 per texture reference, 4 per float, uint or enum, and 1 per bool. A property inserted or
+	/// resized here shifts every later value.
+	/// </summary>
+	[Hash(-468166297),global::EbxFieldMeta((ushort)16418,(uint)0,(Type)null,false,(ushort)0),FieldIndex(54)]
+	public Vec3 CloudLayer2Color { get { return _CloudLayer2Color; } set { _CloudLayer2Color = value; } }
+
+
+	[Hash(1815319039),global::EbxFieldMeta((ushort)16418,(uint)16,(Type)null,false,(ushort)0),FieldIndex(80)]
+	public Vec3 Light1Color { get { return _Light1Color; } set { _Light1Color = value; } }
+
+
+	[Hash(118034536),global::EbxFieldMeta((ushort)16418,(uint)32,(Type)null,false,(ushort)0),FieldIndex(3)]
+	public Vec3 CaptureForceLowerColor { get { return _CaptureForceLowerColor; } set { _CaptureForceLowerColor = value; } }
+
+
+	[Hash(1837777474),global::EbxFieldMeta((ushort)16418,(uint)48,(Type)null,false,(ushort)0),FieldIndex(87)]
+	public Vec3 Light2Color { get { return _Light2Color; } set { _Light2Color = value; } }
+
+
+	[Hash(-1394307184),global::EbxFieldMeta((ushort)16418,(uint)64,(Type)null,false,(ushort)0),FieldIndex(102)]
+	public Vec3 HeightFogColorAdd { get { return _HeightFogColorAdd; } set { _HeightFogColorAdd = value; } }
+
+
+	[Hash(-644970635),global::EbxFieldMeta((ushort)16418,(uint)80,(Type)null,false,(ushort)0),FieldIndex(31)]
+	public Vec3 CloudLayerSunColor { get { return _CloudLayerSunColor; } set { _CloudLayerSunColor = value; } }
+
+
+	/// <summary>
+	/// This is the only four-component vector. It still takes a 16-step like the three-component
+	/// ones above.
+	/// </summary>
+	[Hash(-642742301),global::EbxFieldMeta((ushort)16418,(uint)96,(Type)null,false,(ushort)0),FieldIndex(97)]
+	public Vec4 ForwardScatteringDepthVisibility { get { return _ForwardScatteringDepthVisibility; } set { _ForwardScatteringDepthVisibility = value; } }
+
+
+	[Hash(-435226133),global::EbxFieldMeta((ushort)16418,(uint)112,(Type)null,false,(ushort)0),FieldIndex(93)]
+	public Vec3 RayleighPolarization { get { return _RayleighPolarization; } set { _RayleighPolarization = value; } }
+
+
+	[Hash(-496707857),global::EbxFieldMeta((ushort)16418,(uint)128,(Type)null,false,(ushort)0),FieldIndex(40)]
+	public Vec3 CloudLayer1Color { get { return _CloudLayer1Color; } set { _CloudLayer1Color = value; } }
+
+
+	[Hash(2040808428),global::EbxFieldMeta((ushort)16418,(uint)144,(Type)null,false,(ushort)0),FieldIndex(101)]
+	public Vec3 ForwardScatteringOutdoorLightTint { get { return _ForwardScatteringOutdoorLightTint; } set { _ForwardScatteringOutdoorLightTint = value; } }
+
+
+	[Hash(1995598224),global::EbxFieldMeta((ushort)16418,(uint)160,(Type)null,false,(ushort)0),FieldIndex(95)]
+	public Vec3 OutdoorLightScale { get { return _OutdoorLightScale; } set { _OutdoorLightScale = value; } }
+
+
+	[Hash(1908555575),global::EbxFieldMeta((ushort)16418,(uint)176,(Type)null,false,(ushort)0),FieldIndex(94)]
+	public Vec3 MiePolarization { get { return _MiePolarization; } set { _MiePolarization = value; } }
+
+
+	[Hash(1503803148),global::EbxFieldMeta((ushort)16418,(uint)192,(Type)null,false,(ushort)0),FieldIndex(70)]
+	public Vec3 RayleighScatteringCoefficient { get { return _RayleighScatteringCoefficient; } set { _RayleighScatteringCoefficient = value; } }
+
+
+	[Hash(-586254276),global::EbxFieldMeta((ushort)16418,(uint)208,(Type)null,false,(ushort)0),FieldIndex(103)]
+	public Vec3 HeightFogColorMult { get { return _HeightFogColorMult; } set { _HeightFogColorMult = value; } }
+
+
+	/// <summary>
+	/// Texture references start here and step by 8. The type argument names the asset type the
+	/// reference points at.
+	/// </summary>
+	[Hash(2133377186),global::EbxFieldMeta((ushort)49,(uint)224,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(108)]
+	public global::Sdk.PointerRef PanoramicBlendTexture { get { return _PanoramicBlendTexture; } set { _PanoramicBlendTexture = value; } }
+
+
+	[Hash(-614433337),global::EbxFieldMeta((ushort)49,(uint)232,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(19)]
+	public global::Sdk.PointerRef PanoramicTexture { get { return _PanoramicTexture; } set { _PanoramicTexture = value; } }
+
+
+	[Hash(-1179632988),global::EbxFieldMeta((ushort)49,(uint)240,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(61)]
+	public global::Sdk.PointerRef StaticEnvmapTexture { get { return _StaticEnvmapTexture; } set { _StaticEnvmapTexture = value; } }
+
+
+	[Hash(-1791950321),global::EbxFieldMeta((ushort)49,(uint)248,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(112)]
+	public global::Sdk.PointerRef StaticEnvmapBlendTexture { get { return _StaticEnvmapBlendTexture; } set { _StaticEnvmapBlendTexture = value; } }
+
+
+	[Hash(1256607272),global::EbxFieldMeta((ushort)49,(uint)256,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(42)]
+	public global::Sdk.PointerRef CloudLayer1Texture { get { return _CloudLayer1Texture; } set { _CloudLayer1Texture = value; } }
+
+
+	[Hash(1772708306),global::EbxFieldMeta((ushort)49,(uint)264,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(32)]
+	public global::Sdk.PointerRef CloudLayerMaskTexture { get { return _CloudLayerMaskTexture; } set { _CloudLayerMaskTexture = value; } }
+
+
+	[Hash(-724064787),global::EbxFieldMeta((ushort)49,(uint)272,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(109)]
+	public global::Sdk.PointerRef PanoramicAlphaBlendTexture { get { return _PanoramicAlphaBlendTexture; } set { _PanoramicAlphaBlendTexture = value; } }
+
+
+	[Hash(-1379330616),global::EbxFieldMeta((ushort)49,(uint)280,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(56)]
+	public global::Sdk.PointerRef CloudLayer2Texture { get { return _CloudLayer2Texture; } set { _CloudLayer2Texture = value; } }
+
+
+	[Hash(1751113842),global::EbxFieldMeta((ushort)49,(uint)288,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(20)]
+	public global::Sdk.PointerRef PanoramicAlphaTexture { get { return _PanoramicAlphaTexture; } set { _PanoramicAlphaTexture = value; } }
+
+
+	[Hash(-599815946),global::EbxFieldMeta((ushort)49,(uint)296,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(10)]
+	public global::Sdk.PointerRef HdriTexture { get { return _HdriTexture; } set { _HdriTexture = value; } }
+
+
+	[Hash(-1429489511),global::EbxFieldMeta((ushort)49,(uint)304,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(30)]
+	public global::Sdk.PointerRef FlowMaskTexture { get { return _FlowMaskTexture; } set { _FlowMaskTexture = value; } }
+
+
+	[Hash(-1441612851),global::EbxFieldMeta((ushort)49,(uint)312,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(113)]
+	public global::Sdk.PointerRef FlowMaskBlendTexture { get { return _FlowMaskBlendTexture; } set { _FlowMaskBlendTexture = value; } }
+
+
+	[Hash(1472529840),global::EbxFieldMeta((ushort)49,(uint)320,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(107)]
+	public global::Sdk.PointerRef GradientBlendTexture { get { return _GradientBlendTexture; } set { _GradientBlendTexture = value; } }
+
+
+	[Hash(-1376309125),global::EbxFieldMeta((ushort)49,(uint)328,typeof(global::Sdk.Ebx.TextureBaseAsset),false,(ushort)0),FieldIndex(6)]
+	public global::Sdk.PointerRef SkyGradientTexture { get { return _SkyGradientTexture; } set { _SkyGradientTexture = value; } }
+
+
+	/// <summary>
+	/// Scalars from here on step by 4. Floats, uints and enums are mixed in one run, so the uint
+	/// flag words and enum fields sit between floats.
+	/// </summary>
+	[Hash(-1337202091),global::EbxFieldMeta((ushort)16691,(uint)336,(Type)null,false,(ushort)0),FieldIndex(55)]
+	public float CloudLayer2AlphaMul { get { return _CloudLayer2AlphaMul; } set { _CloudLayer2AlphaMul = value; } }
+
+
+	[Hash(692357756),global::EbxFieldMeta((ushort)16691,(uint)340,(Type)null,false,(ushort)0),FieldIndex(78)]
+	public float AerialPerspectiveIntensity { get { return _AerialPerspectiveIntensity; } set { _AerialPerspectiveIntensity = value; } }
+
+
+	/// <summary>
+	/// The FieldFlagChanged0..3 and FieldFlagOverride0..3 words are spread through the float run
+	/// rather than grouped. Each one's offset and FieldIndex (114 to 121) must stay as given.
+	/// </summary>
+	[Hash(20281195),global::EbxFieldMeta((ushort)16643,(uint)344,(Type)null,false,(ushort)0),FieldIndex(118)]
+	public uint FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
+
+
+	[Hash(-809755960),global::EbxFieldMeta((ushort)16691,(uint)348,(Type)null,false,(ushort)0),FieldIndex(11)]
+	public float SunSize { get { return _SunSize; } set { _SunSize = value; } }
+
+
+	[Hash(-1348967152),global::EbxFieldMeta((ushort)16691,(uint)352,(Type)null,false,(ushort)0),FieldIndex(46)]
+	public float CloudLayer1Thickness { get { return _CloudLayer1Thickness; } set { _CloudLayer1Thickness = value; } }
+
+
+	[Hash(-55975428),global::EbxFieldMeta((ushort)16643,(uint)356,(Type)null,false,(ushort)0),FieldIndex(121)]
+	public uint FieldFlagChanged3 { get { return _FieldFlagChanged3; } set { _FieldFlagChanged3 = value; } }
+
+
+	[Hash(1206189050),global::EbxFieldMeta((ushort)16691,(uint)360,(Type)null,false,(ushort)0),FieldIndex(99)]
+	public float ForwardScatteringEndDepth { get { return _ForwardScatteringEndDepth; } set { _ForwardScatteringEndDepth = value; } }
+
+
+	[Hash(-1047313748),global::EbxFieldMeta((ushort)16691,(uint)364,(Type)null,false,(ushort)0),FieldIndex(36)]
+	public float CloudLayer1Speed { get { return _CloudLayer1Speed; } set { _CloudLayer1Speed = value; } }
+
+
+	[Hash(-947751303),global::EbxFieldMeta((ushort)16691,(uint)368,(Type)null,false,(ushort)0),FieldIndex(71)]
+	public float RayleighScatteringCoefficientScale { get { return _RayleighScatteringCoefficientScale; } set { _RayleighScatteringCoefficientScale = value; } }
+
+
+	[Hash(1983253642),global::EbxFieldMeta((ushort)16691,(uint)372,(Type)null,false,(ushort)0),FieldIndex(43)]
+	public float CloudLayer1Absorption { get { return _CloudLayer1Absorption; } set { _CloudLayer1Absorption = value; } }
+
+
+	[Hash(30153580),global::EbxFieldMeta((ushort)16691,(uint)376,(Type)null,false,(ushort)0),FieldIndex(16)]
+	public float PanoramicUVMaxY { get { return _PanoramicUVMaxY; } set { _PanoramicUVMaxY = value; } }
+
+
+	[Hash(-1366184978),global::EbxFieldMeta((ushort)16691,(uint)380,(Type)null,false,(ushort)0),FieldIndex(50)]
+	public float CloudLayer2Speed { get { return _CloudLayer2Speed; } set { _CloudLayer2Speed = value; } }
+
+
+	[Hash(-121133890),global::EbxFieldMeta((ushort)16691,(uint)384,(Type)null,false,(ushort)0),FieldIndex(27)]
+	public float FlowDirection { get { return _FlowDirection; } set { _FlowDirection = value; } }
+
+
+	[Hash(-106146991),global::EbxFieldMeta((ushort)16691,(uint)388,(Type)null,false,(ushort)0),FieldIndex(105)]
+	public float GradientTextureBlendFactor { get { return _GradientTextureBlendFactor; } set { _GradientTextureBlendFactor = value; } }
+
+
+	[Hash(-1339918480),global::EbxFieldMeta((ushort)16691,(uint)392,(Type)null,false,(ushort)0),FieldIndex(65)]
+	public float MieScatteringCoefficient { get { return _MieScatteringCoefficient; } set { _MieScatteringCoefficient = value; } }
+
+
+	[Hash(-1254344219),global::EbxFieldMeta((ushort)16691,(uint)396,(Type)null,false,(ushort)0),FieldIndex(98)]
+	public float ForwardScatteringStartDepth { get { return _ForwardScatteringStartDepth; } set { _ForwardScatteringStartDepth = value; } }
+
+
+	[Hash(-2078236301),global::EbxFieldMeta((ushort)16691,(uint)400,(Type)null,false,(ushort)0),FieldIndex(9)]
+	public float HdriRotation { get { return _HdriRotation; } set { _HdriRotation = value; } }
+
+
+	[Hash(-202906763),global::EbxFieldMeta((ushort)16691,(uint)404,(Type)null,false,(ushort)0),FieldIndex(73)]
+	public float ScaleHeightRayleigh { get { return _ScaleHeightRayleigh; } set { _ScaleHeightRayleigh = value; } }
+
+
+	[Hash(-1810106459),global::EbxFieldMeta((ushort)16691,(uint)408,(Type)null,false,(ushort)0),FieldIndex(77)]
+	public float AerialPerspectiveScale { get { return _AerialPerspectiveScale; } set { _AerialPerspectiveScale = value; } }
+
+
+	[Hash(976665586),global::EbxFieldMeta((ushort)16691,(uint)412,(Type)null,false,(ushort)0),FieldIndex(51)]
+	public float CloudLayer2SunLightIntensity { get { return _CloudLayer2SunLightIntensity; } set { _CloudLayer2SunLightIntensity = value; } }
+
+
+	[Hash(-475086804),global::EbxFieldMeta((ushort)16691,(uint)416,(Type)null,false,(ushort)0),FieldIndex(110)]
+	public float PanoramicAlphaBlendScale { get { return _PanoramicAlphaBlendScale; } set { _PanoramicAlphaBlendScale = value; } }
+
+
+	[Hash(1842340973),global::EbxFieldMeta((ushort)16691,(uint)420,(Type)null,false,(ushort)0),FieldIndex(88)]
+	public float Light2Intensity { get { return _Light2Intensity; } set { _Light2Intensity = value; } }
+
+
+	[Hash(-599054593),global::EbxFieldMeta((ushort)16691,(uint)424,(Type)null,false,(ushort)0),FieldIndex(12)]
+	public float SunScale { get { return _SunScale; } set { _SunScale = value; } }
+
+
+	/// <summary>
+	/// An enum field takes the same 4-step as the floats around it.
+	/// </summary>
+	[Hash(-1743934277),global::EbxFieldMeta((ushort)16517,(uint)428,(Type)null,false,(ushort)0),FieldIndex(7)]
+	public AlphaOutputMode AlphaOutput { get { return _AlphaOutput; } set { _AlphaOutput = value; } }
+
+
+	[Hash(1007278033),global::EbxFieldMeta((ushort)16691,(uint)432,(Type)null,false,(ushort)0),FieldIndex(18)]
+	public float PanoramicRotation { get { return _PanoramicRotation; } set { _PanoramicRotation = value; } }
+
+
+	[Hash(620693038),global::EbxFieldMeta((ushort)16691,(uint)436,(Type)null,false,(ushort)0),FieldIndex(57)]
+	public float CloudLayer2Absorption { get { return _CloudLayer2Absorption; } set { _CloudLayer2Absorption = value; } }
+
+
+	[Hash(1326073175),global::EbxFieldMeta((ushort)16691,(uint)440,(Type)null,false,(ushort)0),FieldIndex(33)]
+	public float CloudLayer1Altitude { get { return _CloudLayer1Altitude; } set { _CloudLayer1Altitude = value; } }
+
+
+	[Hash(-1833628218),global::EbxFieldMeta((ushort)16691,(uint)444,(Type)null,false,(ushort)0),FieldIndex(13)]
+	public float PanoramicUVMinX { get { return _PanoramicUVMinX; } set { _PanoramicUVMinX = value; } }
+
+
+	[Hash(168775564),global::EbxFieldMeta((ushort)16691,(uint)448,(Type)null,false,(ushort)0),FieldIndex(81)]
+	public float Light1Intensity { get { return _Light1Intensity; } set { _Light1Intensity = value; } }
+
+
+	[Hash(1169479066),global::EbxFieldMeta((ushort)16691,(uint)452,(Type)null,false,(ushort)0),FieldIndex(64)]
+	public float AtmosphereRadius { get { return _AtmosphereRadius; } set { _AtmosphereRadius = value; } }
+
+
+	[Hash(911832702),global::EbxFieldMeta((ushort)16691,(uint)456,(Type)null,false,(ushort)0),FieldIndex(60)]
+	public float CloudLayer2Thickness { get { return _CloudLayer2Thickness; } set { _CloudLayer2Thickness = value; } }
+
+
+	[Hash(-1908553141),global::EbxFieldMeta((ushort)16691,(uint)460,(Type)null,false,(ushort)0),FieldIndex(58)]
+	public float CloudLayer2Scattering { get { return _CloudLayer2Scattering; } set { _CloudLayer2Scattering = value; } }
+
+
+	[Hash(-1502385993),global::EbxFieldMeta((ushort)16691,(uint)464,(Type)null,false,(ushort)0),FieldIndex(41)]
+	public float CloudLayer1AlphaMul { get { return _CloudLayer1AlphaMul; } set { _CloudLayer1AlphaMul = value; } }
+
+
+	[Hash(-1595245792),global::EbxFieldMeta((ushort)16691,(uint)468,(Type)null,false,(ushort)0),FieldIndex(100)]
+	public float ForwardScatteringTakesColorFromOutdoorLight { get { return _ForwardScatteringTakesColorFromOutdoorLight; } set { _ForwardScatteringTakesColorFromOutdoorLight = value; } }
+
+
+	[Hash(1175414372),global::EbxFieldMeta((ushort)16691,(uint)472,(Type)null,false,(ushort)0),FieldIndex(85)]
+	public float Light1RotY { get { return _Light1RotY; } set { _Light1RotY = value; } }
+
+
+	[Hash(-479240043),global::EbxFieldMeta((ushort)16643,(uint)476,(Type)null,false,(ushort)0),FieldIndex(114)]
+	public uint FieldFlagOverride0 { get { return _FieldFlagOverride0; } set { _FieldFlagOverride0 = value; } }
+
+
+	[Hash(-1660168035),global::EbxFieldMeta((ushort)16517,(uint)480,(Type)null,false,(ushort)0),FieldIndex(4)]
+	public SkyType SkyType { get { return _SkyType; } set { _SkyType = value; } }
+
+
+	[Hash(1719805002),global::EbxFieldMeta((ushort)16691,(uint)484,(Type)null,false,(ushort)0),FieldIndex(47)]
+	public float CloudLayer2Altitude { get { return _CloudLayer2Altitude; } set { _CloudLayer2Altitude = value; } }
+
+
+	[Hash(-2118726891),global::EbxFieldMeta((ushort)16691,(uint)488,(Type)null,false,(ushort)0),FieldIndex(106)]
+	public float PanoramicBlendRotation { get { return _PanoramicBlendRotation; } set { _PanoramicBlendRotation = value; } }
+
+
+	[Hash(-1876602281),global::EbxFieldMeta((ushort)16691,(uint)492,(Type)null,false,(ushort)0),FieldIndex(111)]
+	public float PanoramicAlphaBlendBias { get { return _PanoramicAlphaBlendBias; } set { _PanoramicAlphaBlendBias = value; } }
+
+
+	[Hash(-1131875821),global::EbxFieldMeta((ushort)16691,(uint)496,(Type)null,false,(ushort)0),FieldIndex(35)]
+	public float CloudLayer1Rotation { get { return _CloudLayer1Rotation; } set { _CloudLayer1Rotation = value; } }
+
+
+	[Hash(-1916697021),global::EbxFieldMeta((ushort)16691,(uint)500,(Type)null,false,(ushort)0),FieldIndex(89)]
+	public float Light2RotX { get { return _Light2RotX; } set { _Light2RotX = value; } }
+
+
+	[Hash(188056427),global::EbxFieldMeta((ushort)16691,(uint)504,(Type)null,false,(ushort)0),FieldIndex(49)]
+	public float CloudLayer2Rotation { get { return _CloudLayer2Rotation; } set { _CloudLayer2Rotation = value; } }
+
+
+	[Hash(122570926),global::EbxFieldMeta((ushort)16691,(uint)508,(Type)null,false,(ushort)0),FieldIndex(38)]
+	public float CloudLayer1SunLightPower { get { return _CloudLayer1SunLightPower; } set { _CloudLayer1SunLightPower = value; } }
+
+
+	[Hash(1161099577),global::EbxFieldMeta((ushort)16643,(uint)512,(Type)null,false,(ushort)0),FieldIndex(120)]
+	public uint FieldFlagChanged2 { get { return _FieldFlagChanged2; } set { _FieldFlagChanged2 = value; } }
+
+
+	[Hash(-1463382739),global::EbxFieldMeta((ushort)16691,(uint)516,(Type)null,false,(ushort)0),FieldIndex(79)]
+	public float AerialPerspectiveDithering { get { return _AerialPerspectiveDithering; } set { _AerialPerspectiveDithering = value; } }
+
+
+	[Hash(-492622258),global::EbxFieldMeta((ushort)16643,(uint)520,(Type)null,false,(ushort)0),FieldIndex(116)]
+	public uint FieldFlagOverride2 { get { return _FieldFlagOverride2; } set { _FieldFlagOverride2 = value; } }
+
+
+	[Hash(-1040514855),global::EbxFieldMeta((ushort)16691,(uint)524,(Type)null,false,(ushort)0),FieldIndex(34)]
+	public float CloudLayer1TileFactor { get { return _CloudLayer1TileFactor; } set { _CloudLayer1TileFactor = value; } }
+
+
+	[Hash(1680758356),global::EbxFieldMeta((ushort)16691,(uint)528,(Type)null,false,(ushort)0),FieldIndex(67)]
+	public float FogMieGScale { get { return _FogMieGScale; } set { _FogMieGScale = value; } }
+
+
+	[Hash(-1219746999),global::EbxFieldMeta((ushort)16691,(uint)532,(Type)null,false,(ushort)0),FieldIndex(39)]
+	public float CloudLayer1AmbientLightIntensity { get { return _CloudLayer1AmbientLightIntensity; } set { _CloudLayer1AmbientLightIntensity = value; } }
+
+
+	[Hash(-1199068336),global::EbxFieldMeta((ushort)16691,(uint)536,(Type)null,false,(ushort)0),FieldIndex(59)]
+	public float CloudLayer2Phase { get { return _CloudLayer2Phase; } set { _CloudLayer2Phase = value; } }
+
+
+	[Hash(-1942098821),global::EbxFieldMeta((ushort)16643,(uint)540,(Type)null,false,(ushort)0),FieldIndex(119)]
+	public uint FieldFlagChanged1 { get { return _FieldFlagChanged1; } set { _FieldFlagChanged1 = value; } }
+
+
+	[Hash(200490369),global::EbxFieldMeta((ushort)16691,(uint)544,(Type)null,false,(ushort)0),FieldIndex(63)]
+	public float EarthRadius { get { return _EarthRadius; } set { _EarthRadius = value; } }
+
+
+	[Hash(-289622577),global::EbxFieldMeta((ushort)16691,(uint)548,(Type)null,false,(ushort)0),FieldIndex(22)]
+	public float PanoramicAlphaScale { get { return _PanoramicAlphaScale; } set { _PanoramicAlphaScale = value; } }
+
+
+	[Hash(672627156),global::EbxFieldMeta((ushort)16691,(uint)552,(Type)null,false,(ushort)0),FieldIndex(52)]
+	public float CloudLayer2SunLightPower { get { return _CloudLayer2SunLightPower; } set { _CloudLayer2SunLightPower = value; } }
+
+
+	[Hash(-808382676),global::EbxFieldMeta((ushort)16691,(uint)556,(Type)null,false,(ushort)0),FieldIndex(5)]
+	public float LuminanceScale { get { return _LuminanceScale; } set { _LuminanceScale = value; } }
+
+
+	[Hash(-2067415523),global::EbxFieldMeta((ushort)16691,(uint)560,(Type)null,false,(ushort)0),FieldIndex(26)]
+	public float FlowDistance { get { return _FlowDistance; } set { _FlowDistance = value; } }
+
+
+	[Hash(-1994821776),global::EbxFieldMeta((ushort)16643,(uint)564,(Type)null,false,(ushort)0),FieldIndex(115)]
+	public uint FieldFlagOverride1 { get { return _FieldFlagOverride1; } set { _FieldFlagOverride1 = value; } }
+
+
+	[Hash(-1960907124),global::EbxFieldMeta((ushort)16691,(uint)568,(Type)null,false,(ushort)0),FieldIndex(17)]
+	public float PanoramicTileFactor { get { return _PanoramicTileFactor; } set { _PanoramicTileFactor = value; } }
+
+
+	[Hash(1832847427),global::EbxFieldMeta((ushort)16691,(uint)572,(Type)null,false,(ushort)0),FieldIndex(69)]
+	public float ScaleHeightMie { get { return _ScaleHeightMie; } set { _ScaleHeightMie = value; } }
+
+
+	[Hash(1683483682),global::EbxFieldMeta((ushort)16691,(uint)576,(Type)null,false,(ushort)0),FieldIndex(15)]
+	public float PanoramicUVMinY { get { return _PanoramicUVMinY; } set { _PanoramicUVMinY = value; } }
+
+
+	[Hash(-1483036917),global::EbxFieldMeta((ushort)16691,(uint)580,(Type)null,false,(ushort)0),FieldIndex(23)]
+	public float PanoramicAlphaBias { get { return _PanoramicAlphaBias; } set { _PanoramicAlphaBias = value; } }
+
+
+	[Hash(-1826753321),global::EbxFieldMeta((ushort)16691,(uint)584,(Type)null,false,(ushort)0),FieldIndex(25)]
+	public float FlowPeriod { get { return _FlowPeriod; } set { _FlowPeriod = value; } }
+
+
+	[Hash(-1402473682),global::EbxFieldMeta((ushort)16691,(uint)588,(Type)null,false,(ushort)0),FieldIndex(84)]
+	public float Light1RotX { get { return _Light1RotX; } set { _Light1RotX = value; } }
+
+
+	[Hash(685767598),global::EbxFieldMeta((ushort)16691,(uint)592,(Type)null,false,(ushort)0),FieldIndex(90)]
+	public float Light2RotY { get { return _Light2RotY; } set { _Light2RotY = value; } }
+
+
+	[Hash(365037129),global::EbxFieldMeta((ushort)16691,(uint)596,(Type)null,false,(ushort)0),FieldIndex(14)]
+	public float PanoramicUVMaxX { get { return _PanoramicUVMaxX; } set { _PanoramicUVMaxX = value; } }
+
+
+	[Hash(-265768772),global::EbxFieldMeta((ushort)16691,(uint)600,(Type)null,false,(ushort)0),FieldIndex(37)]
+	public float CloudLayer1SunLightIntensity { get { return _CloudLayer1SunLightIntensity; } set { _CloudLayer1SunLightIntensity = value; } }
+
+
+	[Hash(-1895057169),global::EbxFieldMeta((ushort)16691,(uint)604,(Type)null,false,(ushort)0),FieldIndex(62)]
+	public float StaticEnvmapScale { get { return _StaticEnvmapScale; } set { _StaticEnvmapScale = value; } }
+
+
+	[Hash(-1664434965),global::EbxFieldMeta((ushort)16691,(uint)608,(Type)null,false,(ushort)0),FieldIndex(68)]
+	public float MieExtinctionCoefficientRelation { get { return _MieExtinctionCoefficientRelation; } set { _MieExtinctionCoefficientRelation = value; } }
+
+
+	[Hash(-644241422),global::EbxFieldMeta((ushort)16691,(uint)612,(Type)null,false,(ushort)0),FieldIndex(44)]
+	public float CloudLayer1Scattering { get { return _CloudLayer1Scattering; } set { _CloudLayer1Scattering = value; } }
+
+
+	[Hash(2059447457),global::EbxFieldMeta((ushort)16691,(uint)616,(Type)null,false,(ushort)0),FieldIndex(66)]
+	public float MieG { get { return _MieG; } set { _MieG = value; } }
+
+
+	[Hash(-1299047374),global::EbxFieldMeta((ushort)16691,(uint)620,(Type)null,false,(ushort)0),FieldIndex(53)]
+	public float CloudLayer2AmbientLightIntensity { get { return _CloudLayer2AmbientLightIntensity; } set { _CloudLayer2AmbientLightIntensity = value; } }
+
+
+	[Hash(671329880),global::EbxFieldMeta((ushort)16691,(uint)624,(Type)null,false,(ushort)0),FieldIndex(92)]
+	public float FogStartDistance { get { return _FogStartDistance; } set { _FogStartDistance = value; } }
+
+
+	[Hash(-1427467440),global::EbxFieldMeta((ushort)16691,(uint)628,(Type)null,false,(ushort)0),FieldIndex(75)]
+	public float OzonePercentage { get { return _OzonePercentage; } set { _OzonePercentage = value; } }
+
+
+	[Hash(-745942076),global::EbxFieldMeta((ushort)16691,(uint)632,(Type)null,false,(ushort)0),FieldIndex(29)]
+	public float FlowHeightMaskBias { get { return _FlowHeightMaskBias; } set { _FlowHeightMaskBias = value; } }
+
+
+	[Hash(-2037239982),global::EbxFieldMeta((ushort)16691,(uint)636,(Type)null,false,(ushort)0),FieldIndex(48)]
+	public float CloudLayer2TileFactor { get { return _CloudLayer2TileFactor; } set { _CloudLayer2TileFactor = value; } }
+
+
+	[Hash(-1258838249),global::EbxFieldMeta((ushort)16643,(uint)640,(Type)null,false,(ushort)0),FieldIndex(117)]
+	public uint FieldFlagOverride3 { get { return _FieldFlagOverride3; } set { _FieldFlagOverride3 = value; } }
+
+
+	[Hash(-815159359),global::EbxFieldMeta((ushort)16691,(uint)644,(Type)null,false,(ushort)0),FieldIndex(104)]
+	public float MinHeightFogTransmittance { get { return _MinHeightFogTransmittance; } set { _MinHeightFogTransmittance = value; } }
+
+
+	[Hash(1871536374),global::EbxFieldMeta((ushort)16691,(uint)648,(Type)null,false,(ushort)0),FieldIndex(28)]
+	public float FlowHeightMaskScale { get { return _FlowHeightMaskScale; } set { _FlowHeightMaskScale = value; } }
+
+
+	[Hash(-447675626),global::EbxFieldMeta((ushort)16691,(uint)652,(Type)null,false,(ushort)0),FieldIndex(45)]
+	public float CloudLayer1Phase { get { return _CloudLayer1Phase; } set { _CloudLayer1Phase = value; } }
+
+
+	[Hash(-1709183931),global::EbxFieldMeta((ushort)16691,(uint)656,(Type)null,false,(ushort)0),FieldIndex(72)]
+	public float RayleighExtinctionCoefficientRelation { get { return _RayleighExtinctionCoefficientRelation; } set { _RayleighExtinctionCoefficientRelation = value; } }
+
+
+	/// <summary>
+	/// Bools step by 1, so these last thirteen take consecutive values from 660 to 672.
+	/// </summary>
+	[Hash(1801454726),global::EbxFieldMeta((ushort)16547,(uint)660,(Type)null,false,(ushort)0),FieldIndex(0)]
+	public bool Enable { get { return _Enable; } set { _Enable = value; } }
+
+
+	[Hash(-1904860278),global::EbxFieldMeta((ushort)16547,(uint)661,(Type)null,false,(ushort)0),FieldIndex(96)]
+	public bool DrawSunDisc { get { return _DrawSunDisc; } set { _DrawSunDisc = value; } }
+
+
+	[Hash(843891629),global::EbxFieldMeta((ushort)16547,(uint)662,(Type)null,false,(ushort)0),FieldIndex(21)]
+	public bool PanoramicTextureOverridePhysicalSky { get { return _PanoramicTextureOverridePhysicalSky; } set { _PanoramicTextureOverridePhysicalSky = value; } }
+
+
+	[Hash(1948331546),global::EbxFieldMeta((ushort)16547,(uint)663,(Type)null,false,(ushort)0),FieldIndex(2)]
+	public bool CaptureForceLowerColorEnabled { get { return _CaptureForceLowerColorEnabled; } set { _CaptureForceLowerColorEnabled = value; } }
+
+
+	[Hash(-705040457),global::EbxFieldMeta((ushort)16547,(uint)664,(Type)null,false,(ushort)0),FieldIndex(76)]
+	public bool UseAerialPerspective { get { return _UseAerialPerspective; } set { _UseAerialPerspective = value; } }
+
+
+	[Hash(1577986211),global::EbxFieldMeta((ushort)16547,(uint)665,(Type)null,false,(ushort)0),FieldIndex(24)]
+	public bool SkyGradientFollowsPanoramicUVs { get { return _SkyGradientFollowsPanoramicUVs; } set { _SkyGradientFollowsPanoramicUVs = value; } }
+
+
+	[Hash(1725776767),global::EbxFieldMeta((ushort)16547,(uint)666,(Type)null,false,(ushort)0),FieldIndex(1)]
+	public bool DrawSkyGeo { get { return _DrawSkyGeo; } set { _DrawSkyGeo = value; } }
+
+
+	[Hash(-368911338),global::EbxFieldMeta((ushort)16547,(uint)667,(Type)null,false,(ushort)0),FieldIndex(86)]
+	public bool UseLightSource2 { get { return _UseLightSource2; } set { _UseLightSource2 = value; } }
+
+
+	[Hash(-203572070),global::EbxFieldMeta((ushort)16547,(uint)668,(Type)null,false,(ushort)0),FieldIndex(8)]
+	public bool AllowEnergyIncreaseInNormalization { get { return _AllowEnergyIncreaseInNormalization; } set { _AllowEnergyIncreaseInNormalization = value; } }
+
+
+	[Hash(1456633475),global::EbxFieldMeta((ushort)16547,(uint)669,(Type)null,false,(ushort)0),FieldIndex(91)]
+	public bool UseNoise { get { return _UseNoise; } set { _UseNoise = value; } }
+
+
+	[Hash(-621039059),global::EbxFieldMeta((ushort)16547,(uint)670,(Type)null,false,(ushort)0),FieldIndex(83)]
+	public bool Light1TakesColorFromOutdoorLight { get { return _Light1TakesColorFromOutdoorLight; } set { _Light1TakesColorFromOutdoorLight = value; } }
+
+
+	[Hash(1778127613),global::EbxFieldMeta((ushort)16547,(uint)671,(Type)null,false,(ushort)0),FieldIndex(82)]
+	public bool Light1FollowOutdoorLight { get { return _Light1FollowOutdoorLight; } set { _Light1FollowOutdoorLight = value; } }
+
+
+	[Hash(-940933045),global::EbxFieldMeta((ushort)16547,(uint)672,(Type)null,false,(ushort)0),FieldIndex(74)]
+	public bool UseOzone { get { return _UseOzone; } set { _UseOzone = value; } }
+
+
+    protected Sdk.PointerRef _PanoramicBlendTexture;
+
+    protected Sdk.PointerRef _PanoramicTexture;
+
+    protected Sdk.PointerRef _StaticEnvmapTexture;
+
+    protected Sdk.PointerRef _StaticEnvmapBlendTexture;
+
+    protected Sdk.PointerRef _CloudLayer1Texture;
+
+    protected Sdk.PointerRef _CloudLayerMaskTexture;
+
+    protected Sdk.PointerRef _PanoramicAlphaBlendTexture;
+
+    protected Sdk.PointerRef _CloudLayer2Texture;
+
+    protected Sdk.PointerRef _PanoramicAlphaTexture;
+
+    protected Sdk.PointerRef _HdriTexture;
+
+    protected Sdk.PointerRef _FlowMaskTexture;
+
+    protected Sdk.PointerRef _FlowMaskBlendTexture;
+
+    protected Sdk.PointerRef _GradientBlendTexture;
+
+    protected Sdk.PointerRef _SkyGradientTexture;
+
+    protected float _CloudLayer2AlphaMul;
+
+    protected float _AerialPerspectiveIntensity;
+
+    protected uint _FieldFlagChanged0;
+
+    protected float _SunSize;
+
+    protected float _CloudLayer1Thickness;
+
+    protected uint _FieldFlagChanged3;
+
+    protected float _ForwardScatteringEndDepth;
+
+    protected float _CloudLayer1Speed;
+
+    protected float _RayleighScatteringCoefficientScale;
+
+    protected float _CloudLayer1Absorption;
+
+    protected float _PanoramicUVMaxY;
+
+    protected float _CloudLayer2Speed;
+
+    protected float _FlowDirection;
+
+    protected float _GradientTextureBlendFactor;
+
+    protected float _MieScatteringCoefficient;
+
+    protected float _ForwardScatteringStartDepth;
+
+    protected float _HdriRotation;
+
+    protected float _ScaleHeightRayleigh;
+
+    protected float _AerialPerspectiveScale;
+
+    protected float _CloudLayer2SunLightIntensity;
+
+    protected float _PanoramicAlphaBlendScale;
+
+    protected float _Light2Intensity;
+
+    protected float _SunScale;
+
+    protected global::Sdk.Ebx.AlphaOutputMode _AlphaOutput;
+
+    protected float _PanoramicRotation;
+
+    protected float _CloudLayer2Absorption;
+
+    protected float _CloudLayer1Altitude;
+
+    protected float _PanoramicUVMinX;
+
+    protected float _Light1Intensity;
+
+    protected float _AtmosphereRadius;
+
+    protected float _CloudLayer2Thickness;
+
+    protected float _CloudLayer2Scattering;
+
+    protected float _CloudLayer1AlphaMul;
+
+    protected float _ForwardScatteringTakesColorFromOutdoorLight;
+
+    protected float _Light1RotY;
+
+    protected uint _FieldFlagOverride0;
+
+    protected global::Sdk.Ebx.SkyType _SkyType;
+
+    protected float _CloudLayer2Altitude;
+
+    protected float _PanoramicBlendRotation;
+
+    protected float _PanoramicAlphaBlendBias;
+
+    protected float _CloudLayer1Rotation;
+
+    protected float _Light2RotX;
+
+    protected float _CloudLayer2Rotation;
+
+    protected float _CloudLayer1SunLightPower;
+
+    protected uint _FieldFlagChanged2;
+
+    protected float _AerialPerspectiveDithering;
+
+    protected uint _FieldFlagOverride2;
+
+    protected float _CloudLayer1TileFactor;
+
+    protected float _FogMieGScale;
+
+    protected float _CloudLayer1AmbientLightIntensity;
+
+    protected float _CloudLayer2Phase;
+
+    protected uint _FieldFlagChanged1;
+
+    protected float _EarthRadius;
+
+    protected float _PanoramicAlphaScale;
+
+    protected float _CloudLayer2SunLightPower;
+
+    protected float _LuminanceScale;
+
+    protected float _FlowDistance;
+
+    protected uint _FieldFlagOverride1;
+
+    protected float _PanoramicTileFactor;
+
+    protected float _ScaleHeightMie;
+
+    protected float _PanoramicUVMinY;
+
+    protected float _PanoramicAlphaBias;
+
+    protected float _FlowPeriod;
+
+    protected float _Light1RotX;
+
+    protected float _Light2RotY;
+
+    protected float _PanoramicUVMaxX;
+
+    protected float _CloudLayer1SunLightIntensity;
+
+    protected float _StaticEnvmapScale;
+
+    protected float _MieExtinctionCoefficientRelation;
+
+    protected float _CloudLayer1Scattering;
+
+    protected float _MieG;
+
+    protected float _CloudLayer2AmbientLightIntensity;
+
+    protected float _FogStartDistance;
+
+    protected float _OzonePercentage;
+
+    protected float _FlowHeightMaskBias;
+
+    protected float _CloudLayer2TileFactor;
+
+    protected uint _FieldFlagOverride3;
+
+    protected float _MinHeightFogTransmittance;
+
+    protected float _FlowHeightMaskScale;
+
+    protected float _CloudLayer1Phase;
+
+    protected float _RayleighExtinctionCoefficientRelation;
+
+    protected bool _Enable;
+
+    protected bool _DrawSunDisc;
+
+    protected bool _PanoramicTextureOverridePhysicalSky;
+
+    protected bool _CaptureForceLowerColorEnabled;
+
+    protected bool _UseAerialPerspective;
+
+    protected bool _SkyGradientFollowsPanoramicUVs;
+
+    protected bool _DrawSkyGeo;
+
+    protected bool _UseLightSource2;
+
+    protected bool _AllowEnergyIncreaseInNormalization;
+
+    protected bool _UseNoise;
+
+    protected bool _Light1TakesColorFromOutdoorLight;
+
+    protected bool _Light1FollowOutdoorLight;
+
+    protected bool _UseOzone;
+
+    /// <summary>
+    /// Vector fields start with an instance, so a new object never returns null from these getters.
+    /// GetHashCode calls methods on them directly and relies on that.
+    /// </summary>
+    protected Sdk.Ebx.Vec3 _CloudLayer2Color = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec3 _Light1Color = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec3 _CaptureForceLowerColor = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec3 _Light2Color = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec3 _HeightFogColorAdd = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec3 _CloudLayerSunColor = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec4 _ForwardScatteringDepthVisibility = new Sdk.Ebx.Vec4();
+
+    protected Sdk.Ebx.Vec3 _RayleighPolarization = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec3 _CloudLayer1Color = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec3 _ForwardScatteringOutdoorLightTint = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec3 _OutdoorLightScale = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec3 _MiePolarization = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec3 _RayleighScatteringCoefficient = new Sdk.Ebx.Vec3();
+
+    protected Sdk.Ebx.Vec3 _HeightFogColorMult = new Sdk.Ebx.Vec3();
+
+    /// <summary>
+    /// Equality over every stored setting, including the changed and override flag words. Two
+    /// states that differ only in a flag word are not equal.
+    /// </summary>
+    public override bool Equals(object obj) {
+		// A null argument or any other type returns false before the cast, so the cast below
+		// cannot throw.
+		if (obj==null || (!(obj is SkyComponentState))) return false;
+		var o = (SkyComponentState)obj;
+		// The vector properties are cast to object before ==, and the remaining properties use
+		// their own == operators. Each comparison keeps whatever semantics that operator has.
+		return (object)CloudLayer2Color == (object)o.CloudLayer2Color
+			&& (object)Light1Color == (object)o.Light1Color
+			&& (object)CaptureForceLowerColor == (object)o.CaptureForceLowerColor
+			&& (object)Light2Color == (object)o.Light2Color
+			&& (object)HeightFogColorAdd == (object)o.HeightFogColorAdd
+			&& (object)CloudLayerSunColor == (object)o.CloudLayerSunColor
+			&& (object)ForwardScatteringDepthVisibility == (object)o.ForwardScatteringDepthVisibility
+			&& (object)RayleighPolarization == (object)o.RayleighPolarization
+			&& (object)CloudLayer1Color == (object)o.CloudLayer1Color
+			&& (object)ForwardScatteringOutdoorLightTint == (object)o.ForwardScatteringOutdoorLightTint
+			&& (object)OutdoorLightScale == (object)o.OutdoorLightScale
+			&& (object)MiePolarization == (object)o.MiePolarization
+			&& (object)RayleighScatteringCoefficient == (object)o.RayleighScatteringCoefficient
+			&& (object)HeightFogColorMult == (object)o.HeightFogColorMult
+			&& PanoramicBlendTexture == o.PanoramicBlendTexture
+			&& PanoramicTexture == o.PanoramicTexture
+			&& StaticEnvmapTexture == o.StaticEnvmapTexture
+			&& StaticEnvmapBlendTexture == o.StaticEnvmapBlendTexture
+			&& CloudLayer1Texture == o.CloudLayer1Texture
+			&& CloudLayerMaskTexture == o.CloudLayerMaskTexture
+			&& PanoramicAlphaBlendTexture == o.PanoramicAlphaBlendTexture
+			&& CloudLayer2Texture == o.CloudLayer2Texture
+			&& PanoramicAlphaTexture == o.PanoramicAlphaTexture
+			&& HdriTexture == o.HdriTexture
+			&& FlowMaskTexture == o.FlowMaskTexture
+			&& FlowMaskBlendTexture == o.FlowMaskBlendTexture
+			&& GradientBlendTexture == o.GradientBlendTexture
+			&& SkyGradientTexture == o.SkyGradientTexture
+			&& CloudLayer2AlphaMul == o.CloudLayer2AlphaMul
+			&& AerialPerspectiveIntensity == o.AerialPerspectiveIntensity
+			&& FieldFlagChanged0 == o.FieldFlagChanged0
+			&& SunSize == o.SunSize
+			&& CloudLayer1Thickness == o.CloudLayer1Thickness
+			&& FieldFlagChanged3 == o.FieldFlagChanged3
+			&& ForwardScatteringEndDepth == o.ForwardScatteringEndDepth
+			&& CloudLayer1Speed == o.CloudLayer1Speed
+			&& RayleighScatteringCoefficientScale == o.RayleighScatteringCoefficientScale
+			&& CloudLayer1Absorption == o.CloudLayer1Absorption
+			&& PanoramicUVMaxY == o.PanoramicUVMaxY
+			&& CloudLayer2Speed == o.CloudLayer2Speed
+			&& FlowDirection == o.FlowDirection
+			&& GradientTextureBlendFactor == o.GradientTextureBlendFactor
+			&& MieScatteringCoefficient == o.MieScatteringCoefficient
+			&& ForwardScatteringStartDepth == o.ForwardScatteringStartDepth
+			&& HdriRotation == o.HdriRotation
+			&& ScaleHeightRayleigh == o.ScaleHeightRayleigh
+			&& AerialPerspectiveScale == o.AerialPerspectiveScale
+			&& CloudLayer2SunLightIntensity == o.CloudLayer2SunLightIntensity
+			&& PanoramicAlphaBlendScale == o.PanoramicAlphaBlendScale
+			&& Light2Intensity == o.Light2Intensity
+			&& SunScale == o.SunScale
+			&& AlphaOutput == o.AlphaOutput
+			&& PanoramicRotation == o.PanoramicRotation
+			&& CloudLayer2Absorption == o.CloudLayer2Absorption
+			&& CloudLayer1Altitude == o.CloudLayer1Altitude
+			&& PanoramicUVMinX == o.PanoramicUVMinX
+			&& Light1Intensity == o.Light1Intensity
+			&& AtmosphereRadius == o.AtmosphereRadius
+			&& CloudLayer2Thickness == o.CloudLayer2Thickness
+			&& CloudLayer2Scattering == o.CloudLayer2Scattering
+			&& CloudLayer1AlphaMul == o.CloudLayer1AlphaMul
+			&& ForwardScatteringTakesColorFromOutdoorLight == o.ForwardScatteringTakesColorFromOutdoorLight
+			&& Light1RotY == o.Light1RotY
+			&& FieldFlagOverride0 == o.FieldFlagOverride0
+			&& SkyType == o.SkyType
+			&& CloudLayer2Altitude == o.CloudLayer2Altitude
+			&& PanoramicBlendRotation == o.PanoramicBlendRotation
+			&& PanoramicAlphaBlendBias == o.PanoramicAlphaBlendBias
+			&& CloudLayer1Rotation == o.CloudLayer1Rotation
+			&& Light2RotX == o.Light2RotX
+			&& CloudLayer2Rotation == o.CloudLayer2Rotation
+			&& CloudLayer1SunLightPower == o.CloudLayer1SunLightPower
+			&& FieldFlagChanged2 == o.FieldFlagChanged2
+			&& AerialPerspectiveDithering == o.AerialPerspectiveDithering
+			&& FieldFlagOverride2 == o.FieldFlagOverride2
+			&& CloudLayer1TileFactor == o.CloudLayer1TileFactor
+			&& FogMieGScale == o.FogMieGScale
+			&& CloudLayer1AmbientLightIntensity == o.CloudLayer1AmbientLightIntensity
+			&& CloudLayer2Phase == o.CloudLayer2Phase
+			&& FieldFlagChanged1 == o.FieldFlagChanged1
+			&& EarthRadius == o.EarthRadius
+			&& PanoramicAlphaScale == o.PanoramicAlphaScale
+			&& CloudLayer2SunLightPower == o.CloudLayer2SunLightPower
+			&& LuminanceScale == o.LuminanceScale
+			&& FlowDistance == o.FlowDistance
+			&& FieldFlagOverride1 == o.FieldFlagOverride1
+			&& PanoramicTileFactor == o.PanoramicTileFactor
+			&& ScaleHeightMie == o.ScaleHeightMie
+			&& PanoramicUVMinY == o.PanoramicUVMinY
+			&& PanoramicAlphaBias == o.PanoramicAlphaBias
+			&& FlowPeriod == o.FlowPeriod
+			&& Light1RotX == o.Light1RotX
+			&& Light2RotY == o.Light2RotY
+			&& PanoramicUVMaxX == o.PanoramicUVMaxX
+			&& CloudLayer1SunLightIntensity == o.CloudLayer1SunLightIntensity
+			&& StaticEnvmapScale == o.StaticEnvmapScale
+			&& MieExtinctionCoefficientRelation == o.MieExtinctionCoefficientRelation
+			&& CloudLayer1Scattering == o.CloudLayer1Scattering
+			&& MieG == o.MieG
+			&& CloudLayer2AmbientLightIntensity == o.CloudLayer2AmbientLightIntensity
+			&& FogStartDistance == o.FogStartDistance
+			&& OzonePercentage == o.OzonePercentage
+			&& FlowHeightMaskBias == o.FlowHeightMaskBias
+			&& CloudLayer2TileFactor == o.CloudLayer2TileFactor
+			&& FieldFlagOverride3 == o.FieldFlagOverride3
+			&& MinHeightFogTransmittance == o.MinHeightFogTransmittance
+			&& FlowHeightMaskScale == o.FlowHeightMaskScale
+			&& CloudLayer1Phase == o.CloudLayer1Phase
+			&& RayleighExtinctionCoefficientRelation == o.RayleighExtinctionCoefficientRelation
+			&& Enable == o.Enable
+			&& DrawSunDisc == o.DrawSunDisc
+			&& PanoramicTextureOverridePhysicalSky == o.PanoramicTextureOverridePhysicalSky
+			&& CaptureForceLowerColorEnabled == o.CaptureForceLowerColorEnabled
+			&& UseAerialPerspective == o.UseAerialPerspective
+			&& SkyGradientFollowsPanoramicUVs == o.SkyGradientFollowsPanoramicUVs
+			&& DrawSkyGeo == o.DrawSkyGeo
+			&& UseLightSource2 == o.UseLightSource2
+			&& AllowEnergyIncreaseInNormalization == o.AllowEnergyIncreaseInNormalization
+			&& UseNoise == o.UseNoise
+			&& Light1TakesColorFromOutdoorLight == o.Light1TakesColorFromOutdoorLight
+			&& Light1FollowOutdoorLight == o.Light1FollowOutdoorLight
+			&& UseOzone == o.UseOzone;
+	}
+
+	/// <summary>
+	/// Combines every member that Equals checks. Equal objects must hash equally, so a setting
+	/// added to one method has to be added to the other.
+	/// </summary>
+	public override int GetHashCode() {
+		// The multiplications overflow int on nearly every step. Unchecked makes them wrap instead
+		// of throwing, even when the project enables overflow checking.
+		unchecked {
+			// These are the FNV offset basis and prime. The cast reinterprets the unsigned offset
+			// basis as a negative int, and only its bit pattern matters.
+			int hc = (int)2166136261;
+			// Each step multiplies the running value and then XORs in the next member's hash. The
+			// result depends on member order, so reordering these lines changes every stored or
+			// cached hash.
+			hc = hc*16777619 ^ CloudLayer2Color.GetHashCode();
+			hc = hc*16777619 ^ Light1Color.GetHashCode();
+			hc = hc*16777619 ^ CaptureForceLowerColor.GetHashCode();
+			hc = hc*16777619 ^ Light2Color.GetHashCode();
+			hc = hc*16777619 ^ HeightFogColorAdd.GetHashCode();
+			hc = hc*16777619 ^ CloudLayerSunColor.GetHashCode();
+			hc = hc*16777619 ^ ForwardScatteringDepthVisibility.GetHashCode();
+			hc = hc*16777619 ^ RayleighPolarization.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1Color.GetHashCode();
+			hc = hc*16777619 ^ ForwardScatteringOutdoorLightTint.GetHashCode();
+			hc = hc*16777619 ^ OutdoorLightScale.GetHashCode();
+			hc = hc*16777619 ^ MiePolarization.GetHashCode();
+			hc = hc*16777619 ^ RayleighScatteringCoefficient.GetHashCode();
+			hc = hc*16777619 ^ HeightFogColorMult.GetHashCode();
+			// Texture references are hashed through their own GetHashCode, matching the == they
+			// use in Equals.
+			hc = hc*16777619 ^ PanoramicBlendTexture.GetHashCode();
+			hc = hc*16777619 ^ PanoramicTexture.GetHashCode();
+			hc = hc*16777619 ^ StaticEnvmapTexture.GetHashCode();
+			hc = hc*16777619 ^ StaticEnvmapBlendTexture.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1Texture.GetHashCode();
+			hc = hc*16777619 ^ CloudLayerMaskTexture.GetHashCode();
+			hc = hc*16777619 ^ PanoramicAlphaBlendTexture.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2Texture.GetHashCode();
+			hc = hc*16777619 ^ PanoramicAlphaTexture.GetHashCode();
+			hc = hc*16777619 ^ HdriTexture.GetHashCode();
+			hc = hc*16777619 ^ FlowMaskTexture.GetHashCode();
+			hc = hc*16777619 ^ FlowMaskBlendTexture.GetHashCode();
+			hc = hc*16777619 ^ GradientBlendTexture.GetHashCode();
+			hc = hc*16777619 ^ SkyGradientTexture.GetHashCode();
+			// Floats are hashed by value. For floats, 0.0 and -0.0 compare equal with == and also
+			// share a hash code. A NaN value makes == false, so a state holding NaN is not equal
+			// to a copy of itself.
+			hc = hc*16777619 ^ CloudLayer2AlphaMul.GetHashCode();
+			hc = hc*16777619 ^ AerialPerspectiveIntensity.GetHashCode();
+			hc = hc*16777619 ^ FieldFlagChanged0.GetHashCode();
+			hc = hc*16777619 ^ SunSize.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1Thickness.GetHashCode();
+			hc = hc*16777619 ^ FieldFlagChanged3.GetHashCode();
+			hc = hc*16777619 ^ ForwardScatteringEndDepth.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1Speed.GetHashCode();
+			hc = hc*16777619 ^ RayleighScatteringCoefficientScale.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1Absorption.GetHashCode();
+			hc = hc*16777619 ^ PanoramicUVMaxY.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2Speed.GetHashCode();
+			hc = hc*16777619 ^ FlowDirection.GetHashCode();
+			hc = hc*16777619 ^ GradientTextureBlendFactor.GetHashCode();
+			hc = hc*16777619 ^ MieScatteringCoefficient.GetHashCode();
+			hc = hc*16777619 ^ ForwardScatteringStartDepth.GetHashCode();
+			hc = hc*16777619 ^ HdriRotation.GetHashCode();
+			hc = hc*16777619 ^ ScaleHeightRayleigh.GetHashCode();
+			hc = hc*16777619 ^ AerialPerspectiveScale.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2SunLightIntensity.GetHashCode();
+			hc = hc*16777619 ^ PanoramicAlphaBlendScale.GetHashCode();
+			hc = hc*16777619 ^ Light2Intensity.GetHashCode();
+			hc = hc*16777619 ^ SunScale.GetHashCode();
+			// The enum hash comes from its underlying integer value.
+			hc = hc*16777619 ^ AlphaOutput.GetHashCode();
+			hc = hc*16777619 ^ PanoramicRotation.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2Absorption.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1Altitude.GetHashCode();
+			hc = hc*16777619 ^ PanoramicUVMinX.GetHashCode();
+			hc = hc*16777619 ^ Light1Intensity.GetHashCode();
+			hc = hc*16777619 ^ AtmosphereRadius.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2Thickness.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2Scattering.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1AlphaMul.GetHashCode();
+			hc = hc*16777619 ^ ForwardScatteringTakesColorFromOutdoorLight.GetHashCode();
+			hc = hc*16777619 ^ Light1RotY.GetHashCode();
+			hc = hc*16777619 ^ FieldFlagOverride0.GetHashCode();
+			hc = hc*16777619 ^ SkyType.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2Altitude.GetHashCode();
+			hc = hc*16777619 ^ PanoramicBlendRotation.GetHashCode();
+			hc = hc*16777619 ^ PanoramicAlphaBlendBias.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1Rotation.GetHashCode();
+			hc = hc*16777619 ^ Light2RotX.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2Rotation.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1SunLightPower.GetHashCode();
+			hc = hc*16777619 ^ FieldFlagChanged2.GetHashCode();
+			hc = hc*16777619 ^ AerialPerspectiveDithering.GetHashCode();
+			hc = hc*16777619 ^ FieldFlagOverride2.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1TileFactor.GetHashCode();
+			hc = hc*16777619 ^ FogMieGScale.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1AmbientLightIntensity.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2Phase.GetHashCode();
+			hc = hc*16777619 ^ FieldFlagChanged1.GetHashCode();
+			hc = hc*16777619 ^ EarthRadius.GetHashCode();
+			hc = hc*16777619 ^ PanoramicAlphaScale.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2SunLightPower.GetHashCode();
+			hc = hc*16777619 ^ LuminanceScale.GetHashCode();
+			hc = hc*16777619 ^ FlowDistance.GetHashCode();
+			hc = hc*16777619 ^ FieldFlagOverride1.GetHashCode();
+			hc = hc*16777619 ^ PanoramicTileFactor.GetHashCode();
+			hc = hc*16777619 ^ ScaleHeightMie.GetHashCode();
+			hc = hc*16777619 ^ PanoramicUVMinY.GetHashCode();
+			hc = hc*16777619 ^ PanoramicAlphaBias.GetHashCode();
+			hc = hc*16777619 ^ FlowPeriod.GetHashCode();
+			hc = hc*16777619 ^ Light1RotX.GetHashCode();
+			hc = hc*16777619 ^ Light2RotY.GetHashCode();
+			hc = hc*16777619 ^ PanoramicUVMaxX.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1SunLightIntensity.GetHashCode();
+			hc = hc*16777619 ^ StaticEnvmapScale.GetHashCode();
+			hc = hc*16777619 ^ MieExtinctionCoefficientRelation.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1Scattering.GetHashCode();
+			hc = hc*16777619 ^ MieG.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2AmbientLightIntensity.GetHashCode();
+			hc = hc*16777619 ^ FogStartDistance.GetHashCode();
+			hc = hc*16777619 ^ OzonePercentage.GetHashCode();
+			hc = hc*16777619 ^ FlowHeightMaskBias.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer2TileFactor.GetHashCode();
+			hc = hc*16777619 ^ FieldFlagOverride3.GetHashCode();
+			hc = hc*16777619 ^ MinHeightFogTransmittance.GetHashCode();
+			hc = hc*16777619 ^ FlowHeightMaskScale.GetHashCode();
+			hc = hc*16777619 ^ CloudLayer1Phase.GetHashCode();
+			hc = hc*16777619 ^ RayleighExtinctionCoefficientRelation.GetHashCode();
+			// The bool hash is 1 for true and 0 for false. Each flag therefore flips only the low
+			// bit at its step before the next multiply spreads it.
+			hc = hc*16777619 ^ Enable.GetHashCode();
+			hc = hc*16777619 ^ DrawSunDisc.GetHashCode();
+			hc = hc*16777619 ^ PanoramicTextureOverridePhysicalSky.GetHashCode();
+			hc = hc*16777619 ^ CaptureForceLowerColorEnabled.GetHashCode();
+			hc = hc*16777619 ^ UseAerialPerspective.GetHashCode();
+			hc = hc*16777619 ^ SkyGradientFollowsPanoramicUVs.GetHashCode();
+			hc = hc*16777619 ^ DrawSkyGeo.GetHashCode();
+			hc = hc*16777619 ^ UseLightSource2.GetHashCode();
+			hc = hc*16777619 ^ AllowEnergyIncreaseInNormalization.GetHashCode();
+			hc = hc*16777619 ^ UseNoise.GetHashCode();
+			hc = hc*16777619 ^ Light1TakesColorFromOutdoorLight.GetHashCode();
+			hc = hc*16777619 ^ Light1FollowOutdoorLight.GetHashCode();
+			hc = hc*16777619 ^ UseOzone.GetHashCode();
+			// The value carries no fixed meaning between runs beyond what the member hashes give.
+			// It should only be used for in-memory lookup alongside Equals.
+			return hc;
+		}
+	}
+}
+
+}

@@ -1,0 +1,86 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Holds the Slack posting settings used by ShareSettings. It is compared by value across all
+    /// three strings.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Opticks")]
+    [GuidAttribute("18f51d5b-de63-1f36-e4a6-cb147787165c")]
+    [HashAttribute(1736837174)]
+    public class SlackSettings
+    {
+        /// <summary>
+        /// Serialized last even though it is stored at offset 0, because Token and Channel come
+        /// first in field index order.
+        /// </summary>
+        protected CString _ContentBoundary;
+        protected CString _Token;
+        protected CString _Channel;
+        
+        [HashAttribute(-173436863)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public CString ContentBoundary {
+            get {
+                return _ContentBoundary;
+            }
+            set {
+                _ContentBoundary = value;
+            }
+        }
+        [HashAttribute(1488654066)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public CString Token {
+            get {
+                return _Token;
+            }
+            set {
+                _Token = value;
+            }
+        }
+        [HashAttribute(1421064604)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)16, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public CString Channel {
+            get {
+                return _Channel;
+            }
+            set {
+                _Channel = value;
+            }
+        }
+        /// <summary>
+        /// All three strings must match as text. Two instances with different Token values are not
+        /// equal.
+        /// </summary>
+        public override bool Equals(Object obj)
+        {
+            if ((object)obj == null || !(obj is SlackSettings))
+                return false;
+            SlackSettings o = (SlackSettings)obj;
+            return 
+                (string)ContentBoundary == (string)o.ContentBoundary &&
+                (string)Token == (string)o.Token &&
+                (string)Channel == (string)o.Channel;
+        }
+
+        /// <summary>
+        /// Mixes the fields in declaration order with the same FNV-style constants as the other
+        /// value types.
+        /// </summary>
+        public override int GetHashCode() 
+        {
+            unchecked 
+            {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ (((object)ContentBoundary).GetHashCode());
+                hash = (hash * 16777619) ^ (((object)Token).GetHashCode());
+                hash = (hash * 16777619) ^ (((object)Channel).GetHashCode());
+                return hash;
+            }
+        }
+    }
+}

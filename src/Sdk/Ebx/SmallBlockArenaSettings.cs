@@ -1,0 +1,144 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// The Id string lies at offset 0, two uints at 8 and 12, and three bools packed at bytes 16 to
+	/// 18, giving 16 as the declared size.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Core")]
+	[global::GuidAttribute("a2c112d4-f8e2-5898-2e0b-799c84be6192")]
+	[global::HashAttribute(-766609867)]
+	public class SmallBlockArenaSettings
+	{
+		[global::HashAttribute(1663446398)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public global::CString Id
+		{
+			get
+			{
+				return this._Id;
+			}
+			set
+			{
+				this._Id = value;
+			}
+		}
+
+		protected global::CString _Id;
+
+		[global::HashAttribute(-1984788820)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public uint ReserveSize
+		{
+			get
+			{
+				return this._ReserveSize;
+			}
+			set
+			{
+				this._ReserveSize = value;
+			}
+		}
+
+		protected uint _ReserveSize;
+
+		[global::HashAttribute(664717304)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 12u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public uint MaxAllocationSize
+		{
+			get
+			{
+				return this._MaxAllocationSize;
+			}
+			set
+			{
+				this._MaxAllocationSize = value;
+			}
+		}
+
+		protected uint _MaxAllocationSize;
+
+		[global::HashAttribute(-1580633663)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 16u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public bool AssertOnLeaks
+		{
+			get
+			{
+				return this._AssertOnLeaks;
+			}
+			set
+			{
+				this._AssertOnLeaks = value;
+			}
+		}
+
+		protected bool _AssertOnLeaks;
+
+		[global::HashAttribute(-1377775483)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 17u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public bool Enabled
+		{
+			get
+			{
+				return this._Enabled;
+			}
+			set
+			{
+				this._Enabled = value;
+			}
+		}
+
+		protected bool _Enabled;
+
+		[global::HashAttribute(624326807)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 18u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool TrackAllocations
+		{
+			get
+			{
+				return this._TrackAllocations;
+			}
+			set
+			{
+				this._TrackAllocations = value;
+			}
+		}
+
+		protected bool _TrackAllocations;
+		/// <summary>
+		/// Values are compared field by field, so two settings records with equal contents are
+		/// equal even when they are separate instances.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			// Null or any other type gives false, and a subclass instance is still accepted by the
+			// is test.
+			if (obj == null || !(obj is global::Sdk.Ebx.SmallBlockArenaSettings))
+			{
+				return false;
+			}
+
+			global::Sdk.Ebx.SmallBlockArenaSettings settings = (global::Sdk.Ebx.SmallBlockArenaSettings)obj;
+			// Id is compared as a string after a cast, so equality follows the text and not the
+			// CString instance.
+			return (string)this.Id == (string)settings.Id && this.ReserveSize == settings.ReserveSize && this.MaxAllocationSize == settings.MaxAllocationSize && this.AssertOnLeaks == settings.AssertOnLeaks && this.Enabled == settings.Enabled && this.TrackAllocations == settings.TrackAllocations;
+		}
+
+		/// <summary>
+		/// This mixes in the same six fields Equals compares, so equal records hash alike. Each
+		/// step multiplies by 16777619 and xors in one field's hash, seeded from 2166136261.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			// The seed is multiplied once before the first xor, and the multiplications are meant
+			// to wrap on int overflow. Id.GetHashCode is called on Id directly, so it depends on
+			// Id holding a value.
+			return (((((unchecked((int)2166136261 * 16777619) ^ this.Id.GetHashCode()) * 16777619 ^ this.ReserveSize.GetHashCode()) * 16777619 ^ this.MaxAllocationSize.GetHashCode()) * 16777619 ^ this.AssertOnLeaks.GetHashCode()) * 16777619 ^ this.Enabled.GetHashCode()) * 16777619 ^ this.TrackAllocations.GetHashCode();
+		}
+	}
+}

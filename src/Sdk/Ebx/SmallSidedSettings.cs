@@ -1,0 +1,911 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Offsets run from 32 to 210 with no gaps, ints and floats at 4 bytes each and bools at 1
+	/// byte, from 204 on. The class size is 200 even though the last bool sits at 210, so size and
+	/// offsets count differently here.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)200, "TormetroGPCommonShared")]
+	[global::GuidAttribute("0e24fdd8-1d4f-f546-6027-3ed9bf0798d8")]
+	[global::HashAttribute(-273864854)]
+	public class SmallSidedSettings : global::Sdk.Ebx.SystemSettings
+	{
+		/// <summary>
+		/// Declaration order follows offset, not FieldIndex; indexes here range from 1 to 50 out of
+		/// order and are not contiguous. Reordering declarations is harmless only if each attribute
+		/// stays with its own field.
+		/// </summary>
+		[global::HashAttribute(-878696936)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(31)]
+		public int ChoreoHalfTimeWaitTimeForWalkToTunnel
+		{
+			get
+			{
+				return this._ChoreoHalfTimeWaitTimeForWalkToTunnel;
+			}
+			set
+			{
+				this._ChoreoHalfTimeWaitTimeForWalkToTunnel = value;
+			}
+		}
+
+		protected int _ChoreoHalfTimeWaitTimeForWalkToTunnel;
+
+		/// <summary>
+		/// Home and away fields come in pairs and are not adjacent in memory. AwayDefenseStrategy
+		/// is at 36 while HomeDefenseStrategy is at 92, so each side must be edited on its own.
+		/// </summary>
+		[global::HashAttribute(1762061067)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public int AwayDefenseStrategy
+		{
+			get
+			{
+				return this._AwayDefenseStrategy;
+			}
+			set
+			{
+				this._AwayDefenseStrategy = value;
+			}
+		}
+
+		protected int _AwayDefenseStrategy;
+
+		[global::HashAttribute(-1881931492)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(33)]
+		public float ChoreoWalkToTunnelActorScaleFactor
+		{
+			get
+			{
+				return this._ChoreoWalkToTunnelActorScaleFactor;
+			}
+			set
+			{
+				this._ChoreoWalkToTunnelActorScaleFactor = value;
+			}
+		}
+
+		protected float _ChoreoWalkToTunnelActorScaleFactor;
+
+		/// <summary>
+		/// AwayFormationId at 44 and HomeFormationId at 48 are indexes 11 and 10, so away comes
+		/// before home by offset.
+		/// </summary>
+		[global::HashAttribute(1485395232)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public int AwayFormationId
+		{
+			get
+			{
+				return this._AwayFormationId;
+			}
+			set
+			{
+				this._AwayFormationId = value;
+			}
+		}
+
+		protected int _AwayFormationId;
+
+		[global::HashAttribute(-294304757)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public int HomeFormationId
+		{
+			get
+			{
+				return this._HomeFormationId;
+			}
+			set
+			{
+				this._HomeFormationId = value;
+			}
+		}
+
+		protected int _HomeFormationId;
+
+		/// <summary>
+		/// This duration is an int while the matching destination and teleport coordinates are
+		/// floats, so its unit differs from theirs.
+		/// </summary>
+		[global::HashAttribute(513543599)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(39)]
+		public int SurvivalModePlayerEjectionDuration
+		{
+			get
+			{
+				return this._SurvivalModePlayerEjectionDuration;
+			}
+			set
+			{
+				this._SurvivalModePlayerEjectionDuration = value;
+			}
+		}
+
+		protected int _SurvivalModePlayerEjectionDuration;
+
+		/// <summary>
+		/// MaxPlayerRating is index 50 at offset 56, while MinPlayerRating is index 49 at offset
+		/// 180. Nothing here checks that min stays at or below max.
+		/// </summary>
+		[global::HashAttribute(-1602909439)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(50)]
+		public float MaxPlayerRating
+		{
+			get
+			{
+				return this._MaxPlayerRating;
+			}
+			set
+			{
+				this._MaxPlayerRating = value;
+			}
+		}
+
+		protected float _MaxPlayerRating;
+
+		/// <summary>
+		/// The ejection destination uses X at offset 60 and Z at offset 112, with no Y field. The
+		/// teleport point likewise uses X at 168 and Z at 124.
+		/// </summary>
+		[global::HashAttribute(1618398420)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(37)]
+		public float SurvivalModePlayerEjectionDestinationX
+		{
+			get
+			{
+				return this._SurvivalModePlayerEjectionDestinationX;
+			}
+			set
+			{
+				this._SurvivalModePlayerEjectionDestinationX = value;
+			}
+		}
+
+		protected float _SurvivalModePlayerEjectionDestinationX;
+
+		[global::HashAttribute(-1027373088)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public int AwayOffenseStrategy
+		{
+			get
+			{
+				return this._AwayOffenseStrategy;
+			}
+			set
+			{
+				this._AwayOffenseStrategy = value;
+			}
+		}
+
+		protected int _AwayOffenseStrategy;
+
+		[global::HashAttribute(-82104429)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 68u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(26)]
+		public int IntroChoreoSpecialWalkDuration
+		{
+			get
+			{
+				return this._IntroChoreoSpecialWalkDuration;
+			}
+			set
+			{
+				this._IntroChoreoSpecialWalkDuration = value;
+			}
+		}
+
+		protected int _IntroChoreoSpecialWalkDuration;
+
+		/// <summary>
+		/// FieldLength is index 17 and FieldWidth index 18, but they lie at offsets 72 and 128.
+		/// PitchSize at 156 is a separate int beside these floats.
+		/// </summary>
+		[global::HashAttribute(878894627)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(17)]
+		public float FieldLength
+		{
+			get
+			{
+				return this._FieldLength;
+			}
+			set
+			{
+				this._FieldLength = value;
+			}
+		}
+
+		protected float _FieldLength;
+
+		[global::HashAttribute(1570329720)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 76u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(43)]
+		public int AwayGoalChanceRotationId
+		{
+			get
+			{
+				return this._AwayGoalChanceRotationId;
+			}
+			set
+			{
+				this._AwayGoalChanceRotationId = value;
+			}
+		}
+
+		protected int _AwayGoalChanceRotationId;
+
+		[global::HashAttribute(638720247)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(32)]
+		public int ChoreoFullTimeWaitTimeForWalkToTunnel
+		{
+			get
+			{
+				return this._ChoreoFullTimeWaitTimeForWalkToTunnel;
+			}
+			set
+			{
+				this._ChoreoFullTimeWaitTimeForWalkToTunnel = value;
+			}
+		}
+
+		protected int _ChoreoFullTimeWaitTimeForWalkToTunnel;
+
+		/// <summary>
+		/// The player counts are plain ints with no bounds check, so negative or zero counts are
+		/// kept as written.
+		/// </summary>
+		[global::HashAttribute(-1495014549)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public int NumHomePlayers
+		{
+			get
+			{
+				return this._NumHomePlayers;
+			}
+			set
+			{
+				this._NumHomePlayers = value;
+			}
+		}
+
+		protected int _NumHomePlayers;
+
+		[global::HashAttribute(-950413614)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(45)]
+		public float KeepOutAreaBuffer
+		{
+			get
+			{
+				return this._KeepOutAreaBuffer;
+			}
+			set
+			{
+				this._KeepOutAreaBuffer = value;
+			}
+		}
+
+		protected float _KeepOutAreaBuffer;
+
+		[global::HashAttribute(-597609678)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public int HomeDefenseStrategy
+		{
+			get
+			{
+				return this._HomeDefenseStrategy;
+			}
+			set
+			{
+				this._HomeDefenseStrategy = value;
+			}
+		}
+
+		protected int _HomeDefenseStrategy;
+
+		[global::HashAttribute(54817716)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(27)]
+		public int IntroChoreoTeam1Duration
+		{
+			get
+			{
+				return this._IntroChoreoTeam1Duration;
+			}
+			set
+			{
+				this._IntroChoreoTeam1Duration = value;
+			}
+		}
+
+		protected int _IntroChoreoTeam1Duration;
+
+		/// <summary>
+		/// GameSpeed is an int, unlike the float TimeScale in slow-motion data, so fractional
+		/// speeds cannot be stored here.
+		/// </summary>
+		[global::HashAttribute(1603404303)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public int GameSpeed
+		{
+			get
+			{
+				return this._GameSpeed;
+			}
+			set
+			{
+				this._GameSpeed = value;
+			}
+		}
+
+		protected int _GameSpeed;
+
+		[global::HashAttribute(243188711)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 104u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(41)]
+		public int AwayBreakoutRotationId
+		{
+			get
+			{
+				return this._AwayBreakoutRotationId;
+			}
+			set
+			{
+				this._AwayBreakoutRotationId = value;
+			}
+		}
+
+		protected int _AwayBreakoutRotationId;
+
+		/// <summary>
+		/// There are two goal-difference multipliers, with keeper at offset 108 and without keeper
+		/// at 176. They sit apart in memory but carry neighbouring indexes 47 and 48.
+		/// </summary>
+		[global::HashAttribute(1798561431)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(47)]
+		public float EvaluationGoalDifferenceMultiplierForVoltaWithGK
+		{
+			get
+			{
+				return this._EvaluationGoalDifferenceMultiplierForVoltaWithGK;
+			}
+			set
+			{
+				this._EvaluationGoalDifferenceMultiplierForVoltaWithGK = value;
+			}
+		}
+
+		protected float _EvaluationGoalDifferenceMultiplierForVoltaWithGK;
+
+		[global::HashAttribute(-253706836)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(38)]
+		public float SurvivalModePlayerEjectionDestinationZ
+		{
+			get
+			{
+				return this._SurvivalModePlayerEjectionDestinationZ;
+			}
+			set
+			{
+				this._SurvivalModePlayerEjectionDestinationZ = value;
+			}
+		}
+
+		protected float _SurvivalModePlayerEjectionDestinationZ;
+
+		[global::HashAttribute(1768071949)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(22)]
+		public float GoalBoxWidth
+		{
+			get
+			{
+				return this._GoalBoxWidth;
+			}
+			set
+			{
+				this._GoalBoxWidth = value;
+			}
+		}
+
+		protected float _GoalBoxWidth;
+
+		[global::HashAttribute(263363533)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 120u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public int NumAwayPlayers
+		{
+			get
+			{
+				return this._NumAwayPlayers;
+			}
+			set
+			{
+				this._NumAwayPlayers = value;
+			}
+		}
+
+		protected int _NumAwayPlayers;
+
+		[global::HashAttribute(-1929441765)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(36)]
+		public float SurvivalModePlayerEjectionTeleportZ
+		{
+			get
+			{
+				return this._SurvivalModePlayerEjectionTeleportZ;
+			}
+			set
+			{
+				this._SurvivalModePlayerEjectionTeleportZ = value;
+			}
+		}
+
+		protected float _SurvivalModePlayerEjectionTeleportZ;
+
+		[global::HashAttribute(1621537040)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(18)]
+		public float FieldWidth
+		{
+			get
+			{
+				return this._FieldWidth;
+			}
+			set
+			{
+				this._FieldWidth = value;
+			}
+		}
+
+		protected float _FieldWidth;
+
+		[global::HashAttribute(-273934867)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 132u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(25)]
+		public int IntroChoreoWaitForStartDuration
+		{
+			get
+			{
+				return this._IntroChoreoWaitForStartDuration;
+			}
+			set
+			{
+				this._IntroChoreoWaitForStartDuration = value;
+			}
+		}
+
+		protected int _IntroChoreoWaitForStartDuration;
+
+		[global::HashAttribute(-1949987862)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 136u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(28)]
+		public int IntroChoreoTeam2Duration
+		{
+			get
+			{
+				return this._IntroChoreoTeam2Duration;
+			}
+			set
+			{
+				this._IntroChoreoTeam2Duration = value;
+			}
+		}
+
+		protected int _IntroChoreoTeam2Duration;
+
+		[global::HashAttribute(-1137659956)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(23)]
+		public float CenterCircleRadius
+		{
+			get
+			{
+				return this._CenterCircleRadius;
+			}
+			set
+			{
+				this._CenterCircleRadius = value;
+			}
+		}
+
+		protected float _CenterCircleRadius;
+
+		[global::HashAttribute(122879966)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 144u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(34)]
+		public int NumOfGoalsEnd1stMatch
+		{
+			get
+			{
+				return this._NumOfGoalsEnd1stMatch;
+			}
+			set
+			{
+				this._NumOfGoalsEnd1stMatch = value;
+			}
+		}
+
+		protected int _NumOfGoalsEnd1stMatch;
+
+		[global::HashAttribute(-419531612)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(21)]
+		public float GoalBoxLength
+		{
+			get
+			{
+				return this._GoalBoxLength;
+			}
+			set
+			{
+				this._GoalBoxLength = value;
+			}
+		}
+
+		protected float _GoalBoxLength;
+
+		[global::HashAttribute(-1463645758)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 152u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(40)]
+		public int HomeBreakoutRotationId
+		{
+			get
+			{
+				return this._HomeBreakoutRotationId;
+			}
+			set
+			{
+				this._HomeBreakoutRotationId = value;
+			}
+		}
+
+		protected int _HomeBreakoutRotationId;
+
+		[global::HashAttribute(255991648)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 156u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(16)]
+		public int PitchSize
+		{
+			get
+			{
+				return this._PitchSize;
+			}
+			set
+			{
+				this._PitchSize = value;
+			}
+		}
+
+		protected int _PitchSize;
+
+		[global::HashAttribute(550809425)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 160u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(24)]
+		public int AccumulatedFoulsThreshold
+		{
+			get
+			{
+				return this._AccumulatedFoulsThreshold;
+			}
+			set
+			{
+				this._AccumulatedFoulsThreshold = value;
+			}
+		}
+
+		protected int _AccumulatedFoulsThreshold;
+
+		[global::HashAttribute(-1505808001)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 164u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(20)]
+		public float NetHeight
+		{
+			get
+			{
+				return this._NetHeight;
+			}
+			set
+			{
+				this._NetHeight = value;
+			}
+		}
+
+		protected float _NetHeight;
+
+		[global::HashAttribute(1227933476)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(35)]
+		public float SurvivalModePlayerEjectionTeleportX
+		{
+			get
+			{
+				return this._SurvivalModePlayerEjectionTeleportX;
+			}
+			set
+			{
+				this._SurvivalModePlayerEjectionTeleportX = value;
+			}
+		}
+
+		protected float _SurvivalModePlayerEjectionTeleportX;
+
+		[global::HashAttribute(-796989683)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 172u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(29)]
+		public int ChoreoHalfTimeWalkToTunnelDuration
+		{
+			get
+			{
+				return this._ChoreoHalfTimeWalkToTunnelDuration;
+			}
+			set
+			{
+				this._ChoreoHalfTimeWalkToTunnelDuration = value;
+			}
+		}
+
+		protected int _ChoreoHalfTimeWalkToTunnelDuration;
+
+		[global::HashAttribute(1197931051)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(48)]
+		public float EvaluationGoalDifferenceMultiplierForVoltaWithoutGK
+		{
+			get
+			{
+				return this._EvaluationGoalDifferenceMultiplierForVoltaWithoutGK;
+			}
+			set
+			{
+				this._EvaluationGoalDifferenceMultiplierForVoltaWithoutGK = value;
+			}
+		}
+
+		protected float _EvaluationGoalDifferenceMultiplierForVoltaWithoutGK;
+
+		[global::HashAttribute(-207989622)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(49)]
+		public float MinPlayerRating
+		{
+			get
+			{
+				return this._MinPlayerRating;
+			}
+			set
+			{
+				this._MinPlayerRating = value;
+			}
+		}
+
+		protected float _MinPlayerRating;
+
+		[global::HashAttribute(-289449985)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 184u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(46)]
+		public float KeepOutAreaBufferWalls
+		{
+			get
+			{
+				return this._KeepOutAreaBufferWalls;
+			}
+			set
+			{
+				this._KeepOutAreaBufferWalls = value;
+			}
+		}
+
+		protected float _KeepOutAreaBufferWalls;
+
+		[global::HashAttribute(1882220467)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 188u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(42)]
+		public int HomeGoalChanceRotationId
+		{
+			get
+			{
+				return this._HomeGoalChanceRotationId;
+			}
+			set
+			{
+				this._HomeGoalChanceRotationId = value;
+			}
+		}
+
+		protected int _HomeGoalChanceRotationId;
+
+		[global::HashAttribute(-384472098)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 192u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public int HomeOffenseStrategy
+		{
+			get
+			{
+				return this._HomeOffenseStrategy;
+			}
+			set
+			{
+				this._HomeOffenseStrategy = value;
+			}
+		}
+
+		protected int _HomeOffenseStrategy;
+
+		[global::HashAttribute(677208915)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 196u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(19)]
+		public float NetWidth
+		{
+			get
+			{
+				return this._NetWidth;
+			}
+			set
+			{
+				this._NetWidth = value;
+			}
+		}
+
+		protected float _NetWidth;
+
+		[global::HashAttribute(-540201364)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 200u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(30)]
+		public int ChoreoFullTimeWalkToTunnelDuration
+		{
+			get
+			{
+				return this._ChoreoFullTimeWalkToTunnelDuration;
+			}
+			set
+			{
+				this._ChoreoFullTimeWalkToTunnelDuration = value;
+			}
+		}
+
+		protected int _ChoreoFullTimeWalkToTunnelDuration;
+
+		/// <summary>
+		/// The bools start at 204, right after the last int at 200, one byte each up to 210. Adding
+		/// a field changes every later offset.
+		/// </summary>
+		[global::HashAttribute(-132813636)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 204u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public bool TimbitsAway
+		{
+			get
+			{
+				return this._TimbitsAway;
+			}
+			set
+			{
+				this._TimbitsAway = value;
+			}
+		}
+
+		protected bool _TimbitsAway;
+
+		/// <summary>
+		/// Warriors has FieldIndex 1, the lowest in the class, yet it lies near the end by offset.
+		/// </summary>
+		[global::HashAttribute(-257342258)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 205u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public bool Warriors
+		{
+			get
+			{
+				return this._Warriors;
+			}
+			set
+			{
+				this._Warriors = value;
+			}
+		}
+
+		protected bool _Warriors;
+
+		[global::HashAttribute(1995448762)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 206u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public bool DisableAutotackles
+		{
+			get
+			{
+				return this._DisableAutotackles;
+			}
+			set
+			{
+				this._DisableAutotackles = value;
+			}
+		}
+
+		protected bool _DisableAutotackles;
+
+		[global::HashAttribute(-182921111)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 207u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public bool UseKeeper
+		{
+			get
+			{
+				return this._UseKeeper;
+			}
+			set
+			{
+				this._UseKeeper = value;
+			}
+		}
+
+		protected bool _UseKeeper;
+
+		[global::HashAttribute(-180404956)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 208u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public bool SsfMinorAsserts
+		{
+			get
+			{
+				return this._SsfMinorAsserts;
+			}
+			set
+			{
+				this._SsfMinorAsserts = value;
+			}
+		}
+
+		protected bool _SsfMinorAsserts;
+
+		[global::HashAttribute(-1288427883)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 209u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(44)]
+		public bool ForceDisableJockeyOvershootForSSF
+		{
+			get
+			{
+				return this._ForceDisableJockeyOvershootForSSF;
+			}
+			set
+			{
+				this._ForceDisableJockeyOvershootForSSF = value;
+			}
+		}
+
+		protected bool _ForceDisableJockeyOvershootForSSF;
+
+		[global::HashAttribute(-1323399797)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 210u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public bool UseVariableDifficulty
+		{
+			get
+			{
+				return this._UseVariableDifficulty;
+			}
+			set
+			{
+				this._UseVariableDifficulty = value;
+			}
+		}
+
+		protected bool _UseVariableDifficulty;
+	}
+}

@@ -1,0 +1,347 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Field metadata offsets run from 0 to 92, and TransformSpace sits at 96, which matches the 96
+    /// in this class attribute, so editing a field offset means checking that size too.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "WorldBase")]
+    [global::GuidAttribute("02697c30-42c0-2438-17d0-36cee7b91111")]
+    [global::HashAttribute(-1220600588)]
+    public class SphereIBLStaticState {
+        /// <summary>
+        /// Fields are declared grouped by type rather than by offset or index, so declaration order
+        /// carries no meaning for the binary layout.
+        /// </summary>
+        protected Sdk.PointerRef _BakedTexture;
+        protected Sdk.PointerRef _StaticIblGroup;
+        protected System.Guid _Guid;
+        protected float _InfluenceExpandDistance;
+        protected LocalIBLMode _Mode;
+        protected uint _RenderPriority;
+        protected float _UpdatePriorityBias;
+        protected uint _FieldFlagChanged0;
+        protected float _CaptureDistance;
+        protected float _InfluenceFadeDistance;
+        protected float _CaptureFadeDistance;
+        protected ushort _ObjectLayers;
+        protected ushort _StaticIblGroupPriority;
+        protected bool _CaptureGBuffer;
+        protected bool _CaptureIndirectLighting;
+        protected bool _CaptureFog;
+        protected bool _CaptureSkyMask;
+        protected bool _DoNotUpdateBakedTexture;
+        protected bool _UseProxyReprojection;
+        protected bool _CaptureSky;
+        protected bool _UpdateWhenMoving;
+        protected bool _AllowEnergyIncreaseInNormalization;
+        /// <summary>
+        /// LocalOffset and TransformSpace start as fresh instances so that Equals and GetHashCode
+        /// never dereference null on a new object.
+        /// </summary>
+        protected Vec3 _LocalOffset = new Vec3();
+        protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
+        /// <summary>
+        /// LocalOffset is at offset 0 and index 0, but the other fields' indices do not follow
+        /// offset order: BakedTexture at offset 16 has index 21.
+        /// </summary>
+        [global::HashAttribute(-1487121637)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Vec3 LocalOffset {
+            get {
+                return _LocalOffset;
+            }
+            set {
+                _LocalOffset = value;
+            }
+        }
+        /// <summary>
+        /// The typeof argument names the asset type this pointer is expected to reference; the
+        /// pointer itself stores no type.
+        /// </summary>
+        [global::HashAttribute(1529941012)]
+        [global::EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public Sdk.PointerRef BakedTexture {
+            get {
+                return _BakedTexture;
+            }
+            set {
+                _BakedTexture = value;
+            }
+        }
+        [global::HashAttribute(-1698625425)]
+        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(PbrReflectionVolumeEntityGroup), false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public Sdk.PointerRef StaticIblGroup {
+            get {
+                return _StaticIblGroup;
+            }
+            set {
+                _StaticIblGroup = value;
+            }
+        }
+        /// <summary>
+        /// The Guid field at offset 32 takes 16 bytes, so the next field, InfluenceExpandDistance,
+        /// starts at 48.
+        /// </summary>
+        [global::HashAttribute(-411641986)]
+        [global::EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public System.Guid Guid {
+            get {
+                return _Guid;
+            }
+            set {
+                _Guid = value;
+            }
+        }
+        [global::HashAttribute(1438807820)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float InfluenceExpandDistance {
+            get {
+                return _InfluenceExpandDistance;
+            }
+            set {
+                _InfluenceExpandDistance = value;
+            }
+        }
+        [global::HashAttribute(-742115394)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 52u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public LocalIBLMode Mode {
+            get {
+                return _Mode;
+            }
+            set {
+                _Mode = value;
+            }
+        }
+        [global::HashAttribute(1244775765)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 56u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public uint RenderPriority {
+            get {
+                return _RenderPriority;
+            }
+            set {
+                _RenderPriority = value;
+            }
+        }
+        [global::HashAttribute(-903817631)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public float UpdatePriorityBias {
+            get {
+                return _UpdatePriorityBias;
+            }
+            set {
+                _UpdatePriorityBias = value;
+            }
+        }
+        /// <summary>
+        /// Both this class and SphereWindForceBase carry the same field hash for FieldFlagChanged0,
+        /// so the hash depends on the name and not on the width, here uint and there ushort.
+        /// </summary>
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 64u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(23)]
+        public uint FieldFlagChanged0 {
+            get {
+                return _FieldFlagChanged0;
+            }
+            set {
+                _FieldFlagChanged0 = value;
+            }
+        }
+        [global::HashAttribute(-496711533)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float CaptureDistance {
+            get {
+                return _CaptureDistance;
+            }
+            set {
+                _CaptureDistance = value;
+            }
+        }
+        [global::HashAttribute(-670306575)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public float InfluenceFadeDistance {
+            get {
+                return _InfluenceFadeDistance;
+            }
+            set {
+                _InfluenceFadeDistance = value;
+            }
+        }
+        [global::HashAttribute(-2059187817)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float CaptureFadeDistance {
+            get {
+                return _CaptureFadeDistance;
+            }
+            set {
+                _CaptureFadeDistance = value;
+            }
+        }
+        /// <summary>
+        /// The two ushort fields fill offsets 80 and 82, and the nine bools follow one byte each,
+        /// from 84 to 92.
+        /// </summary>
+        [global::HashAttribute(-1566111378)]
+        [global::EbxFieldMetaAttribute((ushort)16611, 80u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(22)]
+        public ushort ObjectLayers {
+            get {
+                return _ObjectLayers;
+            }
+            set {
+                _ObjectLayers = value;
+            }
+        }
+        [global::HashAttribute(-1731456877)]
+        [global::EbxFieldMetaAttribute((ushort)16611, 82u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public ushort StaticIblGroupPriority {
+            get {
+                return _StaticIblGroupPriority;
+            }
+            set {
+                _StaticIblGroupPriority = value;
+            }
+        }
+        [global::HashAttribute(-1431731201)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 84u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public bool CaptureGBuffer {
+            get {
+                return _CaptureGBuffer;
+            }
+            set {
+                _CaptureGBuffer = value;
+            }
+        }
+        [global::HashAttribute(-40559937)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 85u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public bool CaptureIndirectLighting {
+            get {
+                return _CaptureIndirectLighting;
+            }
+            set {
+                _CaptureIndirectLighting = value;
+            }
+        }
+        [global::HashAttribute(1648842316)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 86u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public bool CaptureFog {
+            get {
+                return _CaptureFog;
+            }
+            set {
+                _CaptureFog = value;
+            }
+        }
+        [global::HashAttribute(146663501)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 87u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public bool CaptureSkyMask {
+            get {
+                return _CaptureSkyMask;
+            }
+            set {
+                _CaptureSkyMask = value;
+            }
+        }
+        [global::HashAttribute(1408327002)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 88u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(20)]
+        public bool DoNotUpdateBakedTexture {
+            get {
+                return _DoNotUpdateBakedTexture;
+            }
+            set {
+                _DoNotUpdateBakedTexture = value;
+            }
+        }
+        [global::HashAttribute(-274563178)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 89u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public bool UseProxyReprojection {
+            get {
+                return _UseProxyReprojection;
+            }
+            set {
+                _UseProxyReprojection = value;
+            }
+        }
+        [global::HashAttribute(-1318742772)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 90u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public bool CaptureSky {
+            get {
+                return _CaptureSky;
+            }
+            set {
+                _CaptureSky = value;
+            }
+        }
+        [global::HashAttribute(538083383)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 91u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public bool UpdateWhenMoving {
+            get {
+                return _UpdateWhenMoving;
+            }
+            set {
+                _UpdateWhenMoving = value;
+            }
+        }
+        [global::HashAttribute(-203572070)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 92u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public bool AllowEnergyIncreaseInNormalization {
+            get {
+                return _AllowEnergyIncreaseInNormalization;
+            }
+            set {
+                _AllowEnergyIncreaseInNormalization = value;
+            }
+        }
+        [global::HashAttribute(55499087)]
+        [global::EbxFieldMetaAttribute((ushort)34, 96u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public TransformSpaceHandle TransformSpace {
+            get {
+                return _TransformSpace;
+            }
+            set {
+                _TransformSpace = value;
+            }
+        }
+        /// <summary>
+        /// Equals compares LocalOffset and TransformSpace with (object) casts, which are reference
+        /// comparisons, so two copies holding equal values still compare unequal. The float fields
+        /// use ==, so a NaN value makes an object unequal to itself.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is SphereIBLStaticState)) {
+                return false;
+            }
+            SphereIBLStaticState d = (SphereIBLStaticState)obj;
+            // BakedTexture and StaticIblGroup are compared against an object-typed operand, so
+            // which == is chosen depends on the operators PointerRef defines.
+            return (object)LocalOffset == (object)d.LocalOffset && BakedTexture == (object)d.BakedTexture && StaticIblGroup == (object)d.StaticIblGroup && Guid == d.Guid && InfluenceExpandDistance == d.InfluenceExpandDistance && Mode == d.Mode && RenderPriority == d.RenderPriority && UpdatePriorityBias == d.UpdatePriorityBias && FieldFlagChanged0 == d.FieldFlagChanged0 && CaptureDistance == d.CaptureDistance && InfluenceFadeDistance == d.InfluenceFadeDistance && CaptureFadeDistance == d.CaptureFadeDistance && ObjectLayers == d.ObjectLayers && StaticIblGroupPriority == d.StaticIblGroupPriority && CaptureGBuffer == d.CaptureGBuffer && CaptureIndirectLighting == d.CaptureIndirectLighting && CaptureFog == d.CaptureFog && CaptureSkyMask == d.CaptureSkyMask && DoNotUpdateBakedTexture == d.DoNotUpdateBakedTexture && UseProxyReprojection == d.UseProxyReprojection && CaptureSky == d.CaptureSky && UpdateWhenMoving == d.UpdateWhenMoving && AllowEnergyIncreaseInNormalization == d.AllowEnergyIncreaseInNormalization && (object)TransformSpace == (object)d.TransformSpace;
+        }
+        public override int GetHashCode() {
+            // This is FNV-style mixing. Start from the offset basis times the prime, then for each
+            // field XOR in its hash and multiply by 16777619, letting the value wrap. The field
+            // order is the same as in Equals, and changing it changes every hash.
+            return (((((((((((((((((((((((unchecked(-2128831035 * 16777619) ^ LocalOffset.GetHashCode()) * 16777619 ^ BakedTexture.GetHashCode()) * 16777619 ^ StaticIblGroup.GetHashCode()) * 16777619 ^ Guid.GetHashCode()) * 16777619 ^ InfluenceExpandDistance.GetHashCode()) * 16777619 ^ Mode.GetHashCode()) * 16777619 ^ RenderPriority.GetHashCode()) * 16777619 ^ UpdatePriorityBias.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ CaptureDistance.GetHashCode()) * 16777619 ^ InfluenceFadeDistance.GetHashCode()) * 16777619 ^ CaptureFadeDistance.GetHashCode()) * 16777619 ^ ObjectLayers.GetHashCode()) * 16777619 ^ StaticIblGroupPriority.GetHashCode()) * 16777619 ^ CaptureGBuffer.GetHashCode()) * 16777619 ^ CaptureIndirectLighting.GetHashCode()) * 16777619 ^ CaptureFog.GetHashCode()) * 16777619 ^ CaptureSkyMask.GetHashCode()) * 16777619 ^ DoNotUpdateBakedTexture.GetHashCode()) * 16777619 ^ UseProxyReprojection.GetHashCode()) * 16777619 ^ CaptureSky.GetHashCode()) * 16777619 ^ UpdateWhenMoving.GetHashCode()) * 16777619 ^ AllowEnergyIncreaseInNormalization.GetHashCode()) * 16777619 ^ TransformSpace.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,157 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Position takes offsets 0 to 15, the scalars fill 16 to 47, and the ushort flag field sits at
+    /// 48. The metadata size of 64 adds padding past the flag field.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "WindBase")]
+    [global::GuidAttribute("5fd96db9-035f-5db7-73c2-41bde28e5b20")]
+    [global::HashAttribute(389828709)]
+    public class SphereWindForceBase {
+        protected float _Strength;
+        protected float _Hardness;
+        protected float _MicroVariation;
+        protected uint _Id;
+        protected float _VariationRate;
+        protected float _Radius;
+        protected uint _Groups;
+        protected float _Variation;
+        protected ushort _FieldFlagChanged0;
+        /// <summary>
+        /// Position is created up front so that Equals and GetHashCode can call into it on a new
+        /// object without hitting null.
+        /// </summary>
+        protected Vec3 _Position = new Vec3();
+        [global::HashAttribute(-612271407)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Vec3 Position {
+            get {
+                return _Position;
+            }
+            set {
+                _Position = value;
+            }
+        }
+        [global::HashAttribute(-1752483411)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public float Strength {
+            get {
+                return _Strength;
+            }
+            set {
+                _Strength = value;
+            }
+        }
+        [global::HashAttribute(369267909)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public float Hardness {
+            get {
+                return _Hardness;
+            }
+            set {
+                _Hardness = value;
+            }
+        }
+        [global::HashAttribute(535519903)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public float MicroVariation {
+            get {
+                return _MicroVariation;
+            }
+            set {
+                _MicroVariation = value;
+            }
+        }
+        [global::HashAttribute(1663446398)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 28u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public uint Id {
+            get {
+                return _Id;
+            }
+            set {
+                _Id = value;
+            }
+        }
+        [global::HashAttribute(166348277)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float VariationRate {
+            get {
+                return _VariationRate;
+            }
+            set {
+                _VariationRate = value;
+            }
+        }
+        [global::HashAttribute(1234192038)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float Radius {
+            get {
+                return _Radius;
+            }
+            set {
+                _Radius = value;
+            }
+        }
+        [global::HashAttribute(450087344)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 40u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public uint Groups {
+            get {
+                return _Groups;
+            }
+            set {
+                _Groups = value;
+            }
+        }
+        [global::HashAttribute(-23559038)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float Variation {
+            get {
+                return _Variation;
+            }
+            set {
+                _Variation = value;
+            }
+        }
+        /// <summary>
+        /// The uint fields Id and Groups sit between the floats at offsets 28 and 40, so mixing up
+        /// their types in the metadata would shift the reads.
+        /// </summary>
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16611, 48u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public ushort FieldFlagChanged0 {
+            get {
+                return _FieldFlagChanged0;
+            }
+            set {
+                _FieldFlagChanged0 = value;
+            }
+        }
+        /// <summary>
+        /// Position is compared by reference through object casts, while the scalar fields are
+        /// compared by value. A NaN float makes an instance unequal to itself.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is SphereWindForceBase)) {
+                return false;
+            }
+            SphereWindForceBase d = (SphereWindForceBase)obj;
+            return (object)Position == (object)d.Position && Strength == d.Strength && Hardness == d.Hardness && MicroVariation == d.MicroVariation && Id == d.Id && VariationRate == d.VariationRate && Radius == d.Radius && Groups == d.Groups && Variation == d.Variation && FieldFlagChanged0 == d.FieldFlagChanged0;
+        }
+        /// <summary>
+        /// The hash uses the same FNV multiply and XOR chain with wraparound, and takes the fields
+        /// in the same order as Equals.
+        /// </summary>
+        public override int GetHashCode() {
+            return (((((((((unchecked(-2128831035 * 16777619) ^ Position.GetHashCode()) * 16777619 ^ Strength.GetHashCode()) * 16777619 ^ Hardness.GetHashCode()) * 16777619 ^ MicroVariation.GetHashCode()) * 16777619 ^ Id.GetHashCode()) * 16777619 ^ VariationRate.GetHashCode()) * 16777619 ^ Radius.GetHashCode()) * 16777619 ^ Groups.GetHashCode()) * 16777619 ^ Variation.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,194 @@
+#if SDK
+using System;
+
+namespace Sdk.Ebx
+{
+    [EbxClassMeta((ushort)0x30, 0x10, 0x80, "SportsCrowdShared")]
+    [Guid("4d0272ae-3cda-6c89-8f25-410393556296")]
+    [TypeInfoGuid("6c893cda-258f-0341-9355-6296a7d0863f")]
+    [Hash(1670430369)]
+    public class SportsCrowdPlacementIndividualEntityData : CrowdPlacementIndividualEntityData
+    {
+        protected uint _RandomizeAttendanceMin;
+        protected float _MinUniformScale;
+        protected uint _RandomizeAttendanceMax;
+        protected float _MaxUniformScale;
+        protected float _MaxAnimationOffset;
+        protected uint _DefaultAttendance;
+        protected bool _HiddenOnSpawn;
+        protected bool _AgentsAreStanding;
+        protected bool _OverrideUniformScale;
+        protected bool _RandomizeAttendance;
+        protected bool _OverrideMaxAnimationOffset;
+
+        [Hash(-152536776)]
+        [EbxFieldMeta((ushort) 16643, 128u, (Type) null, false, (ushort) 0)]
+        [FieldIndex((ushort) 22)]
+        public uint RandomizeAttendanceMin
+        {
+          get
+          {
+            return this._RandomizeAttendanceMin;
+          }
+          set
+          {
+            this._RandomizeAttendanceMin = value;
+          }
+        }
+
+        [Hash(1479136011)]
+        [EbxFieldMeta((ushort) 16691, 132u, (Type) null, false, (ushort) 0)]
+        [FieldIndex((ushort) 27)]
+        public float MinUniformScale
+        {
+          get
+          {
+            return this._MinUniformScale;
+          }
+          set
+          {
+            this._MinUniformScale = value;
+          }
+        }
+
+        [Hash(2087455071)]
+        [EbxFieldMeta((ushort) 16643, 136u, (Type) null, false, (ushort) 0)]
+        [FieldIndex((ushort) 23)]
+        public uint RandomizeAttendanceMax
+        {
+          get
+          {
+            return this._RandomizeAttendanceMax;
+          }
+          set
+          {
+            this._RandomizeAttendanceMax = value;
+          }
+        }
+
+        [Hash(1054603529)]
+        [EbxFieldMeta((ushort) 16691, 140u, (Type) null, false, (ushort) 0)]
+        [FieldIndex((ushort) 28)]
+        public float MaxUniformScale
+        {
+          get
+          {
+            return this._MaxUniformScale;
+          }
+          set
+          {
+            this._MaxUniformScale = value;
+          }
+        }
+
+        [Hash(187697671)]
+        [EbxFieldMeta((ushort) 16691, 144u, (Type) null, false, (ushort) 0)]
+        [FieldIndex((ushort) 25)]
+        public float MaxAnimationOffset
+        {
+          get
+          {
+            return this._MaxAnimationOffset;
+          }
+          set
+          {
+            this._MaxAnimationOffset = value;
+          }
+        }
+
+        [Hash(-1549392858)]
+        [EbxFieldMeta((ushort) 16643, 148u, (Type) null, false, (ushort) 0)]
+        [FieldIndex((ushort) 20)]
+        public uint DefaultAttendance
+        {
+          get
+          {
+            return this._DefaultAttendance;
+          }
+          set
+          {
+            this._DefaultAttendance = value;
+          }
+        }
+
+        [Hash(-1356679962)]
+        [EbxFieldMeta((ushort) 16547, 152u, (Type) null, false, (ushort) 0)]
+        [FieldIndex((ushort) 18)]
+        public bool HiddenOnSpawn
+        {
+          get
+          {
+            return this._HiddenOnSpawn;
+          }
+          set
+          {
+            this._HiddenOnSpawn = value;
+          }
+        }
+
+        [Hash(1097692563)]
+        [EbxFieldMeta((ushort) 16547, 153u, (Type) null, false, (ushort) 0)]
+        [FieldIndex((ushort) 19)]
+        public bool AgentsAreStanding
+        {
+          get
+          {
+            return this._AgentsAreStanding;
+          }
+          set
+          {
+            this._AgentsAreStanding = value;
+          }
+        }
+
+        [Hash(-755141731)]
+        [EbxFieldMeta((ushort) 16547, 154u, (Type) null, false, (ushort) 0)]
+        [FieldIndex((ushort) 26)]
+        public bool OverrideUniformScale
+        {
+          get
+          {
+            return this._OverrideUniformScale;
+          }
+          set
+          {
+            this._OverrideUniformScale = value;
+          }
+        }
+
+        [Hash(1940598918)]
+        [EbxFieldMeta((ushort) 16547, 155u, (Type) null, false, (ushort) 0)]
+        [FieldIndex((ushort) 21)]
+        public bool RandomizeAttendance
+        {
+          get
+          {
+            return this._RandomizeAttendance;
+          }
+          set
+          {
+            this._RandomizeAttendance = value;
+          }
+        }
+
+        [Hash(-1831051919)]
+        [EbxFieldMeta((ushort) 16547, 156u, (Type) null, false, (ushort) 0)]
+        [FieldIndex((ushort) 24)]
+        public bool OverrideMaxAnimationOffset
+        {
+          get
+          {
+            return this._OverrideMaxAnimationOffset;
+          }
+          set
+          {
+            this._OverrideMaxAnimationOffset = value;
+          }
+        }
+
+        public SportsCrowdPlacementIndividualEntityData()
+        {
+        }
+    }
+}
+#endif

@@ -1,0 +1,112 @@
+namespace Sdk.Ebx
+{
+    [EbxClassMeta((ushort)32, (byte)8, (ushort)16, "SportsCrowdShared")]
+    [GuidAttribute("2c618fc0-f929-e569-df2e-73273cec21a1")]
+    [TypeInfoGuid("e569f929-2edf-2773-3cec-21a161a150cd")]
+    [Hash(1201302418)]
+    public class SportsCrowdVariationSettingsListItem
+    {
+        protected Sdk.PointerRef _ColdSettings;
+        protected Sdk.PointerRef _SunnySettings;
+        protected Sdk.PointerRef _RainSettings;
+        protected uint _Region;
+
+        /// <summary>
+        /// FieldIndex is 3 while the byte offset is 0, so serialized order and memory layout
+        /// differ; keep both attributes as they stand when editing.
+        /// </summary>
+        [Hash(-220260366)]
+        [EbxFieldMeta((ushort)49, (uint)0, typeof(Ebx.CrowdVariationSettings), false, (ushort)0)]
+        [FieldIndex(3)]
+        public Sdk.PointerRef ColdSettings
+        {
+            get
+            {
+                return _ColdSettings;
+            }
+            set
+            {
+                _ColdSettings = value;
+            }
+        }
+
+        [Hash(-1783649643)]
+        [EbxFieldMeta((ushort)49, (uint)8, typeof(Ebx.CrowdVariationSettings), false, (ushort)0)]
+        [FieldIndex(1)]
+        public Sdk.PointerRef SunnySettings
+        {
+            get
+            {
+                return _SunnySettings;
+            }
+            set
+            {
+                _SunnySettings = value;
+            }
+        }
+
+        [Hash(-58099890)]
+        [EbxFieldMeta((ushort)49, (uint)16, typeof(Ebx.CrowdVariationSettings), false, (ushort)0)]
+        [FieldIndex(2)]
+        public Sdk.PointerRef RainSettings
+        {
+            get
+            {
+                return _RainSettings;
+            }
+            set
+            {
+                _RainSettings = value;
+            }
+        }
+
+        /// <summary>
+        /// Region sits at offset 24 after three 8-byte pointer references, matching the 32-byte
+        /// size declared on the class.
+        /// </summary>
+        [Hash(1897799003)]
+        [EbxFieldMeta((ushort)16643, (uint)24, null, false, (ushort)0)]
+        [FieldIndex(0)]
+        public uint Region
+        {
+            get
+            {
+                return _Region;
+            }
+            set
+            {
+                _Region = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SportsCrowdVariationSettingsListItem))
+            {
+                return false;
+            }
+
+            SportsCrowdVariationSettingsListItem instance = (SportsCrowdVariationSettingsListItem)obj;
+            // Two items are equal only when all three settings references and the region match, so
+            // items differing only in field order or region compare unequal.
+            return ColdSettings == instance.ColdSettings && SunnySettings == instance.SunnySettings && RainSettings == instance.RainSettings && Region == instance.Region;
+        }
+
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                // FNV-style mixing: start from the offset basis 2166136261 and multiply by prime
+                // 16777619 before each XOR; unchecked lets the multiply wrap instead of throwing.
+                int result = (int)2166136261;
+                // Fields are mixed in declaration order, not FieldIndex order; reordering these
+                // lines changes every hash but not equality.
+                result = (result * 16777619) ^ ColdSettings.GetHashCode();
+                result = (result * 16777619) ^ SunnySettings.GetHashCode();
+                result = (result * 16777619) ^ RainSettings.GetHashCode();
+                result = (result * 16777619) ^ Region.GetHashCode();
+                return result;
+            }
+        }
+    }
+}

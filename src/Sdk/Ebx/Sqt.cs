@@ -1,0 +1,61 @@
+using System;
+using System.Runtime.InteropServices;
+
+
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Record of 48 bytes with fields at 0, 16 and 32, 16 bytes apart. The field offsets must stay
+	/// inside that size and must not overlap.
+	/// </summary>
+	[EbxClassMeta(26656, 16, 48, "Reflection")]
+	[Guid("22a52b4f-8bb4-42e2-86cf-f7cb213b667e"), TypeInfoGuid("42e28bb4-cf86-cbf7-213b-667e999aeba6")]
+	[global::Sdk.Ebx.Hash(-195586018)]
+	public class Sqt
+	{
+		protected Vec3 _scale = new Vec3();
+
+		[global::Sdk.Ebx.Hash(1235997583), EbxFieldMeta(16418, 0, null, false, (ushort)0), FieldIndex(0)]
+		public Vec3 scale { set { _scale = value; } get { return _scale; } }
+		protected Quat _quaternion = new Quat();
+
+		[global::Sdk.Ebx.Hash(1373143434), EbxFieldMeta(16418, 16, null, false, (ushort)0), FieldIndex(1)]
+		public Quat quaternion { set { _quaternion = value; } get { return _quaternion; } }
+		protected Vec3 _translation = new Vec3();
+
+		[global::Sdk.Ebx.Hash(-2113819449), EbxFieldMeta(16418, 32, null, false, (ushort)0), FieldIndex(2)]
+		public Vec3 translation { set { _translation = value; } get { return _translation; } }
+
+		/// <summary>
+		/// The parts are compared as object references, so two records are equal only when they
+		/// hold the same scale, quaternion and translation instances.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is Sqt))
+			{
+				return false;
+			}
+
+			var member = (Sqt)obj;
+
+			return (object)this.scale == (object)member.scale && (object)this.quaternion == (object)member.quaternion && (object)this.translation == (object)member.translation;
+		}
+
+		public override int GetHashCode()
+		{
+			// This uses the FNV-1 offset basis and prime. Each part's hash is mixed in scale,
+			// quaternion, translation order, so changing the order changes the result.
+			int result = unchecked((int)2166136261u);
+
+			// unchecked lets the multiply wrap. For example, 2166136261 times 16777619 overflows
+			// int and keeps its low 32 bits instead of throwing.
+			result = unchecked((result * 16777619) ^ this.scale.GetHashCode());
+			result = unchecked((result * 16777619) ^ this.quaternion.GetHashCode());
+			result = unchecked((result * 16777619) ^ this.translation.GetHashCode());
+
+			return result;
+		}
+	}
+}

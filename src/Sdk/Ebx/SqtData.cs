@@ -1,0 +1,61 @@
+using System;
+using System.Runtime.InteropServices;
+
+
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Same three parts as Sqt, but the layout order is translation at 0, scale at 16, then
+	/// quaternion at 32. FieldIndex keeps Sqt's numbering.
+	/// </summary>
+	[EbxClassMeta(16416, 16, 48, "GameplayTimeline")]
+	[Guid("0fd48dab-6006-6124-a3af-9ef461759525"), TypeInfoGuid("61246006-afa3-f49e-6175-952504c5da61")]
+	[global::Sdk.Ebx.Hash(-1431449112)]
+	public class SqtData
+	{
+		protected Vec3 _Translation = new Vec3();
+
+		[global::Sdk.Ebx.Hash(-2113819449), EbxFieldMeta(32, 0, null, false, (ushort)0), FieldIndex(2)]
+		public Vec3 Translation { set { _Translation = value; } get { return _Translation; } }
+		protected Vec3 _Scale = new Vec3();
+
+		[global::Sdk.Ebx.Hash(1235997583), EbxFieldMeta(32, 16, null, false, (ushort)0), FieldIndex(0)]
+		public Vec3 Scale { set { _Scale = value; } get { return _Scale; } }
+		protected Vec4 _QuatValue = new Vec4();
+
+		/// <summary>
+		/// This field is a Vec4, not a Quat. Its name hash differs from Sqt's quaternion field,
+		/// while scale and translation share Sqt's hashes.
+		/// </summary>
+		[global::Sdk.Ebx.Hash(1552387102), EbxFieldMeta(32, 32, null, false, (ushort)0), FieldIndex(1)]
+		public Vec4 QuatValue { set { _QuatValue = value; } get { return _QuatValue; } }
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SqtData))
+			{
+				return false;
+			}
+
+			var member = (SqtData)obj;
+
+			// Equality is by object reference, so only records sharing all three part instances
+			// compare equal.
+			return (object)this.Translation == (object)member.Translation && (object)this.Scale == (object)member.Scale && (object)this.QuatValue == (object)member.QuatValue;
+		}
+
+		public override int GetHashCode()
+		{
+			// Same FNV-1 mix as Sqt, but fed translation, scale, quaternion. Equal values in the
+			// two types can therefore hash differently.
+			int result = unchecked((int)2166136261u);
+
+			result = unchecked((result * 16777619) ^ this.Translation.GetHashCode());
+			result = unchecked((result * 16777619) ^ this.Scale.GetHashCode());
+			result = unchecked((result * 16777619) ^ this.QuatValue.GetHashCode());
+
+			return result;
+		}
+	}
+}

@@ -1,0 +1,142 @@
+using System;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Record describing one player's stamina entry. Equality compares every field by value, and
+    /// the hash mixes the same seven fields, so two instances that compare equal always hash alike.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TormetroIndicatorSystemShared")]
+    [global::GuidAttribute("a054722f-dc76-03ce-375d-e1b246cd7be1")]
+    [global::HashAttribute(-418652706)]
+    public class StaminaPlayerInfoData
+    {
+        [global::HashAttribute(175962042)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public CString PlayerRole {
+            get {
+                return this._PlayerRole;
+            }
+            set {
+                this._PlayerRole = value;
+            }
+        }
+        [global::HashAttribute(-1937319308)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public CString PlayerLastName {
+            get {
+                return this._PlayerLastName;
+            }
+            set {
+                this._PlayerLastName = value;
+            }
+        }
+        [global::HashAttribute(-1331284911)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 16u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public CString PlayerFirstName {
+            get {
+                return this._PlayerFirstName;
+            }
+            set {
+                this._PlayerFirstName = value;
+            }
+        }
+        [global::HashAttribute(-547372047)]
+        [global::EbxFieldMetaAttribute((ushort)8307, 24u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public CString PlayerCommonName {
+            get {
+                return this._PlayerCommonName;
+            }
+            set {
+                this._PlayerCommonName = value;
+            }
+        }
+        /// <summary>
+        /// The offsets run 0, 8, 16, 24 for the four strings, then 32 and 36 for the two ints and
+        /// 40 for the float. Moving a field means changing its offset to match, and the FieldIndex
+        /// order is kept apart from the offset order.
+        /// </summary>
+        [global::HashAttribute(1646638844)]
+        [global::EbxFieldMetaAttribute((ushort)24819, 32u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public int PlayerId {
+            get {
+                return this._PlayerId;
+            }
+            set {
+                this._PlayerId = value;
+            }
+        }
+        [global::HashAttribute(-1339217233)]
+        [global::EbxFieldMetaAttribute((ushort)24819, 36u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public int PlayerRating {
+            get {
+                return this._PlayerRating;
+            }
+            set {
+                this._PlayerRating = value;
+            }
+        }
+        [global::HashAttribute(102173906)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 40u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float StaminaPercent {
+            get {
+                return this._StaminaPercent;
+            }
+            set {
+                this._StaminaPercent = value;
+            }
+        }
+        /// <summary>
+        /// Any object of a different type, or null, gives false. Subclasses pass the type check, so
+        /// a derived instance can compare equal to a base instance.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is StaminaPlayerInfoData)) {
+                return false;
+            }
+            StaminaPlayerInfoData other = (StaminaPlayerInfoData)obj;
+            // The strings are compared after casting to string, so two CString values that hold
+            // the same text are equal even when they are separate objects.
+            return (string)this.PlayerRole == (string)other.PlayerRole
+                && (string)this.PlayerLastName == (string)other.PlayerLastName
+                && (string)this.PlayerFirstName == (string)other.PlayerFirstName
+                && (string)this.PlayerCommonName == (string)other.PlayerCommonName
+                && this.PlayerId == other.PlayerId
+                && this.PlayerRating == other.PlayerRating
+                && this.StaminaPercent == other.StaminaPercent;
+        }
+        /// <summary>
+        /// FNV-style mixing: the seed is 2166136261 taken as an int, which wraps to -2128831035.
+        /// Each field then multiplies by 16777619 and xors in the field's hash. The unchecked block
+        /// keeps the overflow from throwing.
+        /// </summary>
+        public override int GetHashCode() {
+            unchecked {
+                var hash = (int)2166136261L;
+                // Unlike Equals, this calls GetHashCode on the CString fields directly, so a null
+                // CString field throws here.
+                hash = (hash * 16777619) ^ this.PlayerRole.GetHashCode();
+                hash = (hash * 16777619) ^ this.PlayerLastName.GetHashCode();
+                hash = (hash * 16777619) ^ this.PlayerFirstName.GetHashCode();
+                hash = (hash * 16777619) ^ this.PlayerCommonName.GetHashCode();
+                hash = (hash * 16777619) ^ this.PlayerId.GetHashCode();
+                hash = (hash * 16777619) ^ this.PlayerRating.GetHashCode();
+                hash = (hash * 16777619) ^ this.StaminaPercent.GetHashCode();
+                return hash;
+            }
+        }
+        protected CString _PlayerRole;
+        protected CString _PlayerLastName;
+        protected CString _PlayerFirstName;
+        protected CString _PlayerCommonName;
+        protected int _PlayerId;
+        protected int _PlayerRating;
+        protected float _StaminaPercent;
+    }
+}

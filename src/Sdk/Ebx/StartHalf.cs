@@ -1,0 +1,49 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Message whose two fields sit at offsets 32 and 36. Both layout slots are four bytes apart.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+	[global::GuidAttribute("ff345cb5-1fd1-b390-4027-44cc84f751ee")]
+	[global::TypeInfoGuidAttribute("b3901fd1-2740-cc44-84f7-51ee5ee4787e")]
+	[global::HashAttribute(1417642327)]
+	public class StartHalf : GamePlay_MessageBase
+	{
+		/// <summary>
+		/// The meaning of each integer value is not defined here. This record stores the number as
+		/// given.
+		/// </summary>
+		protected int _HalfType;
+		[global::HashAttribute(11856605)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 32U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public int HalfType
+		{
+			get
+			{
+				return _HalfType;
+			}
+			set
+			{
+				_HalfType = value;
+			}
+		}
+		/// <summary>
+		/// The byte at offset 36 follows the four-byte HalfType field.
+		/// </summary>
+		protected bool _IsScenarioStartHalf;
+		[global::HashAttribute(-1091912753)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 36U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public bool IsScenarioStartHalf
+		{
+			get
+			{
+				return _IsScenarioStartHalf;
+			}
+			set
+			{
+				_IsScenarioStartHalf = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,190 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Eleven int fields packed four bytes apart, from offset 32 to 72. Field indices run 1 to 11
+	/// in a different order from the offsets.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroGameplayToolsShared")]
+	[global::GuidAttribute("8b569f80-a6b9-7b26-2c06-16ffb34ba3f0")]
+	[global::TypeInfoGuidAttribute("7b26a6b9-062c-ff16-b34b-a3f02f4fcea9")]
+	[global::HashAttribute(-1293939024)]
+	public class StartPlayEvaluation : GamePlay_MessageBase
+	{
+		/// <summary>
+		/// These flags are stored as ints, not bools, so any integer value reads back unchanged.
+		/// Keep the int type so the four-byte slots stay the same size.
+		/// </summary>
+		protected int _WasGoalKick;
+		[global::HashAttribute(-90231987)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 32U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public int WasGoalKick
+		{
+			get
+			{
+				return _WasGoalKick;
+			}
+			set
+			{
+				_WasGoalKick = value;
+			}
+		}
+		/// <summary>
+		/// Offset 36 carries field index 1. Reordering the declarations does not change the
+		/// serialized order.
+		/// </summary>
+		protected int _WasGoal;
+		[global::HashAttribute(-1776029084)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 36U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public int WasGoal
+		{
+			get
+			{
+				return _WasGoal;
+			}
+			set
+			{
+				_WasGoal = value;
+			}
+		}
+		/// <summary>
+		/// Index 10 at offset 40. When adding a field, pick the next free offset and an unused
+		/// index.
+		/// </summary>
+		protected int _IsForcedSubInjuredPlayer;
+		[global::HashAttribute(-1479482368)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 40U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public int IsForcedSubInjuredPlayer
+		{
+			get
+			{
+				return _IsForcedSubInjuredPlayer;
+			}
+			set
+			{
+				_IsForcedSubInjuredPlayer = value;
+			}
+		}
+		protected int _WasFoul;
+		[global::HashAttribute(-316652023)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 44U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public int WasFoul
+		{
+			get
+			{
+				return _WasFoul;
+			}
+			set
+			{
+				_WasFoul = value;
+			}
+		}
+		protected int _WasOutOfBounds;
+		[global::HashAttribute(1045533445)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 48U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public int WasOutOfBounds
+		{
+			get
+			{
+				return _WasOutOfBounds;
+			}
+			set
+			{
+				_WasOutOfBounds = value;
+			}
+		}
+		protected int _IsSubstitutionPending;
+		[global::HashAttribute(1057927240)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 52U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(9)]
+		public int IsSubstitutionPending
+		{
+			get
+			{
+				return _IsSubstitutionPending;
+			}
+			set
+			{
+				_IsSubstitutionPending = value;
+			}
+		}
+		protected int _IsForcedSubRedCardedKeeper;
+		[global::HashAttribute(1012051696)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 56U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public int IsForcedSubRedCardedKeeper
+		{
+			get
+			{
+				return _IsForcedSubRedCardedKeeper;
+			}
+			set
+			{
+				_IsForcedSubRedCardedKeeper = value;
+			}
+		}
+		protected int _WasSubstitution;
+		[global::HashAttribute(-42952359)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 60U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public int WasSubstitution
+		{
+			get
+			{
+				return _WasSubstitution;
+			}
+			set
+			{
+				_WasSubstitution = value;
+			}
+		}
+		protected int _WasThrowIn;
+		[global::HashAttribute(-1022924457)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 64U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public int WasThrowIn
+		{
+			get
+			{
+				return _WasThrowIn;
+			}
+			set
+			{
+				_WasThrowIn = value;
+			}
+		}
+		protected int _WasCornerKick;
+		[global::HashAttribute(-258772068)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 68U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public int WasCornerKick
+		{
+			get
+			{
+				return _WasCornerKick;
+			}
+			set
+			{
+				_WasCornerKick = value;
+			}
+		}
+		protected int _WasOffside;
+		[global::HashAttribute(1148055090)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 72U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public int WasOffside
+		{
+			get
+			{
+				return _WasOffside;
+			}
+			set
+			{
+				_WasOffside = value;
+			}
+		}
+	}
+}

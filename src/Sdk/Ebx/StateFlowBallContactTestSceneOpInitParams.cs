@@ -1,0 +1,62 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Plain struct record, not an asset. Its fields start at offset 0 and it compares by value.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AnimationTORMETROPhysics")]
+	[global::GuidAttribute("582bf31d-c2c0-fda9-d2ba-bbbb5be1a9ad")]
+	[global::TypeInfoGuidAttribute("fda9c2c0-bad2-bbbb-5be1-a9adac0ec80a")]
+	[global::HashAttribute(2111472614)]
+	public class StateFlowBallContactTestSceneOpInitParams
+	{
+		protected global::Sdk.PointerRef _ValidStateFlowAssets;
+		[global::HashAttribute(-1945873321)]
+		[global::EbxFieldMetaAttribute((ushort)49, 0U, typeof(AssetListAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::Sdk.PointerRef ValidStateFlowAssets
+		{
+			get
+			{
+				return _ValidStateFlowAssets;
+			}
+			set
+			{
+				_ValidStateFlowAssets = value;
+			}
+		}
+		protected global::Sdk.PointerRef _ValidStateFlowNoddaldaTix;
+		[global::HashAttribute(-52501235)]
+		[global::EbxFieldMetaAttribute((ushort)49, 8U, typeof(AssetListAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public global::Sdk.PointerRef ValidStateFlowNoddaldaTix
+		{
+			get
+			{
+				return _ValidStateFlowNoddaldaTix;
+			}
+			set
+			{
+				_ValidStateFlowNoddaldaTix = value;
+			}
+		}
+		/// <summary>
+		/// Two instances are equal when both references compare equal with ==. This keeps Equals
+		/// consistent with GetHashCode.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is StateFlowBallContactTestSceneOpInitParams))
+				return false;
+			StateFlowBallContactTestSceneOpInitParams d = (StateFlowBallContactTestSceneOpInitParams)obj;
+			return (ValidStateFlowAssets == d.ValidStateFlowAssets) && (ValidStateFlowNoddaldaTix == d.ValidStateFlowNoddaldaTix);
+		}
+		/// <summary>
+		/// FNV-style combine. The offset basis is multiplied by the prime, the first hash is XORed
+		/// in, and the result is multiplied by the prime again before the second hash is XORed in.
+		/// Swapping the two fields changes the result.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return (unchecked((int)2166136261 * 16777619) ^ ValidStateFlowAssets.GetHashCode()) * 16777619 ^ ValidStateFlowNoddaldaTix.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,244 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Controller for a state flow. Its references lie at eight-byte steps from 56 to 104, the list
+	/// at 112, and the scalars from 120 onward.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "AnimationStateflow")]
+	[global::GuidAttribute("7947dd2a-67a1-5f67-fae7-fcc39ba32551")]
+	[global::TypeInfoGuidAttribute("5f6767a1-e7fa-c3fc-9ba3-255111587bbe")]
+	[global::HashAttribute(1474107307)]
+	public class StateFlowControllerAsset : ControllerAsset
+	{
+		/// <summary>
+		/// The node the flow starts from. It must reference a StateFlowNodeControllerAsset.
+		/// </summary>
+		protected global::Sdk.PointerRef _StartNode;
+		[global::HashAttribute(-1130804529)]
+		[global::EbxFieldMetaAttribute((ushort)49, 56U, typeof(StateFlowNodeControllerAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public global::Sdk.PointerRef StartNode
+		{
+			get
+			{
+				return _StartNode;
+			}
+			set
+			{
+				_StartNode = value;
+			}
+		}
+		protected global::Sdk.PointerRef _MirroredSignal;
+		[global::HashAttribute(-375813593)]
+		[global::EbxFieldMetaAttribute((ushort)49, 64U, typeof(AntAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public global::Sdk.PointerRef MirroredSignal
+		{
+			get
+			{
+				return _MirroredSignal;
+			}
+			set
+			{
+				_MirroredSignal = value;
+			}
+		}
+		protected global::Sdk.PointerRef _OutputCurrentMirrored;
+		[global::HashAttribute(-1345129646)]
+		[global::EbxFieldMetaAttribute((ushort)49, 72U, typeof(AntAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public global::Sdk.PointerRef OutputCurrentMirrored
+		{
+			get
+			{
+				return _OutputCurrentMirrored;
+			}
+			set
+			{
+				_OutputCurrentMirrored = value;
+			}
+		}
+		/// <summary>
+		/// The only reference here with no declared target type, so the metadata does not restrict
+		/// its kind.
+		/// </summary>
+		protected global::Sdk.PointerRef _StateOpAsset;
+		[global::HashAttribute(1132961858)]
+		[global::EbxFieldMetaAttribute((ushort)49, 80U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(5)]
+		public global::Sdk.PointerRef StateOpAsset
+		{
+			get
+			{
+				return _StateOpAsset;
+			}
+			set
+			{
+				_StateOpAsset = value;
+			}
+		}
+		protected global::Sdk.PointerRef _DefaultBlend;
+		[global::HashAttribute(865114263)]
+		[global::EbxFieldMetaAttribute((ushort)49, 88U, typeof(BlendAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(6)]
+		public global::Sdk.PointerRef DefaultBlend
+		{
+			get
+			{
+				return _DefaultBlend;
+			}
+			set
+			{
+				_DefaultBlend = value;
+			}
+		}
+		/// <summary>
+		/// Declared before GameStateEnum, but its field index 9 and offset 112 place it after
+		/// InitializeFromEnum. It is a list of node references.
+		/// </summary>
+		[global::HashAttribute(-488685832)]
+		[global::EbxFieldMetaAttribute((ushort)68, 112U, typeof(StateFlowNodeControllerAsset), true, (ushort)48)]
+		[global::FieldIndexAttribute(9)]
+		public global::System.Collections.Generic.List<Sdk.PointerRef> EnumToGUIDMap
+		{
+			get
+			{
+				return _EnumToGUIDMap;
+			}
+			set
+			{
+				_EnumToGUIDMap = value;
+			}
+		}
+		protected global::System.Collections.Generic.List<Sdk.PointerRef> _EnumToGUIDMap = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+		protected global::Sdk.PointerRef _GameStateEnum;
+		[global::HashAttribute(592661277)]
+		[global::EbxFieldMetaAttribute((ushort)49, 96U, typeof(GameStateEnumerationAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public global::Sdk.PointerRef GameStateEnum
+		{
+			get
+			{
+				return _GameStateEnum;
+			}
+			set
+			{
+				_GameStateEnum = value;
+			}
+		}
+		protected global::Sdk.PointerRef _InitializeFromEnum;
+		[global::HashAttribute(-921557182)]
+		[global::EbxFieldMetaAttribute((ushort)49, 104U, typeof(AntAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(8)]
+		public global::Sdk.PointerRef InitializeFromEnum
+		{
+			get
+			{
+				return _InitializeFromEnum;
+			}
+			set
+			{
+				_InitializeFromEnum = value;
+			}
+		}
+		/// <summary>
+		/// No bound is checked here. Zero or negative values are stored unchanged.
+		/// </summary>
+		protected int _MaxActiveNodes;
+		[global::HashAttribute(-777443869)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 120U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(10)]
+		public int MaxActiveNodes
+		{
+			get
+			{
+				return _MaxActiveNodes;
+			}
+			set
+			{
+				_MaxActiveNodes = value;
+			}
+		}
+		/// <summary>
+		/// The uints at 124 and 128 share one type code and are four bytes apart.
+		/// </summary>
+		protected uint _Identifier;
+		[global::HashAttribute(1362692824)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 124U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(11)]
+		public uint Identifier
+		{
+			get
+			{
+				return _Identifier;
+			}
+			set
+			{
+				_Identifier = value;
+			}
+		}
+		protected uint _HackGuid;
+		[global::HashAttribute(-2049426107)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 128U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(12)]
+		public uint HackGuid
+		{
+			get
+			{
+				return _HackGuid;
+			}
+			set
+			{
+				_HackGuid = value;
+			}
+		}
+		/// <summary>
+		/// Three one-byte bools at offsets 132, 133 and 134, packed with no padding between them.
+		/// Changing any field's size would shift these offsets.
+		/// </summary>
+		protected bool _UsesGateNodes;
+		[global::HashAttribute(-147171234)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 132U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(13)]
+		public bool UsesGateNodes
+		{
+			get
+			{
+				return _UsesGateNodes;
+			}
+			set
+			{
+				_UsesGateNodes = value;
+			}
+		}
+		protected bool _AssertBadBranchTags;
+		[global::HashAttribute(-120377219)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 133U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(14)]
+		public bool AssertBadBranchTags
+		{
+			get
+			{
+				return _AssertBadBranchTags;
+			}
+			set
+			{
+				_AssertBadBranchTags = value;
+			}
+		}
+		protected bool _UseBranchInBlend;
+		[global::HashAttribute(-2005905282)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 134U, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(15)]
+		public bool UseBranchInBlend
+		{
+			get
+			{
+				return _UseBranchInBlend;
+			}
+			set
+			{
+				_UseBranchInBlend = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,183 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Offsets start at 32, after the base layout, and follow declaration order. FieldIndex runs 1,
+    /// 5, 3, 10, 2, 4, 9, 8, 7, 6, so editors that sort by index will show a different order than
+    /// memory.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "Render")]
+    [global::GuidAttribute("bc001ca1-3384-95a7-3c0f-78b6aa5c0ebd")]
+    [global::TypeInfoGuidAttribute("95a73384-0f3c-b678-aa5c-0ebdd6834b6f")]
+    [global::HashAttribute(1458798013)]
+    public class StaticEnlightenData : global::Sdk.Ebx.StaticEnlightenBaseAsset
+    {
+        protected global::Sdk.PointerRef _StaticIrradianceTexture;
+
+        [global::HashAttribute(863920761)]
+        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.PointerRef StaticIrradianceTexture
+        {
+            get
+            {
+                return this._StaticIrradianceTexture;
+            }
+            set
+            {
+                this._StaticIrradianceTexture = value;
+            }
+        }
+        protected global::Sdk.PointerRef _StaticSkyVisibilityTexture;
+
+        [global::HashAttribute(-937685759)]
+        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public global::Sdk.PointerRef StaticSkyVisibilityTexture
+        {
+            get
+            {
+                return this._StaticSkyVisibilityTexture;
+            }
+            set
+            {
+                this._StaticSkyVisibilityTexture = value;
+            }
+        }
+        protected global::Sdk.PointerRef _StaticDirectionTextureG;
+
+        [global::HashAttribute(944606186)]
+        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.PointerRef StaticDirectionTextureG
+        {
+            get
+            {
+                return this._StaticDirectionTextureG;
+            }
+            set
+            {
+                this._StaticDirectionTextureG = value;
+            }
+        }
+        /// <summary>
+        /// This is a resource reference rather than a pointer, yet it keeps the 8-byte slot at 56
+        /// between the pointer fields at 48 and 64.
+        /// </summary>
+        protected global::Sdk.ResourceRef _DatabaseResource;
+
+        [global::HashAttribute(619425511)]
+        [global::EbxFieldMetaAttribute((ushort)371, 56u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public global::Sdk.ResourceRef DatabaseResource
+        {
+            get
+            {
+                return this._DatabaseResource;
+            }
+            set
+            {
+                this._DatabaseResource = value;
+            }
+        }
+        protected global::Sdk.PointerRef _StaticDirectionTexture;
+
+        [global::HashAttribute(1611761600)]
+        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.PointerRef StaticDirectionTexture
+        {
+            get
+            {
+                return this._StaticDirectionTexture;
+            }
+            set
+            {
+                this._StaticDirectionTexture = value;
+            }
+        }
+        protected global::Sdk.PointerRef _StaticDirectionTextureB;
+
+        [global::HashAttribute(-298269197)]
+        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public global::Sdk.PointerRef StaticDirectionTextureB
+        {
+            get
+            {
+                return this._StaticDirectionTextureB;
+            }
+            set
+            {
+                this._StaticDirectionTextureB = value;
+            }
+        }
+        /// <summary>
+        /// The four flags pack into single bytes at 80 through 83. Their indices descend (9, 8, 7,
+        /// 6) as their offsets ascend.
+        /// </summary>
+        protected bool _IrradianceTextureCompressionEnable;
+
+        [global::HashAttribute(1001696554)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 80u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public bool IrradianceTextureCompressionEnable
+        {
+            get
+            {
+                return this._IrradianceTextureCompressionEnable;
+            }
+            set
+            {
+                this._IrradianceTextureCompressionEnable = value;
+            }
+        }
+        protected bool _AmbientOcclusionTextureCompressionEnable;
+
+        [global::HashAttribute(2072765128)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 81u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public bool AmbientOcclusionTextureCompressionEnable
+        {
+            get
+            {
+                return this._AmbientOcclusionTextureCompressionEnable;
+            }
+            set
+            {
+                this._AmbientOcclusionTextureCompressionEnable = value;
+            }
+        }
+        protected bool _DirectionTextureCompressionEnable;
+
+        [global::HashAttribute(1647428272)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 82u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public bool DirectionTextureCompressionEnable
+        {
+            get
+            {
+                return this._DirectionTextureCompressionEnable;
+            }
+            set
+            {
+                this._DirectionTextureCompressionEnable = value;
+            }
+        }
+        protected bool _StaticGen4Enable;
+
+        [global::HashAttribute(363870475)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 83u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public bool StaticGen4Enable
+        {
+            get
+            {
+                return this._StaticGen4Enable;
+            }
+            set
+            {
+                this._StaticGen4Enable = value;
+            }
+        }
+    }
+}

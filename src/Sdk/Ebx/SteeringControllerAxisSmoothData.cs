@@ -1,0 +1,77 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Pair of floats at offsets 0 and 4, which matches the 8 in the class metadata.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418,(byte)4,(ushort)8,"AnimationStateflow")]
+    [global::GuidAttribute("7267c08c-d6a6-176c-8df1-239ee32fa4cc")]
+    [global::HashAttribute(466507053)]
+    public class SteeringControllerAxisSmoothData
+    {
+		[global::HashAttribute(1232442615)]
+        [global::EbxFieldMetaAttribute((ushort)16691,0,null,false,(ushort)0)]
+        [global::FieldIndexAttribute(0)]
+		public float LastValue 
+		{ 
+			get
+			{
+				return _LastValue;
+			}
+			set
+			{
+				_LastValue = value;
+			}
+		}
+		[global::HashAttribute(2041536841)]
+        [global::EbxFieldMetaAttribute((ushort)16691,4,null,false,(ushort)0)]
+        [global::FieldIndexAttribute(1)]
+		public float ValueVelocity 
+		{ 
+			get
+			{
+				return _ValueVelocity;
+			}
+			set
+			{
+				_ValueVelocity = value;
+			}
+		}
+		protected float _LastValue;
+		protected float _ValueVelocity;
+
+        /// <summary>
+        /// Equality compares both floats with float.Equals, so NaN equals NaN here and 0.0 versus
+        /// -0.0 compare unequal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is SteeringControllerAxisSmoothData))
+                return false;
+            SteeringControllerAxisSmoothData p = (SteeringControllerAxisSmoothData)obj;
+            if (!this.LastValue.Equals(p.LastValue))
+            {
+                return false;
+            }
+            if (!this.ValueVelocity.Equals(p.ValueVelocity))
+            {
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// FNV-style mixing: start from 2166136261, multiply by 16777619, then XOR each field's
+        /// hash. unchecked lets the product wrap instead of throwing.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            unchecked
+            {
+                int hash = (int)2166136261;
+                hash = (hash * 16777619) ^ this.LastValue.GetHashCode();
+                hash = (hash * 16777619) ^ this.ValueVelocity.GetHashCode();
+                return hash;
+            }
+        }
+    }
+}

@@ -1,0 +1,117 @@
+using System.ComponentModel;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Template a sticker instance refers to through TemplateID.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49,(byte)8,(ushort)40,"Opticks")]
+    [global::GuidAttribute("381a84e5-04e5-9454-8e28-df4316cf749f")]
+    [global::HashAttribute(-1210588283)]
+    public class StickerTemplateData : global::Sdk.Ebx.DataContainer
+    {
+        /// <summary>
+        /// Transient editor id; reads fall back to a name derived from the type.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310,8,null,false,(ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public global::CString __Id 
+		{ 
+			get
+			{
+				return GetId();
+			}
+			set
+			{
+				__id = value;
+			}
+		}
+		[global::HashAttribute(-1304819612)]
+        [global::EbxFieldMetaAttribute((ushort)115,24,null,false,(ushort)0)]
+        [global::FieldIndexAttribute(1)]
+		public global::CString StickerDisplayName 
+		{ 
+			get
+			{
+				return _StickerDisplayName;
+			}
+			set
+			{
+				_StickerDisplayName = value;
+			}
+		}
+		[global::HashAttribute(1886780187)]
+        [global::EbxFieldMetaAttribute((ushort)49,32,typeof(global::Sdk.Ebx.TextureAsset),false,(ushort)0)]
+        [global::FieldIndexAttribute(2)]
+		public global::Sdk.PointerRef StickerTexture 
+		{ 
+			get
+			{
+				return _StickerTexture;
+			}
+			set
+			{
+				_StickerTexture = value;
+			}
+		}
+		/// <summary>
+		/// TemplateID is indexed 0 but stored at offset 40, after the name and the texture.
+		/// </summary>
+		[global::HashAttribute(1376143121)]
+        [global::EbxFieldMetaAttribute((ushort)16723,40,null,false,(ushort)0)]
+        [global::FieldIndexAttribute(0)]
+		public global::System.Guid TemplateID 
+		{ 
+			get
+			{
+				return _TemplateID;
+			}
+			set
+			{
+				_TemplateID = value;
+			}
+		}
+		[global::HashAttribute(951151601)]
+        [global::EbxFieldMetaAttribute((ushort)16547,56,null,false,(ushort)0)]
+        [global::FieldIndexAttribute(3)]
+		public bool StickerOwned 
+		{ 
+			get
+			{
+				return _StickerOwned;
+			}
+			set
+			{
+				_StickerOwned = value;
+			}
+		}
+		/// <summary>
+		/// Empty id falls back to "Namespace.TypeName" or the plain type name; a non-empty id is
+		/// returned as stored.
+		/// </summary>
+		protected virtual CString GetId()
+		{
+			if (__id == "")
+            {
+                if (global::GlobalAttributes.DisplayModuleInClassId)
+                {
+                    global::EbxClassMetaAttribute classInfo = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    if (classInfo != null && classInfo.Namespace != "")
+                    {
+                        return classInfo.Namespace + "." + GetType().Name;
+                    }
+                }
+                return GetType().Name;
+            }
+            return __id;
+		}
+		protected global::CString __id;
+		protected global::CString _StickerDisplayName;
+		protected global::Sdk.PointerRef _StickerTexture;
+		protected global::System.Guid _TemplateID;
+		protected bool _StickerOwned;
+    }
+}

@@ -1,0 +1,96 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Field offsets run 24 to 52, so the declaration order here does not follow FieldIndex.
+    /// Reading and writing go by the offsets in EbxFieldMeta, and an offset must never be changed
+    /// without the matching binary layout.
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [Guid("48b074a9-718e-b1e5-ad33-584ce748f655")]
+    [Hash(-917399863)]
+    public class StopCameraVariableBlendRequestCameraActionData : CameraActionData
+    {
+        [Hash(-238219886), EbxFieldMeta((ushort)49, (uint)24, typeof(CameraVariableAsset), false, (ushort)0), FieldIndex(4)]
+        public Sdk.PointerRef CameraVariable
+        {
+            get
+            {
+                return _CameraVariable;
+            }
+            set
+            {
+                this._CameraVariable = value;
+            }
+        }
+        protected Sdk.PointerRef _CameraVariable;
+        
+        [Hash(-1181561159), EbxFieldMeta((ushort)49, (uint)32, typeof(CameraVariableBlendingRequestBaseData), false, (ushort)0), FieldIndex(3)]
+        public Sdk.PointerRef BlendRequest
+        {
+            get
+            {
+                return _BlendRequest;
+            }
+            set
+            {
+                this._BlendRequest = value;
+            }
+        }
+        protected Sdk.PointerRef _BlendRequest;
+        
+        /// <summary>
+        /// FieldIndex 1 with offset 40: the index gives the editor ordering and is separate from
+        /// where the value sits in the binary layout.
+        /// </summary>
+        [Hash(-897838456), EbxFieldMeta((ushort)49, (uint)40, typeof(CameraBlendData), false, (ushort)0), FieldIndex(1)]
+        public Sdk.PointerRef EaseOutBlend
+        {
+            get
+            {
+                return _EaseOutBlend;
+            }
+            set
+            {
+                this._EaseOutBlend = value;
+            }
+        }
+        protected Sdk.PointerRef _EaseOutBlend;
+        
+        /// <summary>
+        /// Offset 48 follows the three 8-byte pointer references at offsets 24, 32 and 40.
+        /// </summary>
+        [Hash(1950942483), EbxFieldMeta((ushort)16517, (uint)48, (Type)null, false, (ushort)0), FieldIndex(0)]
+        public StopCameraVariableBlendRequestType StopBlendingMode
+        {
+            get
+            {
+                return _StopBlendingMode;
+            }
+            set
+            {
+                this._StopBlendingMode = value;
+            }
+        }
+        protected StopCameraVariableBlendRequestType _StopBlendingMode;
+        
+        /// <summary>
+        /// This bool sits at 52, straight after the enum at 48, so the enum takes 4 bytes.
+        /// </summary>
+        [Hash(-1346988425), EbxFieldMeta((ushort)16547, (uint)52, (Type)null, false, (ushort)0), FieldIndex(2)]
+        public bool FreezeBlendDuringEaseOut
+        {
+            get
+            {
+                return _FreezeBlendDuringEaseOut;
+            }
+            set
+            {
+                this._FreezeBlendDuringEaseOut = value;
+            }
+        }
+        protected bool _FreezeBlendDuringEaseOut;
+        
+    }
+}

@@ -1,0 +1,77 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The fields begin at offset 56, after the data inherited from ControllerAsset. Each pointer
+    /// reference takes 8 bytes: 56, 64, 72, then the bool at 80.
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+    [Guid("00e1128b-58b6-85a9-c059-d493d9c387cb")]
+    [Hash(-1788165463)]
+    public class StoredPoseControllerAsset : ControllerAsset
+    {
+        [Hash(-710721954), EbxFieldMeta((ushort)49, (uint)56, typeof(ControllerAsset), false, (ushort)0), FieldIndex(2)]
+        public Sdk.PointerRef SubjectControllerAsset
+        {
+            get
+            {
+                return _SubjectControllerAsset;
+            }
+            set
+            {
+                this._SubjectControllerAsset = value;
+            }
+        }
+        protected Sdk.PointerRef _SubjectControllerAsset;
+        
+        [Hash(-58569293), EbxFieldMeta((ushort)49, (uint)64, typeof(PoseAssetGS), false, (ushort)0), FieldIndex(3)]
+        public Sdk.PointerRef PoseOutputPointer
+        {
+            get
+            {
+                return _PoseOutputPointer;
+            }
+            set
+            {
+                this._PoseOutputPointer = value;
+            }
+        }
+        protected Sdk.PointerRef _PoseOutputPointer;
+        
+        /// <summary>
+        /// Despite the name this is a pointer reference and not a bool; it is typed to AntAsset.
+        /// </summary>
+        [Hash(334865017), EbxFieldMeta((ushort)49, (uint)72, typeof(AntAsset), false, (ushort)0), FieldIndex(4)]
+        public Sdk.PointerRef EnableOverride
+        {
+            get
+            {
+                return _EnableOverride;
+            }
+            set
+            {
+                this._EnableOverride = value;
+            }
+        }
+        protected Sdk.PointerRef _EnableOverride;
+        
+        /// <summary>
+        /// FieldIndex 5 comes right after 4 here, and no index below 2 is declared in this class.
+        /// </summary>
+        [Hash(1801454726), EbxFieldMeta((ushort)16547, (uint)80, (Type)null, false, (ushort)0), FieldIndex(5)]
+        public bool Enable
+        {
+            get
+            {
+                return _Enable;
+            }
+            set
+            {
+                this._Enable = value;
+            }
+        }
+        protected bool _Enable;
+        
+    }
+}

@@ -1,0 +1,136 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A 28-byte structure of seven floats at offsets 0 to 24. FieldIndex order
+    /// (BeginConstraintFactor first, StrandParameterEnd last) differs from offset order, where
+    /// StrandParameterEnd comes first.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)28, "HairBase")]
+    [global::GuidAttribute("b0988af7-ef10-151c-a41c-032c2b6d9a3b")]
+    [global::TypeInfoGuidAttribute("151cef10-1ca4-2c03-2b6d-9a3b4b6e7a45")]
+    [global::HashAttribute(282493136)]
+    public class StrandParameterConstraint
+    {
+        [global::HashAttribute(905631751)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0), FieldIndexAttribute(6)]
+        public float StrandParameterEnd
+        {
+            get
+            {
+                return this._StrandParameterEnd;
+            }
+            set
+            {
+                this._StrandParameterEnd = value;
+            }
+        }
+
+        [global::HashAttribute(748348001)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        public float BeginConstraintFactor
+        {
+            get
+            {
+                return this._BeginConstraintFactor;
+            }
+            set
+            {
+                this._BeginConstraintFactor = value;
+            }
+        }
+
+        [global::HashAttribute(1627826756)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0), FieldIndexAttribute(5)]
+        public float StrandParameter
+        {
+            get
+            {
+                return this._StrandParameter;
+            }
+            set
+            {
+                this._StrandParameter = value;
+            }
+        }
+
+        [global::HashAttribute(-1689097646)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        public float TwistFactorEnd
+        {
+            get
+            {
+                return this._TwistFactorEnd;
+            }
+            set
+            {
+                this._TwistFactorEnd = value;
+            }
+        }
+
+        [global::HashAttribute(953303465)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        public float EndConstraintFactor
+        {
+            get
+            {
+                return this._EndConstraintFactor;
+            }
+            set
+            {
+                this._EndConstraintFactor = value;
+            }
+        }
+
+        [global::HashAttribute(-1962908189)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        public float TwistFactorBegin
+        {
+            get
+            {
+                return this._TwistFactorBegin;
+            }
+            set
+            {
+                this._TwistFactorBegin = value;
+            }
+        }
+
+        [global::HashAttribute(454994816)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        public float RodStiffness
+        {
+            get
+            {
+                return this._RodStiffness;
+            }
+            set
+            {
+                this._RodStiffness = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is StrandParameterConstraint))
+                return false;
+            var item = (StrandParameterConstraint)obj;
+            // Fields are compared with float ==. NaN therefore never equals itself, so a record
+            // holding NaN is unequal even to itself, while 0.0 and -0.0 compare equal.
+            return (StrandParameterEnd) == (item.StrandParameterEnd) && (BeginConstraintFactor) == (item.BeginConstraintFactor) && (StrandParameter) == (item.StrandParameter) && (TwistFactorEnd) == (item.TwistFactorEnd) && (EndConstraintFactor) == (item.EndConstraintFactor) && (TwistFactorBegin) == (item.TwistFactorBegin) && (RodStiffness) == (item.RodStiffness);
+        }
+
+        public override int GetHashCode()
+        {
+            // Fields are mixed in declaration order. Float.GetHashCode gives 0.0 and -0.0
+            // different hashes on some runtimes, so two records that are equal under Equals may
+            // still hash differently.
+            return ((((((unchecked(-2128831035 * 16777619) ^ StrandParameterEnd.GetHashCode()) * 16777619 ^ BeginConstraintFactor.GetHashCode()) * 16777619 ^ StrandParameter.GetHashCode()) * 16777619 ^ TwistFactorEnd.GetHashCode()) * 16777619 ^ EndConstraintFactor.GetHashCode()) * 16777619 ^ TwistFactorBegin.GetHashCode()) * 16777619 ^ RodStiffness.GetHashCode();
+        }
+        protected float _StrandParameterEnd;
+        protected float _BeginConstraintFactor;
+        protected float _StrandParameter;
+        protected float _TwistFactorEnd;
+        protected float _EndConstraintFactor;
+        protected float _TwistFactorBegin;
+        protected float _RodStiffness;
+    }
+}

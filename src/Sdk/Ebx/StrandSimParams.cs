@@ -1,0 +1,465 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Layout record for the hair strand solver settings. Fields are declared in offset order, but
+    /// their field indexes are not sequential. Keep each index attached to its own property when
+    /// moving code, because the index is part of the asset contract.
+    /// </summary>
+    [global::EbxClassMetaAttribute(0x4020, 16, 0x80, "HairBase")]
+    [global::GuidAttribute("99dac73e-a166-ce06-d9b6-4a39b1efbd36")]
+    [global::TypeInfoGuidAttribute("ce06a166-b6d9-394a-b1ef-bd3655d2343a")]
+    [global::HashAttribute(-1796419015)]
+    public class StrandSimParams
+    {
+        /// <summary>
+        /// The struct-like members start as fresh instances, not null. Equals and GetHashCode call
+        /// into them without a null check, so a default-built object can be compared and hashed as
+        /// soon as it exists.
+        /// </summary>
+        protected global::Sdk.Ebx.Vec3 _Gravity = new global::Sdk.Ebx.Vec3();
+        protected global::Sdk.Ebx.StrandParameterConstraint _LocalShapeFactor = new global::Sdk.Ebx.StrandParameterConstraint();
+        protected global::Sdk.Ebx.StrandPointRadiusScales _PointRadiusScale = new global::Sdk.Ebx.StrandPointRadiusScales();
+        protected global::Sdk.Ebx.StrandAnchorConstraint _AnchorConstraints = new global::Sdk.Ebx.StrandAnchorConstraint();
+        protected float _WindFactor;
+        protected float _ShapeDragForceCoefficient;
+        protected float _VolumePreservationFactor;
+        /// <summary>
+        /// IterationCount and DefaultIterationCount are unsigned, so a negative value from an
+        /// editor cannot be stored. SpecifyIterationCount is a separate flag kept beside them.
+        /// </summary>
+        protected uint _IterationCount;
+        protected float _InternalFrictionFactor;
+        protected uint _DefaultIterationCount;
+        protected float _Damping;
+        protected float _LiftForceCoefficient;
+        protected float _LongRangeStrandLengthConstraintFactor;
+        protected float _ColliderFrictionFactor;
+        protected float _HairMassMultiplier;
+        /// <summary>
+        /// The single bool is the last field, sitting after the four-byte members. Adding a field
+        /// between existing ones would shift the offsets recorded in the attributes.
+        /// </summary>
+        protected bool _SpecifyIterationCount;
+
+        /// <summary>
+        /// Gets or sets the value of the internal Gravity.
+        /// </summary>
+        [global::HashAttribute(1716933081)]
+        [global::EbxFieldMetaAttribute(0x20, 0x0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.Ebx.Vec3 Gravity
+        {
+            get
+            {
+                return this._Gravity;
+            }
+            set
+            {
+                this._Gravity = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal LocalShapeFactor.
+        /// </summary>
+        [global::HashAttribute(1251964902)]
+        [global::EbxFieldMetaAttribute(0x20, 0x10)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.StrandParameterConstraint LocalShapeFactor
+        {
+            get
+            {
+                return this._LocalShapeFactor;
+            }
+            set
+            {
+                this._LocalShapeFactor = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal PointRadiusScale.
+        /// </summary>
+        [global::HashAttribute(1488310455)]
+        [global::EbxFieldMetaAttribute(0x20, 0x2C)]
+        [global::FieldIndexAttribute(15)]
+        public global::Sdk.Ebx.StrandPointRadiusScales PointRadiusScale
+        {
+            get
+            {
+                return this._PointRadiusScale;
+            }
+            set
+            {
+                this._PointRadiusScale = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal AnchorConstraints.
+        /// </summary>
+        [global::HashAttribute(2135331913)]
+        [global::EbxFieldMetaAttribute(0x20, 0x3C)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.Ebx.StrandAnchorConstraint AnchorConstraints
+        {
+            get
+            {
+                return this._AnchorConstraints;
+            }
+            set
+            {
+                this._AnchorConstraints = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal WindFactor.
+        /// </summary>
+        [global::HashAttribute(1803361901)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x4C)]
+        [global::FieldIndexAttribute(8)]
+        public float WindFactor
+        {
+            get
+            {
+                return this._WindFactor;
+            }
+            set
+            {
+                this._WindFactor = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal ShapeDragForceCoefficient.
+        /// </summary>
+        [global::HashAttribute(994747527)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x50)]
+        [global::FieldIndexAttribute(10)]
+        public float ShapeDragForceCoefficient
+        {
+            get
+            {
+                return this._ShapeDragForceCoefficient;
+            }
+            set
+            {
+                this._ShapeDragForceCoefficient = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal VolumePreservationFactor.
+        /// </summary>
+        [global::HashAttribute(29093021)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x54)]
+        [global::FieldIndexAttribute(7)]
+        public float VolumePreservationFactor
+        {
+            get
+            {
+                return this._VolumePreservationFactor;
+            }
+            set
+            {
+                this._VolumePreservationFactor = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal IterationCount.
+        /// </summary>
+        [global::HashAttribute(-2141320091)]
+        [global::EbxFieldMetaAttribute(0x4103, 0x58)]
+        [global::FieldIndexAttribute(13)]
+        public uint IterationCount
+        {
+            get
+            {
+                return this._IterationCount;
+            }
+            set
+            {
+                this._IterationCount = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal InternalFrictionFactor.
+        /// </summary>
+        [global::HashAttribute(948493604)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x5C)]
+        [global::FieldIndexAttribute(6)]
+        public float InternalFrictionFactor
+        {
+            get
+            {
+                return this._InternalFrictionFactor;
+            }
+            set
+            {
+                this._InternalFrictionFactor = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal DefaultIterationCount.
+        /// </summary>
+        [global::HashAttribute(-934777664)]
+        [global::EbxFieldMetaAttribute(0x4103, 0x60)]
+        [global::FieldIndexAttribute(14)]
+        public uint DefaultIterationCount
+        {
+            get
+            {
+                return this._DefaultIterationCount;
+            }
+            set
+            {
+                this._DefaultIterationCount = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal Damping.
+        /// </summary>
+        [global::HashAttribute(1583954514)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x64)]
+        [global::FieldIndexAttribute(4)]
+        public float Damping
+        {
+            get
+            {
+                return this._Damping;
+            }
+            set
+            {
+                this._Damping = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal LiftForceCoefficient.
+        /// </summary>
+        [global::HashAttribute(-1020109520)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x68)]
+        [global::FieldIndexAttribute(11)]
+        public float LiftForceCoefficient
+        {
+            get
+            {
+                return this._LiftForceCoefficient;
+            }
+            set
+            {
+                this._LiftForceCoefficient = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal LongRangeStrandLengthConstraintFactor.
+        /// </summary>
+        [global::HashAttribute(-476680223)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x6C)]
+        [global::FieldIndexAttribute(3)]
+        public float LongRangeStrandLengthConstraintFactor
+        {
+            get
+            {
+                return this._LongRangeStrandLengthConstraintFactor;
+            }
+            set
+            {
+                this._LongRangeStrandLengthConstraintFactor = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal ColliderFrictionFactor.
+        /// </summary>
+        [global::HashAttribute(1822971903)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x70)]
+        [global::FieldIndexAttribute(5)]
+        public float ColliderFrictionFactor
+        {
+            get
+            {
+                return this._ColliderFrictionFactor;
+            }
+            set
+            {
+                this._ColliderFrictionFactor = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal HairMassMultiplier.
+        /// </summary>
+        [global::HashAttribute(-2122679192)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x74)]
+        [global::FieldIndexAttribute(9)]
+        public float HairMassMultiplier
+        {
+            get
+            {
+                return this._HairMassMultiplier;
+            }
+            set
+            {
+                this._HairMassMultiplier = value;
+            }
+        }
+
+        /// <summary>
+        /// Gets or sets the value of the internal SpecifyIterationCount.
+        /// </summary>
+        [global::HashAttribute(254829670)]
+        [global::EbxFieldMetaAttribute(0x40A3, 0x78)]
+        [global::FieldIndexAttribute(12)]
+        public bool SpecifyIterationCount
+        {
+            get
+            {
+                return this._SpecifyIterationCount;
+            }
+            set
+            {
+                this._SpecifyIterationCount = value;
+            }
+        }
+
+        /// <summary>
+        /// Two instances are equal only when every one of the sixteen properties matches. The first
+        /// mismatch returns at once, and the comparison order matches the hash order below.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            // Null or any other type, including an unrelated subclass check failing, gives false
+            // before the cast, so the cast below cannot throw.
+            if (((obj == null) 
+                        || (obj is global::Sdk.Ebx.StrandSimParams) == false))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.StrandSimParams typedObj = ((global::Sdk.Ebx.StrandSimParams)(obj));
+            // The four composite members are compared with the inequality operator of their own
+            // types, so their equality rules decide the result here.
+            if ((this.Gravity != typedObj.Gravity))
+            {
+                return false;
+            }
+            if ((this.LocalShapeFactor != typedObj.LocalShapeFactor))
+            {
+                return false;
+            }
+            if ((this.PointRadiusScale != typedObj.PointRadiusScale))
+            {
+                return false;
+            }
+            if ((this.AnchorConstraints != typedObj.AnchorConstraints))
+            {
+                return false;
+            }
+            // Float fields use exact inequality with no tolerance. Values differing in the last
+            // bit make the objects unequal.
+            if ((this.WindFactor != typedObj.WindFactor))
+            {
+                return false;
+            }
+            if ((this.ShapeDragForceCoefficient != typedObj.ShapeDragForceCoefficient))
+            {
+                return false;
+            }
+            if ((this.VolumePreservationFactor != typedObj.VolumePreservationFactor))
+            {
+                return false;
+            }
+            if ((this.IterationCount != typedObj.IterationCount))
+            {
+                return false;
+            }
+            if ((this.InternalFrictionFactor != typedObj.InternalFrictionFactor))
+            {
+                return false;
+            }
+            if ((this.DefaultIterationCount != typedObj.DefaultIterationCount))
+            {
+                return false;
+            }
+            if ((this.Damping != typedObj.Damping))
+            {
+                return false;
+            }
+            if ((this.LiftForceCoefficient != typedObj.LiftForceCoefficient))
+            {
+                return false;
+            }
+            if ((this.LongRangeStrandLengthConstraintFactor != typedObj.LongRangeStrandLengthConstraintFactor))
+            {
+                return false;
+            }
+            if ((this.ColliderFrictionFactor != typedObj.ColliderFrictionFactor))
+            {
+                return false;
+            }
+            if ((this.HairMassMultiplier != typedObj.HairMassMultiplier))
+            {
+                return false;
+            }
+            if ((this.SpecifyIterationCount != typedObj.SpecifyIterationCount))
+            {
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Hash built with the FNV constants: offset basis 2166136261 and prime 16777619. Each step
+        /// multiplies and then XORs in the next member's hash.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // 2166136261 does not fit in an int, so it is reinterpreted as -2128831035 under
+            // unchecked.
+            int result = unchecked(((int)(2166136261)));
+            // The multiply wraps instead of throwing in unchecked context. Reordering these lines
+            // changes every hash value, so keep them in the same order as the Equals checks.
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.Gravity.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.LocalShapeFactor.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.PointRadiusScale.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.AnchorConstraints.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.WindFactor.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.ShapeDragForceCoefficient.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.VolumePreservationFactor.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.IterationCount.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.InternalFrictionFactor.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.DefaultIterationCount.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.Damping.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.LiftForceCoefficient.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.LongRangeStrandLengthConstraintFactor.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.ColliderFrictionFactor.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.HairMassMultiplier.GetHashCode()));
+            result = unchecked(((result * ((int)(16777619))) 
+                        ^ this.SpecifyIterationCount.GetHashCode()));
+            // Every member that Equals compares is mixed in, so equal objects always produce equal
+            // hashes.
+            return result;
+        }
+    }
+}

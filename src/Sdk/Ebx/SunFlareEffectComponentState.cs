@@ -1,0 +1,600 @@
+using System;
+using System.ComponentModel;
+using System.Reflection;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Sun flare settings for five elements, each with its own shader, size, ray distance, enable
+    /// flag and four curves. This type has no Equals or GetHashCode, so comparison falls back to
+    /// whatever DataContainer supplies.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)432, "WorldBase")]
+    [global::GuidAttribute("27d76328-b9c2-e572-0ded-ea8b5f4d9085")]
+    [global::HashAttribute(-1530559792)]
+    public class SunFlareEffectComponentState : DataContainer
+    {
+        /// <summary>
+        /// Returns the stored id when one is set. When the id is empty it builds a name from the
+        /// type instead, so an empty id never reaches the caller.
+        /// </summary>
+        protected virtual CString GetId() {
+            // The cast to string comes before the comparison with "" so the check runs on the text
+            // and not on the CString object.
+            if ((string)this.__id == "") {
+                // The module prefix is only added when the global flag is set, the class attribute
+                // is present and its namespace is non-empty; otherwise the bare type name is used.
+                // For this class the result is "WorldBase.SunFlareEffectComponentState" or
+                // "SunFlareEffectComponentState".
+                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                    var EbxClassMetaAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+                    if (EbxClassMetaAttribute != null) {
+                        if (EbxClassMetaAttribute.Namespace != "") {
+                            return EbxClassMetaAttribute.Namespace + "." + this.GetType().Name;
+                        }
+                    }
+                }
+                return this.GetType().Name;
+            }
+            else {
+                return this.__id;
+            }
+        }
+        /// <summary>
+        /// Marked transient, with field index -2, so the id sits outside the indexed data fields
+        /// and shows in the editor under Annotations. The setter stores a raw value, but the getter
+        /// may return a generated name in its place.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id {
+            get {
+                return this.GetId();
+            }
+            set {
+                this.__id = value;
+            }
+        }
+        /// <summary>
+        /// The shader references are typed as SurfaceShaderBaseAsset through the field meta. Their
+        /// offsets are not contiguous: element 3 sits at 24, while elements 1, 5, 2 and 4 follow at
+        /// 352 to 376.
+        /// </summary>
+        [global::HashAttribute(-1685286136)]
+        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(20)]
+        public PointerRef Element3Shader {
+            get {
+                return this._Element3Shader;
+            }
+            set {
+                this._Element3Shader = value;
+            }
+        }
+        /// <summary>
+        /// The twenty Vec4 curves take 16 bytes each, from offset 32 up to 336. With the field meta
+        /// below, the stated class size works out to 432.
+        /// </summary>
+        [global::HashAttribute(-1159102535)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 32u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(31)]
+        public Vec4 Element4SizeOccluderCurve {
+            get {
+                return this._Element4SizeOccluderCurve;
+            }
+            set {
+                this._Element4SizeOccluderCurve = value;
+            }
+        }
+        [global::HashAttribute(65014293)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 48u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public Vec4 Element1SizeOccluderCurve {
+            get {
+                return this._Element1SizeOccluderCurve;
+            }
+            set {
+                this._Element1SizeOccluderCurve = value;
+            }
+        }
+        [global::HashAttribute(-1456501570)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 64u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(42)]
+        public Vec4 Element5AlphaScreenPosCurve {
+            get {
+                return this._Element5AlphaScreenPosCurve;
+            }
+            set {
+                this._Element5AlphaScreenPosCurve = value;
+            }
+        }
+        [global::HashAttribute(864058714)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 80u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public Vec4 Element1AlphaScreenPosCurve {
+            get {
+                return this._Element1AlphaScreenPosCurve;
+            }
+            set {
+                this._Element1AlphaScreenPosCurve = value;
+            }
+        }
+        [global::HashAttribute(-1867776699)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 96u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(24)]
+        public Vec4 Element3SizeScreenPosCurve {
+            get {
+                return this._Element3SizeScreenPosCurve;
+            }
+            set {
+                this._Element3SizeScreenPosCurve = value;
+            }
+        }
+        [global::HashAttribute(-1376722596)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 112u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public Vec4 Element1SizeScreenPosCurve {
+            get {
+                return this._Element1SizeScreenPosCurve;
+            }
+            set {
+                this._Element1SizeScreenPosCurve = value;
+            }
+        }
+        [global::HashAttribute(583068589)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 128u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(39)]
+        public Vec4 Element5SizeOccluderCurve {
+            get {
+                return this._Element5SizeOccluderCurve;
+            }
+            set {
+                this._Element5SizeOccluderCurve = value;
+            }
+        }
+        [global::HashAttribute(1888598316)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 144u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(17)]
+        public Vec4 Element2AlphaOccluderCurve {
+            get {
+                return this._Element2AlphaOccluderCurve;
+            }
+            set {
+                this._Element2AlphaOccluderCurve = value;
+            }
+        }
+        [global::HashAttribute(-237245030)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 160u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(34)]
+        public Vec4 Element4AlphaScreenPosCurve {
+            get {
+                return this._Element4AlphaScreenPosCurve;
+            }
+            set {
+                this._Element4AlphaScreenPosCurve = value;
+            }
+        }
+        [global::HashAttribute(-1484929549)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 176u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(26)]
+        public Vec4 Element3AlphaScreenPosCurve {
+            get {
+                return this._Element3AlphaScreenPosCurve;
+            }
+            set {
+                this._Element3AlphaScreenPosCurve = value;
+            }
+        }
+        [global::HashAttribute(972276170)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 192u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(18)]
+        public Vec4 Element2AlphaScreenPosCurve {
+            get {
+                return this._Element2AlphaScreenPosCurve;
+            }
+            set {
+                this._Element2AlphaScreenPosCurve = value;
+            }
+        }
+        [global::HashAttribute(1447200001)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 208u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(33)]
+        public Vec4 Element4AlphaOccluderCurve {
+            get {
+                return this._Element4AlphaOccluderCurve;
+            }
+            set {
+                this._Element4AlphaOccluderCurve = value;
+            }
+        }
+        [global::HashAttribute(-673185072)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 224u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(32)]
+        public Vec4 Element4SizeScreenPosCurve {
+            get {
+                return this._Element4SizeScreenPosCurve;
+            }
+            set {
+                this._Element4SizeScreenPosCurve = value;
+            }
+        }
+        [global::HashAttribute(-391196056)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 240u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(16)]
+        public Vec4 Element2SizeScreenPosCurve {
+            get {
+                return this._Element2SizeScreenPosCurve;
+            }
+            set {
+                this._Element2SizeScreenPosCurve = value;
+            }
+        }
+        [global::HashAttribute(1311498531)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 256u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(23)]
+        public Vec4 Element3SizeOccluderCurve {
+            get {
+                return this._Element3SizeOccluderCurve;
+            }
+            set {
+                this._Element3SizeOccluderCurve = value;
+            }
+        }
+        [global::HashAttribute(1777588119)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 272u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(40)]
+        public Vec4 Element5SizeScreenPosCurve {
+            get {
+                return this._Element5SizeScreenPosCurve;
+            }
+            set {
+                this._Element5SizeScreenPosCurve = value;
+            }
+        }
+        [global::HashAttribute(802377703)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 288u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(41)]
+        public Vec4 Element5AlphaOccluderCurve {
+            get {
+                return this._Element5AlphaOccluderCurve;
+            }
+            set {
+                this._Element5AlphaOccluderCurve = value;
+            }
+        }
+        [global::HashAttribute(850569079)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 304u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public Vec4 Element1AlphaOccluderCurve {
+            get {
+                return this._Element1AlphaOccluderCurve;
+            }
+            set {
+                this._Element1AlphaOccluderCurve = value;
+            }
+        }
+        [global::HashAttribute(-1065326585)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 320u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(15)]
+        public Vec4 Element2SizeOccluderCurve {
+            get {
+                return this._Element2SizeOccluderCurve;
+            }
+            set {
+                this._Element2SizeOccluderCurve = value;
+            }
+        }
+        [global::HashAttribute(-2125432865)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 336u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(25)]
+        public Vec4 Element3AlphaOccluderCurve {
+            get {
+                return this._Element3AlphaOccluderCurve;
+            }
+            set {
+                this._Element3AlphaOccluderCurve = value;
+            }
+        }
+        [global::HashAttribute(1398749703)]
+        [global::EbxFieldMetaAttribute((ushort)49, 352u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public PointerRef Element1Shader {
+            get {
+                return this._Element1Shader;
+            }
+            set {
+                this._Element1Shader = value;
+            }
+        }
+        [global::HashAttribute(-1775689149)]
+        [global::EbxFieldMetaAttribute((ushort)49, 360u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(36)]
+        public PointerRef Element5Shader {
+            get {
+                return this._Element5Shader;
+            }
+            set {
+                this._Element5Shader = value;
+            }
+        }
+        [global::HashAttribute(2046701846)]
+        [global::EbxFieldMetaAttribute((ushort)49, 368u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public PointerRef Element2Shader {
+            get {
+                return this._Element2Shader;
+            }
+            set {
+                this._Element2Shader = value;
+            }
+        }
+        [global::HashAttribute(2044052987)]
+        [global::EbxFieldMetaAttribute((ushort)49, 376u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(28)]
+        public PointerRef Element4Shader {
+            get {
+                return this._Element4Shader;
+            }
+            set {
+                this._Element4Shader = value;
+            }
+        }
+        /// <summary>
+        /// The Vec2 sizes take 8 bytes each at 384 to 416. The floats follow at 4 bytes each, from
+        /// 424 to 444.
+        /// </summary>
+        [global::HashAttribute(-720282576)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 384u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(22)]
+        public Vec2 Element3Size {
+            get {
+                return this._Element3Size;
+            }
+            set {
+                this._Element3Size = value;
+            }
+        }
+        [global::HashAttribute(1663979027)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 392u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public Vec2 Element1Size {
+            get {
+                return this._Element1Size;
+            }
+            set {
+                this._Element1Size = value;
+            }
+        }
+        [global::HashAttribute(-1581869703)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 400u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(30)]
+        public Vec2 Element4Size {
+            get {
+                return this._Element4Size;
+            }
+            set {
+                this._Element4Size = value;
+            }
+        }
+        [global::HashAttribute(-516226623)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 408u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(14)]
+        public Vec2 Element2Size {
+            get {
+                return this._Element2Size;
+            }
+            set {
+                this._Element2Size = value;
+            }
+        }
+        [global::HashAttribute(884018461)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 416u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(38)]
+        public Vec2 Element5Size {
+            get {
+                return this._Element5Size;
+            }
+            set {
+                this._Element5Size = value;
+            }
+        }
+        [global::HashAttribute(-877691136)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 424u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(29)]
+        public float Element4RayDistance {
+            get {
+                return this._Element4RayDistance;
+            }
+            set {
+                this._Element4RayDistance = value;
+            }
+        }
+        [global::HashAttribute(1680120844)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 428u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public float OccluderSize {
+            get {
+                return this._OccluderSize;
+            }
+            set {
+                this._OccluderSize = value;
+            }
+        }
+        [global::HashAttribute(1995710576)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 432u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(37)]
+        public float Element5RayDistance {
+            get {
+                return this._Element5RayDistance;
+            }
+            set {
+                this._Element5RayDistance = value;
+            }
+        }
+        [global::HashAttribute(1145678979)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 436u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(13)]
+        public float Element2RayDistance {
+            get {
+                return this._Element2RayDistance;
+            }
+            set {
+                this._Element2RayDistance = value;
+            }
+        }
+        [global::HashAttribute(-1976023455)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 440u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float Element1RayDistance {
+            get {
+                return this._Element1RayDistance;
+            }
+            set {
+                this._Element1RayDistance = value;
+            }
+        }
+        [global::HashAttribute(616323649)]
+        [global::EbxFieldMetaAttribute((ushort)24883, 444u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(21)]
+        public float Element3RayDistance {
+            get {
+                return this._Element3RayDistance;
+            }
+            set {
+                this._Element3RayDistance = value;
+            }
+        }
+        /// <summary>
+        /// The bool flags pack one byte apiece at 448 to 454. Their offset order differs from their
+        /// element numbering, so match each flag by name, not by position.
+        /// </summary>
+        [global::HashAttribute(1801454726)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 448u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public bool Enable {
+            get {
+                return this._Enable;
+            }
+            set {
+                this._Enable = value;
+            }
+        }
+        [global::HashAttribute(1977997766)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 449u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public bool Element2Enable {
+            get {
+                return this._Element2Enable;
+            }
+            set {
+                this._Element2Enable = value;
+            }
+        }
+        [global::HashAttribute(970944430)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 450u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool Element1Enable {
+            get {
+                return this._Element1Enable;
+            }
+            set {
+                this._Element1Enable = value;
+            }
+        }
+        [global::HashAttribute(808202259)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 451u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(27)]
+        public bool Element4Enable {
+            get {
+                return this._Element4Enable;
+            }
+            set {
+                this._Element4Enable = value;
+            }
+        }
+        [global::HashAttribute(1318012955)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 452u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public bool DebugDrawOccluder {
+            get {
+                return this._DebugDrawOccluder;
+            }
+            set {
+                this._DebugDrawOccluder = value;
+            }
+        }
+        [global::HashAttribute(-1621460136)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 453u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(19)]
+        public bool Element3Enable {
+            get {
+                return this._Element3Enable;
+            }
+            set {
+                this._Element3Enable = value;
+            }
+        }
+        [global::HashAttribute(1282256720)]
+        [global::EbxFieldMetaAttribute((ushort)24739, 454u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(35)]
+        public bool Element5Enable {
+            get {
+                return this._Element5Enable;
+            }
+            set {
+                this._Element5Enable = value;
+            }
+        }
+        protected CString __id;
+        /// <summary>
+        /// Struct-like fields start as fresh instances instead of null, so reading a curve or size
+        /// never returns null before it has been set. The pointer references are not initialised
+        /// this way.
+        /// </summary>
+        protected Vec4 _Element4SizeOccluderCurve = new Vec4();
+        protected Vec4 _Element1SizeOccluderCurve = new Vec4();
+        protected Vec4 _Element5AlphaScreenPosCurve = new Vec4();
+        protected Vec4 _Element1AlphaScreenPosCurve = new Vec4();
+        protected Vec4 _Element3SizeScreenPosCurve = new Vec4();
+        protected Vec4 _Element1SizeScreenPosCurve = new Vec4();
+        protected Vec4 _Element5SizeOccluderCurve = new Vec4();
+        protected Vec4 _Element2AlphaOccluderCurve = new Vec4();
+        protected Vec4 _Element4AlphaScreenPosCurve = new Vec4();
+        protected Vec4 _Element3AlphaScreenPosCurve = new Vec4();
+        protected Vec4 _Element2AlphaScreenPosCurve = new Vec4();
+        protected Vec4 _Element4AlphaOccluderCurve = new Vec4();
+        protected Vec4 _Element4SizeScreenPosCurve = new Vec4();
+        protected Vec4 _Element2SizeScreenPosCurve = new Vec4();
+        protected Vec4 _Element3SizeOccluderCurve = new Vec4();
+        protected Vec4 _Element5SizeScreenPosCurve = new Vec4();
+        protected Vec4 _Element5AlphaOccluderCurve = new Vec4();
+        protected Vec4 _Element1AlphaOccluderCurve = new Vec4();
+        protected Vec4 _Element2SizeOccluderCurve = new Vec4();
+        protected Vec4 _Element3AlphaOccluderCurve = new Vec4();
+        protected PointerRef _Element3Shader;
+        protected PointerRef _Element1Shader;
+        protected PointerRef _Element5Shader;
+        protected PointerRef _Element2Shader;
+        protected PointerRef _Element4Shader;
+        protected Vec2 _Element3Size = new Vec2();
+        protected Vec2 _Element1Size = new Vec2();
+        protected Vec2 _Element4Size = new Vec2();
+        protected Vec2 _Element2Size = new Vec2();
+        protected Vec2 _Element5Size = new Vec2();
+        protected float _Element4RayDistance;
+        protected float _OccluderSize;
+        protected float _Element5RayDistance;
+        protected float _Element2RayDistance;
+        protected float _Element1RayDistance;
+        protected float _Element3RayDistance;
+        protected bool _Enable;
+        protected bool _Element2Enable;
+        protected bool _Element1Enable;
+        protected bool _Element4Enable;
+        protected bool _DebugDrawOccluder;
+        protected bool _Element3Enable;
+        protected bool _Element5Enable;
+    }
+}

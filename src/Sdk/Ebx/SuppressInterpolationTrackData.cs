@@ -1,0 +1,33 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Track data holding the keyframes for SuppressInterpolationTrack.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Timeline")]
+[global::GuidAttribute("ecb9b30e-c836-a1fa-dc2f-34e6fc6f50f6")]
+[global::HashAttribute(1413154185)]
+public class SuppressInterpolationTrackData : TimelineTrackData
+{
+	/// <summary>
+	/// Starts as an empty list rather than null, so callers can add keyframes without a null check.
+	/// The setter can still replace it with null.
+	/// </summary>
+	protected List<SuppressInterpolationKeyframe> _Keyframes = new List<SuppressInterpolationKeyframe>();
+
+	[global::HashAttribute(-1057688033)]
+	[global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(SuppressInterpolationKeyframe), true, (ushort)16418)]
+	[global::FieldIndexAttribute(9)]
+	public List<SuppressInterpolationKeyframe> Keyframes
+	{
+		get
+		{
+			return _Keyframes;
+		}
+		set
+		{
+			_Keyframes = value;
+		}
+	}
+}

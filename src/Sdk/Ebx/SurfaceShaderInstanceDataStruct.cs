@@ -1,0 +1,151 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// A plain value struct type, not a DataContainer, so it has no id and is compared through the
+	/// Equals override below.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)32, "RenderBase")]
+	[global::GuidAttribute("3a008b87-7c55-799a-04af-cd0cccfde2d6")]
+	[global::TypeInfoGuidAttribute("799a7c55-af04-0ccd-ccfd-e2d6f482ca15")]
+	[global::HashAttribute(-395677004)]
+	public class SurfaceShaderInstanceDataStruct
+	{
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.ConditionalShaderParameter> _ConditionalParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.ConditionalShaderParameter>();
+
+		[global::HashAttribute(-1123998567)]
+		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.ConditionalShaderParameter), true, (ushort)32)]
+		[global::FieldIndexAttribute(6)]
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.ConditionalShaderParameter> ConditionalParameters
+		{
+			get
+			{
+				return _ConditionalParameters;
+			}
+			set
+			{
+				_ConditionalParameters = value;
+			}
+		}
+		protected global::Sdk.PointerRef _Shader;
+
+		[global::HashAttribute(-1983537587)]
+		[global::EbxFieldMetaAttribute((ushort)49, 8u, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public global::Sdk.PointerRef Shader
+		{
+			get
+			{
+				return _Shader;
+			}
+			set
+			{
+				_Shader = value;
+			}
+		}
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.TextureShaderParameter> _TextureParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.TextureShaderParameter>();
+
+		[global::HashAttribute(1492606090)]
+		[global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.TextureShaderParameter), true, (ushort)32)]
+		[global::FieldIndexAttribute(5)]
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.TextureShaderParameter> TextureParameters
+		{
+			get
+			{
+				return _TextureParameters;
+			}
+			set
+			{
+				_TextureParameters = value;
+			}
+		}
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.VectorShaderParameter> _VectorParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.VectorShaderParameter>();
+
+		[global::HashAttribute(-1084512193)]
+		[global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.VectorShaderParameter), true, (ushort)32)]
+		[global::FieldIndexAttribute(3)]
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.VectorShaderParameter> VectorParameters
+		{
+			get
+			{
+				return _VectorParameters;
+			}
+			set
+			{
+				_VectorParameters = value;
+			}
+		}
+		protected CString _SurfaceShaderName;
+
+		[global::HashAttribute(-317046515)]
+		[global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public CString SurfaceShaderName
+		{
+			get
+			{
+				return _SurfaceShaderName;
+			}
+			set
+			{
+				_SurfaceShaderName = value;
+			}
+		}
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.BoolShaderParameter> _BoolParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.BoolShaderParameter>();
+
+		[global::HashAttribute(562842737)]
+		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.BoolShaderParameter), true, (ushort)32)]
+		[global::FieldIndexAttribute(2)]
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.BoolShaderParameter> BoolParameters
+		{
+			get
+			{
+				return _BoolParameters;
+			}
+			set
+			{
+				_BoolParameters = value;
+			}
+		}
+		protected global::System.Collections.Generic.List<global::Sdk.Ebx.VectorArrayShaderParameter> _VectorArrayParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.VectorArrayShaderParameter>();
+
+		[global::HashAttribute(-1903006816)]
+		[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.VectorArrayShaderParameter), true, (ushort)32)]
+		[global::FieldIndexAttribute(4)]
+		public global::System.Collections.Generic.List<global::Sdk.Ebx.VectorArrayShaderParameter> VectorArrayParameters
+		{
+			get
+			{
+				return _VectorArrayParameters;
+			}
+			set
+			{
+				_VectorArrayParameters = value;
+			}
+		}
+
+		/// <summary>
+		/// Lists are compared by reference, not by content: two instances holding equal but
+		/// separate lists are unequal. Shader uses its own == and the name is compared as a string.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is SurfaceShaderInstanceDataStruct))
+			{
+				return false;
+			}
+			var data = (SurfaceShaderInstanceDataStruct)obj;
+			return (object)ConditionalParameters == (object)data.ConditionalParameters && Shader == data.Shader && (object)TextureParameters == (object)data.TextureParameters && (object)VectorParameters == (object)data.VectorParameters && (string)SurfaceShaderName == (string)data.SurfaceShaderName && (object)BoolParameters == (object)data.BoolParameters && (object)VectorArrayParameters == (object)data.VectorArrayParameters;
+		}
+
+		/// <summary>
+		/// FNV-style mixing: start from the offset basis times the prime 16777619, then for each
+		/// field multiply by the prime and xor in its hash, in the same field order Equals uses.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			// Throws if any list, or whatever Shader or SurfaceShaderName needs for GetHashCode,
+			// is null, while Equals tolerates null lists as long as both sides match.
+			return ((((((unchecked(-2128831035 * 16777619) ^ ConditionalParameters.GetHashCode()) * 16777619 ^ Shader.GetHashCode()) * 16777619 ^ TextureParameters.GetHashCode()) * 16777619 ^ VectorParameters.GetHashCode()) * 16777619 ^ SurfaceShaderName.GetHashCode()) * 16777619 ^ BoolParameters.GetHashCode()) * 16777619 ^ VectorArrayParameters.GetHashCode();
+		}
+	}
+}

@@ -1,0 +1,125 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Per-instance state of a texture composite: shader instance data, dilation texture and handle,
+/// mesh handle and a change-flag byte.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "RuntimeGeneratedTextures")]
+[global::GuidAttribute("0af5332b-cd64-ca38-c548-67c1b779a70b")]
+[global::HashAttribute(485991378)]
+public class SurfaceShaderTextureCompositeDynamicState
+{
+	/// <summary>
+	/// The nested instance data and the mesh handle start as new objects, so a fresh state never
+	/// holds null for them.
+	/// </summary>
+	protected SurfaceShaderTextureCompositeShaderInstanceData _ShaderInstanceData = new SurfaceShaderTextureCompositeShaderInstanceData();
+
+	protected PointerRef _DilationTexture;
+
+	protected int _DilationTextureHandle;
+
+	protected byte _FieldFlagChanged0;
+
+	protected MeshHandle _MeshHandle = new MeshHandle();
+
+	[global::HashAttribute(2111304566)]
+	[global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(0)]
+	public SurfaceShaderTextureCompositeShaderInstanceData ShaderInstanceData
+	{
+		get
+		{
+			return _ShaderInstanceData;
+		}
+		set
+		{
+			_ShaderInstanceData = value;
+		}
+	}
+
+	[global::HashAttribute(-2111503418)]
+	[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(TextureBaseAsset), false, (ushort)0)]
+	[global::FieldIndexAttribute(2)]
+	public PointerRef DilationTexture
+	{
+		get
+		{
+			return _DilationTexture;
+		}
+		set
+		{
+			_DilationTexture = value;
+		}
+	}
+
+	[global::HashAttribute(55947669)]
+	[global::EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(3)]
+	public int DilationTextureHandle
+	{
+		get
+		{
+			return _DilationTextureHandle;
+		}
+		set
+		{
+			_DilationTextureHandle = value;
+		}
+	}
+
+	/// <summary>
+	/// The flag byte takes part in Equals and GetHashCode, so two states differing only in this
+	/// byte are not equal.
+	/// </summary>
+	[global::HashAttribute(20281195)]
+	[global::EbxFieldMetaAttribute((ushort)16579, 76u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(4)]
+	public byte FieldFlagChanged0
+	{
+		get
+		{
+			return _FieldFlagChanged0;
+		}
+		set
+		{
+			_FieldFlagChanged0 = value;
+		}
+	}
+
+	[global::HashAttribute(-42334739)]
+	[global::EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(1)]
+	public MeshHandle MeshHandle
+	{
+		get
+		{
+			return _MeshHandle;
+		}
+		set
+		{
+			_MeshHandle = value;
+		}
+	}
+
+	/// <summary>
+	/// The nested objects are compared with ==, which uses the nested type's operator if it defines
+	/// one.
+	/// </summary>
+	public override bool Equals(object obj)
+	{
+		if (obj == null || !(obj is SurfaceShaderTextureCompositeDynamicState surfaceShaderTextureCompositeDynamicState))
+		{
+			return false;
+		}
+		return _ShaderInstanceData == surfaceShaderTextureCompositeDynamicState._ShaderInstanceData && _DilationTexture == surfaceShaderTextureCompositeDynamicState._DilationTexture && _DilationTextureHandle == surfaceShaderTextureCompositeDynamicState._DilationTextureHandle && _FieldFlagChanged0 == surfaceShaderTextureCompositeDynamicState._FieldFlagChanged0 && _MeshHandle == surfaceShaderTextureCompositeDynamicState._MeshHandle;
+	}
+
+	/// <summary>
+	/// Uses the FNV-style combine over five fields, with unchecked wraparound.
+	/// </summary>
+	public override int GetHashCode()
+	{
+		return ((((unchecked(-2128831035 * 16777619) ^ ShaderInstanceData.GetHashCode()) * 16777619 ^ DilationTexture.GetHashCode()) * 16777619 ^ DilationTextureHandle.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ MeshHandle.GetHashCode();
+	}
+}

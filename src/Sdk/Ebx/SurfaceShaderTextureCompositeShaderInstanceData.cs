@@ -1,0 +1,178 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Shader instance data for a runtime texture composite. It holds the shader name, one list per
+/// parameter kind, and a Hash value.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RuntimeGeneratedTextures")]
+[global::GuidAttribute("5a761082-b6d2-036a-48cd-ceaec63f9392")]
+[global::HashAttribute(-521625673)]
+public class SurfaceShaderTextureCompositeShaderInstanceData
+{
+	/// <summary>
+	/// Each parameter list starts empty, not null, so callers can add to it directly.
+	/// </summary>
+	protected List<TextureHandleShaderParameter> _TextureHandleParameters = new List<TextureHandleShaderParameter>();
+
+	protected CString _SurfaceShaderName;
+
+	protected List<TextureShaderParameter> _TextureParameters = new List<TextureShaderParameter>();
+
+	protected List<VectorShaderParameter> _VectorParameters = new List<VectorShaderParameter>();
+
+	protected List<ConditionalShaderParameter> _ConditionalParameters = new List<ConditionalShaderParameter>();
+
+	protected List<BoolShaderParameter> _BoolParameters = new List<BoolShaderParameter>();
+
+	protected List<VectorArrayShaderParameter> _VectorArrayParameters = new List<VectorArrayShaderParameter>();
+
+	/// <summary>
+	/// This stored Hash field is separate from GetHashCode, but it takes part in both Equals and
+	/// GetHashCode.
+	/// </summary>
+	protected uint _Hash;
+
+	[global::HashAttribute(50182280)]
+	[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(TextureHandleShaderParameter), true, (ushort)34)]
+	[global::FieldIndexAttribute(6)]
+	public List<TextureHandleShaderParameter> TextureHandleParameters
+	{
+		get
+		{
+			return _TextureHandleParameters;
+		}
+		set
+		{
+			_TextureHandleParameters = value;
+		}
+	}
+
+	[global::HashAttribute(-317046515)]
+	[global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(0)]
+	public CString SurfaceShaderName
+	{
+		get
+		{
+			return _SurfaceShaderName;
+		}
+		set
+		{
+			_SurfaceShaderName = value;
+		}
+	}
+
+	[global::HashAttribute(1492606090)]
+	[global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(TextureShaderParameter), true, (ushort)32)]
+	[global::FieldIndexAttribute(5)]
+	public List<TextureShaderParameter> TextureParameters
+	{
+		get
+		{
+			return _TextureParameters;
+		}
+		set
+		{
+			_TextureParameters = value;
+		}
+	}
+
+	[global::HashAttribute(-1084512193)]
+	[global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(VectorShaderParameter), true, (ushort)32)]
+	[global::FieldIndexAttribute(3)]
+	public List<VectorShaderParameter> VectorParameters
+	{
+		get
+		{
+			return _VectorParameters;
+		}
+		set
+		{
+			_VectorParameters = value;
+		}
+	}
+
+	[global::HashAttribute(-1123998567)]
+	[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(ConditionalShaderParameter), true, (ushort)32)]
+	[global::FieldIndexAttribute(7)]
+	public List<ConditionalShaderParameter> ConditionalParameters
+	{
+		get
+		{
+			return _ConditionalParameters;
+		}
+		set
+		{
+			_ConditionalParameters = value;
+		}
+	}
+
+	[global::HashAttribute(562842737)]
+	[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(BoolShaderParameter), true, (ushort)32)]
+	[global::FieldIndexAttribute(2)]
+	public List<BoolShaderParameter> BoolParameters
+	{
+		get
+		{
+			return _BoolParameters;
+		}
+		set
+		{
+			_BoolParameters = value;
+		}
+	}
+
+	[global::HashAttribute(-1903006816)]
+	[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(VectorArrayShaderParameter), true, (ushort)32)]
+	[global::FieldIndexAttribute(4)]
+	public List<VectorArrayShaderParameter> VectorArrayParameters
+	{
+		get
+		{
+			return _VectorArrayParameters;
+		}
+		set
+		{
+			_VectorArrayParameters = value;
+		}
+	}
+
+	[global::HashAttribute(-351179651)]
+	[global::EbxFieldMetaAttribute((ushort)16643, 56u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(1)]
+	public uint Hash
+	{
+		get
+		{
+			return _Hash;
+		}
+		set
+		{
+			_Hash = value;
+		}
+	}
+
+	/// <summary>
+	/// The shader name compares with null and "" treated as equal. The lists are compared with the
+	/// == operator on List.
+	/// </summary>
+	public override bool Equals(object obj)
+	{
+		if (obj == null || !(obj is SurfaceShaderTextureCompositeShaderInstanceData surfaceShaderTextureCompositeShaderInstanceData))
+		{
+			return false;
+		}
+		return _TextureHandleParameters == surfaceShaderTextureCompositeShaderInstanceData._TextureHandleParameters && (_SurfaceShaderName ?? "") == ((surfaceShaderTextureCompositeShaderInstanceData._SurfaceShaderName ?? "") ?? "") && _TextureParameters == surfaceShaderTextureCompositeShaderInstanceData._TextureParameters && _VectorParameters == surfaceShaderTextureCompositeShaderInstanceData._VectorParameters && _ConditionalParameters == surfaceShaderTextureCompositeShaderInstanceData._ConditionalParameters && _BoolParameters == surfaceShaderTextureCompositeShaderInstanceData._BoolParameters && _VectorArrayParameters == surfaceShaderTextureCompositeShaderInstanceData._VectorArrayParameters && _Hash == surfaceShaderTextureCompositeShaderInstanceData._Hash;
+	}
+
+	/// <summary>
+	/// Uses the same FNV-style combine as the other types here, over all eight fields in
+	/// declaration order. It wraps on overflow.
+	/// </summary>
+	public override int GetHashCode()
+	{
+		return (((((((unchecked(-2128831035 * 16777619) ^ TextureHandleParameters.GetHashCode()) * 16777619 ^ SurfaceShaderName.GetHashCode()) * 16777619 ^ TextureParameters.GetHashCode()) * 16777619 ^ VectorParameters.GetHashCode()) * 16777619 ^ ConditionalParameters.GetHashCode()) * 16777619 ^ BoolParameters.GetHashCode()) * 16777619 ^ VectorArrayParameters.GetHashCode()) * 16777619 ^ Hash.GetHashCode();
+	}
+}

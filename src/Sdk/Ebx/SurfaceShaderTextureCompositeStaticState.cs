@@ -1,0 +1,273 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Fixed state of a texture composite: parent and child texture handles, per-output mip sharpening,
+/// size, and shader naming.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "RuntimeGeneratedTextures")]
+[global::GuidAttribute("fd53b6f4-3334-582c-ab70-4ab13fdaee70")]
+[global::HashAttribute(-547158546)]
+public class SurfaceShaderTextureCompositeStaticState
+{
+	/// <summary>
+	/// The child handle list and the sharpen list start empty, not null.
+	/// </summary>
+	protected List<GeneratedTextureHandle> _ChildTextureHandles = new List<GeneratedTextureHandle>();
+
+	protected List<float> _MipmapSharpenAmounts = new List<float>();
+
+	protected CString _TextureSliceIndexShaderParameterName;
+
+	protected GeneratedTextureHandle _ParentTextureHandle = new GeneratedTextureHandle();
+
+	protected CString _SurfaceShaderName;
+
+	protected int _Height;
+
+	protected int _Depth;
+
+	protected TextureType _TextureType;
+
+	protected int _MaxSlicesPerDrawCall;
+
+	/// <summary>
+	/// ChildCount is stored separately from ChildTextureHandles.Count. Nothing here keeps the two
+	/// in step.
+	/// </summary>
+	protected uint _ChildCount;
+
+	protected int _Width;
+
+	/// <summary>
+	/// CompressionQuality is a signed int here, while the output texture data uses uint for the
+	/// same field hash.
+	/// </summary>
+	protected int _CompressionQuality;
+
+	/// <summary>
+	/// The change flags here are a ushort, where the dynamic state uses a byte.
+	/// </summary>
+	protected ushort _FieldFlagChanged0;
+
+	[global::HashAttribute(-766742156)]
+	[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(10)]
+	public CString TextureSliceIndexShaderParameterName
+	{
+		get
+		{
+			return _TextureSliceIndexShaderParameterName;
+		}
+		set
+		{
+			_TextureSliceIndexShaderParameterName = value;
+		}
+	}
+
+	/// <summary>
+	/// Field index order differs from declaration order. The parent handle is 0 even though it is
+	/// declared last.
+	/// </summary>
+	[global::HashAttribute(1499673204)]
+	[global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(GeneratedTextureHandle), true, (ushort)34)]
+	[global::FieldIndexAttribute(1)]
+	public List<GeneratedTextureHandle> ChildTextureHandles
+	{
+		get
+		{
+			return _ChildTextureHandles;
+		}
+		set
+		{
+			_ChildTextureHandles = value;
+		}
+	}
+
+	[global::HashAttribute(1776377275)]
+	[global::EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)16691)]
+	[global::FieldIndexAttribute(3)]
+	public List<float> MipmapSharpenAmounts
+	{
+		get
+		{
+			return _MipmapSharpenAmounts;
+		}
+		set
+		{
+			_MipmapSharpenAmounts = value;
+		}
+	}
+
+	[global::HashAttribute(-317046515)]
+	[global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(9)]
+	public CString SurfaceShaderName
+	{
+		get
+		{
+			return _SurfaceShaderName;
+		}
+		set
+		{
+			_SurfaceShaderName = value;
+		}
+	}
+
+	[global::HashAttribute(62218918)]
+	[global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(5)]
+	public int Height
+	{
+		get
+		{
+			return _Height;
+		}
+		set
+		{
+			_Height = value;
+		}
+	}
+
+	[global::HashAttribute(1109609635)]
+	[global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(6)]
+	public int Depth
+	{
+		get
+		{
+			return _Depth;
+		}
+		set
+		{
+			_Depth = value;
+		}
+	}
+
+	[global::HashAttribute(-1168441446)]
+	[global::EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(11)]
+	public TextureType TextureType
+	{
+		get
+		{
+			return _TextureType;
+		}
+		set
+		{
+			_TextureType = value;
+		}
+	}
+
+	[global::HashAttribute(-837525740)]
+	[global::EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(8)]
+	public int MaxSlicesPerDrawCall
+	{
+		get
+		{
+			return _MaxSlicesPerDrawCall;
+		}
+		set
+		{
+			_MaxSlicesPerDrawCall = value;
+		}
+	}
+
+	[global::HashAttribute(-471588184)]
+	[global::EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(2)]
+	public uint ChildCount
+	{
+		get
+		{
+			return _ChildCount;
+		}
+		set
+		{
+			_ChildCount = value;
+		}
+	}
+
+	[global::HashAttribute(218186221)]
+	[global::EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(4)]
+	public int Width
+	{
+		get
+		{
+			return _Width;
+		}
+		set
+		{
+			_Width = value;
+		}
+	}
+
+	[global::HashAttribute(1616573110)]
+	[global::EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(7)]
+	public int CompressionQuality
+	{
+		get
+		{
+			return _CompressionQuality;
+		}
+		set
+		{
+			_CompressionQuality = value;
+		}
+	}
+
+	[global::HashAttribute(20281195)]
+	[global::EbxFieldMetaAttribute((ushort)16611, 60u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(12)]
+	public ushort FieldFlagChanged0
+	{
+		get
+		{
+			return _FieldFlagChanged0;
+		}
+		set
+		{
+			_FieldFlagChanged0 = value;
+		}
+	}
+
+	[global::HashAttribute(1016081941)]
+	[global::EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
+	[global::FieldIndexAttribute(0)]
+	public GeneratedTextureHandle ParentTextureHandle
+	{
+		get
+		{
+			return _ParentTextureHandle;
+		}
+		set
+		{
+			_ParentTextureHandle = value;
+		}
+	}
+
+	/// <summary>
+	/// Both string fields treat null and "" as equal. Lists and handles are compared with ==.
+	/// </summary>
+	public override bool Equals(object obj)
+	{
+		if (obj == null || !(obj is SurfaceShaderTextureCompositeStaticState surfaceShaderTextureCompositeStaticState))
+		{
+			return false;
+		}
+		return (_TextureSliceIndexShaderParameterName ?? "") == ((surfaceShaderTextureCompositeStaticState._TextureSliceIndexShaderParameterName ?? "") ?? "") && _ChildTextureHandles == surfaceShaderTextureCompositeStaticState._ChildTextureHandles && _MipmapSharpenAmounts == surfaceShaderTextureCompositeStaticState._MipmapSharpenAmounts && (_SurfaceShaderName ?? "") == ((surfaceShaderTextureCompositeStaticState._SurfaceShaderName ?? "") ?? "") && _Height == surfaceShaderTextureCompositeStaticState._Height && _Depth == surfaceShaderTextureCompositeStaticState._Depth && _TextureType == surfaceShaderTextureCompositeStaticState._TextureType && _MaxSlicesPerDrawCall == surfaceShaderTextureCompositeStaticState._MaxSlicesPerDrawCall && _ChildCount == surfaceShaderTextureCompositeStaticState._ChildCount && _Width == surfaceShaderTextureCompositeStaticState._Width && _CompressionQuality == surfaceShaderTextureCompositeStaticState._CompressionQuality && _FieldFlagChanged0 == surfaceShaderTextureCompositeStaticState._FieldFlagChanged0 && _ParentTextureHandle == surfaceShaderTextureCompositeStaticState._ParentTextureHandle;
+	}
+
+	/// <summary>
+	/// FNV-style combine over all thirteen fields in declaration order, with unchecked wraparound.
+	/// Adding or moving a field changes every hash.
+	/// </summary>
+	public override int GetHashCode()
+	{
+		return ((((((((((((unchecked(-2128831035 * 16777619) ^ TextureSliceIndexShaderParameterName.GetHashCode()) * 16777619 ^ ChildTextureHandles.GetHashCode()) * 16777619 ^ MipmapSharpenAmounts.GetHashCode()) * 16777619 ^ SurfaceShaderName.GetHashCode()) * 16777619 ^ Height.GetHashCode()) * 16777619 ^ Depth.GetHashCode()) * 16777619 ^ TextureType.GetHashCode()) * 16777619 ^ MaxSlicesPerDrawCall.GetHashCode()) * 16777619 ^ ChildCount.GetHashCode()) * 16777619 ^ Width.GetHashCode()) * 16777619 ^ CompressionQuality.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ ParentTextureHandle.GetHashCode();
+	}
+}

@@ -1,0 +1,83 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Reflection reads these attributes, so changing the GUID or hash changes what this type
+    /// matches in the data.
+    /// </summary>
+    [global::EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), ((ushort)(16)), "FootballShared")]
+    [global::GuidAttribute("72ccb9e0-657f-944f-b784-e3bf0e31784a")]
+    [global::HashAttribute(1313988859)]
+    public class SwappableImageInfo : global::Sdk.Ebx.DataContainer {
+        
+        /// <summary>
+        /// Backing field for the transient annotation name; GetId treats an empty string here as
+        /// unset.
+        /// </summary>
+        protected global::Sdk.Ebx.CString __id;
+        
+        protected int _Id;
+        
+        protected global::Sdk.Ebx.ImageLibraries _Library;
+        
+        [global::HashAttribute(1357574122)]
+        [global::EbxFieldMetaAttribute(((ushort)(24819)), ((uint)(24)), null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(0)]
+        public int Id {
+            get {
+                return this._Id;
+            }
+            set {
+                this._Id = value;
+            }
+        }
+        
+        [global::HashAttribute(1075105184)]
+        [global::EbxFieldMetaAttribute(((ushort)(24709)), ((uint)(28)), null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.ImageLibraries Library {
+            get {
+                return this._Library;
+            }
+            set {
+                this._Library = value;
+            }
+        }
+
+        /// <summary>
+        /// Transient and indexed -2, so it is kept out of the ordered data fields and only shown as
+        /// an annotation.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute(((ushort)(8310)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [global::FieldIndexAttribute(-2)]
+        public global::Sdk.Ebx.CString __Id {
+            get {
+                return this.GetId();
+            }
+            set {
+                this.__id = value;
+            }
+        }
+
+        /// <summary>
+        /// Falls back to a type-derived name when no id was set; with module display on and
+        /// namespace "FootballShared" this gives "FootballShared.SwappableImageInfo".
+        /// </summary>
+        protected virtual global::Sdk.Ebx.CString GetId() {
+            if ((((string)(this.__id)) == "")) {
+                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                    global::EbxClassMetaAttribute attribute = ((global::EbxClassMetaAttribute)(global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType())));
+                    // A missing attribute or empty namespace skips the prefix and falls through to
+                    // the bare type name.
+                    if (((attribute != null) 
+                                && (attribute.Namespace != ""))) {
+                        return ((global::Sdk.Ebx.CString)((attribute.Namespace + ("." + this.GetType().Name))));
+                    }
+                }
+                return ((global::Sdk.Ebx.CString)(this.GetType().Name));
+            }
+            return this.__id;
+        }
+    }
+}

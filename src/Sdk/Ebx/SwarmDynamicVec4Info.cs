@@ -1,0 +1,80 @@
+namespace Sdk.Ebx {
+
+/// <summary>
+/// Value type keyed by name and shader parameter. Equals and GetHashCode both read the same three
+/// fields, so a field added to one must be added to the other.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "Swarm")]
+[global::GuidAttribute("c619b194-4c63-433c-eb23-3c78e0aa8031")]
+[global::TypeInfoGuidAttribute("433c4c63-23eb-783c-e0aa-80313093c44f")]
+[global::HashAttribute(1784957639)]
+public class SwarmDynamicVec4Info
+{
+	/// <summary>
+	/// Declaration order is not layout order. The offset in each property's field metadata places
+	/// the value, e.g. ShaderParameterName at 8.
+	/// </summary>
+	protected CString _DynamicVec4Name;
+	protected CString _ShaderParameterName;
+	protected ParamDbKeySerialized _ShaderExpressionDynamicVec4Key = new ParamDbKeySerialized();
+	[global::HashAttribute(1709969159)]
+	[global::EbxFieldMetaAttribute((ushort)115, 0u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(0)]
+	public CString DynamicVec4Name {
+		get {
+			return _DynamicVec4Name;
+		}
+		set {
+			_DynamicVec4Name = value;
+		}
+	}
+	
+	[global::HashAttribute(-1944905861)]
+	[global::EbxFieldMetaAttribute((ushort)115, 8u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(1)]
+	public CString ShaderParameterName {
+		get {
+			return _ShaderParameterName;
+		}
+		set {
+			_ShaderParameterName = value;
+		}
+	}
+	
+	[global::HashAttribute(815176560)]
+	[global::EbxFieldMetaAttribute((ushort)32, 16u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(2)]
+	public ParamDbKeySerialized ShaderExpressionDynamicVec4Key {
+		get {
+			return _ShaderExpressionDynamicVec4Key;
+		}
+		set {
+			_ShaderExpressionDynamicVec4Key = value;
+		}
+	}
+	
+	/// <summary>
+	/// Returns false for null or any other type, including types derived from this one.
+	/// </summary>
+	public override bool Equals(object obj)
+	{
+		if (obj == null || !(obj is SwarmDynamicVec4Info)) {
+			return false;
+		}
+		
+		SwarmDynamicVec4Info d = (SwarmDynamicVec4Info)obj;
+		// Names compare as strings. The key compares through object ==, so keep this cast form if
+		// the key type changes.
+		return (string)DynamicVec4Name == (string)d.DynamicVec4Name && (string)ShaderParameterName == (string)d.ShaderParameterName && (object)ShaderExpressionDynamicVec4Key == (object)d.ShaderExpressionDynamicVec4Key;
+	}
+	
+	public override int GetHashCode()
+	{
+		// FNV-style combine: start from the 32-bit offset basis times the prime 16777619, then
+		// multiply and XOR each field in turn. Overflow wraps because the constant product is
+		// unchecked.
+		return ((unchecked((int)2166136261 * 16777619) ^ DynamicVec4Name.GetHashCode()) * 16777619 ^ ShaderParameterName.GetHashCode()) * 16777619 ^ ShaderExpressionDynamicVec4Key.GetHashCode();
+	}
+}
+
+}

@@ -1,0 +1,76 @@
+namespace Sdk.Ebx {
+
+/// <summary>
+/// Three tint colours. Each Vec3 takes a 16-byte slot at offsets 0, 16 and 32, totalling 48.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)48, "Swarm")]
+[global::GuidAttribute("80d4434a-82fb-607e-d6ca-05be88a152c5")]
+[global::TypeInfoGuidAttribute("607e82fb-cad6-be05-88a1-52c5a45d263b")]
+[global::HashAttribute(368093383)]
+public class SwarmTintColorSet
+{
+	/// <summary>
+	/// Declared colour 3 first, matching offset 0. Field index 2 still orders it last.
+	/// </summary>
+	protected Vec3 _TintColor3 = new Vec3();
+	protected Vec3 _TintColor1 = new Vec3();
+	protected Vec3 _TintColor2 = new Vec3();
+	[global::HashAttribute(-1757116222)]
+	[global::EbxFieldMetaAttribute((ushort)32, 0u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(2)]
+	public Vec3 TintColor3 {
+		get {
+			return _TintColor3;
+		}
+		set {
+			_TintColor3 = value;
+		}
+	}
+	
+	[global::HashAttribute(-1568412110)]
+	[global::EbxFieldMetaAttribute((ushort)32, 16u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(0)]
+	public Vec3 TintColor1 {
+		get {
+			return _TintColor1;
+		}
+		set {
+			_TintColor1 = value;
+		}
+	}
+	
+	[global::HashAttribute(-1650490230)]
+	[global::EbxFieldMetaAttribute((ushort)32, 32u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(1)]
+	public Vec3 TintColor2 {
+		get {
+			return _TintColor2;
+		}
+		set {
+			_TintColor2 = value;
+		}
+	}
+	
+	/// <summary>
+	/// Returns false for null or a foreign type.
+	/// </summary>
+	public override bool Equals(object obj)
+	{
+		if (obj == null || !(obj is SwarmTintColorSet)) {
+			return false;
+		}
+		
+		SwarmTintColorSet d = (SwarmTintColorSet)obj;
+		// Each colour compares through object ==, so keep this form when changing the Vec3 type.
+		return (object)TintColor3 == (object)d.TintColor3 && (object)TintColor1 == (object)d.TintColor1 && (object)TintColor2 == (object)d.TintColor2;
+	}
+	
+	public override int GetHashCode()
+	{
+		// Same FNV-style combine as the other value types. The order is TintColor3, TintColor1,
+		// TintColor2, so reordering the terms changes every hash.
+		return ((unchecked((int)2166136261 * 16777619) ^ TintColor3.GetHashCode()) * 16777619 ^ TintColor1.GetHashCode()) * 16777619 ^ TintColor2.GetHashCode();
+	}
+}
+
+}

@@ -1,0 +1,132 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx {
+
+/// <summary>
+/// Texture array asset with tint palettes. The Array* values give the array's shape and format.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "Swarm")]
+[global::GuidAttribute("d0c8d3c2-5489-9fb7-6083-3d453eaf3c41")]
+[global::TypeInfoGuidAttribute("9fb75489-8360-453d-3eaf-3c418e62f461")]
+[global::HashAttribute(-119459289)]
+public class SwarmTintableTextureArrayAsset : Asset
+{
+	/// <summary>
+	/// Entries point to SwarmTextureAsset. Both lists start empty rather than null.
+	/// </summary>
+	protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Textures = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+	protected global::System.Collections.Generic.List<SwarmTintPalette> _Palettes = new global::System.Collections.Generic.List<SwarmTintPalette>();
+	/// <summary>
+	/// Fields are declared out of layout order. The offsets run 32, 40, 48, then 64 to 80 in steps
+	/// of 4 for the uint and format values.
+	/// </summary>
+	protected uint _ArrayMipCount;
+	protected uint _ArrayDepth;
+	protected global::Sdk.Ebx.ParamDbKeySerialized _ShaderExpressionTextureArrayKey = new global::Sdk.Ebx.ParamDbKeySerialized();
+	protected uint _ArrayWidth;
+	protected global::Sdk.Ebx.RenderFormat _ArrayRenderFormat;
+	protected uint _ArrayHeight;
+	[global::HashAttribute(1316941956)]
+	[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.SwarmTextureAsset), true, (ushort)48)]
+	[global::FieldIndexAttribute(1)]
+	public global::System.Collections.Generic.List<global::Sdk.PointerRef> Textures {
+		get {
+			return _Textures;
+		}
+		set {
+			_Textures = value;
+		}
+	}
+	
+	[global::HashAttribute(1469316392)]
+	[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.SwarmTintPalette), true, (ushort)32)]
+	[global::FieldIndexAttribute(2)]
+	public global::System.Collections.Generic.List<SwarmTintPalette> Palettes {
+		get {
+			return _Palettes;
+		}
+		set {
+			_Palettes = value;
+		}
+	}
+	
+	/// <summary>
+	/// The serialized key occupies offsets 48 to 63, which is why ArrayMipCount begins at 64.
+	/// </summary>
+	[global::HashAttribute(-542318019)]
+	[global::EbxFieldMetaAttribute((ushort)32, 48u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(8)]
+	public global::Sdk.Ebx.ParamDbKeySerialized ShaderExpressionTextureArrayKey {
+		get {
+			return _ShaderExpressionTextureArrayKey;
+		}
+		set {
+			_ShaderExpressionTextureArrayKey = value;
+		}
+	}
+	
+	[global::HashAttribute(-1489271856)]
+	[global::EbxFieldMetaAttribute((ushort)16643, 64u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(7)]
+	public uint ArrayMipCount {
+		get {
+			return _ArrayMipCount;
+		}
+		set {
+			_ArrayMipCount = value;
+		}
+	}
+	
+	[global::HashAttribute(-584662214)]
+	[global::EbxFieldMetaAttribute((ushort)16643, 68u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(6)]
+	public uint ArrayDepth {
+		get {
+			return _ArrayDepth;
+		}
+		set {
+			_ArrayDepth = value;
+		}
+	}
+	
+	[global::HashAttribute(1757782434)]
+	[global::EbxFieldMetaAttribute((ushort)16643, 72u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(4)]
+	public uint ArrayWidth {
+		get {
+			return _ArrayWidth;
+		}
+		set {
+			_ArrayWidth = value;
+		}
+	}
+	
+	/// <summary>
+	/// Stored at 76, between ArrayWidth at 72 and ArrayHeight at 80.
+	/// </summary>
+	[global::HashAttribute(1969381129)]
+	[global::EbxFieldMetaAttribute((ushort)16517, 76u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(3)]
+	public global::Sdk.Ebx.RenderFormat ArrayRenderFormat {
+		get {
+			return _ArrayRenderFormat;
+		}
+		set {
+			_ArrayRenderFormat = value;
+		}
+	}
+	
+	[global::HashAttribute(-471404619)]
+	[global::EbxFieldMetaAttribute((ushort)16643, 80u, (global::System.Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(5)]
+	public uint ArrayHeight {
+		get {
+			return _ArrayHeight;
+		}
+		set {
+			_ArrayHeight = value;
+		}
+	}
+}
+
+}

@@ -1,0 +1,12 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Only two modes exist, with Angular at 0.
+    /// </summary>
+    [GuidAttribute("b471867b-c77c-e188-c782-068eaeeb8e15")]
+    [HashAttribute(800937960)]
+    [EbxClassMetaAttribute(((ushort)(16517)), ((byte)(4)), ((ushort)(4)), "AnimationRigging")]
+    public enum SwingMode : int {
+        SwingMode_Angular = 0,
+        SwingMode_Point = 1,
+    }
+}

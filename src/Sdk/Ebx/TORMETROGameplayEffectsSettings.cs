@@ -1,0 +1,71 @@
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// With DisplayModuleInClassId set, GetId gives
+	/// "TORMETROGameplayShared.TormetroGameplayEffectsSettings" from this meta.
+	/// </summary>
+	[EbxClassMetaAttribute((ushort)49, 8, (ushort)16, "TORMETROGameplayShared")]
+	[GuidAttribute("94b38e16-da11-d516-7f65-4295ffd99182")]
+	[HashAttribute(-480377420)]
+	public class TormetroGameplayEffectsSettings : DataContainer
+	{
+		protected CString __id;
+
+		protected bool _UseParallelEntityUpdate;
+
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
+		{
+			get
+			{
+				return GetId();
+			}
+			set
+			{
+				__id = value;
+			}
+		}
+
+		[HashAttribute(10457516)]
+		[EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public bool UseParallelEntityUpdate
+		{
+			get
+			{
+				return _UseParallelEntityUpdate;
+			}
+			set
+			{
+				_UseParallelEntityUpdate = value;
+			}
+		}
+
+		/// <summary>
+		/// An empty stored id reads back as the type name, with the module prefix only when the
+		/// flag is set and the namespace is non-empty.
+		/// </summary>
+		protected virtual CString GetId()
+		{
+			if ((string)__id == "")
+			{
+				if (GlobalAttributes.DisplayModuleInClassId)
+				{
+					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+					if (customAttribute != null && customAttribute.Namespace != "")
+					{
+						return (CString)(customAttribute.Namespace + "." + GetType().Name);
+					}
+				}
+				return (CString)GetType().Name;
+			}
+			return __id;
+		}
+	}
+}

@@ -1,0 +1,81 @@
+#pragma warning disable 1591
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// One string followed by two 4-byte ints at offsets 8 and 0x0C.
+	/// </summary>
+	[global::EbxClassMetaAttribute(0x0022, 0x08, 0x0010, "FootballShared")]
+	[global::GuidAttribute("10169465-d863-249b-d477-a66fbb26a7d3")]
+	[global::HashAttribute(-2081520691)]
+	public class TeamInfoData
+	{
+		protected global::CString _Location;
+		protected int _LogoLibraryId;
+		protected int _LogoImageId;
+
+		[global::HashAttribute(-707109620)]
+		[global::EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
+		[global::FieldIndexAttribute(0)]
+		public global::CString Location
+		{
+			get
+			{
+				return _Location;
+			}
+			set
+			{
+				_Location = value;
+			}
+		}
+
+		[global::HashAttribute(-992678884)]
+		[global::EbxFieldMetaAttribute(0x60F3, 0x00000008, null, false)]
+		[global::FieldIndexAttribute(2)]
+		public int LogoLibraryId
+		{
+			get
+			{
+				return _LogoLibraryId;
+			}
+			set
+			{
+				_LogoLibraryId = value;
+			}
+		}
+
+		[global::HashAttribute(477575261)]
+		[global::EbxFieldMetaAttribute(0x60F3, 0x0000000C, null, false)]
+		[global::FieldIndexAttribute(1)]
+		public int LogoImageId
+		{
+			get
+			{
+				return _LogoImageId;
+			}
+			set
+			{
+				_LogoImageId = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is TeamInfoData))
+			{
+				return false;
+			}
+			TeamInfoData cast = (TeamInfoData)obj;
+			// Location is compared as text, and the logo ids by value.
+			return (string)this.Location == (string)cast.Location && this.LogoLibraryId == cast.LogoLibraryId && this.LogoImageId == cast.LogoImageId;
+		}
+
+		/// <summary>
+		/// Covers exactly the three fields Equals compares.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return ((unchecked((int)2166136261 * (int)16777619) ^ this.Location.GetHashCode()) * (int)16777619 ^ this.LogoLibraryId.GetHashCode()) * (int)16777619 ^ this.LogoImageId.GetHashCode();
+		}
+	}
+}
+#pragma warning restore 1591

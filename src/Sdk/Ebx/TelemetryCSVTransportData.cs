@@ -1,0 +1,77 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// This is a telemetry transport that writes to a CSV file. Its fields start at offset 40,
+    /// after the base transport data.
+    /// </summary>
+    [global::EbxClassMetaAttribute(49, 8, 40, "TelemetryShared")]
+    [global::Guid("ef677ac6-8889-b485-aa5e-ec4127521d66")]
+    [global::Hash(-641285612)]
+    public class TelemetryCSVTransportData : TelemetryTransportData {
+        /// <summary>
+        /// Target file name. No path or extension handling is done here.
+        /// </summary>
+        protected CString _FileName;
+
+        [global::Hash(-565239792)]
+        [global::EbxFieldMetaAttribute(115, 40, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public CString FileName {
+            get {
+                return _FileName;
+            }
+            set {
+                _FileName = value;
+            }
+        }
+
+        /// <summary>
+        /// The number of writes between flushes is stored as an unsigned value. How zero is handled
+        /// is decided by the consumer, not here.
+        /// </summary>
+        protected uint _WritesPerFlush;
+
+        [global::Hash(-748885368)]
+        [global::EbxFieldMetaAttribute(16643, 48, null, false, 0)]
+        [global::FieldIndexAttribute(4)]
+        public uint WritesPerFlush {
+            get {
+                return _WritesPerFlush;
+            }
+            set {
+                _WritesPerFlush = value;
+            }
+        }
+
+        /// <summary>
+        /// The two bools sit in adjacent bytes, 52 and 53. Their field indices (5 and 3) differ
+        /// from their offset order.
+        /// </summary>
+        protected bool _OverwriteFile;
+
+        [global::Hash(2098234817)]
+        [global::EbxFieldMetaAttribute(16547, 52, null, false, 0)]
+        [global::FieldIndexAttribute(5)]
+        public bool OverwriteFile {
+            get {
+                return _OverwriteFile;
+            }
+            set {
+                _OverwriteFile = value;
+            }
+        }
+
+        protected bool _TimeStamped;
+
+        [global::Hash(1861618407)]
+        [global::EbxFieldMetaAttribute(16547, 53, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public bool TimeStamped {
+            get {
+                return _TimeStamped;
+            }
+            set {
+                _TimeStamped = value;
+            }
+        }
+    }
+}

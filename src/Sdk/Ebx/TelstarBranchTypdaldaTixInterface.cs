@@ -1,0 +1,23 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Only one pointer field, held at offset 40; the attribute still declares a size of 24, so the
+    /// size value is not simply the end of the last field.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationTORMETRODataCodeGen")]
+    [global::GuidAttribute("61047d4a-8ae9-a959-91ff-6dc920142d8a")]
+    [global::HashAttribute(1718990714)]
+    public class TelstarBranchTypdaldaTixInterface : AntAsset {
+        protected Sdk.PointerRef _EmoteExit;
+        [global::HashAttribute(1533368368)]
+        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(BranchTypeAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Sdk.PointerRef EmoteExit {
+            get {
+                return _EmoteExit;
+            }
+            set {
+                _EmoteExit = value;
+            }
+        }
+    }
+}

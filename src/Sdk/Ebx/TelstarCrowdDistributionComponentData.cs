@@ -1,0 +1,23 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Reputation sits at offset 112, which is the declared size, so it lies past the base class
+    /// data; FieldIndex 6 continues the numbering of the inherited fields.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "TormetroCrowdShared")]
+    [global::GuidAttribute("06149c2a-c8b7-2fac-ef73-2a01912fb231")]
+    [global::HashAttribute(1832269556)]
+    public class TelstarCrowdDistributionComponentData : BaseSwarmComponentData {
+        protected float _Reputation;
+        [global::HashAttribute(1544238615)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 112u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float Reputation {
+            get {
+                return _Reputation;
+            }
+            set {
+                _Reputation = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,56 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// A 4-byte aligned, 8-byte value type: int Key1 at 0 followed by float ReputationWeight at 4.
+    /// The same pair appears at varying offsets in the placement data classes.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroCrowdShared")]
+    [global::GuidAttribute("15fed2bb-4179-3b3f-57c3-25d7ea3e4f30")]
+    [global::HashAttribute(-837868443)]
+    public class TelstarCrowdPlacementCommonEntityData {
+        protected int _Key1;
+        protected float _ReputationWeight;
+        [global::HashAttribute(1666260061)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public int Key1 {
+            get {
+                return _Key1;
+            }
+            set {
+                _Key1 = value;
+            }
+        }
+        [global::HashAttribute(-5026731)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public float ReputationWeight {
+            get {
+                return _ReputationWeight;
+            }
+            set {
+                _ReputationWeight = value;
+            }
+        }
+        
+        /// <summary>
+        /// Value equality over both fields. Float comparison is exact, so NaN never equals NaN, and
+        /// an instance holding NaN is not equal to itself.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is TelstarCrowdPlacementCommonEntityData)) {
+                return false;
+            }
+            TelstarCrowdPlacementCommonEntityData d = (TelstarCrowdPlacementCommonEntityData)obj;
+            return Key1 == d.Key1 && ReputationWeight == d.ReputationWeight;
+        }
+
+        /// <summary>
+        /// FNV-style combine: start from the offset basis times the prime, xor in each field hash,
+        /// then multiply again. unchecked lets the constant product wrap instead of failing to
+        /// compile.
+        /// </summary>
+        public override int GetHashCode() {
+            return (unchecked(-2128831035 * 16777619) ^ Key1.GetHashCode()) * 16777619 ^ ReputationWeight.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,67 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// 16-byte value type with 8-byte alignment: pointer at 0, int at 8, bool at 12, and the
+    /// remaining bytes are padding.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroCrowdShared")]
+    [global::GuidAttribute("dc42311f-685a-9bff-4958-811c0fd016b9")]
+    [global::HashAttribute(644712066)]
+    public class TelstarCrowdVariationSettingsItem {
+        protected Sdk.PointerRef _Variation;
+        protected int _Key1;
+        protected bool _IsReputationDriven;
+        [global::HashAttribute(-23559038)]
+        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(CrowdVariationSettings), false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.PointerRef Variation {
+            get {
+                return _Variation;
+            }
+            set {
+                _Variation = value;
+            }
+        }
+        [global::HashAttribute(1666260061)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int Key1 {
+            get {
+                return _Key1;
+            }
+            set {
+                _Key1 = value;
+            }
+        }
+        [global::HashAttribute(-2016606180)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 12u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public bool IsReputationDriven {
+            get {
+                return _IsReputationDriven;
+            }
+            set {
+                _IsReputationDriven = value;
+            }
+        }
+        
+        /// <summary>
+        /// Variation is cast to object, so it is compared by reference and two distinct but equal
+        /// PointerRef instances compare unequal. Key1 and the flag are compared by value.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is TelstarCrowdVariationSettingsItem)) {
+                return false;
+            }
+            TelstarCrowdVariationSettingsItem d = (TelstarCrowdVariationSettingsItem)obj;
+            return Variation == (object)d.Variation && Key1 == d.Key1 && IsReputationDriven == d.IsReputationDriven;
+        }
+
+        /// <summary>
+        /// Uses the same FNV-style combine as the other value types, chaining the three field
+        /// hashes in declaration order.
+        /// </summary>
+        public override int GetHashCode() {
+            return ((unchecked(-2128831035 * 16777619) ^ Variation.GetHashCode()) * 16777619 ^ Key1.GetHashCode()) * 16777619 ^ IsReputationDriven.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,125 @@
+using System;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Terrain layer graph metadata: a 64-bit texture set id, four Uint4 masks and a culling mode.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)80, "TerrainBase")]
+    [global::GuidAttribute("739712fd-c4f0-498e-4e1b-210838f886eb")]
+    [global::HashAttribute(-536402975)]
+    public class TerrainLayerGraphMetaData
+    {
+        /// <summary>
+        /// The ulong at offset 0 takes 8 bytes. The Uint4 masks then follow at 16-byte steps from 8
+        /// up to 56, and the culling mode enum sits at 72.
+        /// </summary>
+        [global::HashAttribute(481199093)]
+        [global::EbxFieldMetaAttribute((ushort)24867, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public ulong TextureSetId {
+            get {
+                return this._TextureSetId;
+            }
+            set {
+                this._TextureSetId = value;
+            }
+        }
+        [global::HashAttribute(-242572482)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public Uint4 Writes {
+            get {
+                return this._Writes;
+            }
+            set {
+                this._Writes = value;
+            }
+        }
+        [global::HashAttribute(-612719645)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 24u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Uint4 Reads {
+            get {
+                return this._Reads;
+            }
+            set {
+                this._Reads = value;
+            }
+        }
+        [global::HashAttribute(526238960)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 40u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Uint4 OpaqueReads {
+            get {
+                return this._OpaqueReads;
+            }
+            set {
+                this._OpaqueReads = value;
+            }
+        }
+        [global::HashAttribute(1843332559)]
+        [global::EbxFieldMetaAttribute((ushort)26658, 56u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public Uint4 TransparentWrites {
+            get {
+                return this._TransparentWrites;
+            }
+            set {
+                this._TransparentWrites = value;
+            }
+        }
+        [global::HashAttribute(-1507096580)]
+        [global::EbxFieldMetaAttribute((ushort)24709, 72u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public TerrainLayerCullingMode CullingMode {
+            get {
+                return this._CullingMode;
+            }
+            set {
+                this._CullingMode = value;
+            }
+        }
+        /// <summary>
+        /// A null argument or one of another type yields false. The Uint4 fields are compared with
+        /// their == operator, so whether the masks match by value depends on that operator.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is TerrainLayerGraphMetaData)) {
+                return false;
+            }
+            TerrainLayerGraphMetaData other = (TerrainLayerGraphMetaData)obj;
+            return this.TextureSetId == other.TextureSetId
+                && this.Writes == other.Writes
+                && this.Reads == other.Reads
+                && this.OpaqueReads == other.OpaqueReads
+                && this.TransparentWrites == other.TransparentWrites
+                && this.CullingMode == other.CullingMode;
+        }
+        /// <summary>
+        /// The hash covers the same six fields as Equals, keeping equal objects at the same hash.
+        /// Its seed and multiplier match the other records.
+        /// </summary>
+        public override int GetHashCode() {
+            unchecked {
+                var hash = (int)2166136261L;
+                hash = (hash * 16777619) ^ this.TextureSetId.GetHashCode();
+                hash = (hash * 16777619) ^ this.Writes.GetHashCode();
+                hash = (hash * 16777619) ^ this.Reads.GetHashCode();
+                hash = (hash * 16777619) ^ this.OpaqueReads.GetHashCode();
+                hash = (hash * 16777619) ^ this.TransparentWrites.GetHashCode();
+                hash = (hash * 16777619) ^ this.CullingMode.GetHashCode();
+                return hash;
+            }
+        }
+        protected ulong _TextureSetId;
+        /// <summary>
+        /// The enum field is declared before the Uint4 fields, but its serialized offset, 72, comes
+        /// from the attribute and not from this order.
+        /// </summary>
+        protected TerrainLayerCullingMode _CullingMode;
+        protected Uint4 _Writes = new Uint4();
+        protected Uint4 _Reads = new Uint4();
+        protected Uint4 _OpaqueReads = new Uint4();
+        protected Uint4 _TransparentWrites = new Uint4();
+    }
+}

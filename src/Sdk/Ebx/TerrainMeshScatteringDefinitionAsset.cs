@@ -1,0 +1,28 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Asset that points at a vertex shader fragment. The one field sits at offset 32, after the
+    /// data inherited from Asset.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TerrainBase")]
+    [global::GuidAttribute("9a6676a9-a168-1906-1518-958af7c5da89")]
+    [global::HashAttribute(1756706490)]
+    public class TerrainMeshScatteringDefinitionAsset : Asset
+    {
+        [global::HashAttribute(1649828337)]
+        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(VertexShaderFragmentAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public PointerRef VertexShaderFragment {
+            get {
+                return this._VertexShaderFragment;
+            }
+            set {
+                this._VertexShaderFragment = value;
+            }
+        }
+
+        /// <summary>
+        /// Left unassigned, so it holds the default PointerRef until it is set.
+        /// </summary>
+        protected PointerRef _VertexShaderFragment;
+    }
+}

@@ -1,0 +1,71 @@
+using System.Collections.Generic;
+
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Entity data for the advanced compositor. Its own fields start at offset 224, after the base
+	/// data.
+	/// </summary>
+	[global::EbxClassMeta((ushort)49, (byte)8, (ushort)224, "RuntimeGeneratedTexturesShared")]
+	[global::Guid("234c7e0e-8012-0af5-61fb-8f4c82376d5e")]
+	[global::Hash(-874649771)]
+	public class TextureCompositeAdvancedEntityData : GeneratedTextureEntityAbstractData {
+		/// <summary>
+		/// The ordered list of input layers, each a TextureCompositeAdvancedInputParameter.
+		/// </summary>
+		[global::Hash(35811768)]
+		[global::EbxFieldMeta((ushort)68, 224u, typeof(TextureCompositeAdvancedInputParameter), true, (ushort)34)]
+		[global::FieldIndex(13)]
+		public List<TextureCompositeAdvancedInputParameter> CompositorAdvancedParameters {
+			get {
+				return _CompositorAdvancedParameters;
+			}
+			set {
+				_CompositorAdvancedParameters = value;
+			}
+		}
+		[global::Hash(-1179386578)]
+		[global::EbxFieldMeta((ushort)49, 232u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[global::FieldIndex(12)]
+		public Sdk.PointerRef InputMask {
+			get {
+				return _InputMask;
+			}
+			set {
+				_InputMask = value;
+			}
+		}
+		/// <summary>
+		/// TextureId takes FieldIndex 10 and continues the numbering of the base class fields.
+		/// </summary>
+		[global::Hash(98448636)]
+		[global::EbxFieldMeta((ushort)16627, 240u, null, false, (ushort)0)]
+		[global::FieldIndex(10)]
+		public int TextureId {
+			get {
+				return _TextureId;
+			}
+			set {
+				_TextureId = value;
+			}
+		}
+		/// <summary>
+		/// This field shares its name hash with the field on the dynamic state, so both resolve to
+		/// the same serialised name.
+		/// </summary>
+		[global::Hash(-642038596)]
+		[global::EbxFieldMeta((ushort)16547, 244u, null, false, (ushort)0)]
+		[global::FieldIndex(11)]
+		public bool IgnoreBaseAlpha {
+			get {
+				return _IgnoreBaseAlpha;
+			}
+			set {
+				_IgnoreBaseAlpha = value;
+			}
+		}
+		protected List<TextureCompositeAdvancedInputParameter> _CompositorAdvancedParameters = new List<TextureCompositeAdvancedInputParameter>();
+		protected Sdk.PointerRef _InputMask;
+		protected int _TextureId;
+		protected bool _IgnoreBaseAlpha;
+	}
+}

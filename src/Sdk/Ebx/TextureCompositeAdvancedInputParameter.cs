@@ -1,0 +1,303 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// One compositing input layer. FieldIndex order differs from declaration order, so reorder by
+	/// FieldIndex, not by position in the file.
+	/// </summary>
+	[global::EbxClassMeta((ushort)34, (byte)16, (ushort)112, "RuntimeGeneratedTexturesShared")]
+	[global::Guid("d50c1354-143e-1c31-60de-2455591e86d3")]
+	[global::Hash(128919459)]
+	public class TextureCompositeAdvancedInputParameter {
+		/// <summary>
+		/// The second EbxFieldMeta argument is the byte offset of the field in the serialised
+		/// layout. Offsets here run from 0 to 126, so keep them in step with the field types when
+		/// editing.
+		/// </summary>
+		[global::Hash(-924421536)]
+		[global::EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+		[global::FieldIndex(5)]
+		public Vec3 OverlayColor {
+			get {
+				return _OverlayColor;
+			}
+			set {
+				_OverlayColor = value;
+			}
+		}
+		[global::Hash(515043610)]
+		[global::EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
+		[global::FieldIndex(4)]
+		public Vec4 ConstantColor {
+			get {
+				return _ConstantColor;
+			}
+			set {
+				_ConstantColor = value;
+			}
+		}
+		[global::Hash(-944481597)]
+		[global::EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+		[global::FieldIndex(6)]
+		public Vec4 SrcMultColor {
+			get {
+				return _SrcMultColor;
+			}
+			set {
+				_SrcMultColor = value;
+			}
+		}
+		/// <summary>
+		/// The referenced object is expected to be a TextureBaseAsset, per the type given in the
+		/// metadata.
+		/// </summary>
+		[global::Hash(906003765)]
+		[global::EbxFieldMeta((ushort)49, 48u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[global::FieldIndex(18)]
+		public Sdk.PointerRef Image {
+			get {
+				return _Image;
+			}
+			set {
+				_Image = value;
+			}
+		}
+		[global::Hash(1105271190)]
+		[global::EbxFieldMeta((ushort)115, 56u, null, false, (ushort)0)]
+		[global::FieldIndex(2)]
+		public CString Text {
+			get {
+				return _Text;
+			}
+			set {
+				_Text = value;
+			}
+		}
+		[global::Hash(-439694350)]
+		[global::EbxFieldMeta((ushort)115, 64u, null, false, (ushort)0)]
+		[global::FieldIndex(0)]
+		public CString InputName {
+			get {
+				return _InputName;
+			}
+			set {
+				_InputName = value;
+			}
+		}
+		/// <summary>
+		/// The pointer target is typed as TypeSetter in the metadata, which shares its name with
+		/// this property.
+		/// </summary>
+		[global::Hash(707164166)]
+		[global::EbxFieldMeta((ushort)49, 72u, typeof(TypeSetter), false, (ushort)0)]
+		[global::FieldIndex(3)]
+		public Sdk.PointerRef TypeSetter {
+			get {
+				return _TypeSetter;
+			}
+			set {
+				_TypeSetter = value;
+			}
+		}
+		[global::Hash(1235997583)]
+		[global::EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+		[global::FieldIndex(8)]
+		public Vec2 Scale {
+			get {
+				return _Scale;
+			}
+			set {
+				_Scale = value;
+			}
+		}
+		[global::Hash(-612271407)]
+		[global::EbxFieldMeta((ushort)16418, 88u, null, false, (ushort)0)]
+		[global::FieldIndex(7)]
+		public Vec2 Position {
+			get {
+				return _Position;
+			}
+			set {
+				_Position = value;
+			}
+		}
+		[global::Hash(-26066623)]
+		[global::EbxFieldMeta((ushort)16517, 96u, null, false, (ushort)0)]
+		[global::FieldIndex(10)]
+		public TextConstraint HorizontalConstraint {
+			get {
+				return _HorizontalConstraint;
+			}
+			set {
+				_HorizontalConstraint = value;
+			}
+		}
+		/// <summary>
+		/// Opacity and Rotation are whole numbers, not floats; any range limits are set elsewhere.
+		/// </summary>
+		[global::Hash(1275067034)]
+		[global::EbxFieldMeta((ushort)16627, 100u, null, false, (ushort)0)]
+		[global::FieldIndex(17)]
+		public int Opacity {
+			get {
+				return _Opacity;
+			}
+			set {
+				_Opacity = value;
+			}
+		}
+		[global::Hash(-1931722067)]
+		[global::EbxFieldMeta((ushort)16627, 104u, null, false, (ushort)0)]
+		[global::FieldIndex(9)]
+		public int Rotation {
+			get {
+				return _Rotation;
+			}
+			set {
+				_Rotation = value;
+			}
+		}
+		[global::Hash(642103794)]
+		[global::EbxFieldMeta((ushort)16691, 108u, null, false, (ushort)0)]
+		[global::FieldIndex(12)]
+		public float OffsetByDeltaRatio {
+			get {
+				return _OffsetByDeltaRatio;
+			}
+			set {
+				_OffsetByDeltaRatio = value;
+			}
+		}
+		[global::Hash(-1043207203)]
+		[global::EbxFieldMeta((ushort)16517, 112u, null, false, (ushort)0)]
+		[global::FieldIndex(16)]
+		public AlphaBlendModesAdvanced AlphaBlendMode {
+			get {
+				return _AlphaBlendMode;
+			}
+			set {
+				_AlphaBlendMode = value;
+			}
+		}
+		[global::Hash(-1811911591)]
+		[global::EbxFieldMeta((ushort)16517, 116u, null, false, (ushort)0)]
+		[global::FieldIndex(14)]
+		public CompositeBlendMode CompositeBlendMode {
+			get {
+				return _CompositeBlendMode;
+			}
+			set {
+				_CompositeBlendMode = value;
+			}
+		}
+		[global::Hash(843941511)]
+		[global::EbxFieldMeta((ushort)16627, 120u, null, false, (ushort)0)]
+		[global::FieldIndex(11)]
+		public int Padding {
+			get {
+				return _Padding;
+			}
+			set {
+				_Padding = value;
+			}
+		}
+		/// <summary>
+		/// The three bools are packed into consecutive bytes 124 to 126.
+		/// </summary>
+		[global::Hash(-873601036)]
+		[global::EbxFieldMeta((ushort)16547, 124u, null, false, (ushort)0)]
+		[global::FieldIndex(1)]
+		public bool UseTextureHandle {
+			get {
+				return _UseTextureHandle;
+			}
+			set {
+				_UseTextureHandle = value;
+			}
+		}
+		[global::Hash(-870451014)]
+		[global::EbxFieldMeta((ushort)16547, 125u, null, false, (ushort)0)]
+		[global::FieldIndex(13)]
+		public bool ResizeLayer {
+			get {
+				return _ResizeLayer;
+			}
+			set {
+				_ResizeLayer = value;
+			}
+		}
+		[global::Hash(313031961)]
+		[global::EbxFieldMeta((ushort)16547, 126u, null, false, (ushort)0)]
+		[global::FieldIndex(15)]
+		public bool CompositeAlphaChannel {
+			get {
+				return _CompositeAlphaChannel;
+			}
+			set {
+				_CompositeAlphaChannel = value;
+			}
+		}
+		/// <summary>
+		/// The vector fields start as new instances rather than default values.
+		/// </summary>
+		protected Vec3 _OverlayColor = new Vec3();
+		protected Vec4 _ConstantColor = new Vec4();
+		protected Vec4 _SrcMultColor = new Vec4();
+		protected Sdk.PointerRef _Image;
+		protected CString _Text;
+		protected CString _InputName;
+		protected Sdk.PointerRef _TypeSetter;
+		protected Vec2 _Scale = new Vec2();
+		protected Vec2 _Position = new Vec2();
+		protected TextConstraint _HorizontalConstraint;
+		protected int _Opacity;
+		protected int _Rotation;
+		protected float _OffsetByDeltaRatio;
+		protected AlphaBlendModesAdvanced _AlphaBlendMode;
+		protected CompositeBlendMode _CompositeBlendMode;
+		protected int _Padding;
+		protected bool _UseTextureHandle;
+		protected bool _ResizeLayer;
+		protected bool _CompositeAlphaChannel;
+		/// <summary>
+		/// Equality compares every serialised field. A field added here must also be added to
+		/// GetHashCode, or equal objects could hash differently.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is TextureCompositeAdvancedInputParameter))
+			{
+				return false;
+			}
+			TextureCompositeAdvancedInputParameter other = (TextureCompositeAdvancedInputParameter)obj;
+			return this.OverlayColor == other.OverlayColor && this.ConstantColor == other.ConstantColor && this.SrcMultColor == other.SrcMultColor && this.Image == other.Image && this.Text == other.Text && this.InputName == other.InputName && this.TypeSetter == other.TypeSetter && this.Scale == other.Scale && this.Position == other.Position && this.HorizontalConstraint == other.HorizontalConstraint && this.Opacity == other.Opacity && this.Rotation == other.Rotation && this.OffsetByDeltaRatio == other.OffsetByDeltaRatio && this.AlphaBlendMode == other.AlphaBlendMode && this.CompositeBlendMode == other.CompositeBlendMode && this.Padding == other.Padding && this.UseTextureHandle == other.UseTextureHandle && this.ResizeLayer == other.ResizeLayer && this.CompositeAlphaChannel == other.CompositeAlphaChannel;
+		}
+
+		/// <summary>
+		/// This is an FNV-1 style combine: it starts from the 32-bit offset basis and multiplies by
+		/// the FNV prime, then XORs in each field. Overflow wraps silently because C# arithmetic is
+		/// unchecked by default. The field order must stay fixed for hashes to be stable.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			int num = -2128831035;
+			num = (num * 16777619 ^ this.OverlayColor.GetHashCode());
+			num = (num * 16777619 ^ this.ConstantColor.GetHashCode());
+			num = (num * 16777619 ^ this.SrcMultColor.GetHashCode());
+			num = (num * 16777619 ^ this.Image.GetHashCode());
+			num = (num * 16777619 ^ this.Text.GetHashCode());
+			num = (num * 16777619 ^ this.InputName.GetHashCode());
+			num = (num * 16777619 ^ this.TypeSetter.GetHashCode());
+			num = (num * 16777619 ^ this.Scale.GetHashCode());
+			num = (num * 16777619 ^ this.Position.GetHashCode());
+			num = (num * 16777619 ^ this.HorizontalConstraint.GetHashCode());
+			num = (num * 16777619 ^ this.Opacity.GetHashCode());
+			num = (num * 16777619 ^ this.Rotation.GetHashCode());
+			num = (num * 16777619 ^ this.OffsetByDeltaRatio.GetHashCode());
+			num = (num * 16777619 ^ this.AlphaBlendMode.GetHashCode());
+			num = (num * 16777619 ^ this.CompositeBlendMode.GetHashCode());
+			num = (num * 16777619 ^ this.Padding.GetHashCode());
+			num = (num * 16777619 ^ this.UseTextureHandle.GetHashCode());
+			num = (num * 16777619 ^ this.ResizeLayer.GetHashCode());
+			return num * 16777619 ^ this.CompositeAlphaChannel.GetHashCode();
+		}
+	}
+}

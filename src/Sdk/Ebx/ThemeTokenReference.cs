@@ -1,0 +1,54 @@
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+    [EbxClassMeta((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)16, "ThemesShared")]
+    [global::System.Runtime.InteropServices.GuidAttribute("e6aeb4f1-fbf2-43a2-98c7-50f7fe1a934a")]
+    [TypeInfoGuid("43a2fbf2-c798-f750-fe1a-934aa8b90e05")]
+    [Hash(-979826884)]
+    public class ThemeTokenReference : DataContainer
+    {
+        protected global::Frosty.Hash.CString __id;
+        [IsTransient()]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMeta((global::System.UInt16)8310, (global::System.UInt32)8, null, false, (global::System.UInt16)0)]
+        [FieldIndex(-2)]
+        public global::Frosty.Hash.CString __Id
+        {
+            // The getter never returns an empty id; assigning empty restores the derived name.
+            get => GetId();
+            set => __id = value;
+        }
+        protected uint _KeyHash;
+        [Hash(2083458657)]
+        [EbxFieldMeta((global::System.UInt16)16643, (global::System.UInt32)24, null, false, (global::System.UInt16)0)]
+        [FieldIndex(0)]
+        public uint KeyHash
+        {
+            get => _KeyHash;
+            set => _KeyHash = value;
+        }
+
+        protected virtual CString GetId()
+        {
+            // An empty stored id means "not set", so a name is derived from the runtime type
+            // instead of stored, e.g. "ThemeTokenReference".
+            if (__id == "")
+            {
+                // When the flag is set and the class carries a non-empty Namespace, the module is
+                // prefixed, giving "ThemesShared.ThemeTokenReference".
+                if (GlobalAttributes.DisplayModuleInClassId)
+                {
+                    // GetType() reads the metadata of the runtime subclass, not necessarily this
+                    // class.
+                    var metaAttribute = GetType().GetCustomAttribute<EbxClassMeta>();
+                    if (metaAttribute != null && metaAttribute.Namespace != "")
+                        return metaAttribute.Namespace + "." + GetType().Name;
+                }
+                return GetType().Name;
+            }
+            else return __id;
+        }
+    }
+}

@@ -1,0 +1,50 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Light grid dimensions. Equality depends only on SizeX and SizeShift.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "RenderBase")]
+    [GuidAttribute("1cefae01-9a22-597e-39d2-075b50243388")]
+    [HashAttribute(31040136)]
+    public class TiledForwardLightGrid {
+        protected uint _SizeX;
+        protected uint _SizeShift;
+        
+        [HashAttribute(423743597)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public uint SizeX {
+            get {
+                return this._SizeX;
+            }
+            set {
+                this._SizeX = value;
+            }
+        }
+        
+        [HashAttribute(-109478812)]
+        [EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public uint SizeShift {
+            get {
+                return this._SizeShift;
+            }
+            set {
+                this._SizeShift = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is TiledForwardLightGrid)) return false;
+            TiledForwardLightGrid val1 = (TiledForwardLightGrid)obj;
+            return this.SizeX == val1.SizeX
+                && this.SizeShift == val1.SizeShift;
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-style combine. Any field added to Equals must also be folded in here.
+            return ((unchecked(-2128831035 * 16777619) ^ this.SizeX.GetHashCode()) * 16777619 ^ this.SizeShift.GetHashCode());
+        }
+    }
+}

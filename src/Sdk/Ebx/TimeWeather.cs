@@ -1,0 +1,91 @@
+using System.Reflection;
+
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Weather for a date span; unlike the other containers it has no Name, so the Id falls
+	/// straight back to the class name.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+	[global::GuidAttribute("992290a7-ed16-3fa3-3dd7-8a81c2548b61")]
+	[global::TypeInfoGuidAttribute("3fa3ed16-d73d-818a-c254-8b61446b25f5")]
+	[global::HashAttribute(-1268743480)]
+	public class TimeWeather : DataContainer {
+
+		protected CString __id;
+		protected FEWeatherTypes _WeatherIdx;
+		protected int _EndDay;
+		protected int _StartMonth;
+		protected int _StartDay;
+		protected int _EndMonth;
+		/// <summary>
+		/// Transient editor Id at offset 8; the serializer does not store it.
+		/// </summary>
+		[global::IsTransientAttribute]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(-2)]
+		public CString __Id {
+			get { return GetId(); }
+			set { __id = value; }
+		}
+		[global::HashAttribute(263569836)]
+		[global::EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(4)]
+		public FEWeatherTypes WeatherIdx {
+			get { return _WeatherIdx; }
+			set { _WeatherIdx = value; }
+		}
+		/// <summary>
+		/// Stored order is WeatherIdx then EndDay at 24 and 28, while StartMonth, StartDay,
+		/// EndMonth follow at 32 to 40; FieldIndex reads start month, start day, end month, end
+		/// day, then weather.
+		/// </summary>
+		[global::HashAttribute(-1054853744)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 28u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(3)]
+		public int EndDay {
+			get { return _EndDay; }
+			set { _EndDay = value; }
+		}
+		[global::HashAttribute(174924275)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public int StartMonth {
+			get { return _StartMonth; }
+			set { _StartMonth = value; }
+		}
+		[global::HashAttribute(1861212582)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public int StartDay {
+			get { return _StartDay; }
+			set { _StartDay = value; }
+		}
+		[global::HashAttribute(-1407637574)]
+		[global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public int EndMonth {
+			get { return _EndMonth; }
+			set { _EndMonth = value; }
+		}
+
+		/// <summary>
+		/// Example: with no id and the flag set, this returns "TORMETROGameModesShared.TimeWeather";
+		/// otherwise "TimeWeather".
+		/// </summary>
+		protected virtual CString GetId() {
+			if (__id != "")
+				return __id;
+
+			if (GlobalAttributes.DisplayModuleInClassId)
+			{
+				EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
+				if (meta != null && meta.Namespace != "")
+					return meta.Namespace + "." + GetType().Name;
+			}
+
+			return GetType().Name;
+		}
+	}
+}

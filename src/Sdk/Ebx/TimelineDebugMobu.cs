@@ -1,0 +1,69 @@
+namespace Sdk.Ebx {
+
+	/// <summary>
+	/// Layout metadata for the serializer; FieldIndex, not declaration order, sets the field order,
+	/// so StartTime (0) comes before MobuString (2).
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "CinematicManagerShared")]
+	[global::GuidAttribute("63f31966-f6fb-7202-8413-2ff683fb156d")]
+	[global::TypeInfoGuidAttribute("7202f6fb-1384-f62f-83fb-156df7531cc9")]
+	[global::HashAttribute(154921591)]
+	public class TimelineDebugMobu {
+
+		protected CString _MobuString;
+		protected float _StartTime;
+		protected float _EndTime;
+		[global::HashAttribute(-641451708)]
+		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public CString MobuString {
+			get { return _MobuString; }
+			set { _MobuString = value; }
+		}
+		[global::HashAttribute(-1599903121)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public float StartTime {
+			get { return _StartTime; }
+			set { _StartTime = value; }
+		}
+		[global::HashAttribute(-1295877423)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float EndTime {
+			get { return _EndTime; }
+			set { _EndTime = value; }
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is TimelineDebugMobu))
+				return false;
+
+			TimelineDebugMobu data = (TimelineDebugMobu)obj;
+			// Compares the two strings by value after the cast, so two instances holding equal
+			// text count as equal.
+			return (string)MobuString == (string)data.MobuString &&
+				StartTime == data.StartTime &&
+				EndTime == data.EndTime;
+		}
+
+		public override int GetHashCode()
+		{
+			unchecked
+			{
+				const int p = 16777619;
+				// FNV-style mix: each field hash is folded in after multiplying by the prime, and
+				// unchecked lets the product wrap instead of throwing.
+				int hash = (int)2166136261;
+
+				// Throws if MobuString is null, while Equals treats the casts as plain values.
+				hash = (hash * p) ^ MobuString.GetHashCode();
+				hash = (hash * p) ^ StartTime.GetHashCode();
+				hash = (hash * p) ^ EndTime.GetHashCode();
+
+				return hash;
+			}
+		}
+	}
+}

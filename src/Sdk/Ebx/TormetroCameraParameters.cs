@@ -1,0 +1,2828 @@
+namespace Sdk.Ebx {
+
+ /// <summary>
+ /// The class attribute records the namespace that GetId prepends, "TormetroCameraSystemShared".
+ /// </summary>
+ [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)800, "TormetroCameraSystemShared")]
+ [global::GuidAttribute("07e1931d-16fe-51c9-8994-7154366fb1b1")]
+ [global::HashAttribute(1536252675)]
+ public class TormetroCameraParameters : DataContainer
+ {
+  /// <summary>
+  /// The backing fields below are grouped by type, not by offset. Their order here has no effect on
+  /// the stored layout, which is set only by the offsets in the attributes.
+  /// </summary>
+  protected global::CString __id;
+
+  protected global::CString _BlendCurveParameters;
+
+  protected global::CString _CameraName;
+
+  protected global::CString _BehaviorName;
+
+  protected global::CString _ShakeSetting;
+
+  protected global::CString _VerticalFramingSetting;
+
+  protected global::CString _BlendCurveParametersFocusPoint;
+
+  protected global::CString _ThirdPersonSettings;
+
+  protected global::CString _SetPieceSettings;
+
+  protected global::CString _ShotFramingSetting;
+
+  protected global::CString _HorizontalFramingSetting;
+
+  protected int _AttachingObjectId;
+
+  protected float _AttachSidelineDistance;
+
+  protected int _AttachingPivotObjectId;
+
+  protected float _AttachingPivotTranslationDampeningFactor;
+
+  protected int _CameraEvaluationSetting;
+
+  protected float _HidePlayerForTeamDistFromTarget;
+
+  protected float _Hide4thOfficialRefereeDistanceFromCamera;
+
+  protected float _NodeCameraLength;
+
+  protected float _FacingAngle_OverrideReversePerfScore;
+
+  protected global::Sdk.Ebx.RenderFxMaterial _RenderFxMaterial;
+
+  protected int _AudioTargetId;
+
+  protected float _FacingAngle_OverrideReverseZeroScore;
+
+  protected float _FacingAngle_UseAnimAnglesAtTime;
+
+  protected int _AttachingOffsetOption;
+
+  protected float _OverrideDistEvalMinDist;
+
+  protected float _HideStadiumPropsDistanceFromFocusPlane;
+
+  protected float _HideSlcDistanceFromCamera;
+
+  protected float _FreeCamHeading;
+
+  protected float _FreeCamPitch;
+
+  protected float _OrbitDistFromTarget;
+
+  protected int _BlendCurveFocusPoint;
+
+  protected int _HidePlayersByType;
+
+  protected float _HideStadiumPropsDistanceFromTarget;
+
+  protected float _AttachingPivotRotationDampeningFactor;
+
+  protected int _DCamPhysicalLensOverride;
+
+  protected float _Hide4thOfficialRefereeDistanceFromTarget;
+
+  protected int _StadiumZoneVisibilityOverride;
+
+  protected int _AttachingPivotObjectType;
+
+  protected float _FacingAngle_OverrideAngle;
+
+  protected float _ZoomInitialValue;
+
+  protected int _BenchAndTechAreaSide;
+
+  protected int _NumPlayersToHide;
+
+  protected float _EvalScore;
+
+  protected global::Sdk.Ebx.FbCamId _FbCameraId;
+
+  protected float _HideStadiumPropsDistanceFromCamera;
+
+  protected int _AudioTargetType;
+
+  protected float _FacingAngle_DeltaOnFacingAngle;
+
+  protected float _OverrideFocalDistance;
+
+  protected int _TargetBehavior;
+
+  protected int _AttachingDampingSetting;
+
+  protected int _AttachSidelineMode;
+
+  protected int _AttachingPivotObjectPart;
+
+  protected int _StadiumSidelineZoneVisibility;
+
+  protected float _HideRefereeDistanceFromCamera;
+
+  protected float _HideCrowdFlagsInRadiusFromCamera;
+
+  protected float _HideLinesmanRefereeDistanceFromCamera;
+
+  protected float _HideSlcDistanceFromFocalPlane;
+
+  protected float _TimeProcessedAtStart;
+
+  protected int _BlendPolicy;
+
+  protected float _OverrideDistEvalMaxDist;
+
+  protected float _FreeCamFarClip;
+
+  protected int _HiResCrowdGCContext;
+
+  protected global::Sdk.Ebx.DisableRenderEffectsVEOptions _DisableRenderEffectsVEOption;
+
+  protected int _BlendCurve;
+
+  protected float _HoriFramingOverrideFacingAngle;
+
+  protected global::Sdk.Ebx.CameraCustomVEOptions _CameraCustomVEOption;
+
+  protected int _HideHeadComponentForPlayerId;
+
+  protected float _BlendLength;
+
+  protected int _CameraViewContextId;
+
+  protected float _HideAssistantRefereeDistanceFromCamera;
+
+  protected float _FStopOverride;
+
+  protected int _AttachingObjectPart;
+
+  protected float _FacingAngle_OverrideZeroScore;
+
+  protected int _RealTrackingOption;
+
+  protected float _HidePlayerForTeamDistFromFocalPlane;
+
+  protected int _AttachingObjectType;
+
+  protected int _NumHiddenSLCs;
+
+  protected float _HideManagerDistanceFromCamera;
+
+  protected int _AttachingPivotRotationOption;
+
+  protected float _HideRefereeDistanceFromFocalPlane;
+
+  protected int _CameraEvaluators;
+
+  protected float _HidePlayerDistanceFromCamera;
+
+  protected float _BenchAndTechAreaAnimSpeed;
+
+  protected float _HideManagerDistanceFromTarget;
+
+  protected float _AttachingPivotAngleOffset;
+
+  protected float _HideLinesmanRefereeDistanceFromTarget;
+
+  protected float _FocalDistanceInitialValue;
+
+  protected float _HideManagerDistanceFromFocalPlane;
+
+  protected int _FramingOption;
+
+  protected float _FacingAngle_OverridePerfScore;
+
+  protected float _FreeCamLensAngle;
+
+  protected float _TargetHeightOffset;
+
+  protected int _AttachingLookatOption;
+
+  protected float _HidePlayerDistanceFromFocalPlane;
+
+  protected int _HideTeamFromCamera;
+
+  protected int _GoalNetVisibilitySetting;
+
+  protected float _HideCrowdInRadiusFromCamera;
+
+  protected int _StadiumZoneVisibility;
+
+  protected global::Sdk.Ebx.MirrorMode _MirrorMode;
+
+  protected float _OrbitCamPitch;
+
+  protected global::Sdk.Ebx.UpdateUsingOptions _UpdateUsingType;
+
+  protected int _BenchAndTechAreaContext;
+
+  protected float _HideSlcDistanceFromTarget;
+
+  protected int _PhysicalLensOverride;
+
+  protected int _FacingAngle_ScoreSetting;
+
+  protected float _HideRefereeDistanceFromTarget;
+
+  protected float _OrbitCamHeading;
+
+  protected int _PlayerBannerID;
+
+  protected float _BenchAndTechAreaAnimOffset;
+
+  protected int _OccluderIgnorePlayerId;
+
+  protected float _TiltInitialValue;
+
+  protected float _HidePlayerForTeamDistFromCamera;
+
+  protected float _FreeCamNearClip;
+
+  protected float _HidePlayerDistanceFromTarget;
+
+  protected int _ShotFramingOption;
+
+  protected bool _RemoveHandshakeBoard;
+
+  protected bool _ForceDeterministicCameraEvaluators;
+
+  protected bool _OrbitCamTargetSwitchEnabled;
+
+  protected bool _IsStadiumZoneVisibilityActive;
+
+  protected bool _RemovePitchFlagAway;
+
+  protected bool _BlendFromKeepVelocity;
+
+  protected bool _ShakeShouldUseAnimContrib;
+
+  protected bool _ForceMirroredCamera;
+
+  protected bool _RemovePitchFlagHome;
+
+  protected bool _DisableGroundCompensation;
+
+  protected bool _IsGroupCrowdAnim;
+
+  protected bool _RemoveCenterFlag;
+
+  protected bool _HideManagers;
+
+  protected bool _EnableIntroMatchSelection;
+
+  protected bool _HidePitchMicrophones;
+
+  protected bool _StadiumForceHideRoof;
+
+  protected bool _IsGameplayCamera;
+
+  protected bool _DOFForceOff;
+
+  protected bool _RemovePitchBranding;
+
+  protected bool _IsDebugCamera;
+
+  protected bool _RemoveMediaPenRight;
+
+  protected bool _IsFallback;
+
+  protected bool _LeadingEnabled;
+
+  protected bool _ForceHideSmoke;
+
+  protected bool _MetaDataExistsAndPassed;
+
+  protected bool _HideSkinnyFlags;
+
+  protected bool _HideBEPlayers;
+
+  protected bool _EnableDeferred;
+
+  protected bool _HideBalls;
+
+  protected bool _HideSLCs;
+
+  protected bool _RemoveArchway;
+
+  protected bool _HideChoreoCameraMen;
+
+  protected bool _FreeCamControlEnabled;
+
+  protected bool _Is30fpsCamera;
+
+  protected bool _HidePMAPlayers;
+
+  protected bool _RemoveMediaPenLeft;
+
+  protected bool _ForceHideCrowdFlags;
+
+  /// <summary>
+  /// The field is transient, and its field index of -2 keeps it apart from the serialized fields
+  /// numbered 0 and up. It is an editor annotation, not part of the stored record.
+  /// </summary>
+  [global::IsTransientAttribute]
+  [global::DisplayNameAttribute("Id")]
+  [global::CategoryAttribute("Annotations")]
+  [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(-2)]
+  public global::CString __Id
+  {
+   // The getter does not return the raw field. It goes through GetId, so an unset id still reads
+   // back as a type-derived name.
+   get {
+    return GetId();
+   }
+
+   // The setter stores the value as given. Assigning an empty string makes the getter fall back to
+   // the derived name again.
+   set {
+    __id = value;
+   }
+  }
+
+  [global::HashAttribute(-1743135796)]
+  [global::EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(119)]
+  public global::CString BlendCurveParameters
+  {
+   get {
+    return _BlendCurveParameters;
+   }
+
+   set {
+    _BlendCurveParameters = value;
+   }
+  }
+
+  /// <summary>
+  /// The offsets advance by the size of each value. A LinearTransform takes 64 bytes: 32, then 96,
+  /// then 160. Inserting a field means shifting every later offset by the same amount.
+  /// </summary>
+  [global::HashAttribute(151338942)]
+  [global::EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(10)]
+  public global::Sdk.Ebx.LinearTransform AttachPivotPointTransform
+  {
+   get {
+    return _AttachPivotPointTransform;
+   }
+
+   set {
+    _AttachPivotPointTransform = value;
+   }
+  }
+
+  [global::HashAttribute(-1001900065)]
+  [global::EbxFieldMetaAttribute((ushort)16418, (uint)96, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(21)]
+  public global::Sdk.Ebx.LinearTransform PivotPointTransform
+  {
+   get {
+    return _PivotPointTransform;
+   }
+
+   set {
+    _PivotPointTransform = value;
+   }
+  }
+
+  /// <summary>
+  /// A Vec3 takes 16 bytes: 160, 176, 192. The CString fields that follow take 8 bytes each,
+  /// starting at 208.
+  /// </summary>
+  [global::HashAttribute(1803783856)]
+  [global::EbxFieldMetaAttribute((ushort)16418, (uint)160, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(11)]
+  public global::Sdk.Ebx.Vec3 AttachPivotPointPosition
+  {
+   get {
+    return _AttachPivotPointPosition;
+   }
+
+   set {
+    _AttachPivotPointPosition = value;
+   }
+  }
+
+  [global::HashAttribute(1853795081)]
+  [global::EbxFieldMetaAttribute((ushort)16418, (uint)176, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(142)]
+  public global::Sdk.Ebx.Vec3 FreeCamPos
+  {
+   get {
+    return _FreeCamPos;
+   }
+
+   set {
+    _FreeCamPos = value;
+   }
+  }
+
+  [global::HashAttribute(522036711)]
+  [global::EbxFieldMetaAttribute((ushort)16418, (uint)192, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(9)]
+  public global::Sdk.Ebx.Vec3 AttachingOffset
+  {
+   get {
+    return _AttachingOffset;
+   }
+
+   set {
+    _AttachingOffset = value;
+   }
+  }
+
+  [global::HashAttribute(-1549620563)]
+  [global::EbxFieldMetaAttribute((ushort)115, (uint)208, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(0)]
+  public global::CString CameraName
+  {
+   get {
+    return _CameraName;
+   }
+
+   set {
+    _CameraName = value;
+   }
+  }
+
+  /// <summary>
+  /// List fields take 8 bytes in the layout, like a CString. This one is at 216, and the next field
+  /// is at 224.
+  /// </summary>
+  [global::HashAttribute(1954624799)]
+  [global::EbxFieldMetaAttribute((ushort)68, (uint)216, null, true, (ushort)16627)]
+  [global::FieldIndexAttribute(157)]
+  public global::System.Collections.Generic.List<int> ManagerIdsToHide
+  {
+   get {
+    return _ManagerIdsToHide;
+   }
+
+   set {
+    _ManagerIdsToHide = value;
+   }
+  }
+
+  [global::HashAttribute(1868789154)]
+  [global::EbxFieldMetaAttribute((ushort)115, (uint)224, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(1)]
+  public global::CString BehaviorName
+  {
+   get {
+    return _BehaviorName;
+   }
+
+   set {
+    _BehaviorName = value;
+   }
+  }
+
+  [global::HashAttribute(-1739399372)]
+  [global::EbxFieldMetaAttribute((ushort)115, (uint)232, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(114)]
+  public global::CString ShakeSetting
+  {
+   get {
+    return _ShakeSetting;
+   }
+
+   set {
+    _ShakeSetting = value;
+   }
+  }
+
+  /// <summary>
+  /// List properties hand out the live list, not a copy. Editing the returned list changes this
+  /// object directly.
+  /// </summary>
+  [global::HashAttribute(308484213)]
+  [global::EbxFieldMetaAttribute((ushort)68, (uint)240, typeof(global::Sdk.Ebx.TormetroCameraTiltModifier), true, (ushort)16418)]
+  [global::FieldIndexAttribute(108)]
+  public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraTiltModifier> TiltModifiers
+  {
+   get {
+    return _TiltModifiers;
+   }
+
+   set {
+    _TiltModifiers = value;
+   }
+  }
+
+  [global::HashAttribute(382984855)]
+  [global::EbxFieldMetaAttribute((ushort)68, (uint)248, null, true, (ushort)16627)]
+  [global::FieldIndexAttribute(159)]
+  public global::System.Collections.Generic.List<int> PlayerIdsToHide
+  {
+   get {
+    return _PlayerIdsToHide;
+   }
+
+   set {
+    _PlayerIdsToHide = value;
+   }
+  }
+
+  [global::HashAttribute(1422977744)]
+  [global::EbxFieldMetaAttribute((ushort)115, (uint)256, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(97)]
+  public global::CString VerticalFramingSetting
+  {
+   get {
+    return _VerticalFramingSetting;
+   }
+
+   set {
+    _VerticalFramingSetting = value;
+   }
+  }
+
+  [global::HashAttribute(-582698416)]
+  [global::EbxFieldMetaAttribute((ushort)115, (uint)264, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(120)]
+  public global::CString BlendCurveParametersFocusPoint
+  {
+   get {
+    return _BlendCurveParametersFocusPoint;
+   }
+
+   set {
+    _BlendCurveParametersFocusPoint = value;
+   }
+  }
+
+  [global::HashAttribute(-1468042266)]
+  [global::EbxFieldMetaAttribute((ushort)115, (uint)272, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(80)]
+  public global::CString ThirdPersonSettings
+  {
+   get {
+    return _ThirdPersonSettings;
+   }
+
+   set {
+    _ThirdPersonSettings = value;
+   }
+  }
+
+  [global::HashAttribute(1662110698)]
+  [global::EbxFieldMetaAttribute((ushort)68, (uint)280, null, true, (ushort)16627)]
+  [global::FieldIndexAttribute(156)]
+  public global::System.Collections.Generic.List<int> RefIdsToHide
+  {
+   get {
+    return _RefIdsToHide;
+   }
+
+   set {
+    _RefIdsToHide = value;
+   }
+  }
+
+  [global::HashAttribute(1085655438)]
+  [global::EbxFieldMetaAttribute((ushort)68, (uint)288, typeof(global::Sdk.Ebx.CameraSLCID), true, (ushort)16418)]
+  [global::FieldIndexAttribute(155)]
+  public global::System.Collections.Generic.List<global::Sdk.Ebx.CameraSLCID> SLCsToHide
+  {
+   get {
+    return _SLCsToHide;
+   }
+
+   set {
+    _SLCsToHide = value;
+   }
+  }
+
+  [global::HashAttribute(-1327957883)]
+  [global::EbxFieldMetaAttribute((ushort)68, (uint)296, typeof(global::Sdk.Ebx.Vec3), true, (ushort)26656)]
+  [global::FieldIndexAttribute(33)]
+  public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> EvaluationCoordinates
+  {
+   get {
+    return _EvaluationCoordinates;
+   }
+
+   set {
+    _EvaluationCoordinates = value;
+   }
+  }
+
+  [global::HashAttribute(-745319308)]
+  [global::EbxFieldMetaAttribute((ushort)115, (uint)304, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(79)]
+  public global::CString SetPieceSettings
+  {
+   get {
+    return _SetPieceSettings;
+   }
+
+   set {
+    _SetPieceSettings = value;
+   }
+  }
+
+  [global::HashAttribute(-2018358090)]
+  [global::EbxFieldMetaAttribute((ushort)68, (uint)312, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
+  [global::FieldIndexAttribute(34)]
+  public global::System.Collections.Generic.List<global::Sdk.Ebx.LinearTransform> EvaluationBoxTransforms
+  {
+   get {
+    return _EvaluationBoxTransforms;
+   }
+
+   set {
+    _EvaluationBoxTransforms = value;
+   }
+  }
+
+  [global::HashAttribute(809896805)]
+  [global::EbxFieldMetaAttribute((ushort)68, (uint)320, typeof(global::Sdk.Ebx.TormetroCameraTarget), true, (ushort)16418)]
+  [global::FieldIndexAttribute(81)]
+  public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraTarget> Targets
+  {
+   get {
+    return _Targets;
+   }
+
+   set {
+    _Targets = value;
+   }
+  }
+
+  [global::HashAttribute(1700421081)]
+  [global::EbxFieldMetaAttribute((ushort)68, (uint)328, typeof(global::Sdk.Ebx.TormetroCameraZoomModifier), true, (ushort)16418)]
+  [global::FieldIndexAttribute(106)]
+  public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraZoomModifier> ZoomModifiers
+  {
+   get {
+    return _ZoomModifiers;
+   }
+
+   set {
+    _ZoomModifiers = value;
+   }
+  }
+
+  [global::HashAttribute(259980954)]
+  [global::EbxFieldMetaAttribute((ushort)68, (uint)336, typeof(global::Sdk.Ebx.TormetroCameraFocalDistanceModifier), true, (ushort)16418)]
+  [global::FieldIndexAttribute(110)]
+  public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraFocalDistanceModifier> FocalDistanceModifiers
+  {
+   get {
+    return _FocalDistanceModifiers;
+   }
+
+   set {
+    _FocalDistanceModifiers = value;
+   }
+  }
+
+  [global::HashAttribute(-401451000)]
+  [global::EbxFieldMetaAttribute((ushort)115, (uint)344, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(102)]
+  public global::CString ShotFramingSetting
+  {
+   get {
+    return _ShotFramingSetting;
+   }
+
+   set {
+    _ShotFramingSetting = value;
+   }
+  }
+
+  [global::HashAttribute(2018707346)]
+  [global::EbxFieldMetaAttribute((ushort)115, (uint)352, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(98)]
+  public global::CString HorizontalFramingSetting
+  {
+   get {
+    return _HorizontalFramingSetting;
+   }
+
+   set {
+    _HorizontalFramingSetting = value;
+   }
+  }
+
+  [global::HashAttribute(-1696430241)]
+  [global::EbxFieldMetaAttribute((ushort)68, (uint)360, null, true, (ushort)16547)]
+  [global::FieldIndexAttribute(168)]
+  public global::System.Collections.Generic.List<bool> RemoveInflatableFlags
+  {
+   get {
+    return _RemoveInflatableFlags;
+   }
+
+   set {
+    _RemoveInflatableFlags = value;
+   }
+  }
+
+  /// <summary>
+  /// FacingAngle_Composite spans 368 to 400, so it is 32 bytes. HoriFramingOverrideCompositeAngle
+  /// spans 400 to 424, so it is 24 bytes.
+  /// </summary>
+  [global::HashAttribute(-566194357)]
+  [global::EbxFieldMetaAttribute((ushort)16418, (uint)368, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(140)]
+  public global::Sdk.Ebx.FacingAngleCompositeEntry FacingAngle_Composite
+  {
+   get {
+    return _FacingAngle_Composite;
+   }
+
+   set {
+    _FacingAngle_Composite = value;
+   }
+  }
+
+  [global::HashAttribute(1196614788)]
+  [global::EbxFieldMetaAttribute((ushort)16418, (uint)400, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(100)]
+  public global::Sdk.Ebx.CompositeAngleEntry HoriFramingOverrideCompositeAngle
+  {
+   get {
+    return _HoriFramingOverrideCompositeAngle;
+   }
+
+   set {
+    _HoriFramingOverrideCompositeAngle = value;
+   }
+  }
+
+  /// <summary>
+  /// From 424 on, the int, float and enum-typed fields each take 4 bytes, up to ShotFramingOption
+  /// at 840.
+  /// </summary>
+  [global::HashAttribute(1836719421)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)424, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(4)]
+  public int AttachingObjectId
+  {
+   get {
+    return _AttachingObjectId;
+   }
+
+   set {
+    _AttachingObjectId = value;
+   }
+  }
+
+  [global::HashAttribute(-1607111950)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)428, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(19)]
+  public float AttachSidelineDistance
+  {
+   get {
+    return _AttachSidelineDistance;
+   }
+
+   set {
+    _AttachSidelineDistance = value;
+   }
+  }
+
+  [global::HashAttribute(-1042655403)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)432, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(13)]
+  public int AttachingPivotObjectId
+  {
+   get {
+    return _AttachingPivotObjectId;
+   }
+
+   set {
+    _AttachingPivotObjectId = value;
+   }
+  }
+
+  [global::HashAttribute(-116988612)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)436, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(18)]
+  public float AttachingPivotTranslationDampeningFactor
+  {
+   get {
+    return _AttachingPivotTranslationDampeningFactor;
+   }
+
+   set {
+    _AttachingPivotTranslationDampeningFactor = value;
+   }
+  }
+
+  [global::HashAttribute(-1509516700)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)440, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(86)]
+  public int CameraEvaluationSetting
+  {
+   get {
+    return _CameraEvaluationSetting;
+   }
+
+   set {
+    _CameraEvaluationSetting = value;
+   }
+  }
+
+  [global::HashAttribute(820051928)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)444, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(43)]
+  public float HidePlayerForTeamDistFromTarget
+  {
+   get {
+    return _HidePlayerForTeamDistFromTarget;
+   }
+
+   set {
+    _HidePlayerForTeamDistFromTarget = value;
+   }
+  }
+
+  [global::HashAttribute(-599194777)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)448, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(53)]
+  public float Hide4thOfficialRefereeDistanceFromCamera
+  {
+   get {
+    return _Hide4thOfficialRefereeDistanceFromCamera;
+   }
+
+   set {
+    _Hide4thOfficialRefereeDistanceFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(-931563290)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)452, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(112)]
+  public float NodeCameraLength
+  {
+   get {
+    return _NodeCameraLength;
+   }
+
+   set {
+    _NodeCameraLength = value;
+   }
+  }
+
+  [global::HashAttribute(-530499229)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)456, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(137)]
+  public float FacingAngle_OverrideReversePerfScore
+  {
+   get {
+    return _FacingAngle_OverrideReversePerfScore;
+   }
+
+   set {
+    _FacingAngle_OverrideReversePerfScore = value;
+   }
+  }
+
+  [global::HashAttribute(-550254463)]
+  [global::EbxFieldMetaAttribute((ushort)16517, (uint)460, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(29)]
+  public global::Sdk.Ebx.RenderFxMaterial RenderFxMaterial
+  {
+   get {
+    return _RenderFxMaterial;
+   }
+
+   set {
+    _RenderFxMaterial = value;
+   }
+  }
+
+  [global::HashAttribute(-440337852)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)464, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(127)]
+  public int AudioTargetId
+  {
+   get {
+    return _AudioTargetId;
+   }
+
+   set {
+    _AudioTargetId = value;
+   }
+  }
+
+  [global::HashAttribute(-330256790)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)468, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(138)]
+  public float FacingAngle_OverrideReverseZeroScore
+  {
+   get {
+    return _FacingAngle_OverrideReverseZeroScore;
+   }
+
+   set {
+    _FacingAngle_OverrideReverseZeroScore = value;
+   }
+  }
+
+  [global::HashAttribute(1209523438)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)472, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(139)]
+  public float FacingAngle_UseAnimAnglesAtTime
+  {
+   get {
+    return _FacingAngle_UseAnimAnglesAtTime;
+   }
+
+   set {
+    _FacingAngle_UseAnimAnglesAtTime = value;
+   }
+  }
+
+  [global::HashAttribute(1117702167)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)476, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(6)]
+  public int AttachingOffsetOption
+  {
+   get {
+    return _AttachingOffsetOption;
+   }
+
+   set {
+    _AttachingOffsetOption = value;
+   }
+  }
+
+  [global::HashAttribute(-2079606803)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)480, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(129)]
+  public float OverrideDistEvalMinDist
+  {
+   get {
+    return _OverrideDistEvalMinDist;
+   }
+
+   set {
+    _OverrideDistEvalMinDist = value;
+   }
+  }
+
+  [global::HashAttribute(-1484178063)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)484, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(60)]
+  public float HideStadiumPropsDistanceFromFocusPlane
+  {
+   get {
+    return _HideStadiumPropsDistanceFromFocusPlane;
+   }
+
+   set {
+    _HideStadiumPropsDistanceFromFocusPlane = value;
+   }
+  }
+
+  [global::HashAttribute(1844572833)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)488, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(36)]
+  public float HideSlcDistanceFromCamera
+  {
+   get {
+    return _HideSlcDistanceFromCamera;
+   }
+
+   set {
+    _HideSlcDistanceFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(-832403932)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)492, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(144)]
+  public float FreeCamHeading
+  {
+   get {
+    return _FreeCamHeading;
+   }
+
+   set {
+    _FreeCamHeading = value;
+   }
+  }
+
+  [global::HashAttribute(1806078489)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)496, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(143)]
+  public float FreeCamPitch
+  {
+   get {
+    return _FreeCamPitch;
+   }
+
+   set {
+    _FreeCamPitch = value;
+   }
+  }
+
+  [global::HashAttribute(-1359724574)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)500, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(151)]
+  public float OrbitDistFromTarget
+  {
+   get {
+    return _OrbitDistFromTarget;
+   }
+
+   set {
+    _OrbitDistFromTarget = value;
+   }
+  }
+
+  [global::HashAttribute(-143321369)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)504, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(118)]
+  public int BlendCurveFocusPoint
+  {
+   get {
+    return _BlendCurveFocusPoint;
+   }
+
+   set {
+    _BlendCurveFocusPoint = value;
+   }
+  }
+
+  [global::HashAttribute(1392630998)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)508, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(70)]
+  public int HidePlayersByType
+  {
+   get {
+    return _HidePlayersByType;
+   }
+
+   set {
+    _HidePlayersByType = value;
+   }
+  }
+
+  [global::HashAttribute(1169139644)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)512, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(59)]
+  public float HideStadiumPropsDistanceFromTarget
+  {
+   get {
+    return _HideStadiumPropsDistanceFromTarget;
+   }
+
+   set {
+    _HideStadiumPropsDistanceFromTarget = value;
+   }
+  }
+
+  [global::HashAttribute(-643351558)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)516, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(17)]
+  public float AttachingPivotRotationDampeningFactor
+  {
+   get {
+    return _AttachingPivotRotationDampeningFactor;
+   }
+
+   set {
+    _AttachingPivotRotationDampeningFactor = value;
+   }
+  }
+
+  [global::HashAttribute(-1362194067)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)520, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(124)]
+  public int DCamPhysicalLensOverride
+  {
+   get {
+    return _DCamPhysicalLensOverride;
+   }
+
+   set {
+    _DCamPhysicalLensOverride = value;
+   }
+  }
+
+  [global::HashAttribute(1311827144)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)524, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(57)]
+  public float Hide4thOfficialRefereeDistanceFromTarget
+  {
+   get {
+    return _Hide4thOfficialRefereeDistanceFromTarget;
+   }
+
+   set {
+    _Hide4thOfficialRefereeDistanceFromTarget = value;
+   }
+  }
+
+  [global::HashAttribute(-1771239302)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)528, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(24)]
+  public int StadiumZoneVisibilityOverride
+  {
+   get {
+    return _StadiumZoneVisibilityOverride;
+   }
+
+   set {
+    _StadiumZoneVisibilityOverride = value;
+   }
+  }
+
+  [global::HashAttribute(-864213280)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)532, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(12)]
+  public int AttachingPivotObjectType
+  {
+   get {
+    return _AttachingPivotObjectType;
+   }
+
+   set {
+    _AttachingPivotObjectType = value;
+   }
+  }
+
+  [global::HashAttribute(-1360403009)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)536, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(134)]
+  public float FacingAngle_OverrideAngle
+  {
+   get {
+    return _FacingAngle_OverrideAngle;
+   }
+
+   set {
+    _FacingAngle_OverrideAngle = value;
+   }
+  }
+
+  [global::HashAttribute(-1019109758)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)540, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(105)]
+  public float ZoomInitialValue
+  {
+   get {
+    return _ZoomInitialValue;
+   }
+
+   set {
+    _ZoomInitialValue = value;
+   }
+  }
+
+  [global::HashAttribute(1292553121)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)544, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(93)]
+  public int BenchAndTechAreaSide
+  {
+   get {
+    return _BenchAndTechAreaSide;
+   }
+
+   set {
+    _BenchAndTechAreaSide = value;
+   }
+  }
+
+  [global::HashAttribute(1402791076)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)548, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(158)]
+  public int NumPlayersToHide
+  {
+   get {
+    return _NumPlayersToHide;
+   }
+
+   set {
+    _NumPlayersToHide = value;
+   }
+  }
+
+  [global::HashAttribute(-903081460)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)552, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(78)]
+  public float EvalScore
+  {
+   get {
+    return _EvalScore;
+   }
+
+   set {
+    _EvalScore = value;
+   }
+  }
+
+  [global::HashAttribute(1358428887)]
+  [global::EbxFieldMetaAttribute((ushort)16517, (uint)556, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(152)]
+  public global::Sdk.Ebx.FbCamId FbCameraId
+  {
+   get {
+    return _FbCameraId;
+   }
+
+   set {
+    _FbCameraId = value;
+   }
+  }
+
+  [global::HashAttribute(1281408992)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)560, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(58)]
+  public float HideStadiumPropsDistanceFromCamera
+  {
+   get {
+    return _HideStadiumPropsDistanceFromCamera;
+   }
+
+   set {
+    _HideStadiumPropsDistanceFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(-861411768)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)564, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(126)]
+  public int AudioTargetType
+  {
+   get {
+    return _AudioTargetType;
+   }
+
+   set {
+    _AudioTargetType = value;
+   }
+  }
+
+  [global::HashAttribute(1496983343)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)568, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(133)]
+  public float FacingAngle_DeltaOnFacingAngle
+  {
+   get {
+    return _FacingAngle_DeltaOnFacingAngle;
+   }
+
+   set {
+    _FacingAngle_DeltaOnFacingAngle = value;
+   }
+  }
+
+  [global::HashAttribute(1912353356)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)572, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(111)]
+  public float OverrideFocalDistance
+  {
+   get {
+    return _OverrideFocalDistance;
+   }
+
+   set {
+    _OverrideFocalDistance = value;
+   }
+  }
+
+  [global::HashAttribute(723740556)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)576, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(82)]
+  public int TargetBehavior
+  {
+   get {
+    return _TargetBehavior;
+   }
+
+   set {
+    _TargetBehavior = value;
+   }
+  }
+
+  [global::HashAttribute(-850881553)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)580, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(8)]
+  public int AttachingDampingSetting
+  {
+   get {
+    return _AttachingDampingSetting;
+   }
+
+   set {
+    _AttachingDampingSetting = value;
+   }
+  }
+
+  [global::HashAttribute(1123285147)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)584, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(20)]
+  public int AttachSidelineMode
+  {
+   get {
+    return _AttachSidelineMode;
+   }
+
+   set {
+    _AttachSidelineMode = value;
+   }
+  }
+
+  [global::HashAttribute(1791119843)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)588, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(14)]
+  public int AttachingPivotObjectPart
+  {
+   get {
+    return _AttachingPivotObjectPart;
+   }
+
+   set {
+    _AttachingPivotObjectPart = value;
+   }
+  }
+
+  [global::HashAttribute(2094569982)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)592, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(25)]
+  public int StadiumSidelineZoneVisibility
+  {
+   get {
+    return _StadiumSidelineZoneVisibility;
+   }
+
+   set {
+    _StadiumSidelineZoneVisibility = value;
+   }
+  }
+
+  [global::HashAttribute(196559295)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)596, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(50)]
+  public float HideRefereeDistanceFromCamera
+  {
+   get {
+    return _HideRefereeDistanceFromCamera;
+   }
+
+   set {
+    _HideRefereeDistanceFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(1021423589)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)600, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(62)]
+  public float HideCrowdFlagsInRadiusFromCamera
+  {
+   get {
+    return _HideCrowdFlagsInRadiusFromCamera;
+   }
+
+   set {
+    _HideCrowdFlagsInRadiusFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(-2038887393)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)604, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(52)]
+  public float HideLinesmanRefereeDistanceFromCamera
+  {
+   get {
+    return _HideLinesmanRefereeDistanceFromCamera;
+   }
+
+   set {
+    _HideLinesmanRefereeDistanceFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(536779279)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)608, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(38)]
+  public float HideSlcDistanceFromFocalPlane
+  {
+   get {
+    return _HideSlcDistanceFromFocalPlane;
+   }
+
+   set {
+    _HideSlcDistanceFromFocalPlane = value;
+   }
+  }
+
+  [global::HashAttribute(-2047796670)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)612, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(113)]
+  public float TimeProcessedAtStart
+  {
+   get {
+    return _TimeProcessedAtStart;
+   }
+
+   set {
+    _TimeProcessedAtStart = value;
+   }
+  }
+
+  [global::HashAttribute(-1816063924)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)616, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(121)]
+  public int BlendPolicy
+  {
+   get {
+    return _BlendPolicy;
+   }
+
+   set {
+    _BlendPolicy = value;
+   }
+  }
+
+  [global::HashAttribute(-221493774)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)620, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(130)]
+  public float OverrideDistEvalMaxDist
+  {
+   get {
+    return _OverrideDistEvalMaxDist;
+   }
+
+   set {
+    _OverrideDistEvalMaxDist = value;
+   }
+  }
+
+  [global::HashAttribute(-1205197809)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)624, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(147)]
+  public float FreeCamFarClip
+  {
+   get {
+    return _FreeCamFarClip;
+   }
+
+   set {
+    _FreeCamFarClip = value;
+   }
+  }
+
+  [global::HashAttribute(-644939339)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)628, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(89)]
+  public int HiResCrowdGCContext
+  {
+   get {
+    return _HiResCrowdGCContext;
+   }
+
+   set {
+    _HiResCrowdGCContext = value;
+   }
+  }
+
+  [global::HashAttribute(1625020570)]
+  [global::EbxFieldMetaAttribute((ushort)16517, (uint)632, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(153)]
+  public global::Sdk.Ebx.DisableRenderEffectsVEOptions DisableRenderEffectsVEOption
+  {
+   get {
+    return _DisableRenderEffectsVEOption;
+   }
+
+   set {
+    _DisableRenderEffectsVEOption = value;
+   }
+  }
+
+  [global::HashAttribute(-47395465)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)636, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(117)]
+  public int BlendCurve
+  {
+   get {
+    return _BlendCurve;
+   }
+
+   set {
+    _BlendCurve = value;
+   }
+  }
+
+  [global::HashAttribute(467373840)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)640, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(99)]
+  public float HoriFramingOverrideFacingAngle
+  {
+   get {
+    return _HoriFramingOverrideFacingAngle;
+   }
+
+   set {
+    _HoriFramingOverrideFacingAngle = value;
+   }
+  }
+
+  [global::HashAttribute(48821074)]
+  [global::EbxFieldMetaAttribute((ushort)16517, (uint)644, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(30)]
+  public global::Sdk.Ebx.CameraCustomVEOptions CameraCustomVEOption
+  {
+   get {
+    return _CameraCustomVEOption;
+   }
+
+   set {
+    _CameraCustomVEOption = value;
+   }
+  }
+
+  [global::HashAttribute(-249348948)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)648, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(46)]
+  public int HideHeadComponentForPlayerId
+  {
+   get {
+    return _HideHeadComponentForPlayerId;
+   }
+
+   set {
+    _HideHeadComponentForPlayerId = value;
+   }
+  }
+
+  [global::HashAttribute(1022190031)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)652, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(116)]
+  public float BlendLength
+  {
+   get {
+    return _BlendLength;
+   }
+
+   set {
+    _BlendLength = value;
+   }
+  }
+
+  [global::HashAttribute(-773675589)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)656, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(84)]
+  public int CameraViewContextId
+  {
+   get {
+    return _CameraViewContextId;
+   }
+
+   set {
+    _CameraViewContextId = value;
+   }
+  }
+
+  [global::HashAttribute(1002730043)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)660, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(51)]
+  public float HideAssistantRefereeDistanceFromCamera
+  {
+   get {
+    return _HideAssistantRefereeDistanceFromCamera;
+   }
+
+   set {
+    _HideAssistantRefereeDistanceFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(-1732168230)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)664, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(125)]
+  public float FStopOverride
+  {
+   get {
+    return _FStopOverride;
+   }
+
+   set {
+    _FStopOverride = value;
+   }
+  }
+
+  [global::HashAttribute(1751011086)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)668, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(5)]
+  public int AttachingObjectPart
+  {
+   get {
+    return _AttachingObjectPart;
+   }
+
+   set {
+    _AttachingObjectPart = value;
+   }
+  }
+
+  [global::HashAttribute(421854811)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)672, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(136)]
+  public float FacingAngle_OverrideZeroScore
+  {
+   get {
+    return _FacingAngle_OverrideZeroScore;
+   }
+
+   set {
+    _FacingAngle_OverrideZeroScore = value;
+   }
+  }
+
+  [global::HashAttribute(-1356901491)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)676, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(104)]
+  public int RealTrackingOption
+  {
+   get {
+    return _RealTrackingOption;
+   }
+
+   set {
+    _RealTrackingOption = value;
+   }
+  }
+
+  [global::HashAttribute(-2021959898)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)680, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(44)]
+  public float HidePlayerForTeamDistFromFocalPlane
+  {
+   get {
+    return _HidePlayerForTeamDistFromFocalPlane;
+   }
+
+   set {
+    _HidePlayerForTeamDistFromFocalPlane = value;
+   }
+  }
+
+  [global::HashAttribute(-1684791483)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)684, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(3)]
+  public int AttachingObjectType
+  {
+   get {
+    return _AttachingObjectType;
+   }
+
+   set {
+    _AttachingObjectType = value;
+   }
+  }
+
+  [global::HashAttribute(-433106749)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)688, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(154)]
+  public int NumHiddenSLCs
+  {
+   get {
+    return _NumHiddenSLCs;
+   }
+
+   set {
+    _NumHiddenSLCs = value;
+   }
+  }
+
+  [global::HashAttribute(190678130)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)692, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(47)]
+  public float HideManagerDistanceFromCamera
+  {
+   get {
+    return _HideManagerDistanceFromCamera;
+   }
+
+   set {
+    _HideManagerDistanceFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(991935281)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)696, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(15)]
+  public int AttachingPivotRotationOption
+  {
+   get {
+    return _AttachingPivotRotationOption;
+   }
+
+   set {
+    _AttachingPivotRotationOption = value;
+   }
+  }
+
+  [global::HashAttribute(-1517910828)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)700, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(55)]
+  public float HideRefereeDistanceFromFocalPlane
+  {
+   get {
+    return _HideRefereeDistanceFromFocalPlane;
+   }
+
+   set {
+    _HideRefereeDistanceFromFocalPlane = value;
+   }
+  }
+
+  [global::HashAttribute(-1476562446)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)704, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(85)]
+  public int CameraEvaluators
+  {
+   get {
+    return _CameraEvaluators;
+   }
+
+   set {
+    _CameraEvaluators = value;
+   }
+  }
+
+  [global::HashAttribute(-840913593)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)708, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(39)]
+  public float HidePlayerDistanceFromCamera
+  {
+   get {
+    return _HidePlayerDistanceFromCamera;
+   }
+
+   set {
+    _HidePlayerDistanceFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(-699528926)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)712, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(95)]
+  public float BenchAndTechAreaAnimSpeed
+  {
+   get {
+    return _BenchAndTechAreaAnimSpeed;
+   }
+
+   set {
+    _BenchAndTechAreaAnimSpeed = value;
+   }
+  }
+
+  [global::HashAttribute(942008325)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)716, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(48)]
+  public float HideManagerDistanceFromTarget
+  {
+   get {
+    return _HideManagerDistanceFromTarget;
+   }
+
+   set {
+    _HideManagerDistanceFromTarget = value;
+   }
+  }
+
+  [global::HashAttribute(-299499111)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)720, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(16)]
+  public float AttachingPivotAngleOffset
+  {
+   get {
+    return _AttachingPivotAngleOffset;
+   }
+
+   set {
+    _AttachingPivotAngleOffset = value;
+   }
+  }
+
+  [global::HashAttribute(333458583)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)724, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(56)]
+  public float HideLinesmanRefereeDistanceFromTarget
+  {
+   get {
+    return _HideLinesmanRefereeDistanceFromTarget;
+   }
+
+   set {
+    _HideLinesmanRefereeDistanceFromTarget = value;
+   }
+  }
+
+  [global::HashAttribute(1568773811)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)728, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(109)]
+  public float FocalDistanceInitialValue
+  {
+   get {
+    return _FocalDistanceInitialValue;
+   }
+
+   set {
+    _FocalDistanceInitialValue = value;
+   }
+  }
+
+  [global::HashAttribute(1410641082)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)732, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(49)]
+  public float HideManagerDistanceFromFocalPlane
+  {
+   get {
+    return _HideManagerDistanceFromFocalPlane;
+   }
+
+   set {
+    _HideManagerDistanceFromFocalPlane = value;
+   }
+  }
+
+  [global::HashAttribute(35972723)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)736, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(96)]
+  public int FramingOption
+  {
+   get {
+    return _FramingOption;
+   }
+
+   set {
+    _FramingOption = value;
+   }
+  }
+
+  [global::HashAttribute(1994074489)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)740, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(135)]
+  public float FacingAngle_OverridePerfScore
+  {
+   get {
+    return _FacingAngle_OverridePerfScore;
+   }
+
+   set {
+    _FacingAngle_OverridePerfScore = value;
+   }
+  }
+
+  [global::HashAttribute(1325000546)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)744, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(145)]
+  public float FreeCamLensAngle
+  {
+   get {
+    return _FreeCamLensAngle;
+   }
+
+   set {
+    _FreeCamLensAngle = value;
+   }
+  }
+
+  [global::HashAttribute(376070484)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)748, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(83)]
+  public float TargetHeightOffset
+  {
+   get {
+    return _TargetHeightOffset;
+   }
+
+   set {
+    _TargetHeightOffset = value;
+   }
+  }
+
+  [global::HashAttribute(-1544770330)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)752, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(7)]
+  public int AttachingLookatOption
+  {
+   get {
+    return _AttachingLookatOption;
+   }
+
+   set {
+    _AttachingLookatOption = value;
+   }
+  }
+
+  [global::HashAttribute(-421639004)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)756, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(41)]
+  public float HidePlayerDistanceFromFocalPlane
+  {
+   get {
+    return _HidePlayerDistanceFromFocalPlane;
+   }
+
+   set {
+    _HidePlayerDistanceFromFocalPlane = value;
+   }
+  }
+
+  [global::HashAttribute(-1130636727)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)760, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(45)]
+  public int HideTeamFromCamera
+  {
+   get {
+    return _HideTeamFromCamera;
+   }
+
+   set {
+    _HideTeamFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(60437723)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)764, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(27)]
+  public int GoalNetVisibilitySetting
+  {
+   get {
+    return _GoalNetVisibilitySetting;
+   }
+
+   set {
+    _GoalNetVisibilitySetting = value;
+   }
+  }
+
+  [global::HashAttribute(435313498)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)768, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(61)]
+  public float HideCrowdInRadiusFromCamera
+  {
+   get {
+    return _HideCrowdInRadiusFromCamera;
+   }
+
+   set {
+    _HideCrowdInRadiusFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(267164893)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)772, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(23)]
+  public int StadiumZoneVisibility
+  {
+   get {
+    return _StadiumZoneVisibility;
+   }
+
+   set {
+    _StadiumZoneVisibility = value;
+   }
+  }
+
+  [global::HashAttribute(-196822989)]
+  [global::EbxFieldMetaAttribute((ushort)16517, (uint)776, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(128)]
+  public global::Sdk.Ebx.MirrorMode MirrorMode
+  {
+   get {
+    return _MirrorMode;
+   }
+
+   set {
+    _MirrorMode = value;
+   }
+  }
+
+  [global::HashAttribute(-1844403446)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)780, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(149)]
+  public float OrbitCamPitch
+  {
+   get {
+    return _OrbitCamPitch;
+   }
+
+   set {
+    _OrbitCamPitch = value;
+   }
+  }
+
+  [global::HashAttribute(283106999)]
+  [global::EbxFieldMetaAttribute((ushort)16517, (uint)784, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(35)]
+  public global::Sdk.Ebx.UpdateUsingOptions UpdateUsingType
+  {
+   get {
+    return _UpdateUsingType;
+   }
+
+   set {
+    _UpdateUsingType = value;
+   }
+  }
+
+  [global::HashAttribute(1590969302)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)788, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(92)]
+  public int BenchAndTechAreaContext
+  {
+   get {
+    return _BenchAndTechAreaContext;
+   }
+
+   set {
+    _BenchAndTechAreaContext = value;
+   }
+  }
+
+  [global::HashAttribute(1112466065)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)792, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(37)]
+  public float HideSlcDistanceFromTarget
+  {
+   get {
+    return _HideSlcDistanceFromTarget;
+   }
+
+   set {
+    _HideSlcDistanceFromTarget = value;
+   }
+  }
+
+  [global::HashAttribute(-321118651)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)796, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(123)]
+  public int PhysicalLensOverride
+  {
+   get {
+    return _PhysicalLensOverride;
+   }
+
+   set {
+    _PhysicalLensOverride = value;
+   }
+  }
+
+  [global::HashAttribute(422825177)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)800, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(132)]
+  public int FacingAngle_ScoreSetting
+  {
+   get {
+    return _FacingAngle_ScoreSetting;
+   }
+
+   set {
+    _FacingAngle_ScoreSetting = value;
+   }
+  }
+
+  [global::HashAttribute(1600697428)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)804, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(54)]
+  public float HideRefereeDistanceFromTarget
+  {
+   get {
+    return _HideRefereeDistanceFromTarget;
+   }
+
+   set {
+    _HideRefereeDistanceFromTarget = value;
+   }
+  }
+
+  [global::HashAttribute(1775141346)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)808, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(150)]
+  public float OrbitCamHeading
+  {
+   get {
+    return _OrbitCamHeading;
+   }
+
+   set {
+    _OrbitCamHeading = value;
+   }
+  }
+
+  [global::HashAttribute(-1710922447)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)812, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(90)]
+  public int PlayerBannerID
+  {
+   get {
+    return _PlayerBannerID;
+   }
+
+   set {
+    _PlayerBannerID = value;
+   }
+  }
+
+  [global::HashAttribute(-1165771783)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)816, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(94)]
+  public float BenchAndTechAreaAnimOffset
+  {
+   get {
+    return _BenchAndTechAreaAnimOffset;
+   }
+
+   set {
+    _BenchAndTechAreaAnimOffset = value;
+   }
+  }
+
+  [global::HashAttribute(1813192273)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)820, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(131)]
+  public int OccluderIgnorePlayerId
+  {
+   get {
+    return _OccluderIgnorePlayerId;
+   }
+
+   set {
+    _OccluderIgnorePlayerId = value;
+   }
+  }
+
+  [global::HashAttribute(414284291)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)824, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(107)]
+  public float TiltInitialValue
+  {
+   get {
+    return _TiltInitialValue;
+   }
+
+   set {
+    _TiltInitialValue = value;
+   }
+  }
+
+  [global::HashAttribute(-2139792943)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)828, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(42)]
+  public float HidePlayerForTeamDistFromCamera
+  {
+   get {
+    return _HidePlayerForTeamDistFromCamera;
+   }
+
+   set {
+    _HidePlayerForTeamDistFromCamera = value;
+   }
+  }
+
+  [global::HashAttribute(-1448937944)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)832, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(146)]
+  public float FreeCamNearClip
+  {
+   get {
+    return _FreeCamNearClip;
+   }
+
+   set {
+    _FreeCamNearClip = value;
+   }
+  }
+
+  [global::HashAttribute(296681073)]
+  [global::EbxFieldMetaAttribute((ushort)16691, (uint)836, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(40)]
+  public float HidePlayerDistanceFromTarget
+  {
+   get {
+    return _HidePlayerDistanceFromTarget;
+   }
+
+   set {
+    _HidePlayerDistanceFromTarget = value;
+   }
+  }
+
+  [global::HashAttribute(1583987832)]
+  [global::EbxFieldMetaAttribute((ushort)16627, (uint)840, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(101)]
+  public int ShotFramingOption
+  {
+   get {
+    return _ShotFramingOption;
+   }
+
+   set {
+    _ShotFramingOption = value;
+   }
+  }
+
+  /// <summary>
+  /// The bool fields are packed one byte each, from 844 through 880, with no padding between them.
+  /// </summary>
+  [global::HashAttribute(864260199)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)844, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(167)]
+  public bool RemoveHandshakeBoard
+  {
+   get {
+    return _RemoveHandshakeBoard;
+   }
+
+   set {
+    _RemoveHandshakeBoard = value;
+   }
+  }
+
+  [global::HashAttribute(1738394187)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)845, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(169)]
+  public bool ForceDeterministicCameraEvaluators
+  {
+   get {
+    return _ForceDeterministicCameraEvaluators;
+   }
+
+   set {
+    _ForceDeterministicCameraEvaluators = value;
+   }
+  }
+
+  [global::HashAttribute(204525333)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)846, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(148)]
+  public bool OrbitCamTargetSwitchEnabled
+  {
+   get {
+    return _OrbitCamTargetSwitchEnabled;
+   }
+
+   set {
+    _OrbitCamTargetSwitchEnabled = value;
+   }
+  }
+
+  [global::HashAttribute(-2092010798)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)847, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(22)]
+  public bool IsStadiumZoneVisibilityActive
+  {
+   get {
+    return _IsStadiumZoneVisibilityActive;
+   }
+
+   set {
+    _IsStadiumZoneVisibilityActive = value;
+   }
+  }
+
+  [global::HashAttribute(234930105)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)848, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(163)]
+  public bool RemovePitchFlagAway
+  {
+   get {
+    return _RemovePitchFlagAway;
+   }
+
+   set {
+    _RemovePitchFlagAway = value;
+   }
+  }
+
+  [global::HashAttribute(171066244)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)849, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(122)]
+  public bool BlendFromKeepVelocity
+  {
+   get {
+    return _BlendFromKeepVelocity;
+   }
+
+   set {
+    _BlendFromKeepVelocity = value;
+   }
+  }
+
+  [global::HashAttribute(-1063316226)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)850, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(115)]
+  public bool ShakeShouldUseAnimContrib
+  {
+   get {
+    return _ShakeShouldUseAnimContrib;
+   }
+
+   set {
+    _ShakeShouldUseAnimContrib = value;
+   }
+  }
+
+  [global::HashAttribute(-1125384548)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)851, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(88)]
+  public bool ForceMirroredCamera
+  {
+   get {
+    return _ForceMirroredCamera;
+   }
+
+   set {
+    _ForceMirroredCamera = value;
+   }
+  }
+
+  [global::HashAttribute(363690621)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)852, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(162)]
+  public bool RemovePitchFlagHome
+  {
+   get {
+    return _RemovePitchFlagHome;
+   }
+
+   set {
+    _RemovePitchFlagHome = value;
+   }
+  }
+
+  [global::HashAttribute(354327217)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)853, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(103)]
+  public bool DisableGroundCompensation
+  {
+   get {
+    return _DisableGroundCompensation;
+   }
+
+   set {
+    _DisableGroundCompensation = value;
+   }
+  }
+
+  [global::HashAttribute(-1342754754)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)854, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(91)]
+  public bool IsGroupCrowdAnim
+  {
+   get {
+    return _IsGroupCrowdAnim;
+   }
+
+   set {
+    _IsGroupCrowdAnim = value;
+   }
+  }
+
+  [global::HashAttribute(-663368635)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)855, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(161)]
+  public bool RemoveCenterFlag
+  {
+   get {
+    return _RemoveCenterFlag;
+   }
+
+   set {
+    _RemoveCenterFlag = value;
+   }
+  }
+
+  [global::HashAttribute(1288860038)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)856, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(67)]
+  public bool HideManagers
+  {
+   get {
+    return _HideManagers;
+   }
+
+   set {
+    _HideManagers = value;
+   }
+  }
+
+  [global::HashAttribute(1347511059)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)857, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(77)]
+  public bool EnableIntroMatchSelection
+  {
+   get {
+    return _EnableIntroMatchSelection;
+   }
+
+   set {
+    _EnableIntroMatchSelection = value;
+   }
+  }
+
+  [global::HashAttribute(2094452603)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)858, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(72)]
+  public bool HidePitchMicrophones
+  {
+   get {
+    return _HidePitchMicrophones;
+   }
+
+   set {
+    _HidePitchMicrophones = value;
+   }
+  }
+
+  [global::HashAttribute(-415536816)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)859, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(26)]
+  public bool StadiumForceHideRoof
+  {
+   get {
+    return _StadiumForceHideRoof;
+   }
+
+   set {
+    _StadiumForceHideRoof = value;
+   }
+  }
+
+  [global::HashAttribute(-1179315721)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)860, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(75)]
+  public bool IsGameplayCamera
+  {
+   get {
+    return _IsGameplayCamera;
+   }
+
+   set {
+    _IsGameplayCamera = value;
+   }
+  }
+
+  [global::HashAttribute(-44174938)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)861, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(31)]
+  public bool DOFForceOff
+  {
+   get {
+    return _DOFForceOff;
+   }
+
+   set {
+    _DOFForceOff = value;
+   }
+  }
+
+  [global::HashAttribute(-1731077340)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)862, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(164)]
+  public bool RemovePitchBranding
+  {
+   get {
+    return _RemovePitchBranding;
+   }
+
+   set {
+    _RemovePitchBranding = value;
+   }
+  }
+
+  [global::HashAttribute(1213209338)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)863, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(74)]
+  public bool IsDebugCamera
+  {
+   get {
+    return _IsDebugCamera;
+   }
+
+   set {
+    _IsDebugCamera = value;
+   }
+  }
+
+  [global::HashAttribute(-398206237)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)864, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(166)]
+  public bool RemoveMediaPenRight
+  {
+   get {
+    return _RemoveMediaPenRight;
+   }
+
+   set {
+    _RemoveMediaPenRight = value;
+   }
+  }
+
+  [global::HashAttribute(1038151415)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)865, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(2)]
+  public bool IsFallback
+  {
+   get {
+    return _IsFallback;
+   }
+
+   set {
+    _IsFallback = value;
+   }
+  }
+
+  [global::HashAttribute(1942964677)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)866, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(87)]
+  public bool LeadingEnabled
+  {
+   get {
+    return _LeadingEnabled;
+   }
+
+   set {
+    _LeadingEnabled = value;
+   }
+  }
+
+  [global::HashAttribute(1169254785)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)867, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(32)]
+  public bool ForceHideSmoke
+  {
+   get {
+    return _ForceHideSmoke;
+   }
+
+   set {
+    _ForceHideSmoke = value;
+   }
+  }
+
+  [global::HashAttribute(1613128385)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)868, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(73)]
+  public bool MetaDataExistsAndPassed
+  {
+   get {
+    return _MetaDataExistsAndPassed;
+   }
+
+   set {
+    _MetaDataExistsAndPassed = value;
+   }
+  }
+
+  [global::HashAttribute(-1117143436)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)869, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(65)]
+  public bool HideSkinnyFlags
+  {
+   get {
+    return _HideSkinnyFlags;
+   }
+
+   set {
+    _HideSkinnyFlags = value;
+   }
+  }
+
+  [global::HashAttribute(-150609482)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)870, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(69)]
+  public bool HideBEPlayers
+  {
+   get {
+    return _HideBEPlayers;
+   }
+
+   set {
+    _HideBEPlayers = value;
+   }
+  }
+
+  [global::HashAttribute(-1864464479)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)871, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(28)]
+  public bool EnableDeferred
+  {
+   get {
+    return _EnableDeferred;
+   }
+
+   set {
+    _EnableDeferred = value;
+   }
+  }
+
+  [global::HashAttribute(667927466)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)872, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(71)]
+  public bool HideBalls
+  {
+   get {
+    return _HideBalls;
+   }
+
+   set {
+    _HideBalls = value;
+   }
+  }
+
+  [global::HashAttribute(1098083757)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)873, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(66)]
+  public bool HideSLCs
+  {
+   get {
+    return _HideSLCs;
+   }
+
+   set {
+    _HideSLCs = value;
+   }
+  }
+
+  [global::HashAttribute(-577551393)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)874, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(160)]
+  public bool RemoveArchway
+  {
+   get {
+    return _RemoveArchway;
+   }
+
+   set {
+    _RemoveArchway = value;
+   }
+  }
+
+  [global::HashAttribute(304457394)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)875, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(64)]
+  public bool HideChoreoCameraMen
+  {
+   get {
+    return _HideChoreoCameraMen;
+   }
+
+   set {
+    _HideChoreoCameraMen = value;
+   }
+  }
+
+  [global::HashAttribute(1367666631)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)876, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(141)]
+  public bool FreeCamControlEnabled
+  {
+   get {
+    return _FreeCamControlEnabled;
+   }
+
+   set {
+    _FreeCamControlEnabled = value;
+   }
+  }
+
+  [global::HashAttribute(623424198)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)877, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(76)]
+  public bool Is30fpsCamera
+  {
+   get {
+    return _Is30fpsCamera;
+   }
+
+   set {
+    _Is30fpsCamera = value;
+   }
+  }
+
+  [global::HashAttribute(1853368885)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)878, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(68)]
+  public bool HidePMAPlayers
+  {
+   get {
+    return _HidePMAPlayers;
+   }
+
+   set {
+    _HidePMAPlayers = value;
+   }
+  }
+
+  [global::HashAttribute(-217871679)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)879, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(165)]
+  public bool RemoveMediaPenLeft
+  {
+   get {
+    return _RemoveMediaPenLeft;
+   }
+
+   set {
+    _RemoveMediaPenLeft = value;
+   }
+  }
+
+  [global::HashAttribute(-353969906)]
+  [global::EbxFieldMetaAttribute((ushort)16547, (uint)880, null, false, (ushort)0)]
+  [global::FieldIndexAttribute(63)]
+  public bool ForceHideCrowdFlags
+  {
+   get {
+    return _ForceHideCrowdFlags;
+   }
+
+   set {
+    _ForceHideCrowdFlags = value;
+   }
+  }
+
+  /// <summary>
+  /// Gives the display id used by __Id. A non-empty stored value is returned as is; an empty one is
+  /// replaced by a name taken from the runtime type. It is virtual so a subclass can supply its own
+  /// naming rule.
+  /// </summary>
+  protected virtual global::CString GetId()
+  {
+   // An empty stored id means no name was ever assigned, so a name is built from the class itself.
+   // Any other value, including whitespace, is returned unchanged.
+   if ((((string)(__id)) == "")) {
+    // The namespace prefix is added only when this global switch is on. Otherwise the id is the
+    // bare type name.
+    if (global::GlobalAttributes.DisplayModuleInClassId) {
+     // GetType() is used, not typeof, so a subclass gets its own name and its own class attribute.
+     // If the subclass has no EbxClassMetaAttribute, the null check below falls through to the
+     // bare name.
+     global::EbxClassMetaAttribute classMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(((System.Reflection.MemberInfo)(GetType())));
+     // Both a missing attribute and an empty namespace fall back to the bare type name, so the id
+     // never starts with a stray ".".
+     if (((classMetaAttribute != null)
+      && (classMetaAttribute.Namespace != ""))) {
+      // For this class the result would be "TormetroCameraSystemShared.TormetroCameraParameters".
+      return ((global::CString)(((classMetaAttribute.Namespace + ".") + GetType().Name)));
+     }
+    }
+    return ((global::CString)(GetType().Name));
+   }
+   // An explicitly assigned id always wins over the derived name.
+   return __id;
+  }
+
+  /// <summary>
+  /// The struct and list fields start non-null, so a new instance can be read or appended to
+  /// without checks. The setters, however, accept whatever is assigned, null included.
+  /// </summary>
+  protected global::Sdk.Ebx.LinearTransform _AttachPivotPointTransform = new global::Sdk.Ebx.LinearTransform();
+
+  protected global::Sdk.Ebx.LinearTransform _PivotPointTransform = new global::Sdk.Ebx.LinearTransform();
+
+  protected global::Sdk.Ebx.Vec3 _AttachPivotPointPosition = new global::Sdk.Ebx.Vec3();
+
+  protected global::Sdk.Ebx.Vec3 _FreeCamPos = new global::Sdk.Ebx.Vec3();
+
+  protected global::Sdk.Ebx.Vec3 _AttachingOffset = new global::Sdk.Ebx.Vec3();
+
+  /// <summary>
+  /// Each instance gets its own lists. No list is shared between instances unless a setter assigns
+  /// the same one to both.
+  /// </summary>
+  protected global::System.Collections.Generic.List<int> _ManagerIdsToHide = new global::System.Collections.Generic.List<int>();
+
+  protected global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraTiltModifier> _TiltModifiers = new global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraTiltModifier>();
+
+  protected global::System.Collections.Generic.List<int> _PlayerIdsToHide = new global::System.Collections.Generic.List<int>();
+
+  protected global::System.Collections.Generic.List<int> _RefIdsToHide = new global::System.Collections.Generic.List<int>();
+
+  protected global::System.Collections.Generic.List<global::Sdk.Ebx.CameraSLCID> _SLCsToHide = new global::System.Collections.Generic.List<global::Sdk.Ebx.CameraSLCID>();
+
+  protected global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> _EvaluationCoordinates = new global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3>();
+
+  protected global::System.Collections.Generic.List<global::Sdk.Ebx.LinearTransform> _EvaluationBoxTransforms = new global::System.Collections.Generic.List<global::Sdk.Ebx.LinearTransform>();
+
+  protected global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraTarget> _Targets = new global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraTarget>();
+
+  protected global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraZoomModifier> _ZoomModifiers = new global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraZoomModifier>();
+
+  protected global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraFocalDistanceModifier> _FocalDistanceModifiers = new global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraFocalDistanceModifier>();
+
+  protected global::System.Collections.Generic.List<bool> _RemoveInflatableFlags = new global::System.Collections.Generic.List<bool>();
+
+  protected global::Sdk.Ebx.FacingAngleCompositeEntry _FacingAngle_Composite = new global::Sdk.Ebx.FacingAngleCompositeEntry();
+
+  protected global::Sdk.Ebx.CompositeAngleEntry _HoriFramingOverrideCompositeAngle = new global::Sdk.Ebx.CompositeAngleEntry();
+ }
+
+}

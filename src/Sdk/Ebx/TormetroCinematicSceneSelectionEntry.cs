@@ -1,0 +1,54 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// This is a value-like entry with no base class. It is compared field by field so that lists
+    /// of entries can be matched.
+    /// </summary>
+    [EbxClassMeta(32, 8, 48, "TORMETROCinematicsShared")]
+    [Guid("38d5ae6a-2d0f-7932-090b-e36bb98f322e")]
+    [TypeInfoGuid("79322d0f-0b09-6be3-b98f-322ec13473d7")]
+    [Hash(-679402284)]
+    public class TormetroCinematicSceneSelectionEntry {
+        protected uint _Weight;
+        /// <summary>
+        /// Created up front, so a new entry never returns a null sequence.
+        /// </summary>
+        protected CinematicSequenceTimelineData _CinematicSequence = new CinematicSequenceTimelineData();
+
+        [Hash(120471332)]
+        [EbxFieldMeta(32, 0, null, false, 0)]
+        [FieldIndex(0)]
+        public CinematicSequenceTimelineData CinematicSequence {
+            get => _CinematicSequence;
+            set => _CinematicSequence = value;
+        }
+        [Hash(151438394)]
+        [EbxFieldMeta(16643, 56, null, false, 0)]
+        [FieldIndex(1)]
+        public uint Weight {
+            get => _Weight;
+            set => _Weight = value;
+        }
+
+        /// <summary>
+        /// The type test also rejects null. The sequence is compared by reference, not by content.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is TormetroCinematicSceneSelectionEntry)) {
+                return false;
+            }
+
+            TormetroCinematicSceneSelectionEntry other = obj as TormetroCinematicSceneSelectionEntry;
+            return ReferenceEquals(this.CinematicSequence, other.CinematicSequence) && this.Weight == other.Weight;
+        }
+
+        public override int GetHashCode() {
+            // Uses an FNV-1a-style mix. 2166136261 is larger than int.MaxValue, so it is cast
+            // unchecked. Multiplying by 16777619 wraps around on overflow.
+            int hash = unchecked((int)2166136261);
+            hash = (hash * 16777619) ^ this.CinematicSequence.GetHashCode();
+            hash = (hash * 16777619) ^ this.Weight.GetHashCode();
+
+            return hash;
+        }
+    }
+}

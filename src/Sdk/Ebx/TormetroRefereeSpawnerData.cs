@@ -1,0 +1,171 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The third argument is the serialized instance size in bytes; the eight flags at offsets 432
+    /// to 439 end before 440, so it must grow if a field is added past them.
+    /// </summary>
+    [global::EbxClassMeta((ushort)49, (byte)16, (ushort)416, "TormetroRenderingShared")]
+	[global::Guid("31021628-5ce3-36c5-5c38-1135e5bbf7c3")]
+    [global::Hash(261067244)]
+	public class TormetroRefereeSpawnerData : TormetroPlayerSpawnerBaseData
+	{
+        /// <summary>
+        /// Backing fields are kept protected so subclasses can read and set them without going
+        /// through the properties.
+        /// </summary>
+        protected bool _PenLeft;
+
+        protected bool _RedCardLeft;
+
+        protected bool _BookRight;
+
+        protected bool _YellowCardRight;
+
+        protected bool _PenRight;
+
+        protected bool _RedCardRight;
+
+        protected bool _YellowCardLeft;
+
+        protected bool _BookLeft;
+
+        /// <summary>
+        /// Offsets are sequential from 432 while FieldIndex values run 58 to 65 in a different
+        /// order, so byte position and field index are independent and neither may be reordered to
+        /// match the other.
+        /// </summary>
+        [global::Hash(-264605501)]
+        [global::EbxFieldMeta((ushort)16547, 432u, (global::System.Type) null, false, (ushort)0)]
+        [global::FieldIndex(64)]
+        public bool PenLeft
+        {
+            get
+            {
+                return this._PenLeft;
+            }
+
+            set
+            {
+                this._PenLeft = value;
+            }
+        }
+
+        [global::Hash(540629450)]
+        [global::EbxFieldMeta((ushort)16547, 433u, (global::System.Type) null, false, (ushort)0)]
+        [global::FieldIndex(58)]
+        public bool RedCardLeft
+        {
+            get
+            {
+                return this._RedCardLeft;
+            }
+
+            set
+            {
+                this._RedCardLeft = value;
+            }
+        }
+
+        [global::Hash(455467924)]
+        [global::EbxFieldMeta((ushort)16547, 434u, (global::System.Type) null, false, (ushort)0)]
+        [global::FieldIndex(63)]
+        public bool BookRight
+        {
+            get
+            {
+                return this._BookRight;
+            }
+
+            set
+            {
+                this._BookRight = value;
+            }
+        }
+
+        /// <summary>
+        /// Each flag takes one byte: offset 435 here, 436 for the next field.
+        /// </summary>
+        [global::Hash(-672973112)]
+        [global::EbxFieldMeta((ushort)16547, 435u, (global::System.Type) null, false, (ushort)0)]
+        [global::FieldIndex(61)]
+        public bool YellowCardRight
+        {
+            get
+            {
+                return this._YellowCardRight;
+            }
+
+            set
+            {
+                this._YellowCardRight = value;
+            }
+        }
+
+        [global::Hash(-845057053)]
+        [global::EbxFieldMeta((ushort)16547, 436u, (global::System.Type) null, false, (ushort)0)]
+        [global::FieldIndex(65)]
+        public bool PenRight
+        {
+            get
+            {
+                return this._PenRight;
+            }
+
+            set
+            {
+                this._PenRight = value;
+            }
+        }
+
+        [global::Hash(-248047752)]
+        [global::EbxFieldMeta((ushort)16547, 437u, (global::System.Type) null, false, (ushort)0)]
+        [global::FieldIndex(59)]
+        public bool RedCardRight
+        {
+            get
+            {
+                return this._RedCardRight;
+            }
+
+            set
+            {
+                this._RedCardRight = value;
+            }
+        }
+
+        [global::Hash(982485740)]
+        [global::EbxFieldMeta((ushort)16547, 438u, (global::System.Type) null, false, (ushort)0)]
+        [global::FieldIndex(60)]
+        public bool YellowCardLeft
+        {
+            get
+            {
+                return this._YellowCardLeft;
+            }
+
+            set
+            {
+                this._YellowCardLeft = value;
+            }
+        }
+
+        [global::Hash(56096206)]
+        [global::EbxFieldMeta((ushort)16547, 439u, (global::System.Type) null, false, (ushort)0)]
+        [global::FieldIndex(62)]
+        public bool BookLeft
+        {
+            get
+            {
+                return this._BookLeft;
+            }
+
+            set
+            {
+                this._BookLeft = value;
+            }
+        }
+
+    }
+}

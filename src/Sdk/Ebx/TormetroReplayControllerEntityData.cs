@@ -1,0 +1,50 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// RenderTime is a double at offset 32, so the bool at 40 sits directly after its 8 bytes.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROReplayExtShared")]
+	[global::GuidAttribute("f9f0a47e-598b-50cd-2fbe-f14333cfb432")]
+	[global::TypeInfoGuidAttribute("50cd598b-be2f-43f1-33cf-b43280c40ea0")]
+	[global::HashAttribute(526736535)]
+	public class TormetroReplayControllerEntityData : EntityData
+	{
+		/// <summary>
+		/// Stored as a double while the fade time elsewhere is a float, so values are kept at
+		/// 8-byte precision.
+		/// </summary>
+		[global::HashAttribute(1426394456)]
+		[global::EbxFieldMetaAttribute((ushort)16707, 32u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public double RenderTime
+		{
+			get
+			{
+				return _RenderTime;
+			}
+			set
+			{
+				_RenderTime = value;
+			}
+		}
+
+		[global::HashAttribute(-110852941)]
+		[global::EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(2)]
+		public bool IsInstantReplaySkipFrame
+		{
+			get
+			{
+				return _IsInstantReplaySkipFrame;
+			}
+			set
+			{
+				_IsInstantReplaySkipFrame = value;
+			}
+		}
+
+		protected double _RenderTime;
+
+		protected bool _IsInstantReplaySkipFrame;
+	}
+}

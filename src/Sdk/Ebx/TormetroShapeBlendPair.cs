@@ -1,0 +1,69 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Value-like struct of 8 bytes: a 4-byte hash at 0 and a float weight at 4.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "TormetroAssetDataShared")]
+	[global::GuidAttribute("45a0e4af-3f08-68a3-dd0b-2abeaef7e33e")]
+	[global::TypeInfoGuidAttribute("68a33f08-0bdd-be2a-aef7-e33e7c6f0f05")]
+	[global::HashAttribute(1984528011)]
+	public class TormetroShapeBlendPair
+	{
+		[global::HashAttribute(-892970938)]
+		[global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(0)]
+		public uint ShapeNameHash
+		{
+			get
+			{
+				return _ShapeNameHash;
+			}
+			set
+			{
+				_ShapeNameHash = value;
+			}
+		}
+
+		[global::HashAttribute(648689399)]
+		[global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(1)]
+		public float WeightValue
+		{
+			get
+			{
+				return _WeightValue;
+			}
+			set
+			{
+				_WeightValue = value;
+			}
+		}
+
+		/// <summary>
+		/// Equality compares both fields; since float equality is used, NaN weights never compare
+		/// equal, and 0 equals -0.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is TormetroShapeBlendPair))
+			{
+				return false;
+			}
+			TormetroShapeBlendPair other = (TormetroShapeBlendPair)obj;
+			return ShapeNameHash == other.ShapeNameHash && WeightValue == other.WeightValue;
+		}
+
+		/// <summary>
+		/// FNV-style mixing: starts from the offset basis times the prime, XORs in the hash,
+		/// multiplies by the prime again, then XORs in the weight.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return (unchecked(-2128831035 * 16777619) ^ ShapeNameHash.GetHashCode()) * 16777619 ^ WeightValue.GetHashCode();
+		}
+
+		protected uint _ShapeNameHash;
+
+		protected float _WeightValue;
+	}
+}

@@ -1,0 +1,70 @@
+using System;
+using System.Collections.Generic;
+using Sdk.Ebx;
+
+namespace Sdk.Ebx
+{
+    [EbxClassMeta((ushort)32, (byte)8, (ushort)8, "TormetroAssetDataShared"), Guid("8f810ac5-206d-60b2-b347-f0820729373b"), TypeInfoGuid("60b2206d-47b3-82f0-0729-373bb19ad347")]
+    [global::Hash(2113406093)]
+    public class TormetroSurfacePack
+    {
+        [EbxFieldMeta((ushort)68, 0u, typeof(TormetroShapeBlendPair), true, (ushort)16416), FieldIndex((byte)1)]
+        [global::Hash(146510206)]
+        public List<TormetroShapeBlendPair> Blends
+        {
+            get
+            {
+                return _Blends;
+            }
+            set
+            {
+                _Blends = value;
+            }
+        }
+
+        /// <summary>
+        /// Index 0 places SurfaceID before Blends in field order, although it is declared after it.
+        /// </summary>
+        [FieldIndex((byte)0)]
+        [EbxFieldMeta((ushort)16643, 8u, null, false, (ushort)0)]
+        [global::Hash(-887902589)]
+        public uint SurfaceID
+        {
+            get
+            {
+                return _SurfaceID;
+            }
+            set
+            {
+                _SurfaceID = value;
+            }
+        }
+
+        public override bool Equals(object obj)
+        {
+            bool result = false;
+            if (obj == null || !(obj is TormetroSurfacePack))
+            {
+                result = false;
+            }
+            else
+            {
+                var data = (TormetroSurfacePack)obj;
+                // Blends compares list references, so two packs with equal but separate lists are
+                // not equal.
+                result = _Blends == data.Blends && _SurfaceID == data.SurfaceID;
+            }
+            return result;
+        }
+
+        public override int GetHashCode()
+        {
+            // FNV-style mix over the Blends reference hash (0 when null) and SurfaceID, consistent
+            // with the reference comparison in Equals.
+            return ((unchecked((int)2166136261u * 16777619) ^ (_Blends != null ? _Blends.GetHashCode() : 0)) * 16777619) ^ _SurfaceID.GetHashCode();
+        }
+
+        protected List<TormetroShapeBlendPair> _Blends = new List<TormetroShapeBlendPair>();
+        protected uint _SurfaceID;
+    }
+}

@@ -1,0 +1,19 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Flag bits starting at 2; no value is defined for zero or for bit 1.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "AnimationStateflow")]
+    [GuidAttribute("e299f28c-a957-fba9-6257-1051222c9924")]
+    [HashAttribute((int)2089586304)]
+    public enum TransitionAssetFlags : System.Int32 {
+        /// <summary>
+        /// Values are powers of two, so several branch flags can be set together.
+        /// </summary>
+        TransitionAssetFlags_BranchInAny = unchecked((int)2),
+        TransitionAssetFlags_BranchAtEnd = unchecked((int)4),
+        TransitionAssetFlags_BranchAfterFirstUpdate = unchecked((int)8),
+    }
+}

@@ -1,0 +1,23 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Values run densely from zero, letting TRAP_CONTACT_NUM serve as the count.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("03689a6e-b833-e308-be20-c271b09df0bf")]
+    [HashAttribute((int)-572907917)]
+    public enum TrapContactPosType : System.Int32 {
+        TRAP_CONTACT_POS_NORMAL = (int)0,
+        TRAP_CONTACT_POS_WIDE = unchecked((int)1),
+        TRAP_CONTACT_POS_STRETCH = unchecked((int)2),
+        TRAP_CONTACT_POS_CLOSE = unchecked((int)3),
+        TRAP_CONTACT_POS_FAR = unchecked((int)4),
+        TRAP_CONTACT_POS_WIDE_FAR = unchecked((int)5),
+        /// <summary>
+        /// Count of positions, not a position itself.
+        /// </summary>
+        TRAP_CONTACT_NUM = unchecked((int)6),
+    }
+}

@@ -1,0 +1,45 @@
+namespace Sdk.Ebx {
+  [global::EbxClassMetaAttribute(49, 8, 8, "Entity")]
+  [global::GuidAttribute("47b66cc1-b2d2-04ad-ca74-ff2ac0ec6cc1")]
+  [global::HashAttribute(-1724749806)]
+  public class TreeNodeBase : DataContainer {
+    protected CString __id;
+    [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+    [global::CategoryAttribute("Annotations")]
+    [global::DisplayNameAttribute("Id")]
+    [global::FieldIndexAttribute(-2)]
+    [global::IsTransientAttribute]
+    public CString __Id {
+      get {
+        return GetId();
+      }
+      set {
+        __id = value;
+      }
+    }
+    /// <summary>
+    /// Falls back to a name built from the type when no id was set. With the global flag on and a
+    /// non-empty class namespace, the result is "Namespace.TypeName", for example
+    /// "Entity.TreeNodeBase".
+    /// </summary>
+    protected virtual CString GetId() {
+      // The comparison goes through the string conversion, so an id that is still unset takes the
+      // fallback path rather than being returned.
+      if ((string)__id == "") {
+        if (global::GlobalAttributes.DisplayModuleInClassId) {
+          global::System.Type meType = this.GetType();
+          global::System.Attribute attr = global::System.Attribute.GetCustomAttribute(meType, typeof(global::EbxClassMetaAttribute));
+          if (attr != null) {
+            string ns = ((global::EbxClassMetaAttribute)attr).Namespace;
+            if (ns != "")
+              return (CString)(ns + "." + meType.Name);
+          }
+        }
+        return (CString)this.GetType().Name;
+      }
+      else {
+        return __id;
+      }
+    }
+  }
+}

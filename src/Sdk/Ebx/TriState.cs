@@ -1,0 +1,16 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Off is zero, so an unset field reads as Off.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroTransitionSystem")]
+    [GuidAttribute("40057773-e1cd-136e-8830-f4e3549d15bc")]
+    [HashAttribute((int)-424368469)]
+    public enum TriState : System.Int32 {
+        TriState_Off = (int)0,
+        TriState_Idle = unchecked((int)1),
+        TriState_On = unchecked((int)2),
+    }
+}

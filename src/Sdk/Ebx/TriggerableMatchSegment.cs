@@ -1,0 +1,22 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Dense from zero so NumSegments works as the segment count.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroBroadcastingShared")]
+    [GuidAttribute("c794280b-35f7-30a7-5bfd-c7917900b5c3")]
+    [HashAttribute((int)-2030865768)]
+    public enum TriggerableMatchSegment : System.Int32 {
+        TriggerableMatchSegment_Intro = (int)0,
+        TriggerableMatchSegment_Gameplay = unchecked((int)1),
+        TriggerableMatchSegment_OOP = unchecked((int)2),
+        TriggerableMatchSegment_HalfTime = unchecked((int)3),
+        TriggerableMatchSegment_FullTime = unchecked((int)4),
+        /// <summary>
+        /// Count entry, not a segment; keep it last.
+        /// </summary>
+        TriggerableMatchSegment_NumSegments = unchecked((int)5),
+    }
+}

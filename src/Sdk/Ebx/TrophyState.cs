@@ -1,0 +1,19 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Off is zero, so an unset field reads as Off.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroBroadcastingShared")]
+    [GuidAttribute("ebb71102-c5e9-d02d-c517-72dd7344edb1")]
+    [HashAttribute((int)596650927)]
+    public enum TrophyState : System.Int32 {
+        TrophyState_Off = (int)0,
+        TrophyState_PitchCentre = unchecked((int)1),
+        TrophyState_Sideline = unchecked((int)2),
+        TrophyState_TrackBall = unchecked((int)3),
+        TrophyState_TrackBall_CentrePitch = unchecked((int)4),
+        TrophyState_PitchCentre2 = unchecked((int)5),
+    }
+}

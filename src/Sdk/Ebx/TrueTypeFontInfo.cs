@@ -1,0 +1,54 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Font holds a reference to a TrueTypeFontAsset at offset 0, and the family string sits at 8.
+  /// </summary>
+  [global::EbxClassMetaAttribute(34, 8, 8, "RuntimeGeneratedTexturesShared")]
+  [global::GuidAttribute("86d49122-011f-f7c0-51c9-dbeb7404117d")]
+  [global::HashAttribute(1234045369)]
+  public class TrueTypeFontInfo {
+    protected global::Sdk.PointerRef _Font;
+    [global::EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.TrueTypeFontAsset), false, 0)]
+    [global::FieldIndexAttribute(0)]
+    [global::HashAttribute(714859076)]
+    public global::Sdk.PointerRef Font {
+      get {
+        return _Font;
+      }
+      set {
+        _Font = value;
+      }
+    }
+    protected CString _FontFamily;
+    [global::EbxFieldMetaAttribute(115, 8, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    [global::HashAttribute(-626841336)]
+    public CString FontFamily {
+      get {
+        return _FontFamily;
+      }
+      set {
+        _FontFamily = value;
+      }
+    }
+    public override bool Equals(object obj) {
+      TrueTypeFontInfo other;
+      if (obj == null || (!(obj is TrueTypeFontInfo))) return false;
+      other = (TrueTypeFontInfo)obj;
+      // The font is compared by reference identity, not by value, so two separate references to
+      // the same asset compare unequal.
+      if ((object)Font != (object)other.Font) return false;
+      // The family is compared through its string conversion, so equal text counts as equal
+      // whatever the instance.
+      if (((string)FontFamily) != ((string)other.FontFamily)) return false;
+      return true;
+    }
+    public override int GetHashCode() {
+      int result = unchecked((int)2166136261);
+      // If Font or FontFamily is null, this throws, while Equals compares the same fields without
+      // throwing.
+      result = unchecked(result * 16777619) ^ Font.GetHashCode();
+      result = unchecked(result * 16777619) ^ FontFamily.GetHashCode();
+      return result;
+    }
+  }
+}

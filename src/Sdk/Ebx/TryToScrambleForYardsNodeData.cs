@@ -1,0 +1,62 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// <para>EBX asset type </para>
+    /// <para>{f31021fa-a196-bdce-582b-6931c72c49a7}</para>
+    /// </summary>
+    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)56, "FootballShared")]
+    [global::GuidAttribute("f31021fa-a196-bdce-582b-6931c72c49a7")]
+    [global::TypeInfoGuidAttribute("bdcea196-2b58-3169-c72c-49a7d006f0d4")]
+    [global::HashAttribute(1864134037)]
+    public class TryToScrambleForYardsNodeData : FootballAttributeNodeData
+    {
+        /// <summary>
+        /// The ReadWrite field is stored at byte offset 80 and InputValue at offset 84, both after
+        /// the base fields. The declaration order here does not set the binary layout; the offsets
+        /// in the attributes do.
+        /// </summary>
+        protected global::Sdk.Ebx.BtReadWrite _ReadWrite;
+        
+        /// <summary>
+        /// The bool sits at offset 84, right after the 4-byte ReadWrite value at 80. Both offsets
+        /// must stay in step with the class size of 56 declared on the type.
+        /// </summary>
+        protected bool _InputValue;
+        
+        [global::HashAttribute(2065448924)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute((int)10)]
+        public global::Sdk.Ebx.BtReadWrite ReadWrite
+        {
+            get
+            {
+                return this._ReadWrite;
+            }
+            set
+            {
+                this._ReadWrite = value;
+            }
+        }
+        
+        /// <summary>
+        /// The field hash and index 11 match the same field in TurnAndRunDownfieldNodeData. Both
+        /// node types share one layout for ReadWrite and InputValue, so a change here must be made
+        /// in both.
+        /// </summary>
+        [global::HashAttribute(-504691492)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute((int)11)]
+        public bool InputValue
+        {
+            get
+            {
+                return this._InputValue;
+            }
+            set
+            {
+                this._InputValue = value;
+            }
+        }
+    }
+    
+}

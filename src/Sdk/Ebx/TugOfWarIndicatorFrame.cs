@@ -1,0 +1,125 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// The field indices order the meter values first, then width, position and the three visibility
+  /// flags, regardless of their offsets.
+  /// </summary>
+  [global::EbxClassMetaAttribute(49, 16, 48, "TormetroBroadcastingShared")]
+  [global::GuidAttribute("8a41d716-0cc4-eb7a-47b3-d915bf30f43b")]
+  [global::HashAttribute(-1430877006)]
+  public class TugOfWarIndicatorFrame : DataContainer {
+    /// <summary>
+    /// A float array that starts empty, never null, until a setter replaces it.
+    /// </summary>
+    protected global::System.Collections.Generic.List<float> _MeterValue = new global::System.Collections.Generic.List<float>();
+    [global::EbxFieldMetaAttribute(68, 24, null, true, 16691)]
+    [global::FieldIndexAttribute(0)]
+    [global::HashAttribute(-294990330)]
+    public global::System.Collections.Generic.List<float> MeterValue {
+      get {
+        return _MeterValue;
+      }
+      set {
+        _MeterValue = value;
+      }
+    }
+    protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Ebx.Vec3();
+    [global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+    [global::FieldIndexAttribute(2)]
+    [global::HashAttribute(-612271407)]
+    public global::Sdk.Ebx.Vec3 Position {
+      get {
+        return _Position;
+      }
+      set {
+        _Position = value;
+      }
+    }
+    /// <summary>
+    /// This sits at offset 48, after the 16-byte position at 32. The three bools that follow pack
+    /// into bytes 52 to 54.
+    /// </summary>
+    protected float _HalfWidth;
+    [global::EbxFieldMetaAttribute(16691, 48, null, false, 0)]
+    [global::FieldIndexAttribute(1)]
+    [global::HashAttribute(-124538641)]
+    public float HalfWidth {
+      get {
+        return _HalfWidth;
+      }
+      set {
+        _HalfWidth = value;
+      }
+    }
+    protected bool _ShowRightNetBlock;
+    [global::EbxFieldMetaAttribute(16547, 52, null, false, 0)]
+    [global::FieldIndexAttribute(5)]
+    [global::HashAttribute(2024940310)]
+    public bool ShowRightNetBlock {
+      get {
+        return _ShowRightNetBlock;
+      }
+      set {
+        _ShowRightNetBlock = value;
+      }
+    }
+    protected bool _ShowLeftNetBlock;
+    [global::EbxFieldMetaAttribute(16547, 53, null, false, 0)]
+    [global::FieldIndexAttribute(4)]
+    [global::HashAttribute(186918150)]
+    public bool ShowLeftNetBlock {
+      get {
+        return _ShowLeftNetBlock;
+      }
+      set {
+        _ShowLeftNetBlock = value;
+      }
+    }
+    protected bool _ShowIndicator;
+    [global::EbxFieldMetaAttribute(16547, 54, null, false, 0)]
+    [global::FieldIndexAttribute(3)]
+    [global::HashAttribute(1354386113)]
+    public bool ShowIndicator {
+      get {
+        return _ShowIndicator;
+      }
+      set {
+        _ShowIndicator = value;
+      }
+    }
+    protected CString __id;
+    [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+    [global::CategoryAttribute("Annotations")]
+    [global::DisplayNameAttribute("Id")]
+    [global::FieldIndexAttribute(-2)]
+    [global::IsTransientAttribute]
+    public CString __Id {
+      get {
+        return GetId();
+      }
+      set {
+        __id = value;
+      }
+    }
+    /// <summary>
+    /// Same fallback as in TreeNodeBase: an unset id shows the type name, optionally prefixed by
+    /// the class namespace.
+    /// </summary>
+    protected virtual CString GetId() {
+      if ((string)__id == "") {
+        if (global::GlobalAttributes.DisplayModuleInClassId) {
+          global::System.Type meType = this.GetType();
+          global::System.Attribute attr = global::System.Attribute.GetCustomAttribute(meType, typeof(global::EbxClassMetaAttribute));
+          if (attr != null) {
+            string ns = ((global::EbxClassMetaAttribute)attr).Namespace;
+            if (ns != "")
+              return (CString)(ns + "." + meType.Name);
+          }
+        }
+        return (CString)this.GetType().Name;
+      }
+      else {
+        return __id;
+      }
+    }
+  }
+}

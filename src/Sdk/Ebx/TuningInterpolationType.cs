@@ -1,0 +1,16 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Constant is zero, so an unset field reads as Constant.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "AnimationMotionSynthesis")]
+    [GuidAttribute("7a8578cb-0d63-9eca-a3ec-24c28c228cc3")]
+    [HashAttribute((int)895247841)]
+    public enum TuningInterpolationType : System.Int32 {
+        TuningInterpolationType_Constant = (int)0,
+        TuningInterpolationType_Linear = unchecked((int)1),
+        TuningInterpolationType_Bezier = unchecked((int)2),
+    }
+}

@@ -1,0 +1,18 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Random is zero, so an unset field reads as Random.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)24704U, (byte)8, (ushort)4U, "Emitter")]
+    [GuidAttribute("9bf66f4c-b436-3678-d758-c9175f707de9")]
+    [TypeInfoGuidAttribute("3678b436-58d7-17c9-5f70-7de9c26d861b")]
+    [HashAttribute((int)435815448)]
+    public enum TurbulenceNoiseType : System.Int32 {
+        TurbulenceNoiseType_Random = (int)0,
+        TurbulenceNoiseType_Perlin = unchecked((int)1),
+        TurbulenceNoiseType_PerlinSimplex = unchecked((int)2),
+        TurbulenceNoiseType_PerlinCurl = unchecked((int)3),
+    }
+}

@@ -1,0 +1,57 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// <para>EBX asset type </para>
+    /// <para>{0d94a83f-27b7-55da-c365-e3af9ac35274}</para>
+    /// </summary>
+    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)56, "FootballShared")]
+    [global::GuidAttribute("0d94a83f-27b7-55da-c365-e3af9ac35274")]
+    [global::TypeInfoGuidAttribute("55da27b7-65c3-afe3-9ac3-527422c44435")]
+    [global::HashAttribute(494002887)]
+    public class TurnAndRunDownfieldNodeData : FootballAttributeNodeData
+    {
+        /// <summary>
+        /// The layout is the same as in TryToScrambleForYardsNodeData: ReadWrite at offset 80 with
+        /// index 10, and InputValue at offset 84 with index 11. The field hashes are the same too,
+        /// so readers can resolve either node type's fields the same way.
+        /// </summary>
+        protected global::Sdk.Ebx.BtReadWrite _ReadWrite;
+        
+        protected bool _InputValue;
+        
+        [global::HashAttribute(2065448924)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute((int)10)]
+        public global::Sdk.Ebx.BtReadWrite ReadWrite
+        {
+            get
+            {
+                return this._ReadWrite;
+            }
+            set
+            {
+                this._ReadWrite = value;
+            }
+        }
+        
+        /// <summary>
+        /// Keep this hash, offset and index identical to the sibling node type. A shared reader
+        /// would otherwise read the wrong bytes from one of them.
+        /// </summary>
+        [global::HashAttribute(-504691492)]
+        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
+        [global::FieldIndexAttribute((int)11)]
+        public bool InputValue
+        {
+            get
+            {
+                return this._InputValue;
+            }
+            set
+            {
+                this._InputValue = value;
+            }
+        }
+    }
+    
+}

@@ -1,0 +1,21 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// INVALID is -1 so the valid directions still index from zero.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "AnimationLocomotion")]
+    [GuidAttribute("c1b07577-d3d2-d6c6-1456-57a615ff18a5")]
+    [HashAttribute((int)1494705155)]
+    public enum TurnDirection : System.Int32 {
+        TurnDirection_LOCO_TURN_INVALID = (int)-1,
+        TurnDirection_LOCO_TURN_POSITIVE = (int)0,
+        TurnDirection_LOCO_TURN_NEGATIVE = unchecked((int)1),
+        TurnDirection_LOCO_STRAIGHT = unchecked((int)2),
+        /// <summary>
+        /// Count of valid directions, 0 to 2; INVALID is excluded.
+        /// </summary>
+        TurnDirection_NUM_TURN_DIRECTIONS = unchecked((int)3),
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Dense from zero; NUM_UCCAPP gives the option count.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "AnimationTORMETRO")]
+    [GuidAttribute("8cba0bf4-0eee-99d6-58df-0a0094860eb8")]
+    [HashAttribute((int)898445470)]
+    public enum UCCApplicability : System.Int32 {
+        UCCApplicability_UCC_SUPPORT_ONLY = (int)0,
+        UCCApplicability_UCC_CELEBRATION_ONLY = unchecked((int)1),
+        UCCApplicability_UCC_BOTH = unchecked((int)2),
+        /// <summary>
+        /// Count entry, not an option.
+        /// </summary>
+        UCCApplicability_NUM_UCCAPP = unchecked((int)3),
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Order matches UCCEndState for values 0 to 4.
+    /// </summary>
+    [EbxClassMetaAttribute((ushort)16517U, (byte)4, (ushort)4U, "TormetroBroadcastingShared")]
+    [GuidAttribute("b622542c-6781-02f4-674f-a784954cf064")]
+    [HashAttribute((int)-2137826129)]
+    public enum UCCEndConditions : System.Int32 {
+        UCCEndConditions_OnFeet = (int)0,
+        UCCEndConditions_OnKnees = unchecked((int)1),
+        UCCEndConditions_OnStomach = unchecked((int)2),
+        UCCEndConditions_CaughtByTeammates = unchecked((int)3),
+        UCCEndConditions_OutOfBounds = unchecked((int)4),
+        /// <summary>
+        /// Sits at 5, where UCCEndState keeps its NUM_UCCEND count.
+        /// </summary>
+        UCCEndConditions_MemberCounter = unchecked((int)5),
+    }
+}

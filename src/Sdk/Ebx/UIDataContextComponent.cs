@@ -1,0 +1,49 @@
+using System;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// EBX metadata:
+    ///     Type: Sdk.Ebx.UIDataContextComponent
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [Guid("f93ce4d3-71ee-451d-9725-20d66bb0a220")]
+    [Hash(unchecked((int)-1743919986))]
+    public class UIDataContextComponent : EcsComponent
+    {
+        /// <summary>
+        /// Offsets start at 24, so the first 24 bytes of the 32-byte layout belong to the
+        /// EcsComponent base.
+        /// </summary>
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-1846192151))]
+        public CString ContextName {
+            get { return (CString)this._ContextName; }
+            set { this._ContextName = (CString)value; }
+        }
+        
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)115, 32u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-1396789712))]
+        public CString OverrideContextName {
+            get { return (CString)this._OverrideContextName; }
+            set { this._OverrideContextName = (CString)value; }
+        }
+        
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)34, 40u, null, false, (ushort)0)]
+        [Hash(unchecked((int)628957588))]
+        public TypeInfoRef ScreenData {
+            get { return (TypeInfoRef)this._ScreenData; }
+            set { this._ScreenData = (TypeInfoRef)value; }
+        }
+        /// <summary>
+        /// Initialized so ScreenData is non-null on a fresh instance, unlike the two CString fields
+        /// which start null.
+        /// </summary>
+        protected TypeInfoRef _ScreenData = new TypeInfoRef();
+        
+        protected CString _ContextName;
+        protected CString _OverrideContextName;
+    }
+}

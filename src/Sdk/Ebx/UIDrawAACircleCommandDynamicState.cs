@@ -1,0 +1,100 @@
+using System;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// EBX metadata:
+    ///     Type: Sdk.Ebx.UIDrawAACircleCommandDynamicState
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)16, (ushort)48, "LegacyUIClient")]
+    [Guid("5624b456-76a5-0021-d20c-52f57e1288da")]
+    [Hash(unchecked((int)1255548869))]
+    public class UIDrawAACircleCommandDynamicState
+    {
+        /// <summary>
+        /// Layout: 16-byte color at 0, 8-byte Center at 16, then ShaderProgram, Thickness and
+        /// Radius at 4-byte steps from 24, and the flag byte at 36, within 48 bytes.
+        /// </summary>
+        [FieldIndex(3)]
+        [EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-1510307957))]
+        public Vec4 NonPremultipliedColor {
+            get { return (Vec4)this._NonPremultipliedColor; }
+            set { this._NonPremultipliedColor = (Vec4)value; }
+        }
+        
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-371528454))]
+        public Vec2 Center {
+            get { return (Vec2)this._Center; }
+            set { this._Center = (Vec2)value; }
+        }
+        
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)16517, 24u, null, false, (ushort)0)]
+        [Hash(unchecked((int)1255275440))]
+        public ShaderProgram ShaderProgram {
+            get { return (ShaderProgram)this._ShaderProgram; }
+            set { this._ShaderProgram = (ShaderProgram)value; }
+        }
+        
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)16691, 28u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-580311955))]
+        public float Thickness {
+            get { return (float)this._Thickness; }
+            set { this._Thickness = (float)value; }
+        }
+        
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)16691, 32u, null, false, (ushort)0)]
+        [Hash(unchecked((int)1234192038))]
+        public float Radius {
+            get { return (float)this._Radius; }
+            set { this._Radius = (float)value; }
+        }
+        
+        /// <summary>
+        /// Shares its name hash with the FieldFlagChanged0 fields of the other draw states, so the
+        /// hash identifies the name, not the owning class.
+        /// </summary>
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)16579, 36u, null, false, (ushort)0)]
+        [Hash(unchecked((int)20281195))]
+        public byte FieldFlagChanged0 {
+            get { return (byte)this._FieldFlagChanged0; }
+            set { this._FieldFlagChanged0 = (byte)value; }
+        }
+
+        public override bool Equals(System.Object obj) {
+            if (obj == null || !(obj is UIDrawAACircleCommandDynamicState))
+                return false;
+            UIDrawAACircleCommandDynamicState s = (UIDrawAACircleCommandDynamicState)obj;
+            // Color and Center compare by reference through object, so copies holding equal values
+            // are unequal; only the enum, floats and flag compare by value.
+            return ((object)NonPremultipliedColor == (object)s.NonPremultipliedColor && (object)Center == (object)s.Center && this.ShaderProgram == s.ShaderProgram && Thickness == s.Thickness && Radius == s.Radius && FieldFlagChanged0 == s.FieldFlagChanged0);
+        }
+        
+        public override int GetHashCode() {
+            int hash = unchecked((int)0x811c9dc5);
+            unchecked {
+                hash = (hash * 0x1000193) ^ NonPremultipliedColor.GetHashCode();
+                hash = (hash * 0x1000193) ^ Center.GetHashCode();
+                hash = (hash * 0x1000193) ^ this.ShaderProgram.GetHashCode();
+                // Float hashes differ for 0.0 and -0.0 while == treats them as equal, so equal
+                // objects can hash differently.
+                hash = (hash * 0x1000193) ^ Thickness.GetHashCode();
+                hash = (hash * 0x1000193) ^ Radius.GetHashCode();
+                hash = (hash * 0x1000193) ^ FieldFlagChanged0.GetHashCode();
+            }
+            return hash;
+        }
+        
+        protected Vec4 _NonPremultipliedColor = new Vec4();
+        protected Vec2 _Center = new Vec2();
+        protected ShaderProgram _ShaderProgram;
+        protected float _Thickness;
+        protected float _Radius;
+        protected byte _FieldFlagChanged0;
+    }
+}

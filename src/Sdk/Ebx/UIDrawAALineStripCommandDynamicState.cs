@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// EBX metadata:
+    ///     Type: Sdk.Ebx.UIDrawAALineStripCommandDynamicState
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)16, "LegacyUIClient")]
+    [Guid("14c98bc3-55c2-29d7-f9b7-02ba1c1e0cc2")]
+    [Hash(unchecked((int)8939443))]
+    public class UIDrawAALineStripCommandDynamicState
+    {
+        /// <summary>
+        /// Array fields: the true flag marks an array of Vec2 or Vec4, each stored as an 8-byte
+        /// reference at offsets 0 and 8.
+        /// </summary>
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)68, 0u, typeof(Vec2), true, (ushort)26656)]
+        [Hash(unchecked((int)638140377))]
+        public System.Collections.Generic.List<Vec2> Vertices {
+            get { return (System.Collections.Generic.List<Vec2>)this._Vertices; }
+            set { this._Vertices = (System.Collections.Generic.List<Vec2>)value; }
+        }
+        /// <summary>
+        /// Lists start empty rather than null, so Vertices.Add works on a new instance.
+        /// </summary>
+        protected System.Collections.Generic.List<Vec2> _Vertices = new System.Collections.Generic.List<Vec2>();
+        
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)68, 8u, typeof(Vec4), true, (ushort)26656)]
+        [Hash(unchecked((int)-258131407))]
+        public System.Collections.Generic.List<Vec4> NonPremultipliedColors {
+            get { return (System.Collections.Generic.List<Vec4>)this._NonPremultipliedColors; }
+            set { this._NonPremultipliedColors = (System.Collections.Generic.List<Vec4>)value; }
+        }
+        protected System.Collections.Generic.List<Vec4> _NonPremultipliedColors = new System.Collections.Generic.List<Vec4>();
+        
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)16691, 16u, null, false, (ushort)0)]
+        [Hash(unchecked((int)218186221))]
+        public float Width {
+            get { return (float)this._Width; }
+            set { this._Width = (float)value; }
+        }
+        
+        /// <summary>
+        /// FieldIndex 6 but offset 20; the three bools follow at 21, 22 and 23, filling the 16-byte
+        /// size declared in EbxClassMeta without padding.
+        /// </summary>
+        [FieldIndex(6)]
+        [EbxFieldMeta((ushort)16579, 20u, null, false, (ushort)0)]
+        [Hash(unchecked((int)20281195))]
+        public byte FieldFlagChanged0 {
+            get { return (byte)this._FieldFlagChanged0; }
+            set { this._FieldFlagChanged0 = (byte)value; }
+        }
+        
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)16547, 21u, null, false, (ushort)0)]
+        [Hash(unchecked((int)605109678))]
+        public bool FillRight {
+            get { return (bool)this._FillRight; }
+            set { this._FillRight = (bool)value; }
+        }
+        
+        [FieldIndex(3)]
+        [EbxFieldMeta((ushort)16547, 22u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-1666408135))]
+        public bool Closed {
+            get { return (bool)this._Closed; }
+            set { this._Closed = (bool)value; }
+        }
+        
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)16547, 23u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-113509697))]
+        public bool FillLeft {
+            get { return (bool)this._FillLeft; }
+            set { this._FillLeft = (bool)value; }
+        }
+
+        public override bool Equals(System.Object obj) {
+            if (obj == null || !(obj is UIDrawAALineStripCommandDynamicState))
+                return false;
+            UIDrawAALineStripCommandDynamicState s = (UIDrawAALineStripCommandDynamicState)obj;
+            // Lists compare by reference, so two states with identical vertex contents are unequal
+            // unless they share the same list object.
+            return ((object)Vertices == (object)s.Vertices && (object)NonPremultipliedColors == (object)s.NonPremultipliedColors && Width == s.Width && FieldFlagChanged0 == s.FieldFlagChanged0 && FillRight == s.FillRight && Closed == s.Closed && FillLeft == s.FillLeft);
+        }
+        
+        public override int GetHashCode() {
+            int hash = unchecked((int)0x811c9dc5);
+            unchecked {
+                // The cast to object forces the reference-based hash, matching the reference
+                // equality above.
+                hash = (hash * 0x1000193) ^ ((System.Object)Vertices).GetHashCode();
+                hash = (hash * 0x1000193) ^ ((System.Object)NonPremultipliedColors).GetHashCode();
+                hash = (hash * 0x1000193) ^ Width.GetHashCode();
+                hash = (hash * 0x1000193) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * 0x1000193) ^ FillRight.GetHashCode();
+                hash = (hash * 0x1000193) ^ Closed.GetHashCode();
+                hash = (hash * 0x1000193) ^ FillLeft.GetHashCode();
+            }
+            return hash;
+        }
+
+        protected float _Width;
+        protected byte _FieldFlagChanged0;
+        protected bool _FillRight;
+        protected bool _Closed;
+        protected bool _FillLeft;
+    }
+}

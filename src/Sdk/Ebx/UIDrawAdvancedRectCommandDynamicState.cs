@@ -1,0 +1,135 @@
+using System;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// EBX metadata:
+    ///     Type: Sdk.Ebx.UIDrawAdvancedRectCommandDynamicState
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)16, (ushort)160, "LegacyUIClient")]
+    [Guid("5b441b52-352f-a248-7cee-867adf4796d0")]
+    [Hash(unchecked((int)442514554))]
+    public class UIDrawAdvancedRectCommandDynamicState
+    {
+        /// <summary>
+        /// GradientParams is embedded inline: it occupies offsets 0 to 79, matching the 80-byte
+        /// size of UIGradientRectParams, so UvRect2 starts at 80.
+        /// </summary>
+        [FieldIndex(6)]
+        [EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+        [Hash(unchecked((int)1905572622))]
+        public UIGradientRectParams GradientParams {
+            get { return (UIGradientRectParams)this._GradientParams; }
+            set { this._GradientParams = (UIGradientRectParams)value; }
+        }
+        
+        [FieldIndex(3)]
+        [EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-1117874736))]
+        public Vec4 UvRect2 {
+            get { return (Vec4)this._UvRect2; }
+            set { this._UvRect2 = (Vec4)value; }
+        }
+        
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)16418, 96u, null, false, (ushort)0)]
+        [Hash(unchecked((int)1272015745))]
+        public Vec4 Rect {
+            get { return (Vec4)this._Rect; }
+            set { this._Rect = (Vec4)value; }
+        }
+        
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)16418, 112u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-1676357637))]
+        public Vec4 UvRect1 {
+            get { return (Vec4)this._UvRect1; }
+            set { this._UvRect1 = (Vec4)value; }
+        }
+        
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)16418, 128u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-1510307957))]
+        public Vec4 NonPremultipliedColor {
+            get { return (Vec4)this._NonPremultipliedColor; }
+            set { this._NonPremultipliedColor = (Vec4)value; }
+        }
+        
+        /// <summary>
+        /// Two flag bytes at 144 and 145 pack back to back; the texture handles then sit at 146 and
+        /// 150, four bytes apart, within the 160-byte size.
+        /// </summary>
+        [FieldIndex(7)]
+        [EbxFieldMeta((ushort)16579, 144u, null, false, (ushort)0)]
+        [Hash(unchecked((int)1913688855))]
+        public byte FieldFlagTeleported0 {
+            get { return (byte)this._FieldFlagTeleported0; }
+            set { this._FieldFlagTeleported0 = (byte)value; }
+        }
+        
+        [FieldIndex(8)]
+        [EbxFieldMeta((ushort)16579, 145u, null, false, (ushort)0)]
+        [Hash(unchecked((int)20281195))]
+        public byte FieldFlagChanged0 {
+            get { return (byte)this._FieldFlagChanged0; }
+            set { this._FieldFlagChanged0 = (byte)value; }
+        }
+        
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)34, 146u, null, false, (ushort)0)]
+        [Hash(unchecked((int)1126992351))]
+        public TextureResourceHandle Texture1 {
+            get { return (TextureResourceHandle)this._Texture1; }
+            set { this._Texture1 = (TextureResourceHandle)value; }
+        }
+        
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)34, 150u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-1487934143))]
+        public TextureResourceHandle Texture2 {
+            get { return (TextureResourceHandle)this._Texture2; }
+            set { this._Texture2 = (TextureResourceHandle)value; }
+        }
+
+        public override bool Equals(System.Object obj) {
+            if (obj == null || !(obj is UIDrawAdvancedRectCommandDynamicState))
+                return false;
+            UIDrawAdvancedRectCommandDynamicState s = (UIDrawAdvancedRectCommandDynamicState)obj;
+            // Every composite member compares by reference through object, so this equals only
+            // when it shares the same GradientParams, vector and texture handle objects; just the
+            // two flag bytes compare by value.
+            return ((object)GradientParams == (object)s.GradientParams && (object)UvRect2 == (object)s.UvRect2 && (object)Rect == (object)s.Rect && (object)UvRect1 == (object)s.UvRect1 && (object)NonPremultipliedColor == (object)s.NonPremultipliedColor && FieldFlagTeleported0 == s.FieldFlagTeleported0 && FieldFlagChanged0 == s.FieldFlagChanged0 && (object)Texture1 == (object)s.Texture1 && (object)Texture2 == (object)s.Texture2);
+        }
+        
+        public override int GetHashCode() {
+            int hash = unchecked((int)0x811c9dc5);
+            unchecked {
+                // The nested hash is value-based over the gradient fields, so two states can share
+                // a hash yet be unequal by the reference test above.
+                hash = (hash * 0x1000193) ^ GradientParams.GetHashCode();
+                hash = (hash * 0x1000193) ^ UvRect2.GetHashCode();
+                hash = (hash * 0x1000193) ^ Rect.GetHashCode();
+                hash = (hash * 0x1000193) ^ UvRect1.GetHashCode();
+                hash = (hash * 0x1000193) ^ NonPremultipliedColor.GetHashCode();
+                hash = (hash * 0x1000193) ^ FieldFlagTeleported0.GetHashCode();
+                hash = (hash * 0x1000193) ^ FieldFlagChanged0.GetHashCode();
+                hash = (hash * 0x1000193) ^ Texture1.GetHashCode();
+                hash = (hash * 0x1000193) ^ Texture2.GetHashCode();
+            }
+            return hash;
+        }
+
+        /// <summary>
+        /// All reference members start non-null, so GetHashCode is safe on a fresh instance until a
+        /// setter stores null.
+        /// </summary>
+        protected UIGradientRectParams _GradientParams = new UIGradientRectParams();
+        protected Vec4 _UvRect2 = new Vec4();
+        protected Vec4 _Rect = new Vec4();
+        protected Vec4 _UvRect1 = new Vec4();
+        protected Vec4 _NonPremultipliedColor = new Vec4();
+        protected byte _FieldFlagTeleported0;
+        protected byte _FieldFlagChanged0;
+        protected TextureResourceHandle _Texture1 = new TextureResourceHandle();
+        protected TextureResourceHandle _Texture2 = new TextureResourceHandle();
+    }
+}

@@ -1,0 +1,83 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Override of the Sd and Hd font definitions per Language; equality and hash both cover all
+	/// three fields.
+	/// </summary>
+	[global::EbxClassMetaAttribute(34, 8, 16, "LegacyUIShared")]
+	[global::Guid("a65db975-017b-91e2-6308-c0e0e545d556")]
+	[global::Hash(3879478640u)]
+	public class UIElementFontDefinitionOverride
+	{
+		[global::Hash(1919350925u)]
+		[global::EbxFieldMeta(49, 0u, typeof(UIElementFontDefinition))]
+		[global::FieldIndex(2)]
+		public global::Sdk.PointerRef Sd
+		{
+			get
+			{
+				return _Sd;
+			}
+			set
+			{
+				_Sd = value;
+			}
+		}
+
+		[global::Hash(1327526222u)]
+		[global::EbxFieldMeta(49, 8u, typeof(UIElementFontDefinition))]
+		[global::FieldIndex(1)]
+		public global::Sdk.PointerRef Hd
+		{
+			get
+			{
+				return _Hd;
+			}
+			set
+			{
+				_Hd = value;
+			}
+		}
+
+		[global::Hash(650654827u)]
+		[global::EbxFieldMeta(16517, 16u)]
+		[global::FieldIndex(0)]
+		public LanguageFormat Language
+		{
+			get
+			{
+				return _Language;
+			}
+			set
+			{
+				_Language = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is UIElementFontDefinitionOverride))
+			{
+				return false;
+			}
+			UIElementFontDefinitionOverride uIElementFontDefinitionOverride = (UIElementFontDefinitionOverride)obj;
+			// Sd and Hd are compared through the PointerRef == operator against an object-cast
+			// operand, so the result depends on how PointerRef resolves that overload.
+			return Sd == (object)uIElementFontDefinitionOverride.Sd && Hd == (object)uIElementFontDefinitionOverride.Hd && Language == uIElementFontDefinitionOverride.Language;
+		}
+
+		public override int GetHashCode()
+		{
+			// FNV-style mixing: the offset basis is multiplied by the prime, then each field's
+			// hash is xored in before the next multiply; unchecked wraparound keeps overflow from
+			// throwing.
+			return ((unchecked((int)0x811C9DC5 * 16777619) ^ Sd.GetHashCode()) * 16777619 ^ Hd.GetHashCode()) * 16777619 ^ Language.GetHashCode();
+		}
+
+		protected global::Sdk.PointerRef _Sd;
+
+		protected global::Sdk.PointerRef _Hd;
+
+		protected LanguageFormat _Language;
+	}
+}

@@ -1,0 +1,108 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Four corner colours at offsets 0, 32, 64 and 96, each 32 bytes wide, filling the 128-byte
+	/// size.
+	/// </summary>
+	[global::EbxClassMetaAttribute(16418, 16, 128, "LegacyUIShared")]
+	[global::Guid("f99c0173-cdc9-2f68-d1a4-9797e93b6d48")]
+	[global::Hash(3481922392u)]
+	public class UIElementGradient
+	{
+		/// <summary>
+		/// FieldIndex order (TopLeft 0, TopRight 1, BottomLeft 2, BottomRight 3) differs from
+		/// offset order; keep both when reordering members.
+		/// </summary>
+		[global::Hash(2073489662u)]
+		[global::EbxFieldMeta(16418, 0u)]
+		[global::FieldIndex(3)]
+		public UIElementColor BottomRightColor
+		{
+			get
+			{
+				return _BottomRightColor;
+			}
+			set
+			{
+				_BottomRightColor = value;
+			}
+		}
+
+		[global::Hash(2142849684u)]
+		[global::EbxFieldMeta(16418, 32u)]
+		[global::FieldIndex(0)]
+		public UIElementColor TopLeftColor
+		{
+			get
+			{
+				return _TopLeftColor;
+			}
+			set
+			{
+				_TopLeftColor = value;
+			}
+		}
+
+		[global::Hash(2351113294u)]
+		[global::EbxFieldMeta(16418, 64u)]
+		[global::FieldIndex(1)]
+		public UIElementColor TopRightColor
+		{
+			get
+			{
+				return _TopRightColor;
+			}
+			set
+			{
+				_TopRightColor = value;
+			}
+		}
+
+		[global::Hash(1667236402u)]
+		[global::EbxFieldMeta(16418, 96u)]
+		[global::FieldIndex(2)]
+		public UIElementColor BottomLeftColor
+		{
+			get
+			{
+				return _BottomLeftColor;
+			}
+			set
+			{
+				_BottomLeftColor = value;
+			}
+		}
+
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is UIElementGradient))
+			{
+				return false;
+			}
+			UIElementGradient uIElementGradient = (UIElementGradient)obj;
+			// Each colour is cast to object before ==, so this is reference equality: two
+			// gradients with equal but separate UIElementColor instances compare unequal, while
+			// GetHashCode uses the colours' own hashes.
+			return (object)BottomRightColor == (object)uIElementGradient.BottomRightColor && (object)TopLeftColor == (object)uIElementGradient.TopLeftColor && (object)TopRightColor == (object)uIElementGradient.TopRightColor && (object)BottomLeftColor == (object)uIElementGradient.BottomLeftColor;
+		}
+
+		public override int GetHashCode()
+		{
+			// Same FNV-style chaining as the other value classes, folding the corners in
+			// BottomRight, TopLeft, TopRight, BottomLeft order.
+			return (((unchecked((int)0x811C9DC5 * 16777619) ^ BottomRightColor.GetHashCode()) * 16777619 ^ TopLeftColor.GetHashCode()) * 16777619 ^ TopRightColor.GetHashCode()) * 16777619 ^ BottomLeftColor.GetHashCode();
+		}
+
+		/// <summary>
+		/// Corner colours start as fresh instances so the getters never return null on a new
+		/// gradient.
+		/// </summary>
+		protected UIElementColor _BottomRightColor = new UIElementColor();
+
+		protected UIElementColor _TopLeftColor = new UIElementColor();
+
+		protected UIElementColor _TopRightColor = new UIElementColor();
+
+		protected UIElementColor _BottomLeftColor = new UIElementColor();
+	}
+}

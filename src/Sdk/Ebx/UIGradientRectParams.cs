@@ -1,0 +1,91 @@
+using System;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// EBX metadata:
+    ///     Type: Sdk.Ebx.UIGradientRectParams
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)16, (ushort)80, "LegacyUIClient")]
+    [Guid("119abbef-7881-835d-d43f-0206a9c68e66")]
+    [Hash(unchecked((int)-825196850))]
+    public class UIGradientRectParams
+    {
+        /// <summary>
+        /// Four 16-byte colors at offsets 0, 16, 32 and 48, then the flag at 64; the declared size
+        /// of 80 leaves padding after the flag.
+        /// </summary>
+        [FieldIndex(3)]
+        [EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+        [Hash(unchecked((int)2073489662))]
+        public Vec4 BottomRightColor {
+            get { return (Vec4)this._BottomRightColor; }
+            set { this._BottomRightColor = (Vec4)value; }
+        }
+        
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
+        [Hash(unchecked((int)2142849684))]
+        public Vec4 TopLeftColor {
+            get { return (Vec4)this._TopLeftColor; }
+            set { this._TopLeftColor = (Vec4)value; }
+        }
+        
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-1943854002))]
+        public Vec4 TopRightColor {
+            get { return (Vec4)this._TopRightColor; }
+            set { this._TopRightColor = (Vec4)value; }
+        }
+        
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
+        [Hash(unchecked((int)1667236402))]
+        public Vec4 BottomLeftColor {
+            get { return (Vec4)this._BottomLeftColor; }
+            set { this._BottomLeftColor = (Vec4)value; }
+        }
+        
+        /// <summary>
+        /// Same name hash as FieldFlagTeleported0 in UIDrawAdvancedRectCommandDynamicState.
+        /// </summary>
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)16579, 64u, null, false, (ushort)0)]
+        [Hash(unchecked((int)1913688855))]
+        public byte FieldFlagTeleported0 {
+            get { return (byte)this._FieldFlagTeleported0; }
+            set { this._FieldFlagTeleported0 = (byte)value; }
+        }
+
+        public override bool Equals(System.Object obj) {
+            if (obj == null || !(obj is UIGradientRectParams))
+                return false;
+            UIGradientRectParams s = (UIGradientRectParams)obj;
+            // Colors compare by reference through object, so two params built with the same corner
+            // values are unequal.
+            return ((object)BottomRightColor == (object)s.BottomRightColor && (object)TopLeftColor == (object)s.TopLeftColor && (object)TopRightColor == (object)s.TopRightColor && (object)BottomLeftColor == (object)s.BottomLeftColor && FieldFlagTeleported0 == s.FieldFlagTeleported0);
+        }
+        
+        public override int GetHashCode() {
+            int hash = unchecked((int)0x811c9dc5);
+            unchecked {
+                hash = (hash * 0x1000193) ^ BottomRightColor.GetHashCode();
+                hash = (hash * 0x1000193) ^ TopLeftColor.GetHashCode();
+                hash = (hash * 0x1000193) ^ TopRightColor.GetHashCode();
+                hash = (hash * 0x1000193) ^ BottomLeftColor.GetHashCode();
+                hash = (hash * 0x1000193) ^ FieldFlagTeleported0.GetHashCode();
+            }
+            return hash;
+        }
+
+        /// <summary>
+        /// Each color starts as its own new Vec4, so a fresh instance never returns null from a
+        /// color getter.
+        /// </summary>
+        protected Vec4 _BottomRightColor = new Vec4();
+        protected Vec4 _TopLeftColor = new Vec4();
+        protected Vec4 _TopRightColor = new Vec4();
+        protected Vec4 _BottomLeftColor = new Vec4();
+        protected byte _FieldFlagTeleported0;
+    }
+}

@@ -1,0 +1,78 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Holds a group path and the part order specifiers that apply to that group.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "App")]
+    [global::GuidAttribute("96132147-8e18-1de3-2601-1d4ea2b037c8")]
+    [global::HashAttribute(-335566305)]
+    public class UIGroupOrderSpecifier : DataContainer {
+        protected CString __id;
+        
+        /// <summary>   The Group path Id. </summary>
+        protected System.Collections.Generic.List<CString> _GroupPathIdInternal = new System.Collections.Generic.List<CString>();
+        
+        /// <summary>   List of UIPartOrderSpecifiers. </summary>
+        protected System.Collections.Generic.List<Sdk.PointerRef> _UIPartOrderSpecifiersInternal = new System.Collections.Generic.List<Sdk.PointerRef>();
+        
+        /// <summary>
+        /// Transient, so the id appears in tooling but is not stored as record data.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id {
+            get {
+                return this.GetId();
+            }
+            set {
+                this.__id = value;
+            }
+        }
+        
+        /// <summary>   The Group path Id. </summary>
+        [global::HashAttribute(-1416347041)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, (System.Type)null, true, (ushort)115)]
+        [global::FieldIndexAttribute(0)]
+        public System.Collections.Generic.List<CString> GroupPathIdInternal {
+            get {
+                return this._GroupPathIdInternal;
+            }
+            set {
+                this._GroupPathIdInternal = value;
+            }
+        }
+        
+        /// <summary>   List of UIPartOrderSpecifiers. </summary>
+        [global::HashAttribute(-1716586025)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(UIPartOrderSpecifier), true, (ushort)49)]
+        [global::FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<Sdk.PointerRef> UIPartOrderSpecifiersInternal {
+            get {
+                return this._UIPartOrderSpecifiersInternal;
+            }
+            set {
+                this._UIPartOrderSpecifiersInternal = value;
+            }
+        }
+        
+        /// <summary>
+        /// An empty id falls back to the type name, prefixed with the namespace when that display
+        /// option is on. For example, this gives "App.UIGroupOrderSpecifier".
+        /// </summary>
+        protected virtual CString GetId() {
+            if (((string)this.__id == "")) {
+                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                    global::EbxClassMetaAttribute ebxClassMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    if (((ebxClassMeta != null) 
+                                && ebxClassMeta.Namespace != "")) {
+                        return (CString)(ebxClassMeta.Namespace + ("." + this.GetType().Name));
+                    }
+                }
+                return (CString)this.GetType().Name;
+            }
+            return this.__id;
+        }
+    }
+}

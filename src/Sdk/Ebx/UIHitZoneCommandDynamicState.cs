@@ -1,0 +1,94 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Per-frame render state of a hit zone. Value equality compares all four fields, so two states
+    /// with equal contents compare as equal.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)160, "LegacyUIClient")]
+    [global::GuidAttribute("fbd7c513-5051-132c-cee3-ecb2083f599e")]
+    [global::HashAttribute(855405088)]
+    public class UIHitZoneCommandDynamicState {
+        public override bool Equals(object obj) {
+            if (((obj == null) 
+                        || !(obj is UIHitZoneCommandDynamicState))) {
+                return false;
+            }
+            UIHitZoneCommandDynamicState data = ((UIHitZoneCommandDynamicState)(obj));
+            // Equality and GetHashCode must cover the same fields. A field added to one but not
+            // the other breaks use as a dictionary key.
+            return ((this.Transform == data.Transform) 
+                        && ((this.ViewProjection == data.ViewProjection) 
+                        && ((this.Rect == data.Rect) 
+                        && (this.FieldFlagChanged0 == data.FieldFlagChanged0))));
+        }
+        
+        public override int GetHashCode() {
+            // FNV-style combine: start from offset basis 2166136261, then multiply by prime
+            // 16777619 and xor in each field hash. Unchecked int arithmetic lets the products wrap
+            // instead of throw.
+            return (((((unchecked((int)2166136261 * 16777619)) ^ this.Transform.GetHashCode()) * 16777619 ^ this.ViewProjection.GetHashCode()) * 16777619 ^ this.Rect.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode());
+        }
+
+        /// <summary>   Transform for rendering a single UI element. </summary>
+        protected Mat4 _Transform = new Mat4();
+
+        /// <summary>   Combined view + projection matrix. </summary>
+        protected Mat4 _ViewProjection = new Mat4();
+
+        /// <summary>   Bounds of the UI element after layout. </summary>
+        protected Vec4 _Rect = new Vec4();
+        /// <summary>
+        /// Change-flag byte at offset 144, directly after the 16-byte Rect that starts at 128.
+        /// </summary>
+        protected byte _FieldFlagChanged0;
+
+        /// <summary>   Transform for rendering a single UI element. </summary>
+        [global::HashAttribute(-34316162)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public Mat4 Transform {
+            get {
+                return this._Transform;
+            }
+            set {
+                this._Transform = value;
+            }
+        }
+
+        /// <summary>   Combined view + projection matrix. </summary>
+        [global::HashAttribute(600572132)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 64u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public Mat4 ViewProjection {
+            get {
+                return this._ViewProjection;
+            }
+            set {
+                this._ViewProjection = value;
+            }
+        }
+
+        /// <summary>   Bounds of the UI element after layout. </summary>
+        [global::HashAttribute(1272015745)]
+        [global::EbxFieldMetaAttribute((ushort)16418, 128u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public Vec4 Rect {
+            get {
+                return this._Rect;
+            }
+            set {
+                this._Rect = value;
+            }
+        }
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 144u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public byte FieldFlagChanged0 {
+            get {
+                return this._FieldFlagChanged0;
+            }
+            set {
+                this._FieldFlagChanged0 = value;
+            }
+        }
+    }
+}

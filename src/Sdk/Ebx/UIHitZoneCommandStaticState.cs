@@ -1,0 +1,56 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Static hit-zone state: a flag byte at offset 0 and a handle at offset 2, for 2-byte
+    /// alignment.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)2, "LegacyUIClient")]
+    [global::GuidAttribute("199911b2-6b31-aaa7-f500-ff464701a4b1")]
+    [global::HashAttribute(-2051106266)]
+    public class UIHitZoneCommandStaticState {
+        public override bool Equals(object obj) {
+            if (((obj == null) 
+                        || !(obj is UIHitZoneCommandStaticState))) {
+                return false;
+            }
+            UIHitZoneCommandStaticState data = ((UIHitZoneCommandStaticState)(obj));
+            // Compares the flag byte and the handle by value. Any other object type compares
+            // unequal.
+            return ((this.FieldFlagChanged0 == data.FieldFlagChanged0) 
+                        && (this.MeasureHandle == data.MeasureHandle));
+        }
+        
+        public override int GetHashCode() {
+            // Same FNV-style combine as the dynamic state, over the two compared fields.
+            return (((unchecked((int)2166136261 * 16777619)) ^ this.FieldFlagChanged0.GetHashCode()) * 16777619 ^ this.MeasureHandle.GetHashCode());
+        }
+
+        /// <summary>   The measure command handle. </summary>
+        protected UIImReverseHandle _MeasureHandle = new UIImReverseHandle();
+        protected byte _FieldFlagChanged0;
+
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16579, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public byte FieldFlagChanged0 {
+            get {
+                return this._FieldFlagChanged0;
+            }
+            set {
+                this._FieldFlagChanged0 = value;
+            }
+        }
+
+        /// <summary>   The measure command handle. </summary>
+        [global::HashAttribute(-809517677)]
+        [global::EbxFieldMetaAttribute((ushort)34, 2u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public UIImReverseHandle MeasureHandle {
+            get {
+                return this._MeasureHandle;
+            }
+            set {
+                this._MeasureHandle = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,59 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Pairs a font asset path with a language. Equality compares the path by its string value, not
+    /// by reference.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "LegacyUIShared")]
+    [global::GuidAttribute("12308118-26e6-644b-aaf8-2bb9cbdb9913")]
+    [global::HashAttribute(1284682252)]
+    public class UIImmediateModeFontLookup {
+        public override bool Equals(object obj) {
+            if (((obj == null) 
+                        || !(obj is UIImmediateModeFontLookup))) {
+                return false;
+            }
+            UIImmediateModeFontLookup data = ((UIImmediateModeFontLookup)(obj));
+            // The path is cast to string so the comparison uses text equality.
+            return (((string)this.FontAssetPath == (string)data.FontAssetPath) 
+                        && (this.Language == data.Language));
+        }
+        
+        public override int GetHashCode() {
+            // Hashes the path and the language in the same FNV-style combine, consistent with
+            // Equals.
+            return (((unchecked((int)2166136261 * 16777619)) ^ this.FontAssetPath.GetHashCode()) * 16777619 ^ this.Language.GetHashCode());
+        }
+
+        /// <summary>   Filesystem path to dina font asset </summary>
+        protected CString _FontAssetPath;
+
+        /// <summary>   Language ID. </summary>
+        protected LanguageFormat _Language;
+
+        /// <summary>   Filesystem path to dina font asset </summary>
+        [global::HashAttribute(-1159366954)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public CString FontAssetPath {
+            get {
+                return this._FontAssetPath;
+            }
+            set {
+                this._FontAssetPath = value;
+            }
+        }
+
+        /// <summary>   Language ID. </summary>
+        [global::HashAttribute(650654827)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 8u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public LanguageFormat Language {
+            get {
+                return this._Language;
+            }
+            set {
+                this._Language = value;
+            }
+        }
+    }
+}

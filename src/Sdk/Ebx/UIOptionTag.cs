@@ -1,0 +1,52 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Option record with a name and a list of tags.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+    [global::GuidAttribute("b3c42281-48ac-4509-b1bd-f44d070786c4")]
+    [global::HashAttribute(354930070)]
+    public class UIOptionTag {
+        [global::HashAttribute(1311829619)]
+        [global::EbxFieldMetaAttribute((ushort)115, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.CString Name {
+            get {
+                return this._Name;
+            }
+            set {
+                this._Name = value;
+            }
+        }
+        /// <summary>
+        /// An array whose elements are CStrings (element type 115). The list starts empty, never
+        /// null.
+        /// </summary>
+        [global::HashAttribute(306190954)]
+        [global::EbxFieldMetaAttribute((ushort)68, 8u, (global::System.Type)null, true, (ushort)115)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<global::Sdk.CString> Tags {
+            get {
+                return this._Tags;
+            }
+            set {
+                this._Tags = value;
+            }
+        }
+        /// <summary>
+        /// Null or a different type compares unequal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if ((object)obj == null || obj is UIOptionTag == false) {
+                return false;
+            }
+            global::Sdk.Ebx.UIOptionTag o = (global::Sdk.Ebx.UIOptionTag)obj;
+            return (string)this.Name == (string)o.Name && (object)this.Tags == (object)o.Tags;
+        }
+        public override int GetHashCode() {
+            // Same FNV-style combine as the other value types, over Name and Tags.
+            return (unchecked((int)2166136261 * 16777619) ^ this.Name.GetHashCode()) * 16777619 ^ this.Tags.GetHashCode();
+        }
+        protected global::Sdk.CString _Name;
+        protected global::System.Collections.Generic.List<global::Sdk.CString> _Tags = new global::System.Collections.Generic.List<global::Sdk.CString>();
+    }
+}

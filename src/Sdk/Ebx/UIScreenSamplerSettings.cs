@@ -1,0 +1,83 @@
+using System;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// EBX metadata:
+    ///     Type: Sdk.Ebx.UIScreenSamplerSettings
+    /// </summary>
+    [EbxClassMeta((ushort)16418, (byte)4, (ushort)16, "LegacyUIBase")]
+    [Guid("efc634a5-e697-6ccb-62a6-018f9ea279b0")]
+    [Hash(unchecked((int)-543246995))]
+    public class UIScreenSamplerSettings
+    {
+        /// <summary>
+        /// FieldIndex gives the serialized field order, which differs from declaration order;
+        /// AnisotropyDegree is index 3 though it sits at byte offset 0, so reorder attributes
+        /// rather than properties.
+        /// </summary>
+        [FieldIndex(3)]
+        [EbxFieldMeta((ushort)16627, 0u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-757738452))]
+        public int AnisotropyDegree {
+            get { return (int)this._AnisotropyDegree; }
+            set { this._AnisotropyDegree = (int)value; }
+        }
+        
+        /// <summary>
+        /// The three filters sit at offsets 4, 8 and 12, four bytes each, filling the 16-byte class
+        /// size declared in EbxClassMeta.
+        /// </summary>
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)16517, 4u, null, false, (ushort)0)]
+        [Hash(unchecked((int)852670204))]
+        public TextureFilter MinFilter {
+            get { return (TextureFilter)this._MinFilter; }
+            set { this._MinFilter = (TextureFilter)value; }
+        }
+        
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)16517, 8u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-1910843043))]
+        public TextureFilter MagFilter {
+            get { return (TextureFilter)this._MagFilter; }
+            set { this._MagFilter = (TextureFilter)value; }
+        }
+        
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)16517, 12u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-842140990))]
+        public TextureFilter MipFilter {
+            get { return (TextureFilter)this._MipFilter; }
+            set { this._MipFilter = (TextureFilter)value; }
+        }
+
+        /// <summary>
+        /// Value equality over all four fields; any field added later must be added here and in
+        /// GetHashCode so equal objects keep equal hashes.
+        /// </summary>
+        public override bool Equals(System.Object obj) {
+            if (obj == null || !(obj is UIScreenSamplerSettings))
+                return false;
+            UIScreenSamplerSettings s = (UIScreenSamplerSettings)obj;
+            return (AnisotropyDegree == s.AnisotropyDegree && MinFilter == s.MinFilter && MagFilter == s.MagFilter && MipFilter == s.MipFilter);
+        }
+        
+        public override int GetHashCode() {
+            // FNV-1a style seed and prime; multiplication wraps inside unchecked, so overflow
+            // never throws.
+            int hash = unchecked((int)0x811c9dc5);
+            unchecked {
+                hash = (hash * 0x1000193) ^ AnisotropyDegree.GetHashCode();
+                hash = (hash * 0x1000193) ^ MinFilter.GetHashCode();
+                hash = (hash * 0x1000193) ^ MagFilter.GetHashCode();
+                hash = (hash * 0x1000193) ^ MipFilter.GetHashCode();
+            }
+            return hash;
+        }
+
+        protected int _AnisotropyDegree;
+        protected TextureFilter _MinFilter;
+        protected TextureFilter _MagFilter;
+        protected TextureFilter _MipFilter;
+    }
+}

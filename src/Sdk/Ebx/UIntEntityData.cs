@@ -1,0 +1,64 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Entity data holding an unsigned input, a default value and a signed step.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Entity")]
+    [global::GuidAttribute("b8a821d8-2eef-c544-ff97-10a0e4acbee0")]
+    [global::HashAttribute(-1908010226)]
+    public class UIntEntityData : global::Sdk.Ebx.EntityData {
+        /// <summary>
+        /// In comes first in the layout (offset 32) but is listed last (index 4).
+        /// </summary>
+        [global::HashAttribute(-936973949)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public uint In {
+            get {
+                return this._In;
+            }
+            set {
+                this._In = value;
+            }
+        }
+        [global::HashAttribute(1006414986)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 36u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.Realm Realm {
+            get {
+                return this._Realm;
+            }
+            set {
+                this._Realm = value;
+            }
+        }
+        [global::HashAttribute(-1191034173)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 40u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public uint DefaultValue {
+            get {
+                return this._DefaultValue;
+            }
+            set {
+                this._DefaultValue = value;
+            }
+        }
+        /// <summary>
+        /// Signed, so the step can be negative while the stored values stay unsigned.
+        /// </summary>
+        [global::HashAttribute(687740567)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 44u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public int IncDecValue {
+            get {
+                return this._IncDecValue;
+            }
+            set {
+                this._IncDecValue = value;
+            }
+        }
+        protected uint _In;
+        protected global::Sdk.Ebx.Realm _Realm;
+        protected uint _DefaultValue;
+        protected int _IncDecValue;
+    }
+}

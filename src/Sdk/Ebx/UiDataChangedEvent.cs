@@ -1,0 +1,95 @@
+using System;
+
+namespace Sdk.Ebx {
+    /// <summary>
+    /// EBX metadata:
+    ///     Type: Sdk.Ebx.UiDataChangedEvent
+    /// </summary>
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)40, "UiMonitorSystemShared")]
+    [Guid("2fa35c8e-dd0a-9d61-462d-86bb533a6d27")]
+    [Hash(unchecked((int)-132416048))]
+    public class UiDataChangedEvent
+    {
+        /// <summary>
+        /// Offsets step by 8 per CString; widgetId at 24 and widgetHandle at 32 are interleaved, so
+        /// the layout is not the FieldIndex order.
+        /// </summary>
+        [FieldIndex(5)]
+        [EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+        [Hash(unchecked((int)272191296))]
+        public CString newValue {
+            get { return (CString)this._newValue; }
+            set { this._newValue = (CString)value; }
+        }
+        
+        [FieldIndex(4)]
+        [EbxFieldMeta((ushort)115, 8u, null, false, (ushort)0)]
+        [Hash(unchecked((int)2063649658))]
+        public CString oldValue {
+            get { return (CString)this._oldValue; }
+            set { this._oldValue = (CString)value; }
+        }
+        
+        [FieldIndex(2)]
+        [EbxFieldMeta((ushort)115, 16u, null, false, (ushort)0)]
+        [Hash(unchecked((int)476392639))]
+        public CString widgetName {
+            get { return (CString)this._widgetName; }
+            set { this._widgetName = (CString)value; }
+        }
+        
+        [FieldIndex(0)]
+        [EbxFieldMeta((ushort)16675, 24u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-243252203))]
+        public ulong widgetId {
+            get { return (ulong)this._widgetId; }
+            set { this._widgetId = (ulong)value; }
+        }
+        
+        [FieldIndex(1)]
+        [EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+        [Hash(unchecked((int)-291311431))]
+        public EcsEntityHandle widgetHandle {
+            get { return (EcsEntityHandle)this._widgetHandle; }
+            set { this._widgetHandle = (EcsEntityHandle)value; }
+        }
+        
+        [FieldIndex(3)]
+        [EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
+        [Hash(unchecked((int)1910481304))]
+        public CString propertyName {
+            get { return (CString)this._propertyName; }
+            set { this._propertyName = (CString)value; }
+        }
+
+        public override bool Equals(System.Object obj) {
+            if (obj == null || !(obj is UiDataChangedEvent))
+                return false;
+            UiDataChangedEvent s = (UiDataChangedEvent)obj;
+            // Strings compare by content after the string cast, but widgetHandle compares by
+            // reference through object, so two events with distinct but equal handles are unequal.
+            return ((string)newValue == (string)s.newValue && (string)oldValue == (string)s.oldValue && (string)widgetName == (string)s.widgetName && widgetId == s.widgetId && (object)widgetHandle == (object)s.widgetHandle && (string)propertyName == (string)s.propertyName);
+        }
+        
+        public override int GetHashCode() {
+            int hash = unchecked((int)0x811c9dc5);
+            unchecked {
+                // Any CString left null throws here, since the backing fields have no initializer.
+                hash = (hash * 0x1000193) ^ newValue.GetHashCode();
+                hash = (hash * 0x1000193) ^ oldValue.GetHashCode();
+                hash = (hash * 0x1000193) ^ widgetName.GetHashCode();
+                hash = (hash * 0x1000193) ^ widgetId.GetHashCode();
+                hash = (hash * 0x1000193) ^ widgetHandle.GetHashCode();
+                hash = (hash * 0x1000193) ^ propertyName.GetHashCode();
+            }
+            return hash;
+        }
+
+        protected ulong _widgetId;
+        protected CString _newValue;
+        protected CString _oldValue;
+        protected CString _widgetName;
+        protected EcsEntityHandle _widgetHandle = new EcsEntityHandle();
+        protected CString _propertyName;
+    }
+}

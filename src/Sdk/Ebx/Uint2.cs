@@ -1,0 +1,56 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Two 4-byte unsigned values, x at 0 and y at 4, for a total of 8 bytes.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Shaders")]
+    [global::GuidAttribute("74b07035-3104-d3b7-f02d-6da9d8649e51")]
+    [global::HashAttribute(-391326800)]
+    public class Uint2 {
+        protected uint _x;
+        protected uint _y;
+
+        [global::HashAttribute(-1551432223)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public uint x {
+            get {
+                return _x;
+            }
+            set {
+                _x = value;
+            }
+        }
+
+        [global::HashAttribute(1847424879)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint y {
+            get {
+                return _y;
+            }
+            set {
+                _y = value;
+            }
+        }
+
+        /// <summary>
+        /// Both components are compared by value, so two Uint2 instances with equal x and y are
+        /// equal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if (obj == null || !(obj is Uint2)) {
+                return false;
+            }
+            Uint2 d = (Uint2)obj;
+            return x == d.x && y == d.y;
+        }
+
+        /// <summary>
+        /// For example, for x=1 and y=2 the result is ((basis*16777619) ^ 1) * 16777619 ^ 2, with
+        /// the arithmetic wrapping in 32 bits.
+        /// </summary>
+        public override int GetHashCode() {
+            return (unchecked(-2128831035 * 16777619) ^ x.GetHashCode()) * 16777619 ^ y.GetHashCode();
+        }
+    }
+}

@@ -1,0 +1,27 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Network packer record for 32-bit unsigned values. The class size is 16, and BitCount sits at
+    /// offset 24, past the NetPackerData base.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Network")]
+    [global::GuidAttribute("9da4c392-0847-a941-e648-79e7a5ef76fd")]
+    [global::HashAttribute(841568595)]
+    public class Uint32PackerData : NetPackerData {
+        /// <summary>
+        /// The hash and offset must match the stored layout; changing either breaks reading
+        /// existing records.
+        /// </summary>
+        [global::HashAttribute(1439025164)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public uint BitCount {
+            get {
+                return this._BitCount;
+            }
+            set {
+                this._BitCount = value;
+            }
+        }
+        protected uint _BitCount;
+    }
+}

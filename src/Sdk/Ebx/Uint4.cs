@@ -1,0 +1,81 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Four 32-bit unsigned components packed back to back. 4 × 4 bytes gives the class size of 16.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "Shaders")]
+    [global::GuidAttribute("e19d3b56-8c8f-b34c-1f4b-84b2669fade0")]
+    [global::HashAttribute(-2080077270)]
+    public class Uint4 {
+        /// <summary>
+        /// Offsets step by 4 (x 0, y 4, z 8, w 12), so reordering components shifts every later
+        /// field.
+        /// </summary>
+        [global::HashAttribute(-1551432223)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 0u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public uint x {
+            get {
+                return this._x;
+            }
+            set {
+                this._x = value;
+            }
+        }
+        [global::HashAttribute(1847424879)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 4u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public uint y {
+            get {
+                return this._y;
+            }
+            set {
+                this._y = value;
+            }
+        }
+        [global::HashAttribute(-1667036976)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 8u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public uint z {
+            get {
+                return this._z;
+            }
+            set {
+                this._z = value;
+            }
+        }
+        [global::HashAttribute(-500641300)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 12u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public uint w {
+            get {
+                return this._w;
+            }
+            set {
+                this._w = value;
+            }
+        }
+        /// <summary>
+        /// Value equality: all four components must match. Null or a different type compares
+        /// unequal.
+        /// </summary>
+        public override bool Equals(object obj) {
+            if ((object)obj == null || obj is Uint4 == false) {
+                return false;
+            }
+            global::Sdk.Ebx.Uint4 o = (global::Sdk.Ebx.Uint4)obj;
+            return this.x == o.x && this.y == o.y && this.z == o.z && this.w == o.w;
+        }
+        /// <summary>
+        /// FNV-style combine: start from the 2166136261 basis and multiply by 16777619 before each
+        /// XOR. Overflow wraps, so large components never throw. Equal vectors always give equal
+        /// hashes.
+        /// </summary>
+        public override int GetHashCode() {
+            return (((unchecked((int)2166136261 * 16777619) ^ this.x.GetHashCode()) * 16777619 ^ this.y.GetHashCode()) * 16777619 ^ this.z.GetHashCode()) * 16777619 ^ this.w.GetHashCode();
+        }
+        protected uint _x;
+        protected uint _y;
+        protected uint _z;
+        protected uint _w;
+    }
+}

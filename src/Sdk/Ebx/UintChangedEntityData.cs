@@ -1,0 +1,52 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Property-changed data carrying an unsigned value.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Entity")]
+    [global::GuidAttribute("23e436a6-29e2-431b-29e7-df4da669afcc")]
+    [global::HashAttribute(-1451458161)]
+    public class UintChangedEntityData : global::Sdk.Ebx.PropertyChangedEntityData {
+        /// <summary>
+        /// Realm at 32 and Value at 36 are 4 bytes each, so AlwaysSend lands at 40.
+        /// </summary>
+        [global::HashAttribute(1006414986)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 32u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.Realm Realm {
+            get {
+                return this._Realm;
+            }
+            set {
+                this._Realm = value;
+            }
+        }
+        [global::HashAttribute(883009459)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 36u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public uint Value {
+            get {
+                return this._Value;
+            }
+            set {
+                this._Value = value;
+            }
+        }
+        /// <summary>
+        /// AlwaysSend is a single byte at offset 40.
+        /// </summary>
+        [global::HashAttribute(357530855)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 40u, (global::System.Type)null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public bool AlwaysSend {
+            get {
+                return this._AlwaysSend;
+            }
+            set {
+                this._AlwaysSend = value;
+            }
+        }
+        protected global::Sdk.Ebx.Realm _Realm;
+        protected uint _Value;
+        protected bool _AlwaysSend;
+    }
+}

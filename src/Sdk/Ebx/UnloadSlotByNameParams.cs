@@ -1,0 +1,77 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Equality and hashing cover all four fields. Slot and View are compared as strings, so equal
+    /// text counts as equal.
+    /// </summary>
+    [EbxClassMeta(34, 8, 16, "EcsViewSystem")]
+    [Guid("a921aa65-1c5f-d200-ed0b-feeec56f8819")]
+    [Hash(1675288804)]
+    public class UnloadSlotByNameParams
+    {
+        protected CString _Slot;
+        protected CString _View;
+        /// <summary>
+        /// Direction sits at offset 16, after the two CString fields at 0 and 8. SkipTransition
+        /// follows at 20.
+        /// </summary>
+        protected EcsViewTransitionDirection _Direction;
+        protected bool _SkipTransition;
+
+        [Hash(1203776178)]
+        [FieldIndex(0)]
+        [EbxFieldMeta(115, (uint)0, null, false, 0)]
+        public CString Slot
+        {
+            get { return _Slot; }
+            set { _Slot = value; }
+        }
+
+        [Hash(145203881)]
+        [FieldIndex(1)]
+        [EbxFieldMeta(115, (uint)8, null, false, 0)]
+        public CString View
+        {
+            get { return _View; }
+            set { _View = value; }
+        }
+
+        [Hash(-1008534258)]
+        [FieldIndex(2)]
+        [EbxFieldMeta(16517, (uint)16, null, false, 0)]
+        public EcsViewTransitionDirection Direction
+        {
+            get { return _Direction; }
+            set { _Direction = value; }
+        }
+
+        [Hash(681231543)]
+        [FieldIndex(3)]
+        [EbxFieldMeta(16547, (uint)20, null, false, 0)]
+        public bool SkipTransition
+        {
+            get { return _SkipTransition; }
+            set { _SkipTransition = value; }
+        }
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is UnloadSlotByNameParams))
+            {
+                return false;
+            }
+            UnloadSlotByNameParams val = (UnloadSlotByNameParams)obj;
+            // Casting to string makes the comparison by text rather than by CString identity.
+            return (string)Slot == (string)val.Slot && (string)View == (string)val.View && Direction == val.Direction && SkipTransition == val.SkipTransition;
+        }
+
+        public override int GetHashCode()
+        {
+            // Calls GetHashCode on Slot and View directly, so the hash depends on how CString
+            // hashes an unset value. Fields are mixed in declaration order.
+            return (((unchecked((int)2166136261u * 16777619) ^ Slot.GetHashCode()) * 16777619 ^ View.GetHashCode()) * 16777619 ^ Direction.GetHashCode()) * 16777619 ^ SkipTransition.GetHashCode();
+        }
+    }
+}

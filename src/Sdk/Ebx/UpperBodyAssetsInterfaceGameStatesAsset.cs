@@ -1,0 +1,13 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Declares no fields of its own; all its content comes from TableValueAsset, and it exists so
+    /// the pointer above has a distinct target type.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x18, "AnimationTORMETRODataCodeGen")]
+    [global::GuidAttribute("a2cb35da-fc04-324d-95be-af7a762ee259")]
+    [global::TypeInfoGuidAttribute("324dfc04-be95-7aaf-762e-e259ec5b1d0d")]
+    [global::HashAttribute(1779067044)]
+    public class UpperBodyAssetsInterfaceGameStatesAsset : TableValueAsset
+    {
+    }
+}

@@ -1,0 +1,1652 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// The class attribute ties this type to the asset format by id, alignment and size values. The
+  /// GUID and hash below identify it in the files, so they must not change while existing assets
+  /// need to load.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)496, "TormetroBroadcastingShared")]
+  [global::GuidAttribute("a0e458ea-5882-65f4-29d1-e74f1077043c")]
+  [global::HashAttribute(-1822697301)]
+  public class UserData : DataContainer {
+    /// <summary>
+    /// Backing store for __Id. An empty value here means the name is derived from the type in
+    /// GetId.
+    /// </summary>
+    protected CString __id;
+    protected Sdk.PointerRef _PrecisionPassStartTrail;
+    protected CString _HoldToSkipKeyboardKey;
+    protected Sdk.PointerRef _PrecisionPassEndTrail;
+    protected int _UserType;
+    protected int _ControllerId;
+    protected float _FinalPendingTouchTime;
+    protected float _GkBAGHorizontalPan;
+    protected int _NextDefenderPlayerId;
+    protected float _LeftStickAngle;
+    protected int _PlayerId_PressingIndicator_2;
+    protected float _PrecisionPassLobRadius;
+    protected int _CurrentInputFrameId;
+    protected int _PrecisionPassRecievingPlayerId;
+    protected float _Percentage_PressingIndicator_1;
+    protected int _PentaTrainerMode;
+    protected float _RightStickRawAngle2;
+    protected float _RightStickMagnitude;
+    protected float _RightStickRawAngle;
+    protected int _FinalPendingTouchType;
+    protected int _PlayerSwitchingType;
+    protected int _ControllerType;
+    protected uint _DeviceColor_rgba;
+    protected int _DefenderId;
+    protected int _TrainerContext;
+    protected float _ShotXZAngle;
+    protected float _RightTriggerMagnitude;
+    protected float _DefendingTrainerAngle;
+    protected int _ButtonStates;
+    protected int _PlayerId;
+    protected int _TeamSide;
+    protected float _ShotTargetRadius;
+    protected int _AttackerId;
+    protected int _UserId;
+    protected float _DefendingTrainerArcLength;
+    protected float _PowerBarSweetSpotMeter;
+    protected int _DeviceType;
+    protected int _PreviousInputFrameId;
+    protected int _PlayerId_PressingIndicator_1;
+    protected float _GkBAGVerticalPan;
+    protected float _MovementMagnitude;
+    protected int _LocalControllerId;
+    protected int _PowerBarSweetSpotPlayerId;
+    protected float _LeftStickMagnitude;
+    protected float _ShotDirection;
+    protected float _ShotElevation;
+    protected int _PreviousPlayerId;
+    protected float _PowerBarSweetSpotSyncedScore;
+    protected float _ShotPower;
+    protected int _DynamicPosTrainerHudAction;
+    protected float _LeftStickRawAngle2;
+    protected float _PrecisionPassDifficulty;
+    protected float _PowerBarSweetSpotScore;
+    protected float _HoldToSkipPercentage;
+    protected int _ControllerStyle;
+    protected float _LeftStickRawAngle;
+    protected float _LeftTriggerMagnitude;
+    protected float _Percentage_PressingIndicator_2;
+    protected bool _HoldToSkipIndicatorVisible;
+    protected bool _PrecisionPassValidReciever;
+    protected bool _DrawShotTrainer;
+    protected bool _PowerBarShowSweetSpotMeter;
+    protected bool _DefendingTrainerInGoodPosition;
+    protected bool _IsLobPass;
+    protected bool _IsJockey;
+    protected bool _IsLetBallRun;
+    protected bool _PrecisionPassIsPrecisionPassing;
+    protected bool _PowerBarSweetSpotLatePress;
+    protected bool _IsShowAdaptiveSwitching;
+    protected bool _IsLowShot;
+    protected bool _IsPaintingRun;
+    protected bool _PentaGKMovementActivated;
+    protected bool _IsProtectBall;
+    protected bool _IsShotTrainerRequested;
+    protected bool _HasDroppedInput;
+    protected bool _Show_PressingIndicator_2;
+    protected bool _Show_PressingIndicator_1;
+    protected bool _DrawShotTrainerGoalPlane;
+    protected bool _ToggleSetPieceAimOn;
+    protected bool _PassStarting;
+    protected bool _IsPlayerOnOffense;
+    protected bool _ToggleFreeKickAimTutorialOn;
+    protected bool _IsSwitchingWheelActive;
+    protected bool _Calling2ndDefender;
+    protected bool _IsPenalty_PressingIndicator_1;
+    protected bool _HasReceivedNewInput;
+    protected bool _TogglePenaltyKickAimOn;
+    protected bool _GkBAGIsPanActive;
+    protected bool _DrawDefendingTrainer;
+    protected bool _ToggleFreeKickAimOn;
+    protected bool _PrecisionPassIsPrecisionShooting;
+    protected bool _IsPartialTeamPress;
+    protected bool _IsDribble;
+    protected bool _PassAnimStarted;
+    protected bool _IsThroughPass;
+    protected bool _IsPenalty_PressingIndicator_2;
+    protected bool _IsPrimaryUser;
+    protected bool _IsIndicatorVisible;
+    protected bool _IsRunningJockey;
+    /// <summary>
+    /// The Vec3 fields start as fresh instances, so a new object never exposes a null position. A
+    /// setter can still assign null.
+    /// </summary>
+    protected Vec3 _DefendingTrainerPos = new Vec3();
+    protected Vec3 _PentaTrainerTarget = new Vec3();
+    protected Vec3 _PassKickPos = new Vec3();
+    protected Vec3 _ShotTargetPos = new Vec3();
+    protected Vec3 _PassAimPos = new Vec3();
+    protected Vec3 _AdaptiveSwitchingStartPos = new Vec3();
+    protected Vec3 _DynamicPosTrainerPosition = new Vec3();
+    protected Vec3 _AdaptiveSwitchingSearchPos = new Vec3();
+    protected Vec3 _ShotSourcePos = new Vec3();
+    protected Vec3 _PrecisionPassAimPos = new Vec3();
+    protected Vec3 _ShotPlayerPosition = new Vec3();
+    protected Vec3 _PentaTrainerSource = new Vec3();
+    /// <summary>
+    /// The lists start empty rather than null, so callers can add to them at once. Their setters
+    /// replace the whole list instance.
+    /// </summary>
+    protected global::System.Collections.Generic.List<int> _IconSwitchPlayerIds = new global::System.Collections.Generic.List<int>();
+    protected global::System.Collections.Generic.List<int> _PassReceiverId = new global::System.Collections.Generic.List<int>();
+    protected global::System.Collections.Generic.List<Vec3> _PassReceiverPlayerPosition = new global::System.Collections.Generic.List<Vec3>();
+    protected global::System.Collections.Generic.List<Vec3> _PaintRunPathPoints = new global::System.Collections.Generic.List<Vec3>();
+    protected global::System.Collections.Generic.List<float> _PassReceiverProbability = new global::System.Collections.Generic.List<float>();
+    
+    /// <summary>
+    /// This property is marked transient and placed in the Annotations category. Its field index of
+    /// -2 keeps it apart from the data fields, whose indices start at 0.
+    /// </summary>
+    [global::IsTransientAttribute]
+    [global::DisplayNameAttribute("Id")]
+    [global::CategoryAttribute("Annotations")]
+    [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(-2)]
+    public CString __Id {
+      // The getter can return something other than what was last set: an empty id reads back as
+      // the derived type name.
+      get {
+        return this.GetId();
+      }
+      set {
+        this.__id = value;
+      }
+    }
+    
+    /// <summary>
+    /// The second value in each field attribute rises from property to property. It steps by 8
+    /// after pointer references and lists, by 16 between Vec3 values, by 4 between ints and floats,
+    /// and by 1 between bools. Properties are listed in that order, not by field index. Adding or
+    /// moving one means keeping the sequence consistent.
+    /// </summary>
+    [global::HashAttribute(-358352630)]
+    [global::EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(Vec3ArrayWrapper), false, (ushort)0)]
+    [global::FieldIndexAttribute(72)]
+    public Sdk.PointerRef PrecisionPassStartTrail {
+      get {
+        return this._PrecisionPassStartTrail;
+      }
+      set {
+        this._PrecisionPassStartTrail = value;
+      }
+    }
+    
+    /// <summary>
+    /// The field index controls this field's position in the indexed order, independent of where
+    /// the property sits in this file. Each index here is distinct.
+    /// </summary>
+    [global::HashAttribute(-237786204)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)32, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(102)]
+    public Vec3 DefendingTrainerPos {
+      get {
+        return this._DefendingTrainerPos;
+      }
+      set {
+        this._DefendingTrainerPos = value;
+      }
+    }
+    
+    [global::HashAttribute(569180846)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)48, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(111)]
+    public Vec3 PentaTrainerTarget {
+      get {
+        return this._PentaTrainerTarget;
+      }
+      set {
+        this._PentaTrainerTarget = value;
+      }
+    }
+    
+    [global::HashAttribute(56000707)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)64, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(60)]
+    public Vec3 PassKickPos {
+      get {
+        return this._PassKickPos;
+      }
+      set {
+        this._PassKickPos = value;
+      }
+    }
+    
+    [global::HashAttribute(-1102339995)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)80, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(49)]
+    public Vec3 ShotTargetPos {
+      get {
+        return this._ShotTargetPos;
+      }
+      set {
+        this._ShotTargetPos = value;
+      }
+    }
+    
+    [global::HashAttribute(-274490618)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)96, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(59)]
+    public Vec3 PassAimPos {
+      get {
+        return this._PassAimPos;
+      }
+      set {
+        this._PassAimPos = value;
+      }
+    }
+    
+    [global::HashAttribute(-928062770)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)112, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(30)]
+    public Vec3 AdaptiveSwitchingStartPos {
+      get {
+        return this._AdaptiveSwitchingStartPos;
+      }
+      set {
+        this._AdaptiveSwitchingStartPos = value;
+      }
+    }
+    
+    [global::HashAttribute(1523806360)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)128, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(93)]
+    public Vec3 DynamicPosTrainerPosition {
+      get {
+        return this._DynamicPosTrainerPosition;
+      }
+      set {
+        this._DynamicPosTrainerPosition = value;
+      }
+    }
+    
+    [global::HashAttribute(1244102235)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)144, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(31)]
+    public Vec3 AdaptiveSwitchingSearchPos {
+      get {
+        return this._AdaptiveSwitchingSearchPos;
+      }
+      set {
+        this._AdaptiveSwitchingSearchPos = value;
+      }
+    }
+    
+    [global::HashAttribute(164963571)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)160, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(50)]
+    public Vec3 ShotSourcePos {
+      get {
+        return this._ShotSourcePos;
+      }
+      set {
+        this._ShotSourcePos = value;
+      }
+    }
+    
+    [global::HashAttribute(-740720068)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)176, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(71)]
+    public Vec3 PrecisionPassAimPos {
+      get {
+        return this._PrecisionPassAimPos;
+      }
+      set {
+        this._PrecisionPassAimPos = value;
+      }
+    }
+    
+    [global::HashAttribute(1514343218)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)192, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(45)]
+    public Vec3 ShotPlayerPosition {
+      get {
+        return this._ShotPlayerPosition;
+      }
+      set {
+        this._ShotPlayerPosition = value;
+      }
+    }
+    
+    [global::HashAttribute(1095951859)]
+    [global::EbxFieldMetaAttribute((ushort)16418, (uint)208, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(110)]
+    public Vec3 PentaTrainerSource {
+      get {
+        return this._PentaTrainerSource;
+      }
+      set {
+        this._PentaTrainerSource = value;
+      }
+    }
+    
+    /// <summary>
+    /// The only string-valued field besides the id. It sits between the Vec3 block and the trail
+    /// references in the attribute sequence.
+    /// </summary>
+    [global::HashAttribute(-1117499430)]
+    [global::EbxFieldMetaAttribute((ushort)115, (uint)224, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(97)]
+    public CString HoldToSkipKeyboardKey {
+      get {
+        return this._HoldToSkipKeyboardKey;
+      }
+      set {
+        this._HoldToSkipKeyboardKey = value;
+      }
+    }
+    
+    [global::HashAttribute(-951007050)]
+    [global::EbxFieldMetaAttribute((ushort)49, (uint)232, typeof(Vec3ArrayWrapper), false, (ushort)0)]
+    [global::FieldIndexAttribute(73)]
+    public Sdk.PointerRef PrecisionPassEndTrail {
+      get {
+        return this._PrecisionPassEndTrail;
+      }
+      set {
+        this._PrecisionPassEndTrail = value;
+      }
+    }
+    
+    /// <summary>
+    /// The list fields pass true and a further type code in their attribute. That code matches the
+    /// code used on the plain int fields, so the elements are read as ints.
+    /// </summary>
+    [global::HashAttribute(1554158681)]
+    [global::EbxFieldMetaAttribute((ushort)68, (uint)240, (global::System.Type)null, true, (ushort)16627)]
+    [global::FieldIndexAttribute(43)]
+    public global::System.Collections.Generic.List<int> IconSwitchPlayerIds {
+      get {
+        return this._IconSwitchPlayerIds;
+      }
+      set {
+        this._IconSwitchPlayerIds = value;
+      }
+    }
+    
+    /// <summary>
+    /// PassReceiverId, PassReceiverPlayerPosition and PassReceiverProbability are separate lists.
+    /// Nothing here keeps their lengths equal.
+    /// </summary>
+    [global::HashAttribute(1246867626)]
+    [global::EbxFieldMetaAttribute((ushort)68, (uint)248, (global::System.Type)null, true, (ushort)16627)]
+    [global::FieldIndexAttribute(61)]
+    public global::System.Collections.Generic.List<int> PassReceiverId {
+      get {
+        return this._PassReceiverId;
+      }
+      set {
+        this._PassReceiverId = value;
+      }
+    }
+    
+    /// <summary>
+    /// The element type is given as Vec3 in the attribute, unlike the int and float lists, which
+    /// give null.
+    /// </summary>
+    [global::HashAttribute(-835644783)]
+    [global::EbxFieldMetaAttribute((ushort)68, (uint)256, typeof(Vec3), true, (ushort)26656)]
+    [global::FieldIndexAttribute(63)]
+    public global::System.Collections.Generic.List<Vec3> PassReceiverPlayerPosition {
+      get {
+        return this._PassReceiverPlayerPosition;
+      }
+      set {
+        this._PassReceiverPlayerPosition = value;
+      }
+    }
+    
+    /// <summary>
+    /// This list has field index 13, much earlier than the other lists. Its attribute position
+    /// still follows the list block.
+    /// </summary>
+    [global::HashAttribute(1634353386)]
+    [global::EbxFieldMetaAttribute((ushort)68, (uint)264, typeof(Vec3), true, (ushort)26656)]
+    [global::FieldIndexAttribute(13)]
+    public global::System.Collections.Generic.List<Vec3> PaintRunPathPoints {
+      get {
+        return this._PaintRunPathPoints;
+      }
+      set {
+        this._PaintRunPathPoints = value;
+      }
+    }
+    
+    /// <summary>
+    /// The element code here matches the code on the plain float fields.
+    /// </summary>
+    [global::HashAttribute(1602836890)]
+    [global::EbxFieldMetaAttribute((ushort)68, (uint)272, (global::System.Type)null, true, (ushort)16691)]
+    [global::FieldIndexAttribute(62)]
+    public global::System.Collections.Generic.List<float> PassReceiverProbability {
+      get {
+        return this._PassReceiverProbability;
+      }
+      set {
+        this._PassReceiverProbability = value;
+      }
+    }
+    
+    /// <summary>
+    /// Field index 0: the first field in indexed order, although it comes after the Vec3 and list
+    /// fields in the attribute sequence.
+    /// </summary>
+    [global::HashAttribute(-441162681)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)280, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(0)]
+    public int UserType {
+      get {
+        return this._UserType;
+      }
+      set {
+        this._UserType = value;
+      }
+    }
+    
+    [global::HashAttribute(1222697798)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)284, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(8)]
+    public int ControllerId {
+      get {
+        return this._ControllerId;
+      }
+      set {
+        this._ControllerId = value;
+      }
+    }
+    
+    /// <summary>
+    /// The int and float fields share the 4-step block that runs from the first int after the lists
+    /// up to the bools. The two kinds are interleaved, not grouped.
+    /// </summary>
+    [global::HashAttribute(-1299602076)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)288, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(55)]
+    public float FinalPendingTouchTime {
+      get {
+        return this._FinalPendingTouchTime;
+      }
+      set {
+        this._FinalPendingTouchTime = value;
+      }
+    }
+    
+    [global::HashAttribute(-1362051099)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)292, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(113)]
+    public float GkBAGHorizontalPan {
+      get {
+        return this._GkBAGHorizontalPan;
+      }
+      set {
+        this._GkBAGHorizontalPan = value;
+      }
+    }
+    
+    [global::HashAttribute(1462641943)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)296, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(29)]
+    public int NextDefenderPlayerId {
+      get {
+        return this._NextDefenderPlayerId;
+      }
+      set {
+        this._NextDefenderPlayerId = value;
+      }
+    }
+    
+    /// <summary>
+    /// Stored exactly as given. No range is enforced on angles or magnitudes in this class.
+    /// </summary>
+    [global::HashAttribute(-447101649)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)300, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(19)]
+    public float LeftStickAngle {
+      get {
+        return this._LeftStickAngle;
+      }
+      set {
+        this._LeftStickAngle = value;
+      }
+    }
+    
+    [global::HashAttribute(1947229446)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)304, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(39)]
+    public int PlayerId_PressingIndicator_2 {
+      get {
+        return this._PlayerId_PressingIndicator_2;
+      }
+      set {
+        this._PlayerId_PressingIndicator_2 = value;
+      }
+    }
+    
+    [global::HashAttribute(-809904247)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)308, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(77)]
+    public float PrecisionPassLobRadius {
+      get {
+        return this._PrecisionPassLobRadius;
+      }
+      set {
+        this._PrecisionPassLobRadius = value;
+      }
+    }
+    
+    /// <summary>
+    /// CurrentInputFrameId and PreviousInputFrameId are independent fields. Nothing here orders
+    /// them or updates one from the other.
+    /// </summary>
+    [global::HashAttribute(-173251144)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)312, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(107)]
+    public int CurrentInputFrameId {
+      get {
+        return this._CurrentInputFrameId;
+      }
+      set {
+        this._CurrentInputFrameId = value;
+      }
+    }
+    
+    [global::HashAttribute(1871944861)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)316, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(74)]
+    public int PrecisionPassRecievingPlayerId {
+      get {
+        return this._PrecisionPassRecievingPlayerId;
+      }
+      set {
+        this._PrecisionPassRecievingPlayerId = value;
+      }
+    }
+    
+    [global::HashAttribute(536455707)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)320, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(38)]
+    public float Percentage_PressingIndicator_1 {
+      get {
+        return this._Percentage_PressingIndicator_1;
+      }
+      set {
+        this._Percentage_PressingIndicator_1 = value;
+      }
+    }
+    
+    [global::HashAttribute(279426006)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)324, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(109)]
+    public int PentaTrainerMode {
+      get {
+        return this._PentaTrainerMode;
+      }
+      set {
+        this._PentaTrainerMode = value;
+      }
+    }
+    
+    /// <summary>
+    /// The "2" variants of the raw stick angles are separate stored values, with their own field
+    /// indices next to the plain raw angles.
+    /// </summary>
+    [global::HashAttribute(-406467836)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)328, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(91)]
+    public float RightStickRawAngle2 {
+      get {
+        return this._RightStickRawAngle2;
+      }
+      set {
+        this._RightStickRawAngle2 = value;
+      }
+    }
+    
+    [global::HashAttribute(-2074738190)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)332, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(92)]
+    public float RightStickMagnitude {
+      get {
+        return this._RightStickMagnitude;
+      }
+      set {
+        this._RightStickMagnitude = value;
+      }
+    }
+    
+    [global::HashAttribute(-1534132932)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)336, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(90)]
+    public float RightStickRawAngle {
+      get {
+        return this._RightStickRawAngle;
+      }
+      set {
+        this._RightStickRawAngle = value;
+      }
+    }
+    
+    [global::HashAttribute(-1501077984)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)340, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(56)]
+    public int FinalPendingTouchType {
+      get {
+        return this._FinalPendingTouchType;
+      }
+      set {
+        this._FinalPendingTouchType = value;
+      }
+    }
+    
+    [global::HashAttribute(918668540)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)344, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(10)]
+    public int PlayerSwitchingType {
+      get {
+        return this._PlayerSwitchingType;
+      }
+      set {
+        this._PlayerSwitchingType = value;
+      }
+    }
+    
+    [global::HashAttribute(266693221)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)348, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(5)]
+    public int ControllerType {
+      get {
+        return this._ControllerType;
+      }
+      set {
+        this._ControllerType = value;
+      }
+    }
+    
+    /// <summary>
+    /// The only unsigned field. Its attribute uses a type code different from the signed ints.
+    /// </summary>
+    [global::HashAttribute(-549092738)]
+    [global::EbxFieldMetaAttribute((ushort)16643, (uint)352, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(15)]
+    public uint DeviceColor_rgba {
+      get {
+        return this._DeviceColor_rgba;
+      }
+      set {
+        this._DeviceColor_rgba = value;
+      }
+    }
+    
+    [global::HashAttribute(1659180573)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)356, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(11)]
+    public int DefenderId {
+      get {
+        return this._DefenderId;
+      }
+      set {
+        this._DefenderId = value;
+      }
+    }
+    
+    [global::HashAttribute(1962764642)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)360, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(17)]
+    public int TrainerContext {
+      get {
+        return this._TrainerContext;
+      }
+      set {
+        this._TrainerContext = value;
+      }
+    }
+    
+    [global::HashAttribute(1673637684)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)364, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(51)]
+    public float ShotXZAngle {
+      get {
+        return this._ShotXZAngle;
+      }
+      set {
+        this._ShotXZAngle = value;
+      }
+    }
+    
+    [global::HashAttribute(-1676551352)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)368, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(99)]
+    public float RightTriggerMagnitude {
+      get {
+        return this._RightTriggerMagnitude;
+      }
+      set {
+        this._RightTriggerMagnitude = value;
+      }
+    }
+    
+    [global::HashAttribute(-1025075534)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)372, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(103)]
+    public float DefendingTrainerAngle {
+      get {
+        return this._DefendingTrainerAngle;
+      }
+      set {
+        this._DefendingTrainerAngle = value;
+      }
+    }
+    
+    /// <summary>
+    /// Held as a single int. Any per-button meaning is up to the code that reads it.
+    /// </summary>
+    [global::HashAttribute(-898529222)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)376, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(86)]
+    public int ButtonStates {
+      get {
+        return this._ButtonStates;
+      }
+      set {
+        this._ButtonStates = value;
+      }
+    }
+    
+    [global::HashAttribute(1646638844)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)380, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(3)]
+    public int PlayerId {
+      get {
+        return this._PlayerId;
+      }
+      set {
+        this._PlayerId = value;
+      }
+    }
+    
+    [global::HashAttribute(892484179)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)384, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(2)]
+    public int TeamSide {
+      get {
+        return this._TeamSide;
+      }
+      set {
+        this._TeamSide = value;
+      }
+    }
+    
+    [global::HashAttribute(-256734086)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)388, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(52)]
+    public float ShotTargetRadius {
+      get {
+        return this._ShotTargetRadius;
+      }
+      set {
+        this._ShotTargetRadius = value;
+      }
+    }
+    
+    [global::HashAttribute(2108143258)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)392, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(12)]
+    public int AttackerId {
+      get {
+        return this._AttackerId;
+      }
+      set {
+        this._AttackerId = value;
+      }
+    }
+    
+    /// <summary>
+    /// Field index 1, right after UserType, although its attribute value places it much later.
+    /// </summary>
+    [global::HashAttribute(-1063837996)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)396, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(1)]
+    public int UserId {
+      get {
+        return this._UserId;
+      }
+      set {
+        this._UserId = value;
+      }
+    }
+    
+    [global::HashAttribute(265430079)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)400, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(104)]
+    public float DefendingTrainerArcLength {
+      get {
+        return this._DefendingTrainerArcLength;
+      }
+      set {
+        this._DefendingTrainerArcLength = value;
+      }
+    }
+    
+    [global::HashAttribute(1900218573)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)404, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(83)]
+    public float PowerBarSweetSpotMeter {
+      get {
+        return this._PowerBarSweetSpotMeter;
+      }
+      set {
+        this._PowerBarSweetSpotMeter = value;
+      }
+    }
+    
+    [global::HashAttribute(-1302011143)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)408, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(7)]
+    public int DeviceType {
+      get {
+        return this._DeviceType;
+      }
+      set {
+        this._DeviceType = value;
+      }
+    }
+    
+    [global::HashAttribute(-1605029069)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)412, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(108)]
+    public int PreviousInputFrameId {
+      get {
+        return this._PreviousInputFrameId;
+      }
+      set {
+        this._PreviousInputFrameId = value;
+      }
+    }
+    
+    [global::HashAttribute(-1630138660)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)416, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(35)]
+    public int PlayerId_PressingIndicator_1 {
+      get {
+        return this._PlayerId_PressingIndicator_1;
+      }
+      set {
+        this._PlayerId_PressingIndicator_1 = value;
+      }
+    }
+    
+    [global::HashAttribute(514532250)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)420, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(112)]
+    public float GkBAGVerticalPan {
+      get {
+        return this._GkBAGVerticalPan;
+      }
+      set {
+        this._GkBAGVerticalPan = value;
+      }
+    }
+    
+    [global::HashAttribute(-1989662305)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)424, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(18)]
+    public float MovementMagnitude {
+      get {
+        return this._MovementMagnitude;
+      }
+      set {
+        this._MovementMagnitude = value;
+      }
+    }
+    
+    [global::HashAttribute(-1509426895)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)428, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(9)]
+    public int LocalControllerId {
+      get {
+        return this._LocalControllerId;
+      }
+      set {
+        this._LocalControllerId = value;
+      }
+    }
+    
+    [global::HashAttribute(1240757062)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)432, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(80)]
+    public int PowerBarSweetSpotPlayerId {
+      get {
+        return this._PowerBarSweetSpotPlayerId;
+      }
+      set {
+        this._PowerBarSweetSpotPlayerId = value;
+      }
+    }
+    
+    [global::HashAttribute(1438901177)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)436, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(89)]
+    public float LeftStickMagnitude {
+      get {
+        return this._LeftStickMagnitude;
+      }
+      set {
+        this._LeftStickMagnitude = value;
+      }
+    }
+    
+    [global::HashAttribute(-1133304525)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)440, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(48)]
+    public float ShotDirection {
+      get {
+        return this._ShotDirection;
+      }
+      set {
+        this._ShotDirection = value;
+      }
+    }
+    
+    [global::HashAttribute(-1154412273)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)444, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(47)]
+    public float ShotElevation {
+      get {
+        return this._ShotElevation;
+      }
+      set {
+        this._ShotElevation = value;
+      }
+    }
+    
+    [global::HashAttribute(2097267297)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)448, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(4)]
+    public int PreviousPlayerId {
+      get {
+        return this._PreviousPlayerId;
+      }
+      set {
+        this._PreviousPlayerId = value;
+      }
+    }
+    
+    [global::HashAttribute(-1241707896)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)452, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(85)]
+    public float PowerBarSweetSpotSyncedScore {
+      get {
+        return this._PowerBarSweetSpotSyncedScore;
+      }
+      set {
+        this._PowerBarSweetSpotSyncedScore = value;
+      }
+    }
+    
+    [global::HashAttribute(1921342124)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)456, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(14)]
+    public float ShotPower {
+      get {
+        return this._ShotPower;
+      }
+      set {
+        this._ShotPower = value;
+      }
+    }
+    
+    [global::HashAttribute(-1935497065)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)460, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(94)]
+    public int DynamicPosTrainerHudAction {
+      get {
+        return this._DynamicPosTrainerHudAction;
+      }
+      set {
+        this._DynamicPosTrainerHudAction = value;
+      }
+    }
+    
+    [global::HashAttribute(-86540583)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)464, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(88)]
+    public float LeftStickRawAngle2 {
+      get {
+        return this._LeftStickRawAngle2;
+      }
+      set {
+        this._LeftStickRawAngle2 = value;
+      }
+    }
+    
+    [global::HashAttribute(-1683105588)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)468, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(76)]
+    public float PrecisionPassDifficulty {
+      get {
+        return this._PrecisionPassDifficulty;
+      }
+      set {
+        this._PrecisionPassDifficulty = value;
+      }
+    }
+    
+    [global::HashAttribute(633325682)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)472, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(84)]
+    public float PowerBarSweetSpotScore {
+      get {
+        return this._PowerBarSweetSpotScore;
+      }
+      set {
+        this._PowerBarSweetSpotScore = value;
+      }
+    }
+    
+    [global::HashAttribute(-1810819099)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)476, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(96)]
+    public float HoldToSkipPercentage {
+      get {
+        return this._HoldToSkipPercentage;
+      }
+      set {
+        this._HoldToSkipPercentage = value;
+      }
+    }
+    
+    [global::HashAttribute(1316685367)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)480, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(6)]
+    public int ControllerStyle {
+      get {
+        return this._ControllerStyle;
+      }
+      set {
+        this._ControllerStyle = value;
+      }
+    }
+    
+    [global::HashAttribute(455714531)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)484, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(87)]
+    public float LeftStickRawAngle {
+      get {
+        return this._LeftStickRawAngle;
+      }
+      set {
+        this._LeftStickRawAngle = value;
+      }
+    }
+    
+    [global::HashAttribute(-1071740698)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)488, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(98)]
+    public float LeftTriggerMagnitude {
+      get {
+        return this._LeftTriggerMagnitude;
+      }
+      set {
+        this._LeftTriggerMagnitude = value;
+      }
+    }
+    
+    [global::HashAttribute(1748439494)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)492, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(42)]
+    public float Percentage_PressingIndicator_2 {
+      get {
+        return this._Percentage_PressingIndicator_2;
+      }
+      set {
+        this._Percentage_PressingIndicator_2 = value;
+      }
+    }
+    
+    /// <summary>
+    /// The bools follow the float block one step apart, from this one up to IsRunningJockey at the
+    /// end of the sequence.
+    /// </summary>
+    [global::HashAttribute(519272558)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)496, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(95)]
+    public bool HoldToSkipIndicatorVisible {
+      get {
+        return this._HoldToSkipIndicatorVisible;
+      }
+      set {
+        this._HoldToSkipIndicatorVisible = value;
+      }
+    }
+    
+    [global::HashAttribute(2140489563)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)497, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(75)]
+    public bool PrecisionPassValidReciever {
+      get {
+        return this._PrecisionPassValidReciever;
+      }
+      set {
+        this._PrecisionPassValidReciever = value;
+      }
+    }
+    
+    [global::HashAttribute(-1730678849)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)498, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(53)]
+    public bool DrawShotTrainer {
+      get {
+        return this._DrawShotTrainer;
+      }
+      set {
+        this._DrawShotTrainer = value;
+      }
+    }
+    
+    [global::HashAttribute(-1394317550)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)499, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(81)]
+    public bool PowerBarShowSweetSpotMeter {
+      get {
+        return this._PowerBarShowSweetSpotMeter;
+      }
+      set {
+        this._PowerBarShowSweetSpotMeter = value;
+      }
+    }
+    
+    [global::HashAttribute(1958657569)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)500, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(101)]
+    public bool DefendingTrainerInGoodPosition {
+      get {
+        return this._DefendingTrainerInGoodPosition;
+      }
+      set {
+        this._DefendingTrainerInGoodPosition = value;
+      }
+    }
+    
+    [global::HashAttribute(283989044)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)501, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(65)]
+    public bool IsLobPass {
+      get {
+        return this._IsLobPass;
+      }
+      set {
+        this._IsLobPass = value;
+      }
+    }
+    
+    [global::HashAttribute(328695323)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)502, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(67)]
+    public bool IsJockey {
+      get {
+        return this._IsJockey;
+      }
+      set {
+        this._IsJockey = value;
+      }
+    }
+    
+    [global::HashAttribute(1091400312)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)503, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(70)]
+    public bool IsLetBallRun {
+      get {
+        return this._IsLetBallRun;
+      }
+      set {
+        this._IsLetBallRun = value;
+      }
+    }
+    
+    [global::HashAttribute(-1678615747)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)504, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(79)]
+    public bool PrecisionPassIsPrecisionPassing {
+      get {
+        return this._PrecisionPassIsPrecisionPassing;
+      }
+      set {
+        this._PrecisionPassIsPrecisionPassing = value;
+      }
+    }
+    
+    [global::HashAttribute(-120865755)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)505, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(82)]
+    public bool PowerBarSweetSpotLatePress {
+      get {
+        return this._PowerBarSweetSpotLatePress;
+      }
+      set {
+        this._PowerBarSweetSpotLatePress = value;
+      }
+    }
+    
+    [global::HashAttribute(318986903)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)506, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(32)]
+    public bool IsShowAdaptiveSwitching {
+      get {
+        return this._IsShowAdaptiveSwitching;
+      }
+      set {
+        this._IsShowAdaptiveSwitching = value;
+      }
+    }
+    
+    [global::HashAttribute(-457810419)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)507, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(46)]
+    public bool IsLowShot {
+      get {
+        return this._IsLowShot;
+      }
+      set {
+        this._IsLowShot = value;
+      }
+    }
+    
+    [global::HashAttribute(-817922654)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)508, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(21)]
+    public bool IsPaintingRun {
+      get {
+        return this._IsPaintingRun;
+      }
+      set {
+        this._IsPaintingRun = value;
+      }
+    }
+    
+    [global::HashAttribute(-866097998)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)509, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(33)]
+    public bool PentaGKMovementActivated {
+      get {
+        return this._PentaGKMovementActivated;
+      }
+      set {
+        this._PentaGKMovementActivated = value;
+      }
+    }
+    
+    [global::HashAttribute(-1909305310)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)510, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(69)]
+    public bool IsProtectBall {
+      get {
+        return this._IsProtectBall;
+      }
+      set {
+        this._IsProtectBall = value;
+      }
+    }
+    
+    [global::HashAttribute(-839516374)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)511, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(44)]
+    public bool IsShotTrainerRequested {
+      get {
+        return this._IsShotTrainerRequested;
+      }
+      set {
+        this._IsShotTrainerRequested = value;
+      }
+    }
+    
+    /// <summary>
+    /// HasDroppedInput and HasReceivedNewInput are separate flags. Both may be set at once, since
+    /// nothing here makes them exclusive.
+    /// </summary>
+    [global::HashAttribute(-2002258611)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)512, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(105)]
+    public bool HasDroppedInput {
+      get {
+        return this._HasDroppedInput;
+      }
+      set {
+        this._HasDroppedInput = value;
+      }
+    }
+    
+    /// <summary>
+    /// Each of the two pressing indicators has its own player id, percentage, show flag and penalty
+    /// flag. Changing one indicator's fields leaves the other's untouched.
+    /// </summary>
+    [global::HashAttribute(928649151)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)513, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(40)]
+    public bool Show_PressingIndicator_2 {
+      get {
+        return this._Show_PressingIndicator_2;
+      }
+      set {
+        this._Show_PressingIndicator_2 = value;
+      }
+    }
+    
+    [global::HashAttribute(756786807)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)514, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(36)]
+    public bool Show_PressingIndicator_1 {
+      get {
+        return this._Show_PressingIndicator_1;
+      }
+      set {
+        this._Show_PressingIndicator_1 = value;
+      }
+    }
+    
+    [global::HashAttribute(386514230)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)515, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(54)]
+    public bool DrawShotTrainerGoalPlane {
+      get {
+        return this._DrawShotTrainerGoalPlane;
+      }
+      set {
+        this._DrawShotTrainerGoalPlane = value;
+      }
+    }
+    
+    [global::HashAttribute(719855508)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)516, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(25)]
+    public bool ToggleSetPieceAimOn {
+      get {
+        return this._ToggleSetPieceAimOn;
+      }
+      set {
+        this._ToggleSetPieceAimOn = value;
+      }
+    }
+    
+    [global::HashAttribute(-139927048)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)517, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(57)]
+    public bool PassStarting {
+      get {
+        return this._PassStarting;
+      }
+      set {
+        this._PassStarting = value;
+      }
+    }
+    
+    [global::HashAttribute(405552685)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)518, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(20)]
+    public bool IsPlayerOnOffense {
+      get {
+        return this._IsPlayerOnOffense;
+      }
+      set {
+        this._IsPlayerOnOffense = value;
+      }
+    }
+    
+    [global::HashAttribute(281617618)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)519, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(24)]
+    public bool ToggleFreeKickAimTutorialOn {
+      get {
+        return this._ToggleFreeKickAimTutorialOn;
+      }
+      set {
+        this._ToggleFreeKickAimTutorialOn = value;
+      }
+    }
+    
+    [global::HashAttribute(-629763985)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)520, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(27)]
+    public bool IsSwitchingWheelActive {
+      get {
+        return this._IsSwitchingWheelActive;
+      }
+      set {
+        this._IsSwitchingWheelActive = value;
+      }
+    }
+    
+    [global::HashAttribute(-82479606)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)521, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(16)]
+    public bool Calling2ndDefender {
+      get {
+        return this._Calling2ndDefender;
+      }
+      set {
+        this._Calling2ndDefender = value;
+      }
+    }
+    
+    [global::HashAttribute(-467757079)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)522, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(37)]
+    public bool IsPenalty_PressingIndicator_1 {
+      get {
+        return this._IsPenalty_PressingIndicator_1;
+      }
+      set {
+        this._IsPenalty_PressingIndicator_1 = value;
+      }
+    }
+    
+    [global::HashAttribute(-1953126147)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)523, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(106)]
+    public bool HasReceivedNewInput {
+      get {
+        return this._HasReceivedNewInput;
+      }
+      set {
+        this._HasReceivedNewInput = value;
+      }
+    }
+    
+    [global::HashAttribute(647924008)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)524, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(22)]
+    public bool TogglePenaltyKickAimOn {
+      get {
+        return this._TogglePenaltyKickAimOn;
+      }
+      set {
+        this._TogglePenaltyKickAimOn = value;
+      }
+    }
+    
+    /// <summary>
+    /// Field index 114 is the highest here. New fields would take indices that do not clash with
+    /// existing ones.
+    /// </summary>
+    [global::HashAttribute(1930872329)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)525, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(114)]
+    public bool GkBAGIsPanActive {
+      get {
+        return this._GkBAGIsPanActive;
+      }
+      set {
+        this._GkBAGIsPanActive = value;
+      }
+    }
+    
+    [global::HashAttribute(-111313704)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)526, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(100)]
+    public bool DrawDefendingTrainer {
+      get {
+        return this._DrawDefendingTrainer;
+      }
+      set {
+        this._DrawDefendingTrainer = value;
+      }
+    }
+    
+    [global::HashAttribute(-1034987716)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)527, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(23)]
+    public bool ToggleFreeKickAimOn {
+      get {
+        return this._ToggleFreeKickAimOn;
+      }
+      set {
+        this._ToggleFreeKickAimOn = value;
+      }
+    }
+    
+    [global::HashAttribute(388953595)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)528, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(78)]
+    public bool PrecisionPassIsPrecisionShooting {
+      get {
+        return this._PrecisionPassIsPrecisionShooting;
+      }
+      set {
+        this._PrecisionPassIsPrecisionShooting = value;
+      }
+    }
+    
+    [global::HashAttribute(-564235880)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)529, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(34)]
+    public bool IsPartialTeamPress {
+      get {
+        return this._IsPartialTeamPress;
+      }
+      set {
+        this._IsPartialTeamPress = value;
+      }
+    }
+    
+    [global::HashAttribute(852699963)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)530, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(66)]
+    public bool IsDribble {
+      get {
+        return this._IsDribble;
+      }
+      set {
+        this._IsDribble = value;
+      }
+    }
+    
+    [global::HashAttribute(-2020348084)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)531, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(58)]
+    public bool PassAnimStarted {
+      get {
+        return this._PassAnimStarted;
+      }
+      set {
+        this._PassAnimStarted = value;
+      }
+    }
+    
+    [global::HashAttribute(1871136870)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)532, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(64)]
+    public bool IsThroughPass {
+      get {
+        return this._IsThroughPass;
+      }
+      set {
+        this._IsThroughPass = value;
+      }
+    }
+    
+    [global::HashAttribute(1238920289)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)533, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(41)]
+    public bool IsPenalty_PressingIndicator_2 {
+      get {
+        return this._IsPenalty_PressingIndicator_2;
+      }
+      set {
+        this._IsPenalty_PressingIndicator_2 = value;
+      }
+    }
+    
+    [global::HashAttribute(718015578)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)534, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(28)]
+    public bool IsPrimaryUser {
+      get {
+        return this._IsPrimaryUser;
+      }
+      set {
+        this._IsPrimaryUser = value;
+      }
+    }
+    
+    [global::HashAttribute(-1050365514)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)535, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(26)]
+    public bool IsIndicatorVisible {
+      get {
+        return this._IsIndicatorVisible;
+      }
+      set {
+        this._IsIndicatorVisible = value;
+      }
+    }
+    
+    /// <summary>
+    /// The last field in the attribute sequence.
+    /// </summary>
+    [global::HashAttribute(2016073903)]
+    [global::EbxFieldMetaAttribute((ushort)16547, (uint)536, (global::System.Type)null, false, (ushort)0)]
+    [global::FieldIndexAttribute(68)]
+    public bool IsRunningJockey {
+      get {
+        return this._IsRunningJockey;
+      }
+      set {
+        this._IsRunningJockey = value;
+      }
+    }
+    
+    /// <summary>
+    /// Builds the name shown for this object. A non-empty stored id always wins. Otherwise the name
+    /// comes from the runtime type, so a subclass gets its own name.
+    /// </summary>
+    protected virtual CString GetId() {
+      // The empty string marks "no id set". Assigning an empty string through __Id puts the
+      // derived name back.
+      if ((((string)(this.__id)) == "")) {
+        // The module prefix is added only when this global switch is on. With it off, the result
+        // is the bare type name.
+        if (global::GlobalAttributes.DisplayModuleInClassId) {
+          // The attribute is looked up on the runtime type, not on UserData, so a subclass without
+          // its own attribute may inherit this one or have none.
+          global::EbxClassMetaAttribute t = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(((global::System.Reflection.MemberInfo)(this.GetType())));
+          // Both checks are needed. A missing attribute or an empty namespace skips the prefix, so
+          // the result never has a leading dot.
+          if (((object)(t) != null) 
+                      && (t.Namespace != "")) {
+            // For this class the result would be "TormetroBroadcastingShared.UserData": the namespace
+            // from the attribute, a dot, then the type name.
+            return ((CString)((t.Namespace + ("." + ((global::System.Reflection.MemberInfo)(this.GetType())).Name))));
+          }
+        }
+        // Reached when the switch is off, or when no usable namespace was found.
+        return ((CString)(((global::System.Reflection.MemberInfo)(this.GetType())).Name));
+      }
+      else {
+        // An explicit id is returned unchanged, with no prefix added.
+        return this.__id;
+      }
+    }
+  }
+}

@@ -1,0 +1,83 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Three ints at 4-byte steps from 0x20, then a bool at 0x2c, giving the 0x20 size of the class
+    /// meta.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x20, "TormetroGameplayToolsShared")]
+    [global::GuidAttribute("c0fc086e-cfb4-eaa7-6e85-6358a4d8b573")]
+    [global::TypeInfoGuidAttribute("eaa7cfb4-856e-5863-a4d8-b5738c101e39")]
+    [global::HashAttribute(-1726055013)]
+    public class UserSwitch : GamePlay_MessageBase
+    {
+        [global::HashAttribute(-1063837996)]
+        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
+        [global::FieldIndexAttribute(1)]
+        public int UserId
+        {
+            get
+            {
+                return _UserId;
+            }
+            set
+            {
+                _UserId = value;
+            }
+        }
+        
+        [global::HashAttribute(1222697798)]
+        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x24, (System.Type)null, false, (ushort)0x0000)]
+        [global::FieldIndexAttribute(2)]
+        public int ControllerId
+        {
+            get
+            {
+                return _ControllerId;
+            }
+            set
+            {
+                _ControllerId = value;
+            }
+        }
+        
+        /// <summary>
+        /// Same hash as UserDummyEvent.PlayerId, but here at offset 0x28 because two ints come
+        /// first.
+        /// </summary>
+        [global::HashAttribute(1646638844)]
+        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x28, (System.Type)null, false, (ushort)0x0000)]
+        [global::FieldIndexAttribute(3)]
+        public int PlayerId
+        {
+            get
+            {
+                return _PlayerId;
+            }
+            set
+            {
+                _PlayerId = value;
+            }
+        }
+        
+        [global::HashAttribute(-1604266833)]
+        [global::EbxFieldMetaAttribute((ushort)0x40a3, 0x2c, (System.Type)null, false, (ushort)0x0000)]
+        [global::FieldIndexAttribute(4)]
+        public bool IsUserTransientLocked
+        {
+            get
+            {
+                return _IsUserTransientLocked;
+            }
+            set
+            {
+                _IsUserTransientLocked = value;
+            }
+        }
+        protected int _UserId;
+        
+        protected int _ControllerId;
+        
+        protected int _PlayerId;
+        
+        protected bool _IsUserTransientLocked;
+    }
+}

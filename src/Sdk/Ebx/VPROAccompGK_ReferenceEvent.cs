@@ -1,0 +1,62 @@
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// The layout matches the other accomplishment events: the specific id is index 5 at 40, the
+	/// shared accomplishment id is index 3 at 44, and the category is index 4 at 48.
+	/// </summary>
+	[EbxClassMeta(48, 8, 40, "TORMETROGameShared")]
+	[Guid("ac3979ae-4457-c891-00bf-a02785e9444a")]
+	[TypeInfoGuid("c8914457-bf00-27a0-85e9-444aa8dfa37b")]
+	[Hash(378265089)]
+	public class VPROAccompGK_ReferenceEvent : TelemetrySdk3Event
+	{
+		[Hash(2079013325)]
+		[FieldIndex(5)]
+		[EbxFieldMeta(16627, 40u, null, false, 0)]
+		public int vpro_accomp_gk_id
+		{
+			get
+			{
+				return _vpro_accomp_gk_id;
+			}
+			set
+			{
+				_vpro_accomp_gk_id = value;
+			}
+		}
+
+		[Hash(716493502)]
+		[FieldIndex(3)]
+		[EbxFieldMeta(16627, 44u, null, false, 0)]
+		public int vpro_accomplishment_id
+		{
+			get
+			{
+				return _vpro_accomplishment_id;
+			}
+			set
+			{
+				_vpro_accomplishment_id = value;
+			}
+		}
+
+		[Hash(564560069)]
+		[FieldIndex(4)]
+		[EbxFieldMeta(16627, 48u, null, false, 0)]
+		public int vpro_category
+		{
+			get
+			{
+				return _vpro_category;
+			}
+			set
+			{
+				_vpro_category = value;
+			}
+		}
+
+		protected int _vpro_accomp_gk_id;
+		protected int _vpro_accomplishment_id;
+		protected int _vpro_category;
+	}
+}

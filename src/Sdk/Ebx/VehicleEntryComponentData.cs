@@ -1,0 +1,58 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Edited settings for entering a vehicle, with stances and an entry sound. Each field's offset
+    /// and type code come from its EbxFieldMeta, so renaming or reordering the C# fields does not
+    /// move them in the binary layout.
+    /// </summary>
+    [EbxClassMeta((ushort)49, (byte)16, (ushort)256, "ExampleGameplayShared")]
+    [Guid("31E46C88-F548-E278-EC38-7F8700A6D770")]
+    [Hash(-23870053)]
+    public class VehicleEntryComponentData : PlayerEntryComponentData
+    {
+        public VehicleEntryComponentData()
+        {
+        }
+
+        /// <summary>
+        /// Starts as a default PointerRef, so it points at no EntryComponentSound instance until
+        /// one is assigned.
+        /// </summary>
+        protected Sdk.PointerRef _EntryComponentSound;
+        protected Int32 _NumberOfStances = 0;
+        protected Boolean _StancesEnabled = false;
+
+        [Hash(227108251)]
+        [EbxFieldMeta((ushort)49, (uint)288, typeof(EntryComponentSoundData), false, (ushort)0)]
+        [FieldIndex(37)]
+        public Sdk.PointerRef EntryComponentSound
+        {
+            get => _EntryComponentSound;
+            set => _EntryComponentSound = value;
+        }
+
+        /// <summary>
+        /// FieldIndex 35 comes before StancesEnabled (36) and EntryComponentSound (37), whatever
+        /// the order of the declarations here.
+        /// </summary>
+        [Hash(-467233640)]
+        [EbxFieldMeta((ushort)16627, (uint)296, null, false, (ushort)0)]
+        [FieldIndex(35)]
+        public Int32 NumberOfStances
+        {
+            get => _NumberOfStances;
+            set => _NumberOfStances = value;
+        }
+
+        [Hash(833264299)]
+        [EbxFieldMeta((ushort)16547, (uint)300, null, false, (ushort)0)]
+        [FieldIndex(36)]
+        public Boolean StancesEnabled
+        {
+            get => _StancesEnabled;
+            set => _StancesEnabled = value;
+        }
+    }
+}

@@ -1,0 +1,297 @@
+using System;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The third argument, 480, equals the first offset listed on this class's own fields.
+    /// Base-class data is laid out before that point, so adding or resizing base fields shifts
+    /// every value below.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)480, "ExampleGameplayShared")]
+    [global::GuidAttribute("2196fb53-09d9-f276-1f73-103bd485f31a")]
+    [global::HashAttribute(-1758491267)]
+    public class VehicleSpawnReferenceObjectData : GameControllableSpawnReferenceObjectData {
+        /// <summary>
+        /// Declaration order follows the ascending offsets in each property's
+        /// EbxFieldMetaAttribute, not the FieldIndexAttribute values. Keep the two lists aligned
+        /// when fields are added or moved.
+        /// </summary>
+        protected global::System.Single _KeepAliveRadius;
+        
+        protected global::System.Single _WreckDuration;
+        
+        protected global::System.Single _TimeUntilAbandonedIsDestroyed;
+        
+        protected global::System.Single _RespawnRange;
+        
+        protected global::System.Single _BotBailWhenHealthBelow;
+        
+        protected global::System.Single _VehicleIsNearDistance;
+        
+        protected global::System.Single _BotBailOutDelay;
+        
+        protected global::System.Int32 _ActiveStance;
+        
+        protected global::System.Int32 _ActiveStanceEntryIndex;
+        
+        protected global::Sdk.Ebx.EntryEnterRestriction _EnterRestriction;
+        
+        protected global::System.Single _TimeUntilAbandoned;
+        
+        protected global::System.Boolean _DisregardSpawnAllowedSetting;
+        
+        protected global::System.Boolean _SetTeamOnSpawn;
+        
+        protected global::System.Boolean _EnableAvailableSeatOutput;
+        
+        protected global::System.Boolean _AffectedByImpulse;
+        
+        protected global::System.Boolean _ApplyDamageToAbandonedVehicles;
+        
+        protected global::System.Boolean _AIUseExitPoints;
+        
+        protected global::System.Boolean _AIAllowedToFollowHumanInVehicle;
+        
+        /// <summary>
+        /// Offsets for the seven floats run 480, 484, … 504, one 4-byte step each. A new float
+        /// inserted here would push every later offset up by 4.
+        /// </summary>
+        [global::HashAttribute(789538897)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 480u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(66)]
+        public System.Single KeepAliveRadius {
+            // Every accessor here is a bare pass-through with no range check. Negative, zero or
+            // NaN values are stored and serialized unchanged.
+            get {
+                return this._KeepAliveRadius;
+            }
+            set {
+                this._KeepAliveRadius = value;
+            }
+        }
+        
+        [global::HashAttribute(1199543446)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 484u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(54)]
+        public System.Single WreckDuration {
+            get {
+                return this._WreckDuration;
+            }
+            set {
+                this._WreckDuration = value;
+            }
+        }
+        
+        [global::HashAttribute(-209399595)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 488u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(65)]
+        public System.Single TimeUntilAbandonedIsDestroyed {
+            get {
+                return this._TimeUntilAbandonedIsDestroyed;
+            }
+            set {
+                this._TimeUntilAbandonedIsDestroyed = value;
+            }
+        }
+        
+        [global::HashAttribute(1458247946)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 492u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(63)]
+        public System.Single RespawnRange {
+            get {
+                return this._RespawnRange;
+            }
+            set {
+                this._RespawnRange = value;
+            }
+        }
+        
+        [global::HashAttribute(-1689418290)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 496u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(58)]
+        public System.Single BotBailWhenHealthBelow {
+            get {
+                return this._BotBailWhenHealthBelow;
+            }
+            set {
+                this._BotBailWhenHealthBelow = value;
+            }
+        }
+        
+        [global::HashAttribute(1326900137)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 500u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(69)]
+        public System.Single VehicleIsNearDistance {
+            get {
+                return this._VehicleIsNearDistance;
+            }
+            set {
+                this._VehicleIsNearDistance = value;
+            }
+        }
+        
+        [global::HashAttribute(1303608748)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 504u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(59)]
+        public System.Single BotBailOutDelay {
+            get {
+                return this._BotBailOutDelay;
+            }
+            set {
+                this._BotBailOutDelay = value;
+            }
+        }
+        
+        /// <summary>
+        /// The first argument switches from 16691 to 16627 for the Int32 fields. Each argument
+        /// pairs with the field's CLR type, so changing a property's type means changing this value
+        /// too.
+        /// </summary>
+        [global::HashAttribute(-1984863832)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 508u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(68)]
+        public System.Int32 ActiveStance {
+            get {
+                return this._ActiveStance;
+            }
+            set {
+                this._ActiveStance = value;
+            }
+        }
+        
+        /// <summary>
+        /// The offset is 508 + 4 = 512. Both int fields take 4 bytes.
+        /// </summary>
+        [global::HashAttribute(85983321)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 512u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(67)]
+        public System.Int32 ActiveStanceEntryIndex {
+            get {
+                return this._ActiveStanceEntryIndex;
+            }
+            set {
+                this._ActiveStanceEntryIndex = value;
+            }
+        }
+        
+        /// <summary>
+        /// The enum field takes 4 bytes, from 516 to 519, and has its own type argument, 16517.
+        /// </summary>
+        [global::HashAttribute(-1276717126)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 516u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(57)]
+        public EntryEnterRestriction EnterRestriction {
+            get {
+                return this._EnterRestriction;
+            }
+            set {
+                this._EnterRestriction = value;
+            }
+        }
+        
+        /// <summary>
+        /// TimeUntilAbandoned sits after the ints and the enum at 520, not beside the other floats.
+        /// Its place follows this offset, not its meaning.
+        /// </summary>
+        [global::HashAttribute(428102968)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 520u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(64)]
+        public System.Single TimeUntilAbandoned {
+            get {
+                return this._TimeUntilAbandoned;
+            }
+            set {
+                this._TimeUntilAbandoned = value;
+            }
+        }
+        
+        /// <summary>
+        /// The booleans are packed one byte apart, 524 through 530, with no padding between them.
+        /// Seven flags end at byte 530, so anything added after them starts at 531 or a later
+        /// aligned offset.
+        /// </summary>
+        [global::HashAttribute(732207853)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 524u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(71)]
+        public System.Boolean DisregardSpawnAllowedSetting {
+            get {
+                return this._DisregardSpawnAllowedSetting;
+            }
+            set {
+                this._DisregardSpawnAllowedSetting = value;
+            }
+        }
+        
+        [global::HashAttribute(-766562341)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 525u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(55)]
+        public System.Boolean SetTeamOnSpawn {
+            get {
+                return this._SetTeamOnSpawn;
+            }
+            set {
+                this._SetTeamOnSpawn = value;
+            }
+        }
+        
+        [global::HashAttribute(324346013)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 526u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(70)]
+        public System.Boolean EnableAvailableSeatOutput {
+            get {
+                return this._EnableAvailableSeatOutput;
+            }
+            set {
+                this._EnableAvailableSeatOutput = value;
+            }
+        }
+        
+        [global::HashAttribute(-926169196)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 527u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(56)]
+        public System.Boolean AffectedByImpulse {
+            get {
+                return this._AffectedByImpulse;
+            }
+            set {
+                this._AffectedByImpulse = value;
+            }
+        }
+        
+        [global::HashAttribute(1823270723)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 528u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(62)]
+        public System.Boolean ApplyDamageToAbandonedVehicles {
+            get {
+                return this._ApplyDamageToAbandonedVehicles;
+            }
+            set {
+                this._ApplyDamageToAbandonedVehicles = value;
+            }
+        }
+        
+        [global::HashAttribute(-806810473)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 529u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(61)]
+        public System.Boolean AIUseExitPoints {
+            get {
+                return this._AIUseExitPoints;
+            }
+            set {
+                this._AIUseExitPoints = value;
+            }
+        }
+        
+        [global::HashAttribute(-996980110)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 530u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(60)]
+        public System.Boolean AIAllowedToFollowHumanInVehicle {
+            get {
+                return this._AIAllowedToFollowHumanInVehicle;
+            }
+            set {
+                this._AIAllowedToFollowHumanInVehicle = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,146 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Value-type state for one vibrato node. Equals and GetHashCode compare all eight fields, so two
+  /// instances holding the same values count as equal.
+  /// </summary>
+  [global::EbxClassMetaAttribute(0x4022, 0x8, 0x28, "AudioCore")]
+  [global::GuidAttribute("b894c56f-e7d7-6d4a-cfa8-fb4cac1f3988")]
+  [global::HashAttribute(1783246989)]
+  public class VibratoNodeState {
+    [global::HashAttribute(-1585567276)]
+    [global::EbxFieldMetaAttribute(0x4123, 0x0, null, false, 0x0)]
+    [global::FieldIndexAttribute(2)]
+    public ulong InterpolatingDelayLineKernel {
+      get {
+        return this._InterpolatingDelayLineKernel;
+      }
+      set {
+        this._InterpolatingDelayLineKernel = value;
+      }
+    }
+
+    [global::HashAttribute(414738555)]
+    [global::EbxFieldMetaAttribute(0x4133, 0x8, null, false, 0x0)]
+    [global::FieldIndexAttribute(6)]
+    public float LargestDelayCurrentFeedback {
+      get {
+        return this._LargestDelayCurrentFeedback;
+      }
+      set {
+        this._LargestDelayCurrentFeedback = value;
+      }
+    }
+
+    [global::HashAttribute(-614728757)]
+    [global::EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
+    [global::FieldIndexAttribute(0)]
+    public float PreviousDelay {
+      get {
+        return this._PreviousDelay;
+      }
+      set {
+        this._PreviousDelay = value;
+      }
+    }
+
+    [global::HashAttribute(425043124)]
+    [global::EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0x0)]
+    [global::FieldIndexAttribute(5)]
+    public float LargestDelayCurrent {
+      get {
+        return this._LargestDelayCurrent;
+      }
+      set {
+        this._LargestDelayCurrent = value;
+      }
+    }
+
+    [global::HashAttribute(644500752)]
+    [global::EbxFieldMetaAttribute(0x4085, 0x14, null, false, 0x0)]
+    [global::FieldIndexAttribute(3)]
+    public AudioSignalFormat SignalFormat {
+      get {
+        return this._SignalFormat;
+      }
+      set {
+        this._SignalFormat = value;
+      }
+    }
+
+    [global::HashAttribute(1091602630)]
+    [global::EbxFieldMetaAttribute(0x4103, 0x18, null, false, 0x0)]
+    [global::FieldIndexAttribute(7)]
+    public uint RemainingDecaySampleCount {
+      get {
+        return this._RemainingDecaySampleCount;
+      }
+      set {
+        this._RemainingDecaySampleCount = value;
+      }
+    }
+
+    [global::HashAttribute(1063417831)]
+    [global::EbxFieldMetaAttribute(0x4133, 0x1C, null, false, 0x0)]
+    [global::FieldIndexAttribute(1)]
+    public float PreviousModulationFrequency {
+      get {
+        return this._PreviousModulationFrequency;
+      }
+      set {
+        this._PreviousModulationFrequency = value;
+      }
+    }
+
+    [global::HashAttribute(729932666)]
+    [global::EbxFieldMetaAttribute(0x4133, 0x20, null, false, 0x0)]
+    [global::FieldIndexAttribute(4)]
+    public float DelayMax {
+      get {
+        return this._DelayMax;
+      }
+      set {
+        this._DelayMax = value;
+      }
+    }
+
+    /// <summary>
+    /// Backing fields are listed in ascending order of the second EbxFieldMeta argument, not in
+    /// FieldIndex order.
+    /// </summary>
+    protected ulong _InterpolatingDelayLineKernel;
+    protected float _LargestDelayCurrentFeedback;
+    protected float _PreviousDelay;
+    protected float _LargestDelayCurrent;
+    protected AudioSignalFormat _SignalFormat;
+    protected uint _RemainingDecaySampleCount;
+    protected float _PreviousModulationFrequency;
+    protected float _DelayMax;
+    /// <summary>
+    /// Floats are compared with ==. A NaN field therefore makes an instance unequal even to itself,
+    /// and 0.0 equals -0.0.
+    /// </summary>
+    public override bool Equals(object obj) {
+      if (obj == null || !(obj is VibratoNodeState))
+        return false;
+      VibratoNodeState val =(VibratoNodeState)obj;
+      return
+        this.InterpolatingDelayLineKernel == val.InterpolatingDelayLineKernel && 
+        this.LargestDelayCurrentFeedback == val.LargestDelayCurrentFeedback && 
+        this.PreviousDelay == val.PreviousDelay && 
+        this.LargestDelayCurrent == val.LargestDelayCurrent && 
+        this.SignalFormat == val.SignalFormat && 
+        this.RemainingDecaySampleCount == val.RemainingDecaySampleCount && 
+        this.PreviousModulationFrequency == val.PreviousModulationFrequency && 
+        this.DelayMax == val.DelayMax;
+    }
+
+    /// <summary>
+    /// Folds each field's hash in the style of FNV-1a: multiply by 16777619, then XOR. The fold
+    /// order matches Equals, and products wrap on overflow. Any field added to Equals must be added
+    /// here too, or equal objects could hash differently.
+    /// </summary>
+    public override int GetHashCode() {
+      return (((((((unchecked(-2128831035 * 16777619) ^ this.InterpolatingDelayLineKernel.GetHashCode()) * 16777619 ^ this.LargestDelayCurrentFeedback.GetHashCode()) * 16777619 ^ this.PreviousDelay.GetHashCode()) * 16777619 ^ this.LargestDelayCurrent.GetHashCode()) * 16777619 ^ this.SignalFormat.GetHashCode()) * 16777619 ^ this.RemainingDecaySampleCount.GetHashCode()) * 16777619 ^ this.PreviousModulationFrequency.GetHashCode()) * 16777619 ^ this.DelayMax.GetHashCode();
+    }
+  }
+}

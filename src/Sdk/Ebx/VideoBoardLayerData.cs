@@ -1,0 +1,103 @@
+using System;
+using Sdk;
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// A board layer holds an image, a movie and a side flag. The image takes offsets 0 to 31, the
+	/// movie starts at 32, and the flag sits at 56.
+	/// </summary>
+	[EbxClassMeta( 34, 8, 56, "FootballShared")]
+	[Guid( "08b93297-3349-9f0a-1b10-f6acd6a5e3d8" )]
+	[Hash( -1218079333 )]
+	public class VideoBoardLayerData
+	{
+		/// <summary>
+		/// Both nested layers are created up front, so hashing them right after construction works.
+		/// </summary>
+		protected Sdk.Ebx.VideoBoardImageData _ImageLayer = new Sdk.Ebx.VideoBoardImageData();
+		[Hash( -1680010696 )]
+		[EbxFieldMeta( 34, 0, null )]
+		[FieldIndex( 1 )]
+		public Sdk.Ebx.VideoBoardImageData ImageLayer
+		{
+			get
+			{
+				return _ImageLayer;
+			}
+
+			set
+			{
+				_ImageLayer = value;
+			}
+		}
+
+		protected Sdk.Ebx.VideoBoardMovieData _MovieLayer = new Sdk.Ebx.VideoBoardMovieData();
+		[Hash( 169139993 )]
+		[EbxFieldMeta( 16418, 32, null )]
+		[FieldIndex( 0 )]
+		public Sdk.Ebx.VideoBoardMovieData MovieLayer
+		{
+			get
+			{
+				return _MovieLayer;
+			}
+
+			set
+			{
+				_MovieLayer = value;
+			}
+		}
+
+		protected Boolean _IsLeftVideoBoard;
+		[Hash( -1354166585 )]
+		[EbxFieldMeta( 24739, 56, null )]
+		[FieldIndex( 2 )]
+		public Boolean IsLeftVideoBoard
+		{
+			get
+			{
+				return _IsLeftVideoBoard;
+			}
+
+			set
+			{
+				_IsLeftVideoBoard = value;
+			}
+		}
+
+		public override Boolean Equals( Object obj )
+		{
+			if( obj == null || !(obj is VideoBoardLayerData) )
+			{
+				return false;
+			}
+
+			VideoBoardLayerData other = (VideoBoardLayerData)obj;
+
+			// == on the nested layers compares references, because those classes override Equals
+			// but not ==.
+			return (ImageLayer == other.ImageLayer)
+			    && (MovieLayer == other.MovieLayer)
+			    && (IsLeftVideoBoard == other.IsLeftVideoBoard);
+		}
+
+		public override Int32 GetHashCode()
+		{
+			// FNV-1
+			unchecked
+			{
+				Int32 result = (Int32)2166136261;
+
+				// Uses the nested layers' own value-based hashes, so equal contents hash alike
+				// even though Equals above compares references.
+				result = (result * 16777619) ^ ImageLayer.GetHashCode();
+				result = (result * 16777619) ^ MovieLayer.GetHashCode();
+				result = (result * 16777619) ^ IsLeftVideoBoard.GetHashCode();
+
+				return result;
+			}
+
+		}
+
+	}
+}

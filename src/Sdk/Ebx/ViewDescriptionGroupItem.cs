@@ -1,0 +1,53 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Pairs one slot reference with one view description reference.
+  /// </summary>
+  [global::EbxClassMetaAttribute(0x22, 0x8, 0x8, "ViewPresenterShared")]
+  [global::GuidAttribute("1de2c2d1-de22-36fe-c403-22dbe0d5fa2b")]
+  [global::HashAttribute(-1497746675)]
+  public class ViewDescriptionGroupItem {
+    [global::HashAttribute(1203776178)]
+    [global::EbxFieldMetaAttribute(0x31, 0x0, typeof(ViewSlotAsset), false, 0x0)]
+    [global::FieldIndexAttribute(0)]
+    public Sdk.PointerRef Slot {
+      get {
+        return this._Slot;
+      }
+      set {
+        this._Slot = value;
+      }
+    }
+
+    [global::HashAttribute(-1282133045)]
+    [global::EbxFieldMetaAttribute(0x31, 0x8, typeof(ViewDescription), false, 0x0)]
+    [global::FieldIndexAttribute(1)]
+    public Sdk.PointerRef ViewDescription {
+      get {
+        return this._ViewDescription;
+      }
+      set {
+        this._ViewDescription = value;
+      }
+    }
+
+    protected Sdk.PointerRef _Slot;
+    protected Sdk.PointerRef _ViewDescription;
+    /// <summary>
+    /// Equal only when both references match. Slot and ViewDescription are each compared through an
+    /// object cast.
+    /// </summary>
+    public override bool Equals(object obj) {
+      if (obj == null || !(obj is ViewDescriptionGroupItem))
+        return false;
+      ViewDescriptionGroupItem val =(ViewDescriptionGroupItem)obj;
+      return this.Slot == (object)val.Slot && this.ViewDescription == (object)val.ViewDescription;
+    }
+
+    /// <summary>
+    /// The same fold over Slot and then ViewDescription, which keeps it consistent with Equals.
+    /// </summary>
+    public override int GetHashCode() {
+      return (unchecked((-2128831035 * 16777619) ^ this.Slot.GetHashCode()) * 16777619) ^ this.ViewDescription.GetHashCode();
+    }
+  }
+}

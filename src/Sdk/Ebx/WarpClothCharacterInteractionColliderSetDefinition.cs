@@ -1,0 +1,48 @@
+namespace Sdk.Ebx;
+
+/// <summary>
+/// FieldIndex order is the reverse of offset order: ModelHandle is index 0 but lies at offset 40.
+/// </summary>
+[EbxClassMeta(34, 8, 24, "WarpClothBase")]
+[Guid("f134325a-e243-aa79-d4e2-6fa602d576b1")]
+[Hash(-1175376929)]
+public class WarpClothCharacterInteractionColliderSetDefinition
+{
+    protected WarpClothColliderSetDefinition _Colliders = new();
+    protected ModelHandle _ModelHandle = new();
+
+    [Hash(973219601)]
+    [EbxFieldMeta(34, 0, null, false, 0), FieldIndex(1)]
+    public WarpClothColliderSetDefinition Colliders {
+        get => _Colliders;
+        set => _Colliders = value;
+    }
+
+    [Hash(-1319612377)]
+    [EbxFieldMeta(34, 40, null, false, 0), FieldIndex(0)]
+    public ModelHandle ModelHandle {
+        get => _ModelHandle;
+        set => _ModelHandle = value;
+    }
+
+    /// <summary>
+    /// Both comparisons go through object, so they check reference identity of the nested objects.
+    /// </summary>
+    public override bool Equals(object obj)
+    {
+        if (obj is null || !(obj is WarpClothCharacterInteractionColliderSetDefinition d)) {
+            return false;
+        }
+        return Colliders == (object)d.Colliders && ModelHandle == (object)d.ModelHandle;
+    }
+
+    /// <summary>
+    /// Same FNV-style combine as the other types; nested objects supply their own GetHashCode.
+    /// </summary>
+    public override int GetHashCode()
+    {
+        unchecked {
+            return ((-2128831035 * 16777619) ^ Colliders.GetHashCode()) * 16777619 ^ ModelHandle.GetHashCode();
+        }
+    }
+}

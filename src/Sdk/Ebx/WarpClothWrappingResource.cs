@@ -1,0 +1,10 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Marker type with no fields of its own.
+	/// </summary>
+	[HashAttribute(-2091943687)]
+	[GuidAttribute("0681de4a-71e7-aa28-0eba-a7b339ec9445")]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WarpClothBase")]
+	public class WarpClothWrappingResource : IResourceObject {
+	}
+}

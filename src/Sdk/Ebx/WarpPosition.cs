@@ -1,0 +1,53 @@
+using Sdk;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// WarpPosition has one field and compares and hashes by that value alone, so two instances
+    /// holding the same vector are equal and land in the same hash bucket.
+    /// </summary>
+    [global::EbxClassMetaAttribute(0x4020, 0x10, 0x10, "AnimationRailtracks")]
+    [global::GuidAttribute("59d7e2f5-eb97-2797-29f9-1cec0983d41b")]
+    [global::TypeInfoGuidAttribute("2797eb97-f929-ec1c-0983-d41bf86ce5dd")]
+    [global::HashAttribute(-338662841)]
+    public class WarpPosition
+    {
+        [global::HashAttribute(1061080608)]
+        [global::EbxFieldMetaAttribute(0x20, 0x0, null, false, 0x0)]
+        [global::FieldIndexAttribute(0)]
+        public Vec4 PosAndTotalDist
+        {
+            get
+            {
+                return _PosAndTotalDist;
+            }
+
+            set
+            {
+                _PosAndTotalDist = value;
+            }
+        }
+
+        protected Vec4 _PosAndTotalDist = new Vec4();
+
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is Ebx.WarpPosition))
+            {
+                return false;
+            }
+
+            var ebx = (Ebx.WarpPosition)obj;
+            return PosAndTotalDist == ebx.PosAndTotalDist;
+        }
+
+        /// <summary>
+        /// The hash is the FNV-1a offset basis multiplied once by the FNV prime, then XORed with
+        /// the field's hash; unchecked lets the multiplication wrap around instead of throwing.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return unchecked(((int)2166136261 * (int)16777619) ^ PosAndTotalDist.GetHashCode()); ;
+        }
+    }
+}

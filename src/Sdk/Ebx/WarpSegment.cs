@@ -1,0 +1,300 @@
+using System;
+using Sdk;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// WarpSegment compares and hashes by all fourteen fields, so any field added here must also go
+    /// into both Equals and GetHashCode, or equal-looking segments will hash apart.
+    /// </summary>
+    [global::EbxClassMetaAttribute(0x4020, 0x4, 0x38, "AnimationRailtracks")]
+    [global::GuidAttribute("c6277495-3173-2b59-e76b-7729a116aa96")]
+    [global::TypeInfoGuidAttribute("2b593173-6be7-2977-a116-aa9673354349")]
+    [global::HashAttribute(-694516246)]
+    public class WarpSegment
+    {
+        /// <summary>
+        /// Type sits at offset 0 and every float follows four bytes after the last, from 0x4 up to
+        /// 0x34; the offsets and field indices must stay in step with the serialized layout.
+        /// </summary>
+        [global::HashAttribute(889753733)]
+        [global::EbxFieldMetaAttribute(0x4085, 0x0, null, false, 0x0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.Ebx.WarpSegmentType Type
+        {
+            get
+            {
+                return _Type;
+            }
+
+            set
+            {
+                _Type = value;
+            }
+        }
+
+        [global::HashAttribute(1986121785)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x4, null, false, 0x0)]
+        [global::FieldIndexAttribute(1)]
+        public float StartT
+        {
+            get
+            {
+                return _StartT;
+            }
+
+            set
+            {
+                _StartT = value;
+            }
+        }
+
+        [global::HashAttribute(499648794)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x8, null, false, 0x0)]
+        [global::FieldIndexAttribute(2)]
+        public float EndT
+        {
+            get
+            {
+                return _EndT;
+            }
+
+            set
+            {
+                _EndT = value;
+            }
+        }
+
+        [global::HashAttribute(373472762)]
+        [global::EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
+        [global::FieldIndexAttribute(3)]
+        public float NormalizedT
+        {
+            get
+            {
+                return _NormalizedT;
+            }
+
+            set
+            {
+                _NormalizedT = value;
+            }
+        }
+
+        [global::HashAttribute(-1404299235)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0x0)]
+        [global::FieldIndexAttribute(4)]
+        public float StartMoveAngle
+        {
+            get
+            {
+                return _StartMoveAngle;
+            }
+
+            set
+            {
+                _StartMoveAngle = value;
+            }
+        }
+
+        [global::HashAttribute(-413746851)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0x0)]
+        [global::FieldIndexAttribute(5)]
+        public float EndMoveAngle
+        {
+            get
+            {
+                return _EndMoveAngle;
+            }
+
+            set
+            {
+                _EndMoveAngle = value;
+            }
+        }
+
+        [global::HashAttribute(-2131557648)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0x0)]
+        [global::FieldIndexAttribute(6)]
+        public float StartSpeed
+        {
+            get
+            {
+                return _StartSpeed;
+            }
+
+            set
+            {
+                _StartSpeed = value;
+            }
+        }
+
+        [global::HashAttribute(1655826925)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x1C, null, false, 0x0)]
+        [global::FieldIndexAttribute(7)]
+        public float EndSpeed
+        {
+            get
+            {
+                return _EndSpeed;
+            }
+
+            set
+            {
+                _EndSpeed = value;
+            }
+        }
+
+        [global::HashAttribute(225641097)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x20, null, false, 0x0)]
+        [global::FieldIndexAttribute(8)]
+        public float MaxPositiveWarp
+        {
+            get
+            {
+                return _MaxPositiveWarp;
+            }
+
+            set
+            {
+                _MaxPositiveWarp = value;
+            }
+        }
+
+        [global::HashAttribute(1961966245)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x24, null, false, 0x0)]
+        [global::FieldIndexAttribute(9)]
+        public float MaxNegativeWarp
+        {
+            get
+            {
+                return _MaxNegativeWarp;
+            }
+
+            set
+            {
+                _MaxNegativeWarp = value;
+            }
+        }
+
+        [global::HashAttribute(-1415936262)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x28, null, false, 0x0)]
+        [global::FieldIndexAttribute(10)]
+        public float MaxPositiveRotation
+        {
+            get
+            {
+                return _MaxPositiveRotation;
+            }
+
+            set
+            {
+                _MaxPositiveRotation = value;
+            }
+        }
+
+        [global::HashAttribute(120384404)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x2C, null, false, 0x0)]
+        [global::FieldIndexAttribute(11)]
+        public float MaxNegativeRotation
+        {
+            get
+            {
+                return _MaxNegativeRotation;
+            }
+
+            set
+            {
+                _MaxNegativeRotation = value;
+            }
+        }
+
+        [global::HashAttribute(1679112643)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x30, null, false, 0x0)]
+        [global::FieldIndexAttribute(12)]
+        public float MaxPositiveScale
+        {
+            get
+            {
+                return _MaxPositiveScale;
+            }
+
+            set
+            {
+                _MaxPositiveScale = value;
+            }
+        }
+
+        [global::HashAttribute(-806708738)]
+        [global::EbxFieldMetaAttribute(0x4133, 0x34, null, false, 0x0)]
+        [global::FieldIndexAttribute(13)]
+        public float MaxNegativeScale
+        {
+            get
+            {
+                return _MaxNegativeScale;
+            }
+
+            set
+            {
+                _MaxNegativeScale = value;
+            }
+        }
+
+        protected Sdk.Ebx.WarpSegmentType _Type;
+        protected float _StartT;
+        protected float _EndT;
+        protected float _NormalizedT;
+        protected float _StartMoveAngle;
+        protected float _EndMoveAngle;
+        protected float _StartSpeed;
+        protected float _EndSpeed;
+        protected float _MaxPositiveWarp;
+        protected float _MaxNegativeWarp;
+        protected float _MaxPositiveRotation;
+        protected float _MaxNegativeRotation;
+        protected float _MaxPositiveScale;
+        protected float _MaxNegativeScale;
+
+        /// <summary>
+        /// Equals uses float ==, so NaN in any field makes a segment unequal to itself, while 0.0
+        /// and -0.0 count as equal.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is Ebx.WarpSegment))
+            {
+                return false;
+            }
+
+            var ebx = (Ebx.WarpSegment)obj;
+            // Every field is compared in declaration order and the first mismatch ends the check;
+            // a null or foreign object has already returned false.
+            return Type == ebx.Type
+                && StartT == ebx.StartT
+                && EndT == ebx.EndT
+                && NormalizedT == ebx.NormalizedT
+                && StartMoveAngle == ebx.StartMoveAngle
+                && EndMoveAngle == ebx.EndMoveAngle
+                && StartSpeed == ebx.StartSpeed
+                && EndSpeed == ebx.EndSpeed
+                && MaxPositiveWarp == ebx.MaxPositiveWarp
+                && MaxNegativeWarp == ebx.MaxNegativeWarp
+                && MaxPositiveRotation == ebx.MaxPositiveRotation
+                && MaxNegativeRotation == ebx.MaxNegativeRotation
+                && MaxPositiveScale == ebx.MaxPositiveScale
+                && MaxNegativeScale == ebx.MaxNegativeScale;
+        }
+
+        /// <summary>
+        /// Each field is folded in as hash = (hash * 16777619) ^ field, starting from the basis
+        /// times the prime; the order matters, so swapping two fields changes the result.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // Wrapping int arithmetic is intended here; removing unchecked would let a checked
+            // build throw on overflow.
+            return unchecked((((((((((((((((int)2166136261 * (int)16777619) ^ Type.GetHashCode()) * (int)16777619 ^ StartT.GetHashCode()) * (int)16777619 ^ EndT.GetHashCode()) * (int)16777619 ^ NormalizedT.GetHashCode()) * (int)16777619 ^ StartMoveAngle.GetHashCode()) * (int)16777619 ^ EndMoveAngle.GetHashCode()) * (int)16777619 ^ StartSpeed.GetHashCode()) * (int)16777619 ^ EndSpeed.GetHashCode()) * (int)16777619 ^ MaxPositiveWarp.GetHashCode()) * (int)16777619 ^ MaxNegativeWarp.GetHashCode()) * (int)16777619 ^ MaxPositiveRotation.GetHashCode()) * (int)16777619 ^ MaxNegativeRotation.GetHashCode()) * (int)16777619 ^ MaxPositiveScale.GetHashCode()) * (int)16777619 ^ MaxNegativeScale.GetHashCode()); ;
+        }
+    }
+}

@@ -1,0 +1,283 @@
+using Sdk;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// WarpTouchRegionCompressed packs a region into 16 bytes: three ushorts at offsets 0, 2 and 4,
+    /// then ten single bytes at offsets 6 through 0xF, each in its own slot.
+    /// </summary>
+    [global::EbxClassMetaAttribute(0x4020, 0x2, 0x10, "AnimationRailtracks")]
+    [global::GuidAttribute("489733b7-384d-954b-0ceb-076b68ec79e6")]
+    [global::TypeInfoGuidAttribute("954b384d-eb0c-6b07-68ec-79e66da5d089")]
+    [global::HashAttribute(-1863398674)]
+    public class WarpTouchRegionCompressed
+    {
+        /// <summary>
+        /// The _X000, _X001 and _X002 suffixes split one three-part value into separate fields, and
+        /// each part keeps its own hash and offset.
+        /// </summary>
+        [global::HashAttribute(1906252431)]
+        [global::EbxFieldMetaAttribute(0x40E3, 0x0, null, false, 0x0)]
+        [global::FieldIndexAttribute(0)]
+        public ushort CenterPoint_X000
+        {
+            get
+            {
+                return _CenterPoint_X000;
+            }
+
+            set
+            {
+                _CenterPoint_X000 = value;
+            }
+        }
+
+        [global::HashAttribute(638624625)]
+        [global::EbxFieldMetaAttribute(0x40E3, 0x2, null, false, 0x0)]
+        [global::FieldIndexAttribute(1)]
+        public ushort CenterPoint_X001
+        {
+            get
+            {
+                return _CenterPoint_X001;
+            }
+
+            set
+            {
+                _CenterPoint_X001 = value;
+            }
+        }
+
+        [global::HashAttribute(118012695)]
+        [global::EbxFieldMetaAttribute(0x40E3, 0x4, null, false, 0x0)]
+        [global::FieldIndexAttribute(2)]
+        public ushort CenterPoint_X002
+        {
+            get
+            {
+                return _CenterPoint_X002;
+            }
+
+            set
+            {
+                _CenterPoint_X002 = value;
+            }
+        }
+
+        /// <summary>
+        /// This byte field and those after it hold values from 0 to 255 only; anything wider has to
+        /// be scaled down before it can be stored.
+        /// </summary>
+        [global::HashAttribute(-602646516)]
+        [global::EbxFieldMetaAttribute(0x40C3, 0x6, null, false, 0x0)]
+        [global::FieldIndexAttribute(3)]
+        public byte EarlyTouchT
+        {
+            get
+            {
+                return _EarlyTouchT;
+            }
+
+            set
+            {
+                _EarlyTouchT = value;
+            }
+        }
+
+        [global::HashAttribute(710366606)]
+        [global::EbxFieldMetaAttribute(0x40C3, 0x7, null, false, 0x0)]
+        [global::FieldIndexAttribute(4)]
+        public byte LateTouchT
+        {
+            get
+            {
+                return _LateTouchT;
+            }
+
+            set
+            {
+                _LateTouchT = value;
+            }
+        }
+
+        [global::HashAttribute(-1731125071)]
+        [global::EbxFieldMetaAttribute(0x40C3, 0x8, null, false, 0x0)]
+        [global::FieldIndexAttribute(5)]
+        public byte PositiveBounds_X000
+        {
+            get
+            {
+                return _PositiveBounds_X000;
+            }
+
+            set
+            {
+                _PositiveBounds_X000 = value;
+            }
+        }
+
+        [global::HashAttribute(1469391830)]
+        [global::EbxFieldMetaAttribute(0x40C3, 0x9, null, false, 0x0)]
+        [global::FieldIndexAttribute(6)]
+        public byte PositiveBounds_X001
+        {
+            get
+            {
+                return _PositiveBounds_X001;
+            }
+
+            set
+            {
+                _PositiveBounds_X001 = value;
+            }
+        }
+
+        [global::HashAttribute(2010981816)]
+        [global::EbxFieldMetaAttribute(0x40C3, 0xA, null, false, 0x0)]
+        [global::FieldIndexAttribute(7)]
+        public byte PositiveBounds_X002
+        {
+            get
+            {
+                return _PositiveBounds_X002;
+            }
+
+            set
+            {
+                _PositiveBounds_X002 = value;
+            }
+        }
+
+        [global::HashAttribute(-1584036869)]
+        [global::EbxFieldMetaAttribute(0x40C3, 0xB, null, false, 0x0)]
+        [global::FieldIndexAttribute(8)]
+        public byte Speed
+        {
+            get
+            {
+                return _Speed;
+            }
+
+            set
+            {
+                _Speed = value;
+            }
+        }
+
+        [global::HashAttribute(-1039967862)]
+        [global::EbxFieldMetaAttribute(0x40C3, 0xC, null, false, 0x0)]
+        [global::FieldIndexAttribute(9)]
+        public byte NegativeBounds_X000
+        {
+            get
+            {
+                return _NegativeBounds_X000;
+            }
+
+            set
+            {
+                _NegativeBounds_X000 = value;
+            }
+        }
+
+        [global::HashAttribute(843229537)]
+        [global::EbxFieldMetaAttribute(0x40C3, 0xD, null, false, 0x0)]
+        [global::FieldIndexAttribute(10)]
+        public byte NegativeBounds_X001
+        {
+            get
+            {
+                return _NegativeBounds_X001;
+            }
+
+            set
+            {
+                _NegativeBounds_X001 = value;
+            }
+        }
+
+        [global::HashAttribute(-1498202757)]
+        [global::EbxFieldMetaAttribute(0x40C3, 0xE, null, false, 0x0)]
+        [global::FieldIndexAttribute(11)]
+        public byte NegativeBounds_X002
+        {
+            get
+            {
+                return _NegativeBounds_X002;
+            }
+
+            set
+            {
+                _NegativeBounds_X002 = value;
+            }
+        }
+
+        [global::HashAttribute(-1079072175)]
+        [global::EbxFieldMetaAttribute(0x40C3, 0xF, null, false, 0x0)]
+        [global::FieldIndexAttribute(12)]
+        public byte Touch
+        {
+            get
+            {
+                return _Touch;
+            }
+
+            set
+            {
+                _Touch = value;
+            }
+        }
+
+        protected ushort _CenterPoint_X000;
+        protected ushort _CenterPoint_X001;
+        protected ushort _CenterPoint_X002;
+        protected byte _EarlyTouchT;
+        protected byte _LateTouchT;
+        protected byte _PositiveBounds_X000;
+        protected byte _PositiveBounds_X001;
+        protected byte _PositiveBounds_X002;
+        protected byte _Speed;
+        protected byte _NegativeBounds_X000;
+        protected byte _NegativeBounds_X001;
+        protected byte _NegativeBounds_X002;
+        protected byte _Touch;
+
+        /// <summary>
+        /// Equality covers all thirteen packed fields, so two regions match only when every stored
+        /// byte and ushort is the same.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (obj == null || !(obj is Ebx.WarpTouchRegionCompressed))
+            {
+                return false;
+            }
+
+            var ebx = (Ebx.WarpTouchRegionCompressed)obj;
+            return CenterPoint_X000 == ebx.CenterPoint_X000
+                && CenterPoint_X001 == ebx.CenterPoint_X001
+                && CenterPoint_X002 == ebx.CenterPoint_X002
+                && EarlyTouchT == ebx.EarlyTouchT
+                && LateTouchT == ebx.LateTouchT
+                && PositiveBounds_X000 == ebx.PositiveBounds_X000
+                && PositiveBounds_X001 == ebx.PositiveBounds_X001
+                && PositiveBounds_X002 == ebx.PositiveBounds_X002
+                && Speed == ebx.Speed
+                && NegativeBounds_X000 == ebx.NegativeBounds_X000
+                && NegativeBounds_X001 == ebx.NegativeBounds_X001
+                && NegativeBounds_X002 == ebx.NegativeBounds_X002
+                && Touch == ebx.Touch;
+        }
+
+        /// <summary>
+        /// This uses the same hash fold as the other structures: start from the basis times the
+        /// prime, then for each field multiply by 16777619 and XOR, in field order.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            // Byte and ushort hashes are their plain values, so small regions spread evenly only
+            // because of the multiply between fields.
+            return unchecked(((((((((((((((int)2166136261 * (int)16777619) ^ CenterPoint_X000.GetHashCode()) * (int)16777619 ^ CenterPoint_X001.GetHashCode()) * (int)16777619 ^ CenterPoint_X002.GetHashCode()) * (int)16777619 ^ EarlyTouchT.GetHashCode()) * (int)16777619 ^ LateTouchT.GetHashCode()) * (int)16777619 ^ PositiveBounds_X000.GetHashCode()) * (int)16777619 ^ PositiveBounds_X001.GetHashCode()) * (int)16777619 ^ PositiveBounds_X002.GetHashCode()) * (int)16777619 ^ Speed.GetHashCode()) * (int)16777619 ^ NegativeBounds_X000.GetHashCode()) * (int)16777619 ^ NegativeBounds_X001.GetHashCode()) * (int)16777619 ^ NegativeBounds_X002.GetHashCode()) * (int)16777619 ^ Touch.GetHashCode()); ;
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Empty state type with no fields.
+	/// </summary>
+	[HashAttribute(-1546319447)]
+	[GuidAttribute("038168eb-21e9-61c1-507f-f799f40782bf")]
+	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "RenderBase")]
+	public class WatermarkDynamicState {
+	}
+}

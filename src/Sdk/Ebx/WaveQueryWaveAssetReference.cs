@@ -1,0 +1,98 @@
+using System.Reflection;
+using Sdk;
+
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// WaveQueryWaveAssetReference is a DataContainer whose __Id is transient, so it is shown under
+    /// Annotations but is never written as asset data.
+    /// </summary>
+    [global::EbxClassMetaAttribute(0x30, 0x8, 0x10, "AudioLegacy")]
+    [global::GuidAttribute("19759c5b-e9fb-1ada-496e-9959b36faec3")]
+    [global::TypeInfoGuidAttribute("1adae9fb-6e49-5999-b36f-aec340462214")]
+    [global::HashAttribute(-435355156)]
+    public class WaveQueryWaveAssetReference : DataContainer
+    {
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0x0)]
+        [global::FieldIndexAttribute(-2)]
+        public CString __Id
+        {
+            // Reads go through GetId, which supplies a name when none is set, but writes store the
+            // raw value, so setting an empty string brings the fallback back.
+            get
+            {
+                return GetId();
+            }
+
+            set
+            {
+                __id = value;
+            }
+        }
+
+        [global::HashAttribute(-1252088143)]
+        [global::EbxFieldMetaAttribute(0x31, 0x18, typeof(Sdk.Ebx.NewWaveAsset), false, 0x0)]
+        [global::FieldIndexAttribute(0)]
+        public Sdk.PointerRef WaveAsset
+        {
+            get
+            {
+                return _WaveAsset;
+            }
+
+            set
+            {
+                _WaveAsset = value;
+            }
+        }
+
+        [global::HashAttribute(548009407)]
+        [global::EbxFieldMetaAttribute(0x31, 0x20, typeof(Sdk.Ebx.NewWaveSharedSelectionBehaviorData), false, 0x0)]
+        [global::FieldIndexAttribute(1)]
+        public Sdk.PointerRef SelectionBehavior
+        {
+            get
+            {
+                return _SelectionBehavior;
+            }
+
+            set
+            {
+                _SelectionBehavior = value;
+            }
+        }
+
+        protected CString __id;
+        protected Sdk.PointerRef _WaveAsset;
+        protected Sdk.PointerRef _SelectionBehavior;
+
+        /// <summary>
+        /// GetId returns the stored id unless it is empty; in that case it returns the type name,
+        /// prefixed with the class meta namespace when DisplayModuleInClassId is on and the
+        /// namespace is not empty.
+        /// </summary>
+        protected virtual CString GetId()
+        {
+            if (__id == "")
+            {
+                if (GlobalAttributes.DisplayModuleInClassId)
+                {
+                    global::EbxClassMetaAttribute meta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    // This is a guard against a missing attribute or an empty namespace, either of
+                    // which would otherwise produce a leading dot.
+                    if (meta != null && meta.Namespace != "")
+                    {
+                        return meta.Namespace + "." + GetType().Name;
+                    }
+                }
+
+                return GetType().Name;
+            }
+
+            return __id;
+        }
+    }
+}

@@ -1,0 +1,223 @@
+using System.Collections.Generic;
+
+using Sdk;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Layout record for a mesh-to-material mapping. FieldIndex order differs from declaration and
+	/// offset order, so reordering the properties does not change either; edit the attributes
+	/// instead.
+	/// </summary>
+	[EbxClassMeta((ushort)34, (byte)8, (ushort)40, "SportsZALLENIXCoreShared")]
+	[Guid("0f830350-592a-e509-67b1-6b2faac209cf")]
+	[Hash(-1834907613)]
+	public class ZallenixMeshMapping
+	{
+		/// <summary>
+		/// Offset 0 with FieldIndex 0; offsets step by 8, so each pointer, list and string slot
+		/// takes 8 bytes. UvSet at 72 is the last field.
+		/// </summary>
+		[Hash(339342056)]
+		[EbxFieldMeta((ushort)49, 0u, typeof(CraniumMaterialRecipe), false, (ushort)0)]
+		[FieldIndex(0)]
+		public PointerRef Recipe
+		{
+			get
+			{
+				return _Recipe;
+			}
+			set
+			{
+				_Recipe = value;
+			}
+		}
+
+		/// <summary>
+		/// The list fields get a fresh empty list from their initializers, so a new instance never
+		/// holds a null list unless a setter assigns one.
+		/// </summary>
+		[Hash(306190954)]
+		[EbxFieldMeta((ushort)68, 8u, null, true, (ushort)115)]
+		[FieldIndex(4)]
+		public List<CString> Tags
+		{
+			get
+			{
+				return _Tags;
+			}
+			set
+			{
+				_Tags = value;
+			}
+		}
+
+		[Hash(2021370919)]
+		[EbxFieldMeta((ushort)68, 16u, typeof(ZallenixUvRegion), true, (ushort)49)]
+		[FieldIndex(8)]
+		public List<PointerRef> UvRegions
+		{
+			get
+			{
+				return _UvRegions;
+			}
+			set
+			{
+				_UvRegions = value;
+			}
+		}
+
+		[Hash(-1258070777)]
+		[EbxFieldMeta((ushort)49, 24u, typeof(ZallenixZoneSet), false, (ushort)0)]
+		[FieldIndex(7)]
+		public PointerRef Zones
+		{
+			get
+			{
+				return _Zones;
+			}
+			set
+			{
+				_Zones = value;
+			}
+		}
+
+		[Hash(1461108106)]
+		[EbxFieldMeta((ushort)115, 32u, null, false, (ushort)0)]
+		[FieldIndex(2)]
+		public CString MaterialName
+		{
+			get
+			{
+				return _MaterialName;
+			}
+			set
+			{
+				_MaterialName = value;
+			}
+		}
+
+		/// <summary>
+		/// Unlike UvRegions, this list holds ZallenixPrimingTextureData values inline rather than
+		/// pointer references.
+		/// </summary>
+		[Hash(1874034746)]
+		[EbxFieldMeta((ushort)68, 40u, typeof(ZallenixPrimingTextureData), true, (ushort)34)]
+		[FieldIndex(9)]
+		public List<ZallenixPrimingTextureData> PrimingTextureData
+		{
+			get
+			{
+				return _PrimingTextureData;
+			}
+			set
+			{
+				_PrimingTextureData = value;
+			}
+		}
+
+		[Hash(-944097766)]
+		[EbxFieldMeta((ushort)115, 48u, null, false, (ushort)0)]
+		[FieldIndex(1)]
+		public CString SubmeshName
+		{
+			get
+			{
+				return _SubmeshName;
+			}
+			set
+			{
+				_SubmeshName = value;
+			}
+		}
+
+		[Hash(1203776178)]
+		[EbxFieldMeta((ushort)115, 56u, null, false, (ushort)0)]
+		[FieldIndex(3)]
+		public CString Slot
+		{
+			get
+			{
+				return _Slot;
+			}
+			set
+			{
+				_Slot = value;
+			}
+		}
+
+		[Hash(2141525185)]
+		[EbxFieldMeta((ushort)49, 64u, typeof(MaterialRecipeCompatibilityId), false, (ushort)0)]
+		[FieldIndex(5)]
+		public PointerRef CompatabilityId
+		{
+			get
+			{
+				return _CompatabilityId;
+			}
+			set
+			{
+				_CompatabilityId = value;
+			}
+		}
+
+		[Hash(75880381)]
+		[EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
+		[FieldIndex(6)]
+		public int UvSet
+		{
+			get
+			{
+				return _UvSet;
+			}
+			set
+			{
+				_UvSet = value;
+			}
+		}
+
+		protected PointerRef _Recipe;
+		protected List<CString> _Tags = new List<CString>();
+		protected List<PointerRef> _UvRegions = new List<PointerRef>();
+		protected PointerRef _Zones;
+		protected CString _MaterialName;
+		protected List<ZallenixPrimingTextureData> _PrimingTextureData = new List<ZallenixPrimingTextureData>();
+		protected CString _SubmeshName;
+		protected CString _Slot;
+		protected PointerRef _CompatabilityId;
+		protected int _UvSet;
+		/// <summary>
+		/// Lists are compared with ==, which is reference equality on List, so two mappings with
+		/// equal but separately built lists are not equal.
+		/// </summary>
+		public override bool Equals(object obj)
+		{
+			if (obj == null || !(obj is ZallenixMeshMapping))
+			{
+				return false;
+			}
+
+			ZallenixMeshMapping castObj = (ZallenixMeshMapping)obj;
+			return Recipe == castObj.Recipe
+				&& Tags == castObj.Tags
+				&& UvRegions == castObj.UvRegions
+				&& Zones == castObj.Zones
+				&& (string)MaterialName == (string)castObj.MaterialName
+				&& PrimingTextureData == castObj.PrimingTextureData
+				&& (string)SubmeshName == (string)castObj.SubmeshName
+				&& (string)Slot == (string)castObj.Slot
+				&& CompatabilityId == castObj.CompatabilityId
+				&& UvSet == castObj.UvSet;
+		}
+
+		/// <summary>
+		/// FNV-style mixing: start from the offset basis times the prime, then for each field
+		/// multiply by 16777619 and XOR its hash. The lists hash by reference, which matches
+		/// Equals. A null CString or list field throws here.
+		/// </summary>
+		public override int GetHashCode()
+		{
+			return (((((((((unchecked(-2128831035 * 16777619) ^ Recipe.GetHashCode()) * 16777619 ^ (Tags).GetHashCode()) * 16777619 ^ (UvRegions).GetHashCode()) * 16777619 ^ Zones.GetHashCode()) * 16777619 ^ MaterialName.GetHashCode()) * 16777619 ^ (PrimingTextureData).GetHashCode()) * 16777619 ^ SubmeshName.GetHashCode()) * 16777619 ^ Slot.GetHashCode()) * 16777619 ^ CompatabilityId.GetHashCode()) * 16777619 ^ UvSet.GetHashCode();
+		}
+	}
+}

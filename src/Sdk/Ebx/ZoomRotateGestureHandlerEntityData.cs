@@ -1,0 +1,102 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// The base data takes 0x30 bytes. The Vec2 sits at 0x30 with 8 bytes, and the four bools fill
+    /// 0x38 to 0x3b.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x28, @"InteractShared")]
+    [global::GuidAttribute(@"efaf7374-d1b3-2adc-1273-674149a396d6")]
+    [global::HashAttribute(-1217011180)]
+    public class ZoomRotateGestureHandlerEntityData : UITouchHandlerEntityData
+    {
+        protected bool _RememberTransforms;
+        protected bool _EnablePanning;
+        protected bool _EnableRotation;
+        protected bool _EnableScaling;
+        /// <summary>
+        /// Initialized so a new instance serializes without first assigning an origin.
+        /// </summary>
+        protected global::Vec2 _LocalSpaceOrigin = new global::Vec2();
+
+        /// <summary>
+        /// Has the highest FieldIndex, 7, yet sits at the lowest offset.
+        /// </summary>
+        [global::HashAttribute(305311970)]
+        [global::EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
+        [global::FieldIndexAttribute(7)]
+        public global::Vec2 LocalSpaceOrigin
+        {
+            get
+            {
+                return _LocalSpaceOrigin;
+            }
+            set
+            {
+                _LocalSpaceOrigin = value;
+            }
+        }
+
+        /// <summary>
+        /// The FieldIndex values here run 6, 3, 4, 5, which is not the byte order 0x38 to 0x3b.
+        /// </summary>
+        [global::HashAttribute(1909623042)]
+        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000038, (global::System.Type)null, false, (ushort)0x0000)]
+        [global::FieldIndexAttribute(6)]
+        public bool RememberTransforms
+        {
+            get
+            {
+                return _RememberTransforms;
+            }
+            set
+            {
+                _RememberTransforms = value;
+            }
+        }
+
+        [global::HashAttribute(1961301720)]
+        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000039, (global::System.Type)null, false, (ushort)0x0000)]
+        [global::FieldIndexAttribute(3)]
+        public bool EnablePanning
+        {
+            get
+            {
+                return _EnablePanning;
+            }
+            set
+            {
+                _EnablePanning = value;
+            }
+        }
+
+        [global::HashAttribute(-20044508)]
+        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0000003a, (global::System.Type)null, false, (ushort)0x0000)]
+        [global::FieldIndexAttribute(4)]
+        public bool EnableRotation
+        {
+            get
+            {
+                return _EnableRotation;
+            }
+            set
+            {
+                _EnableRotation = value;
+            }
+        }
+
+        [global::HashAttribute(1559253767)]
+        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0000003b, (global::System.Type)null, false, (ushort)0x0000)]
+        [global::FieldIndexAttribute(5)]
+        public bool EnableScaling
+        {
+            get
+            {
+                return _EnableScaling;
+            }
+            set
+            {
+                _EnableScaling = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,792 @@
+namespace Sdk.Ebx {
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "UpdateLoop")]
+    [global::GuidAttribute("ead6c2c3-878e-72bc-9fb4-a38d513ea650")]
+    [global::TypeInfoGuidAttribute("72bc878e-b49f-8da3-513e-a65050d792e9")]
+    [global::HashAttribute(-754052450)]
+    public class RealmDataRootAsset : DataContainerPolicyAsset {
+        /// <summary>
+        /// The hash identifies the field by name, so the same name keeps the same hash in other
+        /// classes; UpdatePassGraph uses 1185335032 here and in RealmSettingsAsset.
+        /// </summary>
+        [global::HashAttribute(-622456383)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.UpdatePassAsset), true, (ushort)48)]
+        [global::FieldIndexAttribute(7)]
+        public global::System.Collections.Generic.List<global::Sdk.PointerRef> UpdatePassAssets {
+            get {
+                return this._UpdatePassAssets;
+            }
+            set {
+                this._UpdatePassAssets = value;
+            }
+        }
+
+        /// <summary>
+        /// Starts as an empty list, so an asset with no update passes reads back as empty rather
+        /// than null.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _UpdatePassAssets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+
+        /// <summary>
+        /// A single pointer whose target is constrained to Asset by the typeof in the meta.
+        /// </summary>
+        [global::HashAttribute(1336550566)]
+        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.Asset), false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.PointerRef DataRoot {
+            get {
+                return this._DataRoot;
+            }
+            set {
+                this._DataRoot = value;
+            }
+        }
+
+        protected global::Sdk.PointerRef _DataRoot;
+
+        [global::HashAttribute(1185335032)]
+        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.UpdatePassGraph), false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public global::Sdk.PointerRef UpdatePassGraph {
+            get {
+                return this._UpdatePassGraph;
+            }
+            set {
+                this._UpdatePassGraph = value;
+            }
+        }
+
+        protected global::Sdk.PointerRef _UpdatePassGraph;
+
+        [global::HashAttribute(-1289040172)]
+        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.ExecutionGraphBuilderAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public global::Sdk.PointerRef ExecutionGraphBuilderAsset {
+            get {
+                return this._ExecutionGraphBuilderAsset;
+            }
+            set {
+                this._ExecutionGraphBuilderAsset = value;
+            }
+        }
+
+        protected global::Sdk.PointerRef _ExecutionGraphBuilderAsset;
+
+        /// <summary>
+        /// TickFreq and FrameType are plain uint with no stated range here; any value from 0 upward
+        /// is accepted.
+        /// </summary>
+        [global::HashAttribute(-272312279)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 64u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public uint TickFreq {
+            get {
+                return this._TickFreq;
+            }
+            set {
+                this._TickFreq = value;
+            }
+        }
+
+        protected uint _TickFreq;
+
+        /// <summary>
+        /// Enum fields take four bytes, which is why the next field sits at 72 after this one at
+        /// 68.
+        /// </summary>
+        [global::HashAttribute(1771288522)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.Ebx.RealmEx RealmEx {
+            get {
+                return this._RealmEx;
+            }
+            set {
+                this._RealmEx = value;
+            }
+        }
+
+        protected global::Sdk.Ebx.RealmEx _RealmEx;
+
+        [global::HashAttribute(-2042472547)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 72u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public uint FrameType {
+            get {
+                return this._FrameType;
+            }
+            set {
+                this._FrameType = value;
+            }
+        }
+
+        protected uint _FrameType;
+
+        [global::HashAttribute(1190434864)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 76u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public global::Sdk.Ebx.JobQueuesEnum ParallelExecutorJobQueuesEnum {
+            get {
+                return this._ParallelExecutorJobQueuesEnum;
+            }
+            set {
+                this._ParallelExecutorJobQueuesEnum = value;
+            }
+        }
+
+        protected global::Sdk.Ebx.JobQueuesEnum _ParallelExecutorJobQueuesEnum;
+    }
+
+    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "Core")]
+    [global::GuidAttribute("8fd6a617-ad70-5b4e-22ed-9e149f4c7d92")]
+    [global::TypeInfoGuidAttribute("5b4ead70-ed22-149e-9f4c-7d92a2d8a94f")]
+    [global::HashAttribute(1335433406)]
+    public class RealmDescriptor {
+        /// <summary>
+        /// Offset 0 puts this list first in the descriptor's layout, ahead of Realm at 16.
+        /// </summary>
+        [global::HashAttribute(-221317681)]
+        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.Capability), true, (ushort)24704)]
+        [global::FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> Capabilities {
+            get {
+                return this._Capabilities;
+            }
+            set {
+                this._Capabilities = value;
+            }
+        }
+
+        /// <summary>
+        /// Initialised non-null so Equals and GetHashCode have a list to work with on a fresh
+        /// descriptor.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> _Capabilities = new global::System.Collections.Generic.List<global::Sdk.Ebx.Capability>();
+
+        [global::HashAttribute(1006414986)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.Ebx.RealmEx Realm {
+            get {
+                return this._Realm;
+            }
+            set {
+                this._Realm = value;
+            }
+        }
+
+        protected global::Sdk.Ebx.RealmEx _Realm;
+
+        public override bool Equals(object obj) {
+            // Any object that is not a RealmDescriptor, including a subclass-free null, compares
+            // unequal rather than throwing.
+            if (obj == null || !(obj is global::Sdk.Ebx.RealmDescriptor)) {
+                return false;
+            }
+            global::Sdk.Ebx.RealmDescriptor d = (global::Sdk.Ebx.RealmDescriptor)obj;
+            // Capabilities is compared with ==, which for a List is reference identity, so two
+            // descriptors holding separate lists with the same items are not equal. Realm is
+            // compared by value.
+            return this.Capabilities == d.Capabilities && this.Realm == d.Realm;
+        }
+
+        public override int GetHashCode() {
+            // Combines the two member hashes FNV style: -2128831035 is the 32-bit FNV offset basis
+            // seen as an int and 16777619 is the FNV prime, wrapped by unchecked so overflow wraps
+            // instead of throwing. Capabilities must not be null here, since its GetHashCode is
+            // called directly.
+            return unchecked((-2128831035 * 16777619) ^ this.Capabilities.GetHashCode()) * 16777619 ^ this.Realm.GetHashCode();
+        }
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Core")]
+    [global::GuidAttribute("6e02130c-821b-9140-12d5-f3aeac980e18")]
+    [global::TypeInfoGuidAttribute("9140821b-d512-aef3-ac98-0e1890e29014")]
+    [global::HashAttribute(1979918399)]
+    public class RealmSettings : global::Sdk.Ebx.SystemSettings {
+        /// <summary>
+        /// Descriptors are stored inline by value, not as pointers, unlike the PointerRef lists
+        /// elsewhere.
+        /// </summary>
+        [global::HashAttribute(-2098502170)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.RealmDescriptor), true, (ushort)32)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.RealmDescriptor> RealmDescriptors {
+            get {
+                return this._RealmDescriptors;
+            }
+            set {
+                this._RealmDescriptors = value;
+            }
+        }
+
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.RealmDescriptor> _RealmDescriptors = new global::System.Collections.Generic.List<global::Sdk.Ebx.RealmDescriptor>();
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "UpdateLoop")]
+    [global::GuidAttribute("d9fcaac3-c9c8-f3af-9116-002b1b2c5375")]
+    [global::TypeInfoGuidAttribute("f3afc9c8-1691-2b00-1b2c-53754ba7e5e6")]
+    [global::HashAttribute(1103239482)]
+    public class RealmSettingsAsset : global::Sdk.Ebx.RealmCapabilityAsset {
+        /// <summary>
+        /// Same field names and hashes as on RealmDataRootAsset, but at offsets 72, 80 and 84
+        /// because the base class occupies the earlier bytes.
+        /// </summary>
+        [global::HashAttribute(1185335032)]
+        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.UpdatePassGraph), false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public global::Sdk.PointerRef UpdatePassGraph {
+            get {
+                return this._UpdatePassGraph;
+            }
+            set {
+                this._UpdatePassGraph = value;
+            }
+        }
+
+        protected global::Sdk.PointerRef _UpdatePassGraph;
+
+        [global::HashAttribute(-2042472547)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 80u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public uint FrameType {
+            get {
+                return this._FrameType;
+            }
+            set {
+                this._FrameType = value;
+            }
+        }
+
+        protected uint _FrameType;
+
+        [global::HashAttribute(-272312279)]
+        [global::EbxFieldMetaAttribute((ushort)16643, 84u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public uint TickFreq {
+            get {
+                return this._TickFreq;
+            }
+            set {
+                this._TickFreq = value;
+            }
+        }
+
+        protected uint _TickFreq;
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "UpdateLoop")]
+    [global::GuidAttribute("eca6a86f-e491-4575-08b6-7dc60ae8b7c3")]
+    [global::TypeInfoGuidAttribute("4575e491-b608-c67d-0ae8-b7c38c090f4d")]
+    [global::HashAttribute(-49539195)]
+    public class RealmSystemSettings : global::Sdk.Ebx.SystemSettings {
+        /// <summary>
+        /// Each element is a pointer whose target must be a RealmSystemAsset.
+        /// </summary>
+        [global::HashAttribute(212779898)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.RealmSystemAsset), true, (ushort)48)]
+        [global::FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<global::Sdk.PointerRef> RealmSystemAssets {
+            get {
+                return this._RealmSystemAssets;
+            }
+            set {
+                this._RealmSystemAssets = value;
+            }
+        }
+
+        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _RealmSystemAssets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AudioLegacy")]
+    [global::GuidAttribute("a2f456b8-dd29-b871-b758-3be911b50a9d")]
+    [global::TypeInfoGuidAttribute("b871dd29-58b7-e93b-11b5-0a9d6e3d84de")]
+    [global::HashAttribute(-45389025)]
+    public class ReceiveNodeData : global::Sdk.Ebx.AudioGraphNodeData {
+        /// <summary>
+        /// Entries hash 378093109 recurs in RelativeIkActorControllerAsset and
+        /// RelativeIKBindingContext because the field name is the same.
+        /// </summary>
+        [global::HashAttribute(378093109)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.ReceiveEntry), true, (ushort)48)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Entries {
+            get {
+                return this._Entries;
+            }
+            set {
+                this._Entries = value;
+            }
+        }
+
+        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Entries = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
+    [global::GuidAttribute("da95d385-ae63-0e06-6cca-599786214ad9")]
+    [global::TypeInfoGuidAttribute("0e06ae63-ca6c-9759-8621-4ad990e784ed")]
+    [global::HashAttribute(978416002)]
+    public class RedownloadItem_ReferenceEvent : global::Sdk.Ebx.TelemetrySdk3Event {
+        /// <summary>
+        /// Member name is kept exactly as stored, since the hash attribute is tied to it.
+        /// </summary>
+        [global::HashAttribute(-617292475)]
+        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.Ebx.CString strID_OSDK2 {
+            get {
+                return this._strID_OSDK2;
+            }
+            set {
+                this._strID_OSDK2 = value;
+            }
+        }
+
+        protected global::Sdk.Ebx.CString _strID_OSDK2;
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "WorldSim")]
+    [global::GuidAttribute("39020e5c-1293-add0-a9b5-ce385f553b51")]
+    [global::TypeInfoGuidAttribute("add01293-b5a9-38ce-5f55-3b51e1da4060")]
+    [global::HashAttribute(-953985366)]
+    public class ReflectionVolumeSynchronizerEntityData : global::Sdk.Ebx.EntityData {
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "CamerasShared")]
+    [global::GuidAttribute("a737a451-03d1-fc01-f78e-0718f5719a56")]
+    [global::TypeInfoGuidAttribute("fc0103d1-8ef7-1807-f571-9a56ed81f6a5")]
+    [global::HashAttribute(1143598819)]
+    public class ReframeCenterCameraControllerData : global::Sdk.Ebx.CameraControllerData {
+        /// <summary>
+        /// Framing values are embedded objects, created up front so they are never null on a new
+        /// instance.
+        /// </summary>
+        [global::HashAttribute(-318985499)]
+        [global::EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.DynamicCameraFloat HorizontalFraming {
+            get {
+                return this._HorizontalFraming;
+            }
+            set {
+                this._HorizontalFraming = value;
+            }
+        }
+
+        protected global::Sdk.Ebx.DynamicCameraFloat _HorizontalFraming = new global::Sdk.Ebx.DynamicCameraFloat();
+
+        [global::HashAttribute(-916656893)]
+        [global::EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.Ebx.DynamicCameraFloat VerticalFraming {
+            get {
+                return this._VerticalFraming;
+            }
+            set {
+                this._VerticalFraming = value;
+            }
+        }
+
+        protected global::Sdk.Ebx.DynamicCameraFloat _VerticalFraming = new global::Sdk.Ebx.DynamicCameraFloat();
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [global::GuidAttribute("248a0bde-75a3-c4c7-0278-f8bf5f0b0c5a")]
+    [global::TypeInfoGuidAttribute("c4c775a3-7802-bff8-5f0b-0c5a45476b01")]
+    [global::HashAttribute(-644978080)]
+    public class RefreshStadiumState : global::Sdk.Ebx.MessageCenter_MessageBase {
+        /// <summary>
+        /// Enum value stored at offset 32 directly after the base message fields.
+        /// </summary>
+        [global::HashAttribute(1303406418)]
+        [global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.ContentLayer ContentLayer {
+            get {
+                return this._ContentLayer;
+            }
+            set {
+                this._ContentLayer = value;
+            }
+        }
+
+        protected global::Sdk.Ebx.ContentLayer _ContentLayer;
+    }
+
+    /// <summary>
+    /// This class uses an alignment of 16 rather than 8, so its embedded settings start at offset
+    /// 176.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)176, "HairBase")]
+    [global::GuidAttribute("dc967780-cad9-e972-646d-362b57b0dcbc")]
+    [global::TypeInfoGuidAttribute("e972cad9-6d64-2b36-57b0-dcbcc63fb46c")]
+    [global::HashAttribute(1494342292)]
+    public class RegularHairGroupMetaData : global::Sdk.Ebx.SimableHairGroupMetaData {
+        [global::HashAttribute(-863949547)]
+        [global::EbxFieldMetaAttribute((ushort)32, 176u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public global::Sdk.Ebx.ProceduralSettings ProceduralSegmentData {
+            get {
+                return this._ProceduralSegmentData;
+            }
+            set {
+                this._ProceduralSegmentData = value;
+            }
+        }
+
+        /// <summary>
+        /// Created eagerly so the procedural settings exist even before any data is loaded.
+        /// </summary>
+        protected global::Sdk.Ebx.ProceduralSettings _ProceduralSegmentData = new global::Sdk.Ebx.ProceduralSettings();
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationRelativeIK")]
+    [global::GuidAttribute("3949939b-806c-46a7-831a-edc21a719b9d")]
+    [global::TypeInfoGuidAttribute("46a7806c-1a83-c2ed-1a71-9b9d243b87de")]
+    [global::HashAttribute(234583120)]
+    public class RelativeIkActorControllerAsset : global::Sdk.Ebx.ControllerAsset {
+        /// <summary>
+        /// Pointer target must be an ActorControllerAsset; the list below holds entries inline
+        /// rather than as pointers.
+        /// </summary>
+        [global::HashAttribute(1457864386)]
+        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.ActorControllerAsset), false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.PointerRef ActorControllerAsset {
+            get {
+                return this._ActorControllerAsset;
+            }
+            set {
+                this._ActorControllerAsset = value;
+            }
+        }
+
+        protected global::Sdk.PointerRef _ActorControllerAsset;
+
+        [global::HashAttribute(378093109)]
+        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(global::Sdk.Ebx.RelativeIkEntryData), true, (ushort)32)]
+        [global::FieldIndexAttribute(3)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.RelativeIkEntryData> Entries {
+            get {
+                return this._Entries;
+            }
+            set {
+                this._Entries = value;
+            }
+        }
+
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.RelativeIkEntryData> _Entries = new global::System.Collections.Generic.List<global::Sdk.Ebx.RelativeIkEntryData>();
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)88, "TimelineRelativeIKShared")]
+    [global::GuidAttribute("e997a0cc-e257-3e8e-95aa-3dadfdff9da9")]
+    [global::TypeInfoGuidAttribute("3e8ee257-aa95-ad3d-fdff-9da92c074eca")]
+    [global::HashAttribute(-1317977777)]
+    public class RelativeIKBinding : global::Sdk.Ebx.DataContainerPolicyAsset {
+        /// <summary>
+        /// Indices 1 to 11 are spread across offsets 32 to 100 out of order; the index, not the
+        /// declaration order, identifies each field.
+        /// </summary>
+        [global::HashAttribute(-443234886)]
+        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
+        [global::FieldIndexAttribute(5)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> ScalingDebugEnableBools {
+            get {
+                return this._ScalingDebugEnableBools;
+            }
+            set {
+                this._ScalingDebugEnableBools = value;
+            }
+        }
+
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> _ScalingDebugEnableBools = new global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef>();
+
+        [global::HashAttribute(-1667566196)]
+        [global::EbxFieldMetaAttribute((ushort)32, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.AntRef ThisAnimatableIdGS {
+            get {
+                return this._ThisAnimatableIdGS;
+            }
+            set {
+                this._ThisAnimatableIdGS = value;
+            }
+        }
+
+        /// <summary>
+        /// Single AntRef members are initialised to fresh objects, and the list members to empty
+        /// lists, so none is null on a new binding.
+        /// </summary>
+        protected global::Sdk.Ebx.AntRef _ThisAnimatableIdGS = new global::Sdk.Ebx.AntRef();
+
+        [global::HashAttribute(1936499734)]
+        [global::EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public global::Sdk.Ebx.AntRef ScalingDebugValueFloat {
+            get {
+                return this._ScalingDebugValueFloat;
+            }
+            set {
+                this._ScalingDebugValueFloat = value;
+            }
+        }
+
+        protected global::Sdk.Ebx.AntRef _ScalingDebugValueFloat = new global::Sdk.Ebx.AntRef();
+
+        [global::HashAttribute(-1418852931)]
+        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
+        [global::FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> AnimatableIdGS {
+            get {
+                return this._AnimatableIdGS;
+            }
+            set {
+                this._AnimatableIdGS = value;
+            }
+        }
+
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> _AnimatableIdGS = new global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef>();
+
+        [global::HashAttribute(-24155736)]
+        [global::EbxFieldMetaAttribute((ushort)32, 64u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.Ebx.AntRef ReachModifierGS {
+            get {
+                return this._ReachModifierGS;
+            }
+            set {
+                this._ReachModifierGS = value;
+            }
+        }
+
+        protected global::Sdk.Ebx.AntRef _ReachModifierGS = new global::Sdk.Ebx.AntRef();
+
+        [global::HashAttribute(-931277147)]
+        [global::EbxFieldMetaAttribute((ushort)32, 72u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public global::Sdk.Ebx.AntRef EvalSceneOpMatrix {
+            get {
+                return this._EvalSceneOpMatrix;
+            }
+            set {
+                this._EvalSceneOpMatrix = value;
+            }
+        }
+
+        protected global::Sdk.Ebx.AntRef _EvalSceneOpMatrix = new global::Sdk.Ebx.AntRef();
+
+        [global::HashAttribute(-1364885523)]
+        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
+        [global::FieldIndexAttribute(7)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> VirtualJointOffsetVec3 {
+            get {
+                return this._VirtualJointOffsetVec3;
+            }
+            set {
+                this._VirtualJointOffsetVec3 = value;
+            }
+        }
+
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> _VirtualJointOffsetVec3 = new global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef>();
+
+        /// <summary>
+        /// MinScale and MaxScale carry no enforced relation here; nothing in this class keeps
+        /// MinScale at or below MaxScale.
+        /// </summary>
+        [global::HashAttribute(-1660676207)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public float MinScale {
+            get {
+                return this._MinScale;
+            }
+            set {
+                this._MinScale = value;
+            }
+        }
+
+        protected float _MinScale;
+
+        [global::HashAttribute(70565362)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public float MaxScale {
+            get {
+                return this._MaxScale;
+            }
+            set {
+                this._MaxScale = value;
+            }
+        }
+
+        protected float _MaxScale;
+
+        /// <summary>
+        /// Value is a height in inches per its name; no unit conversion happens in this class.
+        /// </summary>
+        [global::HashAttribute(871269196)]
+        [global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(8)]
+        public float NominalScaleHeightInInches {
+            get {
+                return this._NominalScaleHeightInInches;
+            }
+            set {
+                this._NominalScaleHeightInInches = value;
+            }
+        }
+
+        protected float _NominalScaleHeightInInches;
+
+        /// <summary>
+        /// A bool at offset 100 after three floats at 88, 92 and 96, each float four bytes wide.
+        /// </summary>
+        [global::HashAttribute(-1167584433)]
+        [global::EbxFieldMetaAttribute((ushort)16547, 100u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public bool IsDefault {
+            get {
+                return this._IsDefault;
+            }
+            set {
+                this._IsDefault = value;
+            }
+        }
+
+        protected bool _IsDefault;
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TimelineRelativeIKShared")]
+    [global::GuidAttribute("0e654b4c-3bc8-88bf-db3d-c96adc9a827f")]
+    [global::TypeInfoGuidAttribute("88bf3bc8-3ddb-6ac9-dc9a-827f5dc98e64")]
+    [global::HashAttribute(1550526602)]
+    public class RelativeIKBindingContext : global::Sdk.Ebx.DataContainer {
+        /// <summary>
+        /// Entries are pointers that must target RelativeIKBindingContextEntry objects.
+        /// </summary>
+        [global::HashAttribute(378093109)]
+        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.RelativeIKBindingContextEntry), true, (ushort)48)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Entries {
+            get {
+                return this._Entries;
+            }
+            set {
+                this._Entries = value;
+            }
+        }
+
+        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Entries = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+
+        protected global::Sdk.Ebx.CString __id;
+
+        /// <summary>
+        /// Transient and indexed -2, so the id is shown in the editor under Annotations but sits
+        /// outside the numbered asset fields.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public global::Sdk.Ebx.CString __Id {
+            get { return this.GetId(); }
+            set { this.__id = value; }
+        }
+
+        /// <summary>
+        /// Resolves the display id: an explicitly set id wins, otherwise the class name is used.
+        /// With DisplayModuleInClassId on and a non-empty module in the class meta, the result is
+        /// qualified, for example "TimelineRelativeIKShared.RelativeIKBindingContext".
+        /// </summary>
+        protected virtual global::Sdk.Ebx.CString GetId() {
+            var cc = global::GlobalAttributes.DisplayModuleInClassId;
+            // Only an empty id triggers the fallback, so setting __Id to a non-empty value always
+            // overrides the derived name.
+            if (this.__id == "") {
+                if (cc) {
+                    // Reads the attribute from the runtime type, so a subclass reports its own
+                    // module and name rather than this class's.
+                    var c = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    // A missing attribute or an empty module falls through to the bare type name.
+                    if (c != null && c.Namespace != "")
+                        return c.Namespace + "." + this.GetType().Name;
+
+                }
+                return this.GetType().Name;
+            } else return this.__id;
+        }
+    }
+
+    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TimelineRelativeIKShared")]
+    [global::GuidAttribute("ca367cd5-b6d7-72a9-88df-37912a9e5843")]
+    [global::TypeInfoGuidAttribute("72a9b6d7-df88-9137-2a9e-58438334ae69")]
+    [global::HashAttribute(840240643)]
+    public class RelativeIKBindingContextEntry : global::Sdk.Ebx.DataContainer {
+        protected global::Sdk.Ebx.CString __id;
+
+        /// <summary>
+        /// Transient display id for the editor; its index -2 keeps it apart from the numbered
+        /// fields 0 and 1 below.
+        /// </summary>
+        [global::IsTransientAttribute]
+        [global::DisplayNameAttribute("Id")]
+        [global::CategoryAttribute("Annotations")]
+        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(-2)]
+        public global::Sdk.Ebx.CString __Id {
+            get { return this.GetId(); }
+            set { this.__id = value; }
+        }
+
+        /// <summary>
+        /// Same resolution as the context's id: explicit value first, then the optionally
+        /// module-qualified runtime type name.
+        /// </summary>
+        protected virtual global::Sdk.Ebx.CString GetId() {
+            var cc = global::GlobalAttributes.DisplayModuleInClassId;
+            if (this.__id == "") {
+                if (cc) {
+                    var c = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    if (c != null && c.Namespace != "")
+                        return c.Namespace + "." + this.GetType().Name;
+
+                }
+                return this.GetType().Name;
+            } else return this.__id;
+        }
+
+        /// <summary>
+        /// A Guid stored at offset 24, sixteen bytes wide, which puts GameStateIndex at 40.
+        /// </summary>
+        [global::HashAttribute(1701203606)]
+        [global::EbxFieldMetaAttribute((ushort)16723, 24u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::System.Guid EntityTrackGuid {
+            get {
+                return this._EntityTrackGuid;
+            }
+            set {
+                this._EntityTrackGuid = value;
+            }
+        }
+
+        protected global::System.Guid _EntityTrackGuid;
+
+        /// <summary>
+        /// Signed int, so negative indices are representable and not rejected here.
+        /// </summary>
+        [global::HashAttribute(1612062914)]
+        [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public int GameStateIndex {
+            get {
+                return this._GameStateIndex;
+            }
+            set {
+                this._GameStateIndex = value;
+            }
+        }
+
+        protected int _GameStateIndex;
+    }
+}

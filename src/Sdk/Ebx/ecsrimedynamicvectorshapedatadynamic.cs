@@ -1,0 +1,249 @@
+namespace Sdk.Ebx
+{
+    /// <summary>
+    /// Per-instance vector shape values: colour, corner list, geometry and style settings, and a
+    /// change-flag word. FieldIndex runs from 0 to 12 independently of the offsets.
+    /// </summary>
+    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "RimeElements")]
+    [global::GuidAttribute("0b3eb6ca-874c-1564-5c53-8fdc21df089d")]
+    [global::HashAttribute(-357878346)]
+    public class EcsRimeDynamicVectorShapeDataDynamic
+    {
+        protected global::Sdk.Ebx.Vec3 _Color = new global::Sdk.Ebx.Vec3();
+        [global::HashAttribute(-274670312)]
+        [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(0)]
+        public global::Sdk.Ebx.Vec3 Color
+        {
+            get
+            {
+                return this._Color;
+            }
+            set
+            {
+                this._Color = value;
+            }
+        }
+        /// <summary>
+        /// Starts as an empty list, so Corners is never null unless a caller assigns null.
+        /// </summary>
+        protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsRimeVectorShapeCornerData> _Corners = new global::System.Collections.Generic.List<global::Sdk.Ebx.EcsRimeVectorShapeCornerData>();
+        /// <summary>
+        /// Array field whose elements are EcsRimeVectorShapeCornerData. Serialized at FieldIndex 8
+        /// although it sits at offset 16.
+        /// </summary>
+        [global::HashAttribute(-1241320494)]
+        [global::EbxFieldMetaAttribute((ushort)68, (uint)16, typeof(global::Sdk.Ebx.EcsRimeVectorShapeCornerData), true, (ushort)16418)]
+        [global::FieldIndexAttribute(8)]
+        public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsRimeVectorShapeCornerData> Corners
+        {
+            get
+            {
+                return this._Corners;
+            }
+            set
+            {
+                this._Corners = value;
+            }
+        }
+        /// <summary>
+        /// Stored at offset 24 but serialized at FieldIndex 10, after GlowSize.
+        /// </summary>
+        protected float _ExtraGeometry;
+        [global::HashAttribute(-551554972)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)24, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(10)]
+        public float ExtraGeometry
+        {
+            get
+            {
+                return this._ExtraGeometry;
+            }
+            set
+            {
+                this._ExtraGeometry = value;
+            }
+        }
+        protected float _Thickness;
+        [global::HashAttribute(-580311955)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)28, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(5)]
+        public float Thickness
+        {
+            get
+            {
+                return this._Thickness;
+            }
+            set
+            {
+                this._Thickness = value;
+            }
+        }
+        protected float _Expand;
+        [global::HashAttribute(939692221)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(6)]
+        public float Expand
+        {
+            get
+            {
+                return this._Expand;
+            }
+            set
+            {
+                this._Expand = value;
+            }
+        }
+        /// <summary>
+        /// Raw flag bits. Bit meanings are not defined in this type.
+        /// </summary>
+        protected uint _Flags;
+        [global::HashAttribute(-815603312)]
+        [global::EbxFieldMetaAttribute((ushort)16643, (uint)36, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(11)]
+        public uint Flags
+        {
+            get
+            {
+                return this._Flags;
+            }
+            set
+            {
+                this._Flags = value;
+            }
+        }
+        /// <summary>
+        /// Enum fields are stored in 4-byte slots: 40, 44, 52 and 56.
+        /// </summary>
+        protected global::Sdk.Ebx.RimeOutlineAlignment _Alignment;
+        [global::HashAttribute(-1488181221)]
+        [global::EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(1)]
+        public global::Sdk.Ebx.RimeOutlineAlignment Alignment
+        {
+            get
+            {
+                return this._Alignment;
+            }
+            set
+            {
+                this._Alignment = value;
+            }
+        }
+        protected global::Sdk.Ebx.RimeVectorShapeCapType _EndCapType;
+        [global::HashAttribute(-136929009)]
+        [global::EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(3)]
+        public global::Sdk.Ebx.RimeVectorShapeCapType EndCapType
+        {
+            get
+            {
+                return this._EndCapType;
+            }
+            set
+            {
+                this._EndCapType = value;
+            }
+        }
+        protected float _GlowSize;
+        [global::HashAttribute(-1261997673)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(9)]
+        public float GlowSize
+        {
+            get
+            {
+                return this._GlowSize;
+            }
+            set
+            {
+                this._GlowSize = value;
+            }
+        }
+        protected global::Sdk.Ebx.RimeVectorShapeCapType _StartCapType;
+        [global::HashAttribute(-834832641)]
+        [global::EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(2)]
+        public global::Sdk.Ebx.RimeVectorShapeCapType StartCapType
+        {
+            get
+            {
+                return this._StartCapType;
+            }
+            set
+            {
+                this._StartCapType = value;
+            }
+        }
+        protected global::Sdk.Ebx.RimeVectorShapeDrawStyle _DrawStyle;
+        [global::HashAttribute(1517806607)]
+        [global::EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(4)]
+        public global::Sdk.Ebx.RimeVectorShapeDrawStyle DrawStyle
+        {
+            get
+            {
+                return this._DrawStyle;
+            }
+            set
+            {
+                this._DrawStyle = value;
+            }
+        }
+        protected float _Alpha;
+        [global::HashAttribute(-1778745337)]
+        [global::EbxFieldMetaAttribute((ushort)16691, (uint)60, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(7)]
+        public float Alpha
+        {
+            get
+            {
+                return this._Alpha;
+            }
+            set
+            {
+                this._Alpha = value;
+            }
+        }
+        /// <summary>
+        /// Last in both offset (64) and FieldIndex (12).
+        /// </summary>
+        protected ushort _FieldFlagChanged0;
+        [global::HashAttribute(20281195)]
+        [global::EbxFieldMetaAttribute((ushort)16611, (uint)64, null, false, (ushort)0)]
+        [global::FieldIndexAttribute(12)]
+        public ushort FieldFlagChanged0
+        {
+            get
+            {
+                return this._FieldFlagChanged0;
+            }
+            set
+            {
+                this._FieldFlagChanged0 = value;
+            }
+        }
+        /// <summary>
+        /// True only for another instance of this exact type family whose thirteen members all
+        /// match. Float members use ==, so NaN never equals NaN.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (null == obj || !(obj is global::Sdk.Ebx.EcsRimeDynamicVectorShapeDataDynamic))
+            {
+                return false;
+            }
+            global::Sdk.Ebx.EcsRimeDynamicVectorShapeDataDynamic other = (global::Sdk.Ebx.EcsRimeDynamicVectorShapeDataDynamic)obj;
+            return (object)this.Color == (object)other.Color && (object)this.Corners == (object)other.Corners && this.ExtraGeometry == other.ExtraGeometry && this.Thickness == other.Thickness && this.Expand == other.Expand && this.Flags == other.Flags && this.Alignment == other.Alignment && this.EndCapType == other.EndCapType && this.GlowSize == other.GlowSize && this.StartCapType == other.StartCapType && this.DrawStyle == other.DrawStyle && this.Alpha == other.Alpha && this.FieldFlagChanged0 == other.FieldFlagChanged0;
+        }
+        /// <summary>
+        /// Same FNV-style fold as the other types, over all thirteen members in declaration order.
+        /// The constant start is -2128831035, and each step multiplies by 16777619 and XORs in the
+        /// next hash. Adding or moving a member changes all hashes.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return ((((((((((((unchecked(((int)2166136261) * 16777619) ^ this.Color.GetHashCode()) * 16777619 ^ this.Corners.GetHashCode()) * 16777619 ^ this.ExtraGeometry.GetHashCode()) * 16777619 ^ this.Thickness.GetHashCode()) * 16777619 ^ this.Expand.GetHashCode()) * 16777619 ^ this.Flags.GetHashCode()) * 16777619 ^ this.Alignment.GetHashCode()) * 16777619 ^ this.EndCapType.GetHashCode()) * 16777619 ^ this.GlowSize.GetHashCode()) * 16777619 ^ this.StartCapType.GetHashCode()) * 16777619 ^ this.DrawStyle.GetHashCode()) * 16777619 ^ this.Alpha.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
+        }
+    }
+}

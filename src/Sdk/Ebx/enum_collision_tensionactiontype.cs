@@ -1,0 +1,45 @@
+using System;
+using System.Runtime.InteropServices;
+using Sdk;
+
+namespace Sdk.Ebx
+{
+	[EbxClassMeta(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+	[Guid("68a4a830-b6e5-9d63-641e-fbfd1d0571bd")]
+	[Hash(-885117050)]
+	public enum enum_collision_tensionactiontype : Int32
+	{
+		/// <summary>
+		/// -1 means no value and 0 is INVALID; the actual tension actions occupy 1 to 9.
+		/// </summary>
+		ENUM_COLLISION_TENSIONACTIONTYPE_NONEVALUE = -1,
+
+		ENUM_COLLISION_TENSIONACTIONTYPE_INVALID = 0,
+
+		ENUM_COLLISION_TENSIONACTIONTYPE_IS_SLIDE_TACKLE = 1,
+
+		ENUM_COLLISION_TENSIONACTIONTYPE_IS_HEADING = 2,
+
+		ENUM_COLLISION_TENSIONACTIONTYPE_IS_TACKLING = 3,
+
+		ENUM_COLLISION_TENSIONACTIONTYPE_IS_TACKLE_PULL = 4,
+
+		ENUM_COLLISION_TENSIONACTIONTYPE_IS_AVOIDING_TACKLE = 5,
+
+		ENUM_COLLISION_TENSIONACTIONTYPE_IS_PUSH_PULLED = 6,
+
+		ENUM_COLLISION_TENSIONACTIONTYPE_IS_PULLING = 7,
+
+		ENUM_COLLISION_TENSIONACTIONTYPE_IS_PUSHING = 8,
+
+		ENUM_COLLISION_TENSIONACTIONTYPE_IS_JOSTLING = 9,
+
+		/// <summary>
+		/// MAX_VALUE equals IS_JOSTLING; any new action must be appended and MAX_VALUE moved to
+		/// match.
+		/// </summary>
+		ENUM_COLLISION_TENSIONACTIONTYPE_MAX_VALUE = 9,
+
+	}
+	
+}

@@ -1,0 +1,34 @@
+using System;
+using System.Numerics;
+namespace Sdk.Ebx {
+    /// <summary>
+    /// Sequence kinds run 0 to 13 and MAX_VALUE aliases GUARDIOLA, so adding a member means raising
+    /// MAX_VALUE too; NONEVALUE stays -1, apart from NONE at 0.
+    /// </summary>
+    [EbxClassMeta(0x4085, 4, 4, "AnimationTORMETRODataCodeGen")] // 16517 , 4, 4
+    [Guid("829ef6d0-5c9c-3183-f58a-48f29cac22b8")]
+    [Hash(-732530346)]
+    public enum enumasset_walktotunnel_seqtype : int
+    {
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_NONEVALUE = -1,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_NONE = 0x0,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDHALF = 0x1,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDGAMEWINLOSSV2 = 0x2,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDGAMETIE = 0x3,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDGAMEHIGHWINLOSS = 0x4,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDGAMEHATTRICKHEROWINLOSS = 0x5,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDGAMEHATTRICKHEROTIE = 0x6,
+        /// <summary>
+        /// Each sequence value is a separate number from the matching walk-to-tunnel type value, so
+        /// the two enums cannot be cast into each other.
+        /// </summary>
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDGAMEICELANDCLAP = 0x7,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDHALFSMALLSIDED5V5 = 0x8,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDGAMESMALLSIDEDMEDIUM5V5 = 0x9,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDGAMESMALLSIDEDMEDIUM4V4 = 0x0A,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDGAMESMALLSIDEDMEDIUM3V3 = 0x0B,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDGAMEKLOPP = 0x0C,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_ENDGAMEGUARDIOLA = 0x0D,
+        ENUMASSET_WALKTOTUNNEL_SEQTYPE_MAX_VALUE = 0x0D,
+    }
+}

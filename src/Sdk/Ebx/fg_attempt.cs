@@ -1,0 +1,462 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// The class meta records 96 while the bool fields reach offset 123, so the stored offsets are
+    /// not bounded by that figure; leave both values as they are.
+    /// </summary>
+    [global::EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
+    [global::GuidAttribute("e2d8dd57-952f-6521-7b24-d7e1b385a894")]
+    [global::TypeInfoGuidAttribute("6521952f-247b-e1d7-b385-a8949eae86ec")]
+    [global::HashAttribute(1215001631)]
+    public class fg_attempt : AttribsysDataAsset {
+        
+        /// <summary>
+        /// The first three CString fields sit 8 bytes apart at offsets 32, 40 and 48, so each one
+        /// takes 8 bytes in the serialized layout.
+        /// </summary>
+        protected CString _moment_completed_success_string;
+        
+        protected CString _moment_completed_failure_string;
+        
+        protected CString _moment_found_prompt_string;
+        
+        /// <summary>
+        /// The layout uses the offsets in EbxFieldMeta, not this declaration order, so the fields
+        /// can be reordered here without changing it.
+        /// </summary>
+        protected ComparisonOperand _field_position_compare;
+        
+        /// <summary>
+        /// The score range bounds are signed, so a negative difference can be described; the time
+        /// bounds are unsigned.
+        /// </summary>
+        protected int _score_difference_range_min;
+        
+        protected uint _distance_to_endzone;
+        
+        protected PlayType _play_type;
+        
+        protected uint _distance_to_first_down;
+        
+        protected MomentCompletionCondition _completion_condition;
+        
+        protected uint _priority;
+        
+        /// <summary>
+        /// current_down is a signed int while current_quarter is a uint, and the two use different
+        /// field meta types (24819 and 24835).
+        /// </summary>
+        protected int _current_down;
+        
+        protected uint _time_remaining_range_min;
+        
+        protected ComparisonOperand _distance_to_first_down_compare;
+        
+        protected uint _time_remaining_range_max;
+        
+        protected int _score_difference_range_max;
+        
+        protected uint _presentation_id;
+        
+        protected uint _current_quarter;
+        
+        /// <summary>
+        /// The check_ flags and the other bools take one byte each at offsets 112 to 123, in the
+        /// order they are declared here.
+        /// </summary>
+        protected bool _check_play_type;
+        
+        protected bool _is_exclusive;
+        
+        protected bool _team_is_user_offense;
+        
+        protected bool _check_field_position;
+        
+        protected bool _check_down;
+        
+        protected bool _check_quarter;
+        
+        protected bool _check_distance_to_first_down;
+        
+        protected bool _check_time_remaining;
+        
+        protected bool _disallow_for_special_teams_downs;
+        
+        protected bool _check_score;
+        
+        protected bool _check_team;
+        
+        protected bool _is_moment_active;
+        
+        /// <summary>
+        /// Field indices run from 1 to 29 and are not in offset order; a property is identified by
+        /// its hash and index, so neither can be renumbered on its own.
+        /// </summary>
+        [global::HashAttribute(-1935092071)]
+        [global::EbxFieldMetaAttribute(8307, 32, null, false, 0)]
+        [global::FieldIndexAttribute(20)]
+        public CString moment_completed_success_string {
+            get {
+                return this._moment_completed_success_string;
+            }
+            set {
+                this._moment_completed_success_string = value;
+            }
+        }
+        
+        [global::HashAttribute(1610142470)]
+        [global::EbxFieldMetaAttribute(8307, 40, null, false, 0)]
+        [global::FieldIndexAttribute(19)]
+        public CString moment_completed_failure_string {
+            get {
+                return this._moment_completed_failure_string;
+            }
+            set {
+                this._moment_completed_failure_string = value;
+            }
+        }
+        
+        [global::HashAttribute(2012551388)]
+        [global::EbxFieldMetaAttribute(8307, 48, null, false, 0)]
+        [global::FieldIndexAttribute(21)]
+        public CString moment_found_prompt_string {
+            get {
+                return this._moment_found_prompt_string;
+            }
+            set {
+                this._moment_found_prompt_string = value;
+            }
+        }
+        
+        /// <summary>
+        /// Offset 56 follows directly after the third CString at 48, and the fields from here are 4
+        /// bytes apart up to offset 108.
+        /// </summary>
+        [global::HashAttribute(768910960)]
+        [global::EbxFieldMetaAttribute(24709, 56, null, false, 0)]
+        [global::FieldIndexAttribute(16)]
+        public ComparisonOperand field_position_compare {
+            get {
+                return this._field_position_compare;
+            }
+            set {
+                this._field_position_compare = value;
+            }
+        }
+        
+        /// <summary>
+        /// The minimum is at index 26 and the maximum at index 25, so the two bounds are not in
+        /// ascending index order.
+        /// </summary>
+        [global::HashAttribute(-1383923005)]
+        [global::EbxFieldMetaAttribute(24819, 60, null, false, 0)]
+        [global::FieldIndexAttribute(26)]
+        public int score_difference_range_min {
+            get {
+                return this._score_difference_range_min;
+            }
+            set {
+                this._score_difference_range_min = value;
+            }
+        }
+        
+        [global::HashAttribute(-1402772245)]
+        [global::EbxFieldMetaAttribute(24835, 64, null, false, 0)]
+        [global::FieldIndexAttribute(13)]
+        public uint distance_to_endzone {
+            get {
+                return this._distance_to_endzone;
+            }
+            set {
+                this._distance_to_endzone = value;
+            }
+        }
+        
+        [global::HashAttribute(141072569)]
+        [global::EbxFieldMetaAttribute(24709, 68, null, false, 0)]
+        [global::FieldIndexAttribute(22)]
+        public PlayType play_type {
+            get {
+                return this._play_type;
+            }
+            set {
+                this._play_type = value;
+            }
+        }
+        
+        [global::HashAttribute(-229065736)]
+        [global::EbxFieldMetaAttribute(24835, 72, null, false, 0)]
+        [global::FieldIndexAttribute(14)]
+        public uint distance_to_first_down {
+            get {
+                return this._distance_to_first_down;
+            }
+            set {
+                this._distance_to_first_down = value;
+            }
+        }
+        
+        [global::HashAttribute(-329083921)]
+        [global::EbxFieldMetaAttribute(24709, 76, null, false, 0)]
+        [global::FieldIndexAttribute(9)]
+        public MomentCompletionCondition completion_condition {
+            get {
+                return this._completion_condition;
+            }
+            set {
+                this._completion_condition = value;
+            }
+        }
+        
+        [global::HashAttribute(164421192)]
+        [global::EbxFieldMetaAttribute(24835, 80, null, false, 0)]
+        [global::FieldIndexAttribute(24)]
+        public uint priority {
+            get {
+                return this._priority;
+            }
+            set {
+                this._priority = value;
+            }
+        }
+        
+        [global::HashAttribute(-547357499)]
+        [global::EbxFieldMetaAttribute(24819, 84, null, false, 0)]
+        [global::FieldIndexAttribute(10)]
+        public int current_down {
+            get {
+                return this._current_down;
+            }
+            set {
+                this._current_down = value;
+            }
+        }
+        
+        /// <summary>
+        /// The time range also lists max before min by index (28 and 29), while its offsets run min
+        /// 88 and max 96.
+        /// </summary>
+        [global::HashAttribute(-2069133197)]
+        [global::EbxFieldMetaAttribute(24835, 88, null, false, 0)]
+        [global::FieldIndexAttribute(29)]
+        public uint time_remaining_range_min {
+            get {
+                return this._time_remaining_range_min;
+            }
+            set {
+                this._time_remaining_range_min = value;
+            }
+        }
+        
+        [global::HashAttribute(-853836974)]
+        [global::EbxFieldMetaAttribute(24709, 92, null, false, 0)]
+        [global::FieldIndexAttribute(15)]
+        public ComparisonOperand distance_to_first_down_compare {
+            get {
+                return this._distance_to_first_down_compare;
+            }
+            set {
+                this._distance_to_first_down_compare = value;
+            }
+        }
+        
+        [global::HashAttribute(-477697229)]
+        [global::EbxFieldMetaAttribute(24835, 96, null, false, 0)]
+        [global::FieldIndexAttribute(28)]
+        public uint time_remaining_range_max {
+            get {
+                return this._time_remaining_range_max;
+            }
+            set {
+                this._time_remaining_range_max = value;
+            }
+        }
+        
+        [global::HashAttribute(1443897345)]
+        [global::EbxFieldMetaAttribute(24819, 100, null, false, 0)]
+        [global::FieldIndexAttribute(25)]
+        public int score_difference_range_max {
+            get {
+                return this._score_difference_range_max;
+            }
+            set {
+                this._score_difference_range_max = value;
+            }
+        }
+        
+        [global::HashAttribute(-939191772)]
+        [global::EbxFieldMetaAttribute(24835, 104, null, false, 0)]
+        [global::FieldIndexAttribute(23)]
+        public uint presentation_id {
+            get {
+                return this._presentation_id;
+            }
+            set {
+                this._presentation_id = value;
+            }
+        }
+        
+        [global::HashAttribute(1491248017)]
+        [global::EbxFieldMetaAttribute(24835, 108, null, false, 0)]
+        [global::FieldIndexAttribute(11)]
+        public uint current_quarter {
+            get {
+                return this._current_quarter;
+            }
+            set {
+                this._current_quarter = value;
+            }
+        }
+        
+        /// <summary>
+        /// check_play_type is at index 4 and offset 112, the first byte after the 4-byte value at
+        /// 108.
+        /// </summary>
+        [global::HashAttribute(-2061448039)]
+        [global::EbxFieldMetaAttribute(24739, 112, null, false, 0)]
+        [global::FieldIndexAttribute(4)]
+        public bool check_play_type {
+            get {
+                return this._check_play_type;
+            }
+            set {
+                this._check_play_type = value;
+            }
+        }
+        
+        [global::HashAttribute(-875849101)]
+        [global::EbxFieldMetaAttribute(24739, 113, null, false, 0)]
+        [global::FieldIndexAttribute(17)]
+        public bool is_exclusive {
+            get {
+                return this._is_exclusive;
+            }
+            set {
+                this._is_exclusive = value;
+            }
+        }
+        
+        [global::HashAttribute(2084794104)]
+        [global::EbxFieldMetaAttribute(24739, 114, null, false, 0)]
+        [global::FieldIndexAttribute(27)]
+        public bool team_is_user_offense {
+            get {
+                return this._team_is_user_offense;
+            }
+            set {
+                this._team_is_user_offense = value;
+            }
+        }
+        
+        [global::HashAttribute(342097567)]
+        [global::EbxFieldMetaAttribute(24739, 115, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public bool check_field_position {
+            get {
+                return this._check_field_position;
+            }
+            set {
+                this._check_field_position = value;
+            }
+        }
+        
+        [global::HashAttribute(-101751561)]
+        [global::EbxFieldMetaAttribute(24739, 116, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public bool check_down {
+            get {
+                return this._check_down;
+            }
+            set {
+                this._check_down = value;
+            }
+        }
+        
+        [global::HashAttribute(164063481)]
+        [global::EbxFieldMetaAttribute(24739, 117, null, false, 0)]
+        [global::FieldIndexAttribute(5)]
+        public bool check_quarter {
+            get {
+                return this._check_quarter;
+            }
+            set {
+                this._check_quarter = value;
+            }
+        }
+        
+        [global::HashAttribute(-1842192013)]
+        [global::EbxFieldMetaAttribute(24739, 118, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public bool check_distance_to_first_down {
+            get {
+                return this._check_distance_to_first_down;
+            }
+            set {
+                this._check_distance_to_first_down = value;
+            }
+        }
+        
+        [global::HashAttribute(122778145)]
+        [global::EbxFieldMetaAttribute(24739, 119, null, false, 0)]
+        [global::FieldIndexAttribute(8)]
+        public bool check_time_remaining {
+            get {
+                return this._check_time_remaining;
+            }
+            set {
+                this._check_time_remaining = value;
+            }
+        }
+        
+        [global::HashAttribute(2019923952)]
+        [global::EbxFieldMetaAttribute(24739, 120, null, false, 0)]
+        [global::FieldIndexAttribute(12)]
+        public bool disallow_for_special_teams_downs {
+            get {
+                return this._disallow_for_special_teams_downs;
+            }
+            set {
+                this._disallow_for_special_teams_downs = value;
+            }
+        }
+        
+        [global::HashAttribute(-468645364)]
+        [global::EbxFieldMetaAttribute(24739, 121, null, false, 0)]
+        [global::FieldIndexAttribute(6)]
+        public bool check_score {
+            get {
+                return this._check_score;
+            }
+            set {
+                this._check_score = value;
+            }
+        }
+        
+        [global::HashAttribute(1501794456)]
+        [global::EbxFieldMetaAttribute(24739, 122, null, false, 0)]
+        [global::FieldIndexAttribute(7)]
+        public bool check_team {
+            get {
+                return this._check_team;
+            }
+            set {
+                this._check_team = value;
+            }
+        }
+        
+        /// <summary>
+        /// is_moment_active at offset 123 is the last byte of the bool block, ending the layout at
+        /// 124.
+        /// </summary>
+        [global::HashAttribute(-1688073045)]
+        [global::EbxFieldMetaAttribute(24739, 123, null, false, 0)]
+        [global::FieldIndexAttribute(18)]
+        public bool is_moment_active {
+            get {
+                return this._is_moment_active;
+            }
+            set {
+                this._is_moment_active = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,446 @@
+namespace Sdk.Ebx {
+    /// <summary>
+    /// This has the same meta, field offsets, indices and hashes as fg_attempt, only with its own
+    /// GUIDs; a change to one layout has to be made to both for them to stay alike.
+    /// </summary>
+    [global::EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
+    [global::GuidAttribute("04e39110-4693-0684-9b4c-7e78900e5926")]
+    [global::TypeInfoGuidAttribute("06844693-4c9b-787e-900e-59266a98146c")]
+    [global::HashAttribute(1524214065)]
+    public class fg_block : AttribsysDataAsset {
+        
+        /// <summary>
+        /// The CString slots at 32, 40 and 48 match fg_attempt exactly.
+        /// </summary>
+        protected CString _moment_completed_success_string;
+        
+        protected CString _moment_completed_failure_string;
+        
+        protected CString _moment_found_prompt_string;
+        
+        protected ComparisonOperand _field_position_compare;
+        
+        /// <summary>
+        /// As in fg_attempt, the score bounds are signed ints and the time bounds unsigned.
+        /// </summary>
+        protected int _score_difference_range_min;
+        
+        protected uint _distance_to_endzone;
+        
+        protected PlayType _play_type;
+        
+        protected uint _distance_to_first_down;
+        
+        protected MomentCompletionCondition _completion_condition;
+        
+        protected uint _priority;
+        
+        protected int _current_down;
+        
+        protected uint _time_remaining_range_min;
+        
+        protected ComparisonOperand _distance_to_first_down_compare;
+        
+        protected uint _time_remaining_range_max;
+        
+        protected int _score_difference_range_max;
+        
+        protected uint _presentation_id;
+        
+        protected uint _current_quarter;
+        
+        /// <summary>
+        /// The one-byte bools from here occupy offsets 112 to 123, the same as in fg_attempt.
+        /// </summary>
+        protected bool _check_play_type;
+        
+        protected bool _is_exclusive;
+        
+        protected bool _team_is_user_offense;
+        
+        protected bool _check_field_position;
+        
+        protected bool _check_down;
+        
+        protected bool _check_quarter;
+        
+        protected bool _check_distance_to_first_down;
+        
+        protected bool _check_time_remaining;
+        
+        protected bool _disallow_for_special_teams_downs;
+        
+        protected bool _check_score;
+        
+        protected bool _check_team;
+        
+        protected bool _is_moment_active;
+        
+        /// <summary>
+        /// The hashes here are the same as the ones on fg_attempt, so the shared field names map to
+        /// the same identifiers in both classes.
+        /// </summary>
+        [global::HashAttribute(-1935092071)]
+        [global::EbxFieldMetaAttribute(8307, 32, null, false, 0)]
+        [global::FieldIndexAttribute(20)]
+        public CString moment_completed_success_string {
+            get {
+                return this._moment_completed_success_string;
+            }
+            set {
+                this._moment_completed_success_string = value;
+            }
+        }
+        
+        [global::HashAttribute(1610142470)]
+        [global::EbxFieldMetaAttribute(8307, 40, null, false, 0)]
+        [global::FieldIndexAttribute(19)]
+        public CString moment_completed_failure_string {
+            get {
+                return this._moment_completed_failure_string;
+            }
+            set {
+                this._moment_completed_failure_string = value;
+            }
+        }
+        
+        [global::HashAttribute(2012551388)]
+        [global::EbxFieldMetaAttribute(8307, 48, null, false, 0)]
+        [global::FieldIndexAttribute(21)]
+        public CString moment_found_prompt_string {
+            get {
+                return this._moment_found_prompt_string;
+            }
+            set {
+                this._moment_found_prompt_string = value;
+            }
+        }
+        
+        [global::HashAttribute(768910960)]
+        [global::EbxFieldMetaAttribute(24709, 56, null, false, 0)]
+        [global::FieldIndexAttribute(16)]
+        public ComparisonOperand field_position_compare {
+            get {
+                return this._field_position_compare;
+            }
+            set {
+                this._field_position_compare = value;
+            }
+        }
+        
+        /// <summary>
+        /// The minimum is at index 26 and the maximum at 25, the same inverted pairing as in
+        /// fg_attempt.
+        /// </summary>
+        [global::HashAttribute(-1383923005)]
+        [global::EbxFieldMetaAttribute(24819, 60, null, false, 0)]
+        [global::FieldIndexAttribute(26)]
+        public int score_difference_range_min {
+            get {
+                return this._score_difference_range_min;
+            }
+            set {
+                this._score_difference_range_min = value;
+            }
+        }
+        
+        [global::HashAttribute(-1402772245)]
+        [global::EbxFieldMetaAttribute(24835, 64, null, false, 0)]
+        [global::FieldIndexAttribute(13)]
+        public uint distance_to_endzone {
+            get {
+                return this._distance_to_endzone;
+            }
+            set {
+                this._distance_to_endzone = value;
+            }
+        }
+        
+        [global::HashAttribute(141072569)]
+        [global::EbxFieldMetaAttribute(24709, 68, null, false, 0)]
+        [global::FieldIndexAttribute(22)]
+        public PlayType play_type {
+            get {
+                return this._play_type;
+            }
+            set {
+                this._play_type = value;
+            }
+        }
+        
+        [global::HashAttribute(-229065736)]
+        [global::EbxFieldMetaAttribute(24835, 72, null, false, 0)]
+        [global::FieldIndexAttribute(14)]
+        public uint distance_to_first_down {
+            get {
+                return this._distance_to_first_down;
+            }
+            set {
+                this._distance_to_first_down = value;
+            }
+        }
+        
+        [global::HashAttribute(-329083921)]
+        [global::EbxFieldMetaAttribute(24709, 76, null, false, 0)]
+        [global::FieldIndexAttribute(9)]
+        public MomentCompletionCondition completion_condition {
+            get {
+                return this._completion_condition;
+            }
+            set {
+                this._completion_condition = value;
+            }
+        }
+        
+        [global::HashAttribute(164421192)]
+        [global::EbxFieldMetaAttribute(24835, 80, null, false, 0)]
+        [global::FieldIndexAttribute(24)]
+        public uint priority {
+            get {
+                return this._priority;
+            }
+            set {
+                this._priority = value;
+            }
+        }
+        
+        [global::HashAttribute(-547357499)]
+        [global::EbxFieldMetaAttribute(24819, 84, null, false, 0)]
+        [global::FieldIndexAttribute(10)]
+        public int current_down {
+            get {
+                return this._current_down;
+            }
+            set {
+                this._current_down = value;
+            }
+        }
+        
+        /// <summary>
+        /// Index 29 is the highest field index in the class, even though this field sits at offset
+        /// 88.
+        /// </summary>
+        [global::HashAttribute(-2069133197)]
+        [global::EbxFieldMetaAttribute(24835, 88, null, false, 0)]
+        [global::FieldIndexAttribute(29)]
+        public uint time_remaining_range_min {
+            get {
+                return this._time_remaining_range_min;
+            }
+            set {
+                this._time_remaining_range_min = value;
+            }
+        }
+        
+        [global::HashAttribute(-853836974)]
+        [global::EbxFieldMetaAttribute(24709, 92, null, false, 0)]
+        [global::FieldIndexAttribute(15)]
+        public ComparisonOperand distance_to_first_down_compare {
+            get {
+                return this._distance_to_first_down_compare;
+            }
+            set {
+                this._distance_to_first_down_compare = value;
+            }
+        }
+        
+        [global::HashAttribute(-477697229)]
+        [global::EbxFieldMetaAttribute(24835, 96, null, false, 0)]
+        [global::FieldIndexAttribute(28)]
+        public uint time_remaining_range_max {
+            get {
+                return this._time_remaining_range_max;
+            }
+            set {
+                this._time_remaining_range_max = value;
+            }
+        }
+        
+        [global::HashAttribute(1443897345)]
+        [global::EbxFieldMetaAttribute(24819, 100, null, false, 0)]
+        [global::FieldIndexAttribute(25)]
+        public int score_difference_range_max {
+            get {
+                return this._score_difference_range_max;
+            }
+            set {
+                this._score_difference_range_max = value;
+            }
+        }
+        
+        [global::HashAttribute(-939191772)]
+        [global::EbxFieldMetaAttribute(24835, 104, null, false, 0)]
+        [global::FieldIndexAttribute(23)]
+        public uint presentation_id {
+            get {
+                return this._presentation_id;
+            }
+            set {
+                this._presentation_id = value;
+            }
+        }
+        
+        [global::HashAttribute(1491248017)]
+        [global::EbxFieldMetaAttribute(24835, 108, null, false, 0)]
+        [global::FieldIndexAttribute(11)]
+        public uint current_quarter {
+            get {
+                return this._current_quarter;
+            }
+            set {
+                this._current_quarter = value;
+            }
+        }
+        
+        [global::HashAttribute(-2061448039)]
+        [global::EbxFieldMetaAttribute(24739, 112, null, false, 0)]
+        [global::FieldIndexAttribute(4)]
+        public bool check_play_type {
+            get {
+                return this._check_play_type;
+            }
+            set {
+                this._check_play_type = value;
+            }
+        }
+        
+        [global::HashAttribute(-875849101)]
+        [global::EbxFieldMetaAttribute(24739, 113, null, false, 0)]
+        [global::FieldIndexAttribute(17)]
+        public bool is_exclusive {
+            get {
+                return this._is_exclusive;
+            }
+            set {
+                this._is_exclusive = value;
+            }
+        }
+        
+        [global::HashAttribute(2084794104)]
+        [global::EbxFieldMetaAttribute(24739, 114, null, false, 0)]
+        [global::FieldIndexAttribute(27)]
+        public bool team_is_user_offense {
+            get {
+                return this._team_is_user_offense;
+            }
+            set {
+                this._team_is_user_offense = value;
+            }
+        }
+        
+        [global::HashAttribute(342097567)]
+        [global::EbxFieldMetaAttribute(24739, 115, null, false, 0)]
+        [global::FieldIndexAttribute(3)]
+        public bool check_field_position {
+            get {
+                return this._check_field_position;
+            }
+            set {
+                this._check_field_position = value;
+            }
+        }
+        
+        [global::HashAttribute(-101751561)]
+        [global::EbxFieldMetaAttribute(24739, 116, null, false, 0)]
+        [global::FieldIndexAttribute(2)]
+        public bool check_down {
+            get {
+                return this._check_down;
+            }
+            set {
+                this._check_down = value;
+            }
+        }
+        
+        [global::HashAttribute(164063481)]
+        [global::EbxFieldMetaAttribute(24739, 117, null, false, 0)]
+        [global::FieldIndexAttribute(5)]
+        public bool check_quarter {
+            get {
+                return this._check_quarter;
+            }
+            set {
+                this._check_quarter = value;
+            }
+        }
+        
+        /// <summary>
+        /// check_distance_to_first_down carries index 1, the lowest one, while its offset 118 lies
+        /// in the middle of the bool block.
+        /// </summary>
+        [global::HashAttribute(-1842192013)]
+        [global::EbxFieldMetaAttribute(24739, 118, null, false, 0)]
+        [global::FieldIndexAttribute(1)]
+        public bool check_distance_to_first_down {
+            get {
+                return this._check_distance_to_first_down;
+            }
+            set {
+                this._check_distance_to_first_down = value;
+            }
+        }
+        
+        [global::HashAttribute(122778145)]
+        [global::EbxFieldMetaAttribute(24739, 119, null, false, 0)]
+        [global::FieldIndexAttribute(8)]
+        public bool check_time_remaining {
+            get {
+                return this._check_time_remaining;
+            }
+            set {
+                this._check_time_remaining = value;
+            }
+        }
+        
+        [global::HashAttribute(2019923952)]
+        [global::EbxFieldMetaAttribute(24739, 120, null, false, 0)]
+        [global::FieldIndexAttribute(12)]
+        public bool disallow_for_special_teams_downs {
+            get {
+                return this._disallow_for_special_teams_downs;
+            }
+            set {
+                this._disallow_for_special_teams_downs = value;
+            }
+        }
+        
+        [global::HashAttribute(-468645364)]
+        [global::EbxFieldMetaAttribute(24739, 121, null, false, 0)]
+        [global::FieldIndexAttribute(6)]
+        public bool check_score {
+            get {
+                return this._check_score;
+            }
+            set {
+                this._check_score = value;
+            }
+        }
+        
+        [global::HashAttribute(1501794456)]
+        [global::EbxFieldMetaAttribute(24739, 122, null, false, 0)]
+        [global::FieldIndexAttribute(7)]
+        public bool check_team {
+            get {
+                return this._check_team;
+            }
+            set {
+                this._check_team = value;
+            }
+        }
+        
+        /// <summary>
+        /// Offset 123 is the final byte, matching is_moment_active in fg_attempt.
+        /// </summary>
+        [global::HashAttribute(-1688073045)]
+        [global::EbxFieldMetaAttribute(24739, 123, null, false, 0)]
+        [global::FieldIndexAttribute(18)]
+        public bool is_moment_active {
+            get {
+                return this._is_moment_active;
+            }
+            set {
+                this._is_moment_active = value;
+            }
+        }
+    }
+}

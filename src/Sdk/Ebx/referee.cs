@@ -1,0 +1,121 @@
+using System.Collections.Generic;
+namespace Sdk.Ebx {
+	/// <summary>
+	/// Official position tables: parallel X and Y lists for normal plays, PAT/field goal, and
+	/// kickoff/onside.
+	/// </summary>
+	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballAttribsysShared")]
+	[global::GuidAttribute("915473d7-d09a-320d-7858-30b7011ffafc")]
+	[global::TypeInfoGuidAttribute("320dd09a-5878-b730-011f-fafc746251d3")]
+	[global::HashAttribute(1004788401)]
+	public class referee : AttribsysDataAsset {
+		/// <summary>
+		/// Every list starts empty rather than null, so reading Count is valid before any data is
+		/// loaded; the setters, however, accept null.
+		/// </summary>
+		protected List<float> _ONFIELDREF_X_POS = new List<float>();
+
+		/// <summary>
+		/// Entries at the same index in a matching X and Y list form one position, so each pair of
+		/// lists should stay the same length.
+		/// </summary>
+		protected List<float> _ONFIELDREF_Y_POS_PAT_FG = new List<float>();
+
+		protected List<float> _ONFIELDREF_Y_POS = new List<float>();
+
+		protected List<float> _ONFIELDREF_X_POS_KICKOFF_ONSIDE = new List<float>();
+
+		protected List<float> _ONFIELDREF_X_POS_PAT_FG = new List<float>();
+
+		protected List<float> _ONFIELDREF_Y_POS_KICKOFF_ONSIDE = new List<float>();
+
+		/// <summary>
+		/// Signed id, which leaves room for a negative value if one is meant to mark no target.
+		/// </summary>
+		protected int _Umpire_Follow_Target_Id;
+
+		[global::HashAttribute(-247645315)]
+		[global::EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)24883)]
+		[global::FieldIndexAttribute(1)]
+		public List<float> ONFIELDREF_X_POS {
+			get {
+				return this._ONFIELDREF_X_POS;
+			}
+			set {
+				this._ONFIELDREF_X_POS = value;
+			}
+		}
+
+		[global::HashAttribute(2060082216)]
+		[global::EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)24883)]
+		[global::FieldIndexAttribute(6)]
+		public List<float> ONFIELDREF_Y_POS_PAT_FG {
+			get {
+				return this._ONFIELDREF_Y_POS_PAT_FG;
+			}
+			set {
+				this._ONFIELDREF_Y_POS_PAT_FG = value;
+			}
+		}
+
+		[global::HashAttribute(1292265292)]
+		[global::EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)24883)]
+		[global::FieldIndexAttribute(4)]
+		public List<float> ONFIELDREF_Y_POS {
+			get {
+				return this._ONFIELDREF_Y_POS;
+			}
+			set {
+				this._ONFIELDREF_Y_POS = value;
+			}
+		}
+
+		[global::HashAttribute(49160091)]
+		[global::EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+		[global::FieldIndexAttribute(2)]
+		public List<float> ONFIELDREF_X_POS_KICKOFF_ONSIDE {
+			get {
+				return this._ONFIELDREF_X_POS_KICKOFF_ONSIDE;
+			}
+			set {
+				this._ONFIELDREF_X_POS_KICKOFF_ONSIDE = value;
+			}
+		}
+
+		[global::HashAttribute(1752956970)]
+		[global::EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)24883)]
+		[global::FieldIndexAttribute(3)]
+		public List<float> ONFIELDREF_X_POS_PAT_FG {
+			get {
+				return this._ONFIELDREF_X_POS_PAT_FG;
+			}
+			set {
+				this._ONFIELDREF_X_POS_PAT_FG = value;
+			}
+		}
+
+		[global::HashAttribute(-70778575)]
+		[global::EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)24883)]
+		[global::FieldIndexAttribute(5)]
+		public List<float> ONFIELDREF_Y_POS_KICKOFF_ONSIDE {
+			get {
+				return this._ONFIELDREF_Y_POS_KICKOFF_ONSIDE;
+			}
+			set {
+				this._ONFIELDREF_Y_POS_KICKOFF_ONSIDE = value;
+			}
+		}
+
+		[global::HashAttribute(334507290)]
+		[global::EbxFieldMetaAttribute((ushort)24819, 80u, null, false, (ushort)0)]
+		[global::FieldIndexAttribute(7)]
+		public int Umpire_Follow_Target_Id {
+			get {
+				return this._Umpire_Follow_Target_Id;
+			}
+			set {
+				this._Umpire_Follow_Target_Id = value;
+			}
+		}
+	}
+}

@@ -1,0 +1,44 @@
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Holds only the transient Id annotation; FieldIndex -2 keeps it apart from serialized fields.
+	/// </summary>
+	[global::EbxClassMetaAttribute(49, 8, 8, "PresEcsOverlayServiceShared")]
+	[global::GuidAttribute("dcf5a0d5-f01d-837a-ad1c-654ae9877d0d")]
+	[global::HashAttribute(-1061575388)]
+	public class scoreclock_post : DataContainer {
+		
+		protected CString __id;
+		[global::IsTransientAttribute()]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+		[global::FieldIndexAttribute(-2)]
+		public CString __Id {
+			get {
+				return GetId();
+			}
+			set {
+				__id = value;
+			}
+		}
+		
+		/// <summary>
+		/// An empty stored id falls back to the type name, prefixed by the meta namespace when that
+		/// global option is on; for example "PresEcsOverlayServiceShared.scoreclock_post".
+		/// </summary>
+		protected virtual CString GetId() {
+			if (((string)__id) == "") {
+				if (global::GlobalAttributes.DisplayModuleInClassId) {
+					var ebxclassmeta = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+					if (ebxclassmeta != null && ebxclassmeta.Namespace != "")
+						return (CString)(ebxclassmeta.Namespace + "." + this.GetType().Name);
+				}
+			    return (CString)this.GetType().Name;
+			}
+			return __id;
+		}
+	}
+}

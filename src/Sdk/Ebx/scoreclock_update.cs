@@ -1,0 +1,44 @@
+using System.Reflection;
+
+namespace Sdk.Ebx
+{
+	/// <summary>
+	/// Same transient Id arrangement as scoreclock_post.
+	/// </summary>
+	[global::EbxClassMetaAttribute(49, 8, 8, "PresEcsOverlayServiceShared")]
+	[global::GuidAttribute("60fb9843-f470-0f45-aefa-59824cbe270e")]
+	[global::HashAttribute(1520578363)]
+	public class scoreclock_update : DataContainer {
+		
+		protected CString __id;
+		[global::IsTransientAttribute()]
+		[global::DisplayNameAttribute("Id")]
+		[global::CategoryAttribute("Annotations")]
+		[global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+		[global::FieldIndexAttribute(-2)]
+		public CString __Id {
+			get {
+				return GetId();
+			}
+			set {
+				__id = value;
+			}
+		}
+		
+		/// <summary>
+		/// An empty id yields "scoreclock_update", or the namespaced form when that option is set
+		/// and the namespace is non-empty.
+		/// </summary>
+		protected virtual CString GetId() {
+			if (((string)__id) == "") {
+				if (global::GlobalAttributes.DisplayModuleInClassId) {
+					var ebxclassmeta = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+					if (ebxclassmeta != null && ebxclassmeta.Namespace != "")
+						return (CString)(ebxclassmeta.Namespace + "." + this.GetType().Name);
+				}
+			    return (CString)this.GetType().Name;
+			}
+			return __id;
+		}
+	}
+}

@@ -1,0 +1,1090 @@
+using System;
+
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Route tuning values, with one Vec2 per receiver route followed by four float variance settings.
+/// Vec2 fields step by 8 bytes from offset 32, so route n in offset order sits at 32 + 8n. For
+/// example, out_deep is the 57th route and sits at 32 + 8 × 56 = 480.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)488, "FootballAttribsysShared")]
+[global::GuidAttribute("f1291d2b-04fa-80ae-c5c2-3f4ac56bc2aa")]
+[global::TypeInfoGuidAttribute("80ae04fa-c2c5-4a3f-c56b-c2aabcad8cf8")]
+[global::HashAttribute(-662088599)]
+public class supersim_receiver_routes : AttribsysDataAsset
+{
+	/// <summary>
+	/// Every Vec2 backing field starts as a new instance, so a fresh asset never returns null from
+	/// a getter. The setters accept any assignment without a check, including null.
+	/// </summary>
+	protected Vec2 _swing_right = new Vec2();
+
+	protected Vec2 _block_and_release = new Vec2();
+
+	protected Vec2 _block_te_in = new Vec2();
+
+	protected Vec2 _corner_deep = new Vec2();
+
+	protected Vec2 _out_n_up_comeback = new Vec2();
+
+	protected Vec2 _rb_flat_right = new Vec2();
+
+	protected Vec2 _corner_middle = new Vec2();
+
+	protected Vec2 _in_middle = new Vec2();
+
+	protected Vec2 _rb_screen_right = new Vec2();
+
+	protected Vec2 _block_hook_right = new Vec2();
+
+	protected Vec2 _block_hook_middle = new Vec2();
+
+	protected Vec2 _out_n_up = new Vec2();
+
+	protected Vec2 _slant_n_go = new Vec2();
+
+	protected Vec2 _drag = new Vec2();
+
+	protected Vec2 _curl_long = new Vec2();
+
+	protected Vec2 _in_deep = new Vec2();
+
+	protected Vec2 _curl_medium = new Vec2();
+
+	protected Vec2 _flat_left = new Vec2();
+
+	protected Vec2 _out_middle = new Vec2();
+
+	protected Vec2 _rb_flat_left = new Vec2();
+
+	protected Vec2 _cross = new Vec2();
+
+	protected Vec2 _streak = new Vec2();
+
+	protected Vec2 _post_deep = new Vec2();
+
+	protected Vec2 _swing_left = new Vec2();
+
+	protected Vec2 _block_circle = new Vec2();
+
+	protected Vec2 _block_te_out = new Vec2();
+
+	protected Vec2 _post_corner = new Vec2();
+
+	protected Vec2 _whip_out = new Vec2();
+
+	protected Vec2 _corner_post = new Vec2();
+
+	protected Vec2 _block_te_cross = new Vec2();
+
+	protected Vec2 _out_short = new Vec2();
+
+	protected Vec2 _option_medium = new Vec2();
+
+	protected Vec2 _rb_angle = new Vec2();
+
+	protected Vec2 _clown = new Vec2();
+
+	protected Vec2 _in_short = new Vec2();
+
+	protected Vec2 _slant_hook = new Vec2();
+
+	protected Vec2 _comeback = new Vec2();
+
+	protected Vec2 _option_deep = new Vec2();
+
+	protected Vec2 _wr_screen = new Vec2();
+
+	protected Vec2 _block_te_dump = new Vec2();
+
+	protected Vec2 _cover_2_corner = new Vec2();
+
+	protected Vec2 _rb_screen_left = new Vec2();
+
+	protected Vec2 _post_stop = new Vec2();
+
+	protected Vec2 _in_n_up = new Vec2();
+
+	protected Vec2 _block_hook_left = new Vec2();
+
+	protected Vec2 _wheel_right = new Vec2();
+
+	protected Vec2 _curl_n_go = new Vec2();
+
+	protected Vec2 _hitch_n_go = new Vec2();
+
+	protected Vec2 _post_medium = new Vec2();
+
+	protected Vec2 _option_short = new Vec2();
+
+	protected Vec2 _whip_in = new Vec2();
+
+	protected Vec2 _hitch = new Vec2();
+
+	protected Vec2 _wheel_left = new Vec2();
+
+	protected Vec2 _slant = new Vec2();
+
+	protected Vec2 _corner_stop = new Vec2();
+
+	protected Vec2 _flat_right = new Vec2();
+
+	protected Vec2 _out_deep = new Vec2();
+
+	/// <summary>
+	/// The four float settings come after the routes. They occupy offsets 488 to 500 in steps of 4,
+	/// directly after the last Vec2 ends at 480 + 8 = 488.
+	/// </summary>
+	protected float _min_upfield_route_distance_variance_percent;
+
+	protected float _min_route_distance_variance_percent;
+
+	protected float _max_route_distance_variance_percent;
+
+	protected float _max_upfield_route_distance_variance_percent;
+
+	/// <summary>
+	/// FieldIndex values are alphabetical by field name across both routes and floats. For example,
+	/// block_and_release is 1 and wr_screen is 61. Inserting a new route requires renumbering every
+	/// later index.
+	/// </summary>
+	[global::HashAttribute(-594442122)]
+	[global::EbxFieldMetaAttribute((ushort)34, 32u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(56)]
+	public Vec2 swing_right
+	{
+		// The getter returns the stored Vec2 reference itself. Changing its members through the
+		// getter alters this asset's value.
+		get
+		{
+			return _swing_right;
+		}
+		// The setter replaces the reference outright. Assigning the same Vec2 object to two routes
+		// makes them share one value.
+		set
+		{
+			_swing_right = value;
+		}
+	}
+
+	/// <summary>
+	/// The first type argument, 34, differs from the 24883 used on the float fields. It marks this
+	/// field as a Vec2 rather than a float in the metadata.
+	/// </summary>
+	[global::HashAttribute(1205439847)]
+	[global::EbxFieldMetaAttribute((ushort)34, 40u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(1)]
+	public Vec2 block_and_release
+	{
+		get
+		{
+			return _block_and_release;
+		}
+		set
+		{
+			_block_and_release = value;
+		}
+	}
+
+	[global::HashAttribute(-1202445071)]
+	[global::EbxFieldMetaAttribute((ushort)34, 48u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(8)]
+	public Vec2 block_te_in
+	{
+		get
+		{
+			return _block_te_in;
+		}
+		set
+		{
+			_block_te_in = value;
+		}
+	}
+
+	[global::HashAttribute(-913114453)]
+	[global::EbxFieldMetaAttribute((ushort)34, 56u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(12)]
+	public Vec2 corner_deep
+	{
+		get
+		{
+			return _corner_deep;
+		}
+		set
+		{
+			_corner_deep = value;
+		}
+	}
+
+	[global::HashAttribute(-1438052852)]
+	[global::EbxFieldMetaAttribute((ushort)34, 64u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(40)]
+	public Vec2 out_n_up_comeback
+	{
+		get
+		{
+			return _out_n_up_comeback;
+		}
+		set
+		{
+			_out_n_up_comeback = value;
+		}
+	}
+
+	[global::HashAttribute(-757553872)]
+	[global::EbxFieldMetaAttribute((ushort)34, 72u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(48)]
+	public Vec2 rb_flat_right
+	{
+		get
+		{
+			return _rb_flat_right;
+		}
+		set
+		{
+			_rb_flat_right = value;
+		}
+	}
+
+	[global::HashAttribute(-1587578007)]
+	[global::EbxFieldMetaAttribute((ushort)34, 80u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(13)]
+	public Vec2 corner_middle
+	{
+		get
+		{
+			return _corner_middle;
+		}
+		set
+		{
+			_corner_middle = value;
+		}
+	}
+
+	[global::HashAttribute(1750651033)]
+	[global::EbxFieldMetaAttribute((ushort)34, 88u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(27)]
+	public Vec2 in_middle
+	{
+		get
+		{
+			return _in_middle;
+		}
+		set
+		{
+			_in_middle = value;
+		}
+	}
+
+	[global::HashAttribute(318109846)]
+	[global::EbxFieldMetaAttribute((ushort)34, 96u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(50)]
+	public Vec2 rb_screen_right
+	{
+		get
+		{
+			return _rb_screen_right;
+		}
+		set
+		{
+			_rb_screen_right = value;
+		}
+	}
+
+	[global::HashAttribute(-305901310)]
+	[global::EbxFieldMetaAttribute((ushort)34, 104u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(5)]
+	public Vec2 block_hook_right
+	{
+		get
+		{
+			return _block_hook_right;
+		}
+		set
+		{
+			_block_hook_right = value;
+		}
+	}
+
+	[global::HashAttribute(1240116226)]
+	[global::EbxFieldMetaAttribute((ushort)34, 112u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(4)]
+	public Vec2 block_hook_middle
+	{
+		get
+		{
+			return _block_hook_middle;
+		}
+		set
+		{
+			_block_hook_middle = value;
+		}
+	}
+
+	[global::HashAttribute(1576809324)]
+	[global::EbxFieldMetaAttribute((ushort)34, 120u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(39)]
+	public Vec2 out_n_up
+	{
+		get
+		{
+			return _out_n_up;
+		}
+		set
+		{
+			_out_n_up = value;
+		}
+	}
+
+	[global::HashAttribute(507464880)]
+	[global::EbxFieldMetaAttribute((ushort)34, 128u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(53)]
+	public Vec2 slant_n_go
+	{
+		get
+		{
+			return _slant_n_go;
+		}
+		set
+		{
+			_slant_n_go = value;
+		}
+	}
+
+	[global::HashAttribute(2012032237)]
+	[global::EbxFieldMetaAttribute((ushort)34, 136u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(21)]
+	public Vec2 drag
+	{
+		get
+		{
+			return _drag;
+		}
+		set
+		{
+			_drag = value;
+		}
+	}
+
+	[global::HashAttribute(-200106692)]
+	[global::EbxFieldMetaAttribute((ushort)34, 144u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(18)]
+	public Vec2 curl_long
+	{
+		get
+		{
+			return _curl_long;
+		}
+		set
+		{
+			_curl_long = value;
+		}
+	}
+
+	[global::HashAttribute(-15273574)]
+	[global::EbxFieldMetaAttribute((ushort)34, 152u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(26)]
+	public Vec2 in_deep
+	{
+		get
+		{
+			return _in_deep;
+		}
+		set
+		{
+			_in_deep = value;
+		}
+	}
+
+	[global::HashAttribute(-449971616)]
+	[global::EbxFieldMetaAttribute((ushort)34, 160u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(19)]
+	public Vec2 curl_medium
+	{
+		get
+		{
+			return _curl_medium;
+		}
+		set
+		{
+			_curl_medium = value;
+		}
+	}
+
+	[global::HashAttribute(-1895339361)]
+	[global::EbxFieldMetaAttribute((ushort)34, 168u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(22)]
+	public Vec2 flat_left
+	{
+		get
+		{
+			return _flat_left;
+		}
+		set
+		{
+			_flat_left = value;
+		}
+	}
+
+	[global::HashAttribute(1712349943)]
+	[global::EbxFieldMetaAttribute((ushort)34, 176u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(38)]
+	public Vec2 out_middle
+	{
+		get
+		{
+			return _out_middle;
+		}
+		set
+		{
+			_out_middle = value;
+		}
+	}
+
+	[global::HashAttribute(1289587514)]
+	[global::EbxFieldMetaAttribute((ushort)34, 184u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(47)]
+	public Vec2 rb_flat_left
+	{
+		get
+		{
+			return _rb_flat_left;
+		}
+		set
+		{
+			_rb_flat_left = value;
+		}
+	}
+
+	[global::HashAttribute(1766514279)]
+	[global::EbxFieldMetaAttribute((ushort)34, 192u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(17)]
+	public Vec2 cross
+	{
+		get
+		{
+			return _cross;
+		}
+		set
+		{
+			_cross = value;
+		}
+	}
+
+	[global::HashAttribute(-1698005707)]
+	[global::EbxFieldMetaAttribute((ushort)34, 200u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(54)]
+	public Vec2 streak
+	{
+		get
+		{
+			return _streak;
+		}
+		set
+		{
+			_streak = value;
+		}
+	}
+
+	[global::HashAttribute(-1735112186)]
+	[global::EbxFieldMetaAttribute((ushort)34, 208u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(43)]
+	public Vec2 post_deep
+	{
+		get
+		{
+			return _post_deep;
+		}
+		set
+		{
+			_post_deep = value;
+		}
+	}
+
+	[global::HashAttribute(352868541)]
+	[global::EbxFieldMetaAttribute((ushort)34, 216u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(55)]
+	public Vec2 swing_left
+	{
+		get
+		{
+			return _swing_left;
+		}
+		set
+		{
+			_swing_left = value;
+		}
+	}
+
+	[global::HashAttribute(547467288)]
+	[global::EbxFieldMetaAttribute((ushort)34, 224u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(2)]
+	public Vec2 block_circle
+	{
+		get
+		{
+			return _block_circle;
+		}
+		set
+		{
+			_block_circle = value;
+		}
+	}
+
+	[global::HashAttribute(1824731804)]
+	[global::EbxFieldMetaAttribute((ushort)34, 232u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(9)]
+	public Vec2 block_te_out
+	{
+		get
+		{
+			return _block_te_out;
+		}
+		set
+		{
+			_block_te_out = value;
+		}
+	}
+
+	[global::HashAttribute(-10938857)]
+	[global::EbxFieldMetaAttribute((ushort)34, 240u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(42)]
+	public Vec2 post_corner
+	{
+		get
+		{
+			return _post_corner;
+		}
+		set
+		{
+			_post_corner = value;
+		}
+	}
+
+	[global::HashAttribute(857224277)]
+	[global::EbxFieldMetaAttribute((ushort)34, 248u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(60)]
+	public Vec2 whip_out
+	{
+		get
+		{
+			return _whip_out;
+		}
+		set
+		{
+			_whip_out = value;
+		}
+	}
+
+	[global::HashAttribute(-356182731)]
+	[global::EbxFieldMetaAttribute((ushort)34, 256u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(14)]
+	public Vec2 corner_post
+	{
+		get
+		{
+			return _corner_post;
+		}
+		set
+		{
+			_corner_post = value;
+		}
+	}
+
+	[global::HashAttribute(-886905197)]
+	[global::EbxFieldMetaAttribute((ushort)34, 264u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(6)]
+	public Vec2 block_te_cross
+	{
+		get
+		{
+			return _block_te_cross;
+		}
+		set
+		{
+			_block_te_cross = value;
+		}
+	}
+
+	[global::HashAttribute(308627279)]
+	[global::EbxFieldMetaAttribute((ushort)34, 272u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(41)]
+	public Vec2 out_short
+	{
+		get
+		{
+			return _out_short;
+		}
+		set
+		{
+			_out_short = value;
+		}
+	}
+
+	[global::HashAttribute(-408025425)]
+	[global::EbxFieldMetaAttribute((ushort)34, 280u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(35)]
+	public Vec2 option_medium
+	{
+		get
+		{
+			return _option_medium;
+		}
+		set
+		{
+			_option_medium = value;
+		}
+	}
+
+	[global::HashAttribute(610404201)]
+	[global::EbxFieldMetaAttribute((ushort)34, 288u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(46)]
+	public Vec2 rb_angle
+	{
+		get
+		{
+			return _rb_angle;
+		}
+		set
+		{
+			_rb_angle = value;
+		}
+	}
+
+	[global::HashAttribute(103268387)]
+	[global::EbxFieldMetaAttribute((ushort)34, 296u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(10)]
+	public Vec2 clown
+	{
+		get
+		{
+			return _clown;
+		}
+		set
+		{
+			_clown = value;
+		}
+	}
+
+	[global::HashAttribute(120963016)]
+	[global::EbxFieldMetaAttribute((ushort)34, 304u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(29)]
+	public Vec2 in_short
+	{
+		get
+		{
+			return _in_short;
+		}
+		set
+		{
+			_in_short = value;
+		}
+	}
+
+	[global::HashAttribute(1271838169)]
+	[global::EbxFieldMetaAttribute((ushort)34, 312u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(52)]
+	public Vec2 slant_hook
+	{
+		get
+		{
+			return _slant_hook;
+		}
+		set
+		{
+			_slant_hook = value;
+		}
+	}
+
+	[global::HashAttribute(-500107479)]
+	[global::EbxFieldMetaAttribute((ushort)34, 320u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(11)]
+	public Vec2 comeback
+	{
+		get
+		{
+			return _comeback;
+		}
+		set
+		{
+			_comeback = value;
+		}
+	}
+
+	[global::HashAttribute(-1716744345)]
+	[global::EbxFieldMetaAttribute((ushort)34, 328u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(34)]
+	public Vec2 option_deep
+	{
+		get
+		{
+			return _option_deep;
+		}
+		set
+		{
+			_option_deep = value;
+		}
+	}
+
+	[global::HashAttribute(-729609883)]
+	[global::EbxFieldMetaAttribute((ushort)34, 336u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(61)]
+	public Vec2 wr_screen
+	{
+		get
+		{
+			return _wr_screen;
+		}
+		set
+		{
+			_wr_screen = value;
+		}
+	}
+
+	[global::HashAttribute(-1745421603)]
+	[global::EbxFieldMetaAttribute((ushort)34, 344u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(7)]
+	public Vec2 block_te_dump
+	{
+		get
+		{
+			return _block_te_dump;
+		}
+		set
+		{
+			_block_te_dump = value;
+		}
+	}
+
+	[global::HashAttribute(-1792138444)]
+	[global::EbxFieldMetaAttribute((ushort)34, 352u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(16)]
+	public Vec2 cover_2_corner
+	{
+		get
+		{
+			return _cover_2_corner;
+		}
+		set
+		{
+			_cover_2_corner = value;
+		}
+	}
+
+	[global::HashAttribute(2027410261)]
+	[global::EbxFieldMetaAttribute((ushort)34, 360u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(49)]
+	public Vec2 rb_screen_left
+	{
+		get
+		{
+			return _rb_screen_left;
+		}
+		set
+		{
+			_rb_screen_left = value;
+		}
+	}
+
+	[global::HashAttribute(-882396743)]
+	[global::EbxFieldMetaAttribute((ushort)34, 368u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(45)]
+	public Vec2 post_stop
+	{
+		get
+		{
+			return _post_stop;
+		}
+		set
+		{
+			_post_stop = value;
+		}
+	}
+
+	[global::HashAttribute(410927338)]
+	[global::EbxFieldMetaAttribute((ushort)34, 376u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(28)]
+	public Vec2 in_n_up
+	{
+		get
+		{
+			return _in_n_up;
+		}
+		set
+		{
+			_in_n_up = value;
+		}
+	}
+
+	[global::HashAttribute(119419527)]
+	[global::EbxFieldMetaAttribute((ushort)34, 384u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(3)]
+	public Vec2 block_hook_left
+	{
+		get
+		{
+			return _block_hook_left;
+		}
+		set
+		{
+			_block_hook_left = value;
+		}
+	}
+
+	/// <summary>
+	/// wheel_right is indexed at 58, after wheel_left at 57. The indices follow name order, not
+	/// offset, because wheel_left sits later at offset 448.
+	/// </summary>
+	[global::HashAttribute(-563491445)]
+	[global::EbxFieldMetaAttribute((ushort)34, 392u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(58)]
+	public Vec2 wheel_right
+	{
+		get
+		{
+			return _wheel_right;
+		}
+		set
+		{
+			_wheel_right = value;
+		}
+	}
+
+	[global::HashAttribute(813758418)]
+	[global::EbxFieldMetaAttribute((ushort)34, 400u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(20)]
+	public Vec2 curl_n_go
+	{
+		get
+		{
+			return _curl_n_go;
+		}
+		set
+		{
+			_curl_n_go = value;
+		}
+	}
+
+	[global::HashAttribute(-1927351521)]
+	[global::EbxFieldMetaAttribute((ushort)34, 408u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(25)]
+	public Vec2 hitch_n_go
+	{
+		get
+		{
+			return _hitch_n_go;
+		}
+		set
+		{
+			_hitch_n_go = value;
+		}
+	}
+
+	[global::HashAttribute(471322311)]
+	[global::EbxFieldMetaAttribute((ushort)34, 416u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(44)]
+	public Vec2 post_medium
+	{
+		get
+		{
+			return _post_medium;
+		}
+		set
+		{
+			_post_medium = value;
+		}
+	}
+
+	[global::HashAttribute(1185524890)]
+	[global::EbxFieldMetaAttribute((ushort)34, 424u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(36)]
+	public Vec2 option_short
+	{
+		get
+		{
+			return _option_short;
+		}
+		set
+		{
+			_option_short = value;
+		}
+	}
+
+	[global::HashAttribute(1143670628)]
+	[global::EbxFieldMetaAttribute((ushort)34, 432u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(59)]
+	public Vec2 whip_in
+	{
+		get
+		{
+			return _whip_in;
+		}
+		set
+		{
+			_whip_in = value;
+		}
+	}
+
+	[global::HashAttribute(-1857120792)]
+	[global::EbxFieldMetaAttribute((ushort)34, 440u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(24)]
+	public Vec2 hitch
+	{
+		get
+		{
+			return _hitch;
+		}
+		set
+		{
+			_hitch = value;
+		}
+	}
+
+	[global::HashAttribute(-785974817)]
+	[global::EbxFieldMetaAttribute((ushort)34, 448u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(57)]
+	public Vec2 wheel_left
+	{
+		get
+		{
+			return _wheel_left;
+		}
+		set
+		{
+			_wheel_left = value;
+		}
+	}
+
+	[global::HashAttribute(1644167682)]
+	[global::EbxFieldMetaAttribute((ushort)34, 456u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(51)]
+	public Vec2 slant
+	{
+		get
+		{
+			return _slant;
+		}
+		set
+		{
+			_slant = value;
+		}
+	}
+
+	[global::HashAttribute(1074138168)]
+	[global::EbxFieldMetaAttribute((ushort)34, 464u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(15)]
+	public Vec2 corner_stop
+	{
+		get
+		{
+			return _corner_stop;
+		}
+		set
+		{
+			_corner_stop = value;
+		}
+	}
+
+	[global::HashAttribute(1370022346)]
+	[global::EbxFieldMetaAttribute((ushort)34, 472u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(23)]
+	public Vec2 flat_right
+	{
+		get
+		{
+			return _flat_right;
+		}
+		set
+		{
+			_flat_right = value;
+		}
+	}
+
+	[global::HashAttribute(759308601)]
+	[global::EbxFieldMetaAttribute((ushort)34, 480u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(37)]
+	public Vec2 out_deep
+	{
+		get
+		{
+			return _out_deep;
+		}
+		set
+		{
+			_out_deep = value;
+		}
+	}
+
+	/// <summary>
+	/// The field type argument switches back to 24883 here, matching the float fields of the
+	/// run-play asset.
+	/// </summary>
+	[global::HashAttribute(567512697)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 488u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(33)]
+	public float min_upfield_route_distance_variance_percent
+	{
+		// The value is returned as stored. Nothing converts it between a percent and a fraction.
+		get
+		{
+			return _min_upfield_route_distance_variance_percent;
+		}
+		set
+		{
+			_min_upfield_route_distance_variance_percent = value;
+		}
+	}
+
+	/// <summary>
+	/// Nothing enforces that this min stays at or below max_route_distance_variance_percent. The
+	/// upfield pair at offsets 488 and 500 likewise has no order check.
+	/// </summary>
+	[global::HashAttribute(-312391174)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 492u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(32)]
+	public float min_route_distance_variance_percent
+	{
+		get
+		{
+			return _min_route_distance_variance_percent;
+		}
+		set
+		{
+			_min_route_distance_variance_percent = value;
+		}
+	}
+
+	[global::HashAttribute(987856150)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 496u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(30)]
+	public float max_route_distance_variance_percent
+	{
+		get
+		{
+			return _max_route_distance_variance_percent;
+		}
+		set
+		{
+			_max_route_distance_variance_percent = value;
+		}
+	}
+
+	/// <summary>
+	/// The last field ends at 500 + 4 = 504 bytes. Any field added after it must start at offset
+	/// 504 or later.
+	/// </summary>
+	[global::HashAttribute(1003151517)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 500u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(31)]
+	public float max_upfield_route_distance_variance_percent
+	{
+		get
+		{
+			return _max_upfield_route_distance_variance_percent;
+		}
+		set
+		{
+			_max_upfield_route_distance_variance_percent = value;
+		}
+	}
+}

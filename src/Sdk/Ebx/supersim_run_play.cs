@@ -1,0 +1,227 @@
+using System;
+
+namespace Sdk.Ebx;
+
+/// <summary>
+/// Run-play tuning values stored as one asset. Each public property is one serialized float field.
+/// The second argument of each field attribute is that field's byte offset within the record. The
+/// offsets run 32, 36, 40 and on in steps of 4, one per float.
+/// </summary>
+[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballAttribsysShared")]
+[global::GuidAttribute("bf8f8d37-6fa4-a29a-fa6b-906ecb6105e1")]
+[global::TypeInfoGuidAttribute("a29a6fa4-6bfa-6e90-cb61-05e1ad5cbf0c")]
+[global::HashAttribute(-1302466877)]
+public class supersim_run_play : AttribsysDataAsset
+{
+	/// <summary>
+	/// Backing fields hold the raw values with no clamping. Any float, including negative or NaN,
+	/// is stored and written back exactly as assigned.
+	/// </summary>
+	protected float _qb_sneak_max_yards_2_plus_blocks_failed;
+
+	protected float _distance_lost_on_a_qb_kneel;
+
+	protected float _tackle_behind_los_min_yards;
+
+	protected float _qb_sneak_min_yards_0_blocks_failed;
+
+	protected float _maketheline_pancake_boost;
+
+	protected float _tackle_behind_los_max_yards;
+
+	protected float _trickplay_makeittotheline_penalty;
+
+	protected float _qb_sneak_min_yards_2_plus_blocks_failed;
+
+	protected float _qb_sneak_max_yards_0_blocks_failed;
+
+	protected float _qb_sneak_max_yards_1_block_failed;
+
+	protected float _qb_sneak_min_yards_1_block_failed;
+
+	/// <summary>
+	/// FieldIndex numbers follow the alphabetical order of the field names, not the declaration or
+	/// offset order. Adding or renaming a field means renumbering the indices after it.
+	/// </summary>
+	[global::HashAttribute(-1903500610)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 32u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(5)]
+	public float qb_sneak_max_yards_2_plus_blocks_failed
+	{
+		// Plain pass-through accessors. Reading and writing never validate or convert the value.
+		get
+		{
+			return _qb_sneak_max_yards_2_plus_blocks_failed;
+		}
+		set
+		{
+			_qb_sneak_max_yards_2_plus_blocks_failed = value;
+		}
+	}
+
+	[global::HashAttribute(2038124510)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 36u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(1)]
+	public float distance_lost_on_a_qb_kneel
+	{
+		get
+		{
+			return _distance_lost_on_a_qb_kneel;
+		}
+		set
+		{
+			_distance_lost_on_a_qb_kneel = value;
+		}
+	}
+
+	/// <summary>
+	/// Nothing enforces that the min value stays at or below tackle_behind_los_max_yards. Keep the
+	/// pair ordered when editing.
+	/// </summary>
+	[global::HashAttribute(-2118886983)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 40u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(10)]
+	public float tackle_behind_los_min_yards
+	{
+		get
+		{
+			return _tackle_behind_los_min_yards;
+		}
+		set
+		{
+			_tackle_behind_los_min_yards = value;
+		}
+	}
+
+	/// <summary>
+	/// The sneak ranges come in min/max pairs for 0, 1 and 2-plus failed blocks. Nothing in this
+	/// class checks that each min is at or below its max.
+	/// </summary>
+	[global::HashAttribute(-205851028)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 44u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(6)]
+	public float qb_sneak_min_yards_0_blocks_failed
+	{
+		get
+		{
+			return _qb_sneak_min_yards_0_blocks_failed;
+		}
+		set
+		{
+			_qb_sneak_min_yards_0_blocks_failed = value;
+		}
+	}
+
+	[global::HashAttribute(-1985708414)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 48u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(2)]
+	public float maketheline_pancake_boost
+	{
+		get
+		{
+			return _maketheline_pancake_boost;
+		}
+		set
+		{
+			_maketheline_pancake_boost = value;
+		}
+	}
+
+	[global::HashAttribute(-774770009)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 52u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(9)]
+	public float tackle_behind_los_max_yards
+	{
+		get
+		{
+			return _tackle_behind_los_max_yards;
+		}
+		set
+		{
+			_tackle_behind_los_max_yards = value;
+		}
+	}
+
+	/// <summary>
+	/// The offset of 56 sits between the tackle max at 52 and the sneak min at 60. Moving a field's
+	/// offset shifts where it lands in the binary record.
+	/// </summary>
+	[global::HashAttribute(-1955148261)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 56u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(11)]
+	public float trickplay_makeittotheline_penalty
+	{
+		get
+		{
+			return _trickplay_makeittotheline_penalty;
+		}
+		set
+		{
+			_trickplay_makeittotheline_penalty = value;
+		}
+	}
+
+	[global::HashAttribute(818959335)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 60u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(8)]
+	public float qb_sneak_min_yards_2_plus_blocks_failed
+	{
+		get
+		{
+			return _qb_sneak_min_yards_2_plus_blocks_failed;
+		}
+		set
+		{
+			_qb_sneak_min_yards_2_plus_blocks_failed = value;
+		}
+	}
+
+	/// <summary>
+	/// The max for 0 failed blocks sits at offset 64, 8 bytes after its own attribute neighbour's
+	/// start. Each float still occupies exactly 4 bytes: 60 to 64 to 68.
+	/// </summary>
+	[global::HashAttribute(-128984740)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 64u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(3)]
+	public float qb_sneak_max_yards_0_blocks_failed
+	{
+		get
+		{
+			return _qb_sneak_max_yards_0_blocks_failed;
+		}
+		set
+		{
+			_qb_sneak_max_yards_0_blocks_failed = value;
+		}
+	}
+
+	[global::HashAttribute(-1163412210)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 68u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(4)]
+	public float qb_sneak_max_yards_1_block_failed
+	{
+		get
+		{
+			return _qb_sneak_max_yards_1_block_failed;
+		}
+		set
+		{
+			_qb_sneak_max_yards_1_block_failed = value;
+		}
+	}
+
+	[global::HashAttribute(-1251573023)]
+	[global::EbxFieldMetaAttribute((ushort)24883, 72u, (Type)null, false, (ushort)0)]
+	[global::FieldIndexAttribute(7)]
+	public float qb_sneak_min_yards_1_block_failed
+	{
+		get
+		{
+			return _qb_sneak_min_yards_1_block_failed;
+		}
+		set
+		{
+			_qb_sneak_min_yards_1_block_failed = value;
+		}
+	}
+}

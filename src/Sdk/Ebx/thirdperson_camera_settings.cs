@@ -1,0 +1,1279 @@
+namespace Sdk.Ebx {
+  /// <summary>
+  /// Holds the third-person match camera tuning values as plain data with no behaviour. Every
+  /// property is a 4-byte slot, and its EbxFieldMeta offset rises by 4 from 32 to 392 in
+  /// declaration order. Reordering the properties, or changing one from float/int to a wider type,
+  /// would move the offsets the attributes record for every later field. FieldIndex values follow
+  /// the alphabetical order of the names, not declaration order, so a renamed or added field needs
+  /// its index checked against its neighbours.
+  /// </summary>
+  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)384, "TormetroBroadcastingShared")]
+  [global::GuidAttribute("7098b498-6eb0-1a48-65dc-0a1324bda664")]
+  [global::TypeInfoGuidAttribute("1a486eb0-dc65-130a-24bd-a66495919385")]
+  [global::HashAttribute(-1740101651)]
+  public class thirdperson_camera_settings : AttribsysDataAsset {
+
+    /// <summary>
+    /// The first EbxFieldMeta argument pairs with the C# type throughout this class: 16691 on every
+    /// float, 16627 on every int. Keep the two in step if a property's type changes.
+    /// </summary>
+    [global::HashAttribute(636920967)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)32U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(82)]
+    public float tpc_throwin_player_target_favor {
+      // Like every accessor here, this one has no validation or clamping. Negative, NaN or
+      // infinite values are stored as given, and any range is up to whatever reads the asset.
+      get {
+        return this._tpc_throwin_player_target_favor;
+      }
+      set {
+        this._tpc_throwin_player_target_favor = value;
+      }
+    }
+
+    [global::HashAttribute(-655159890)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)36U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(15)]
+    public float tpc_corner_kick_target_player_amount {
+      get {
+        return this._tpc_corner_kick_target_player_amount;
+      }
+      set {
+        this._tpc_corner_kick_target_player_amount = value;
+      }
+    }
+
+    [global::HashAttribute(62567972)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)40U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(23)]
+    public float tpc_default_lens_radius_when_between_player_and_ball {
+      get {
+        return this._tpc_default_lens_radius_when_between_player_and_ball;
+      }
+      set {
+        this._tpc_default_lens_radius_when_between_player_and_ball = value;
+      }
+    }
+
+    [global::HashAttribute(1967954296)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)44U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(81)]
+    public float tpc_throwin_player_lookat_z_favor {
+      get {
+        return this._tpc_throwin_player_lookat_z_favor;
+      }
+      set {
+        this._tpc_throwin_player_lookat_z_favor = value;
+      }
+    }
+
+    /// <summary>
+    /// FieldIndex 3 sits after change_target (1) and change_to_player_or_between_player_and_ball
+    /// (2), matching alphabetical order. The blend-ratio group takes indexes 1 to 11.
+    /// </summary>
+    [global::HashAttribute(-1589389661)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)48U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(3)]
+    public float tpc_blend_ratio_default {
+      get {
+        return this._tpc_blend_ratio_default;
+      }
+      set {
+        this._tpc_blend_ratio_default = value;
+      }
+    }
+
+    /// <summary>
+    /// This is an int slot (type code 16627). Fields ending in delay_length or min_frames are the
+    /// only ints in the class. A fresh instance holds 0 here, because no backing field has an
+    /// initializer.
+    /// </summary>
+    [global::HashAttribute(980804565)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)52U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(35)]
+    public int tpc_lob_delay_length {
+      get {
+        return this._tpc_lob_delay_length;
+      }
+      set {
+        this._tpc_lob_delay_length = value;
+      }
+    }
+
+    [global::HashAttribute(640812209)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)56U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(30)]
+    public float tpc_field_length_buffer {
+      get {
+        return this._tpc_field_length_buffer;
+      }
+      set {
+        this._tpc_field_length_buffer = value;
+      }
+    }
+
+    [global::HashAttribute(-1529652068)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)60U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(7)]
+    public float tpc_blend_ratio_post_cross {
+      get {
+        return this._tpc_blend_ratio_post_cross;
+      }
+      set {
+        this._tpc_blend_ratio_post_cross = value;
+      }
+    }
+
+    [global::HashAttribute(-870150655)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)64U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(91)]
+    public float tpc_zoom_without_ball_modifier {
+      get {
+        return this._tpc_zoom_without_ball_modifier;
+      }
+      set {
+        this._tpc_zoom_without_ball_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(-1277488395)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)68U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(43)]
+    public float tpc_out_of_bound_camera_lens_angle_modifier {
+      get {
+        return this._tpc_out_of_bound_camera_lens_angle_modifier;
+      }
+      set {
+        this._tpc_out_of_bound_camera_lens_angle_modifier = value;
+      }
+    }
+
+    /// <summary>
+    /// The frame-count ints are whole numbers. Any fractional tuning has to go in a float field
+    /// instead.
+    /// </summary>
+    [global::HashAttribute(1438736653)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)72U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(71)]
+    public int tpc_sprint_intense_min_frames_before_roll {
+      get {
+        return this._tpc_sprint_intense_min_frames_before_roll;
+      }
+      set {
+        this._tpc_sprint_intense_min_frames_before_roll = value;
+      }
+    }
+
+    [global::HashAttribute(864636889)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)76U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(25)]
+    public float tpc_face_angle_look_at_location_blend_ratio {
+      get {
+        return this._tpc_face_angle_look_at_location_blend_ratio;
+      }
+      set {
+        this._tpc_face_angle_look_at_location_blend_ratio = value;
+      }
+    }
+
+    [global::HashAttribute(2115160107)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)80U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(80)]
+    public float tpc_throwin_player_lookat_x_favor {
+      get {
+        return this._tpc_throwin_player_lookat_x_favor;
+      }
+      set {
+        this._tpc_throwin_player_lookat_x_favor = value;
+      }
+    }
+
+    [global::HashAttribute(-1671606239)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)84U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(86)]
+    public float tpc_zoom_out_horizontal_ratio {
+      get {
+        return this._tpc_zoom_out_horizontal_ratio;
+      }
+      set {
+        this._tpc_zoom_out_horizontal_ratio = value;
+      }
+    }
+
+    [global::HashAttribute(-1575107402)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)88U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(48)]
+    public float tpc_out_of_bound_end_cam_lens_angle_modifier {
+      get {
+        return this._tpc_out_of_bound_end_cam_lens_angle_modifier;
+      }
+      set {
+        this._tpc_out_of_bound_end_cam_lens_angle_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(-710655759)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)92U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(9)]
+    public float tpc_blend_ratio_post_shot {
+      get {
+        return this._tpc_blend_ratio_post_shot;
+      }
+      set {
+        this._tpc_blend_ratio_post_shot = value;
+      }
+    }
+
+    /// <summary>
+    /// Int slot at offset 96, between the float slots at 92 and 100.
+    /// </summary>
+    [global::HashAttribute(-176945556)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)96U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(28)]
+    public int tpc_face_angle_zoom_min_frames_facing_backwards {
+      get {
+        return this._tpc_face_angle_zoom_min_frames_facing_backwards;
+      }
+      set {
+        this._tpc_face_angle_zoom_min_frames_facing_backwards = value;
+      }
+    }
+
+    [global::HashAttribute(-1305832116)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)100U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(10)]
+    public float tpc_blend_ratio_post_throwin {
+      get {
+        return this._tpc_blend_ratio_post_throwin;
+      }
+      set {
+        this._tpc_blend_ratio_post_throwin = value;
+      }
+    }
+
+    [global::HashAttribute(1550744761)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)104U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(33)]
+    public float tpc_field_length_buffer_opponent_possession {
+      get {
+        return this._tpc_field_length_buffer_opponent_possession;
+      }
+      set {
+        this._tpc_field_length_buffer_opponent_possession = value;
+      }
+    }
+
+    [global::HashAttribute(-1830210339)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)108U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(2)]
+    public float tpc_blend_ratio_change_to_player_or_between_player_and_ball {
+      get {
+        return this._tpc_blend_ratio_change_to_player_or_between_player_and_ball;
+      }
+      set {
+        this._tpc_blend_ratio_change_to_player_or_between_player_and_ball = value;
+      }
+    }
+
+    [global::HashAttribute(51328235)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)112U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(63)]
+    public float tpc_skillmove_lens_angle_modifier {
+      get {
+        return this._tpc_skillmove_lens_angle_modifier;
+      }
+      set {
+        this._tpc_skillmove_lens_angle_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(1865746940)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)116U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(42)]
+    public float tpc_min_distance_to_track_player {
+      get {
+        return this._tpc_min_distance_to_track_player;
+      }
+      set {
+        this._tpc_min_distance_to_track_player = value;
+      }
+    }
+
+    [global::HashAttribute(1262499797)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)120U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(52)]
+    public float tpc_pitch_zone_modifier_away_attacking_third {
+      get {
+        return this._tpc_pitch_zone_modifier_away_attacking_third;
+      }
+      set {
+        this._tpc_pitch_zone_modifier_away_attacking_third = value;
+      }
+    }
+
+    [global::HashAttribute(-820398637)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)124U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(60)]
+    public float tpc_pitch_zone_modifier_home_midfield_third {
+      get {
+        return this._tpc_pitch_zone_modifier_home_midfield_third;
+      }
+      set {
+        this._tpc_pitch_zone_modifier_home_midfield_third = value;
+      }
+    }
+
+    [global::HashAttribute(-143284089)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)128U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(16)]
+    public float tpc_corner_kick_zoom_addition_modifier {
+      get {
+        return this._tpc_corner_kick_zoom_addition_modifier;
+      }
+      set {
+        this._tpc_corner_kick_zoom_addition_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(976200788)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)132U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(41)]
+    public float tpc_min_distance_to_track_between_player_and_ball {
+      get {
+        return this._tpc_min_distance_to_track_between_player_and_ball;
+      }
+      set {
+        this._tpc_min_distance_to_track_between_player_and_ball = value;
+      }
+    }
+
+    [global::HashAttribute(60465395)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)136U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(1)]
+    public float tpc_blend_ratio_change_target {
+      get {
+        return this._tpc_blend_ratio_change_target;
+      }
+      set {
+        this._tpc_blend_ratio_change_target = value;
+      }
+    }
+
+    [global::HashAttribute(-439062031)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)140U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(47)]
+    public float tpc_out_of_bound_end_amount_considered {
+      get {
+        return this._tpc_out_of_bound_end_amount_considered;
+      }
+      set {
+        this._tpc_out_of_bound_end_amount_considered = value;
+      }
+    }
+
+    [global::HashAttribute(-862734973)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)144U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(38)]
+    public float tpc_max_distance_between_player_and_ball {
+      get {
+        return this._tpc_max_distance_between_player_and_ball;
+      }
+      set {
+        this._tpc_max_distance_between_player_and_ball = value;
+      }
+    }
+
+    [global::HashAttribute(-125775080)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)148U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(8)]
+    public float tpc_blend_ratio_post_lob {
+      get {
+        return this._tpc_blend_ratio_post_lob;
+      }
+      set {
+        this._tpc_blend_ratio_post_lob = value;
+      }
+    }
+
+    /// <summary>
+    /// Int slot at offset 152. Like the other delay lengths, it defaults to 0 on a new instance.
+    /// </summary>
+    [global::HashAttribute(98071558)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)152U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(79)]
+    public int tpc_throwin_delay_length {
+      get {
+        return this._tpc_throwin_delay_length;
+      }
+      set {
+        this._tpc_throwin_delay_length = value;
+      }
+    }
+
+    [global::HashAttribute(-1987947976)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)156U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(88)]
+    public float tpc_zoom_out_vertical_ratio {
+      get {
+        return this._tpc_zoom_out_vertical_ratio;
+      }
+      set {
+        this._tpc_zoom_out_vertical_ratio = value;
+      }
+    }
+
+    [global::HashAttribute(1602288076)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)160U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(69)]
+    public float tpc_sprint_intense_height_modifier {
+      get {
+        return this._tpc_sprint_intense_height_modifier;
+      }
+      set {
+        this._tpc_sprint_intense_height_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(943562454)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)164U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(77)]
+    public float tpc_sprint_regular_zoom_modifier {
+      get {
+        return this._tpc_sprint_regular_zoom_modifier;
+      }
+      set {
+        this._tpc_sprint_regular_zoom_modifier = value;
+      }
+    }
+
+    /// <summary>
+    /// Int slot at offset 168.
+    /// </summary>
+    [global::HashAttribute(-390805604)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)168U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(61)]
+    public int tpc_shot_delay_length {
+      get {
+        return this._tpc_shot_delay_length;
+      }
+      set {
+        this._tpc_shot_delay_length = value;
+      }
+    }
+
+    [global::HashAttribute(-619316641)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)172U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(13)]
+    public float tpc_corner_kick_lookat_player_amount {
+      get {
+        return this._tpc_corner_kick_lookat_player_amount;
+      }
+      set {
+        this._tpc_corner_kick_lookat_player_amount = value;
+      }
+    }
+
+    [global::HashAttribute(1165765842)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)176U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(31)]
+    public float tpc_field_length_buffer_increment {
+      get {
+        return this._tpc_field_length_buffer_increment;
+      }
+      set {
+        this._tpc_field_length_buffer_increment = value;
+      }
+    }
+
+    [global::HashAttribute(-471420409)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)180U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(85)]
+    public float tpc_zoom_modifier_increment {
+      get {
+        return this._tpc_zoom_modifier_increment;
+      }
+      set {
+        this._tpc_zoom_modifier_increment = value;
+      }
+    }
+
+    [global::HashAttribute(586404821)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)184U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(26)]
+    public float tpc_face_angle_look_at_location_modifier {
+      get {
+        return this._tpc_face_angle_look_at_location_modifier;
+      }
+      set {
+        this._tpc_face_angle_look_at_location_modifier = value;
+      }
+    }
+
+    /// <summary>
+    /// Int slot at offset 188.
+    /// </summary>
+    [global::HashAttribute(-1101437083)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)188U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(67)]
+    public int tpc_skillmoves_min_frames_before_blend {
+      get {
+        return this._tpc_skillmoves_min_frames_before_blend;
+      }
+      set {
+        this._tpc_skillmoves_min_frames_before_blend = value;
+      }
+    }
+
+    /// <summary>
+    /// The pitch-zone modifiers come in home/away pairs across five zones: attacking 18-yard box,
+    /// attacking third, midfield third, defending third, and defending 18-yard box. Their
+    /// FieldIndex values run 51 to 60, away first, then home. The pairs are scattered through the
+    /// offsets, so look each one up by name rather than by position.
+    /// </summary>
+    [global::HashAttribute(-1314411815)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)192U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(58)]
+    public float tpc_pitch_zone_modifier_home_defending_18yardbox {
+      get {
+        return this._tpc_pitch_zone_modifier_home_defending_18yardbox;
+      }
+      set {
+        this._tpc_pitch_zone_modifier_home_defending_18yardbox = value;
+      }
+    }
+
+    [global::HashAttribute(626904315)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)196U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(6)]
+    public float tpc_blend_ratio_post_corner {
+      get {
+        return this._tpc_blend_ratio_post_corner;
+      }
+      set {
+        this._tpc_blend_ratio_post_corner = value;
+      }
+    }
+
+    [global::HashAttribute(1399147142)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)200U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(29)]
+    public float tpc_face_angle_zoom_modifier {
+      get {
+        return this._tpc_face_angle_zoom_modifier;
+      }
+      set {
+        this._tpc_face_angle_zoom_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(-1616483793)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)204U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(21)]
+    public float tpc_default_height {
+      get {
+        return this._tpc_default_height;
+      }
+      set {
+        this._tpc_default_height = value;
+      }
+    }
+
+    [global::HashAttribute(-1198021559)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)208U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(83)]
+    public float tpc_throwin_zoom_addition_modifier {
+      get {
+        return this._tpc_throwin_zoom_addition_modifier;
+      }
+      set {
+        this._tpc_throwin_zoom_addition_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(2052518595)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)212U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(24)]
+    public float tpc_default_look_at_net_percentage {
+      get {
+        return this._tpc_default_look_at_net_percentage;
+      }
+      set {
+        this._tpc_default_look_at_net_percentage = value;
+      }
+    }
+
+    /// <summary>
+    /// The two crossing_zone_start percentages (width here at 216, length at 308) are separate
+    /// floats with no shared constraint. Nothing here ties either one to a 0–1 or 0–100 scale.
+    /// </summary>
+    [global::HashAttribute(-1053452197)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)216U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(19)]
+    public float tpc_crossing_zone_start_field_width_percentage {
+      get {
+        return this._tpc_crossing_zone_start_field_width_percentage;
+      }
+      set {
+        this._tpc_crossing_zone_start_field_width_percentage = value;
+      }
+    }
+
+    /// <summary>
+    /// This maximum is not enforced against tpc_default_lens_angle or any of the lens-angle
+    /// modifiers. A default larger than this value is stored without complaint.
+    /// </summary>
+    [global::HashAttribute(-672761288)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)220U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(37)]
+    public float tpc_max_camera_lens_angle {
+      get {
+        return this._tpc_max_camera_lens_angle;
+      }
+      set {
+        this._tpc_max_camera_lens_angle = value;
+      }
+    }
+
+    /// <summary>
+    /// FieldIndex 84 places tpc_zoom ahead of tpc_zoom_modifier_increment (85) and the zoom_out
+    /// ratios (86–89), again by alphabetical order.
+    /// </summary>
+    [global::HashAttribute(1560984436)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)224U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(84)]
+    public float tpc_zoom {
+      get {
+        return this._tpc_zoom;
+      }
+      set {
+        this._tpc_zoom = value;
+      }
+    }
+
+    [global::HashAttribute(-916635156)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)228U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(53)]
+    public float tpc_pitch_zone_modifier_away_defending_18yardbox {
+      get {
+        return this._tpc_pitch_zone_modifier_away_defending_18yardbox;
+      }
+      set {
+        this._tpc_pitch_zone_modifier_away_defending_18yardbox = value;
+      }
+    }
+
+    [global::HashAttribute(991224952)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)232U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(40)]
+    public float tpc_min_distance_between_target_and_look_at_defensive_end {
+      get {
+        return this._tpc_min_distance_between_target_and_look_at_defensive_end;
+      }
+      set {
+        this._tpc_min_distance_between_target_and_look_at_defensive_end = value;
+      }
+    }
+
+    [global::HashAttribute(775904201)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)236U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(54)]
+    public float tpc_pitch_zone_modifier_away_defending_third {
+      get {
+        return this._tpc_pitch_zone_modifier_away_defending_third;
+      }
+      set {
+        this._tpc_pitch_zone_modifier_away_defending_third = value;
+      }
+    }
+
+    [global::HashAttribute(-1335238451)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)240U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(14)]
+    public float tpc_corner_kick_max_distance_considered_to_be_receiver {
+      get {
+        return this._tpc_corner_kick_max_distance_considered_to_be_receiver;
+      }
+      set {
+        this._tpc_corner_kick_max_distance_considered_to_be_receiver = value;
+      }
+    }
+
+    [global::HashAttribute(-1400600041)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)244U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(90)]
+    public float tpc_zoom_widescreen_modifier {
+      get {
+        return this._tpc_zoom_widescreen_modifier;
+      }
+      set {
+        this._tpc_zoom_widescreen_modifier = value;
+      }
+    }
+
+    /// <summary>
+    /// The blend ratios max (248), mid (340) and default (48) are independent fields. No ordering
+    /// between them, such as default ≤ mid ≤ max, is checked here.
+    /// </summary>
+    [global::HashAttribute(-2048897436)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)248U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(4)]
+    public float tpc_blend_ratio_max {
+      get {
+        return this._tpc_blend_ratio_max;
+      }
+      set {
+        this._tpc_blend_ratio_max = value;
+      }
+    }
+
+    [global::HashAttribute(1505594292)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)252U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(70)]
+    public float tpc_sprint_intense_lens_angle_modifier {
+      get {
+        return this._tpc_sprint_intense_lens_angle_modifier;
+      }
+      set {
+        this._tpc_sprint_intense_lens_angle_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(177922666)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)256U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(20)]
+    public float tpc_default_camera_pitch {
+      get {
+        return this._tpc_default_camera_pitch;
+      }
+      set {
+        this._tpc_default_camera_pitch = value;
+      }
+    }
+
+    /// <summary>
+    /// Int slot at offset 260, the last int in the class.
+    /// </summary>
+    [global::HashAttribute(1652043234)]
+    [global::EbxFieldMetaAttribute((ushort)16627, (uint)260U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(12)]
+    public int tpc_corner_delay_length {
+      get {
+        return this._tpc_corner_delay_length;
+      }
+      set {
+        this._tpc_corner_delay_length = value;
+      }
+    }
+
+    [global::HashAttribute(-2039372717)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)264U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(46)]
+    public float tpc_out_of_bound_camera_y_modifier {
+      get {
+        return this._tpc_out_of_bound_camera_y_modifier;
+      }
+      set {
+        this._tpc_out_of_bound_camera_y_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(-1767612673)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)268U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(62)]
+    public float tpc_skillmove_height_modifier {
+      get {
+        return this._tpc_skillmove_height_modifier;
+      }
+      set {
+        this._tpc_skillmove_height_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(-1107170813)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)272U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(76)]
+    public float tpc_sprint_regular_look_at_height_modifier {
+      get {
+        return this._tpc_sprint_regular_look_at_height_modifier;
+      }
+      set {
+        this._tpc_sprint_regular_look_at_height_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(-152731752)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)276U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(73)]
+    public float tpc_sprint_intense_shake_speed {
+      get {
+        return this._tpc_sprint_intense_shake_speed;
+      }
+      set {
+        this._tpc_sprint_intense_shake_speed = value;
+      }
+    }
+
+    [global::HashAttribute(-1119347967)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)280U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(66)]
+    public float tpc_skillmoves_blend_ratio {
+      get {
+        return this._tpc_skillmoves_blend_ratio;
+      }
+      set {
+        this._tpc_skillmoves_blend_ratio = value;
+      }
+    }
+
+    [global::HashAttribute(581058220)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)284U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(65)]
+    public float tpc_skillmove_zoom_modifier {
+      get {
+        return this._tpc_skillmove_zoom_modifier;
+      }
+      set {
+        this._tpc_skillmove_zoom_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(1014124346)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)288U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(72)]
+    public float tpc_sprint_intense_shake_amount {
+      get {
+        return this._tpc_sprint_intense_shake_amount;
+      }
+      set {
+        this._tpc_sprint_intense_shake_amount = value;
+      }
+    }
+
+    [global::HashAttribute(801934712)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)292U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(57)]
+    public float tpc_pitch_zone_modifier_home_attacking_third {
+      get {
+        return this._tpc_pitch_zone_modifier_home_attacking_third;
+      }
+      set {
+        this._tpc_pitch_zone_modifier_home_attacking_third = value;
+      }
+    }
+
+    [global::HashAttribute(1901007351)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)296U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(17)]
+    public float tpc_crossing_zone_look_at_modifier {
+      get {
+        return this._tpc_crossing_zone_look_at_modifier;
+      }
+      set {
+        this._tpc_crossing_zone_look_at_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(-1879966583)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)300U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(75)]
+    public float tpc_sprint_regular_height_modifier {
+      get {
+        return this._tpc_sprint_regular_height_modifier;
+      }
+      set {
+        this._tpc_sprint_regular_height_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(333673554)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)304U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(44)]
+    public float tpc_out_of_bound_camera_look_at_modifier {
+      get {
+        return this._tpc_out_of_bound_camera_look_at_modifier;
+      }
+      set {
+        this._tpc_out_of_bound_camera_look_at_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(1614912884)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)308U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(18)]
+    public float tpc_crossing_zone_start_field_length_percentage {
+      get {
+        return this._tpc_crossing_zone_start_field_length_percentage;
+      }
+      set {
+        this._tpc_crossing_zone_start_field_length_percentage = value;
+      }
+    }
+
+    [global::HashAttribute(-1042150819)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)312U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(59)]
+    public float tpc_pitch_zone_modifier_home_defending_third {
+      get {
+        return this._tpc_pitch_zone_modifier_home_defending_third;
+      }
+      set {
+        this._tpc_pitch_zone_modifier_home_defending_third = value;
+      }
+    }
+
+    [global::HashAttribute(977891541)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)316U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(64)]
+    public float tpc_skillmove_look_at_height_modifier {
+      get {
+        return this._tpc_skillmove_look_at_height_modifier;
+      }
+      set {
+        this._tpc_skillmove_look_at_height_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(730242094)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)320U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(11)]
+    public float tpc_blend_ratio_return_from_cross {
+      get {
+        return this._tpc_blend_ratio_return_from_cross;
+      }
+      set {
+        this._tpc_blend_ratio_return_from_cross = value;
+      }
+    }
+
+    [global::HashAttribute(-1187188997)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)324U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(27)]
+    public float tpc_face_angle_zoom_blend_ratio {
+      get {
+        return this._tpc_face_angle_zoom_blend_ratio;
+      }
+      set {
+        this._tpc_face_angle_zoom_blend_ratio = value;
+      }
+    }
+
+    [global::HashAttribute(328714258)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)328U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(51)]
+    public float tpc_pitch_zone_modifier_away_attacking_18yardbox {
+      get {
+        return this._tpc_pitch_zone_modifier_away_attacking_18yardbox;
+      }
+      set {
+        this._tpc_pitch_zone_modifier_away_attacking_18yardbox = value;
+      }
+    }
+
+    [global::HashAttribute(129402029)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)332U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(74)]
+    public float tpc_sprint_intense_zoom_modifier {
+      get {
+        return this._tpc_sprint_intense_zoom_modifier;
+      }
+      set {
+        this._tpc_sprint_intense_zoom_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(461821320)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)336U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(45)]
+    public float tpc_out_of_bound_camera_x_modifier {
+      get {
+        return this._tpc_out_of_bound_camera_x_modifier;
+      }
+      set {
+        this._tpc_out_of_bound_camera_x_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(-1626306036)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)340U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(5)]
+    public float tpc_blend_ratio_mid {
+      get {
+        return this._tpc_blend_ratio_mid;
+      }
+      set {
+        this._tpc_blend_ratio_mid = value;
+      }
+    }
+
+    [global::HashAttribute(-790396821)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)344U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(50)]
+    public float tpc_out_of_bound_end_cam_y_modifier {
+      get {
+        return this._tpc_out_of_bound_end_cam_y_modifier;
+      }
+      set {
+        this._tpc_out_of_bound_end_cam_y_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(138090282)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)348U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(32)]
+    public float tpc_field_length_buffer_myteam_possession {
+      get {
+        return this._tpc_field_length_buffer_myteam_possession;
+      }
+      set {
+        this._tpc_field_length_buffer_myteam_possession = value;
+      }
+    }
+
+    [global::HashAttribute(1406847418)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)352U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(49)]
+    public float tpc_out_of_bound_end_cam_look_at_modifier {
+      get {
+        return this._tpc_out_of_bound_end_cam_look_at_modifier;
+      }
+      set {
+        this._tpc_out_of_bound_end_cam_look_at_modifier = value;
+      }
+    }
+
+    [global::HashAttribute(421107594)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)356U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(39)]
+    public float tpc_min_distance_between_target_and_look_at {
+      get {
+        return this._tpc_min_distance_between_target_and_look_at;
+      }
+      set {
+        this._tpc_min_distance_between_target_and_look_at = value;
+      }
+    }
+
+    [global::HashAttribute(1770620365)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)360U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(68)]
+    public float tpc_sprint_blend_ratio {
+      get {
+        return this._tpc_sprint_blend_ratio;
+      }
+      set {
+        this._tpc_sprint_blend_ratio = value;
+      }
+    }
+
+    [global::HashAttribute(2090407197)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)364U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(56)]
+    public float tpc_pitch_zone_modifier_home_attacking_18yardbox {
+      get {
+        return this._tpc_pitch_zone_modifier_home_attacking_18yardbox;
+      }
+      set {
+        this._tpc_pitch_zone_modifier_home_attacking_18yardbox = value;
+      }
+    }
+
+    [global::HashAttribute(897525782)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)368U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(89)]
+    public float tpc_zoom_out_vertical_ratio_between_player_and_ball {
+      get {
+        return this._tpc_zoom_out_vertical_ratio_between_player_and_ball;
+      }
+      set {
+        this._tpc_zoom_out_vertical_ratio_between_player_and_ball = value;
+      }
+    }
+
+    /// <summary>
+    /// This maximum is not compared against tpc_default_height or the height modifiers when either
+    /// is set.
+    /// </summary>
+    [global::HashAttribute(-150496435)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)372U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(36)]
+    public float tpc_max_camera_height {
+      get {
+        return this._tpc_max_camera_height;
+      }
+      set {
+        this._tpc_max_camera_height = value;
+      }
+    }
+
+    [global::HashAttribute(1129050507)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)376U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(87)]
+    public float tpc_zoom_out_horizontal_ratio_between_player_and_ball {
+      get {
+        return this._tpc_zoom_out_horizontal_ratio_between_player_and_ball;
+      }
+      set {
+        this._tpc_zoom_out_horizontal_ratio_between_player_and_ball = value;
+      }
+    }
+
+    [global::HashAttribute(1631873064)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)380U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(78)]
+    public float tpc_teamplay_return_from_cross_back_up_amount {
+      get {
+        return this._tpc_teamplay_return_from_cross_back_up_amount;
+      }
+      set {
+        this._tpc_teamplay_return_from_cross_back_up_amount = value;
+      }
+    }
+
+    /// <summary>
+    /// Offset 384 holds the lens angle and is followed by two more 4-byte slots ending at 392.
+    /// </summary>
+    [global::HashAttribute(-1131604671)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)384U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(22)]
+    public float tpc_default_lens_angle {
+      get {
+        return this._tpc_default_lens_angle;
+      }
+      set {
+        this._tpc_default_lens_angle = value;
+      }
+    }
+
+    [global::HashAttribute(1350292572)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)388U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(34)]
+    public float tpc_field_width_buffer {
+      get {
+        return this._tpc_field_width_buffer;
+      }
+      set {
+        this._tpc_field_width_buffer = value;
+      }
+    }
+
+    /// <summary>
+    /// The last slot: offset 392 plus 4 bytes ends this class's data at byte 396.
+    /// </summary>
+    [global::HashAttribute(922085357)]
+    [global::EbxFieldMetaAttribute((ushort)16691, (uint)392U, null, false, (ushort)0)]
+    [global::FieldIndexAttribute(55)]
+    public float tpc_pitch_zone_modifier_away_midfield_third {
+      get {
+        return this._tpc_pitch_zone_modifier_away_midfield_third;
+      }
+      set {
+        this._tpc_pitch_zone_modifier_away_midfield_third = value;
+      }
+    }
+  
+    /// <summary>
+    /// The backing fields are protected, so derived types can write them directly and bypass the
+    /// properties. The properties add no logic anyway. Their declaration order mirrors the property
+    /// order, but the layout is carried by the attributes, not by this list.
+    /// </summary>
+    protected float _tpc_throwin_player_target_favor;
+    protected float _tpc_corner_kick_target_player_amount;
+    protected float _tpc_default_lens_radius_when_between_player_and_ball;
+    protected float _tpc_throwin_player_lookat_z_favor;
+    protected float _tpc_blend_ratio_default;
+    /// <summary>
+    /// As with every backing field here, this has no initializer, so an instance built in code
+    /// starts at 0 or 0.0f until tooling or a setter fills it.
+    /// </summary>
+    protected int _tpc_lob_delay_length;
+    protected float _tpc_field_length_buffer;
+    protected float _tpc_blend_ratio_post_cross;
+    protected float _tpc_zoom_without_ball_modifier;
+    protected float _tpc_out_of_bound_camera_lens_angle_modifier;
+    protected int _tpc_sprint_intense_min_frames_before_roll;
+    protected float _tpc_face_angle_look_at_location_blend_ratio;
+    protected float _tpc_throwin_player_lookat_x_favor;
+    protected float _tpc_zoom_out_horizontal_ratio;
+    protected float _tpc_out_of_bound_end_cam_lens_angle_modifier;
+    protected float _tpc_blend_ratio_post_shot;
+    protected int _tpc_face_angle_zoom_min_frames_facing_backwards;
+    protected float _tpc_blend_ratio_post_throwin;
+    protected float _tpc_field_length_buffer_opponent_possession;
+    protected float _tpc_blend_ratio_change_to_player_or_between_player_and_ball;
+    protected float _tpc_skillmove_lens_angle_modifier;
+    protected float _tpc_min_distance_to_track_player;
+    protected float _tpc_pitch_zone_modifier_away_attacking_third;
+    protected float _tpc_pitch_zone_modifier_home_midfield_third;
+    protected float _tpc_corner_kick_zoom_addition_modifier;
+    protected float _tpc_min_distance_to_track_between_player_and_ball;
+    protected float _tpc_blend_ratio_change_target;
+    protected float _tpc_out_of_bound_end_amount_considered;
+    protected float _tpc_max_distance_between_player_and_ball;
+    protected float _tpc_blend_ratio_post_lob;
+    protected int _tpc_throwin_delay_length;
+    protected float _tpc_zoom_out_vertical_ratio;
+    protected float _tpc_sprint_intense_height_modifier;
+    protected float _tpc_sprint_regular_zoom_modifier;
+    protected int _tpc_shot_delay_length;
+    protected float _tpc_corner_kick_lookat_player_amount;
+    protected float _tpc_field_length_buffer_increment;
+    protected float _tpc_zoom_modifier_increment;
+    protected float _tpc_face_angle_look_at_location_modifier;
+    protected int _tpc_skillmoves_min_frames_before_blend;
+    protected float _tpc_pitch_zone_modifier_home_defending_18yardbox;
+    protected float _tpc_blend_ratio_post_corner;
+    protected float _tpc_face_angle_zoom_modifier;
+    protected float _tpc_default_height;
+    protected float _tpc_throwin_zoom_addition_modifier;
+    protected float _tpc_default_look_at_net_percentage;
+    protected float _tpc_crossing_zone_start_field_width_percentage;
+    protected float _tpc_max_camera_lens_angle;
+    protected float _tpc_zoom;
+    protected float _tpc_pitch_zone_modifier_away_defending_18yardbox;
+    protected float _tpc_min_distance_between_target_and_look_at_defensive_end;
+    protected float _tpc_pitch_zone_modifier_away_defending_third;
+    protected float _tpc_corner_kick_max_distance_considered_to_be_receiver;
+    protected float _tpc_zoom_widescreen_modifier;
+    protected float _tpc_blend_ratio_max;
+    protected float _tpc_sprint_intense_lens_angle_modifier;
+    protected float _tpc_default_camera_pitch;
+    protected int _tpc_corner_delay_length;
+    protected float _tpc_out_of_bound_camera_y_modifier;
+    protected float _tpc_skillmove_height_modifier;
+    protected float _tpc_sprint_regular_look_at_height_modifier;
+    protected float _tpc_sprint_intense_shake_speed;
+    protected float _tpc_skillmoves_blend_ratio;
+    protected float _tpc_skillmove_zoom_modifier;
+    protected float _tpc_sprint_intense_shake_amount;
+    protected float _tpc_pitch_zone_modifier_home_attacking_third;
+    protected float _tpc_crossing_zone_look_at_modifier;
+    protected float _tpc_sprint_regular_height_modifier;
+    protected float _tpc_out_of_bound_camera_look_at_modifier;
+    protected float _tpc_crossing_zone_start_field_length_percentage;
+    protected float _tpc_pitch_zone_modifier_home_defending_third;
+    protected float _tpc_skillmove_look_at_height_modifier;
+    protected float _tpc_blend_ratio_return_from_cross;
+    protected float _tpc_face_angle_zoom_blend_ratio;
+    protected float _tpc_pitch_zone_modifier_away_attacking_18yardbox;
+    protected float _tpc_sprint_intense_zoom_modifier;
+    protected float _tpc_out_of_bound_camera_x_modifier;
+    protected float _tpc_blend_ratio_mid;
+    protected float _tpc_out_of_bound_end_cam_y_modifier;
+    protected float _tpc_field_length_buffer_myteam_possession;
+    protected float _tpc_out_of_bound_end_cam_look_at_modifier;
+    protected float _tpc_min_distance_between_target_and_look_at;
+    protected float _tpc_sprint_blend_ratio;
+    protected float _tpc_pitch_zone_modifier_home_attacking_18yardbox;
+    protected float _tpc_zoom_out_vertical_ratio_between_player_and_ball;
+    protected float _tpc_max_camera_height;
+    protected float _tpc_zoom_out_horizontal_ratio_between_player_and_ball;
+    protected float _tpc_teamplay_return_from_cross_back_up_amount;
+    protected float _tpc_default_lens_angle;
+    protected float _tpc_field_width_buffer;
+    /// <summary>
+    /// Any new field added here also needs a property with its own Hash, EbxFieldMeta offset and
+    /// FieldIndex, so that asset tooling can read and write it.
+    /// </summary>
+    protected float _tpc_pitch_zone_modifier_away_midfield_third;
+  }
+}

@@ -1,0 +1,1246 @@
+using System;
+using System.Collections.Generic;
+
+namespace Sdk
+{
+	namespace Ebx
+	{
+		/// <summary>
+		/// Value type in the asset layout, as the Equals and GetHashCode overrides show: 80 bytes
+		/// with 16-byte alignment. The field offsets below (0, 16, 32, 36, 48, 64) must stay within
+		/// that size and alignment.
+		/// </summary>
+		[global::EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)80, "AnimationDNNIK")]
+		[global::GuidAttribute("5cdb1547-3cae-90fe-1359-2effed76174a")]
+		[global::TypeInfoGuidAttribute("90fe3cae-5913-ff2e-ed76-174aff1a05e8")]
+		[global::HashAttribute(-909149512)]
+		public class DNNIKAngleConstraints
+		{
+			/// <summary>
+			/// Offset 0. Node is the first field, so reordering the fields would shift every offset
+			/// after it.
+			/// </summary>
+			[global::HashAttribute(-1305123970)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 0u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(0)]
+			public AngleConstraintsId Node
+			{
+				get
+				{
+					return _Node;
+				}
+				set
+				{
+					_Node = value;
+				}
+			}
+
+			/// <summary>
+			/// Initial direction of the Node construct.
+			/// 
+			/// This direction is modified by TolNeg, TolPos and the DNN output before
+			/// being passed to the SceneOp.
+			/// </summary>
+			[global::HashAttribute(-1008534258)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(1)]
+			public Vec3 Direction
+			{
+				get
+				{
+					return _Direction;
+				}
+				set
+				{
+					_Direction = value;
+				}
+			}
+			/// <summary>
+			/// Offset 32 is right after the 16-byte Direction at 16. Angle and Rotation pack into
+			/// bytes 32..39, and TolNeg starts at the next 16-byte boundary, 48.
+			/// </summary>
+			[global::HashAttribute(-606814548)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(2)]
+			public float Angle
+			{
+				get
+				{
+					return _Angle;
+				}
+				set
+				{
+					_Angle = value;
+				}
+			}
+			[global::HashAttribute(-1931722067)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(3)]
+			public float Rotation
+			{
+				get
+				{
+					return _Rotation;
+				}
+				set
+				{
+					_Rotation = value;
+				}
+			}
+			/// <summary>
+			/// Offset 48 is 16-aligned for the SIMD vector. TolPos follows 16 bytes later, at 64,
+			/// ending at 80, which is the class size.
+			/// </summary>
+			[global::HashAttribute(1492458406)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 48u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(4)]
+			public Vec2Simd TolNeg
+			{
+				get
+				{
+					return _TolNeg;
+				}
+				set
+				{
+					_TolNeg = value;
+				}
+			}
+			[global::HashAttribute(-434895759)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 64u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(5)]
+			public Vec2Simd TolPos
+			{
+				get
+				{
+					return _TolPos;
+				}
+				set
+				{
+					_TolPos = value;
+				}
+			}
+			/// <summary>
+			/// Backing fields. The vector fields start as fresh instances, so a newly built object
+			/// never exposes null vectors. The id and float fields keep their defaults.
+			/// </summary>
+			protected AngleConstraintsId _Node;
+			protected Vec3 _Direction = new Vec3();
+			protected float _Angle;
+			protected float _Rotation;
+			protected Vec2Simd _TolNeg = new Vec2Simd();
+			protected Vec2Simd _TolPos = new Vec2Simd();
+
+			public DNNIKAngleConstraints()
+			{
+			}
+
+			public override bool Equals(object obj)
+			{
+				// The type test also rejects null on its own. Subclasses pass this check and are
+				// then compared only on these fields.
+				if (obj == null || !(obj is DNNIKAngleConstraints))
+				{
+					return false;
+				}
+
+				DNNIKAngleConstraints b = (DNNIKAngleConstraints)obj;
+				// Value equality over every field. Floats compare with ==, so NaN never equals
+				// itself and 0.0 equals -0.0. Vec3 and Vec2Simd comparisons rely on those types'
+				// own == operators.
+				return Node == b.Node && Direction == b.Direction && Angle == b.Angle && Rotation == b.Rotation && TolNeg == b.TolNeg && TolPos == b.TolPos;
+			}
+
+			public override int GetHashCode()
+			{
+				// Combines field hashes FNV-1a style: seed 2166136261 (cast unchecked to int),
+				// then for each field multiply by 16777619 and XOR in that field's hash. The
+				// multiply wraps silently on overflow in the default unchecked context. Field
+				// order changes the result, so keep it in step with Equals.
+				return (((((unchecked((int)2166136261 * 16777619) ^ Node.GetHashCode()) * 16777619 ^ Direction.GetHashCode()) * 16777619 ^ Angle.GetHashCode()) * 16777619 ^ Rotation.GetHashCode()) * 16777619 ^ TolNeg.GetHashCode()) * 16777619 ^ TolPos.GetHashCode();
+			}
+		}
+
+		/// <summary>
+		/// Asset class with 112-byte layout and 8-byte alignment. Every reference field is 8 bytes
+		/// wide, running from offset 40 to 216. The field indices start at 1, presumably because
+		/// index 0 belongs to the base class.
+		/// </summary>
+		[global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)112, "AnimationTORMETRODataCodeGen")]
+		[global::GuidAttribute("0f47fe68-7272-37ee-0d95-fb99a9d57261")]
+		[global::TypeInfoGuidAttribute("37ee7272-950d-99fb-a9d5-7261d588b9b2")]
+		[global::HashAttribute(-1462453846)]
+		public class DNNIKAssetsInterface : AntAsset
+		{
+			/// <summary>
+			/// NOTE: @DifferentInstancePerASMInstance
+			/// This scene-op takes only foot or hand IK targets and applies foot and or shoulder height and or hand direction
+			/// </summary>
+			[global::HashAttribute(-790869164)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 40u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(1)]
+			public Sdk.PointerRef DNNIKSceneOpMain
+			{
+				get
+				{
+					return _DNNIKSceneOpMain;
+				}
+				set
+				{
+					_DNNIKSceneOpMain = value;
+				}
+			}
+
+			/// <summary>
+			/// This scene-op takes foot IK targets and applies foot and or shoulder height and or direction constraints. DOES NOT SUPPORT HANDS
+			/// </summary>
+			[global::HashAttribute(-1323052348)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 48u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(2)]
+			public Sdk.PointerRef DNNIKSceneOpPushPull
+			{
+				get
+				{
+					return _DNNIKSceneOpPushPull;
+				}
+				set
+				{
+					_DNNIKSceneOpPushPull = value;
+				}
+			}
+
+			/// <summary>
+			/// This scene-op takes foot or hand IK targets and limb direction vectors for sandboxing purposes
+			/// </summary>
+			[global::HashAttribute(-343236813)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 56u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(3)]
+			public Sdk.PointerRef DNNIKSceneOpSandBox
+			{
+				get
+				{
+					return _DNNIKSceneOpSandBox;
+				}
+				set
+				{
+					_DNNIKSceneOpSandBox = value;
+				}
+			}
+
+			/// <summary>
+			/// NOTE: @DifferentInstMinPerASMInstanceD
+			/// This scene-op applies perlin noise to limb direction vector.
+			/// </summary>
+			[global::HashAttribute(-43272531)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 64u, typeof(PostIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(4)]
+			public Sdk.PointerRef PostIKSceneOp
+			{
+				get
+				{
+					return _PostIKSceneOp;
+				}
+				set
+				{
+					_PostIKSceneOp = value;
+				}
+			}
+
+			/// <summary>
+			/// NOTE: @FeatureType="DNNIKDribbleAsset"
+			/// DEPRECATED: This network has not been trained in a long time as we do not use it on most levels
+			/// This group should contain 8 DNNs. This group is used exclusively for since blending out dribble NNs
+			/// 1HandLeg - LI_HAND_R_HELD pin
+			/// 1HandLeftAssist - M_FPS_DRIBBLE_R_HELD_IN_L_HAND pin
+			/// 1HandRightAssist - M_FPS_DRIBBLE_L_HELD_IN_R_HAND pin
+			/// 1HandStomach - LO_HAND_R_HELD pin
+			/// 2Hands - LI_HAND_TWO_HANDED_HELD, M_FPS_DRIBBLE_TWO_HANDED_HELD pin
+			/// 3rdPersonStyle - FPS_TO_REACTABLE - TRUE/FALSE bool pin
+			/// Control - Handheld - 
+			/// 0 - Fully animation-controlled
+			/// 0.5 - Dribble left and right foot, 2nd and 3rd person follow (used in M_FPS_DRIBBLE_L_HELD_IN_R_HAND, M_FPS_DRIBBLE_R_HELD_IN_L_HAND and on-foot guard anims only)
+			/// 1 - Fully IK-controlled
+			/// Director Input - DribbleTypeNN - 
+			/// 0 - Forced to second
+			/// 0.33333 - Forced to first
+			/// 1 - Forced to third
+			/// 2HandNet section - IK_TYPE_CTRL - IK-Limb + HandsObject 
+			/// </summary>
+			[global::HashAttribute(-1529610125)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 72u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(5)]
+			public Sdk.PointerRef DribbleNN
+			{
+				get
+				{
+					return _DribbleNN;
+				}
+				set
+				{
+					_DribbleNN = value;
+				}
+			}
+
+			/// <summary>
+			/// <para>NOTE: @FeatureType="DNNIKDribbleAsset"</para>
+			/// <para>NOTE: @FeatureRenameSuffix="TypeNN"</para>
+			/// <para>This group should contain 4 DNNs. Used when using non-personalized animations in 1 or 2 hands. These animations are stylized but aren't generally exaggerated.</para>
+			/// </summary>
+			[global::HashAttribute(-264952464)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 80u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(6)]
+			public Sdk.PointerRef DribbleTypeNN
+			{
+				get
+				{
+					return _DribbleTypeNN;
+				}
+				set
+				{
+					_DribbleTypeNN = value;
+				}
+			}
+
+			/// <summary>
+			/// <para>NOTE: @FeatureType="DNNPPReachabilityAsset"</para>
+			/// <para>NOTE: @FeatureRenameSuffix="TypeNN"</para>
+			/// <para>This group should contain 4 DNNs. Not to be confused with the tiny network in the the DNNIKPassReachabilityAsset which is just for blocking</para>
+			/// </summary>
+			[global::HashAttribute(-636688022)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 88u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(7)]
+			public Sdk.PointerRef PPReachablePassShotJogNN
+			{
+				get
+				{
+					return _PPReachablePassShotJogNN;
+				}
+				set
+				{
+					_PPReachablePassShotJogNN = value;
+				}
+			}
+
+			/// <summary>
+			/// Reachability groups follow a fixed pattern: PassShot/Trap by Jog/Stand, in plain,
+			/// Fast, Slow and SmallSided variants. The offsets climb by 8 in declaration order, so
+			/// keep new entries consistent with both the index and the offset.
+			/// </summary>
+			[global::HashAttribute(1273718991)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 96u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(8)]
+			public Sdk.PointerRef PPReachablePassShotStandNN
+			{
+				get
+				{
+					return _PPReachablePassShotStandNN;
+				}
+				set
+				{
+					_PPReachablePassShotStandNN = value;
+				}
+			}
+
+			[global::HashAttribute(1027440666)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 104u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(9)]
+			public Sdk.PointerRef PPReachableTrapJogNN
+			{
+				get
+				{
+					return _PPReachableTrapJogNN;
+				}
+				set
+				{
+					_PPReachableTrapJogNN = value;
+				}
+			}
+
+			[global::HashAttribute(1727647721)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 112u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(10)]
+			public Sdk.PointerRef PPReachableTrapStandNN
+			{
+				get
+				{
+					return _PPReachableTrapStandNN;
+				}
+				set
+				{
+					_PPReachableTrapStandNN = value;
+				}
+			}
+
+			/// <summary>
+			/// Lies between the plain and Fast groups, at index 11 and offset 120. Moving it would
+			/// renumber every later field.
+			/// </summary>
+			[global::HashAttribute(-686367881)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 120u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(11)]
+			public Sdk.PointerRef PPReachableTimeNN
+			{
+				get
+				{
+					return _PPReachableTimeNN;
+				}
+				set
+				{
+					_PPReachableTimeNN = value;
+				}
+			}
+
+			/// <summary>
+			/// <para>NOTE: @FeatureType="DNNPPReachabilityAsset"</para>
+			/// <para>NOTE: @FeatureRenameSuffix="TypeNN"</para>
+			/// <para>This group should contain 4 DNNs, to be used by blockers who have to run faster to block an angle. For example, blockers behind the ball, who are generally more likely to use an alt_smooth blocking animation.</para>
+			/// </summary>
+			[global::HashAttribute(-304163087)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 128u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(12)]
+			public Sdk.PointerRef PPReachablePassShotJogFastNN
+			{
+				get
+				{
+					return _PPReachablePassShotJogFastNN;
+				}
+				set
+				{
+					_PPReachablePassShotJogFastNN = value;
+				}
+			}
+
+			[global::HashAttribute(-192902739)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 136u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(13)]
+			public Sdk.PointerRef PPReachablePassShotStandFastNN
+			{
+				get
+				{
+					return _PPReachablePassShotStandFastNN;
+				}
+				set
+				{
+					_PPReachablePassShotStandFastNN = value;
+				}
+			}
+
+			[global::HashAttribute(431323180)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 144u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(14)]
+			public Sdk.PointerRef PPReachableTrapJogFastNN
+			{
+				get
+				{
+					return _PPReachableTrapJogFastNN;
+				}
+				set
+				{
+					_PPReachableTrapJogFastNN = value;
+				}
+			}
+
+			[global::HashAttribute(-1617261611)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 152u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(15)]
+			public Sdk.PointerRef PPReachableTrapStandFastNN
+			{
+				get
+				{
+					return _PPReachableTrapStandFastNN;
+				}
+				set
+				{
+					_PPReachableTrapStandFastNN = value;
+				}
+			}
+
+			/// <summary>
+			/// <para>NOTE: @FeatureType="DNNPPReachabilityAsset"</para>
+			/// <para>NOTE: @FeatureRenameSuffix="TypeNN"</para>
+			/// <para>This group should contain 4 DNNs, to be used by blockers who should run slower to block an angle. For example, back-blockers who are closer to the target player, who are generally more likely to use a blocking animation which comes to balance at the end.</para>
+			/// </summary>
+			[global::HashAttribute(933016455)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 160u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(16)]
+			public Sdk.PointerRef PPReachablePassShotJogSlowNN
+			{
+				get
+				{
+					return _PPReachablePassShotJogSlowNN;
+				}
+				set
+				{
+					_PPReachablePassShotJogSlowNN = value;
+				}
+			}
+
+			[global::HashAttribute(367447892)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 168u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(17)]
+			public Sdk.PointerRef PPReachablePassShotStandSlowNN
+			{
+				get
+				{
+					return _PPReachablePassShotStandSlowNN;
+				}
+				set
+				{
+					_PPReachablePassShotStandSlowNN = value;
+				}
+			}
+
+			[global::HashAttribute(1533296579)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 176u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(18)]
+			public Sdk.PointerRef PPReachableTrapJogSlowNN
+			{
+				get
+				{
+					return _PPReachableTrapJogSlowNN;
+				}
+				set
+				{
+					_PPReachableTrapJogSlowNN = value;
+				}
+			}
+
+			[global::HashAttribute(-519879210)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 184u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(19)]
+			public Sdk.PointerRef PPReachableTrapStandSlowNN
+			{
+				get
+				{
+					return _PPReachableTrapStandSlowNN;
+				}
+				set
+				{
+					_PPReachableTrapStandSlowNN = value;
+				}
+			}
+
+			/// <summary>
+			/// <para>NOTE: @FeatureType="DNNPPReachabilityAsset"</para>
+			/// <para>NOTE: @FeatureRenameSuffix="TypeNN"</para>
+			/// <para>This group should contain 4 DNNs. This is for players with a scaling > 0.95 in their physics module</para>
+			/// </summary>
+			[global::HashAttribute(-2036980707)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 192u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(20)]
+			public Sdk.PointerRef PPReachablePassShotJogSmallSidedNN
+			{
+				get
+				{
+					return _PPReachablePassShotJogSmallSidedNN;
+				}
+				set
+				{
+					_PPReachablePassShotJogSmallSidedNN = value;
+				}
+			}
+
+			[global::HashAttribute(174004539)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 200u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(21)]
+			public Sdk.PointerRef PPReachablePassShotStandSmallSidedNN
+			{
+				get
+				{
+					return _PPReachablePassShotStandSmallSidedNN;
+				}
+				set
+				{
+					_PPReachablePassShotStandSmallSidedNN = value;
+				}
+			}
+
+			[global::HashAttribute(1323235796)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 208u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(22)]
+			public Sdk.PointerRef PPReachableTrapJogSmallSidedNN
+			{
+				get
+				{
+					return _PPReachableTrapJogSmallSidedNN;
+				}
+				set
+				{
+					_PPReachableTrapJogSmallSidedNN = value;
+				}
+			}
+
+			[global::HashAttribute(1226241037)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 216u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(23)]
+			public Sdk.PointerRef PPReachableTrapStandSmallSidedNN
+			{
+				get
+				{
+					return _PPReachableTrapStandSmallSidedNN;
+				}
+				set
+				{
+					_PPReachableTrapStandSmallSidedNN = value;
+				}
+			}
+			/// <summary>
+			/// Reference fields default to the PointerRef default value. None are set up in the
+			/// constructor, so an unset reference stays at that default.
+			/// </summary>
+			protected Sdk.PointerRef _DNNIKSceneOpMain;
+			protected Sdk.PointerRef _DNNIKSceneOpPushPull;
+			protected Sdk.PointerRef _DNNIKSceneOpSandBox;
+			protected Sdk.PointerRef _PostIKSceneOp;
+			protected Sdk.PointerRef _DribbleNN;
+			protected Sdk.PointerRef _DribbleTypeNN;
+			protected Sdk.PointerRef _PPReachablePassShotJogNN;
+			protected Sdk.PointerRef _PPReachablePassShotStandNN;
+			protected Sdk.PointerRef _PPReachableTrapJogNN;
+			protected Sdk.PointerRef _PPReachableTrapStandNN;
+			protected Sdk.PointerRef _PPReachableTimeNN;
+			protected Sdk.PointerRef _PPReachablePassShotJogFastNN;
+			protected Sdk.PointerRef _PPReachablePassShotStandFastNN;
+			protected Sdk.PointerRef _PPReachableTrapJogFastNN;
+			protected Sdk.PointerRef _PPReachableTrapStandFastNN;
+			protected Sdk.PointerRef _PPReachablePassShotJogSlowNN;
+			protected Sdk.PointerRef _PPReachablePassShotStandSlowNN;
+			protected Sdk.PointerRef _PPReachableTrapJogSlowNN;
+			protected Sdk.PointerRef _PPReachableTrapStandSlowNN;
+			protected Sdk.PointerRef _PPReachablePassShotJogSmallSidedNN;
+			protected Sdk.PointerRef _PPReachablePassShotStandSmallSidedNN;
+			protected Sdk.PointerRef _PPReachableTrapJogSmallSidedNN;
+			protected Sdk.PointerRef _PPReachableTrapStandSmallSidedNN;
+
+			public DNNIKAssetsInterface()
+			{
+			}
+		}
+
+		/// <summary>
+		/// <para>
+		/// This is to be added to old TORMETRO animations to allow them to use DNN IK. This is not a new feature, so changes to it will not affect TORMETRO 22 and will need to be handled separately (e.g. replaying mocap) for TORMETRO 22
+		/// </para>
+		/// <para>
+		/// NOTE: @ClassGroup="FeatureGroup"
+		/// </para>
+		/// </summary>
+		[global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)48, "AnimationMLCommon")]
+		[global::GuidAttribute("5e589262-3055-e261-8ae2-3ba79710de67")]
+		[global::TypeInfoGuidAttribute("e2613055-e28a-a73b-9710-de67ef254c29")]
+		[global::HashAttribute(1671723839)]
+		public class DNNIKFeatureAsset : RigFeatureAsset
+		{
+			/// <summary>
+			/// <para>
+			/// NOTE: @JointMapping="D:\tormetro_ng_db_23.0.0\data_edit-av\attrib\animation\character\rig\templates\humanoid.attrib:CharacterJointMapTemplateAsset"
+			/// NOTE: @JointToNodeMap="0"
+			/// 
+			/// </para>
+			/// 
+			/// <para>
+			/// Select the character joint map template asset used for linking the IK and the particle system.
+			/// </para>
+			/// 
+			/// </summary>
+			[global::HashAttribute(-1633357741)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 48u, null, true, (global::System.UInt16)16627)]
+			[global::FieldIndexAttribute(2)]
+			public System.Collections.Generic.List<int> JointToNodeMap
+			{
+				get
+				{
+					return _JointToNodeMap;
+				}
+				set
+				{
+					_JointToNodeMap = value;
+				}
+			}
+			[global::HashAttribute(-436562286)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 56u, null, true, (global::System.UInt16)16627)]
+			[global::FieldIndexAttribute(3)]
+			public System.Collections.Generic.List<int> NodeToJointMap
+			{
+				get
+				{
+					return _NodeToJointMap;
+				}
+				set
+				{
+					_NodeToJointMap = value;
+				}
+			}
+			/// <summary>
+			/// Array of ParticleMapping values with element type id 16416, the same id used by the
+			/// value-type classes in this file.
+			/// </summary>
+			[global::HashAttribute(1494800494)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 64u, typeof(ParticleMapping), true, (global::System.UInt16)16416)]
+			[global::FieldIndexAttribute(4)]
+			public System.Collections.Generic.List<ParticleMapping> Joints
+			{
+				get
+				{
+					return _Joints;
+				}
+				set
+				{
+					_Joints = value;
+				}
+			}
+
+			/// <summary>
+			/// <para>
+			/// NOTE: @JointMapping="D:\tormetro_ng_db_23.0.0\data_edit-av\attrib\animation\character\rig\templates\humanoid.attrib:CharacterJointMapTemplateAsset"
+			/// NOTE: @JointToNodeMap="127,0,15,25,16,17,18,19,20,21,22,23,26,27,28,29,30,31,32,33,34,35,36,37,38,39,40,2,3,57,58,59,60,1,8,7,9,43,5,44,6,4,42,41,46,49,10,53,11,54,12,55,13,56,14,52,51"
+			/// 
+			/// </para>
+			/// 
+			/// <para>
+			/// Select the void character joint map template asset used for linking the IK and the particle system.
+			/// </para>
+			/// 
+			/// </summary>
+			[global::HashAttribute(-2080361399)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 72u, typeof(BaseJointMapTemplateAsset), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(5)]
+			public Sdk.PointerRef TrajectoryTemplate
+			{
+				get
+				{
+					return _TrajectoryTemplate;
+				}
+				set
+				{
+					_TrajectoryTemplate = value;
+				}
+			}
+			[global::HashAttribute(-1639535844)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 80u, typeof(BaseJointMapTemplateAsset), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(6)]
+			public Sdk.PointerRef HumanoidTemplate
+			{
+				get
+				{
+					return _HumanoidTemplate;
+				}
+				set
+				{
+					_HumanoidTemplate = value;
+				}
+			}
+			/// <summary>
+			/// Two one-byte bools at offsets 88 and 89 fill the tail of the 48-byte-aligned layout.
+			/// Their order fixes their byte positions.
+			/// </summary>
+			[global::HashAttribute(-1929266001)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16547, 88u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(7)]
+			public bool EnableFPS1pRigHack
+			{
+				get
+				{
+					return _EnableFPS1pRigHack;
+				}
+				set
+				{
+					_EnableFPS1pRigHack = value;
+				}
+			}
+			[global::HashAttribute(1007457984)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16547, 89u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(8)]
+			public bool EnableBFRollJointHack
+			{
+				get
+				{
+					return _EnableBFRollJointHack;
+				}
+				set
+				{
+					_EnableBFRollJointHack = value;
+				}
+			}
+			/// <summary>
+			/// All three lists start empty, so readers can append without a null check unless the
+			/// setter replaced them.
+			/// </summary>
+			protected System.Collections.Generic.List<int> _JointToNodeMap = new System.Collections.Generic.List<int>();
+			protected System.Collections.Generic.List<int> _NodeToJointMap = new System.Collections.Generic.List<int>();
+			protected System.Collections.Generic.List<ParticleMapping> _Joints = new System.Collections.Generic.List<ParticleMapping>();
+			protected Sdk.PointerRef _TrajectoryTemplate;
+			protected Sdk.PointerRef _HumanoidTemplate;
+			protected bool _EnableFPS1pRigHack;
+			protected bool _EnableBFRollJointHack;
+
+			public DNNIKFeatureAsset()
+			{
+			}
+		}
+
+		/// <summary>
+		/// Value type in the asset layout: 64 bytes with 16-byte alignment. The two Vec3 fields sit
+		/// at 16 and 32. The four floats fill 48..63 in the order MaxAngle, TolPos, TolNeg,
+		/// MinAngle, which differs from the order their names might suggest.
+		/// </summary>
+		[global::EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)64, "AnimationDNNIK")]
+		[global::GuidAttribute("11f4c1e4-a2af-84f9-c8db-e72cc9ff9835")]
+		[global::TypeInfoGuidAttribute("84f9a2af-dbc8-2ce7-c9ff-9835056b6fd2")]
+		[global::HashAttribute(1878637063)]
+		public class DNNIKHingeConstraints
+		{
+			[global::HashAttribute(-1305123970)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 0u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(0)]
+			public HingeConstraintsId Node
+			{
+				get
+				{
+					return _Node;
+				}
+				set
+				{
+					_Node = value;
+				}
+			}
+			[global::HashAttribute(-741681470)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(1)]
+			public Vec3 InitialDirection
+			{
+				get
+				{
+					return _InitialDirection;
+				}
+				set
+				{
+					_InitialDirection = value;
+				}
+			}
+			[global::HashAttribute(2030548212)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 32u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(2)]
+			public Vec3 Axis
+			{
+				get
+				{
+					return _Axis;
+				}
+				set
+				{
+					_Axis = value;
+				}
+			}
+
+			/// <summary>
+			/// The maximum angle in which the limb is allowed to rotate about the Axis.
+			/// </summary>
+			[global::HashAttribute(-978100890)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 48u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(3)]
+			public float MaxAngle
+			{
+				get
+				{
+					return _MaxAngle;
+				}
+				set
+				{
+					_MaxAngle = value;
+				}
+			}
+			/// <summary>
+			/// Here TolPos and TolNeg are scalars, unlike the Vec2Simd pair in
+			/// DNNIKAngleConstraints. They reuse the same field hashes, since the hash depends on
+			/// the name and not the type.
+			/// </summary>
+			[global::HashAttribute(-434895759)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 52u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(4)]
+			public float TolPos
+			{
+				get
+				{
+					return _TolPos;
+				}
+				set
+				{
+					_TolPos = value;
+				}
+			}
+			[global::HashAttribute(1492458406)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 56u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(5)]
+			public float TolNeg
+			{
+				get
+				{
+					return _TolNeg;
+				}
+				set
+				{
+					_TolNeg = value;
+				}
+			}
+			[global::HashAttribute(1184839101)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 60u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(6)]
+			public float MinAngle
+			{
+				get
+				{
+					return _MinAngle;
+				}
+				set
+				{
+					_MinAngle = value;
+				}
+			}
+			protected HingeConstraintsId _Node;
+			protected Vec3 _InitialDirection = new Vec3();
+			protected Vec3 _Axis = new Vec3();
+			protected float _MaxAngle;
+			protected float _TolPos;
+			protected float _TolNeg;
+			protected float _MinAngle;
+
+			public DNNIKHingeConstraints()
+			{
+			}
+
+			public override bool Equals(object obj)
+			{
+				// Rejects null and unrelated types before the cast below, so the cast cannot
+				// throw.
+				if (obj == null || !(obj is DNNIKHingeConstraints))
+				{
+					return false;
+				}
+
+				DNNIKHingeConstraints b = (DNNIKHingeConstraints)obj;
+				// Compares every field by value. MinAngle is stored last in the layout, but its
+				// position here does not matter for the result. Float == means a NaN angle makes
+				// two otherwise identical constraints unequal.
+				return Node == b.Node && InitialDirection == b.InitialDirection && Axis == b.Axis && MaxAngle == b.MaxAngle && TolPos == b.TolPos && TolNeg == b.TolNeg && MinAngle == b.MinAngle;
+			}
+
+			public override int GetHashCode()
+			{
+				// Same FNV-style fold as the other value structs, over all seven fields in
+				// declaration order. Any field added to Equals must also be folded in here, or
+				// equal instances could hash differently.
+				return ((((((unchecked((int)2166136261 * 16777619) ^ Node.GetHashCode()) * 16777619 ^ InitialDirection.GetHashCode()) * 16777619 ^ Axis.GetHashCode()) * 16777619 ^ MaxAngle.GetHashCode()) * 16777619 ^ TolPos.GetHashCode()) * 16777619 ^ TolNeg.GetHashCode()) * 16777619 ^ MinAngle.GetHashCode();
+			}
+		}
+
+		/// <summary>
+		/// Asset class of 32 bytes. Network sits at 40, which is past that size, so offsets are
+		/// counted from the start of the base-class data.
+		/// </summary>
+		[global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)32, "AnimationDNNIK")]
+		[global::GuidAttribute("bf28d4c9-e562-9527-d504-70d5d706a198")]
+		[global::TypeInfoGuidAttribute("9527e562-04d5-d570-d706-a198d2176e02")]
+		[global::HashAttribute(1275545770)]
+		public class DNNIKNetwork : AntAsset
+		{
+			[global::HashAttribute(-382559806)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 40u, typeof(DNNAsset), false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(1)]
+			public Sdk.PointerRef Network
+			{
+				get
+				{
+					return _Network;
+				}
+				set
+				{
+					_Network = value;
+				}
+			}
+			[global::HashAttribute(-808929169)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 48u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(2)]
+			public DNNIKNetworkType NetworkType
+			{
+				get
+				{
+					return _NetworkType;
+				}
+				set
+				{
+					_NetworkType = value;
+				}
+			}
+			/// <summary>
+			/// A one-byte flag at 52, placed right after the 4-byte NetworkType at 48.
+			/// </summary>
+			[global::HashAttribute(1184992649)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16547, 52u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(3)]
+			public bool IsArm1Network
+			{
+				get
+				{
+					return _IsArm1Network;
+				}
+				set
+				{
+					_IsArm1Network = value;
+				}
+			}
+			protected Sdk.PointerRef _Network;
+			protected DNNIKNetworkType _NetworkType;
+			protected bool _IsArm1Network;
+
+			public DNNIKNetwork()
+			{
+			}
+		}
+
+		[global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)24, "AnimationDNNIK")]
+		[global::GuidAttribute("2076b215-0a03-a255-bc01-4cb0bdb49ede")]
+		[global::TypeInfoGuidAttribute("a2550a03-01bc-b04c-bdb4-9ede6c5072be")]
+		[global::HashAttribute(-415687727)]
+		public class DNNIKNetworkSet : AntAsset
+		{
+			/// <summary>
+			/// Shares its field hash with DNNIKNetwork.Network because the name is the same, even
+			/// though this field is a list of references.
+			/// </summary>
+			[global::HashAttribute(-382559806)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 40u, typeof(DNNIKNetwork), true, (global::System.UInt16)48)]
+			[global::FieldIndexAttribute(1)]
+			public System.Collections.Generic.List<Sdk.PointerRef> Network
+			{
+				get
+				{
+					return _Network;
+				}
+				set
+				{
+					_Network = value;
+				}
+			}
+			[global::HashAttribute(-616586365)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 48u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(2)]
+			public DNNIKNetworkSetType NetworkSetType
+			{
+				get
+				{
+					return _NetworkSetType;
+				}
+				set
+				{
+					_NetworkSetType = value;
+				}
+			}
+			/// <summary>
+			/// Both reference lists start empty. The order of their elements is kept exactly as
+			/// stored.
+			/// </summary>
+			protected System.Collections.Generic.List<Sdk.PointerRef> _Network = new System.Collections.Generic.List<Sdk.PointerRef>();
+			protected DNNIKNetworkSetType _NetworkSetType;
+
+			public DNNIKNetworkSet()
+			{
+			}
+		}
+
+		[global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)32, "AnimationDNNIK")]
+		[global::GuidAttribute("16e5ed9a-5308-78b7-a378-e77778082bac")]
+		[global::TypeInfoGuidAttribute("78b75308-78a3-77e7-7808-2bac2fc61a95")]
+		[global::HashAttribute(809831311)]
+		public class DNNIKNetworkSetList : AntAsset
+		{
+			/// <summary>
+			/// A list of references to DNNIKNetworkSet, which in turn holds references to
+			/// DNNIKNetwork. Together these form a three-level tree.
+			/// </summary>
+			[global::HashAttribute(1639906803)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 40u, typeof(DNNIKNetworkSet), true, (global::System.UInt16)48)]
+			[global::FieldIndexAttribute(1)]
+			public System.Collections.Generic.List<Sdk.PointerRef> NetworkSet
+			{
+				get
+				{
+					return _NetworkSet;
+				}
+				set
+				{
+					_NetworkSet = value;
+				}
+			}
+			[global::HashAttribute(874182451)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 48u, typeof(SDNNAssetList), true, (global::System.UInt16)48)]
+			[global::FieldIndexAttribute(2)]
+			public System.Collections.Generic.List<Sdk.PointerRef> SDNNSet
+			{
+				get
+				{
+					return _SDNNSet;
+				}
+				set
+				{
+					_SDNNSet = value;
+				}
+			}
+			[global::HashAttribute(545506971)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 56u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(3)]
+			public DNNIKNetworkSetListType NetworkSetListType
+			{
+				get
+				{
+					return _NetworkSetListType;
+				}
+				set
+				{
+					_NetworkSetListType = value;
+				}
+			}
+			/// <summary>
+			/// Both lists start empty, never null, unless the setter replaces them.
+			/// </summary>
+			protected System.Collections.Generic.List<Sdk.PointerRef> _NetworkSet = new System.Collections.Generic.List<Sdk.PointerRef>();
+			protected System.Collections.Generic.List<Sdk.PointerRef> _SDNNSet = new System.Collections.Generic.List<Sdk.PointerRef>();
+			protected DNNIKNetworkSetListType _NetworkSetListType;
+
+			public DNNIKNetworkSetList()
+			{
+			}
+		}
+
+		/// <summary>
+		/// Value type: 48 bytes with 16-byte alignment. Two Vec3 values at 0 and 16 are followed by
+		/// four floats packed into 32..47.
+		/// </summary>
+		[global::EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)48, "AnimationDNNIK")]
+		[global::GuidAttribute("159fe525-629c-1348-efc6-36e41c6d012b")]
+		[global::TypeInfoGuidAttribute("1348629c-c6ef-e436-1c6d-012b9013a319")]
+		[global::HashAttribute(-359819354)]
+		public class PalmControlAsset
+		{
+			[global::HashAttribute(-1781167192)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 0u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(0)]
+			public Vec3 PalmDirection
+			{
+				get
+				{
+					return _PalmDirection;
+				}
+				set
+				{
+					_PalmDirection = value;
+				}
+			}
+			[global::HashAttribute(751546128)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(1)]
+			public Vec3 PalmOffset
+			{
+				get
+				{
+					return _PalmOffset;
+				}
+				set
+				{
+					_PalmOffset = value;
+				}
+			}
+			[global::HashAttribute(94684229)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(2)]
+			public float ForeArmWeight
+			{
+				get
+				{
+					return _ForeArmWeight;
+				}
+				set
+				{
+					_ForeArmWeight = value;
+				}
+			}
+			[global::HashAttribute(-1950739623)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(3)]
+			public float MaximumPalmAngle
+			{
+				get
+				{
+					return _MaximumPalmAngle;
+				}
+				set
+				{
+					_MaximumPalmAngle = value;
+				}
+			}
+			[global::HashAttribute(990743149)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 40u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(4)]
+			public float MaximumPalmInitAngle
+			{
+				get
+				{
+					return _MaximumPalmInitAngle;
+				}
+				set
+				{
+					_MaximumPalmInitAngle = value;
+				}
+			}
+			[global::HashAttribute(-1569563243)]
+			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 44u, null, false, (global::System.UInt16)0)]
+			[global::FieldIndexAttribute(5)]
+			public float MaximumForeArmAngle
+			{
+				get
+				{
+					return _MaximumForeArmAngle;
+				}
+				set
+				{
+					_MaximumForeArmAngle = value;
+				}
+			}
+			/// <summary>
+			/// The vectors are created up front, so Equals and GetHashCode never see null unless a
+			/// setter assigns null.
+			/// </summary>
+			protected Vec3 _PalmDirection = new Vec3();
+			protected Vec3 _PalmOffset = new Vec3();
+			protected float _ForeArmWeight;
+			protected float _MaximumPalmAngle;
+			protected float _MaximumPalmInitAngle;
+			protected float _MaximumForeArmAngle;
+
+			public PalmControlAsset()
+			{
+			}
+
+			public override bool Equals(object obj)
+			{
+				// Rejects null and other types, so the cast below cannot throw.
+				if (obj == null || !(obj is PalmControlAsset))
+				{
+					return false;
+				}
+
+				PalmControlAsset b = (PalmControlAsset)obj;
+				// Field-by-field value comparison. A NaN in any float field makes the instance
+				// unequal even to itself.
+				return PalmDirection == b.PalmDirection && PalmOffset == b.PalmOffset && ForeArmWeight == b.ForeArmWeight && MaximumPalmAngle == b.MaximumPalmAngle && MaximumPalmInitAngle == b.MaximumPalmInitAngle && MaximumForeArmAngle == b.MaximumForeArmAngle;
+			}
+
+			public override int GetHashCode()
+			{
+				// FNV-style fold over the six fields in the same order Equals compares them. Seed
+				// 2166136261 and prime 16777619 are used unchecked, so wrapping is expected.
+				return (((((unchecked((int)2166136261 * 16777619) ^ PalmDirection.GetHashCode()) * 16777619 ^ PalmOffset.GetHashCode()) * 16777619 ^ ForeArmWeight.GetHashCode()) * 16777619 ^ MaximumPalmAngle.GetHashCode()) * 16777619 ^ MaximumPalmInitAngle.GetHashCode()) * 16777619 ^ MaximumForeArmAngle.GetHashCode();
+			}
+		}
+
+	}
+}
